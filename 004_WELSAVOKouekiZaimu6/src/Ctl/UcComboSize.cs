@@ -1,0 +1,119 @@
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Windows.Forms;
+using WELSAVO.KouekiZaimu6.Common;
+
+namespace WELSAVO.KouekiZaimu6.Ctl
+{
+    /// <summary>
+    /// File size choices; 0 means "no size given", so a zero value is a valid selection and not an
+    /// empty one.
+    /// </summary>
+    public class UcComboSize : UcMyComboBoxBase, ISupportInitialize
+    {
+        /// <summary>
+        /// 必要なデザイナ変数です。<br />
+        /// </summary>
+        private System.ComponentModel.IContainer components;
+
+        public UcComboSize()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Filled on layout outside design mode, after the base class has finished its own layout.
+        /// </summary>
+        protected override void InitLayout()
+        {
+            base.InitLayout();
+
+            if (!Configuration.IsDesignMode)
+            {
+                InitializeControl();
+            }
+        }
+
+        /// <summary>
+        /// Controlを初期化する処理を実装します
+        /// </summary>
+        protected override void InitializeControl()
+        {
+            DropDownStyle = ComboBoxStyle.DropDownList;
+            FlatStyle = FlatStyle.Flat;
+
+            //Item
+            System.Data.DataTable dt = new System.Data.DataTable();
+            dt.Columns.Add("ID", typeof(int));
+            dt.Columns.Add("Name", typeof(string));
+
+            // IDs 0 to 4 are fixed here and paired with the FileSizeType members, not taken from
+            // the enum values.
+            var list = new List<KeyValuePair<int, string>>
+            {
+                //0=指定なし
+                new KeyValuePair<int, string>(0, Common.LabeledEnumAttribute.GetLabel(Common.FileSizeType.Type0_Non)),
+
+                //1=入力用
+                new KeyValuePair<int, string>(1, Common.LabeledEnumAttribute.GetLabel(Common.FileSizeType.Type1_Input)),
+
+                //2=A4
+                new KeyValuePair<int, string>(2, Common.LabeledEnumAttribute.GetLabel(Common.FileSizeType.Type2_A4)),
+
+                //3=A3
+                new KeyValuePair<int, string>(3, Common.LabeledEnumAttribute.GetLabel(Common.FileSizeType.Type3_A3)),
+
+                //4=B4
+                new KeyValuePair<int, string>(4, Common.LabeledEnumAttribute.GetLabel(Common.FileSizeType.Type4_B4)),
+            };
+
+            foreach (var item in list)
+            {
+                System.Data.DataRow dtrow = dt.NewRow();
+                dtrow["ID"] = item.Key; ;
+                dtrow["Name"] = item.Value;
+                dt.Rows.Add(dtrow);
+            }
+            DisplayMember = "Name";
+            ValueMember = "ID";
+            DataSource = dt;
+        }
+
+        #region ISupportInitializeの実装
+
+        void ISupportInitialize.BeginInit()
+        {
+        }
+
+        void ISupportInitialize.EndInit()
+        {
+        }
+
+        #endregion
+
+        /// <summary>
+        /// 使用されているリソースに後処理を実行します。
+        /// </summary>
+        /// <param name="disposing">マネージ リソースが破棄される場合 true、破棄されない場合は false です。</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region コンポーネント デザイナで生成されたコード
+
+        /// <summary>
+        /// デザイナ サポートに必要なメソッドです。このメソッドの内容を
+        /// コード エディタで変更しないでください。
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+        }
+        #endregion
+    }
+}

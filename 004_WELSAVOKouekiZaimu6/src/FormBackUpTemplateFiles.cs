@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using GrapeCity.Win.MultiRow;
 using WELSAVO.KouekiZaimu6.Common;
 using WELSAVO.KouekiZaimu6.Data;
-using WELSAVO.v30.DB;
+using WELSAVO.DB;
 using System.Transactions;
 using GrapeCity.Win.MultiRow.SearchDialog;
 

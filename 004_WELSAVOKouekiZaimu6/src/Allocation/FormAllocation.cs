@@ -7,7 +7,7 @@ using System.Windows.Forms;
 
 using GrapeCity.Win.MultiRow;
 using WELSAVO.KouekiZaimu6.Common;
-using WELSAVO.v30.DB;
+using WELSAVO.DB;
 using WELSAVO.KouekiZaimu6.Data;
 
 namespace WELSAVO.KouekiZaimu6.Allocation

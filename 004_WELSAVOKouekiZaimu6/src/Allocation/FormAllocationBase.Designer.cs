@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using GrapeCity.Win.MultiRow;
 using GrapeCity.Win.MultiRow.InputMan;
 
-using WELSAVO.v30.DB;
 using WELSAVO.KouekiZaimu6.Common;
 using WELSAVO.KouekiZaimu6.Tpl;
 using WELSAVO.KouekiZaimu6.Data;

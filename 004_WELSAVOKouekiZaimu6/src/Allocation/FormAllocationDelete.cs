@@ -72,7 +72,7 @@ namespace WELSAVO.KouekiZaimu6.Allocation
                 // A month can be ticked only when it is unlocked and its state is 2, the
                 // already-allocated state that ReLoad also tests. A null calc ID is treated as 0
                 // for the lock check.
-                if ((!Configuration.IsLockMonth((WELSAVO.v30.DB.Nz.Replace(gcMultiRow.Rows[DD].Cells["labelCellCalcID"].Value, 0)).ToInt32()))
+                if ((!Configuration.IsLockMonth((WELSAVO.DB.Nz.Replace(gcMultiRow.Rows[DD].Cells["labelCellCalcID"].Value, 0)).ToInt32()))
                     && ((int)gcMultiRow.Rows[DD].Cells[CELL_STATE].Value == 2))
                 {
                     (gcMultiRow.Rows[DD]).Cells[CELL_SELECT].Enabled = true;

@@ -9,7 +9,7 @@ using WELSAVO.KouekiZaimu6.DB;
 using WELSAVO.KouekiZaimu6.UIBaseFormAcademicFee;
 using GrapeCity.Win.Editors;
 using GrapeCity.Win.MultiRow;
-using WELSAVO.v30.DB;
+using WELSAVO.DB;
 using WELSAVO.KouekiZaimu6.Ctl;
 using DsKamoku = WELSAVO.KouekiZaimu6.Data.DsKamoku;
 using System.Drawing;

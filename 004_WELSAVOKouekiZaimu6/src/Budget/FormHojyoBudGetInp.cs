@@ -11,7 +11,7 @@ using WELSAVO.KouekiZaimu6.DB;
 using WELSAVO.KouekiZaimu6.UIBaseForm;
 using WELSAVO.KouekiZaimu6.Data;
 using GrapeCity.Win.MultiRow;
-using WELSAVO.v30.DB;
+using WELSAVO.DB;
 
 namespace WELSAVO.KouekiZaimu6.Budget
 {

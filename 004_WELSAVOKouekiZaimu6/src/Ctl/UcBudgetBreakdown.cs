@@ -5,7 +5,7 @@ namespace WELSAVO.KouekiZaimu6.Ctl {
     using System.Windows.Forms;
     using WELSAVO;
     using WELSAVO.Forms;
-    using WELSAVO.v30.DB;
+    using WELSAVO.DB;
 
     /// <summary>
     /// Options panel for a budget breakdown statement. reportType selects which of two parallel

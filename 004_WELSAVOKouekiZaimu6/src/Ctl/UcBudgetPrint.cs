@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 using WELSAVO.KouekiZaimu6.Common;
-using WELSAVO.v30.DB;
+using WELSAVO.DB;
 
 namespace WELSAVO.KouekiZaimu6.Ctl
 {

@@ -5,7 +5,7 @@ using System.Data;
 using System.Windows.Forms;
 using System.Linq;
 using System.Data.SqlClient;
-using WELSAVO.v30.DB;
+using WELSAVO.DB;
 using WELSAVO.KouekiZaimu6.Common;
 using WELSAVO.KouekiZaimu6.Data;
 using WELSAVO.KouekiZaimu6.Event;

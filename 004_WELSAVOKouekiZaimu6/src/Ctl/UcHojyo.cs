@@ -1,7 +1,7 @@
 using WELSAVO.KouekiZaimu6.Data;
 using WELSAVO.KouekiZaimu6.Event;
 using WELSAVO.KouekiZaimu6.Search;
-using WELSAVO.v30.DB;
+using WELSAVO.DB;
 using System;
 using System.ComponentModel;
 using System.Data;

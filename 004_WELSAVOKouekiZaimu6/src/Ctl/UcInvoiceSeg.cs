@@ -4,12 +4,10 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using WELSAVO.v30.DB;
 using WELSAVO.KouekiZaimu6.Search;
 using WELSAVO.KouekiZaimu6;
 using WELSAVO.KouekiZaimu6.Data;
 using System.Data.Common;
-using WELSAVO.v30.File;
 using WELSAVO.KouekiZaimu6.Event;
 using WELSAVO.KouekiZaimu6.Common;
 
@@ -53,7 +51,7 @@ namespace WELSAVO.KouekiZaimu6.Ctl
         {
             get
             {
-                return WELSAVO.v30.DB.Nz.Replace(this.gcTxtName.Text, string.Empty).ToString();
+                return WELSAVO.DB.Nz.Replace(this.gcTxtName.Text, string.Empty).ToString();
             }
             set
             {

@@ -12,7 +12,7 @@ using WELSAVO.KouekiZaimu6.Common;
 using GrapeCity;
 using WELSAVO.KouekiZaimu6.Search;
 using WELSAVO.KouekiZaimu6.Event;
-using WELSAVO.v30.DB;
+using WELSAVO.DB;
 using WELSAVO.KouekiZaimu6.Data.DsKamokuTableAdapters;
 
 namespace WELSAVO.KouekiZaimu6.Ctl

@@ -1,6 +1,6 @@
 using WELSAVO.KouekiZaimu6.Common;
 using WELSAVO.KouekiZaimu6.Event;
-using WELSAVO.v30.DB;
+using WELSAVO.DB;
 using System;
 using System.ComponentModel;
 using System.Linq;

@@ -1,7 +1,7 @@
 using WELSAVO.KouekiZaimu6.Common;
 using WELSAVO.KouekiZaimu6.Data;
 using WELSAVO.KouekiZaimu6.SharedDS;
-using WELSAVO.v30.DB;
+using WELSAVO.DB;
 using GrapeCity.Win.Editors;
 using System;
 using System.Collections.Generic;

@@ -16,7 +16,7 @@ namespace WELSAVO.KouekiZaimu6.Ctl {
                 // Value is null when the box is cleared; MinValue 1 and MaxDigits 4 otherwise keep
                 // it at 1..9999 with no decimals.
                 if (gcNumItemCD.Value != null) {
-                    return (int)WELSAVO.v30.DB.Nz.Replace(gcNumItemCD.Value, 0).ToInt32();
+                    return (int)WELSAVO.DB.Nz.Replace(gcNumItemCD.Value, 0).ToInt32();
                 }
                 return null;
             }
@@ -63,7 +63,7 @@ namespace WELSAVO.KouekiZaimu6.Ctl {
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public string SegName {
             get {
-                return WELSAVO.v30.DB.Nz.Replace(gcTxtItemName.Text, string.Empty).ToString();
+                return WELSAVO.DB.Nz.Replace(gcTxtItemName.Text, string.Empty).ToString();
             }
             set {
                 this.gcTxtItemName.Text = value;

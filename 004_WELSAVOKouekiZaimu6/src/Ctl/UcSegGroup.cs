@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using WELSAVO.KouekiZaimu6.Data;
 using WELSAVO.KouekiZaimu6.Event;
 using WELSAVO.KouekiZaimu6.Search;
-using WELSAVO.v30.DB;
+using WELSAVO.DB;
 using GrapeCity.Win.Editors;
 
 namespace WELSAVO.KouekiZaimu6.Ctl {

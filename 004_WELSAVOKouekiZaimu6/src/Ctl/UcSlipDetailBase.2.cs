@@ -11,7 +11,6 @@ using GrapeCity.Win.MultiRow.InputMan;
 using WELSAVO.KouekiZaimu6.Data;
 using WELSAVO.KouekiZaimu6.Report;
 using WELSAVO.KouekiZaimu6.Dayly;
-using WELSAVO.v30.DB;
 
 namespace WELSAVO.KouekiZaimu6.Ctl
 {

@@ -1,7 +1,7 @@
 using System;
 using GrapeCity.Win.MultiRow;
 using GrapeCity.Win.MultiRow.InputMan;
-using WELSAVO.v30.DB;
+using WELSAVO.DB;
 using WELSAVO.KouekiZaimu6.Data;
 using WELSAVO.KouekiZaimu6.Common;
 using WELSAVO.KouekiZaimu6.Dayly;

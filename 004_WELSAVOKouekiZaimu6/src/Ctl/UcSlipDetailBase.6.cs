@@ -6,7 +6,7 @@ using GrapeCity.Win.MultiRow;
 using GrapeCity.Win.MultiRow.InputMan;
 using WELSAVO.KouekiZaimu6.Data;
 using WELSAVO.KouekiZaimu6.Data.DsKamokuTableAdapters;
-using WELSAVO.v30.DB;
+using WELSAVO.DB;
 using WELSAVO.KouekiZaimu6.Common;
 using WELSAVO.KouekiZaimu6.Common.Data.DsSystemTableAdapters;
 

@@ -6,14 +6,8 @@ using System.Windows.Forms;
 using GrapeCity.Win.MultiRow;
 using GrapeCity.Win.MultiRow.InputMan;
 using WELSAVO.KouekiZaimu6.Common;
-using WELSAVO.v30.Win.MultiRow;
-using WELSAVO.v30.Win.InputMan;
-using WELSAVO.v30.Win.IS;
-using F = WELSAVO.v30.Win.Functions;
-using WELSAVO.v30.DB;
-using DB = WELSAVO.v30.DB.Function;
+using WELSAVO.DB;
 using System.Data.SqlClient;
-using WELSAVO.v30.Error;
 
 namespace WELSAVO.KouekiZaimu6.Ctl
 {

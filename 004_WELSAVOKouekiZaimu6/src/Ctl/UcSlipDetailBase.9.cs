@@ -6,8 +6,6 @@ using System.Windows.Forms;
 using System.Transactions;
 using GrapeCity.Win.MultiRow;
 
-using WELSAVO.v30.DB;
-using WELSAVO.v30.Util;
 using WELSAVO.KouekiZaimu6.Properties;
 using WELSAVO.KouekiZaimu6.Common;
 using WELSAVO.KouekiZaimu6.Data;

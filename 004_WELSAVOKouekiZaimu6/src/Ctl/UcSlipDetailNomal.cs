@@ -14,7 +14,7 @@ using WELSAVO.KouekiZaimu6.Event;
 using WELSAVO.KouekiZaimu6.Common;
 using WELSAVO.KouekiZaimu6.Dayly;
 using WELSAVO.KouekiZaimu6.Data;
-using WELSAVO.v30.DB;
+using WELSAVO.DB;
 
 namespace WELSAVO.KouekiZaimu6.Ctl
 {

@@ -1,8 +1,6 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using WELSAVO.KouekiZaimu6.Common;
-using WELSAVO.v30;
-using WELSAVO.v30.DB;
 using GrapeCity.Win.Editors;
 using Microsoft.VisualBasic.CompilerServices;
 

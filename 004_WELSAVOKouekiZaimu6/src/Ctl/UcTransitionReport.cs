@@ -6,8 +6,7 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using WELSAVO.KouekiZaimu6.Common;
 using WELSAVO.KouekiZaimu6.Properties;
-using WELSAVO.v30;
-using WELSAVO.v30.DB;
+using WELSAVO.DB;
 using GrapeCity.Win.Editors;
 using Microsoft.VisualBasic.CompilerServices;
 

@@ -6,7 +6,7 @@ namespace WELSAVO.KouekiZaimu6.Ctl
     using System.Windows.Forms;
     using WELSAVO.KouekiZaimu6.Data;
     using WELSAVO.KouekiZaimu6.Event;
-    using WELSAVO.v30.DB;
+    using WELSAVO.DB;
     using WELSAVO.KouekiZaimu6.Search;
     using GrapeCity.Win.Editors;
 
@@ -137,7 +137,7 @@ namespace WELSAVO.KouekiZaimu6.Ctl
         {
             // Loads only at run time and only when the table is empty, so a table that is already
             // filled is not fetched again.
-            if (!WELSAVO.v30.Configuration.IsDesignMode && dsWELSAVO_SYS_CFG.LoginUser.Count == 0)
+            if (!Configuration.IsDesignMode && dsWELSAVO_SYS_CFG.LoginUser.Count == 0)
             {
                 this.fill();
             }

@@ -163,7 +163,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
                         eArg.yomi = gcTextBoxYomi.Text;
                         // A null selection from the segment combo is passed on as 0, the same
                         // value the "(設定なし)" entry is handled as here.
-                        eArg.subSegId = WELSAVO.v30.DB.Nz.Replace(ucComboSegItem1.SelectedValue, 0).ToInt32();
+                        eArg.subSegId = WELSAVO.DB.Nz.Replace(ucComboSegItem1.SelectedValue, 0).ToInt32();
                         eArg.isMoneySave = checkBoxRevising.Checked;
                         // Empty replacement text is normalised to string.Empty so handlers never
                         // receive null.

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using WELSAVO.KouekiZaimu6.Common;
 using WELSAVO.KouekiZaimu6.Data.DsLockTableAdapters;
 using WELSAVO.KouekiZaimu6.Fkey;
-using WELSAVO.v30.DB;
+using WELSAVO.DB;
 using GrapeCity.Win.MultiRow;
 
 namespace WELSAVO.KouekiZaimu6.DBMent

@@ -10,7 +10,7 @@ using WELSAVO.KouekiZaimu6.Data;
 using WELSAVO.KouekiZaimu6.Data.DsKamokuTableAdapters;
 using WELSAVO.KouekiZaimu6.DB;
 using WELSAVO.KouekiZaimu6.UIBaseFormAcademicFee;
-using WELSAVO.v30.DB;
+using WELSAVO.DB;
 
 namespace WELSAVO.KouekiZaimu6.DBMent
 {

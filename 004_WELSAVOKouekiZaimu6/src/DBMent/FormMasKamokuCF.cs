@@ -11,7 +11,7 @@ using WELSAVO.KouekiZaimu6.Fkey;
 using WELSAVO.KouekiZaimu6.Search;
 using WELSAVO.KouekiZaimu6.Tpl;
 using WELSAVO.KouekiZaimu6.UIBaseForm;
-using WELSAVO.v30.DB;
+using WELSAVO.DB;
 using GrapeCity.Win.MultiRow;
 
 namespace WELSAVO.KouekiZaimu6.DBMent

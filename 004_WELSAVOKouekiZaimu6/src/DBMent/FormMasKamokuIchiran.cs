@@ -7,7 +7,7 @@ using WELSAVO.KouekiZaimu6.Data.DsZeiTableAdapters;
 using WELSAVO.KouekiZaimu6.DB;
 using WELSAVO.KouekiZaimu6.Search;
 using WELSAVO.KouekiZaimu6.UIBaseFormAcademicFee;
-using WELSAVO.v30.DB;
+using WELSAVO.DB;
 using GrapeCity.Win.Spread.InputMan.CellType;
 using System;
 using System.Collections.Generic;

@@ -9,7 +9,7 @@ using WELSAVO.KouekiZaimu6.DB;
 using WELSAVO.KouekiZaimu6.DBMent.DBUtl;
 using WELSAVO.KouekiZaimu6.PlusPak;
 using WELSAVO.KouekiZaimu6.UIBaseFormAcademicFee;
-using WELSAVO.v30.DB;
+using WELSAVO.DB;
 using GrapeCity.Win.Editors;
 using GrapeCity.Win.MultiRow;
 using GrapeCity.Win.PlusPak;

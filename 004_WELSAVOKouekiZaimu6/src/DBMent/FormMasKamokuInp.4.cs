@@ -1,7 +1,7 @@
 using WELSAVO.KouekiZaimu6.Common;
 using WELSAVO.KouekiZaimu6.Data;
 using WELSAVO.KouekiZaimu6.Data.DsSlipTableAdapters;
-using WELSAVO.v30.DB;
+using WELSAVO.DB;
 using System;
 using System.Collections.Generic;
 using System.Linq;

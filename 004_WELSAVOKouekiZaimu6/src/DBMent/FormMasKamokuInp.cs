@@ -10,7 +10,7 @@ using GrapeCity.Win.Editors;
 using GrapeCity.Win.Input;
 using GrapeCity.Win.Misc;
 using WELSAVO.KouekiZaimu6.UIBaseFormAcademicFee;
-using WELSAVO.v30.DB;
+using WELSAVO.DB;
 using WELSAVO.KouekiZaimu6.DB;
 using WELSAVO.KouekiZaimu6.BaseForm;
 using WELSAVO.KouekiZaimu6.Common;

@@ -10,7 +10,7 @@ using WELSAVO.KouekiZaimu6.DLL;
 using WELSAVO.KouekiZaimu6.Fkey;
 using WELSAVO.KouekiZaimu6.UIBaseForm;
 using GrapeCity.Win.MultiRow;
-using WELSAVO.v30.DB;
+using WELSAVO.DB;
 
 namespace WELSAVO.KouekiZaimu6.DBMent
 {

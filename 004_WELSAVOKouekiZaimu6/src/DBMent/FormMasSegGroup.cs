@@ -4,7 +4,7 @@ using WELSAVO.KouekiZaimu6.Common;
 using WELSAVO.KouekiZaimu6.Data;
 using WELSAVO.KouekiZaimu6.Fkey;
 using WELSAVO.KouekiZaimu6.Util;
-using WELSAVO.v30.DB;
+using WELSAVO.DB;
 using System;
 using System.ComponentModel;
 using System.Data;

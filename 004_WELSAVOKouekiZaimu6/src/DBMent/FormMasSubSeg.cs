@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using WELSAVO.v30.DB;
+using WELSAVO.DB;
 using WELSAVO.KouekiZaimu6.Common;
 using WELSAVO.KouekiZaimu6.Tpl;
 using WELSAVO.KouekiZaimu6.Fkey;

@@ -6,7 +6,7 @@ using WELSAVO.KouekiZaimu6.Common;
 using WELSAVO.KouekiZaimu6.Fkey;
 using System.Transactions;
 using GrapeCity.Win.Editors;
-using WELSAVO.v30.DB;
+using WELSAVO.DB;
 using System.Windows.Forms;
 using GrapeCity.Win.MultiRow;
 using System.Linq;

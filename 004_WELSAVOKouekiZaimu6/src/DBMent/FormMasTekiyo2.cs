@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Transactions;
 using System.Data;
-using WELSAVO.v30.DB;
+using WELSAVO.DB;
 using GrapeCity.Win.MultiRow;
 using WELSAVO.KouekiZaimu6.Common;
 using WELSAVO.KouekiZaimu6.Data;

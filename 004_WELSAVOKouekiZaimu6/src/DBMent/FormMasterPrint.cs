@@ -16,7 +16,7 @@ using WELSAVO.KouekiZaimu6.Data.DsZaimuViewTableAdapters;
 using WELSAVO.KouekiZaimu6.Fkey;
 using WELSAVO.KouekiZaimu6.Report.ARpt;
 using WELSAVO.KouekiZaimu6.UIBaseForm;
-using WELSAVO.v30.DB;
+using WELSAVO.DB;
 
 namespace WELSAVO.KouekiZaimu6.DBMent
 {

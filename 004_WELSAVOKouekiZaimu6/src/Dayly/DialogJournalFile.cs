@@ -6,7 +6,7 @@ using System.Linq;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Windows.Forms;
-using WELSAVO.v30.DB;
+using WELSAVO.DB;
 using WELSAVO.KouekiZaimu6.Common;
 using WELSAVO.KouekiZaimu6.Data;
 using WELSAVO.KouekiZaimu6.Data.DsTorihikisakiTableAdapters;

@@ -10,7 +10,7 @@ using System.ComponentModel;
 using WELSAVO.KouekiZaimu6.Tpl;
 using System.IO;
 using WELSAVO.KouekiZaimu6.Data;
-using WELSAVO.v30.DB;
+using WELSAVO.DB;
 
 namespace WELSAVO.KouekiZaimu6.Dayly
 {

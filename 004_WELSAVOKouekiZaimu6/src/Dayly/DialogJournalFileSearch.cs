@@ -234,7 +234,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
         {
             // Compares two cells of the same row, treating null as empty, and colours only the
             // first cell when they differ.
-            if (WELSAVO.v30.DB.Nz.Replace(MultiRow.Rows[rowcount].Cells[CellNameBefore].Value, "").ToString() != WELSAVO.v30.DB.Nz.Replace(MultiRow.Rows[rowcount].Cells[CellNameAfter].Value, "").ToString())
+            if (WELSAVO.DB.Nz.Replace(MultiRow.Rows[rowcount].Cells[CellNameBefore].Value, "").ToString() != WELSAVO.DB.Nz.Replace(MultiRow.Rows[rowcount].Cells[CellNameAfter].Value, "").ToString())
             {
                 //エラー項目部分のセルのバックカラーをエラー時色にする
                 MultiRow.Rows[rowcount].Cells[CellNameBefore].Style.BackColor = WELSAVO.KouekiZaimu6.Common.FncZ.ConvertColorFromVB6Color(WELSAVO.KouekiZaimu6.Configuration.RowMHoujin.ColorError);
@@ -258,7 +258,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
         {
             // Compares the cell with the one in the previous row, so rowcount must be at least 1;
             // the previous row's cell is the one coloured.
-            if (WELSAVO.v30.DB.Nz.Replace(MultiRow.Rows[rowcount - 1].Cells[CellName].Value, "").ToString() != WELSAVO.v30.DB.Nz.Replace(MultiRow.Rows[rowcount].Cells[CellName].Value, "").ToString())
+            if (WELSAVO.DB.Nz.Replace(MultiRow.Rows[rowcount - 1].Cells[CellName].Value, "").ToString() != WELSAVO.DB.Nz.Replace(MultiRow.Rows[rowcount].Cells[CellName].Value, "").ToString())
             {
                 //エラー項目部分のセルのバックカラーをエラー時色にする
                 MultiRow.Rows[rowcount - 1].Cells[CellName].Style.BackColor = WELSAVO.KouekiZaimu6.Common.FncZ.ConvertColorFromVB6Color(WELSAVO.KouekiZaimu6.Configuration.RowMHoujin.ColorError);
@@ -410,7 +410,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
                 // Reads the ID from the grid's current row, not the binding source, and treats a
                 // null cell as 0; with no match, First() throws and the catch shows the failure
                 // message.
-                fileID = WELSAVO.v30.DB.Nz.Replace(this.gcMultiRow.CurrentRow.Cells[CELL_ID].Value, 0).ToInt64();
+                fileID = WELSAVO.DB.Nz.Replace(this.gcMultiRow.CurrentRow.Cells[CELL_ID].Value, 0).ToInt64();
 
                 // The row is looked up by FileID in the dataset because the grid is sorted FileID
                 // DESC, so its row index need not match the table's row order.

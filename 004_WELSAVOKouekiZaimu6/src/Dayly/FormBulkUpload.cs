@@ -451,27 +451,27 @@ namespace WELSAVO.KouekiZaimu6.Dayly
                             // Every file in the batch gets the same year, category, supplier,
                             // invoice number, dates, amounts and note. Only the name, size and
                             // data differ per row.
-                            row.Year = WELSAVO.v30.DB.Nz.Replace(comboYear.SelectedValue,0).ToInt16();
+                            row.Year = WELSAVO.DB.Nz.Replace(comboYear.SelectedValue,0).ToInt16();
                             row.FileName = file.FileName;
                             row.FileSize = file.FileSize;
                             row.FileData = file.FileData;
-                            row.Kubun = WELSAVO.v30.DB.Nz.Replace(comboKubun.SelectedValue,0).ToInt16();
-                            row.documentKind = WELSAVO.v30.DB.Nz.Replace(comboDocumentKind.SelectedValue,0).ToInt16();
+                            row.Kubun = WELSAVO.DB.Nz.Replace(comboKubun.SelectedValue,0).ToInt16();
+                            row.documentKind = WELSAVO.DB.Nz.Replace(comboDocumentKind.SelectedValue,0).ToInt16();
                             row.PayeeID = ucPayee.PayeeID;
                             row.PayeeName = ucPayee.LName;
                             row.InvoiceNo = gcTextBoxInvoiceNo.Text;
                             // When a date is empty, the column is left unassigned rather than
                             // written as a default date.
-                            if (gcDateTimeTorihikiYMD.Value != null)  row.TorihikiYMD =WELSAVO.v30.DB.Nz.Replace( gcDateTimeTorihikiYMD.Value,DateTime.MinValue).ToDateTime();
-                            if (gcDateTimeJyuryoYMD.Value != null) row.JyuryoYMD = WELSAVO.v30.DB.Nz.Replace(gcDateTimeJyuryoYMD.Value, DateTime.MinValue).ToDateTime();
+                            if (gcDateTimeTorihikiYMD.Value != null)  row.TorihikiYMD =WELSAVO.DB.Nz.Replace( gcDateTimeTorihikiYMD.Value,DateTime.MinValue).ToDateTime();
+                            if (gcDateTimeJyuryoYMD.Value != null) row.JyuryoYMD = WELSAVO.DB.Nz.Replace(gcDateTimeJyuryoYMD.Value, DateTime.MinValue).ToDateTime();
                             row.MnyinputSW = checkBoxMnyinputSW.Checked;
                             // Mny2 to Mny5 are null whenever the split-amount checkbox is off, so
                             // only Mny1 is set in that case.
-                            if (gcNumMny1.Value != null) row.Mny1 = WELSAVO.v30.DB.Nz.Replace(gcNumMny1.Value, 0).ToDecimal();
-                            if (gcNumMny2.Value != null) row.Mny2 = WELSAVO.v30.DB.Nz.Replace(gcNumMny2.Value, 0).ToDecimal();
-                            if (gcNumMny3.Value != null) row.Mny3 = WELSAVO.v30.DB.Nz.Replace(gcNumMny3.Value, 0).ToDecimal();
-                            if (gcNumMny4.Value != null) row.Mny4 = WELSAVO.v30.DB.Nz.Replace(gcNumMny4.Value, 0).ToDecimal();
-                            if (gcNumMny5.Value != null) row.Mny5 = WELSAVO.v30.DB.Nz.Replace(gcNumMny5.Value, 0).ToDecimal();
+                            if (gcNumMny1.Value != null) row.Mny1 = WELSAVO.DB.Nz.Replace(gcNumMny1.Value, 0).ToDecimal();
+                            if (gcNumMny2.Value != null) row.Mny2 = WELSAVO.DB.Nz.Replace(gcNumMny2.Value, 0).ToDecimal();
+                            if (gcNumMny3.Value != null) row.Mny3 = WELSAVO.DB.Nz.Replace(gcNumMny3.Value, 0).ToDecimal();
+                            if (gcNumMny4.Value != null) row.Mny4 = WELSAVO.DB.Nz.Replace(gcNumMny4.Value, 0).ToDecimal();
+                            if (gcNumMny5.Value != null) row.Mny5 = WELSAVO.DB.Nz.Replace(gcNumMny5.Value, 0).ToDecimal();
                             row.Biko = gcTextBoxBiko.Text;
                             // The row is stamped with the logged-in user.
                             row.UserID = (int)Configuration.LoginUserID;

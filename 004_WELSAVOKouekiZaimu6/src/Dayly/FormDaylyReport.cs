@@ -9,7 +9,6 @@ using WELSAVO.KouekiZaimu6.Data.DsCalcTableAdapters;
 using WELSAVO.KouekiZaimu6.Data;
 using WELSAVO.KouekiZaimu6.Report.VRpt;
 using WELSAVO.KouekiZaimu6.UIBaseFormAcademicFee;
-using WELSAVO.v30.DB;
 
 namespace WELSAVO.KouekiZaimu6.Dayly
 {
@@ -405,7 +404,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
                     this.ucDate_MD2.YMD.Value,
                      FncZ.GetDataTable_intValueListFormat(lsCalcId),
                     dtPrevCalcId,
-                    WELSAVO.v30.DB.Nz.Replace(this.ucComboPrintKamokuType1.SelectedValue, 1).ToInt32(),
+                    WELSAVO.DB.Nz.Replace(this.ucComboPrintKamokuType1.SelectedValue, 1).ToInt32(),
                     kbn,
                      kbnName,
                     titleStr,
@@ -441,7 +440,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
                     this.ucDate_MD2.YMD.Value,
                      calcIdS,
                     dtPrevCalcId,
-                    WELSAVO.v30.DB.Nz.Replace(this.ucComboPrintKamokuType1.SelectedValue, 1).ToInt32(),
+                    WELSAVO.DB.Nz.Replace(this.ucComboPrintKamokuType1.SelectedValue, 1).ToInt32(),
                     kbn,
                     kbnName,
                     titleStr,
@@ -501,7 +500,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
 
             // A missing selection counts as type 1, so the options for the plain daily report are
             // shown.
-            var type = WELSAVO.v30.DB.Nz.Replace(this.comboBoxReportType.SelectedValue, 1).ToInt32();
+            var type = WELSAVO.DB.Nz.Replace(this.comboBoxReportType.SelectedValue, 1).ToInt32();
             this.checkBoxPrintHojyo.Visible = false;
             if (type == 1)
             {

@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 
-using WELSAVO.v30.DB;
+using WELSAVO.DB;
 using WELSAVO.KouekiZaimu6.Data;
 using WELSAVO.KouekiZaimu6.DB;
 using WELSAVO.KouekiZaimu6.Fkey;

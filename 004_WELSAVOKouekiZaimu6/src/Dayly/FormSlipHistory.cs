@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using WELSAVO.KouekiZaimu6.Common;
-using WELSAVO.v30.DB;
+using WELSAVO.DB;
 using WELSAVO.KouekiZaimu6.Data.DsCalcTableAdapters;
 using FncZ = WELSAVO.KouekiZaimu6.Common.FncZ;
 using Props = WELSAVO.KouekiZaimu6.Properties;
@@ -957,7 +957,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
             {
                 for (int i = 0; i < gcMultiRowDetail.RowCount; i++)
                 {
-                    if (WELSAVO.v30.DB.Nz.Replace(gcMultiRowDetail[i, CELL_EDITBEFOREAFTER].Value, 0).ToByte() == (byte)EditBeforeAfter.After)
+                    if (WELSAVO.DB.Nz.Replace(gcMultiRowDetail[i, CELL_EDITBEFOREAFTER].Value, 0).ToByte() == (byte)EditBeforeAfter.After)
                     {
                         SetListDetailColor(gcMultiRowDetail, i, CELL_KARI_ITEML);
                         SetListDetailColor(gcMultiRowDetail, i, CELL_KARI_ITEML_NAME);

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using WELSAVO.v30.DB;
+using WELSAVO.DB;
 
 using WELSAVO.KouekiZaimu6;
 using WELSAVO.KouekiZaimu6.Common;

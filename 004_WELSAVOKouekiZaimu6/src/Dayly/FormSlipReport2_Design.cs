@@ -7,7 +7,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly {
 	using WELSAVO.KouekiZaimu6.UIBaseFormAcademicFee;
 	using WELSAVO.KouekiZaimu6.Common;
 	using WELSAVO.KouekiZaimu6.Report.ARpt;
-	using WELSAVO.v30.DB;
+	using WELSAVO.DB;
 
 
 	/// <summary>

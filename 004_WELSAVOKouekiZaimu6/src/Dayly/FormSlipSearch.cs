@@ -5,7 +5,7 @@ using WELSAVO.KouekiZaimu6.Fkey;
 using WELSAVO.KouekiZaimu6.Properties;
 using WELSAVO.KouekiZaimu6.Tpl;
 using WELSAVO.KouekiZaimu6.UIBaseForm;
-using WELSAVO.v30.DB;
+using WELSAVO.DB;
 using System;
 using System.Data;
 using System.Linq;

@@ -9,7 +9,7 @@ using GrapeCity.Win.MultiRow;
 
 using WELSAVO.KouekiZaimu6.Fkey;
 
-using WELSAVO.v30.DB;
+using WELSAVO.DB;
 
 namespace WELSAVO.KouekiZaimu6.MentZandaka {
     public partial class FormHojyoStartBalance : UIBaseForm.FormBase {

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Data;
 using System.Windows.Forms;
 using GrapeCity.Win.MultiRow;
-using WELSAVO.v30.DB;
 
 using WELSAVO.KouekiZaimu6.Common;
 using WELSAVO.KouekiZaimu6.UIBaseForm;

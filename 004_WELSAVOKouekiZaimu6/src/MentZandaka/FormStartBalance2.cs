@@ -5,7 +5,7 @@ using WELSAVO.KouekiZaimu6.Common;
 using WELSAVO.KouekiZaimu6.Data;
 using WELSAVO.KouekiZaimu6.Report.ARpt;
 using GrapeCity.Win.MultiRow;
-using WELSAVO.v30.DB;
+using WELSAVO.DB;
 
 namespace WELSAVO.KouekiZaimu6.MentZandaka
 {

@@ -13,7 +13,7 @@ using System.Data.SqlClient;
 using GrapeCity.ActiveReports;
 using WELSAVO.KouekiZaimu6.Report.VRpt;
 using System.Drawing;
-using WELSAVO.v30.DB;
+using WELSAVO.DB;
 using WELSAVO.KouekiZaimu6.Tpl;
 using WELSAVO.KouekiZaimu6.Ctl;
 using WELSAVO.KouekiZaimu6.Data.DsBudgetTableAdapters;

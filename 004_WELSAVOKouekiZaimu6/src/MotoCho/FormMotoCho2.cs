@@ -6,7 +6,7 @@ using WELSAVO.KouekiZaimu6.Data.DsPrintTableAdapters;
 using WELSAVO.KouekiZaimu6.Dayly;
 using WELSAVO.KouekiZaimu6.Report.VRpt;
 using WELSAVO.KouekiZaimu6.UIBaseFormAcademicFee;
-using WELSAVO.v30.DB;
+using WELSAVO.DB;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -4,7 +4,7 @@ using System.Linq;
 using System.Data;
 using System.Windows.Forms;
 using WELSAVO.KouekiZaimu6.UIBaseFormAcademicFee;
-using WELSAVO.v30.DB;
+using WELSAVO.DB;
 using static WELSAVO.KouekiZaimu6.Data.DsKamoku;
 using WELSAVO.KouekiZaimu6.Data;
 using WELSAVO.KouekiZaimu6.Data.DsKamokuTableAdapters;

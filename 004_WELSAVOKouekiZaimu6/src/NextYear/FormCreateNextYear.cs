@@ -170,11 +170,11 @@ namespace WELSAVO.KouekiZaimu6.NextYear
             {
                 // comboYear1 and the combos are replaced with 0 or -1 when empty.
                 // gcDateStart.Value.Value throws if the date is null.
-                result = BroughtForwardNextYearDB((Int16)WELSAVO.v30.DB.Nz.Replace(comboYear1.SelectedValue, 0).ToInt16(), (Int16)WELSAVO.v30.DB.Nz.Replace(gcDateStart.Value.Value.Year, 0).ToInt16(), WELSAVO.v30.DB.Nz.Replace(ucComboBudget1.SelectedValue, 0).ToInt32(), WELSAVO.v30.DB.Nz.Replace(ucComboSegItem1.SelectedValue, -1).ToInt32(), checkBoxStartBudgetCopy.Checked);
+                result = BroughtForwardNextYearDB((Int16)WELSAVO.DB.Nz.Replace(comboYear1.SelectedValue, 0).ToInt16(), (Int16)WELSAVO.DB.Nz.Replace(gcDateStart.Value.Value.Year, 0).ToInt16(), WELSAVO.DB.Nz.Replace(ucComboBudget1.SelectedValue, 0).ToInt32(), WELSAVO.DB.Nz.Replace(ucComboSegItem1.SelectedValue, -1).ToInt32(), checkBoxStartBudgetCopy.Checked);
             }
             else
             {
-                result = ReCopyBroughtForwardData(WELSAVO.KouekiZaimu6.Configuration.Year, this.checkBoxBef.Checked, this.checkBoxZan.Checked, this.checkBoxBudget.Checked, (Int16)WELSAVO.v30.DB.Nz.Replace(gcDateStart.Value.Value.Year, 0).ToInt16(), WELSAVO.v30.DB.Nz.Replace(ucComboBudget1.SelectedValue, 0).ToInt32(), WELSAVO.v30.DB.Nz.Replace(ucComboSegItem1.SelectedValue, -1).ToInt32());
+                result = ReCopyBroughtForwardData(WELSAVO.KouekiZaimu6.Configuration.Year, this.checkBoxBef.Checked, this.checkBoxZan.Checked, this.checkBoxBudget.Checked, (Int16)WELSAVO.DB.Nz.Replace(gcDateStart.Value.Value.Year, 0).ToInt16(), WELSAVO.DB.Nz.Replace(ucComboBudget1.SelectedValue, 0).ToInt32(), WELSAVO.DB.Nz.Replace(ucComboSegItem1.SelectedValue, -1).ToInt32());
             }
 
             return result;

@@ -1,5 +1,5 @@
 using WELSAVO.KouekiZaimu6.Data;
-using WELSAVO.v30.DB;
+using WELSAVO.DB;
 using GrapeCity.Win.MultiRow;
 using System;
 using System.Diagnostics;

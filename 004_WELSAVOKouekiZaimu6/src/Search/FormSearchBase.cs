@@ -4,7 +4,7 @@ namespace WELSAVO.KouekiZaimu6.Search {
     using WELSAVO.KouekiZaimu6.Data;
     using WELSAVO.KouekiZaimu6.Event;
     using WELSAVO.KouekiZaimu6.Tpl;
-    using WELSAVO.v30.DB;
+    using WELSAVO.DB;
     using GrapeCity.Win.MultiRow;
     using GrapeCity.Win.MultiRow.InputMan;
 

@@ -5,7 +5,7 @@ namespace WELSAVO.KouekiZaimu6.Search {
     using WELSAVO.KouekiZaimu6.DB;
     using WELSAVO.KouekiZaimu6.Share;
     using WELSAVO.KouekiZaimu6.Tpl.Search;
-    using WELSAVO.v30.DB;
+    using WELSAVO.DB;
     using GrapeCity.Win.MultiRow;
 
     /// <summary>

@@ -1,7 +1,7 @@
 using WELSAVO.KouekiZaimu6.Common;
 using WELSAVO.KouekiZaimu6.Data;
 using WELSAVO.KouekiZaimu6.Event;
-using WELSAVO.v30.DB;
+using WELSAVO.DB;
 using GrapeCity.Win.MultiRow;
 using System;
 using System.Data;

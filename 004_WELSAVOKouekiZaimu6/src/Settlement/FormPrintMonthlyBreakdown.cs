@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using DB = WELSAVO.v30.DB;
+using WELSAVO.DB;
 using WELSAVO.KouekiZaimu6.UIBaseFormAcademicFee;
 using WELSAVO.KouekiZaimu6.Common;
 using WELSAVO.KouekiZaimu6.Report.VRpt;
@@ -176,19 +176,19 @@ namespace WELSAVO.KouekiZaimu6.Settlement
         private void settingSave()
         {
             //BS
-            Properties.Settings.Default.MonthlyBreakdownBS_KamokuLevel = DB.Nz.Replace(this.ucSettlementBreakdownBS1.ucComboKamokuLevel.SelectedValue, 1).ToInt32();
+            Properties.Settings.Default.MonthlyBreakdownBS_KamokuLevel = Nz.Replace(this.ucSettlementBreakdownBS1.ucComboKamokuLevel.SelectedValue, 1).ToInt32();
             Properties.Settings.Default.MonthlyBreakdownBS_NewLine = this.ucSettlementBreakdownBS1.checkBoxNewLine.Checked;
-            Properties.Settings.Default.MonthlyBreakdownBS_PrintKamoku = DB.Nz.Replace(this.ucSettlementBreakdownBS1.ucComboPrintKamoku.SelectedValue, 1).ToInt32();
+            Properties.Settings.Default.MonthlyBreakdownBS_PrintKamoku = Nz.Replace(this.ucSettlementBreakdownBS1.ucComboPrintKamoku.SelectedValue, 1).ToInt32();
             Properties.Settings.Default.MonthlyBreakdownBS_IsKessai = this.ucSettlementBreakdownBS1.checkBoxPrintKessai.Checked;
-            Properties.Settings.Default.MonthlyBreakdownBS_PaperSize = DB.Nz.Replace(this.ucSettlementBreakdownBS1.ucComboPaperSize1.SelectedValue, 1).ToInt32();
+            Properties.Settings.Default.MonthlyBreakdownBS_PaperSize = Nz.Replace(this.ucSettlementBreakdownBS1.ucComboPaperSize1.SelectedValue, 1).ToInt32();
             Properties.Settings.Default.MonthlyBreakdownBS_PrintTitle = this.ucSettlementBreakdownBS1.gcTextBoxTitle.Text;
             // A direct cast: ucComboKakoM must have a selection, or unboxing null throws.
             Properties.Settings.Default.MonthlyBreakdownBS_KakoM = (int)this.ucSettlementBreakdownBS1.ucComboKakoM.SelectedValue;
 
             //PL
-            Properties.Settings.Default.MonthlyBreakdownPL_KamokuLevel = DB.Nz.Replace(this.ucSettlementBreakdownPL.ucComboKamokuLevel.SelectedValue, 1).ToInt32();
+            Properties.Settings.Default.MonthlyBreakdownPL_KamokuLevel = Nz.Replace(this.ucSettlementBreakdownPL.ucComboKamokuLevel.SelectedValue, 1).ToInt32();
             Properties.Settings.Default.MonthlyBreakdownPL_NewLine = this.ucSettlementBreakdownPL.checkBoxNewLine.Checked;
-            Properties.Settings.Default.MonthlyBreakdownPL_PrintKamoku = DB.Nz.Replace(this.ucSettlementBreakdownPL.ucComboPrintKamoku.SelectedValue, 1).ToInt32();
+            Properties.Settings.Default.MonthlyBreakdownPL_PrintKamoku = Nz.Replace(this.ucSettlementBreakdownPL.ucComboPrintKamoku.SelectedValue, 1).ToInt32();
             Properties.Settings.Default.MonthlyBreakdownPL_IsKessai = this.ucSettlementBreakdownPL.checkBoxPrintKessai.Checked;
             Properties.Settings.Default.MonthlyBreakdownPL_PrintTitle = this.ucSettlementBreakdownPL.gcTextBoxTitle.Text;
             Properties.Settings.Default.MonthlyBreakdownPL_KakoL = (int)this.ucSettlementBreakdownPL.ucComboKakoL.SelectedValue;
@@ -199,9 +199,9 @@ namespace WELSAVO.KouekiZaimu6.Settlement
             Properties.Settings.Default.MonthlyBreakdownPL_PrintLKamokuMoney = this.ucSettlementBreakdownPL.checkBoxPrintLKamokuMoney.Checked;
 
             //CF
-            Properties.Settings.Default.MonthlyBreakdownCF_KamokuLevel = DB.Nz.Replace(this.ucSettlementBreakdownCF.ucComboKamokuLevel.SelectedValue, 1).ToInt32();
+            Properties.Settings.Default.MonthlyBreakdownCF_KamokuLevel = Nz.Replace(this.ucSettlementBreakdownCF.ucComboKamokuLevel.SelectedValue, 1).ToInt32();
             Properties.Settings.Default.MonthlyBreakdownCF_NewLine = this.ucSettlementBreakdownCF.checkBoxNewLine.Checked;
-            Properties.Settings.Default.MonthlyBreakdownCF_PrintKamoku = DB.Nz.Replace(this.ucSettlementBreakdownCF.ucComboPrintKamoku.SelectedValue, 1).ToInt32();
+            Properties.Settings.Default.MonthlyBreakdownCF_PrintKamoku = Nz.Replace(this.ucSettlementBreakdownCF.ucComboPrintKamoku.SelectedValue, 1).ToInt32();
             Properties.Settings.Default.MonthlyBreakdownCF_IsKessai = this.ucSettlementBreakdownCF.checkBoxPrintKessai.Checked;
             Properties.Settings.Default.MonthlyBreakdownCF_PrintTitle = this.ucSettlementBreakdownCF.gcTextBoxTitle.Text;
             Properties.Settings.Default.MonthlyBreakdownCF_KakoL = (int)this.ucSettlementBreakdownCF.ucComboKakoL.SelectedValue;

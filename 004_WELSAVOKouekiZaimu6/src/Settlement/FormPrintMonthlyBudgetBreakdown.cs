@@ -4,7 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using WELSAVO.KouekiZaimu6.UIBaseForm;
 using WELSAVO.KouekiZaimu6.Properties;
-using WELSAVO.v30.DB;
+using WELSAVO.DB;
 using WELSAVO.KouekiZaimu6.Common;
 using WELSAVO.KouekiZaimu6.Ctl;
 using WELSAVO.KouekiZaimu6.UIBaseFormAcademicFee;

@@ -6,7 +6,7 @@ namespace WELSAVO.KouekiZaimu6.Settlement
     using WELSAVO.KouekiZaimu6.DB;
     using WELSAVO.KouekiZaimu6.Properties;
     using WELSAVO.KouekiZaimu6.UIBaseFormAcademicFee;
-    using WELSAVO.v30.DB;
+    using WELSAVO.DB;
     using GrapeCity.Win.Editors;
     using GrapeCity.Win.MultiRow;
     using System;

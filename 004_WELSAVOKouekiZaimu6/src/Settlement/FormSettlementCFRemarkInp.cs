@@ -9,7 +9,6 @@ using WELSAVO.KouekiZaimu6.Data.DsPrintTableAdapters;
 using WELSAVO.KouekiZaimu6.DB;
 using WELSAVO.KouekiZaimu6.UIBaseFormAcademicFee;
 using WELSAVO.KouekiZaimu6.Tpl;
-using WELSAVO.v30.DB;
 using GrapeCity.Win.MultiRow;
 
 namespace WELSAVO.KouekiZaimu6.Settlement

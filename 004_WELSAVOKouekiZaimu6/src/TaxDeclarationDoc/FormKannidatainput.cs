@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using WELSAVO.KouekiZaimu6.Data;
 using WELSAVO.KouekiZaimu6.Common;
 using WELSAVO.KouekiZaimu6.UIBaseFormAcademicFee;
-using WELSAVO.v30.DB;
+using WELSAVO.DB;
 using WELSAVO.KouekiZaimu6.Tpl;
 using GrapeCity.Win.MultiRow.InputMan;
 using GrapeCity.Win.MultiRow;

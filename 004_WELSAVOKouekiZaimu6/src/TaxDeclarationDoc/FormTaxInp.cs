@@ -11,7 +11,7 @@ using WELSAVO.KouekiZaimu6.Common;
 using WELSAVO.KouekiZaimu6.Data;
 using WELSAVO.KouekiZaimu6.Data.DsTaxDeclarationDocTableAdapters;
 using WELSAVO.KouekiZaimu6.UIBaseFormAcademicFee;
-using WELSAVO.v30.DB;
+using WELSAVO.DB;
 
 namespace WELSAVO.KouekiZaimu6.TaxDeclarationDoc
 {

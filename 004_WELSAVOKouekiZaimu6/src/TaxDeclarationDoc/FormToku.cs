@@ -8,7 +8,7 @@ using WELSAVO.KouekiZaimu6.UIBaseFormAcademicFee;
 using WELSAVO.KouekiZaimu6.Data;
 using WELSAVO.KouekiZaimu6.Common;
 using WELSAVO.KouekiZaimu6.Data.DsTaxDeclarationDocTableAdapters;
-using WELSAVO.v30.DB;
+using WELSAVO.DB;
 
 namespace WELSAVO.KouekiZaimu6.TaxDeclarationDoc
 {

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using WELSAVO.v30.DB;
 using GrapeCity.Win.MultiRow;
 using GrapeCity.Win.Editors;
 

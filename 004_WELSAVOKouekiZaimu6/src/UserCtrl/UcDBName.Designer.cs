@@ -2,7 +2,6 @@ using WELSAVO.KouekiZaimu6.Common;
 using WELSAVO.KouekiZaimu6.DB;
 using WELSAVO.KouekiZaimu6.Event;
 using WELSAVO.KouekiZaimu6.Search;
-using WELSAVO.v30.DB;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -40,11 +39,11 @@ namespace WELSAVO.KouekiZaimu6.UserCtrl
         {
             get
             {
-                return WELSAVO.v30.DB.Nz.Replace(this.gcTextDBName.Text, "").ToString();
+                return WELSAVO.DB.Nz.Replace(this.gcTextDBName.Text, "").ToString();
             }
             set
             {
-                this.gcTextDBName.Text = WELSAVO.v30.DB.Nz.Replace(value, "").ToString();
+                this.gcTextDBName.Text = WELSAVO.DB.Nz.Replace(value, "").ToString();
             }
         }
 

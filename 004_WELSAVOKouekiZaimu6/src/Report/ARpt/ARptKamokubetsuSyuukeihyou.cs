@@ -1,4 +1,4 @@
-using WELSAVO.v30.DB;
+using WELSAVO.DB;
 using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.SectionReportModel;
 using System;

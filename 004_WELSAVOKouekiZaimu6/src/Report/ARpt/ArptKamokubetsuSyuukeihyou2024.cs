@@ -114,7 +114,7 @@ namespace WELSAVO.KouekiZaimu6.Report.ARpt
         private void Detail_Format(object sender, EventArgs e)
         {
             // 決算金額
-            this.FieldA1.Value = WELSAVO.v30.DB.Nz.Replace(base.Fields["決算額"].Value, 0M).ToDecimal();
+            this.FieldA1.Value = WELSAVO.DB.Nz.Replace(base.Fields["決算額"].Value, 0M).ToDecimal();
 
             // 以下、大中小により変数格納
             //=============================
@@ -126,10 +126,10 @@ namespace WELSAVO.KouekiZaimu6.Report.ARpt
 
             // 変数
             //======================
-            int 大中小 = WELSAVO.v30.DB.Nz.Replace(base.Fields["大中小"].Value, 1).ToInt32();
+            int 大中小 = WELSAVO.DB.Nz.Replace(base.Fields["大中小"].Value, 1).ToInt32();
             // A missing 科目ID becomes an empty string. The LIKE prefix below then matches every row
             // of a deeper level.
-            string wID = WELSAVO.v30.DB.Nz.Replace(base.Fields["科目ID"].Value, "").ToString();
+            string wID = WELSAVO.DB.Nz.Replace(base.Fields["科目ID"].Value, "").ToString();
 
             // Built only for levels 1 to 3. Level 4 uses its own row's values and never filters
             // the table.
@@ -148,9 +148,9 @@ namespace WELSAVO.KouekiZaimu6.Report.ARpt
                 {
                     // A parent with no descendants shows its own tax values, the same as a leaf
                     // row.
-                    wTaxRateEight = WELSAVO.v30.DB.Nz.Replace(base.Fields["課税8_税"].Value, 0M).ToDecimal();
-                    wTaxRateLightEight = WELSAVO.v30.DB.Nz.Replace(base.Fields["課税軽8_税"].Value, 0M).ToDecimal();
-                    wTaxRateTen = WELSAVO.v30.DB.Nz.Replace(base.Fields["課税10_税"].Value, 0M).ToDecimal();
+                    wTaxRateEight = WELSAVO.DB.Nz.Replace(base.Fields["課税8_税"].Value, 0M).ToDecimal();
+                    wTaxRateLightEight = WELSAVO.DB.Nz.Replace(base.Fields["課税軽8_税"].Value, 0M).ToDecimal();
+                    wTaxRateTen = WELSAVO.DB.Nz.Replace(base.Fields["課税10_税"].Value, 0M).ToDecimal();
 
                 }
                 else
@@ -162,14 +162,14 @@ namespace WELSAVO.KouekiZaimu6.Report.ARpt
                     foreach (DataRowView drv in iDv)
                     {
                         // 課税計上対象科目
-                        if (m科目DataTable.Where(X => X.科目ID == WELSAVO.v30.DB.Nz.Replace(drv["科目ID"], "").ToString() && X.科目性質ID == 2).Any())
+                        if (m科目DataTable.Where(X => X.科目ID == WELSAVO.DB.Nz.Replace(drv["科目ID"], "").ToString() && X.科目性質ID == 2).Any())
                         {
                             // ２．税計算項目の集計
-                            wTaxRateEight += WELSAVO.v30.DB.Nz.Replace(drv["課税8_税"], 0M).ToDecimal();
+                            wTaxRateEight += WELSAVO.DB.Nz.Replace(drv["課税8_税"], 0M).ToDecimal();
                             // Null cells count as 0 through Nz.Replace, so one missing value does
                             // not break the sum.
-                            wTaxRateLightEight += WELSAVO.v30.DB.Nz.Replace(drv["課税軽8_税"], 0M).ToDecimal();
-                            wTaxRateTen += WELSAVO.v30.DB.Nz.Replace(drv["課税10_税"], 0M).ToDecimal();
+                            wTaxRateLightEight += WELSAVO.DB.Nz.Replace(drv["課税軽8_税"], 0M).ToDecimal();
+                            wTaxRateTen += WELSAVO.DB.Nz.Replace(drv["課税10_税"], 0M).ToDecimal();
                         }
                     }
                 }
@@ -189,9 +189,9 @@ namespace WELSAVO.KouekiZaimu6.Report.ARpt
                 if (iDv.Count == 0)
                 {
                     // ２．税計算項目の集計
-                    wTaxRateEight = WELSAVO.v30.DB.Nz.Replace(base.Fields["課税8_税"].Value, 0M).ToDecimal();
-                    wTaxRateLightEight = WELSAVO.v30.DB.Nz.Replace(base.Fields["課税軽8_税"].Value, 0M).ToDecimal();
-                    wTaxRateTen = WELSAVO.v30.DB.Nz.Replace(base.Fields["課税10_税"].Value, 0M).ToDecimal();
+                    wTaxRateEight = WELSAVO.DB.Nz.Replace(base.Fields["課税8_税"].Value, 0M).ToDecimal();
+                    wTaxRateLightEight = WELSAVO.DB.Nz.Replace(base.Fields["課税軽8_税"].Value, 0M).ToDecimal();
+                    wTaxRateTen = WELSAVO.DB.Nz.Replace(base.Fields["課税10_税"].Value, 0M).ToDecimal();
                 }
                 else
                 {
@@ -200,12 +200,12 @@ namespace WELSAVO.KouekiZaimu6.Report.ARpt
                     foreach (DataRowView drv in iDv)
                     {
                         // 課税計上対象科目
-                        if (m科目DataTable.Where(X => X.科目ID == WELSAVO.v30.DB.Nz.Replace(drv["科目ID"], "").ToString() && X.科目性質ID == 2).Any())
+                        if (m科目DataTable.Where(X => X.科目ID == WELSAVO.DB.Nz.Replace(drv["科目ID"], "").ToString() && X.科目性質ID == 2).Any())
                         {
                             // ２．税計算項目の集計
-                            wTaxRateEight += WELSAVO.v30.DB.Nz.Replace(drv["課税8_税"], 0M).ToDecimal();
-                            wTaxRateLightEight += WELSAVO.v30.DB.Nz.Replace(drv["課税軽8_税"], 0M).ToDecimal();
-                            wTaxRateTen += WELSAVO.v30.DB.Nz.Replace(drv["課税10_税"], 0M).ToDecimal();
+                            wTaxRateEight += WELSAVO.DB.Nz.Replace(drv["課税8_税"], 0M).ToDecimal();
+                            wTaxRateLightEight += WELSAVO.DB.Nz.Replace(drv["課税軽8_税"], 0M).ToDecimal();
+                            wTaxRateTen += WELSAVO.DB.Nz.Replace(drv["課税10_税"], 0M).ToDecimal();
                         }
                     }
                 }
@@ -222,9 +222,9 @@ namespace WELSAVO.KouekiZaimu6.Report.ARpt
                 if (iDv.Count == 0)
                 {
                     // ２．税計算項目の集計
-                    wTaxRateEight = WELSAVO.v30.DB.Nz.Replace(base.Fields["課税8_税"].Value, 0M).ToDecimal();
-                    wTaxRateLightEight = WELSAVO.v30.DB.Nz.Replace(base.Fields["課税軽8_税"].Value, 0M).ToDecimal();
-                    wTaxRateTen = WELSAVO.v30.DB.Nz.Replace(base.Fields["課税10_税"].Value, 0M).ToDecimal();
+                    wTaxRateEight = WELSAVO.DB.Nz.Replace(base.Fields["課税8_税"].Value, 0M).ToDecimal();
+                    wTaxRateLightEight = WELSAVO.DB.Nz.Replace(base.Fields["課税軽8_税"].Value, 0M).ToDecimal();
+                    wTaxRateTen = WELSAVO.DB.Nz.Replace(base.Fields["課税10_税"].Value, 0M).ToDecimal();
                 }
                 else
                 {
@@ -233,12 +233,12 @@ namespace WELSAVO.KouekiZaimu6.Report.ARpt
                     foreach (DataRowView drv in iDv)
                     {
                         // 課税計上対象科目
-                        if (m科目DataTable.Where(X => X.科目ID == WELSAVO.v30.DB.Nz.Replace(drv["科目ID"], "").ToString() && X.科目性質ID == 2).Any())
+                        if (m科目DataTable.Where(X => X.科目ID == WELSAVO.DB.Nz.Replace(drv["科目ID"], "").ToString() && X.科目性質ID == 2).Any())
                         {
                             // ２．税計算項目の集計
-                            wTaxRateEight += WELSAVO.v30.DB.Nz.Replace(drv["課税8_税"], 0M).ToDecimal();
-                            wTaxRateLightEight += WELSAVO.v30.DB.Nz.Replace(drv["課税軽8_税"], 0M).ToDecimal();
-                            wTaxRateTen += WELSAVO.v30.DB.Nz.Replace(drv["課税10_税"], 0M).ToDecimal();
+                            wTaxRateEight += WELSAVO.DB.Nz.Replace(drv["課税8_税"], 0M).ToDecimal();
+                            wTaxRateLightEight += WELSAVO.DB.Nz.Replace(drv["課税軽8_税"], 0M).ToDecimal();
+                            wTaxRateTen += WELSAVO.DB.Nz.Replace(drv["課税10_税"], 0M).ToDecimal();
                         }
                     }
                 }
@@ -249,9 +249,9 @@ namespace WELSAVO.KouekiZaimu6.Report.ARpt
             {
                 // Level 4 is the lowest level, so it never has descendants and always shows its
                 // own tax values. Each value is added once to zero.
-                wTaxRateEight += WELSAVO.v30.DB.Nz.Replace(base.Fields["課税8_税"].Value, 0M).ToDecimal();
-                wTaxRateLightEight += WELSAVO.v30.DB.Nz.Replace(base.Fields["課税軽8_税"].Value, 0M).ToDecimal();
-                wTaxRateTen += WELSAVO.v30.DB.Nz.Replace(base.Fields["課税10_税"].Value, 0M).ToDecimal();
+                wTaxRateEight += WELSAVO.DB.Nz.Replace(base.Fields["課税8_税"].Value, 0M).ToDecimal();
+                wTaxRateLightEight += WELSAVO.DB.Nz.Replace(base.Fields["課税軽8_税"].Value, 0M).ToDecimal();
+                wTaxRateTen += WELSAVO.DB.Nz.Replace(base.Fields["課税10_税"].Value, 0M).ToDecimal();
             }
 
             // 上位科目表示用
@@ -266,75 +266,75 @@ namespace WELSAVO.KouekiZaimu6.Report.ARpt
             this.FieldB2_10.Value = wTaxRateTen;
 
             ///========================
-            this.FieldE1.Value = WELSAVO.v30.DB.Nz.Replace(this.FieldA1.Value, 0M).ToDecimal() - (
-                                  WELSAVO.v30.DB.Nz.Replace(this.FieldB1_5.Value, 0M).ToDecimal() +
-                                  WELSAVO.v30.DB.Nz.Replace(this.FieldB1_8.Value, 0M).ToDecimal() +
-                                  WELSAVO.v30.DB.Nz.Replace(this.FieldB1_light8.Value, 0M).ToDecimal() + 
-                                  WELSAVO.v30.DB.Nz.Replace(this.FieldB1_10.Value, 0M).ToDecimal()) - 
-                                  WELSAVO.v30.DB.Nz.Replace(this.FieldC1.Value, 0M).ToDecimal() - (
-                                  WELSAVO.v30.DB.Nz.Replace(this.FieldD1_5.Value, 0M).ToDecimal() +
-                                  WELSAVO.v30.DB.Nz.Replace(this.FieldD1_8.Value, 0M).ToDecimal() +
-                                  WELSAVO.v30.DB.Nz.Replace(this.FieldD1_light8.Value, 0M).ToDecimal() +
-                                  WELSAVO.v30.DB.Nz.Replace(this.FieldD1_10.Value, 0M).ToDecimal() +
-                                  WELSAVO.v30.DB.Nz.Replace(this.FieldD1_99.Value, 0M).ToDecimal());
+            this.FieldE1.Value = WELSAVO.DB.Nz.Replace(this.FieldA1.Value, 0M).ToDecimal() - (
+                                  WELSAVO.DB.Nz.Replace(this.FieldB1_5.Value, 0M).ToDecimal() +
+                                  WELSAVO.DB.Nz.Replace(this.FieldB1_8.Value, 0M).ToDecimal() +
+                                  WELSAVO.DB.Nz.Replace(this.FieldB1_light8.Value, 0M).ToDecimal() + 
+                                  WELSAVO.DB.Nz.Replace(this.FieldB1_10.Value, 0M).ToDecimal()) - 
+                                  WELSAVO.DB.Nz.Replace(this.FieldC1.Value, 0M).ToDecimal() - (
+                                  WELSAVO.DB.Nz.Replace(this.FieldD1_5.Value, 0M).ToDecimal() +
+                                  WELSAVO.DB.Nz.Replace(this.FieldD1_8.Value, 0M).ToDecimal() +
+                                  WELSAVO.DB.Nz.Replace(this.FieldD1_light8.Value, 0M).ToDecimal() +
+                                  WELSAVO.DB.Nz.Replace(this.FieldD1_10.Value, 0M).ToDecimal() +
+                                  WELSAVO.DB.Nz.Replace(this.FieldD1_99.Value, 0M).ToDecimal());
 
 
             // 親科目のみ合計を集計
-            if (WELSAVO.v30.DB.Nz.Replace(base.Fields["大中小"].Value, 1).ToInt32() == 1)
+            if (WELSAVO.DB.Nz.Replace(base.Fields["大中小"].Value, 1).ToInt32() == 1)
             {
                 // 科目名
-                this.FieldKamoku.Value = WELSAVO.v30.DB.Nz.Replace(base.Fields["科目名"].Value, "").ToString();
+                this.FieldKamoku.Value = WELSAVO.DB.Nz.Replace(base.Fields["科目名"].Value, "").ToString();
 
                 // 決算金額
-                this.m_sumA1 += WELSAVO.v30.DB.Nz.Replace(this.FieldA1.Value, 0M).ToDecimal();
+                this.m_sumA1 += WELSAVO.DB.Nz.Replace(this.FieldA1.Value, 0M).ToDecimal();
 
                 // B1_5		 	課税5％                    
-                this.m_sumB1_5 += WELSAVO.v30.DB.Nz.Replace(this.FieldB1_5.Value, 0M).ToDecimal();
+                this.m_sumB1_5 += WELSAVO.DB.Nz.Replace(this.FieldB1_5.Value, 0M).ToDecimal();
 
                 // B1_8		 	課税8％                    
-                this.m_sumB1_8 += WELSAVO.v30.DB.Nz.Replace(this.FieldB1_8.Value, 0M).ToDecimal();
+                this.m_sumB1_8 += WELSAVO.DB.Nz.Replace(this.FieldB1_8.Value, 0M).ToDecimal();
 
                 // B1_light8    課税軽減8％
-                this.m_sumB1_light8 += WELSAVO.v30.DB.Nz.Replace(this.FieldB1_light8.Value, 0M).ToDecimal();
+                this.m_sumB1_light8 += WELSAVO.DB.Nz.Replace(this.FieldB1_light8.Value, 0M).ToDecimal();
 
                 // B1_10		 	課税10％                    
-                this.m_sumB1_10 += WELSAVO.v30.DB.Nz.Replace(this.FieldB1_10.Value, 0M).ToDecimal();
+                this.m_sumB1_10 += WELSAVO.DB.Nz.Replace(this.FieldB1_10.Value, 0M).ToDecimal();
 
 
 
                 // B2_5		課税5％         
-                this.m_sumB2_5 += WELSAVO.v30.DB.Nz.Replace(this.FieldB2_5.Value, 0M).ToDecimal();
+                this.m_sumB2_5 += WELSAVO.DB.Nz.Replace(this.FieldB2_5.Value, 0M).ToDecimal();
 
                 // B2_8		課税8％         
-                this.m_sumB2_8 += WELSAVO.v30.DB.Nz.Replace(this.FieldB2_8.Value, 0M).ToDecimal();
+                this.m_sumB2_8 += WELSAVO.DB.Nz.Replace(this.FieldB2_8.Value, 0M).ToDecimal();
 
                 // B2_light8    課税軽8％         
-                this.m_sumB2_light8 += WELSAVO.v30.DB.Nz.Replace(this.FieldB2_light8.Value, 0M).ToDecimal();
+                this.m_sumB2_light8 += WELSAVO.DB.Nz.Replace(this.FieldB2_light8.Value, 0M).ToDecimal();
 
                 // B2_10		課税10％     
-                this.m_sumB2_10 += WELSAVO.v30.DB.Nz.Replace(this.FieldB2_10.Value, 0M).ToDecimal();
+                this.m_sumB2_10 += WELSAVO.DB.Nz.Replace(this.FieldB2_10.Value, 0M).ToDecimal();
 
 
                 // C1			非課税      
-                this.m_sumC1 += WELSAVO.v30.DB.Nz.Replace(this.FieldC1.Value, 0M).ToDecimal();
+                this.m_sumC1 += WELSAVO.DB.Nz.Replace(this.FieldC1.Value, 0M).ToDecimal();
 
                 // D1_5			特定収入５％                   
-                this.m_sumD1_5 += WELSAVO.v30.DB.Nz.Replace(this.FieldD1_5.Value, 0M).ToDecimal();
+                this.m_sumD1_5 += WELSAVO.DB.Nz.Replace(this.FieldD1_5.Value, 0M).ToDecimal();
 
                 // D1_8			特定収入８％                     
-                this.m_sumD1_8 += WELSAVO.v30.DB.Nz.Replace(this.FieldD1_8.Value, 0M).ToDecimal();
+                this.m_sumD1_8 += WELSAVO.DB.Nz.Replace(this.FieldD1_8.Value, 0M).ToDecimal();
 
                 // D1_light8    特定収入軽8％                     
-                this.m_sumD1_light8 += WELSAVO.v30.DB.Nz.Replace(this.FieldD1_light8.Value, 0M).ToDecimal();
+                this.m_sumD1_light8 += WELSAVO.DB.Nz.Replace(this.FieldD1_light8.Value, 0M).ToDecimal();
 
                 // D1_10		特定収入１０％                   
-                this.m_sumD1_10 += WELSAVO.v30.DB.Nz.Replace(this.FieldD1_10.Value, 0M).ToDecimal();
+                this.m_sumD1_10 += WELSAVO.DB.Nz.Replace(this.FieldD1_10.Value, 0M).ToDecimal();
 
                 // D1_99        使途不特定                     
-                this.m_sumD1_99 += WELSAVO.v30.DB.Nz.Replace(this.FieldD1_99.Value, 0M).ToDecimal();
+                this.m_sumD1_99 += WELSAVO.DB.Nz.Replace(this.FieldD1_99.Value, 0M).ToDecimal();
 
                 // E1			その他
-                this.m_sumE1 += WELSAVO.v30.DB.Nz.Replace(this.FieldE1.Value, 0M).ToDecimal();
+                this.m_sumE1 += WELSAVO.DB.Nz.Replace(this.FieldE1.Value, 0M).ToDecimal();
 
 
 
@@ -379,10 +379,10 @@ namespace WELSAVO.KouekiZaimu6.Report.ARpt
                 // the next.
                 Line1.Visible = true;
             }
-            else if (WELSAVO.v30.DB.Nz.Replace(base.Fields["大中小"].Value, 1).ToInt32() == 2)
+            else if (WELSAVO.DB.Nz.Replace(base.Fields["大中小"].Value, 1).ToInt32() == 2)
             {
                 // 科目名
-                this.FieldKamoku.Value = WELSAVO.v30.DB.Nz.Replace("    " + base.Fields["科目名"].Value, "").ToString();
+                this.FieldKamoku.Value = WELSAVO.DB.Nz.Replace("    " + base.Fields["科目名"].Value, "").ToString();
 
                 // Child rows reset the shading explicitly, so the grey from a preceding parent row
                 // does not carry over.
@@ -423,10 +423,10 @@ namespace WELSAVO.KouekiZaimu6.Report.ARpt
                 // visibility from the previous row.
                 Line1.Visible = false;
             }
-            else if (WELSAVO.v30.DB.Nz.Replace(base.Fields["大中小"].Value, 1).ToInt32() == 3)
+            else if (WELSAVO.DB.Nz.Replace(base.Fields["大中小"].Value, 1).ToInt32() == 3)
             {
                 // 科目名
-                this.FieldKamoku.Value = WELSAVO.v30.DB.Nz.Replace("          " + base.Fields["科目名"].Value, "").ToString();
+                this.FieldKamoku.Value = WELSAVO.DB.Nz.Replace("          " + base.Fields["科目名"].Value, "").ToString();
 
                 // Level 3 is indented further than level 2 by its longer leading-space prefix. The
                 // shading is reset for the same reason as level 2.
@@ -469,7 +469,7 @@ namespace WELSAVO.KouekiZaimu6.Report.ARpt
             else
             {
                 // 科目名
-                this.FieldKamoku.Value = WELSAVO.v30.DB.Nz.Replace("            " + base.Fields["科目名"].Value, "").ToString();
+                this.FieldKamoku.Value = WELSAVO.DB.Nz.Replace("            " + base.Fields["科目名"].Value, "").ToString();
 
                 // Level 4 and any unexpected level share the deepest indent and no shading.
                 FieldKamoku.BackColor = Color.Transparent;	// 科目名

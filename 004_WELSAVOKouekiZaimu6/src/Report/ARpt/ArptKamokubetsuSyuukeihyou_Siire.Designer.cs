@@ -1,4 +1,4 @@
-using WELSAVO.v30.DB;
+using WELSAVO.DB;
 
 namespace WELSAVO.KouekiZaimu6.Report.ARpt
 {
@@ -61,20 +61,20 @@ namespace WELSAVO.KouekiZaimu6.Report.ARpt
 
         private void Detail_Format(object sender, System.EventArgs e)
         {
-            FieldA1.Value = WELSAVO.v30.DB.Nz.Replace(Fields["決算額"].Value, 0).ToDecimal();
+            FieldA1.Value = WELSAVO.DB.Nz.Replace(Fields["決算額"].Value, 0).ToDecimal();
 
             // 課税5
-            FieldB2_5.Value = WELSAVO.v30.DB.Nz.Replace(Fields["課税5"].Value, 0).ToDecimal() * 5 / C_ZEIKOMI_RATE;
-            FieldB2_5_80.Value = WELSAVO.v30.DB.Nz.Replace(Fields["課税5_80"].Value, 0).ToDecimal() * 5 / C_ZEIKOMI_RATE;
+            FieldB2_5.Value = WELSAVO.DB.Nz.Replace(Fields["課税5"].Value, 0).ToDecimal() * 5 / C_ZEIKOMI_RATE;
+            FieldB2_5_80.Value = WELSAVO.DB.Nz.Replace(Fields["課税5_80"].Value, 0).ToDecimal() * 5 / C_ZEIKOMI_RATE;
             // 課税8
-            FieldB2_8.Value = WELSAVO.v30.DB.Nz.Replace(Fields["課税8"].Value, 0).ToDecimal() * 8 / C_ZEIKOMI_RATE_8;
-            FieldB2_8_80.Value = WELSAVO.v30.DB.Nz.Replace(Fields["課税8_80"].Value, 0).ToDecimal() * 8 / C_ZEIKOMI_RATE_8;
+            FieldB2_8.Value = WELSAVO.DB.Nz.Replace(Fields["課税8"].Value, 0).ToDecimal() * 8 / C_ZEIKOMI_RATE_8;
+            FieldB2_8_80.Value = WELSAVO.DB.Nz.Replace(Fields["課税8_80"].Value, 0).ToDecimal() * 8 / C_ZEIKOMI_RATE_8;
             // 課税軽8
-            FieldB2_light8.Value = WELSAVO.v30.DB.Nz.Replace(Fields["課税軽8"].Value, 0).ToDecimal() * 8 / C_ZEIKOMI_RATE_8;
-            FieldB2_light8_80.Value = WELSAVO.v30.DB.Nz.Replace(Fields["課税軽8_80"].Value, 0).ToDecimal() * 8 / C_ZEIKOMI_RATE_8;
+            FieldB2_light8.Value = WELSAVO.DB.Nz.Replace(Fields["課税軽8"].Value, 0).ToDecimal() * 8 / C_ZEIKOMI_RATE_8;
+            FieldB2_light8_80.Value = WELSAVO.DB.Nz.Replace(Fields["課税軽8_80"].Value, 0).ToDecimal() * 8 / C_ZEIKOMI_RATE_8;
             // 課税10
-            FieldB2_10.Value = WELSAVO.v30.DB.Nz.Replace(Fields["課税10"].Value, 0).ToDecimal() * 10 / C_ZEIKOMI_RATE_10;
-            FieldB2_10_80.Value = WELSAVO.v30.DB.Nz.Replace(Fields["課税10_80"].Value, 0).ToDecimal() * 10 / C_ZEIKOMI_RATE_10;
+            FieldB2_10.Value = WELSAVO.DB.Nz.Replace(Fields["課税10"].Value, 0).ToDecimal() * 10 / C_ZEIKOMI_RATE_10;
+            FieldB2_10_80.Value = WELSAVO.DB.Nz.Replace(Fields["課税10_80"].Value, 0).ToDecimal() * 10 / C_ZEIKOMI_RATE_10;
 
             // その他計
             FieldE1.Value = Nz.Replace(FieldA1.Value, 0).ToDecimal()

@@ -5,7 +5,7 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using WELSAVO.KouekiZaimu6.Data;
-using WELSAVO.v30.DB;
+using WELSAVO.DB;
 using GrapeCity.ActiveReports.SectionReportModel;
 
 namespace WELSAVO.KouekiZaimu6.Report.ARpt

@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using WELSAVO.v30;
+using WELSAVO.DB;
 
 namespace WELSAVO.KouekiZaimu6.Report.ARpt
 {
@@ -126,7 +126,7 @@ namespace WELSAVO.KouekiZaimu6.Report.ARpt
         {
             // A null or missing AllocationHojyoID counts as 0, and 0 means no target sub-account,
             // so the sub-account code cell is blanked instead of printing the bound code.
-            if (DB.Nz.Replace(Fields["AllocationHojyoID"].Value, 0).ToInt32() == 0)
+            if (Nz.Replace(Fields["AllocationHojyoID"].Value, 0).ToInt32() == 0)
                 this.labelAllocationHojyoID.Text = "";
 
             // Advances the progress dialog once per detail row, so the step count matches
@@ -151,7 +151,7 @@ namespace WELSAVO.KouekiZaimu6.Report.ARpt
         {
             // Same rule for the source group: a HojyoID of null or 0 leaves the sub-account code
             // blank in the group header.
-            if (DB.Nz.Replace(Fields["HojyoID"].Value, 0).ToInt32() == 0)
+            if (Nz.Replace(Fields["HojyoID"].Value, 0).ToInt32() == 0)
                 this.labelHojyoID.Text = "";
 
         }

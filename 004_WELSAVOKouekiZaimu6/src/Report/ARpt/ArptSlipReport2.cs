@@ -103,7 +103,7 @@ namespace WELSAVO.KouekiZaimu6.Report.ARpt
         private void Detail_BeforePrint(object sender, EventArgs e)
         {
             int id = 0;
-            id = WELSAVO.v30.DB.Nz.Replace(this.Fields["id"].Value, 0).ToInt32();
+            id = WELSAVO.DB.Nz.Replace(this.Fields["id"].Value, 0).ToInt32();
             // _MeisaiCount is reset to 0 in the page header, so the first row of each page always
             // shows the slip header even when its id matches the previous row. Rows with a missing
             // id compare as 0.
@@ -238,7 +238,7 @@ namespace WELSAVO.KouekiZaimu6.Report.ARpt
                 }
             }
             //区切り
-            else if (WELSAVO.v30.DB.Nz.Replace(this.Fields["Seq"].Value, 0).ToInt32() == WELSAVO.v30.DB.Nz.Replace(this.Fields["明細行数"].Value, 0).ToInt32())
+            else if (WELSAVO.DB.Nz.Replace(this.Fields["Seq"].Value, 0).ToInt32() == WELSAVO.DB.Nz.Replace(this.Fields["明細行数"].Value, 0).ToInt32())
             {
                 LinePageEnd.Visible = true;
             }

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
-using WELSAVO.v30;
-using WELSAVO.v30.DB;
+using WELSAVO.DB;
 using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.SectionReportModel;
 using DDCssLib;

@@ -1,5 +1,5 @@
 using WELSAVO.KouekiZaimu6.Ctl;
-using WELSAVO.v30;
+using WELSAVO.DB;
 using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.SectionReportModel;
 using System;
@@ -78,7 +78,7 @@ namespace WELSAVO.KouekiZaimu6.Report.ARpt {
 
         private void Detail_BeforePrint(object sender, EventArgs e) {
             //明細表示 beta6.0:表示データに合わせ取得項目修正
-            int id = DB.Nz.Replace(Fields["id"].Value, 0).ToInt32();
+            int id = Nz.Replace(Fields["id"].Value, 0).ToInt32();
             // _MeisaiCount is reset in Ph_Format and incremented in Detail_Format before this
             // runs. So the first row on each page always repeats the voucher header, even when the
             // same id continues from the previous page.
@@ -170,7 +170,7 @@ namespace WELSAVO.KouekiZaimu6.Report.ARpt {
                     this.Detail.NewPage = GrapeCity.ActiveReports.SectionReportModel.NewPage.After;
                 }
 
-            } else if (DB.Nz.Replace(Fields["Seq"].Value, 0).ToInt32() == DB.Nz.Replace(Fields["明細行数"].Value, 0).ToInt32()) {
+            } else if (Nz.Replace(Fields["Seq"].Value, 0).ToInt32() == Nz.Replace(Fields["明細行数"].Value, 0).ToInt32()) {
                 // Seq equal to 明細行数 marks the last line of a voucher, so the line closes the
                 // voucher.
                 this.LinePageEnd.Visible = true;   //伝票の最終行

@@ -5,7 +5,7 @@ using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.Document.Section;
 using GrapeCity.ActiveReports.SectionReportModel;
 using DDCssLib;
-using WELSAVO.v30.DB;
+using WELSAVO.DB;
 using Win=GrapeCity.Win;
 
 

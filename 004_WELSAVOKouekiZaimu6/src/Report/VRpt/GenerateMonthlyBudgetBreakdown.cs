@@ -11,7 +11,6 @@ using WELSAVO.KouekiZaimu6.Data.DsCalcTableAdapters;
 using WELSAVO.KouekiZaimu6.Data.DsMasterTableAdapters;
 using WELSAVO.KouekiZaimu6.Data.DsPrintTableAdapters;
 using WELSAVO.KouekiZaimu6.Data.DsSegTableAdapters;
-using WELSAVO.v30.DB;
 using JalvoRia.VBReport;
 using System.Data.SqlClient;
 using VBReport = JalvoRia.VBReport;

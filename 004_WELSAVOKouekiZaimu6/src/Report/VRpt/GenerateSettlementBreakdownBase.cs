@@ -9,7 +9,7 @@ using WELSAVO.KouekiZaimu6.Data.DsCalcTableAdapters;
 using WELSAVO.KouekiZaimu6.Data.DsPrintTableAdapters;
 using WELSAVO.KouekiZaimu6.Data.DsSegTableAdapters;
 using WELSAVO.KouekiZaimu6.Report.VRpt;
-using WELSAVO.v30.DB;
+using WELSAVO.DB;
 using GrapeCity.ActiveReports;
 using System.Data.SqlClient;
 

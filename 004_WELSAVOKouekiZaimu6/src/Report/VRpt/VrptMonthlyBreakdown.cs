@@ -11,7 +11,7 @@ using WELSAVO.KouekiZaimu6.Common;
 using WELSAVO.KouekiZaimu6.Ctl;
 using WELSAVO.KouekiZaimu6.Data.DsSeg;
 using WELSAVO.KouekiZaimu6.Data.DsSegTableAdapters;
-using WELSAVO.v30.DB;
+using WELSAVO.DB;
 using BorderStyle = JalvoRia.VBReport.BorderStyle;
 
 namespace WELSAVO.KouekiZaimu6.Report.VRpt

@@ -10,7 +10,7 @@ using WELSAVO.KouekiZaimu6.Data;
 using WELSAVO.KouekiZaimu6.Data.DsMasterTableAdapters;
 using WELSAVO.KouekiZaimu6.Data.DsPrintTableAdapters;
 using WELSAVO.KouekiZaimu6.Data.DsSegTableAdapters;
-using WELSAVO.v30.DB;
+using WELSAVO.DB;
 using JalvoRia.VBReport;
 using System.Data.SqlClient;
 using System.IO;

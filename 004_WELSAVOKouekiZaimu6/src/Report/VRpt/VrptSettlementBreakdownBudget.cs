@@ -5,7 +5,7 @@ using WELSAVO.KouekiZaimu6.Data;
 using WELSAVO.KouekiZaimu6.Data.DsPrintTableAdapters;
 using WELSAVO.KouekiZaimu6.Data.DsSeg;
 using WELSAVO.KouekiZaimu6.Data.DsSegTableAdapters;
-using WELSAVO.v30.DB;
+using WELSAVO.DB;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -9,7 +9,7 @@ using WELSAVO.KouekiZaimu6.Ctl;
 using System.Drawing;
 using System.Data;
 using System.Linq;
-using WELSAVO.v30.DB;
+using WELSAVO.DB;
 using System.Windows.Forms;
 using VBReport = JalvoRia.VBReport;
 

@@ -4,7 +4,7 @@ using static WELSAVO.KouekiZaimu6.Data.DsPrint;
 using WELSAVO.KouekiZaimu6.Data.DsPrintTableAdapters;
 using static WELSAVO.KouekiZaimu6.Data.DsSeg;
 using WELSAVO.KouekiZaimu6.Data.DsSegTableAdapters;
-using WELSAVO.v30.DB;
+using WELSAVO.DB;
 using System;
 using System.Collections.Generic;
 using System.Data;

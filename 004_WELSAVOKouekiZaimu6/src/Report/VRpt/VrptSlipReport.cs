@@ -6,7 +6,7 @@ using JalvoRia.VBReport;
 using System.Drawing;
 using WELSAVO.KouekiZaimu6.Data;
 using WELSAVO.KouekiZaimu6.Data.DsPrintTableAdapters;
-using WELSAVO.v30.DB;
+using WELSAVO.DB;
 
 using WELSAVO.KouekiZaimu6.Common;
 using WELSAVO.KouekiZaimu6.Ctl;

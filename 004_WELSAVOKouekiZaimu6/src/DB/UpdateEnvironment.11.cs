@@ -9,7 +9,6 @@
  */
 using System;
 using System.Data.SqlClient;
-using WELSAVO.Utility;
 
 namespace WELSAVO.KouekiZaimu6.DB
 {

@@ -6,7 +6,6 @@
  * ManipulationOfDB.executeUpdateQuery. No state is kept here. The call needs con and txn to belong
  * together, and it needs the table type intValueList to exist before the procedure can be defined.
  */
-using WELSAVO.ERP.Shared;
 using System;
 using System.Data.SqlClient;
 

@@ -11,8 +11,6 @@ using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using WELSAVO.KouekiZaimu6.Common;
-using WELSAVO.KouekiZaimu6.Entities;
-using WELSAVO.TCL;
 using GrapeCity.Win.Editors;
 
 namespace WELSAVO.KouekiZaimu6.DB {

@@ -11,7 +11,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
-using ProgressDialogLibrary;
 using System.Windows.Forms;
 using WELSAVO.KouekiZaimu6.Common;
 

@@ -7,16 +7,7 @@
  * amounts, drop hidden sub-accounts, compute the difference and blank amounts by flag. #Print
  * nests rows by level with per-parent ROW_NUMBER sort keys and is selected as the result.
  */
-using WELSAVO.ExcelUtility;
-using WELSAVO.WELSAVOCommon.Defines;
-using WELSAVO.WELSAVOCommon.Comparers;
-using WELSAVO.WELSAVOCommon.Constants;
-using WELSAVO.TableUpdateCommon.DB;
-using WELSAVO.TableUpdateCommon;
-using WELSAVO.TableUpdateCommon.Define;
-using WELSAVO.TableUpdateCommon.Entity;
 using System;
-using GrapeCity.Win.PlusPak;
 
 namespace WELSAVO.KouekiZaimu6.DB
 {

@@ -7,7 +7,6 @@
  * left-joins M補助, so a head with no matching sub-account still appears, with null HojyoCD and
  * HojyoName.
  */
-using WELSAVO.Common;
 using WELSAVO.KouekiZaimu6.Common;
 using System;
 using System.Collections.Generic;

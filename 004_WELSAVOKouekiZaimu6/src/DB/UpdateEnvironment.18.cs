@@ -11,7 +11,6 @@
 using WELSAVO.KouekiZaimu6.Common;
 using System.Linq;
 using System.Windows.Forms;
-using WELSAVO.FDBS;
 using System.Data.SqlClient;
 
 #endregion

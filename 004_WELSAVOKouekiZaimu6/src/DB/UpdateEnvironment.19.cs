@@ -9,7 +9,6 @@
  */
 using System.Data.SqlClient;
 using System.Linq;
-using UpDateManager;
 
 namespace WELSAVO.KouekiZaimu6.DB
 {

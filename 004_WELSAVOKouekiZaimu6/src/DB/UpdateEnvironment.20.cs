@@ -10,9 +10,6 @@
  * segment, sub-account and partner masters. When @IsDebug is 1, it also replaces the contents of
  * WorkTaxMotoCho with the same rows.
  */
-using WELSAVO.KouekiZaimu6.Form;
-using WELSAVO.Prone.Kanjyou.Parts;
-using WELSAVO.Prone.Kanjyou.Report;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 namespace WELSAVO.KouekiZaimu6.DB

@@ -8,7 +8,6 @@
  */
 using System.Data.SqlClient;
 
-using WELSAVO.Common;
 
 namespace WELSAVO.KouekiZaimu6.DB
 {

@@ -5,7 +5,7 @@ namespace WELSAVO.KouekiZaimu6.DB
 	/// <summary>
 	/// データベースの更新情報
 	/// </summary>
-	static class UpdateEnvironment
+	static partial class UpdateEnvironment
 	{
 		#region ①②ストアドプロシージャ変更（ロジック変更による不具合改修)
 

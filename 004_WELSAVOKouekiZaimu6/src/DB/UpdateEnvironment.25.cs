@@ -9,7 +9,6 @@
  * the marker.
  */
 using System.Data.SqlClient;
-using WELSAVO.Common;
 
 namespace WELSAVO.KouekiZaimu6.DB
 {

@@ -7,7 +7,6 @@
  * temporary tables, roll them up the account tree, apply M計算 formulas and rewrite S科目集計, S補助集計 or
  * B事業区分予算明細. It ends by clearing the year's change flags and releasing the marker.
  */
-using WELSAVO.KouekiZaimu6.DB.Files;
 using System.Linq;
 using System.Text;
 using System.Data.SqlClient;

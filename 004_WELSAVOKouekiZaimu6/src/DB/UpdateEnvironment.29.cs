@@ -9,9 +9,6 @@
  */
 using System;
 using System.Data.SqlClient;
-using WELSAVO.Framework;
-using WELSAVO.Framework.Dao;
-using static WELSAVO.KouekiZaimu6.Logger.Logger;
 
 namespace WELSAVO.KouekiZaimu6.DB
 {

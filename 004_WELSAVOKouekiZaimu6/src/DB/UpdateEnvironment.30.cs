@@ -9,8 +9,6 @@
  * tables for names, tax labels and payees.
  */
 using System.Data.SqlClient;
-using CommonKzClass;
-using WELSAVO.KouekiZaimu6.Forms;
 
 namespace WELSAVO.KouekiZaimu6.DB
 {
@@ -20,7 +18,7 @@ namespace WELSAVO.KouekiZaimu6.DB
     /// is sent as one batch with no GO separators, because a procedure definition must open its
     /// batch and takes every statement after it as its body.
     /// </summary>
-    internal static class UpdateEnvironment
+    internal static partial class UpdateEnvironment
     {
         private static void alter_11_0_52_usp_MotoChoBudget(SqlConnection con, SqlTransaction txn)
         {

@@ -7,9 +7,6 @@
  * picks J仕訳BodyK or J仕訳BodyS for both filtering and output, and only rows with UsedSW = 1 are
  * returned.
  */
-using lib = WELSAVO.KouekiZaimu6.lib;
-using dba = WELSAVO.KouekiZaimu6.DBAccess;
-using com = WELSAVO.KouekiZaimu6.CO;
 
 namespace WELSAVO.KouekiZaimu6.DB
 {

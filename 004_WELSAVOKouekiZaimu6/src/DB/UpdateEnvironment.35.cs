@@ -2,12 +2,7 @@
  * Builds the DDL text for the M事業区分YearSELECT procedure and runs it on the caller's connection and
  * transaction as one schema update step.
  */
-using WELSAVO.KouekiZaimu6.CommonL;
-using WELSAVO.KouekiZaimu6.DataSetProgram;
 using System.Data.SqlClient;
-using WELSAVO.KouekiZaimu6.DataEntryProgram;
-using WELSAVO.KouekiZaimu6.Public;
-using WELSAVO.KouekiZaimu6.Model.ctj;
 
 namespace WELSAVO.KouekiZaimu6.DB
 {

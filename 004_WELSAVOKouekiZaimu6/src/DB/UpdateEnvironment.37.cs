@@ -9,8 +9,6 @@
  */
 using System.Data.SqlClient;
 using System.Linq;
-using WELSAVO.GrapevineLib;
-using WELSAVO.ZZCommonLibrary.Shared;
 
 namespace WELSAVO.KouekiZaimu6.DB
 {

@@ -12,7 +12,6 @@ using System;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using WELSAVO;
-using Settei;
 
 using System.Linq;
 

@@ -13,14 +13,11 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 
 using GrapeCity.Win.MultiRow;
-using WELSAVO.ExceptionCustom;
 using GrapeCity.Win.Editors;
 using GrapeCity.Win.Editors.Fields;
 using WELSAVO.KouekiZaimu6;
 
 using WELSAVO.KouekiZaimu6.DB;
-using WELSAVO.KouekiZaimu6.Kamoku;
-using WELSAVO.KouekiZaimu6.Pub;
 
 namespace WELSAVO.KouekiZaimu6.DB
 {

@@ -1,7 +1,6 @@
 using System.Linq;
 using System.Data.SqlClient;
 using WELSAVO.KouekiZaimu6.Common;
-using WELSAVO.KouekiZaimu6.Modules.Common;
 using DialogResult = System.Windows.Forms.DialogResult;
 using Keys = System.Windows.Forms.Keys;
 using KeyEventArgs = System.Windows.Forms.KeyEventArgs;

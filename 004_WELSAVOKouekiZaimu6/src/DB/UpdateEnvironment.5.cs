@@ -7,7 +7,6 @@
  * dynamic SELECT over the file table, its payee and uploader, and its latest history rows is then
  * run with EXEC.
  */
-using WELSAVO.KouekiZaimu6.VBComp;
 using System.Data.SqlClient;
 
 namespace WELSAVO.KouekiZaimu6.DB

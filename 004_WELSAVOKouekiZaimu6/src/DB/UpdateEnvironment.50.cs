@@ -11,8 +11,6 @@ using System.Data.SqlClient;
 using System.Text;
 using System.Transactions;
 using System.Windows.Forms;
-using WELSAVO.ExTables;
-using WELSAVO.RefDB;
 
 namespace WELSAVO.KouekiZaimu6.DB
 {

@@ -8,9 +8,6 @@
  * payee and segment tables and returns one result set shaped by @Mode. @KS selects J仕訳BodyK or
  * J仕訳BodyS.
  */
-using WELSAVO.iFAS5.CommonObject;
-using WELSAVO.KouekiZaimu6.CondClass;
-using WELSAVO.KouekiZaimu6.MsgReference;
 using System.Windows.Forms;
 
 namespace WELSAVO.KouekiZaimu6.DB

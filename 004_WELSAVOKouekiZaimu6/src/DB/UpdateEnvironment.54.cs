@@ -7,8 +7,6 @@
  * written row by row, and one result set joined to M科目 is returned.
  */
 using System.Data.SqlClient;
-using WELSAVO.ClasslibNF;
-using WELSAVO.Methods;
 
 namespace WELSAVO.KouekiZaimu6.DB
 {

@@ -6,11 +6,8 @@ using System;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Linq;
-using WELSAVO.ItemName;
 using WELSAVO.KouekiZaimu6.Properties;
 using GrapeCity.Win.MultiRow;
-using WELSAVO.Sarabun.Common;
-using WELSAVO.Sarabun.MessageBox;
 
 namespace WELSAVO.KouekiZaimu6.DB
 {

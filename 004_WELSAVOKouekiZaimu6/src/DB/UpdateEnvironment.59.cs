@@ -16,7 +16,7 @@ namespace WELSAVO.KouekiZaimu6.DB
     /// Holds upgrade steps as static methods; the step shown keeps no state of its own and works
     /// only through the connection and transaction it is given.
     /// </summary>
-    internal static class UpdateEnvironment
+    internal static partial class UpdateEnvironment
     {
         #region UpdateEnvironment
         //ターゲットDB：11.0.104 → 11.0.105

@@ -10,7 +10,6 @@
 using System.Linq;
 using System.Data.SqlClient;
 
-using WELSAVO.Framework;
 
 namespace WELSAVO.KouekiZaimu6.DB
 {

@@ -11,7 +11,6 @@
 using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
-using WELSAVO.Common.DB.DDL;
 using WELSAVO.KouekiZaimu6.Common;
 
 namespace WELSAVO.KouekiZaimu6.DB

@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using WELSAVO.KouekiZaimu6.Common;
 using static WELSAVO.KouekiZaimu6.DB.ManipulationOfDB;
-using static WELSAVO.KouekiZaimu6.DB.ManipulationOfDB4;
 
 
 namespace WELSAVO.KouekiZaimu6.DB

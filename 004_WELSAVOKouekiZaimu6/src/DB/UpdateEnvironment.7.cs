@@ -8,8 +8,6 @@
  */
 using System.Data.SqlClient;
 using System.Security.Cryptography;
-using WELSAVO.FSKDB;
-using WELSAVO.AccountingCoreSystem;
 using GrapeCity.Win.MultiRow;
 
 namespace WELSAVO.KouekiZaimu6.DB

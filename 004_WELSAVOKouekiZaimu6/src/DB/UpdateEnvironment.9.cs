@@ -14,7 +14,7 @@ namespace WELSAVO.KouekiZaimu6.DB
 	/// <summary>
 	/// 環境のアップデート機能のクラスです。
 	/// </summary>
-    internal static class UpdateEnvironment
+    internal static partial class UpdateEnvironment
     {
 		/// <summary>
 		/// The path is chosen by comparing UsedSW in deleted and inserted. If it stays 0, only a

@@ -7,7 +7,6 @@
  * opening, revision, entry, monthly and cumulative rows. The final select joins #Work to the
  * master tables.
  */
-using WELSAVO.ExceptionProcess;
 using System;
 using System.Data.SqlClient;
 using System.Linq;

@@ -246,7 +246,7 @@ namespace WELSAVO.KouekiZaimu6.Budget
                 #endregion
                 case "注記入力":
                     #region 注記入力
-                    using (DialogCyuukiInput dlg = new DialogCyuukiInput(ucSeg1.SegID, tabControl1.SelectedIndex == 0 ? BudGetType.FundLoss : BudGetType.FundBalance))
+                    using (Settlement.DialogCyuukiInput dlg = new Settlement.DialogCyuukiInput(tabControl1.SelectedIndex == 0 ? PrintSettlementReport.PL : PrintSettlementReport.CF, SegType.JigyoKbn, ucSeg1.SegID))
                     {
                         dlg.ShowDialog(this);
                     }
@@ -1550,7 +1550,7 @@ namespace WELSAVO.KouekiZaimu6.Budget
             string sqlTempTarget4 = string.Empty;
 
             //損益から
-            if (plcf == copyDirectionType.PL)
+            if (plcf == copyDirectionType.PLtoCF)
             {
                 sqlTempTarget4 = string.Format(" WHERE f.ItemID IN (SELECT ItemID FROM M科目 WHERE {0} <= 資負正収支 AND 資負正収支 <= {1})", (int)KamokuType.Syuueki, (int)KamokuType.Hiyou);
             }
@@ -1611,7 +1611,7 @@ namespace WELSAVO.KouekiZaimu6.Budget
                 sqlTempTarget3 = string.Format(" {0}.Mny1 = f.Mny1", "t");
                 queries.Add(sqlTempTarget1 + sqlTempTarget3 + sqlTempTarget2 + sqlTargetCollLast + sqlTempTarget4 + wherekind);
 
-                if (plcf == copyDirectionType.PL)
+                if (plcf == copyDirectionType.PLtoCF)
                 {
                     sqlTargetCollLast = " INNER JOIN WBudgetInpPL t ON (f.RelationMinus = t.ItemID AND NOT f.RelationMinus IS NULL) ";
                     sqlTargetCollLast += " AND f.Mny1 < 0";
@@ -1641,7 +1641,7 @@ namespace WELSAVO.KouekiZaimu6.Budget
                 sqlTempTarget3 = string.Format(" {0}.Mny2 = f.Mny2", "t");
                 queries.Add(sqlTempTarget1 + sqlTempTarget3 + sqlTempTarget2 + sqlTargetCollLast + sqlTempTarget4 + wherekind);
 
-                if (plcf == copyDirectionType.PL)
+                if (plcf == copyDirectionType.PLtoCF)
                 {
                     sqlTargetCollLast = " INNER JOIN WBudgetInpPL t ON (f.RelationMinus = t.ItemID AND NOT f.RelationMinus IS NULL) ";
                     sqlTargetCollLast += " AND f.Mny2 < 0";
@@ -1661,7 +1661,7 @@ namespace WELSAVO.KouekiZaimu6.Budget
             }
 
             //反映元レコードの削除
-            if (plcf == copyDirectionType.PL)
+            if (plcf == copyDirectionType.PLtoCF)
             {
                 queries.Add("DELETE FROM WBudgetInpPL "
                     + string.Format("WHERE ItemID IN (SELECT ItemID FROM M科目 WHERE 資負正収支 IN ({0}, {1}))", (int)KamokuType.Syuueki, (int)KamokuType.Hiyou));
@@ -1674,7 +1674,7 @@ namespace WELSAVO.KouekiZaimu6.Budget
 
             ManipulationOfDB.executeUpdateQuery(queries);
 
-            if (plcf == copyDirectionType.PL)
+            if (plcf == copyDirectionType.PLtoCF)
             {
                 //反映の方向
                 fillFromWorkTable(targetMultiRows[0], budget1Check, budget2Check, bikoCheck);

@@ -92,7 +92,7 @@ namespace WELSAVO.KouekiZaimu6.Budget
         /// </summary>
         private DsBudget.usp_GetHojyoBudgetDataTable GetDataSource(KamokuType kts, KamokuType kte )
         {
-            using (var ta = new DsBudgetTableAdapters.usp_GetHojyoBudgetTableAdapter())
+            using (var ta = new Data.DsBudgetTableAdapters.usp_GetHojyoBudgetTableAdapter())
             {
                 var dt = new DsBudget.usp_GetHojyoBudgetDataTable();
                 // A null budget selection is sent as version 0.

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using System.Runtime.InteropServices;
 using System.IO;
 using System.Transactions;
-using WELSAVO.KouekiZaimu6.Work;
 using System.Globalization;
 
 namespace WELSAVO.KouekiZaimu6.Common
@@ -251,7 +250,7 @@ namespace WELSAVO.KouekiZaimu6.Common
         public static string GenerateWhereJigyoKbn(SegType Seg, int inId)
         {
             // An id of 0 means no filter, whatever the segment type.
-            if (inId == 0 || Seg == SegType.JigyoAll)
+            if (inId == 0 || Seg == SegType.Non)
                 return string.Format("事業区分ID IN (SELECT ID FROM M事業区分)");
 
             switch (Seg)
@@ -663,7 +662,7 @@ namespace WELSAVO.KouekiZaimu6.Common
         /// </summary>
         /// <param name="dte"></param>
         /// <returns></returns>
-        public static string FormatJapaneseCalendar(DateTime dte)
+        public static string FormatJapaneseCalendar(this DateTime dte)
         {
             //日本語カルチャー情報
             var culInfo = new CultureInfo("ja-JP", true)

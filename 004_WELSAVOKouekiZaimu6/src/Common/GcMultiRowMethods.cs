@@ -288,7 +288,7 @@ namespace WELSAVO.KouekiZaimu6.Common
         /// ComboBoxCellの初期化を行います
         /// </summary>
         /// <param name="cmbCell">複数行コンボボックスセル</param>
-        public static void GenerateComboBoxCellKanniJigyo(ComboBoxCell cmbCell)
+        public static void GenerateComboBoxCellKanniJigyo(this ComboBoxCell cmbCell)
         {
             var list = new List<KeyValuePair<int, string>>();
             list.Add(new KeyValuePair<int, string>((int)KannidataJigyoKubun.Kubun1, LabeledEnumAttribute.GetLabel(KannidataJigyoKubun.Kubun1)));

@@ -22,7 +22,7 @@ namespace WELSAVO.KouekiZaimu6.Common
         /// <summary>
         /// テーブルアダプター（科目）
         /// </summary>
-        private DsKamokuTableAdapters.M科目TableAdapter ta = new DsKamokuTableAdapters.M科目TableAdapter();
+        private Data.DsKamokuTableAdapters.M科目TableAdapter ta = new Data.DsKamokuTableAdapters.M科目TableAdapter();
 
         /// <summary>
         /// 科目データセットを初期化します

@@ -35,4 +35,17 @@ namespace WELSAVO.KouekiZaimu6.Common
             return ((LabeledEnumAttribute[])value.GetField(stName).GetCustomAttributes(typeof(LabeledEnumAttribute), false))[0].label;
         }
     }
+    /// <summary>
+    /// 列挙型のラベル取得拡張
+    /// </summary>
+    public static class LabeledEnumExtensions
+    {
+        /// <summary>
+        /// 列挙値のラベルを取得
+        /// </summary>
+        public static string GetLabel(this Enum value)
+        {
+            return LabeledEnumAttribute.GetLabel(value);
+        }
+    }
 }

@@ -20,12 +20,12 @@ namespace WELSAVO.KouekiZaimu6.Common
 		private DsTemplateFiles dsTemplateFiles = new DsTemplateFiles();
 
         /// <summary>テンプレートファイルテーブルのTableAdapter</summary>
-        private DsTemplateFilesTableAdapters.TemplateFilesTableAdapter templateFilesTableAdapter =
-            new DsTemplateFilesTableAdapters.TemplateFilesTableAdapter();
+        private Data.DsTemplateFilesTableAdapters.TemplateFilesTableAdapter templateFilesTableAdapter =
+            new Data.DsTemplateFilesTableAdapters.TemplateFilesTableAdapter();
 
         /// <summary>テンプレートファイル詳細テーブルのTableAdapter</summary>
-        private DsTemplateFilesTableAdapters.TemplateFilesDetailsTableAdapter templateFilesDetailsTableAdapter =
-            new DsTemplateFilesTableAdapters.TemplateFilesDetailsTableAdapter();
+        private Data.DsTemplateFilesTableAdapters.TemplateFilesDetailsTableAdapter templateFilesDetailsTableAdapter =
+            new Data.DsTemplateFilesTableAdapters.TemplateFilesDetailsTableAdapter();
 
         #endregion
 

@@ -4,7 +4,6 @@ namespace WELSAVO.KouekiZaimu6.Ctl {
     using System.Drawing;
     using System.Windows.Forms;
     using WELSAVO;
-    using WELSAVO.Forms;
     using WELSAVO.v30.DB;
 
     /// <summary>

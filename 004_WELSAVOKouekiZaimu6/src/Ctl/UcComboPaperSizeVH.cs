@@ -29,7 +29,7 @@ namespace WELSAVO.KouekiZaimu6.Ctl
 
             // Uses the shared design-mode flag instead of DesignMode. The list is filled only at
             // run time.
-            if(!WELSAVO.v30.Configuration.IsDesignMode)
+            if(!Configuration.IsDesignMode)
             {
                 this.InitializeControl();
             }

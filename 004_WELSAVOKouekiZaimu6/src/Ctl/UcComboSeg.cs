@@ -51,7 +51,7 @@ namespace WELSAVO.KouekiZaimu6.Ctl
         /// <summary>
         /// 引数で与えられたセグメントの一覧で初期化する。
         /// </summary>
-        public void FillComboData(SegType[] items)
+        public void FillComboData(params SegType[] items)
         {
             // Only the requested types are listed. JigyoGroup and Year16 are dropped when their
             // master tables report no active segments.
@@ -125,7 +125,7 @@ namespace WELSAVO.KouekiZaimu6.Ctl
                 // enum definition.
                 foreach (object item in System.Enum.GetValues(typeof(SegType)))
                 {
-                    if ((SegType)item != SegType.None)
+                    if ((SegType)item != SegType.Non)
                     {
                         if ((SegType)item == SegType.JigyoGroup)
                         {

@@ -15,9 +15,9 @@ namespace WELSAVO.KouekiZaimu6.Ctl
     public class UcComboSegItem : System.Windows.Forms.ComboBox
     {
         private System.ComponentModel.IContainer components = null;
-        private DsSegTableAdapters.M事業グループTableAdapter m事業グループTableAdapter;
-        private DsSegTableAdapters.M会計区分TableAdapter m会計区分TableAdapter;
-        private DsSegTableAdapters.MSeg16YearTableAdapter mSeg16YearTableAdapter;
+        private Data.DsSegTableAdapters.M事業グループTableAdapter m事業グループTableAdapter;
+        private Data.DsSegTableAdapters.M会計区分TableAdapter m会計区分TableAdapter;
+        private Data.DsSegTableAdapters.MSeg16YearTableAdapter mSeg16YearTableAdapter;
         /// <summary>
         /// Designerでの利用より自動生成に変更
         /// </summary>
@@ -25,7 +25,7 @@ namespace WELSAVO.KouekiZaimu6.Ctl
         /// <summary>
         /// Designerでの利用より自動生成に変更
         /// </summary>
-        protected DsSegTableAdapters.QMasSubSegDspTableAdapter qMasSubSegDspTableAdapter;
+        protected Data.DsSegTableAdapters.QMasSubSegDspTableAdapter qMasSubSegDspTableAdapter;
 
         /// <summary>
         /// 取り扱うセグメントの種類（決算整理表でのみ有効）

@@ -9,7 +9,6 @@ using WELSAVO.v30.DB;
 using WELSAVO.KouekiZaimu6.Common;
 using WELSAVO.KouekiZaimu6.Data;
 using WELSAVO.KouekiZaimu6.Event;
-using WELSAVO.KouekiZaimu6.UIComponents;
 
 namespace WELSAVO.KouekiZaimu6.Ctl
 {
@@ -150,7 +149,7 @@ namespace WELSAVO.KouekiZaimu6.Ctl
 		public void initializeControls(short y)
 		{
 			_Year = y;
-			using (var da = new DsWELSAVO_SYS_CFGTableAdapters.DBInfoTableAdapter())
+			using (var da = new Data.DsWELSAVO_SYS_CFGTableAdapters.DBInfoTableAdapter())
 			{
 				using (var dt = new DsWELSAVO_SYS_CFG.DBInfoDataTable())
 				{
@@ -166,7 +165,7 @@ namespace WELSAVO.KouekiZaimu6.Ctl
 			dateTimePicker.MinDate = _termStart;
 			dateTimePicker.MaxDate = _termEnd;
 
-			using (var da = new DsCalcTableAdapters.M集計期間TableAdapter())
+			using (var da = new Data.DsCalcTableAdapters.M集計期間TableAdapter())
 			{
 				da.FillByYear(m集計期間DataTable, y);
 			}

@@ -2,10 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using WELSAVO.Utility;
-using WELSAVO.Common;
-using WELSAVO.KouekiZaimu6.Db;
-using WELSAVO.KouekiZaimu6.Base;
 using WELSAVO.KouekiZaimu6.Common;
 using WELSAVO.KouekiZaimu6.Event;
 

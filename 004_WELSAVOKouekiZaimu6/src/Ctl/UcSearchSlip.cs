@@ -1,6 +1,5 @@
 using WELSAVO.KouekiZaimu6.Common;
 using WELSAVO.KouekiZaimu6.Data;
-using WELSAVO.KouekiZaimu6.SharedDS;
 using WELSAVO.v30.DB;
 using GrapeCity.Win.Editors;
 using System;

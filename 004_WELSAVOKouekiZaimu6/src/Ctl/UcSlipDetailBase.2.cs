@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using WELSAVO.KouekiZaimu6.Func;
 using GrapeCity.Win.MultiRow;
 using GrapeCity.Win.Editors.Fields;
 using GrapeCity.Win.ElementGrid;

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using GrapeCity.Win.MultiRow;
 using FarPoint.Win.Spread.CellType;
 using Microsoft.VisualBasic;
-using WELSAVO.ZaimuCommon;
 using WELSAVO.KouekiZaimu6;
 using WELSAVO.KouekiZaimu6.Ctl;
 using WELSAVO.KouekiZaimu6.Data;

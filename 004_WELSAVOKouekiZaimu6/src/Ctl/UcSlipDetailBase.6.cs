@@ -8,7 +8,6 @@ using WELSAVO.KouekiZaimu6.Data;
 using WELSAVO.KouekiZaimu6.Data.DsKamokuTableAdapters;
 using WELSAVO.v30.DB;
 using WELSAVO.KouekiZaimu6.Common;
-using WELSAVO.KouekiZaimu6.Common.Data.DsSystemTableAdapters;
 
 namespace WELSAVO.KouekiZaimu6.Ctl
 {

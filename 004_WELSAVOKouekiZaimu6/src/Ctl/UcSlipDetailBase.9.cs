@@ -11,7 +11,6 @@ using WELSAVO.v30.Util;
 using WELSAVO.KouekiZaimu6.Properties;
 using WELSAVO.KouekiZaimu6.Common;
 using WELSAVO.KouekiZaimu6.Data;
-using WELSAVO.KouekiZaimu6.Data.Acc;
 
 namespace WELSAVO.KouekiZaimu6.Ctl
 {

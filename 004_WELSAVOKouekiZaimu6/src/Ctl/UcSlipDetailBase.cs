@@ -52,8 +52,8 @@ namespace WELSAVO.KouekiZaimu6.Ctl
         #region コンポーネント
 
         private System.ComponentModel.IContainer components;
-        private DsZeiTableAdapters.M消費税TableAdapter m消費税TableAdapter;
-        private DsKamokuTableAdapters.usp_KamokuInputSelectTableAdapter kamokuInputSelectTableAdapter;
+        private Data.DsZeiTableAdapters.M消費税TableAdapter m消費税TableAdapter;
+        private Data.DsKamokuTableAdapters.usp_KamokuInputSelectTableAdapter kamokuInputSelectTableAdapter;
         private System.Windows.Forms.BindingSource tekiyoBindingSource;
         private System.Windows.Forms.BindingSource ZeiBindingSource;
         protected DsKamoku dsKamoku1;
@@ -67,18 +67,18 @@ namespace WELSAVO.KouekiZaimu6.Ctl
         protected DsKamoku dsKamoku2;
         protected DsTekiyo dsTekiyo;
         protected DsKamoku dsKamoku3;
-        protected DsKamokuTableAdapters.M補助TableAdapter m補助TableAdapter;
+        protected Data.DsKamokuTableAdapters.M補助TableAdapter m補助TableAdapter;
         protected System.Windows.Forms.BindingSource hojyoBindingSource;
-        private DsKamokuTableAdapters.M科目TableAdapter m科目TableAdapter;
-        protected DsTekiyoTableAdapters.M摘要TableAdapter m摘要TableAdapter;
+        private Data.DsKamokuTableAdapters.M科目TableAdapter m科目TableAdapter;
+        protected Data.DsTekiyoTableAdapters.M摘要TableAdapter m摘要TableAdapter;
         public GrapeCity.Win.MultiRow.GcMultiRow gcMultiRowFurikae;
         public GrapeCity.Win.MultiRow.GcMultiRow gcMultiRowSyuusi;
         public System.Windows.Forms.TabControl tabControl1;
         private System.Windows.Forms.BindingSource payeeBindingSource;
-        private DsTorihikisakiTableAdapters.M取引先TableAdapter m取引先TableAdapter;
+        private Data.DsTorihikisakiTableAdapters.M取引先TableAdapter m取引先TableAdapter;
         protected DsTorihikisaki dsTorihikisaki;
         private System.Windows.Forms.BindingSource m請求書区分BindingSource;
-        private DsZeiTableAdapters.M請求書区分TableAdapter m請求書区分TableAdapter;
+        private Data.DsZeiTableAdapters.M請求書区分TableAdapter m請求書区分TableAdapter;
 
         #endregion
 

@@ -137,7 +137,7 @@ namespace WELSAVO.KouekiZaimu6.Ctl
         {
             // Loads only at run time and only when the table is empty, so a table that is already
             // filled is not fetched again.
-            if (!WELSAVO.v30.Configuration.IsDesignMode && dsWELSAVO_SYS_CFG.LoginUser.Count == 0)
+            if (!Configuration.IsDesignMode && dsWELSAVO_SYS_CFG.LoginUser.Count == 0)
             {
                 this.fill();
             }

@@ -14,7 +14,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
     /// <summary>
     /// ロック
     /// </summary>
-    public partial class FormLock : WELSAVO.KouekiZaimu6.Dayly.FormSlipHistoryBase
+    public partial class FormLock : WELSAVO.KouekiZaimu6.Common.FormSlipHistoryBase
     {
         #region myFkey
         /// <summary>
@@ -72,7 +72,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
             try
             {
                 // A failure here only shows a message; the form still goes on to Init mode.
-                this.comboYear1.SelectedValue = WELSAVO.KouekiZaimu6.Common.Configuration.Year;
+                this.comboYear1.SelectedValue = WELSAVO.KouekiZaimu6.Configuration.Year;
             }
             catch (Exception ex)
             {

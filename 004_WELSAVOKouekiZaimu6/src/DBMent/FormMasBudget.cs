@@ -51,7 +51,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
         {
             base.InitializeForm();
 
-            using (var dbInfoTableAdapter = new DsWELSAVO_SYS_CFGTableAdapters.DBInfoTableAdapter())
+            using (var dbInfoTableAdapter = new Data.DsWELSAVO_SYS_CFGTableAdapters.DBInfoTableAdapter())
             using (var dbInfoDataTable = new DsWELSAVO_SYS_CFG.DBInfoDataTable())
             {
                 //年度の学年度期間のみ表示

@@ -88,7 +88,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
             {
                 zKamokuFirstChar.Add(zItem.Key);
             }
-            using (var zKamoku = new DsKamokuTableAdapters.usp_KamokuInputSelectTableAdapter())
+            using (var zKamoku = new Data.DsKamokuTableAdapters.usp_KamokuInputSelectTableAdapter())
             {
                 // This is loaded once per screen open for Configuration.Year. Account changes made
                 // elsewhere while the screen is open are not seen.

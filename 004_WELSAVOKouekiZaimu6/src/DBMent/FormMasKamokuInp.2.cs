@@ -6,8 +6,6 @@ using System.Text;
 using WELSAVO.KouekiZaimu6.Ctl;
 using WELSAVO.KouekiZaimu6.Data;
 using WELSAVO.KouekiZaimu6.DB;
-using WELSAVO.KouekiZaimu6.DBMent.DBUtl;
-using WELSAVO.KouekiZaimu6.PlusPak;
 using WELSAVO.KouekiZaimu6.UIBaseFormAcademicFee;
 using WELSAVO.v30.DB;
 using GrapeCity.Win.Editors;

@@ -12,7 +12,6 @@ using GrapeCity.Win.Misc;
 using WELSAVO.KouekiZaimu6.UIBaseFormAcademicFee;
 using WELSAVO.v30.DB;
 using WELSAVO.KouekiZaimu6.DB;
-using WELSAVO.KouekiZaimu6.BaseForm;
 using WELSAVO.KouekiZaimu6.Common;
 using WELSAVO.KouekiZaimu6.Data;
 

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using WELSAVO.KouekiZaimu6.Common;
 using WELSAVO.KouekiZaimu6.Ctl;
 using WELSAVO.KouekiZaimu6.Data;
-using WELSAVO.KouekiZaimu6.DLL;
 using WELSAVO.KouekiZaimu6.Fkey;
 using WELSAVO.KouekiZaimu6.UIBaseForm;
 using GrapeCity.Win.MultiRow;

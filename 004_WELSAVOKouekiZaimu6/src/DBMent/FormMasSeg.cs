@@ -14,7 +14,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
     public partial class FormMasSeg : FormMasterMentBase
     {
         private string[] _ControlProcName;
-        DsSegTableAdapters.QMasSubSegDspTableAdapter _qMasSubSegDspTableAdapter = new DsSegTableAdapters.QMasSubSegDspTableAdapter();
+        Data.DsSegTableAdapters.QMasSubSegDspTableAdapter _qMasSubSegDspTableAdapter = new Data.DsSegTableAdapters.QMasSubSegDspTableAdapter();
         DsSeg.QMasSubSegDspDataTable _qMasSubSegDspDataTable = new DsSeg.QMasSubSegDspDataTable();
 
         public FormMasSeg()

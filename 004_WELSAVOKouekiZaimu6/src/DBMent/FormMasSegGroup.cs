@@ -3,7 +3,6 @@
 using WELSAVO.KouekiZaimu6.Common;
 using WELSAVO.KouekiZaimu6.Data;
 using WELSAVO.KouekiZaimu6.Fkey;
-using WELSAVO.KouekiZaimu6.Util;
 using WELSAVO.v30.DB;
 using System;
 using System.ComponentModel;

@@ -74,7 +74,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
             }
 
             var foundUpdateSuccess = true;
-            using (var ta = new DsWELSAVO_SYS_CFGTableAdapters.LoginUserTableAdapter())
+            using (var ta = new Data.DsWELSAVO_SYS_CFGTableAdapters.LoginUserTableAdapter())
             using (var dt = new DsWELSAVO_SYS_CFG.LoginUserDataTable())
             {
                 try
@@ -127,7 +127,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
             if (_SyoriMode == SyoriModeType.User)
             {
                 //現在の入力のパスワード一致　＆　ユーザ一致
-                using (var ta = new DsWELSAVO_SYS_CFGTableAdapters.LoginUserTableAdapter())
+                using (var ta = new Data.DsWELSAVO_SYS_CFGTableAdapters.LoginUserTableAdapter())
                 using (var dt = new DsWELSAVO_SYS_CFG.LoginUserDataTable())
                 {
                     ta.FillByActiveData(dt, false);

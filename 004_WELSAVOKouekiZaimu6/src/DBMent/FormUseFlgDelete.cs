@@ -1,7 +1,6 @@
 namespace WELSAVO.KouekiZaimu6.DBMent
 {
     using WELSAVO.KouekiZaimu6.Common;
-    using WELSAVO.KouekiZaimu6.CustumControl;
     using WELSAVO.KouekiZaimu6.Data;
     using WELSAVO.KouekiZaimu6.Data.DsDisposalTableAdapters;
     using WELSAVO.KouekiZaimu6.Data.DsZaimuQueriesTableAdapters;

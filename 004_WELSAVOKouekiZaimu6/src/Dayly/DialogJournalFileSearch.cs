@@ -6,6 +6,7 @@ using System.Linq;
 using System.Windows.Forms;
 using GrapeCity.Win.MultiRow;
 using System.IO;
+using WELSAVO.KouekiZaimu6.Common;
 
 //==============================================================================
 //

@@ -119,7 +119,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
                 adapter.FillByYear(m集計期間DataTable, Configuration.Year);
             }
 
-            using (DsWELSAVO_SYS_CFGTableAdapters.DBInfoTableAdapter adapter = new DsWELSAVO_SYS_CFGTableAdapters.DBInfoTableAdapter())
+            using (Data.DsWELSAVO_SYS_CFGTableAdapters.DBInfoTableAdapter adapter = new Data.DsWELSAVO_SYS_CFGTableAdapters.DBInfoTableAdapter())
             {
                 using (DsWELSAVO_SYS_CFG.DBInfoDataTable tmpdt = new DsWELSAVO_SYS_CFG.DBInfoDataTable())
                 {
@@ -531,12 +531,12 @@ namespace WELSAVO.KouekiZaimu6.Dayly
                 // accounts with 補助FLG = 1.
                 this.ucKamokuFrom.year = Configuration.Year;
                 this.ucKamokuFrom.ABKaikei = ABKaikeiType.AKaikei;
-                this.ucKamokuFrom.kamokuSeisituFilter = string.Format( "科目性質ID = {0} AND 補助FLG = 1", System.Convert.ToInt32(KamokuSeisituType.IppanKamoku));
+                this.ucKamokuFrom.kamokuSeisituFilter = string.Format( "科目性質ID = {0} AND 補助FLG = 1", System.Convert.ToInt32(KamokuSeisituType.Jituzai));
                 this.ucKamokuFrom.fill();
 
                 this.ucKamokuTo.year = Configuration.Year;
                 this.ucKamokuTo.ABKaikei = ABKaikeiType.AKaikei;
-                this.ucKamokuTo.kamokuSeisituFilter = string.Format("科目性質ID = {0} AND 補助FLG = 1", System.Convert.ToInt32(KamokuSeisituType.IppanKamoku));
+                this.ucKamokuTo.kamokuSeisituFilter = string.Format("科目性質ID = {0} AND 補助FLG = 1", System.Convert.ToInt32(KamokuSeisituType.Jituzai));
                 this.ucKamokuTo.fill();
             }
             else if (type == 5)
@@ -546,12 +546,12 @@ namespace WELSAVO.KouekiZaimu6.Dayly
 
                 this.ucKamokuFrom.year = Configuration.Year;
                 this.ucKamokuFrom.ABKaikei = ABKaikeiType.BKaikei;
-                this.ucKamokuFrom.kamokuSeisituFilter = string.Format("科目性質ID = {0} AND 補助FLG = 1", System.Convert.ToInt32(KamokuSeisituType.IppanKamoku));
+                this.ucKamokuFrom.kamokuSeisituFilter = string.Format("科目性質ID = {0} AND 補助FLG = 1", System.Convert.ToInt32(KamokuSeisituType.Jituzai));
                 this.ucKamokuFrom.fill();
 
                 this.ucKamokuTo.year = Configuration.Year;
                 this.ucKamokuTo.ABKaikei = ABKaikeiType.BKaikei;
-                this.ucKamokuTo.kamokuSeisituFilter = string.Format("科目性質ID = {0} AND 補助FLG = 1", System.Convert.ToInt32( KamokuSeisituType.IppanKamoku));
+                this.ucKamokuTo.kamokuSeisituFilter = string.Format("科目性質ID = {0} AND 補助FLG = 1", System.Convert.ToInt32( KamokuSeisituType.Jituzai));
                 this.ucKamokuTo.fill();
             }
         }

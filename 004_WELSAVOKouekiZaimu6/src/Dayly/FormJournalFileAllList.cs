@@ -141,7 +141,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
             if (ucJournalFileAllList.KessanS >= 0 || ucJournalFileAllList.KessanE >= 0)
             {
                 using (var tblM集計期間 = new DsCalc.M集計期間DataTable())
-                using (var adpM集計期間 = new DsCalcTableAdapters.M集計期間TableAdapter())
+                using (var adpM集計期間 = new Data.DsCalcTableAdapters.M集計期間TableAdapter())
                 {
                     adpM集計期間.FillByYear(tblM集計期間, Configuration.Year);
                     // The first term of type 5 in the year is used; if the year has none, TermID
@@ -428,7 +428,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
             GcMultiRowMethods.GenerateComboBoxCelldocumentKind(tpl.Row.Cells[CELL_DOCUMENTKIND] as GrapeCity.Win.MultiRow.ComboBoxCell);
 
             var tblSub = new DsSeg.QMasSubSegDspDataTable();
-            using (var adap = new DsSegTableAdapters.QMasSubSegDspTableAdapter())
+            using (var adap = new Data.DsSegTableAdapters.QMasSubSegDspTableAdapter())
             {
                 adap.Fill(tblSub);
                 var cellSeg = tpl.Row.Cells[CELL_SEG] as GrapeCity.Win.MultiRow.ComboBoxCell;

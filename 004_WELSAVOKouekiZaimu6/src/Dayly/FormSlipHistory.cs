@@ -11,7 +11,6 @@ using FncZ = WELSAVO.KouekiZaimu6.Common.FncZ;
 using Props = WELSAVO.KouekiZaimu6.Properties;
 using Msg = WELSAVO.KouekiZaimu6.Common.MessageDialog;
 using WELSAVO.KouekiZaimu6.Data;
-using ClsExcel = WELSAVO.KouekiZaimu6.Common.Report.ClsExcel;
 using WELSAVO.KouekiZaimu6.Fkey;
 
 namespace WELSAVO.KouekiZaimu6.Dayly
@@ -407,8 +406,8 @@ namespace WELSAVO.KouekiZaimu6.Dayly
                 }
 
                 // Highlighting applies only when the record's EditState equals
-                // EditBeforeAfter.After. For any other state both sides are shown without colour.
-                if (drJournalHistoryManager.EditState == (Int16)EditBeforeAfter.After)
+                // EditBeforeAfter.Type2_After. For any other state both sides are shown without colour.
+                if (drJournalHistoryManager.EditState == (Int16)EditBeforeAfter.Type2_After)
                 {
                     SetListColor(gcMultiRowHead, cnt, CELL_BEFORE_FACILITIESCD, CELL_AFTER_FACILITIESCD);
                 }
@@ -423,7 +422,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
                     gcMultiRowHead.SetValue(cnt, CELL_AFTER_FACILITIESNAME, dr.After_事業区分名);
                 }
 
-                if (drJournalHistoryManager.EditState == (Int16)EditBeforeAfter.After)
+                if (drJournalHistoryManager.EditState == (Int16)EditBeforeAfter.Type2_After)
                 {
                     SetListColor(gcMultiRowHead, cnt, CELL_BEFORE_FACILITIESNAME, CELL_AFTER_FACILITIESNAME);
                 }
@@ -438,7 +437,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
                     gcMultiRowHead.SetValue(cnt, CELL_AFTER_SEARCHNO, dr.After_検索番号);
                 }
 
-                if (drJournalHistoryManager.EditState == (Int16)EditBeforeAfter.After)
+                if (drJournalHistoryManager.EditState == (Int16)EditBeforeAfter.Type2_After)
                 {
                     SetListColor(gcMultiRowHead, cnt, CELL_BEFORE_SEARCHNO, CELL_AFTER_SEARCHNO);
                 }
@@ -453,7 +452,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
                     gcMultiRowHead.SetValue(cnt, CELL_AFTER_SLIPID, dr.After_伝票番号);
                 }
 
-                if (drJournalHistoryManager.EditState == (Int16)EditBeforeAfter.After)
+                if (drJournalHistoryManager.EditState == (Int16)EditBeforeAfter.Type2_After)
                 {
                     SetListColor(gcMultiRowHead, cnt, CELL_BEFORE_SLIPID, CELL_AFTER_SLIPID);
                 }
@@ -468,7 +467,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
                     gcMultiRowHead.SetValue(cnt, CELL_AFTER_TAG, dr.After_証憑番号);
                 }
 
-                if (drJournalHistoryManager.EditState == (Int16)EditBeforeAfter.After)
+                if (drJournalHistoryManager.EditState == (Int16)EditBeforeAfter.Type2_After)
                 {
                     SetListColor(gcMultiRowHead, cnt, CELL_BEFORE_TAG, CELL_AFTER_TAG);
                 }
@@ -485,7 +484,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
                     gcMultiRowHead.SetValue(cnt, CELL_AFTER_KARIREGNAME, dr.After_仮登録Name);
                 }
 
-                if (drJournalHistoryManager.EditState == (Int16)EditBeforeAfter.After)
+                if (drJournalHistoryManager.EditState == (Int16)EditBeforeAfter.Type2_After)
                 {
                     SetListColor(gcMultiRowHead, cnt, CELL_BEFORE_KARIREGNAME, CELL_AFTER_KARIREGNAME);
                 }
@@ -500,7 +499,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
                     gcMultiRowHead.SetValue(cnt, CELL_AFTER_SECONDJOURNALNAME, dr.After_資金収支手入力);
                 }
 
-                if (drJournalHistoryManager.EditState == (int)EditBeforeAfter.After)
+                if (drJournalHistoryManager.EditState == (int)EditBeforeAfter.Type2_After)
                 {
                     SetListColor(gcMultiRowHead, cnt, CELL_BEFORE_SECONDJOURNALNAME, CELL_AFTER_SECONDJOURNALNAME);
                 }
@@ -515,7 +514,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
                     gcMultiRowHead.SetValue(cnt, CELL_AFTER_YMD, dr.After_YMDDSP);
                 }
 
-                if (drJournalHistoryManager.EditState == (int)EditBeforeAfter.After)
+                if (drJournalHistoryManager.EditState == (int)EditBeforeAfter.Type2_After)
                 {
                     SetListColor(gcMultiRowHead, cnt, CELL_BEFORE_YMD, CELL_AFTER_YMD);
                 }
@@ -530,7 +529,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
                     gcMultiRowHead.SetValue(cnt, CELL_AFTER_SETTELEMENT, dr.After_Settlement);
                 }
 
-                if (drJournalHistoryManager.EditState == (int)EditBeforeAfter.After)
+                if (drJournalHistoryManager.EditState == (int)EditBeforeAfter.Type2_After)
                 {
                     SetListColor(gcMultiRowHead, cnt, CELL_BEFORE_SETTELEMENT, CELL_AFTER_SETTELEMENT);
                 }
@@ -547,7 +546,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
                     gcMultiRowHead.SetValue(cnt, CELL_AFTER_UPD_USERNAME, dr.After_upd_UserName);
                 }
 
-                if (drJournalHistoryManager.EditState == (int)EditBeforeAfter.After)
+                if (drJournalHistoryManager.EditState == (int)EditBeforeAfter.Type2_After)
                 {
                     SetListColor(gcMultiRowHead, cnt, CELL_BEFORE_UPD_USERNAME, CELL_AFTER_UPD_USERNAME);
                 }
@@ -562,7 +561,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
                     gcMultiRowHead.SetValue(cnt, CELL_AFTER_UPD_DATE, dr.After_upd_date);
                 }
 
-                if (drJournalHistoryManager.EditState == (int)EditBeforeAfter.After)
+                if (drJournalHistoryManager.EditState == (int)EditBeforeAfter.Type2_After)
                 {
                     SetListColor(gcMultiRowHead, cnt, CELL_BEFORE_UPD_DATE, CELL_AFTER_UPD_DATE);
                 }
@@ -613,13 +612,13 @@ namespace WELSAVO.KouekiZaimu6.Dayly
 
                     #region 編集前のデータセットを作成
                     // Only the first Before row with a given FileNo is used.
-                    if ((from x in drJournalFileDetailHistory where x.EditBeforeAfter == (Int16)EditBeforeAfter.Before && x.FileNo == iFileNo select x).Any())
+                    if ((from x in drJournalFileDetailHistory where x.EditBeforeAfter == (Int16)EditBeforeAfter.Type1_Before && x.FileNo == iFileNo select x).Any())
                     {
-                        drJournalFileDetailHistoryBefore = (from x in drJournalFileDetailHistory where x.EditBeforeAfter == (Int16)EditBeforeAfter.Before && x.FileNo == iFileNo select x).First();
+                        drJournalFileDetailHistoryBefore = (from x in drJournalFileDetailHistory where x.EditBeforeAfter == (Int16)EditBeforeAfter.Type1_Before && x.FileNo == iFileNo select x).First();
 
                         // For a deleted record, each attachment that existed before counts as
                         // changed. No After side is built.
-                        if (EditStateNo == (Int16)EditState.Delete)
+                        if (EditStateNo == (Int16)EditState.Type3_Delete)
                         {
                             Count++;
                         }
@@ -630,7 +629,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
                         // are set to 0, so an attachment that exists only after the edit compares
                         // as changed.
                         drJournalFileDetailHistoryBefore.HistoryID = drJournalHistoryManager.HistoryID;
-                        drJournalFileDetailHistoryBefore.EditBeforeAfter = (short)EditBeforeAfter.Before;
+                        drJournalFileDetailHistoryBefore.EditBeforeAfter = (short)EditBeforeAfter.Type1_Before;
                         drJournalFileDetailHistoryBefore.JournalID = drJournalHistoryManager.id;
                         drJournalFileDetailHistoryBefore.FileNo = iFileNo;
                         drJournalFileDetailHistoryBefore.EditNo = 0;
@@ -639,16 +638,16 @@ namespace WELSAVO.KouekiZaimu6.Dayly
                     #endregion
 
                     #region 編集後のデータセットを作成
-                    if (EditStateNo == (Int16)EditState.Edit)
+                    if (EditStateNo == (Int16)EditState.Type2_Edit)
                     {
-                        if ((from x in drJournalFileDetailHistory where x.EditBeforeAfter == (Int16)EditBeforeAfter.After && x.FileNo == iFileNo select x).Any())
+                        if ((from x in drJournalFileDetailHistory where x.EditBeforeAfter == (Int16)EditBeforeAfter.Type2_After && x.FileNo == iFileNo select x).Any())
                         {
-                            drJournalFileDetailHistoryAfter = (from x in drJournalFileDetailHistory where x.EditBeforeAfter == (Int16)EditBeforeAfter.After && x.FileNo == iFileNo select x).First();
+                            drJournalFileDetailHistoryAfter = (from x in drJournalFileDetailHistory where x.EditBeforeAfter == (Int16)EditBeforeAfter.Type2_After && x.FileNo == iFileNo select x).First();
                         }
                         else
                         {
                             drJournalFileDetailHistoryAfter.HistoryID = drJournalHistoryManager.HistoryID;
-                            drJournalFileDetailHistoryAfter.EditBeforeAfter = (short)EditBeforeAfter.After;
+                            drJournalFileDetailHistoryAfter.EditBeforeAfter = (short)EditBeforeAfter.Type2_After;
                             drJournalFileDetailHistoryAfter.JournalID = drJournalHistoryManager.id;
                             drJournalFileDetailHistoryAfter.FileNo = iFileNo;
                             drJournalFileDetailHistoryAfter.EditNo = 0;
@@ -707,42 +706,42 @@ namespace WELSAVO.KouekiZaimu6.Dayly
                 var drJournalBodyHistoryAfter = _JournalBodyHistoryDataTable.NewJ仕訳BodyHistoryRow();
 
                 #region 編集前のデータセットを作成
-                if ((from x in drJournalBodyHistory where x.EditBeforeAfter == (Int16)EditBeforeAfter.Before && x.Seq == iSeq select x).Any())
+                if ((from x in drJournalBodyHistory where x.EditBeforeAfter == (Int16)EditBeforeAfter.Type1_Before && x.Seq == iSeq select x).Any())
                 {
                     // The values are copied through ItemArray instead of adding the fetched row
                     // directly. A DataRow can belong to only one table, and these rows are added
                     // to the working table.
-                    drJournalBodyHistoryBefore.ItemArray = (from x in drJournalBodyHistory where x.EditBeforeAfter == (Int16)EditBeforeAfter.Before && x.Seq == iSeq select x).First().ItemArray;
+                    drJournalBodyHistoryBefore.ItemArray = (from x in drJournalBodyHistory where x.EditBeforeAfter == (Int16)EditBeforeAfter.Type1_Before && x.Seq == iSeq select x).First().ItemArray;
                 }
                 else
                 {
                     // Placeholder for a line missing on this side. Only the key columns are set
                     // and all the others stay null.
                     drJournalBodyHistoryBefore.HistoryID = drJournalHistoryManager.HistoryID;
-                    drJournalBodyHistoryBefore.EditBeforeAfter = (Int16)EditBeforeAfter.Before;
+                    drJournalBodyHistoryBefore.EditBeforeAfter = (Int16)EditBeforeAfter.Type1_Before;
                     drJournalBodyHistoryBefore.id = drJournalHistoryManager.id;
                     drJournalBodyHistoryBefore.Seq = iSeq;
                 }
 
                 // For a deleted record, only the Before lines are listed and the detail change
                 // count stays 0.
-                if (EditStateNo == (Int16)EditState.Delete)
+                if (EditStateNo == (Int16)EditState.Type3_Delete)
                 {
                     _JournalBodyHistoryDataTable.AddJ仕訳BodyHistoryRow(drJournalBodyHistoryBefore);
                 }
                 #endregion
 
                 #region 編集後のデータセットを作成
-                if (EditStateNo == (Int16)EditState.Edit)
+                if (EditStateNo == (Int16)EditState.Type2_Edit)
                 {
-                    if ((from x in drJournalBodyHistory where x.EditBeforeAfter == (Int16)EditBeforeAfter.After && x.Seq == iSeq select x).Any())
+                    if ((from x in drJournalBodyHistory where x.EditBeforeAfter == (Int16)EditBeforeAfter.Type2_After && x.Seq == iSeq select x).Any())
                     {
-                        drJournalBodyHistoryAfter.ItemArray = (from x in drJournalBodyHistory where x.EditBeforeAfter == (Int16)EditBeforeAfter.After && x.Seq == iSeq select x).First().ItemArray;
+                        drJournalBodyHistoryAfter.ItemArray = (from x in drJournalBodyHistory where x.EditBeforeAfter == (Int16)EditBeforeAfter.Type2_After && x.Seq == iSeq select x).First().ItemArray;
                     }
                     else
                     {
                         drJournalBodyHistoryAfter.HistoryID = drJournalHistoryManager.HistoryID;
-                        drJournalBodyHistoryAfter.EditBeforeAfter = (Int16)EditBeforeAfter.After;
+                        drJournalBodyHistoryAfter.EditBeforeAfter = (Int16)EditBeforeAfter.Type2_After;
                         drJournalBodyHistoryAfter.id = drJournalHistoryManager.id;
                         drJournalBodyHistoryAfter.Seq = iSeq;
                     }
@@ -953,11 +952,11 @@ namespace WELSAVO.KouekiZaimu6.Dayly
 
             // For edit records, each After row is compared against the row just above it, which is
             // its Before row. A null marker is read as 0.
-            if (EditStateNo == (Int16)EditState.Edit)
+            if (EditStateNo == (Int16)EditState.Type2_Edit)
             {
                 for (int i = 0; i < gcMultiRowDetail.RowCount; i++)
                 {
-                    if (WELSAVO.v30.DB.Nz.Replace(gcMultiRowDetail[i, CELL_EDITBEFOREAFTER].Value, 0).ToByte() == (byte)EditBeforeAfter.After)
+                    if (WELSAVO.v30.DB.Nz.Replace(gcMultiRowDetail[i, CELL_EDITBEFOREAFTER].Value, 0).ToByte() == (byte)EditBeforeAfter.Type2_After)
                     {
                         SetListDetailColor(gcMultiRowDetail, i, CELL_KARI_ITEML);
                         SetListDetailColor(gcMultiRowDetail, i, CELL_KARI_ITEML_NAME);

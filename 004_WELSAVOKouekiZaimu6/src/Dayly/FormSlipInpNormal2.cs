@@ -7,7 +7,6 @@ using System.Linq;
 using System.Transactions;
 using System.Windows.Forms;
 using WELSAVO.KouekiZaimu6.Common;
-using WELSAVO.KouekiZaimu6.Db;
 using WELSAVO.KouekiZaimu6.Ctl;
 using WELSAVO.KouekiZaimu6.Data;
 using GrapeCity.Win.MultiRow;
@@ -202,7 +201,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
                     ucSlipLockState.CurrentMode = SlipLockType.locked;
                 }
 
-                if (ucSlipLockState.CurrentMode == SlipLockType.unlock)
+                if (ucSlipLockState.CurrentMode == SlipLockType.Unlocked)
                 {
                     AlterMode(MoveModeType.Selected);
                 }

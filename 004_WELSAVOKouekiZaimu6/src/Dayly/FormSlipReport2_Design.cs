@@ -63,13 +63,13 @@ namespace WELSAVO.KouekiZaimu6.Dayly {
 			base.InitializeForm();
 
 			// The year combo is disabled in the designer, so it only displays the processing year.
-			this.comboYear1.SelectedValue = WELSAVO.KouekiZaimu6.UIBaseFormAcademicFee.Configuration.Year;
+			this.comboYear1.SelectedValue = WELSAVO.KouekiZaimu6.Configuration.Year;
 			ModeChange(KindOfState.First);
 
 			this.lblSummury.Text = "日記帳を印刷します。";
 
-			this.ucDate_MD1.initializeControls(WELSAVO.KouekiZaimu6.UIBaseFormAcademicFee.Configuration.Year);
-			this.ucDate_MD2.initializeControls(WELSAVO.KouekiZaimu6.UIBaseFormAcademicFee.Configuration.Year);
+			this.ucDate_MD1.initializeControls(WELSAVO.KouekiZaimu6.Configuration.Year);
+			this.ucDate_MD2.initializeControls(WELSAVO.KouekiZaimu6.Configuration.Year);
 
 			this.ucSelectKbn2.CanAllTotal = true;
 			this.ucSelectKbn2.Initialize();
@@ -95,11 +95,11 @@ namespace WELSAVO.KouekiZaimu6.Dayly {
 			this.changeReportType();
 
 			using (var tblM集計期間 = new WELSAVO.KouekiZaimu6.Data.DsCalcTableAdapters.M集計期間TableAdapter()) {
-				tblM集計期間.FillByYear(this.m集計期間DataTable, WELSAVO.KouekiZaimu6.UIBaseFormAcademicFee.Configuration.Year);
+				tblM集計期間.FillByYear(this.m集計期間DataTable, WELSAVO.KouekiZaimu6.Configuration.Year);
 			}
 			using (var tblTerm = new WELSAVO.KouekiZaimu6.Data.DsWELSAVO_SYS_CFGTableAdapters.DBInfoTableAdapter()) {
 				using (var dt = new Data.DsWELSAVO_SYS_CFG.DBInfoDataTable()) {
-					tblTerm.FillByYear(dt, WELSAVO.KouekiZaimu6.UIBaseFormAcademicFee.Configuration.Year);
+					tblTerm.FillByYear(dt, WELSAVO.KouekiZaimu6.Configuration.Year);
 					// First() throws if there is no DBInfo row for the configured year.
 					this._startDate = dt.First().StartDate;
 					this._endDate = dt.First().EndDate;
@@ -161,14 +161,14 @@ namespace WELSAVO.KouekiZaimu6.Dayly {
 			// Each boundary date is mapped to the ID of the primary aggregation period that
 			// contains it; First() throws if a date lies in no primary period, for example outside
 			// the fiscal year loaded for Configuration.Year.
-			int calcIdS = this.m集計期間DataTable.Where(x => x.StartDate <= this.ucDate_MD1.YMD.Value && this.ucDate_MD1.YMD.Value <= x.EndDate && x.TermType == (int)Common.Consts.TermType.Primary).First().ID;
-			int calcIdE = this.m集計期間DataTable.Where(x => x.StartDate <= this.ucDate_MD2.YMD.Value && this.ucDate_MD2.YMD.Value <= x.EndDate && x.TermType == (int)Common.Consts.TermType.Primary).First().ID;
+			int calcIdS = this.m集計期間DataTable.Where(x => x.StartDate <= this.ucDate_MD1.YMD.Value && this.ucDate_MD1.YMD.Value <= x.EndDate && x.TermType == (int)Common.TermType.Month).First().ID;
+			int calcIdE = this.m集計期間DataTable.Where(x => x.StartDate <= this.ucDate_MD2.YMD.Value && this.ucDate_MD2.YMD.Value <= x.EndDate && x.TermType == (int)Common.TermType.Month).First().ID;
 
 			// The closing period is added whenever either closing box is checked. With the start
 			// box checked, only the closing period is passed, because the primary range loop below
 			// is skipped.
 			if (this.checkBoxKessan1S.Checked || this.checkBoxKessan1E.Checked) {
-				lsCalcId.Add(this.m集計期間DataTable.Where(x => x.TermType == (int)Common.Consts.TermType.AccountClosing1).First().ID);
+				lsCalcId.Add(this.m集計期間DataTable.Where(x => x.TermType == (int)Common.TermType.Kessan1).First().ID);
 			}
 			if (false == this.checkBoxKessan1S.Checked) {
 				// This takes every period whose ID lies between the two primary IDs, whatever its
@@ -398,7 +398,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly {
 			// end box fires this method again, which finds the same state.
 			if (this.checkBoxKessan1S.Checked) {
 				// 左下が有効
-				this.ucDate_MD1.YMD = this.m集計期間DataTable.Where(x => x.TermType == (int)Common.Consts.TermType.AccountClosing1).First().StartDate;
+				this.ucDate_MD1.YMD = this.m集計期間DataTable.Where(x => x.TermType == (int)Common.TermType.Kessan1).First().StartDate;
 				this.ucDate_MD2.YMD = this.ucDate_MD1.YMD;
 				this.checkBoxKessan1E.Checked = true;
 				this.ucDate_MD1.Enabled = false;
@@ -406,7 +406,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly {
 
 			} else if (this.checkBoxKessan1E.Checked) {
 				// 右下が有効
-				this.ucDate_MD2.YMD = this.m集計期間DataTable.Where(x => x.TermType == (int)Common.Consts.TermType.AccountClosing1).First().StartDate;
+				this.ucDate_MD2.YMD = this.m集計期間DataTable.Where(x => x.TermType == (int)Common.TermType.Kessan1).First().StartDate;
 				this.ucDate_MD2.Enabled = false;
 			}
 			// This step runs after either branch, so unchecking a box turns its date field back

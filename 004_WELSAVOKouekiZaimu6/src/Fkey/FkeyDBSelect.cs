@@ -24,7 +24,7 @@ namespace WELSAVO.KouekiZaimu6.Fkey
 		public GcFunctionKey SetFkeyCollection(GcFunctionKey fk, MoveModeType mode)
 		{
 			// Modes other than INITIAL leave fk unchanged and return it as given.
-			if (mode == MoveModeType.INITIAL)
+			if (mode == MoveModeType.Init)
 			{
 
 				fk.FunctionKeyButtons[0].Text = "選　択";

@@ -25,7 +25,7 @@ namespace WELSAVO.KouekiZaimu6.Fkey
 		{
 			// Only INITIAL mode sets the bar; any other mode returns fk exactly as passed in, so
 			// earlier key settings stay on screen.
-			if (mode == MoveModeType.INITIAL)
+			if (mode == MoveModeType.Init)
 			{
 
 				fk.FunctionKeyButtons[0].Text = "実　行";

@@ -8,7 +8,6 @@ using WELSAVO.KouekiZaimu6.Data;
 using WELSAVO.KouekiZaimu6.Fkey;
 using WELSAVO.KouekiZaimu6.Report;
 using WELSAVO.KouekiZaimu6.Report.ARpt;
-using WELSAVO.KouekiZaimu6.Data.DsJAllTableAdapters;
 using WELSAVO.KouekiZaimu6.Data.DsStartBalanceTableAdapters;
 
 namespace WELSAVO.KouekiZaimu6.MentZandaka

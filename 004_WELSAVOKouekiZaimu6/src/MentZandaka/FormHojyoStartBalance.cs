@@ -81,8 +81,8 @@ namespace WELSAVO.KouekiZaimu6.MentZandaka {
 
             // With no yearly period row, TargetCalcID stays 0 and the recalculation marker is
             // written with collection ID 0.
-            if (this.m集計期間DataTable.Where(x => x.TermType == (int)Common.TermType.Yearly).Any()) {
-                this.TargetCalcID = this.m集計期間DataTable.Where(x => x.TermType == (int)Common.TermType.Yearly).First().ID;
+            if (this.m集計期間DataTable.Where(x => x.TermType == (int)Common.TermType.Start).Any()) {
+                this.TargetCalcID = this.m集計期間DataTable.Where(x => x.TermType == (int)Common.TermType.Start).First().ID;
             }
         }
 

@@ -12,7 +12,6 @@ using WELSAVO.KouekiZaimu6.Fkey;
 using WELSAVO.KouekiZaimu6.Data;
 using WELSAVO.KouekiZaimu6.Data.DsKamokuTableAdapters;
 using WELSAVO.KouekiZaimu6.Data.DsCalcTableAdapters;
-using WELSAVO.KouekiZaimu6.Data.DsJAllTableAdapters;
 using WELSAVO.KouekiZaimu6.DB;
 
 namespace WELSAVO.KouekiZaimu6.MentZandaka

@@ -70,7 +70,7 @@ namespace WELSAVO.KouekiZaimu6.MentZandaka
 		{
 			DsStartBalance.usp_GetKStartBalanceDataTable dt = new DsStartBalance.usp_GetKStartBalanceDataTable();
 
-			using(DsStartBalanceTableAdapters.usp_GetKStartBalanceTableAdapter ta = new DsStartBalanceTableAdapters.usp_GetKStartBalanceTableAdapter())
+			using(Data.DsStartBalanceTableAdapters.usp_GetKStartBalanceTableAdapter ta = new Data.DsStartBalanceTableAdapters.usp_GetKStartBalanceTableAdapter())
 			{
 				ta.Fill(dt, Nz.Replace(ucComboSegItem1.SelectedValue, 0).ToInt32(), Configuration.Year);
 			}

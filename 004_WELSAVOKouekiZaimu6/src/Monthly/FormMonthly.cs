@@ -26,7 +26,7 @@ namespace WELSAVO.KouekiZaimu6.Monthly
     /// </summary>
     public partial class FormMonthly : FormBase
     {
-        private CustomModeType _customMode = null;
+        private CustomModeType _customMode = CustomModeType.Normal;
 
         private DsCalc.M集計期間DataTable m集計期間DataTable = new DsCalc.M集計期間DataTable();
         private WELSAVO.KouekiZaimu6.Data.DsCalcTableAdapters.M集計期間TableAdapter m集計期間TableAdapter = new WELSAVO.KouekiZaimu6.Data.DsCalcTableAdapters.M集計期間TableAdapter();

@@ -21,12 +21,12 @@ namespace WELSAVO.KouekiZaimu6.NextYear
         /// <summary> DB_Infoデータセット用テーブルインスタンス
         ///    年度の有無を確認するために使用
         /// </summary>
-        private DsWELSAVO_SYS_CFGTableAdapters.DBInfoTableAdapter yearTableAdapter = new DsWELSAVO_SYS_CFGTableAdapters.DBInfoTableAdapter();
+        private Data.DsWELSAVO_SYS_CFGTableAdapters.DBInfoTableAdapter yearTableAdapter = new Data.DsWELSAVO_SYS_CFGTableAdapters.DBInfoTableAdapter();
 
         /// <summary>
         /// 年次取消クエリテーブルインスタンス
         /// </summary>
-        private DsWELSAVO_SYS_CFGTableAdapters.QueriesTableAdapter queryTableAdapter = new DsWELSAVO_SYS_CFGTableAdapters.QueriesTableAdapter();
+        private Data.DsWELSAVO_SYS_CFGTableAdapters.QueriesTableAdapter queryTableAdapter = new Data.DsWELSAVO_SYS_CFGTableAdapters.QueriesTableAdapter();
 
         /// <summary>
         /// コンストラクタ
@@ -126,7 +126,7 @@ namespace WELSAVO.KouekiZaimu6.NextYear
 
             try
             {
-                using (DsSlipTableAdapters.J仕訳HeadTableAdapter adapter = new DsSlipTableAdapters.J仕訳HeadTableAdapter())
+                using (Data.DsSlipTableAdapters.J仕訳HeadTableAdapter adapter = new Data.DsSlipTableAdapters.J仕訳HeadTableAdapter())
                 {
                     // 仕訳を取得
                     using (DsSlip.J仕訳HeadDataTable table = new DsSlip.J仕訳HeadDataTable())

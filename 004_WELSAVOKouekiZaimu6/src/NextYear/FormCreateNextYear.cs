@@ -43,7 +43,7 @@ namespace WELSAVO.KouekiZaimu6.NextYear
 
             // Creating a new year is refused while any later year exists, so that only the latest
             // year can be carried forward.
-            if (_createNextType == WELSAVO.KouekiZaimu6.Common.CreateNextType.Bef)
+            if (_createNextType == WELSAVO.KouekiZaimu6.Common.CreateNextType.NextCreate)
             {
                 // 作成済みの年度データがあるか
                 if (dsDbInfo.DBInfo.Where(x => Configuration.Year < x.Year).Any())
@@ -118,7 +118,7 @@ namespace WELSAVO.KouekiZaimu6.NextYear
                     if (!WELSAVO.KouekiZaimu6.Common.MessageDialog.ShowQuestion("実行します。宜しいですか？"))
                         return;
 
-                    if (_createNextType == WELSAVO.KouekiZaimu6.Common.CreateNextType.Bef)
+                    if (_createNextType == WELSAVO.KouekiZaimu6.Common.CreateNextType.NextCreate)
                     {
                         // For a new year, the copy runs only after the backup dialog reports
                         // completion. Cancelling it does nothing.
@@ -166,7 +166,7 @@ namespace WELSAVO.KouekiZaimu6.NextYear
             bool result = true;
 
             //次年度/再設定の処理
-            if (_createNextType == WELSAVO.KouekiZaimu6.Common.CreateNextType.Bef)
+            if (_createNextType == WELSAVO.KouekiZaimu6.Common.CreateNextType.NextCreate)
             {
                 // comboYear1 and the combos are replaced with 0 or -1 when empty.
                 // gcDateStart.Value.Value throws if the date is null.

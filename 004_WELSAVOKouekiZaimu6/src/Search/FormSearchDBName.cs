@@ -3,7 +3,6 @@ namespace WELSAVO.KouekiZaimu6.Search {
     using System.Data;
     using System.Windows.Forms;
     using WELSAVO.KouekiZaimu6.DB;
-    using WELSAVO.KouekiZaimu6.Share;
     using WELSAVO.KouekiZaimu6.Tpl.Search;
     using WELSAVO.v30.DB;
     using GrapeCity.Win.MultiRow;

@@ -6,7 +6,6 @@ using System.Data;
 using WELSAVO.KouekiZaimu6.Data;
 using WELSAVO.KouekiZaimu6.Event;
 using WELSAVO.KouekiZaimu6.Common;
-using WELSAVO.KouekiZaimu6.Boundary;
 
 namespace WELSAVO.KouekiZaimu6.Search
 {

@@ -141,7 +141,7 @@ namespace WELSAVO.KouekiZaimu6.Search
 
                 // This excludes rows whose 大中小細 is at or below the undefined level. It applies
                 // even when every hierarchy box is checked.
-                strFilter = string.Format(" {0} < 大中小細 ", (byte)LMSN.undefined);
+                strFilter = string.Format(" {0} < 大中小細 ", (byte)LMSN.Sikibetu);
 
                 return strFilter;
             }

@@ -6,7 +6,6 @@ using System.Data;
 using WELSAVO.KouekiZaimu6.Data;
 using WELSAVO.KouekiZaimu6.Event;
 using WELSAVO.KouekiZaimu6.Common;
-using WELSAVO.KouekiZaimu6.Boundary;
 using WELSAVO.KouekiZaimu6.Tpl;
 using GrapeCity.Win.MultiRow;
 using GrapeCity.Win.MultiRow.InputMan;
@@ -155,7 +154,7 @@ namespace WELSAVO.KouekiZaimu6.Search
         {
             DsZei.M請求書区分DataTable InvoiceSeg = new DsZei.M請求書区分DataTable();
 
-            using (DsZeiTableAdapters.M請求書区分TableAdapter adapter = new DsZeiTableAdapters.M請求書区分TableAdapter())
+            using (Data.DsZeiTableAdapters.M請求書区分TableAdapter adapter = new Data.DsZeiTableAdapters.M請求書区分TableAdapter())
             {
                 adapter.Fill(InvoiceSeg);
             }

@@ -49,7 +49,7 @@ namespace WELSAVO.KouekiZaimu6.Settlement
         private void FormDlgMentPubFolder_Load(object sender, EventArgs e)
         {
             this.Icon = WELSAVO.KouekiZaimu6.Properties.Resources.ZAIMU;
-            using (var ta = new DsWELSAVO_SYS_CFGTableAdapters.DBInfoTableAdapter())
+            using (var ta = new Data.DsWELSAVO_SYS_CFGTableAdapters.DBInfoTableAdapter())
             {
                 // Loads the fiscal-year row whose EndDate is used for the inventory of assets
                 // heading; it must run before any export.

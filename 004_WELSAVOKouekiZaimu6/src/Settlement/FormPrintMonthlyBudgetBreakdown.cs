@@ -267,7 +267,7 @@ namespace WELSAVO.KouekiZaimu6.Settlement
                     //決算科目印刷有無
                     bool val1 = ucBudgetBreakdownPL.checkBoxPrintKessai.Checked;
                     //予算科目印刷有無
-                    PrintMonthlyBudget printBudget1 = (PrintMonthlyBudget)ucBudgetBreakdownPL.ucComboPrintKamoku.SelectedValue;
+                    int printBudget1 = (int)ucBudgetBreakdownPL.ucComboPrintKamoku.SelectedValue;
                     //印刷タイトル
                     string title1 = ucBudgetBreakdownPL.gcTextBoxTitle.Text;
 
@@ -303,7 +303,7 @@ namespace WELSAVO.KouekiZaimu6.Settlement
                     //決算科目印刷有無
                     bool val2 = ucBudgetBreakdownCF.checkBoxPrintKessai.Checked;
                     //予算科目印刷有無
-                    PrintMonthlyBudget printBudget2 = (PrintMonthlyBudget)ucBudgetBreakdownCF.ucComboPrintKamoku.SelectedValue;
+                    int printBudget2 = (int)ucBudgetBreakdownCF.ucComboPrintKamoku.SelectedValue;
                     //印刷タイトル
                     string title2 = ucBudgetBreakdownCF.gcTextBoxTitle.Text;
 

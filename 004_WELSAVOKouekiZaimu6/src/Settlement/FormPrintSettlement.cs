@@ -64,7 +64,7 @@ namespace WELSAVO.KouekiZaimu6.Settlement
             this.ucSettlementPL1.settingRead();
             this.ucSettlementPLComp1.settingRead();
 
-            using (DsBudgetTableAdapters.B予算TableAdapter adap = new DsBudgetTableAdapters.B予算TableAdapter())
+            using (Data.DsBudgetTableAdapters.B予算TableAdapter adap = new Data.DsBudgetTableAdapters.B予算TableAdapter())
             {
                 using (DsBudget.B予算DataTable dt = new DsBudget.B予算DataTable())
                 {

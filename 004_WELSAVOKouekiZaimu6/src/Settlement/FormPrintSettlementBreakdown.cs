@@ -1,12 +1,10 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using WELSAVO.GcUtil.CommonFunction;
 using WELSAVO.KouekiZaimu6.Report.VRpt;
 using WELSAVO.KouekiZaimu6.Common;
 using WELSAVO.KouekiZaimu6.UIBaseFormAcademicFee;
 using GrapeCity.Win.Editors;
-using WELSAVO.KouekiZaimu6.Common.Kaikei;
 
 
 namespace WELSAVO.KouekiZaimu6.Settlement

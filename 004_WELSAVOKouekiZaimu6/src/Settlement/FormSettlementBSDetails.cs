@@ -89,7 +89,7 @@ namespace WELSAVO.KouekiZaimu6.Settlement
 
         private void fill()
         {
-            using (DsPrintTableAdapters.usp_SettlementBSTableAdapter adapter = new DsPrintTableAdapters.usp_SettlementBSTableAdapter())
+            using (Data.DsPrintTableAdapters.usp_SettlementBSTableAdapter adapter = new Data.DsPrintTableAdapters.usp_SettlementBSTableAdapter())
             {
                 using (DsPrint.usp_SettlementBSDataTable table = new DsPrint.usp_SettlementBSDataTable())
                 {
@@ -190,7 +190,7 @@ namespace WELSAVO.KouekiZaimu6.Settlement
             this.gcMultiRowFurikae.ShortcutKeyManager.Register(SelectionActions.MoveToNextCell, Keys.Return);
             this.gcMultiRowFurikae.SplitMode = SplitMode.None;
             this.gcMultiRowFurikae.AllowUserToResize = false;
-            using (DsCalcTableAdapters.M集計期間TableAdapter adapter = new DsCalcTableAdapters.M集計期間TableAdapter())
+            using (Data.DsCalcTableAdapters.M集計期間TableAdapter adapter = new Data.DsCalcTableAdapters.M集計期間TableAdapter())
             {
                 using (DsCalc.M集計期間DataTable table = new DsCalc.M集計期間DataTable())
                 {
@@ -232,7 +232,7 @@ namespace WELSAVO.KouekiZaimu6.Settlement
             this.gcMultiRowFurikae.AllowUserToAddRows = false;
             this.gcMultiRowFurikae.AllowUserToDeleteRows = false;
             this.gcMultiRowFurikae.Dock = DockStyle.Fill;
-            this.gcMultiRowFurikae.EditMode = EditMode.EditOnKeystrokeOrF2;
+            this.gcMultiRowFurikae.EditMode = GrapeCity.Win.MultiRow.EditMode.EditOnKeystrokeOrF2;
             this.gcMultiRowFurikae.Location = new Point(0, 0);
             this.gcMultiRowFurikae.MultiSelect = false;
             this.gcMultiRowFurikae.Name = "gcMultiRowFurikae";

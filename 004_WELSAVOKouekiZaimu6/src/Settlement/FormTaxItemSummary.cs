@@ -2,8 +2,8 @@ namespace WELSAVO.KouekiZaimu6.Settlement
 {
     using WELSAVO.KouekiZaimu6.Common;
     using WELSAVO.KouekiZaimu6.Ctl;
-    using WELSAVO.KouekiZaimu6.Data.DsCalc;
-    using WELSAVO.KouekiZaimu6.Data.DsTaxDeclarationDoc;
+    using static WELSAVO.KouekiZaimu6.Data.DsCalc;
+    using static WELSAVO.KouekiZaimu6.Data.DsTaxDeclarationDoc;
     using WELSAVO.KouekiZaimu6.Data.DsTaxDeclarationDocTableAdapters;
     using WELSAVO.KouekiZaimu6.DB;
     using WELSAVO.KouekiZaimu6.Report.ARpt;

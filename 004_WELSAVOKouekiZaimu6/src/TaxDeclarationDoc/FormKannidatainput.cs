@@ -63,7 +63,7 @@ namespace WELSAVO.KouekiZaimu6.TaxDeclarationDoc
             base.InitializeForm();
 
             int hantei = -1;
-            using (var ta = new DsTaxDeclarationDocTableAdapters.M消費税基礎TableAdapter())
+            using (var ta = new Data.DsTaxDeclarationDocTableAdapters.M消費税基礎TableAdapter())
             using (var dt = new DsTaxDeclarationDoc.M消費税基礎DataTable())
             {
                 ta.FillByYear(dt, Configuration.Year);

@@ -61,7 +61,7 @@ namespace WELSAVO.KouekiZaimu6.TaxDeclarationDoc
         protected override void InitializeForm()
         {
             base.InitializeForm();
-            using (var ta = new DsKamokuTableAdapters.M科目TableAdapter())
+            using (var ta = new Data.DsKamokuTableAdapters.M科目TableAdapter())
             {
                 ta.FillByYear(this.m科目DataTable, Configuration.Year);
             }
@@ -69,7 +69,7 @@ namespace WELSAVO.KouekiZaimu6.TaxDeclarationDoc
             // 科目読み込み
             using (WELSAVO.KouekiZaimu6.Common.Kamoku itemCollection = new WELSAVO.KouekiZaimu6.Common.Kamoku())
             {
-                itemCollection.Initialize(this.Configuration.Year);
+                itemCollection.Initialize(Configuration.Year);
                 _KamokuItem = itemCollection.GetKamokuFirstCharA();
             }
 

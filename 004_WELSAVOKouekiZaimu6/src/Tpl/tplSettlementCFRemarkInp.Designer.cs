@@ -296,12 +296,12 @@ namespace WELSAVO.KouekiZaimu6.Tpl
 		
 	}
 
-		private InputMan.GcTextBoxCell gcTextCellBiko1;
-		private InputMan.GcNumberCell gcNumCellMoney1;
-		private InputMan.GcTextBoxCell gcTextCellBiko2;
-		private InputMan.GcNumberCell gcNumCellMoney2;
+		private GrapeCity.Win.MultiRow.InputMan.GcTextBoxCell gcTextCellBiko1;
+		private GrapeCity.Win.MultiRow.InputMan.GcNumberCell gcNumCellMoney1;
+		private GrapeCity.Win.MultiRow.InputMan.GcTextBoxCell gcTextCellBiko2;
+		private GrapeCity.Win.MultiRow.InputMan.GcNumberCell gcNumCellMoney2;
 		
-		private InputMan.GcNumberCell gcNumCellDiff;
+		private GrapeCity.Win.MultiRow.InputMan.GcNumberCell gcNumCellDiff;
 		private ColumnHeaderSection columnHeaderSection1;
 		private ColumnHeaderCell colHeaderCellMoney1;
 		private ColumnHeaderCell columnHeaderCell5;

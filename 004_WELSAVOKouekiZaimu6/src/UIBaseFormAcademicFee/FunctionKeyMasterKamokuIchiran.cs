@@ -20,7 +20,7 @@ namespace WELSAVO.KouekiZaimu6.UIBaseFormAcademicFee
             // the image and display-style pass below.
             switch (currentState)
             {
-                case KindOfState.FormInitState:
+                case KindOfState.First:
 
                     //////////////// F1 ////////////// 
                     fk.FunctionKeyButtons[FunctionKeyButtonOrder.F1].Text = "入力ID入力";

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using GrapeCity.ActiveReports;
 using WELSAVO.KouekiZaimu6.Data;
 using WELSAVO.KouekiZaimu6.Ctl;
-using WELSAVO.KouekiZaimu6.Report.ARpt.Common;
 using WELSAVO.KouekiZaimu6.Common;
 
 namespace WELSAVO.KouekiZaimu6.Report.ARpt
@@ -86,7 +85,7 @@ namespace WELSAVO.KouekiZaimu6.Report.ARpt
             //表示データ取得
             var dt = new DsPrint.usp_TotalBalanceSheetRalvilorDataTable();
 
-            using (var ta = new DsPrintTableAdapters.usp_TotalBalanceSheetRalvilorTableAdapter())
+            using (var ta = new Data.DsPrintTableAdapters.usp_TotalBalanceSheetRalvilorTableAdapter())
             {
                 // The loader always returns 0, and every failure is reported here in a dialog and
                 // then swallowed. After an error, dt keeps whatever Fill managed to load, possibly

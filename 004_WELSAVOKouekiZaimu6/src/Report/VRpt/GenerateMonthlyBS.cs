@@ -1,4 +1,4 @@
-using WELSAVO.KouekiZaimu6.Data.DsPrint;
+using static WELSAVO.KouekiZaimu6.Data.DsPrint;
 using WELSAVO.KouekiZaimu6.Common;
 
 namespace WELSAVO.KouekiZaimu6.Report.VRpt

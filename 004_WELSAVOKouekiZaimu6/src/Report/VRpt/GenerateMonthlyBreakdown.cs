@@ -73,7 +73,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
 
             using (DsSeg.QMasSubSegDspDataTable t = new DsSeg.QMasSubSegDspDataTable())
             {
-                using (DsSegTableAdapters.QMasSubSegDspTableAdapter ta = new DsSegTableAdapters.QMasSubSegDspTableAdapter())
+                using (Data.DsSegTableAdapters.QMasSubSegDspTableAdapter ta = new Data.DsSegTableAdapters.QMasSubSegDspTableAdapter())
                 {
                     ta.FillByYear(t, Configuration.Year);
                                         
@@ -92,7 +92,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
             // 前期残高取得の判定のために集計テーブルから必要な情報を取得
             using (DsCalc.M集計期間DataTable t = new DsCalc.M集計期間DataTable())
             {
-                using (DsCalcTableAdapters.M集計期間TableAdapter ta = new DsCalcTableAdapters.M集計期間TableAdapter())
+                using (Data.DsCalcTableAdapters.M集計期間TableAdapter ta = new Data.DsCalcTableAdapters.M集計期間TableAdapter())
                 {
                     ta.FillByYear(t, Configuration.Year);
                     // This is the TermType 2 period passed as the opening carry-forward ID.

@@ -8,7 +8,6 @@ using WELSAVO.KouekiZaimu6.Common;
 using WELSAVO.KouekiZaimu6.Ctl;
 using WELSAVO.KouekiZaimu6.Data;
 using WELSAVO.KouekiZaimu6.Data.DsCalcTableAdapters;
-using WELSAVO.KouekiZaimu6.Data.DsMasterTableAdapters;
 using WELSAVO.KouekiZaimu6.Data.DsPrintTableAdapters;
 using WELSAVO.KouekiZaimu6.Data.DsSegTableAdapters;
 using WELSAVO.v30.DB;
@@ -66,7 +65,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
 
             using (DsSeg.QMasSubSegDspDataTable dt = new DsSeg.QMasSubSegDspDataTable())
             {
-                using (DsSegTableAdapters.QMasSubSegDspTableAdapter ta = new DsSegTableAdapters.QMasSubSegDspTableAdapter())
+                using (Data.DsSegTableAdapters.QMasSubSegDspTableAdapter ta = new Data.DsSegTableAdapters.QMasSubSegDspTableAdapter())
                 {
                     ta.FillByYear(dt, Configuration.Year);
                     // Rows with a null GroupID are skipped; Sort sets the column order, and lsSeg
@@ -80,7 +79,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
             }
             using (DsCalc.M集計期間DataTable dtKikan = new DsCalc.M集計期間DataTable())
             {
-                using (DsCalcTableAdapters.M集計期間TableAdapter taKikan = new DsCalcTableAdapters.M集計期間TableAdapter())
+                using (Data.DsCalcTableAdapters.M集計期間TableAdapter taKikan = new Data.DsCalcTableAdapters.M集計期間TableAdapter())
                 {
                     taKikan.FillByYear(dtKikan, Configuration.Year);
                 }
@@ -99,7 +98,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
 
             DsPrint.usp_BudgetBreakdownDataTable dt2 = new DsPrint.usp_BudgetBreakdownDataTable();
             var rpt = new VrptMonthlyBudgetBreakdown();
-            using (DsPrintTableAdapters.usp_BudgetBreakdownTableAdapter ta = new DsPrintTableAdapters.usp_BudgetBreakdownTableAdapter())
+            using (Data.DsPrintTableAdapters.usp_BudgetBreakdownTableAdapter ta = new Data.DsPrintTableAdapters.usp_BudgetBreakdownTableAdapter())
             {
                 // Runs inside FormWaiting; any failure is shown to the user and yields 0 rows,
                 // which then leads to a null report.

@@ -3,13 +3,10 @@ using System.Collections.Generic;
 using System.Data;
 using WELSAVO.KouekiZaimu6.Common;
 using WELSAVO.KouekiZaimu6.Ctl;
-using WELSAVO.KouekiZaimu6.Ctl.UcPrintDateOption;
+using static WELSAVO.KouekiZaimu6.Ctl.UcPrintDateOption;
 using WELSAVO.KouekiZaimu6.Data;
-using WELSAVO.KouekiZaimu6.Data.DataSource;
-using WELSAVO.KouekiZaimu6.Data.DsPrint;
+using static WELSAVO.KouekiZaimu6.Data.DsPrint;
 using WELSAVO.KouekiZaimu6.Data.DsPrintTableAdapters;
-using WELSAVO.KouekiZaimu6.Handler;
-using WELSAVO.Win;
 
 namespace WELSAVO.KouekiZaimu6.Report.VRpt
 {

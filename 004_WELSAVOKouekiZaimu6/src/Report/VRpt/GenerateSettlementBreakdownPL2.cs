@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using WELSAVO.KouekiZaimu6.Data;
-using WELSAVO.KouekiZaimu6.Report.Rpt;
 
 namespace WELSAVO.KouekiZaimu6.Report.VRpt
 {
@@ -47,12 +46,12 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
             //決算日の取得 #17652
             int startZanId = 0;
             using (DsCalc.M集計期間DataTable dt = new DsCalc.M集計期間DataTable())
-            using (DsCalcTableAdapters.M集計期間TableAdapter ta = new DsCalcTableAdapters.M集計期間TableAdapter())
+            using (Data.DsCalcTableAdapters.M集計期間TableAdapter ta = new Data.DsCalcTableAdapters.M集計期間TableAdapter())
             {
                 ta.FillByYear(dt, Configuration.Year);
                 // First throws if the year has no fiscal-year-start period row, so at least one
                 // must exist for Configuration.Year.
-                startZanId = dt.Where(x => x.TermType == (int)Common.JigyoTermType.会計年度開始).First().ID;
+                startZanId = dt.Where(x => x.TermType == (int)Common.TermType.Start).First().ID;
             }
 
             //区分取得
@@ -61,7 +60,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
             if (this._segType == Common.SegType.JigyoKbn)
             {
                 using (DsSeg.QMasSubSegDspDataTable dtSeg = new DsSeg.QMasSubSegDspDataTable())
-                using (DsSegTableAdapters.QMasSubSegDspTableAdapter daSeg = new DsSegTableAdapters.QMasSubSegDspTableAdapter())
+                using (Data.DsSegTableAdapters.QMasSubSegDspTableAdapter daSeg = new Data.DsSegTableAdapters.QMasSubSegDspTableAdapter())
                 {
                     daSeg.FillByYear(dtSeg, Configuration.Year);
 
@@ -103,7 +102,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
             else if (this._segType == Common.SegType.JigyoGroup)
             {
                 using (DsSeg.Q会計区分join事業グループDataTable dtSeg = new DsSeg.Q会計区分join事業グループDataTable())
-                using (DsSegTableAdapters.Q会計区分join事業グループTableAdapter daSeg = new DsSegTableAdapters.Q会計区分join事業グループTableAdapter())
+                using (Data.DsSegTableAdapters.Q会計区分join事業グループTableAdapter daSeg = new Data.DsSegTableAdapters.Q会計区分join事業グループTableAdapter())
                 {
                     daSeg.Fill(dtSeg, Configuration.Year);
 
@@ -138,7 +137,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
             //データ取得
             DsPrint.usp_SettlementBreakdownDataTable dt1 = new DsPrint.usp_SettlementBreakdownDataTable();
             VrptSettlementBreakdownPL2 report = new VrptSettlementBreakdownPL2();
-            using (DsPrintTableAdapters.usp_SettlementBreakdownTableAdapter ta1 = new DsPrintTableAdapters.usp_SettlementBreakdownTableAdapter())
+            using (Data.DsPrintTableAdapters.usp_SettlementBreakdownTableAdapter ta1 = new Data.DsPrintTableAdapters.usp_SettlementBreakdownTableAdapter())
             {
                 // Value is in seconds (five minutes), because this procedure can run longer than
                 // the default timeout.
@@ -190,7 +189,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
             {
                 //明細取得(科目集計用)
                 DsPrint.usp_SettlementBreakdownBaseDataDetailDataTable dtDt = new DsPrint.usp_SettlementBreakdownBaseDataDetailDataTable();
-                using (DsPrintTableAdapters.usp_SettlementBreakdownBaseDataDetailTableAdapter ta = new DsPrintTableAdapters.usp_SettlementBreakdownBaseDataDetailTableAdapter())
+                using (Data.DsPrintTableAdapters.usp_SettlementBreakdownBaseDataDetailTableAdapter ta = new Data.DsPrintTableAdapters.usp_SettlementBreakdownBaseDataDetailTableAdapter())
                 {
                     // Detail rows are fetched only when the main query returned rows. They use the
                     // same arguments plus a trailing true, and feed the account-level totals in

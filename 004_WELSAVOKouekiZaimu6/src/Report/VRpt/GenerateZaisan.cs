@@ -1,8 +1,4 @@
 using WELSAVO.KouekiZaimu6.Ctl;
-using WELSAVO.KouekiZaimu6.Data.DsYokinStatus;
-using WELSAVO.KouekiZaimu6.Data.DsYokinStatusTableAdapters;
-using WELSAVO.KouekiZaimu6.Data.DataSource;
-using WELSAVO.KouekiZaimu6.Handler;
 
 namespace WELSAVO.KouekiZaimu6.Report.VRpt
 {

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using JalvoRia.VBReport;
 using WELSAVO.KouekiZaimu6.Common;
 using WELSAVO.KouekiZaimu6.Ctl;
-using WELSAVO.KouekiZaimu6.Data.DsPrint;
+using static WELSAVO.KouekiZaimu6.Data.DsPrint;
 using BorderStyle = JalvoRia.VBReport.BorderStyle;
 
 namespace WELSAVO.KouekiZaimu6.Report.VRpt

@@ -1,14 +1,13 @@
-using WELSAVO.KouekiZaimu6.Data.DsKamoku;
+using static WELSAVO.KouekiZaimu6.Data.DsKamoku;
 using WELSAVO.KouekiZaimu6.Data.DsKamokuTableAdapters;
-using WELSAVO.KouekiZaimu6.Data.DataSource;
 using System;
+using System.Data;
 using System.IO;
 using System.Drawing;
 using JalvoRia.VBReport;
 using JalvoRia.VBReport.Cells;
 using WELSAVO.KouekiZaimu6.Ctl;
 using System.Windows.Forms;
-using WELSAVO.KouekiZaimu6.Handler;
 using WELSAVO.KouekiZaimu6.Common;
 
 namespace WELSAVO.KouekiZaimu6.Report.VRpt

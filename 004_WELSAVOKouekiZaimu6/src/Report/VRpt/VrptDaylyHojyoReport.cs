@@ -1,8 +1,8 @@
 using WELSAVO.KouekiZaimu6.Common;
-using WELSAVO.KouekiZaimu6.Ctl.UcPrintDateOption;
-using WELSAVO.KouekiZaimu6.Data.DataSource;
-using WELSAVO.KouekiZaimu6.Data.DsPrint;
+using static WELSAVO.KouekiZaimu6.Ctl.UcPrintDateOption;
+using static WELSAVO.KouekiZaimu6.Data.DsPrint;
 using System;
+using System.Data;
 using System.Linq;
 using System.IO;
 using System.Drawing;
@@ -10,8 +10,7 @@ using JalvoRia.VBReport;
 using JalvoRia.VBReport.Cells;
 using WELSAVO.KouekiZaimu6.Ctl;
 using System.Windows.Forms;
-using WELSAVO.KouekiZaimu6.Handler;
-using WELSAVO.KouekiZaimu6.Data.DsWELSAVO_SYS_CFG;
+using static WELSAVO.KouekiZaimu6.Data.DsWELSAVO_SYS_CFG;
 using WELSAVO.KouekiZaimu6.Data.DsWELSAVO_SYS_CFGTableAdapters;
 using BorderStyle = JalvoRia.VBReport.BorderStyle;
 
@@ -291,7 +290,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
             {
                 // Assumes the year has at least one row; First throws otherwise and the error
                 // surfaces through Run's catch.
-                ta.FillByYear(dtDBInfo,Common.Configuration.Year);
+                ta.FillByYear(dtDBInfo,Configuration.Year);
             }
 
             // Exact DateTime equality, so a time part on dateS prevents the label from being

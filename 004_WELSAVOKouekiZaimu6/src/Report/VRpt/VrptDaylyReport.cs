@@ -257,7 +257,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
             // setHeader runs for each page, so this query is repeated once per page.
             DsWELSAVO_SYS_CFG.DBInfoDataTable dt = new DsWELSAVO_SYS_CFG.DBInfoDataTable();
 
-            using (DsWELSAVO_SYS_CFGTableAdapters.DBInfoTableAdapter ta = new DsWELSAVO_SYS_CFGTableAdapters.DBInfoTableAdapter())
+            using (Data.DsWELSAVO_SYS_CFGTableAdapters.DBInfoTableAdapter ta = new Data.DsWELSAVO_SYS_CFGTableAdapters.DBInfoTableAdapter())
             {
                 ta.FillByYear(dt, Configuration.Year);
 

@@ -8,7 +8,7 @@ using JalvoRia.VBReport;
 using WELSAVO.KouekiZaimu6.Common;
 using WELSAVO.KouekiZaimu6.Ctl;
 using WELSAVO.KouekiZaimu6.Data;
-using WELSAVO.KouekiZaimu6.Data.DsPrint;
+using static WELSAVO.KouekiZaimu6.Data.DsPrint;
 using WELSAVO.v30.DB;
 
 namespace WELSAVO.KouekiZaimu6.Report.VRpt

@@ -1,6 +1,6 @@
 using JalvoRia.VBReport;
 using WELSAVO;
-using WELSAVO.KouekiZaimu6.Data.DsPrint;
+using static WELSAVO.KouekiZaimu6.Data.DsPrint;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -9,7 +9,7 @@ using System.Linq;
 using System.Windows.Forms;
 using WELSAVO.KouekiZaimu6.Common;
 using WELSAVO.KouekiZaimu6.Ctl;
-using WELSAVO.KouekiZaimu6.Data.DsSeg;
+using static WELSAVO.KouekiZaimu6.Data.DsSeg;
 using WELSAVO.KouekiZaimu6.Data.DsSegTableAdapters;
 using WELSAVO.v30.DB;
 using BorderStyle = JalvoRia.VBReport.BorderStyle;

@@ -7,7 +7,6 @@ using GrapeCity.ActiveReports;
 using WELSAVO.KouekiZaimu6.Common;
 using WELSAVO.KouekiZaimu6.Ctl;
 using WELSAVO.KouekiZaimu6.Data;
-using WELSAVO.KouekiZaimu6.Data.DsMasterTableAdapters;
 using WELSAVO.KouekiZaimu6.Data.DsPrintTableAdapters;
 using WELSAVO.KouekiZaimu6.Data.DsSegTableAdapters;
 using WELSAVO.v30.DB;
@@ -55,7 +54,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
 
                 try
                 {
-                    using (DsSegTableAdapters.QMasSubSegDspTableAdapter taSeg = new DsSegTableAdapters.QMasSubSegDspTableAdapter())
+                    using (Data.DsSegTableAdapters.QMasSubSegDspTableAdapter taSeg = new Data.DsSegTableAdapters.QMasSubSegDspTableAdapter())
                     {
                         // Supplies the group and division names for the header; setHeader needs at
                         // least one row for the given groupId or First() throws.

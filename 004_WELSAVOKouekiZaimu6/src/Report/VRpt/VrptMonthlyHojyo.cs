@@ -1,7 +1,7 @@
 using JalvoRia.VBReport;
 using WELSAVO.KouekiZaimu6.Common;
 using WELSAVO.KouekiZaimu6.Ctl;
-using WELSAVO.KouekiZaimu6.Data.DsPrint;
+using static WELSAVO.KouekiZaimu6.Data.DsPrint;
 using System;
 using System.Windows.Forms;
 using BorderStyle = JalvoRia.VBReport.BorderStyle;

@@ -1,8 +1,8 @@
 using JalvoRia.VBReport;
 using WELSAVO.KouekiZaimu6.Common;
 using WELSAVO.KouekiZaimu6.Ctl;
-using WELSAVO.KouekiZaimu6.Data.DsKamoku;
-using WELSAVO.KouekiZaimu6.Data.DsPrint;
+using static WELSAVO.KouekiZaimu6.Data.DsKamoku;
+using static WELSAVO.KouekiZaimu6.Data.DsPrint;
 using System;
 using System.Linq;
 using System.Windows.Forms;

@@ -326,7 +326,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
             {
                 // Accounts are loaded for the configured fiscal year only; setHeader looks up
                 // names in this table.
-                adapter.FillByYear(m科目DataTable, Common.Configuration.Year);
+                adapter.FillByYear(m科目DataTable, Configuration.Year);
             }
         }
 
@@ -336,7 +336,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
         /// <param name="itemId"></param>
         private void setHeader(int itemId)
         {
-            this.XlsReportCtrl.Cell("**HoujinName").Value = Common.Configuration.RowMHoujin.法人名称;
+            this.XlsReportCtrl.Cell("**HoujinName").Value = Configuration.RowMHoujin.法人名称;
 
             string _kamokuName = string.Empty;
             // 科目名

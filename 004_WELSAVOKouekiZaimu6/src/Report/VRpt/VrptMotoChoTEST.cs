@@ -1,14 +1,13 @@
 using JalvoRia.ExpressReportViewer;
 using JalvoRia.VBReport;
 using WELSAVO.KouekiZaimu6.Common;
-using WELSAVO.KouekiZaimu6.Data.DsCalc;
+using static WELSAVO.KouekiZaimu6.Data.DsCalc;
 using WELSAVO.KouekiZaimu6.Data.DsCalcTableAdapters;
-using WELSAVO.KouekiZaimu6.Data.DsKamoku;
+using static WELSAVO.KouekiZaimu6.Data.DsKamoku;
 using WELSAVO.KouekiZaimu6.Data.DsKamokuTableAdapters;
-using WELSAVO.KouekiZaimu6.Data.DsPrint;
+using static WELSAVO.KouekiZaimu6.Data.DsPrint;
 using WELSAVO.KouekiZaimu6.Data.DsPrintTableAdapters;
 using WELSAVO.KouekiZaimu6.Ctl;
-using WELSAVO.KouekiZaimu6.UserException;
 using System;
 using System.Data;
 using System.Linq;

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using WELSAVO.KouekiZaimu6.Common;
-using WELSAVO.KouekiZaimu6.Options;
 using JalvoRia.VBReport;
 
 namespace WELSAVO.KouekiZaimu6.Report.VRpt

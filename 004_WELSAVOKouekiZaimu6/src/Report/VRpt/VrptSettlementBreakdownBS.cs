@@ -3,13 +3,14 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
     using JalvoRia.VBReport;
     using WELSAVO.KouekiZaimu6.Common;
     using WELSAVO.KouekiZaimu6.Ctl;
-    using WELSAVO.KouekiZaimu6.Data.DsPrint;
+    using static WELSAVO.KouekiZaimu6.Data.DsPrint;
     using System;
     using System.Collections.Generic;
     using System.Data;
     using System.Drawing;
     using System.IO;
     using System.Windows.Forms;
+    using BorderStyle = JalvoRia.VBReport.BorderStyle;
 
     /// <summary>
     /// Fills a breakdown report from DataSource row by row into one page template. The template

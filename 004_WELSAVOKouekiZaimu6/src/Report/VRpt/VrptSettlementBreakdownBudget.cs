@@ -3,7 +3,7 @@ using WELSAVO.KouekiZaimu6.Common;
 using WELSAVO.KouekiZaimu6.Ctl;
 using WELSAVO.KouekiZaimu6.Data;
 using WELSAVO.KouekiZaimu6.Data.DsPrintTableAdapters;
-using WELSAVO.KouekiZaimu6.Data.DsSeg;
+using static WELSAVO.KouekiZaimu6.Data.DsSeg;
 using WELSAVO.KouekiZaimu6.Data.DsSegTableAdapters;
 using WELSAVO.v30.DB;
 using System;
@@ -12,6 +12,7 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using BorderStyle = JalvoRia.VBReport.BorderStyle;
 
 namespace WELSAVO.KouekiZaimu6.Report.VRpt
 {

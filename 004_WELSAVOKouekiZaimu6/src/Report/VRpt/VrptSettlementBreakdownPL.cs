@@ -84,7 +84,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                 try
                 {
                     //サブデータテーブルの取得
-                    using (DsSegTableAdapters.QMasSubSegDspTableAdapter adapter = new DsSegTableAdapters.QMasSubSegDspTableAdapter())
+                    using (Data.DsSegTableAdapters.QMasSubSegDspTableAdapter adapter = new Data.DsSegTableAdapters.QMasSubSegDspTableAdapter())
                     {
                         // The three lookup tables are loaded before any page is drawn, because
                         // both the headers and the subtotal logic read them.
@@ -92,13 +92,13 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                     }
 
                     //会計区分データテーブルの取得
-                    using (DsSegTableAdapters.M会計区分TableAdapter autoAdapter = new DsSegTableAdapters.M会計区分TableAdapter())
+                    using (Data.DsSegTableAdapters.M会計区分TableAdapter autoAdapter = new Data.DsSegTableAdapters.M会計区分TableAdapter())
                     {
                         autoAdapter.FillByActiveSeg(m会計区分DataTable);
                     }
 
                     //会計区分グループ区分データテーブルの取得
-                    using (DsSegTableAdapters.Q会計区分join事業グループTableAdapter adapter = new DsSegTableAdapters.Q会計区分join事業グループTableAdapter())
+                    using (Data.DsSegTableAdapters.Q会計区分join事業グループTableAdapter adapter = new Data.DsSegTableAdapters.Q会計区分join事業グループTableAdapter())
                     {
                         adapter.Fill(Q会計区分join事業グループDataTable, Configuration.Year);
                     }

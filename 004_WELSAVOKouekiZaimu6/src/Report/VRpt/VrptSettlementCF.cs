@@ -4,7 +4,6 @@ using System.Linq;
 using WELSAVO.KouekiZaimu6.Common;
 using WELSAVO.KouekiZaimu6.Data.DsCalcTableAdapters;
 using static WELSAVO.KouekiZaimu6.Data.DsCalc;
-using WELSAVO.KouekiZaimu6.Options;
 using JalvoRia.VBReport;
 
 namespace WELSAVO.KouekiZaimu6.Report.VRpt

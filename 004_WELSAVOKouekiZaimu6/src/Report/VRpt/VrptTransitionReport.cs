@@ -1,9 +1,9 @@
 using JalvoRia.VBReport;
 using WELSAVO.KouekiZaimu6.Common;
 using WELSAVO.KouekiZaimu6.Ctl;
-using WELSAVO.KouekiZaimu6.Data.DsCalc;
+using static WELSAVO.KouekiZaimu6.Data.DsCalc;
 using WELSAVO.KouekiZaimu6.Data.DsCalcTableAdapters;
-using WELSAVO.KouekiZaimu6.Data.DsPrint;
+using static WELSAVO.KouekiZaimu6.Data.DsPrint;
 using System;
 using System.Data;
 using System.Drawing;

@@ -1,4 +1,4 @@
-namespace SoltaVan.KouekiZaimu.Report.ARpt
+namespace WELSAVO.KouekiZaimu6.Report.ARpt
 {
     partial class ArptTotalBalanceSheet
     {

@@ -1,18 +1,15 @@
 #region using
 using System;
 using System.Data;
-using SoltaVan.KouekiZaimu.Log;
-using SoltaVan.KouekiZaimu.Ctl;
-using SoltaVan.KouekiZaimu.Data.BaseData;
-using SoltaVan.KouekiZaimu.Data;
+using WELSAVO.KouekiZaimu6.Ctl;
+using WELSAVO.KouekiZaimu6.Data;
 using System.Data.OleDb;
 using System.Data.Common;
 using System.Windows.Forms;
-using SoltaVan.KouekiZaimu.Biz9.KouekiBizCommon;
 
 #endregion
 
-namespace SoltaVan.KouekiZaimu.Report.ARpt
+namespace WELSAVO.KouekiZaimu6.Report.ARpt
 {
     public partial class ArptTotalBalanceSheet : GrapeCity.ActiveReports.SectionReport, IReportWithProgressBar
     {

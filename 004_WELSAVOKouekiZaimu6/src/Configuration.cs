@@ -712,5 +712,31 @@ namespace WELSAVO.KouekiZaimu6
             return isLocked;
         }
         #endregion
+
+        #region 消費税の区分
+        /// <summary>
+        /// 消費税の計算方式（M法人設定.消費税）
+        /// </summary>
+        public enum ConsumptionTaxTypeEnum : byte
+        {
+            /// <summary>本則課税</summary>
+            本則 = 1,
+            /// <summary>簡易課税（科目別の税区分）</summary>
+            科目別 = 2,
+            /// <summary>なし</summary>
+            なし = 3,
+        }
+
+        /// <summary>
+        /// 消費税の配分方式（M法人設定.一括個別）
+        /// </summary>
+        public enum TaxTypeEnum : byte
+        {
+            /// <summary>一括配分方式</summary>
+            一括 = 1,
+            /// <summary>個別対応方式</summary>
+            個別 = 2,
+        }
+        #endregion
     }
 }

@@ -1,0 +1,216 @@
+namespace WELSAVO.KouekiZaimu6.Ctl
+{
+    partial class UcSettlementBS
+    {
+        /// <summary>
+        /// 必要なデザイナー変数です。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// 使用中のリソースをすべてクリーンアップします。
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region コンポーネント デザイナーで生成されたコード
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.gcTextBoxTitle = new GrapeCity.Win.Editors.GcTextBox(this.components);
+            this.ucComboPrintKamoku = new WELSAVO.KouekiZaimu6.Ctl.UcComboPrintKamokuForSettlement();
+            this.ucComboKamokuLebel = new WELSAVO.KouekiZaimu6.Ctl.UcComboKamokuLevel();
+            this.ucComboKakoM = new WELSAVO.KouekiZaimu6.Ctl.UcComboKako();
+            this.ucComboSai = new WELSAVO.KouekiZaimu6.Ctl.UcComboSai();
+            this.numericUpDownLeft = new System.Windows.Forms.NumericUpDown();
+            this.checkBoxPrintKessai = new System.Windows.Forms.CheckBox();
+            this.checkBoxPrintSeg = new System.Windows.Forms.CheckBox();
+            this.checkBoxNewLine = new System.Windows.Forms.CheckBox();
+            this.label1 = new System.Windows.Forms.Label();
+            this.label2 = new System.Windows.Forms.Label();
+            this.label3 = new System.Windows.Forms.Label();
+            this.label4 = new System.Windows.Forms.Label();
+            this.label5 = new System.Windows.Forms.Label();
+            this.label6 = new System.Windows.Forms.Label();
+            this.SuspendLayout();
+            // 
+            // label1
+            // 
+            this.label1.AutoSize = true;
+            this.label1.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.label1.Location = new System.Drawing.Point(6, 9);
+            this.label1.Name = "label1";
+            this.label1.Text = "帳票タイトル";
+            // 
+            // gcTextBoxTitle
+            // 
+            this.gcTextBoxTitle.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.gcTextBoxTitle.Location = new System.Drawing.Point(94, 6);
+            this.gcTextBoxTitle.Name = "gcTextBoxTitle";
+            this.gcTextBoxTitle.Size = new System.Drawing.Size(383, 26);
+            this.gcTextBoxTitle.TabIndex = 0;
+            // 
+            // label2
+            // 
+            this.label2.AutoSize = true;
+            this.label2.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.label2.Location = new System.Drawing.Point(6, 42);
+            this.label2.Name = "label2";
+            this.label2.Text = "印刷科目";
+            // 
+            // ucComboPrintKamoku
+            // 
+            this.ucComboPrintKamoku.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.ucComboPrintKamoku.Location = new System.Drawing.Point(94, 39);
+            this.ucComboPrintKamoku.Name = "ucComboPrintKamoku";
+            this.ucComboPrintKamoku.Size = new System.Drawing.Size(200, 26);
+            this.ucComboPrintKamoku.TabIndex = 1;
+            // 
+            // label3
+            // 
+            this.label3.AutoSize = true;
+            this.label3.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.label3.Location = new System.Drawing.Point(6, 75);
+            this.label3.Name = "label3";
+            this.label3.Text = "科目レベル";
+            // 
+            // ucComboKamokuLebel
+            // 
+            this.ucComboKamokuLebel.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.ucComboKamokuLebel.Location = new System.Drawing.Point(94, 72);
+            this.ucComboKamokuLebel.Name = "ucComboKamokuLebel";
+            this.ucComboKamokuLebel.Size = new System.Drawing.Size(200, 26);
+            this.ucComboKamokuLebel.TabIndex = 2;
+            // 
+            // label4
+            // 
+            this.label4.AutoSize = true;
+            this.label4.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.label4.Location = new System.Drawing.Point(6, 108);
+            this.label4.Name = "label4";
+            this.label4.Text = "中科目括弧";
+            // 
+            // ucComboKakoM
+            // 
+            this.ucComboKakoM.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.ucComboKakoM.Location = new System.Drawing.Point(94, 105);
+            this.ucComboKakoM.Name = "ucComboKakoM";
+            this.ucComboKakoM.Size = new System.Drawing.Size(200, 26);
+            this.ucComboKakoM.TabIndex = 3;
+            // 
+            // label5
+            // 
+            this.label5.AutoSize = true;
+            this.label5.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.label5.Location = new System.Drawing.Point(6, 141);
+            this.label5.Name = "label5";
+            this.label5.Text = "差異";
+            // 
+            // ucComboSai
+            // 
+            this.ucComboSai.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.ucComboSai.Location = new System.Drawing.Point(94, 138);
+            this.ucComboSai.Name = "ucComboSai";
+            this.ucComboSai.Size = new System.Drawing.Size(200, 26);
+            this.ucComboSai.TabIndex = 4;
+            // 
+            // label6
+            // 
+            this.label6.AutoSize = true;
+            this.label6.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.label6.Location = new System.Drawing.Point(6, 174);
+            this.label6.Name = "label6";
+            this.label6.Text = "左余白(mm)";
+            // 
+            // numericUpDownLeft
+            // 
+            this.numericUpDownLeft.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.numericUpDownLeft.Location = new System.Drawing.Point(94, 171);
+            this.numericUpDownLeft.Name = "numericUpDownLeft";
+            this.numericUpDownLeft.Size = new System.Drawing.Size(80, 26);
+            this.numericUpDownLeft.TabIndex = 5;
+            this.numericUpDownLeft.DecimalPlaces = 1;
+            this.numericUpDownLeft.Increment = new decimal(new int[] { 1, 0, 0, 65536 });
+            this.numericUpDownLeft.Maximum = new decimal(new int[] { 99, 0, 0, 0 });
+            // 
+            // checkBoxPrintKessai
+            // 
+            this.checkBoxPrintKessai.AutoSize = true;
+            this.checkBoxPrintKessai.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.checkBoxPrintKessai.Location = new System.Drawing.Point(500, 6);
+            this.checkBoxPrintKessai.Name = "checkBoxPrintKessai";
+            this.checkBoxPrintKessai.TabIndex = 6;
+            this.checkBoxPrintKessai.Text = "決裁欄を印刷する";
+            this.checkBoxPrintKessai.UseVisualStyleBackColor = true;
+            // 
+            // checkBoxPrintSeg
+            // 
+            this.checkBoxPrintSeg.AutoSize = true;
+            this.checkBoxPrintSeg.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.checkBoxPrintSeg.Location = new System.Drawing.Point(500, 36);
+            this.checkBoxPrintSeg.Name = "checkBoxPrintSeg";
+            this.checkBoxPrintSeg.TabIndex = 7;
+            this.checkBoxPrintSeg.Text = "区分名称を印刷する";
+            this.checkBoxPrintSeg.UseVisualStyleBackColor = true;
+            // 
+            // checkBoxNewLine
+            // 
+            this.checkBoxNewLine.AutoSize = true;
+            this.checkBoxNewLine.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.checkBoxNewLine.Location = new System.Drawing.Point(500, 66);
+            this.checkBoxNewLine.Name = "checkBoxNewLine";
+            this.checkBoxNewLine.TabIndex = 8;
+            this.checkBoxNewLine.Text = "指定場所での改行";
+            this.checkBoxNewLine.UseVisualStyleBackColor = true;
+            // 
+            // UcSettlementBS
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this.gcTextBoxTitle);
+            this.Controls.Add(this.ucComboPrintKamoku);
+            this.Controls.Add(this.ucComboKamokuLebel);
+            this.Controls.Add(this.ucComboKakoM);
+            this.Controls.Add(this.ucComboSai);
+            this.Controls.Add(this.numericUpDownLeft);
+            this.Controls.Add(this.checkBoxPrintKessai);
+            this.Controls.Add(this.checkBoxPrintSeg);
+            this.Controls.Add(this.checkBoxNewLine);
+            this.Controls.Add(this.label1);
+            this.Controls.Add(this.label2);
+            this.Controls.Add(this.label3);
+            this.Controls.Add(this.label4);
+            this.Controls.Add(this.label5);
+            this.Controls.Add(this.label6);
+            this.Name = "UcSettlementBS";
+            this.Size = new System.Drawing.Size(760, 210);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        #endregion
+
+        public GrapeCity.Win.Editors.GcTextBox gcTextBoxTitle;
+        public WELSAVO.KouekiZaimu6.Ctl.UcComboPrintKamokuForSettlement ucComboPrintKamoku;
+        public WELSAVO.KouekiZaimu6.Ctl.UcComboKamokuLevel ucComboKamokuLebel;
+        public WELSAVO.KouekiZaimu6.Ctl.UcComboKako ucComboKakoM;
+        public WELSAVO.KouekiZaimu6.Ctl.UcComboSai ucComboSai;
+        public System.Windows.Forms.NumericUpDown numericUpDownLeft;
+        public System.Windows.Forms.CheckBox checkBoxPrintKessai;
+        public System.Windows.Forms.CheckBox checkBoxPrintSeg;
+        public System.Windows.Forms.CheckBox checkBoxNewLine;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.Label label6;
+    }
+}

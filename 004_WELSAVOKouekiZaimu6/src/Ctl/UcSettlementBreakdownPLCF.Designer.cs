@@ -1,0 +1,226 @@
+namespace WELSAVO.KouekiZaimu6.Ctl
+{
+    partial class UcSettlementBreakdownPLCF
+    {
+        /// <summary>
+        /// 必要なデザイナー変数です。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// 使用中のリソースをすべてクリーンアップします。
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region コンポーネント デザイナーで生成されたコード
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.gcTextBoxTitle = new GrapeCity.Win.Editors.GcTextBox(this.components);
+            this.ucComboPrintKamoku = new WELSAVO.KouekiZaimu6.Ctl.UcComboPrintKamokuForSettlement();
+            this.ucComboKamokuLevel = new WELSAVO.KouekiZaimu6.Ctl.UcComboKamokuLevel();
+            this.ucComboKakoL = new WELSAVO.KouekiZaimu6.Ctl.UcComboKako();
+            this.ucComboKakoM = new WELSAVO.KouekiZaimu6.Ctl.UcComboKako();
+            this.ucComboPaperSize1 = new WELSAVO.KouekiZaimu6.Ctl.UcComboPaperSize();
+            this.checkBoxPrintKessai = new System.Windows.Forms.CheckBox();
+            this.checkBoxNewLine = new System.Windows.Forms.CheckBox();
+            this.checkBoxPrintLKamokuMoney = new System.Windows.Forms.CheckBox();
+            this.checkBoxInnerStyle = new System.Windows.Forms.CheckBox();
+            this.label1 = new System.Windows.Forms.Label();
+            this.label2 = new System.Windows.Forms.Label();
+            this.label3 = new System.Windows.Forms.Label();
+            this.label4 = new System.Windows.Forms.Label();
+            this.label5 = new System.Windows.Forms.Label();
+            this.label6 = new System.Windows.Forms.Label();
+            this.SuspendLayout();
+            // 
+            // label1
+            // 
+            this.label1.AutoSize = true;
+            this.label1.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.label1.Location = new System.Drawing.Point(6, 9);
+            this.label1.Name = "label1";
+            this.label1.Text = "帳票タイトル";
+            // 
+            // gcTextBoxTitle
+            // 
+            this.gcTextBoxTitle.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.gcTextBoxTitle.Location = new System.Drawing.Point(94, 6);
+            this.gcTextBoxTitle.Name = "gcTextBoxTitle";
+            this.gcTextBoxTitle.Size = new System.Drawing.Size(383, 26);
+            this.gcTextBoxTitle.TabIndex = 0;
+            // 
+            // label2
+            // 
+            this.label2.AutoSize = true;
+            this.label2.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.label2.Location = new System.Drawing.Point(6, 42);
+            this.label2.Name = "label2";
+            this.label2.Text = "印刷科目";
+            // 
+            // ucComboPrintKamoku
+            // 
+            this.ucComboPrintKamoku.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.ucComboPrintKamoku.Location = new System.Drawing.Point(94, 39);
+            this.ucComboPrintKamoku.Name = "ucComboPrintKamoku";
+            this.ucComboPrintKamoku.Size = new System.Drawing.Size(200, 26);
+            this.ucComboPrintKamoku.TabIndex = 1;
+            // 
+            // label3
+            // 
+            this.label3.AutoSize = true;
+            this.label3.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.label3.Location = new System.Drawing.Point(6, 75);
+            this.label3.Name = "label3";
+            this.label3.Text = "科目レベル";
+            // 
+            // ucComboKamokuLevel
+            // 
+            this.ucComboKamokuLevel.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.ucComboKamokuLevel.Location = new System.Drawing.Point(94, 72);
+            this.ucComboKamokuLevel.Name = "ucComboKamokuLevel";
+            this.ucComboKamokuLevel.Size = new System.Drawing.Size(200, 26);
+            this.ucComboKamokuLevel.TabIndex = 2;
+            // 
+            // label4
+            // 
+            this.label4.AutoSize = true;
+            this.label4.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.label4.Location = new System.Drawing.Point(6, 108);
+            this.label4.Name = "label4";
+            this.label4.Text = "大科目括弧";
+            // 
+            // ucComboKakoL
+            // 
+            this.ucComboKakoL.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.ucComboKakoL.Location = new System.Drawing.Point(94, 105);
+            this.ucComboKakoL.Name = "ucComboKakoL";
+            this.ucComboKakoL.Size = new System.Drawing.Size(200, 26);
+            this.ucComboKakoL.TabIndex = 3;
+            // 
+            // label5
+            // 
+            this.label5.AutoSize = true;
+            this.label5.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.label5.Location = new System.Drawing.Point(6, 141);
+            this.label5.Name = "label5";
+            this.label5.Text = "中科目括弧";
+            // 
+            // ucComboKakoM
+            // 
+            this.ucComboKakoM.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.ucComboKakoM.Location = new System.Drawing.Point(94, 138);
+            this.ucComboKakoM.Name = "ucComboKakoM";
+            this.ucComboKakoM.Size = new System.Drawing.Size(200, 26);
+            this.ucComboKakoM.TabIndex = 4;
+            // 
+            // label6
+            // 
+            this.label6.AutoSize = true;
+            this.label6.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.label6.Location = new System.Drawing.Point(6, 174);
+            this.label6.Name = "label6";
+            this.label6.Text = "用紙サイズ";
+            // 
+            // ucComboPaperSize1
+            // 
+            this.ucComboPaperSize1.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.ucComboPaperSize1.Location = new System.Drawing.Point(94, 171);
+            this.ucComboPaperSize1.Name = "ucComboPaperSize1";
+            this.ucComboPaperSize1.Size = new System.Drawing.Size(200, 26);
+            this.ucComboPaperSize1.TabIndex = 5;
+            // 
+            // checkBoxPrintKessai
+            // 
+            this.checkBoxPrintKessai.AutoSize = true;
+            this.checkBoxPrintKessai.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.checkBoxPrintKessai.Location = new System.Drawing.Point(500, 6);
+            this.checkBoxPrintKessai.Name = "checkBoxPrintKessai";
+            this.checkBoxPrintKessai.TabIndex = 6;
+            this.checkBoxPrintKessai.Text = "決裁欄を印刷する";
+            this.checkBoxPrintKessai.UseVisualStyleBackColor = true;
+            // 
+            // checkBoxNewLine
+            // 
+            this.checkBoxNewLine.AutoSize = true;
+            this.checkBoxNewLine.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.checkBoxNewLine.Location = new System.Drawing.Point(500, 36);
+            this.checkBoxNewLine.Name = "checkBoxNewLine";
+            this.checkBoxNewLine.TabIndex = 7;
+            this.checkBoxNewLine.Text = "指定場所での改行";
+            this.checkBoxNewLine.UseVisualStyleBackColor = true;
+            // 
+            // checkBoxPrintLKamokuMoney
+            // 
+            this.checkBoxPrintLKamokuMoney.AutoSize = true;
+            this.checkBoxPrintLKamokuMoney.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.checkBoxPrintLKamokuMoney.Location = new System.Drawing.Point(500, 66);
+            this.checkBoxPrintLKamokuMoney.Name = "checkBoxPrintLKamokuMoney";
+            this.checkBoxPrintLKamokuMoney.TabIndex = 8;
+            this.checkBoxPrintLKamokuMoney.Text = "大科目の金額印刷";
+            this.checkBoxPrintLKamokuMoney.UseVisualStyleBackColor = true;
+            // 
+            // checkBoxInnerStyle
+            // 
+            this.checkBoxInnerStyle.AutoSize = true;
+            this.checkBoxInnerStyle.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.checkBoxInnerStyle.Location = new System.Drawing.Point(500, 96);
+            this.checkBoxInnerStyle.Name = "checkBoxInnerStyle";
+            this.checkBoxInnerStyle.TabIndex = 9;
+            this.checkBoxInnerStyle.Text = "内部取引欄の様式で印刷する";
+            this.checkBoxInnerStyle.UseVisualStyleBackColor = true;
+            // 
+            // UcSettlementBreakdownPLCF
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this.gcTextBoxTitle);
+            this.Controls.Add(this.ucComboPrintKamoku);
+            this.Controls.Add(this.ucComboKamokuLevel);
+            this.Controls.Add(this.ucComboKakoL);
+            this.Controls.Add(this.ucComboKakoM);
+            this.Controls.Add(this.ucComboPaperSize1);
+            this.Controls.Add(this.checkBoxPrintKessai);
+            this.Controls.Add(this.checkBoxNewLine);
+            this.Controls.Add(this.checkBoxPrintLKamokuMoney);
+            this.Controls.Add(this.checkBoxInnerStyle);
+            this.Controls.Add(this.label1);
+            this.Controls.Add(this.label2);
+            this.Controls.Add(this.label3);
+            this.Controls.Add(this.label4);
+            this.Controls.Add(this.label5);
+            this.Controls.Add(this.label6);
+            this.Name = "UcSettlementBreakdownPLCF";
+            this.Size = new System.Drawing.Size(760, 210);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        #endregion
+
+        public GrapeCity.Win.Editors.GcTextBox gcTextBoxTitle;
+        public WELSAVO.KouekiZaimu6.Ctl.UcComboPrintKamokuForSettlement ucComboPrintKamoku;
+        public WELSAVO.KouekiZaimu6.Ctl.UcComboKamokuLevel ucComboKamokuLevel;
+        public WELSAVO.KouekiZaimu6.Ctl.UcComboKako ucComboKakoL;
+        public WELSAVO.KouekiZaimu6.Ctl.UcComboKako ucComboKakoM;
+        public WELSAVO.KouekiZaimu6.Ctl.UcComboPaperSize ucComboPaperSize1;
+        public System.Windows.Forms.CheckBox checkBoxPrintKessai;
+        public System.Windows.Forms.CheckBox checkBoxNewLine;
+        public System.Windows.Forms.CheckBox checkBoxPrintLKamokuMoney;
+        public System.Windows.Forms.CheckBox checkBoxInnerStyle;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.Label label6;
+    }
+}

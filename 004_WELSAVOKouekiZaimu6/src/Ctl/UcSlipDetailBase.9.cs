@@ -9,7 +9,6 @@ using GrapeCity.Win.MultiRow;
 using WELSAVO.KouekiZaimu6.Properties;
 using WELSAVO.KouekiZaimu6.Common;
 using WELSAVO.KouekiZaimu6.Data;
-using WELSAVO.KouekiZaimu6.Data.Acc;
 
 namespace WELSAVO.KouekiZaimu6.Ctl
 {

@@ -1,212 +1,513 @@
-// Survey stubs: GrapeCity.ActiveReports (section reports) + DDCssLib
+// Stand-in for GrapeCity ActiveReports section reports and DDCssLib: banded layout of sections and controls into pages
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Data;
 using System.Drawing;
-using System.Windows.Forms;
+using System.Linq;
+using GrapeCity.ActiveReports.Document.Section;
+using GrapeCity.ActiveReports.SectionReportModel;
+
 namespace DDCssLib
 {
-    public partial class StyleSheetRule { public StyleSheetRule(string css, string name) { } public StyleSheetRule(string css, string name, string baseName) { } }
-    public partial class StyleSheet : List<StyleSheetRule> { }
+    /// <summary>名前付きスタイル（CSS 風の宣言）</summary>
+    public class StyleSheetRule
+    {
+        public StyleSheetRule(string css, string name) : this(css, name, null) { }
+        public StyleSheetRule(string css, string name, string baseName) { Css = css ?? ""; Name = name; BaseName = baseName; }
+        public string Css { get; }
+        public string Name { get; }
+        public string BaseName { get; }
+    }
+
+    public class StyleSheet : List<StyleSheetRule> { }
 }
+
 namespace GrapeCity.ActiveReports
 {
-    using GrapeCity.ActiveReports.SectionReportModel;
     public enum BorderLineStyle { None, Solid, Dash, Dot, DashDot, DashDotDot, Double, ThickSolid, ThickDash, ThickDot, ThickDashDot, ThickDashDotDot, ThickDouble, ExtraThickSolid }
-    public partial class FetchEventArgs : EventArgs { public bool EOF { get; set; } }
-    public delegate void FetchEventHandler(object sender, FetchEventArgs eArgs);
-    public partial class Field { public object Value { get; set; } public string Name { get; } }
-    public partial class FieldCollection : IEnumerable<Field>
+
+    public class Field
     {
-        public Field this[string name] => null;
-        public Field this[int index] => null;
-        public int Count => 0;
-        public void Add(string name) { }
-        public bool Contains(string name) => false;
-        public void Clear() { }
-        public IEnumerator<Field> GetEnumerator() => null;
-        IEnumerator IEnumerable.GetEnumerator() => null;
+        internal Field(string name) { Name = name; }
+        public string Name { get; }
+        public object Value { get; set; }
     }
-    public partial class Margins { public float Top { get; set; } public float Bottom { get; set; } public float Left { get; set; } public float Right { get; set; } }
-    public partial class PageSettings
+
+    /// <summary>現在レコードの項目</summary>
+    public class FieldCollection : IEnumerable<Field>
     {
-        public Margins Margins { get; set; }
-        public GrapeCity.ActiveReports.Document.Section.PageOrientation Orientation { get; set; }
-        public float PaperHeight { get; set; }
-        public float PaperWidth { get; set; }
-        public System.Drawing.Printing.PaperKind PaperKind { get; set; }
+        private readonly Dictionary<string, Field> map = new Dictionary<string, Field>(StringComparer.OrdinalIgnoreCase);
+
+        public Field this[string name]
+        {
+            get
+            {
+                Field f;
+                if (!map.TryGetValue(name, out f)) map.Add(name, f = new Field(name));
+                return f;
+            }
+        }
+
+        internal void Clear() { map.Clear(); }
+        internal bool Contains(string name) { return map.ContainsKey(name); }
+        public IEnumerator<Field> GetEnumerator() { return map.Values.GetEnumerator(); }
+        IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
+    }
+
+    public class Margins
+    {
+        public float Top { get; set; } = 1f;
+        public float Bottom { get; set; } = 1f;
+        public float Left { get; set; } = 1f;
+        public float Right { get; set; } = 1f;
+    }
+
+    /// <summary>用紙設定（インチ）</summary>
+    public class PageSettings
+    {
+        public Margins Margins { get; set; } = new Margins();
+        public PageOrientation Orientation { get; set; }
+        public float PaperHeight { get; set; } = 11f;
+        public float PaperWidth { get; set; } = 8.5f;
+        public System.Drawing.Printing.PaperKind PaperKind { get; set; } = System.Drawing.Printing.PaperKind.Custom;
         public bool DefaultPaperSize { get; set; }
-        public bool DefaultPaperSource { get; set; }
-        public string PaperName { get; set; }
+
+        /// <summary>向きを考慮した用紙の大きさ</summary>
+        internal SizeF GetPaperSize(bool landscape)
+        {
+            SizeF s;
+            switch (PaperKind)
+            {
+                case System.Drawing.Printing.PaperKind.A4: s = new SizeF(8.27f, 11.69f); break;
+                case System.Drawing.Printing.PaperKind.A3: s = new SizeF(11.69f, 16.54f); break;
+                case System.Drawing.Printing.PaperKind.B4: s = new SizeF(9.84f, 13.9f); break;
+                case System.Drawing.Printing.PaperKind.B5: s = new SizeF(7.17f, 10.12f); break;
+                case System.Drawing.Printing.PaperKind.Letter: s = new SizeF(8.5f, 11f); break;
+                default: s = new SizeF(PaperWidth, PaperHeight); break;
+            }
+            if ((landscape || Orientation == PageOrientation.Landscape) && s.Width < s.Height) s = new SizeF(s.Height, s.Width);
+            return s;
+        }
     }
-    public partial class SectionReport : Component, ISupportInitialize
+
+    /// <summary>
+    /// セクションレポート：データを読みながらセクションを書式化してページに配置する
+    /// </summary>
+    public class SectionReport : Component, ISupportInitialize
     {
+        private bool cancelled;
+        private ReportLayout layout;
+
+        public SectionReport()
+        {
+            Document = new GrapeCity.ActiveReports.Document.SectionDocument();
+            Fields = new FieldCollection();
+            Sections = new SectionCollection();
+            PageSettings = new PageSettings();
+            StyleSheet = new DDCssLib.StyleSheet();
+        }
+
         public void BeginInit() { }
         public void EndInit() { }
-        public GrapeCity.ActiveReports.Document.SectionDocument Document { get; }
+        public GrapeCity.ActiveReports.Document.SectionDocument Document { get; set; }
         public FieldCollection Fields { get; }
         public object DataSource { get; set; }
-        public string DataMember { get; set; }
         public SectionCollection Sections { get; }
         public PageSettings PageSettings { get; set; }
         public float PrintWidth { get; set; }
         public DDCssLib.StyleSheet StyleSheet { get; }
         public bool MasterReport { get; set; }
         public string ScriptLanguage { get; set; }
-        public string UserData { get; set; }
-        public int PageNumber { get; }
-        public void Run() { }
-        public void Run(bool syncDocument) { }
-        public void Cancel() { }
-        public void Stop() { }
+
+        public void Run() { Run(false); }
+
+        public void Run(bool syncDocument)
+        {
+            cancelled = false;
+            Document.Pages.Clear();
+            layout = new ReportLayout(this);
+            ReportStart?.Invoke(this, EventArgs.Empty);
+            List<DataRowView> rows = GetRows();
+            DataInitialize?.Invoke(this, EventArgs.Empty);
+            if (cancelled) return;
+            if (rows != null && rows.Count == 0)
+            {
+                NoData?.Invoke(this, EventArgs.Empty);
+                if (cancelled) return;
+            }
+            layout.Execute(rows, () => cancelled);
+            if (!cancelled) ReportEnd?.Invoke(this, EventArgs.Empty);
+        }
+
+        /// <summary>作成を中止する</summary>
+        public void Cancel() { cancelled = true; }
+
+        private List<DataRowView> GetRows()
+        {
+            DataView view = DataSource as DataView;
+            if (view == null && DataSource is DataTable) view = ((DataTable)DataSource).DefaultView;
+            if (view == null) return null;
+            return view.Cast<DataRowView>().ToList();
+        }
+
+        /// <summary>行の値を Fields に移す</summary>
+        internal void LoadFields(DataRowView row)
+        {
+            if (row == null) return;
+            foreach (DataColumn c in row.Row.Table.Columns)
+                Fields[c.ColumnName].Value = row[c.ColumnName];
+        }
+
+        /// <summary>スタイルシートの Normal 規則</summary>
+        internal string NormalCss
+        {
+            get
+            {
+                var r = StyleSheet.FirstOrDefault(s => s.Name == "Normal");
+                return r == null ? "" : r.Css;
+            }
+        }
+
         public event EventHandler DataInitialize;
-        public event FetchEventHandler FetchData;
         public event EventHandler ReportStart;
         public event EventHandler ReportEnd;
-        public event EventHandler PageStart;
-        public event EventHandler PageEnd;
         public event EventHandler NoData;
     }
-    public static partial class PrintExtension
+
+    public static class PrintExtension
     {
-        public static bool Print(this GrapeCity.ActiveReports.Document.SectionDocument doc, bool showPrintDialog, bool showPrintProgressDialog, bool usePrintingThread) => false;
-        public static bool Print(this GrapeCity.ActiveReports.Document.SectionDocument doc) => false;
+        /// <summary>プリンタへ出力</summary>
+        public static bool Print(this GrapeCity.ActiveReports.Document.SectionDocument doc, bool showPrintDialog, bool showPrintProgressDialog, bool usePrintingThread)
+        {
+            return doc.PrintPages(showPrintDialog);
+        }
+    }
+
+    /// <summary>
+    /// ページ割り付け
+    /// </summary>
+    internal class ReportLayout
+    {
+        private readonly SectionReport report;
+        private readonly SizeF paper;
+        private readonly Margins margins;
+        private Page page;
+        private float y;
+        private List<GroupHeader> headers;
+        private List<GroupFooter> footers;
+        private Detail detail;
+        private PageHeader pageHeader;
+        private PageFooter pageFooter;
+        private bool pageBreakPending;
+        private int openGroups;
+
+        public ReportLayout(SectionReport report)
+        {
+            this.report = report;
+            paper = report.PageSettings.GetPaperSize(report.Document.Printer.Landscape);
+            margins = report.PageSettings.Margins;
+        }
+
+        private float Bottom
+        {
+            get { return paper.Height - margins.Bottom - (pageFooter != null && pageFooter.Visible ? pageFooter.Height : 0); }
+        }
+
+        public void Execute(List<DataRowView> rows, Func<bool> cancelled)
+        {
+            var sections = report.Sections.ToList();
+            headers = sections.OfType<GroupHeader>().ToList();
+            footers = sections.OfType<GroupFooter>().ToList();
+            footers.Reverse();
+            detail = sections.OfType<Detail>().FirstOrDefault();
+            pageHeader = sections.OfType<PageHeader>().FirstOrDefault();
+            pageFooter = sections.OfType<PageFooter>().FirstOrDefault();
+            var reportHeader = sections.OfType<ReportHeader>().FirstOrDefault();
+            var reportFooter = sections.OfType<ReportFooter>().FirstOrDefault();
+
+            if (rows != null && rows.Count > 0) report.LoadFields(rows[0]);
+            NewPage();
+            if (reportHeader != null) Place(reportHeader);
+            int count = rows == null ? 1 : rows.Count;
+            object[] keys = new object[headers.Count];
+            for (int i = 0; i < count; i++)
+            {
+                if (cancelled()) return;
+                DataRowView row = rows == null ? null : rows[i];
+                int breakAt = headers.Count;
+                if (i == 0) breakAt = 0;
+                else
+                    for (int g = 0; g < headers.Count; g++)
+                        if (!KeyEquals(keys[g], GroupKey(headers[g], row))) { breakAt = g; break; }
+                if (i > 0 && breakAt < headers.Count)
+                {
+                    // 前のレコードの値でグループフッタを出す
+                    report.LoadFields(rows[i - 1]);
+                    for (int g = headers.Count - 1; g >= breakAt; g--) PlaceFooter(g);
+                }
+                report.LoadFields(row);
+                for (int g = breakAt; g < headers.Count; g++)
+                {
+                    keys[g] = GroupKey(headers[g], row);
+                    PlaceHeader(g);
+                    openGroups = g + 1;
+                }
+                if (detail != null) Place(detail);
+            }
+            if (cancelled()) return;
+            for (int g = headers.Count - 1; g >= 0; g--) PlaceFooter(g);
+            openGroups = 0;
+            if (reportFooter != null) Place(reportFooter);
+            EndPage();
+        }
+
+        private static object GroupKey(GroupHeader h, DataRowView row)
+        {
+            if (row == null || string.IsNullOrEmpty(h.DataField) || !row.Row.Table.Columns.Contains(h.DataField)) return null;
+            return row[h.DataField];
+        }
+
+        private static bool KeyEquals(object a, object b)
+        {
+            return Convert.ToString(a) == Convert.ToString(b);
+        }
+
+        private void PlaceHeader(int g)
+        {
+            var h = headers[g];
+            if (h.GroupKeepTogether == GroupKeepTogether.FirstDetail && detail != null && !pageBreakPending
+                && y + h.Height + detail.Height > Bottom && y > margins.Top + HeaderHeight + 0.001f)
+            {
+                EndPage(); NewPage();
+            }
+            Place(h);
+        }
+
+        private void PlaceFooter(int g)
+        {
+            if (g < footers.Count) Place(footers[g]);
+        }
+
+        private float HeaderHeight
+        {
+            get { return pageHeader != null && pageHeader.Visible ? pageHeader.Height : 0; }
+        }
+
+        /// <summary>セクションを書式化して現在位置に置く（入らなければ改ページ）</summary>
+        private void Place(Section s)
+        {
+            var ops = Format(s);
+            if (ops == null) return;
+            float h = ops.Item1;
+            if (pageBreakPending || (y + h > Bottom + 0.001f && y > margins.Top + HeaderHeight + 0.001f))
+            {
+                EndPage();
+                NewPage();
+                if (s is Detail || s is GroupFooter)
+                    for (int g = 0; g < openGroups && g < headers.Count; g++)
+                        if (headers[g].RepeatStyle != RepeatStyle.None) Emit(Format(headers[g]));
+            }
+            if (s.NewPage == SectionReportModel.NewPage.Before && y > margins.Top + HeaderHeight + 0.001f) { EndPage(); NewPage(); }
+            Emit(ops);
+            if (s.NewPage == SectionReportModel.NewPage.After) pageBreakPending = true;
+        }
+
+        private void Emit(Tuple<float, List<DrawOp>> ops)
+        {
+            if (ops == null) return;
+            foreach (var op in ops.Item2) page.Ops.Add(op.Offset(margins.Left, y));
+            y += ops.Item1;
+        }
+
+        /// <summary>Format イベント後のコントロールを描画命令に写す（高さ, 命令）</summary>
+        private Tuple<float, List<DrawOp>> Format(Section s)
+        {
+            foreach (var c in s.Controls) c.Bind(report);
+            s.RaiseFormat();
+            if (!s.Visible) return null;
+            float height = s.Height;
+            var ops = new List<DrawOp>();
+            using (Bitmap bmp = new Bitmap(1, 1))
+            using (Graphics g = Graphics.FromImage(bmp))
+            {
+                g.PageUnit = GraphicsUnit.Inch;
+                if (s.CanGrow)
+                    foreach (var c in s.Controls.Where(c => c.Visible))
+                        height = Math.Max(height, c.Top + c.MeasureHeight(g, report));
+                if (s.CanShrink && s.Controls.All(c => !c.Visible)) height = 0;
+                if (s.BackColor.A > 0 && s.BackColor != Color.Transparent)
+                    ops.Add(new DrawOp { Kind = DrawKind.Fill, Rect = new RectangleF(0, 0, report.PrintWidth, height), Color = s.BackColor });
+                s.RaiseBeforePrint();
+                foreach (var c in s.Controls.Where(c => c.Visible)) c.Render(ops, g, report, height);
+            }
+            return Tuple.Create(height, ops);
+        }
+
+        private void NewPage()
+        {
+            page = new Page(paper);
+            report.Document.Pages.Add(page);
+            pageBreakPending = false;
+            y = margins.Top;
+            if (pageHeader != null) Emit(Format(pageHeader));
+        }
+
+        private void EndPage()
+        {
+            if (page == null) return;
+            if (pageFooter != null)
+            {
+                float keep = y;
+                var ops = Format(pageFooter);
+                if (ops != null)
+                {
+                    y = paper.Height - margins.Bottom - ops.Item1;
+                    Emit(ops);
+                }
+                y = keep;
+            }
+            page = null;
+        }
     }
 }
+
 namespace GrapeCity.ActiveReports.Document
 {
-    public partial class SectionDocument_Printer { public bool Landscape { get; set; } }
-    public partial class SectionDocument : Component
+    using GrapeCity.ActiveReports.Document.Section;
+
+    public class SectionDocument_Printer { public bool Landscape { get; set; } }
+
+    /// <summary>レポートの出力ページ</summary>
+    public class SectionDocument : Component
     {
         public string Name { get; set; }
-        public GrapeCity.ActiveReports.Document.Section.PagesCollection Pages { get; }
-        public SectionDocument_Printer Printer { get; }
-        public void Save(string file) { }
-        public void Save(System.IO.Stream s) { }
+        public PagesCollection Pages { get; } = new PagesCollection();
+        public SectionDocument_Printer Printer { get; set; } = new SectionDocument_Printer();
+
+        /// <summary>ページを印刷する</summary>
+        internal bool PrintPages(bool showDialog)
+        {
+            if (Pages.Count == 0) return false;
+            using (var pd = CreatePrintDocument())
+            {
+                if (showDialog)
+                    using (var dlg = new System.Windows.Forms.PrintDialog { Document = pd, UseEXDialog = true })
+                        if (dlg.ShowDialog() != System.Windows.Forms.DialogResult.OK) return false;
+                pd.Print();
+            }
+            return true;
+        }
+
+        public System.Drawing.Printing.PrintDocument CreatePrintDocument()
+        {
+            var pd = new System.Drawing.Printing.PrintDocument { DocumentName = Name ?? "" };
+            int index = 0;
+            pd.BeginPrint += (s, e) => index = 0;
+            pd.QueryPageSettings += (s, e) =>
+            {
+                if (index < Pages.Count) e.PageSettings.Landscape = Pages[index].Size.Width > Pages[index].Size.Height;
+            };
+            pd.PrintPage += (s, e) =>
+            {
+                e.Graphics.PageUnit = GraphicsUnit.Display;
+                e.Graphics.TranslateTransform(-e.PageSettings.HardMarginX, -e.PageSettings.HardMarginY);
+                e.Graphics.ScaleTransform(100f, 100f);
+                Pages[index].Draw(e.Graphics, index + 1, Pages.Count);
+                index++;
+                e.HasMorePages = index < Pages.Count;
+            };
+            return pd;
+        }
     }
 }
+
 namespace GrapeCity.ActiveReports.Document.Section
 {
     public enum PageOrientation { Default, Portrait, Landscape }
     public enum TextAlignment { Left, Center, Right, Justify }
-    public partial class Page { }
-    public partial class PagesCollection : List<Page> { }
+
+    internal enum DrawKind { Text, Line, Rect, Fill }
+
+    /// <summary>描画命令（インチ、ページ左上起点）</summary>
+    internal class DrawOp
+    {
+        public DrawKind Kind;
+        public RectangleF Rect;
+        public PointF P1, P2;
+        public Color Color = Color.Black;
+        public float Width = 1f;
+        public System.Drawing.Drawing2D.DashStyle Dash;
+        public string Text;
+        public Font Font;
+        public StringFormat Format;
+        /// <summary>1: ページ番号、2: 総ページ数</summary>
+        public int PageToken;
+
+        public DrawOp Offset(float dx, float dy)
+        {
+            var o = (DrawOp)MemberwiseClone();
+            o.Rect.Offset(dx, dy);
+            o.P1 = new PointF(P1.X + dx, P1.Y + dy);
+            o.P2 = new PointF(P2.X + dx, P2.Y + dy);
+            return o;
+        }
+    }
+
+    /// <summary>1 ページ分の描画命令</summary>
+    public class Page
+    {
+        internal Page(SizeF size) { Size = size; }
+        internal List<DrawOp> Ops { get; } = new List<DrawOp>();
+        /// <summary>用紙の大きさ（インチ）</summary>
+        public SizeF Size { get; }
+
+        /// <summary>インチ単位に合わせた Graphics に描く</summary>
+        public void Draw(Graphics g, int pageNumber, int pageCount)
+        {
+            g.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
+            foreach (var op in Ops)
+            {
+                switch (op.Kind)
+                {
+                    case DrawKind.Fill:
+                        using (var b = new SolidBrush(op.Color)) g.FillRectangle(b, op.Rect);
+                        break;
+                    case DrawKind.Line:
+                    case DrawKind.Rect:
+                        using (var p = new Pen(op.Color, op.Width / 72f) { DashStyle = op.Dash })
+                        {
+                            if (op.Kind == DrawKind.Line) g.DrawLine(p, op.P1, op.P2);
+                            else g.DrawRectangle(p, op.Rect.X, op.Rect.Y, op.Rect.Width, op.Rect.Height);
+                        }
+                        break;
+                    case DrawKind.Text:
+                        string text = op.PageToken == 1 ? pageNumber.ToString() : op.PageToken == 2 ? pageCount.ToString() : op.Text;
+                        using (var b = new SolidBrush(op.Color))
+                        using (var f = new Font(op.Font.FontFamily, op.Font.SizeInPoints / 72f, op.Font.Style, GraphicsUnit.World))
+                            g.DrawString(text, f, b, op.Rect, op.Format);
+                        break;
+                }
+            }
+        }
+    }
+
+    public class PagesCollection : List<Page> { }
 }
+
 namespace GrapeCity.ActiveReports.Data
 {
-    public partial class OleDBDataSource { public OleDBDataSource() { } public string ConnectionString { get; set; } public string SQL { get; set; } }
+    /// <summary>設計時のデータソース（実行時はコードが DataSource を差し替える）</summary>
+    public class OleDBDataSource { public string ConnectionString { get; set; } public string SQL { get; set; } }
 }
+
 namespace GrapeCity.ActiveReports.Controls
 {
-    public partial struct CornersRadius { public CornersRadius(float r, float? tl, float? tr, float? bl, float? br) { } public CornersRadius(float r) { } }
-}
-namespace GrapeCity.ActiveReports.Export.Pdf.Section
-{
-    public partial class PdfExport : Component
+    public struct CornersRadius
     {
-        public void Export(GrapeCity.ActiveReports.Document.SectionDocument doc, string file) { }
-        public void Export(GrapeCity.ActiveReports.Document.SectionDocument doc, System.IO.Stream s) { }
-    }
-}
-namespace GrapeCity.ActiveReports.SectionReportModel
-{
-    using GrapeCity.ActiveReports;
-    public enum LineStyle { Solid, Dash, Dot, DashDot, DashDotDot, Transparent }
-    public enum NewPage { None, Before, After, BeforeAfter }
-    public enum RepeatStyle { None, OnPage, OnColumn, All, OnPageIncludeNoDetail }
-    public enum SummaryRunning { None, Group, All }
-    public enum SummaryType { None, GrandTotal, PageTotal, SubTotal, PageCount }
-    public enum SummaryFunc { Sum, Avg, Count, Min, Max }
-    public enum GroupKeepTogether { None, FirstDetail, All }
-    public partial class Border
-    {
-        public Color BottomColor { get; set; } public BorderLineStyle BottomStyle { get; set; }
-        public Color TopColor { get; set; } public BorderLineStyle TopStyle { get; set; }
-        public Color LeftColor { get; set; } public BorderLineStyle LeftStyle { get; set; }
-        public Color RightColor { get; set; } public BorderLineStyle RightStyle { get; set; }
-    }
-    public abstract partial class ARControl : Component
-    {
-        public string Name { get; set; }
-        public float Left { get; set; }
-        public float Top { get; set; }
-        public float Width { get; set; }
-        public float Height { get; set; }
-        public PointF Location { get; set; }
-        public SizeF Size { get; set; }
-        public bool Visible { get; set; }
-        public object Tag { get; set; }
-        public string DataField { get; set; }
-    }
-    public partial class OutlinedARControl : ARControl { public Border Border { get; } public string Style { get; set; } }
-    public partial class TextBox : OutlinedARControl
-    {
-        public string Text { get; set; }
-        public object Value { get; set; }
-        public string OutputFormat { get; set; }
-        public bool CanGrow { get; set; }
-        public bool CanShrink { get; set; }
-        public bool MultiLine { get; set; }
-        public SummaryType SummaryType { get; set; }
-        public SummaryRunning SummaryRunning { get; set; }
-        public string SummaryGroup { get; set; }
-        public SummaryFunc SummaryFunc { get; set; }
-        public Font Font { get; set; }
-        public Color ForeColor { get; set; }
-        public Color BackColor { get; set; }
-        public GrapeCity.ActiveReports.Document.Section.TextAlignment Alignment { get; set; }
-    }
-    public partial class Label : OutlinedARControl { public string Text { get; set; } public object Value { get; set; } public Font Font { get; set; } public Color ForeColor { get; set; } public Color BackColor { get; set; } }
-    public partial class CheckBox : OutlinedARControl { public bool Checked { get; set; } public string Text { get; set; } }
-    public partial class Line : ARControl
-    {
-        public float X1 { get; set; } public float Y1 { get; set; } public float X2 { get; set; } public float Y2 { get; set; }
-        public float LineWeight { get; set; } public LineStyle LineStyle { get; set; } public Color LineColor { get; set; }
-        public bool AnchorBottom { get; set; }
-    }
-    public partial class CrossSectionLine : ARControl { public Section StartSection { get; set; } public Section EndSection { get; set; } public float LineWeight { get; set; } }
-    public partial class Shape : ARControl { public float LineWeight { get; set; } public LineStyle LineStyle { get; set; } public Color LineColor { get; set; } public Color BackColor { get; set; } }
-    public partial class SubReport : ARControl { public SectionReport Report { get; set; } public string ReportName { get; set; } public bool CloseBorder { get; set; } }
-    public partial class ControlCollection : IEnumerable<ARControl>
-    {
-        public ARControl this[int i] => null;
-        public ARControl this[string name] => null;
-        public int Count => 0;
-        public void Add(ARControl c) { }
-        public void AddRange(ARControl[] c) { }
-        public IEnumerator<ARControl> GetEnumerator() => null;
-        IEnumerator IEnumerable.GetEnumerator() => null;
-    }
-    public abstract partial class Section : Component
-    {
-        public ControlCollection Controls { get; }
-        public float Height { get; set; }
-        public bool CanGrow { get; set; }
-        public bool CanShrink { get; set; }
-        public bool KeepTogether { get; set; }
-        public bool Visible { get; set; }
-        public Color BackColor { get; set; }
-        public string Name { get; set; }
-        public NewPage NewPage { get; set; }
-        public event EventHandler Format;
-        public event EventHandler BeforePrint;
-        public event EventHandler AfterPrint;
-    }
-    public partial class Detail : Section { }
-    public partial class PageHeader : Section { }
-    public partial class PageFooter : Section { }
-    public partial class ReportHeader : Section { }
-    public partial class ReportFooter : Section { }
-    public partial class GroupHeader : Section { public string DataField { get; set; } public GroupKeepTogether GroupKeepTogether { get; set; } public RepeatStyle RepeatStyle { get; set; } public bool UnderlayNext { get; set; } }
-    public partial class GroupFooter : Section { }
-    public partial class SectionCollection : IEnumerable<Section>
-    {
-        public Section this[int i] => null;
-        public Section this[string name] => null;
-        public int Count => 0;
-        public void Add(Section s) { }
-        public IEnumerator<Section> GetEnumerator() => null;
-        IEnumerator IEnumerable.GetEnumerator() => null;
+        public CornersRadius(float r, float? tl, float? tr, float? bl, float? br) { Radius = r; }
+        public CornersRadius(float r) { Radius = r; }
+        public float Radius { get; }
     }
 }

@@ -10,7 +10,6 @@ namespace WELSAVO.KouekiZaimu6.Settlement
     using WELSAVO.KouekiZaimu6.UIBaseForm;
     using WELSAVO.KouekiZaimu6.UIBaseFormAcademicFee;
     using GrapeCity.ActiveReports;
-    using GrapeCity.ActiveReports.Export.Pdf;
     using System;
     using System.ComponentModel;
     using System.Data;

@@ -1,7 +1,6 @@
 using System;
 using GrapeCity.ActiveReports.SectionReportModel;
 using GrapeCity.ActiveReports;
-using GrapeCity.ActiveReports.Export.Pdf.Section;
 
 namespace WELSAVO.KouekiZaimu6.Report.ARpt
 {

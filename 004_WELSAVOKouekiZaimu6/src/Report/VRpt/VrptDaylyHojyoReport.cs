@@ -7,7 +7,6 @@ using System.Linq;
 using System.IO;
 using System.Drawing;
 using JalvoRia.VBReport;
-using JalvoRia.VBReport.Cells;
 using WELSAVO.KouekiZaimu6.Ctl;
 using System.Windows.Forms;
 using WELSAVO.KouekiZaimu6.Handler;

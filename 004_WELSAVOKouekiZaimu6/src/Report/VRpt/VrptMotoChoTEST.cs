@@ -1,4 +1,3 @@
-using JalvoRia.ExpressReportViewer;
 using JalvoRia.VBReport;
 using WELSAVO.KouekiZaimu6.Common;
 using WELSAVO.KouekiZaimu6.Data.DsCalc;

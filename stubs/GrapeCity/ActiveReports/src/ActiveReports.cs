@@ -486,7 +486,18 @@ namespace GrapeCity.ActiveReports.Document.Section
                         string text = op.PageToken == 1 ? pageNumber.ToString() : op.PageToken == 2 ? pageCount.ToString() : op.Text;
                         using (var b = new SolidBrush(op.Color))
                         using (var f = new Font(op.Font.FontFamily, op.Font.SizeInPoints / 72f, op.Font.Style, GraphicsUnit.World))
-                            g.DrawString(text, f, b, op.Rect, op.Format);
+                        using (var sf = (StringFormat)op.Format.Clone())
+                        {
+                            // 縦位置は自前で揃える（文字の高さを測って上端を決める）
+                            RectangleF r = op.Rect;
+                            float th = g.MeasureString(text ?? "", f, new SizeF(r.Width, 1000f), sf).Height;
+                            float d = r.Height - th;
+                            r.Y += sf.LineAlignment == StringAlignment.Center ? d / 2 : sf.LineAlignment == StringAlignment.Far ? d : 0;
+                            r.Height = Math.Max(r.Height, th);
+                            sf.LineAlignment = StringAlignment.Near;
+                            sf.FormatFlags |= StringFormatFlags.NoClip;
+                            g.DrawString(text, f, b, r, sf);
+                        }
                         break;
                 }
             }

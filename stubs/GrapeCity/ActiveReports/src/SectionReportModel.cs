@@ -210,11 +210,12 @@ namespace GrapeCity.ActiveReports.SectionReportModel
             string text = FormatValue();
             if (CanGrow && !string.IsNullOrEmpty(text))
             {
-                using (var f = new Font(Font.FontFamily, Font.SizeInPoints / 72f, Font.Style, GraphicsUnit.World))
-                {
-                    SizeF need = g.MeasureString(text, f, new SizeF(Math.Max(0.01f, Width - 0.04f), 1000f), CssFormat(report, Alignment, MultiLine));
-                    grownHeight = Math.Max(Height, need.Height + 0.01f);
-                }
+                // ポイント単位で測ってインチに戻す
+                GraphicsUnit unit = g.PageUnit;
+                g.PageUnit = GraphicsUnit.Point;
+                SizeF need = g.MeasureString(text, Font, new SizeF(Math.Max(1f, (Width - 0.04f) * 72f), 72000f), CssFormat(report, Alignment, MultiLine));
+                g.PageUnit = unit;
+                grownHeight = Math.Max(Height, need.Height / 72f + 0.01f);
             }
             return grownHeight;
         }

@@ -338,9 +338,22 @@ namespace JalvoRia.VBReport
             }
         }
 
+        private static List<string> installed;
+
+        /// <summary>入っていない書体（ＭＳ 明朝など）は同系統の日本語書体に置き換える</summary>
+        internal static string ResolveFamily(string name)
+        {
+            if (string.IsNullOrEmpty(name)) name = "MS UI Gothic";
+            if (installed == null) installed = new System.Drawing.Text.InstalledFontCollection().Families.Select(f => f.Name).ToList();
+            if (installed.Contains(name)) return name;
+            bool mincho = name.Contains("明朝") || name.IndexOf("Mincho", StringComparison.OrdinalIgnoreCase) >= 0;
+            var candidates = mincho ? new[] { "IPAexMincho", "IPAMincho", "Noto Serif CJK JP", "TakaoMincho" } : new[] { "IPAexGothic", "IPAGothic", "Noto Sans CJK JP", "TakaoGothic" };
+            return candidates.FirstOrDefault(installed.Contains) ?? name;
+        }
+
         private static Font MakeFont(string name, float size, FontStyle fs)
         {
-            try { return new Font(string.IsNullOrEmpty(name) ? "MS Gothic" : name, size, fs, GraphicsUnit.Point); }
+            try { return new Font(ResolveFamily(name), size, fs, GraphicsUnit.Point); }
             catch { return new Font(FontFamily.GenericSansSerif, size, fs, GraphicsUnit.Point); }
         }
 

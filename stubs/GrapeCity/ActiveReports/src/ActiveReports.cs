@@ -485,7 +485,7 @@ namespace GrapeCity.ActiveReports.Document.Section
                     case DrawKind.Text:
                         string text = op.PageToken == 1 ? pageNumber.ToString() : op.PageToken == 2 ? pageCount.ToString() : op.Text;
                         using (var b = new SolidBrush(op.Color))
-                        using (var f = new Font(op.Font.FontFamily, op.Font.SizeInPoints / 72f, op.Font.Style, GraphicsUnit.World))
+                        using (var f = new Font(OutlinedARControl.ResolveFamily(op.Font.OriginalFontName ?? op.Font.Name), op.Font.SizeInPoints / 72f, op.Font.Style, GraphicsUnit.World))
                         using (var sf = (StringFormat)op.Format.Clone())
                         {
                             // 縦位置は自前で揃える（文字の高さを測って上端を決める）

@@ -88,8 +88,21 @@ namespace GrapeCity.ActiveReports.SectionReportModel
             if (d.TryGetValue("font-weight", out weight) && weight.StartsWith("bold")) fs |= FontStyle.Bold;
             if (d.TryGetValue("font-style", out style) && style == "italic") fs |= FontStyle.Italic;
             if (d.TryGetValue("text-decoration", out deco) && deco.Contains("underline")) fs |= FontStyle.Underline;
-            try { return new Font(string.IsNullOrEmpty(family) ? "MS UI Gothic" : family, pt > 0 ? pt : 9f, fs, GraphicsUnit.Point); }
+            try { return new Font(ResolveFamily(family), pt > 0 ? pt : 9f, fs, GraphicsUnit.Point); }
             catch { return new Font(FontFamily.GenericSansSerif, pt > 0 ? pt : 9f, fs, GraphicsUnit.Point); }
+        }
+
+        private static List<string> installed;
+
+        /// <summary>入っていない書体（ＭＳ 明朝など）は同系統の日本語書体に置き換える</summary>
+        internal static string ResolveFamily(string name)
+        {
+            if (string.IsNullOrEmpty(name)) name = "MS UI Gothic";
+            if (installed == null) installed = new System.Drawing.Text.InstalledFontCollection().Families.Select(f => f.Name).ToList();
+            if (installed.Contains(name)) return name;
+            bool mincho = name.Contains("明朝") || name.IndexOf("Mincho", StringComparison.OrdinalIgnoreCase) >= 0;
+            var candidates = mincho ? new[] { "IPAexMincho", "IPAMincho", "Noto Serif CJK JP", "TakaoMincho" } : new[] { "IPAexGothic", "IPAGothic", "Noto Sans CJK JP", "TakaoGothic" };
+            return candidates.FirstOrDefault(installed.Contains) ?? name;
         }
 
         internal StringFormat CssFormat(SectionReport report, TextAlignment? align, bool multiLine)

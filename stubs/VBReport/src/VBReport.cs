@@ -33,24 +33,28 @@ namespace JalvoRia.VBReport
 
         public void LineLeft(BorderStyle s, xlColor c)
         {
+            if (range.Range == null) return;
             var b = range.Range.FirstColumn().Style.Border;
             b.LeftBorder = ToXl(s); b.LeftBorderColor = ToXl(c);
         }
 
         public void LineRight(BorderStyle s, xlColor c)
         {
+            if (range.Range == null) return;
             var b = range.Range.LastColumn().Style.Border;
             b.RightBorder = ToXl(s); b.RightBorderColor = ToXl(c);
         }
 
         public void LineTop(BorderStyle s, xlColor c)
         {
+            if (range.Range == null) return;
             var b = range.Range.FirstRow().Style.Border;
             b.TopBorder = ToXl(s); b.TopBorderColor = ToXl(c);
         }
 
         public void LineBottom(BorderStyle s, xlColor c)
         {
+            if (range.Range == null) return;
             var b = range.Range.LastRow().Style.Border;
             b.BottomBorder = ToXl(s); b.BottomBorderColor = ToXl(c);
         }
@@ -62,9 +66,10 @@ namespace JalvoRia.VBReport
 
         public bool MergeCells
         {
-            get { return range.Range.IsMerged(); }
+            get { return range.Range != null && range.Range.IsMerged(); }
             set
             {
+                if (range.Range == null) return;
                 if (value) range.Range.Merge(false);
                 else range.Range.Unmerge();
             }
@@ -85,13 +90,13 @@ namespace JalvoRia.VBReport
                     case HorizontalAlignment.distributedCenter: h = XLAlignmentHorizontalValues.Distributed; break;
                     default: h = XLAlignmentHorizontalValues.General; break;
                 }
-                range.Range.Style.Alignment.Horizontal = h;
+                if (range.Range != null) range.Range.Style.Alignment.Horizontal = h;
             }
         }
 
         public Color BackColor
         {
-            set { range.Range.Style.Fill.BackgroundColor = XLColor.FromColor(value); }
+            set { if (range.Range != null) range.Range.Style.Fill.BackgroundColor = XLColor.FromColor(value); }
         }
 
         /// <summary>
@@ -134,8 +139,8 @@ namespace JalvoRia.VBReport
 
         public object Value
         {
-            get { return Range.FirstCell().Value.ToString(); }
-            set { foreach (var c in Range.Cells()) CellReport.SetValue(c, value); }
+            get { return Range == null ? null : Range.FirstCell().Value.ToString(); }
+            set { if (Range != null) foreach (var c in Range.Cells()) CellReport.SetValue(c, value); }
         }
 
         public CellAttr Attr
@@ -148,6 +153,7 @@ namespace JalvoRia.VBReport
         {
             set
             {
+                if (Range == null) return;
                 foreach (var r in Range.Rows())
                 {
                     var row = r.WorksheetRow();
@@ -162,6 +168,7 @@ namespace JalvoRia.VBReport
         {
             set
             {
+                if (Range == null) return;
                 foreach (var c in Range.Columns())
                 {
                     var col = c.WorksheetColumn();
@@ -331,7 +338,8 @@ namespace JalvoRia.VBReport
             if (name.StartsWith("**"))
             {
                 Point p = GetVarNamePos(name, 0);
-                if (p.X < 0) throw new ArgumentException("変数がありません: " + name);
+                // 無い変数への書き込みは何もしない
+                if (p.X < 0) return new CellRange(this, null);
                 return Pos(p.X, p.Y);
             }
             var c = Sheet.Cell(name);

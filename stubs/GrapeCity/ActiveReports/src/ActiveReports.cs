@@ -412,9 +412,7 @@ namespace GrapeCity.ActiveReports.Document
             pd.PrintPage += (s, e) =>
             {
                 e.Graphics.PageUnit = GraphicsUnit.Display;
-                e.Graphics.TranslateTransform(-e.PageSettings.HardMarginX, -e.PageSettings.HardMarginY);
-                e.Graphics.ScaleTransform(100f, 100f);
-                Pages[index].Draw(e.Graphics, index + 1, Pages.Count);
+                Pages[index].Draw(e.Graphics, 100f, new PointF(-e.PageSettings.HardMarginX, -e.PageSettings.HardMarginY), index + 1, Pages.Count);
                 index++;
                 e.HasMorePages = index < Pages.Count;
             };
@@ -463,40 +461,60 @@ namespace GrapeCity.ActiveReports.Document.Section
         /// <summary>用紙の大きさ（インチ）</summary>
         public SizeF Size { get; }
 
-        /// <summary>インチ単位に合わせた Graphics に描く</summary>
-        public void Draw(Graphics g, int pageNumber, int pageCount)
+        private static readonly Bitmap measureBitmap = new Bitmap(1, 1);
+
+        /// <summary>文字の高さ（インチ）。拡大した Graphics では測れないので、等倍（96 dpi）で測って換算する</summary>
+        internal static float MeasureHeight(string text, Font font, float width, bool wrap)
         {
+            using (var sf = new StringFormat())
+            {
+                if (!wrap) sf.FormatFlags |= StringFormatFlags.NoWrap;
+                lock (measureBitmap)
+                    using (Graphics mg = Graphics.FromImage(measureBitmap))
+                        return mg.MeasureString(string.IsNullOrEmpty(text) ? " " : text, font, new SizeF(Math.Max(1f, width * 96f), 100000f), sf).Height / 96f;
+            }
+        }
+
+        /// <summary>
+        /// 描く。scale は 1 インチあたりのページ単位（画面なら dpi、印刷の Display 単位なら 100）。
+        /// 文字が崩れないよう Graphics の変換は使わず、座標と書体の大きさを換算する
+        /// </summary>
+        public void Draw(Graphics g, float scale, PointF origin, int pageNumber, int pageCount)
+        {
+            Func<float, float> X = v => origin.X + v * scale;
+            Func<float, float> Y = v => origin.Y + v * scale;
+            Func<RectangleF, RectangleF> R = r => new RectangleF(X(r.X), Y(r.Y), r.Width * scale, r.Height * scale);
             g.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
             foreach (var op in Ops)
             {
                 switch (op.Kind)
                 {
                     case DrawKind.Fill:
-                        using (var b = new SolidBrush(op.Color)) g.FillRectangle(b, op.Rect);
+                        using (var b = new SolidBrush(op.Color)) g.FillRectangle(b, R(op.Rect));
                         break;
                     case DrawKind.Line:
                     case DrawKind.Rect:
-                        using (var p = new Pen(op.Color, op.Width / 72f) { DashStyle = op.Dash })
+                        using (var p = new Pen(op.Color, Math.Max(1f, op.Width / 72f * scale)) { DashStyle = op.Dash })
                         {
-                            if (op.Kind == DrawKind.Line) g.DrawLine(p, op.P1, op.P2);
-                            else g.DrawRectangle(p, op.Rect.X, op.Rect.Y, op.Rect.Width, op.Rect.Height);
+                            if (op.Kind == DrawKind.Line) g.DrawLine(p, X(op.P1.X), Y(op.P1.Y), X(op.P2.X), Y(op.P2.Y));
+                            else { var r = R(op.Rect); g.DrawRectangle(p, r.X, r.Y, r.Width, r.Height); }
                         }
                         break;
                     case DrawKind.Text:
                         string text = op.PageToken == 1 ? pageNumber.ToString() : op.PageToken == 2 ? pageCount.ToString() : op.Text;
                         using (var b = new SolidBrush(op.Color))
-                        using (var f = new Font(OutlinedARControl.ResolveFamily(op.Font.OriginalFontName ?? op.Font.Name), op.Font.SizeInPoints / 72f, op.Font.Style, GraphicsUnit.World))
+                        using (var f = new Font(OutlinedARControl.ResolveFamily(op.Font.OriginalFontName ?? op.Font.Name), op.Font.SizeInPoints / 72f * scale, op.Font.Style, GraphicsUnit.World))
                         using (var sf = (StringFormat)op.Format.Clone())
                         {
                             // 縦位置は自前で揃える（文字の高さを測って上端を決める）
                             RectangleF r = op.Rect;
-                            float th = g.MeasureString(text ?? "", f, new SizeF(r.Width, 1000f), sf).Height;
+                            float th = MeasureHeight(text, op.Font, r.Width, (sf.FormatFlags & StringFormatFlags.NoWrap) == 0);
                             float d = r.Height - th;
                             r.Y += sf.LineAlignment == StringAlignment.Center ? d / 2 : sf.LineAlignment == StringAlignment.Far ? d : 0;
                             r.Height = Math.Max(r.Height, th);
                             sf.LineAlignment = StringAlignment.Near;
                             sf.FormatFlags |= StringFormatFlags.NoClip;
-                            g.DrawString(text, f, b, r, sf);
+                            g.DrawString(text, f, b, R(r), sf);
                         }
                         break;
                 }

@@ -223,12 +223,8 @@ namespace GrapeCity.ActiveReports.SectionReportModel
             string text = FormatValue();
             if (CanGrow && !string.IsNullOrEmpty(text))
             {
-                // ポイント単位で測ってインチに戻す
-                GraphicsUnit unit = g.PageUnit;
-                g.PageUnit = GraphicsUnit.Point;
-                SizeF need = g.MeasureString(text, Font, new SizeF(Math.Max(1f, (Width - 0.04f) * 72f), 72000f), CssFormat(report, Alignment, MultiLine));
-                g.PageUnit = unit;
-                grownHeight = Math.Max(Height, need.Height / 72f + 0.01f);
+                float need = Page.MeasureHeight(text, Font, Width - 0.04f, MultiLine);
+                grownHeight = Math.Max(Height, need + 0.01f);
             }
             return grownHeight;
         }
@@ -468,8 +464,7 @@ namespace GrapeCity.ActiveReports.Viewer.Win
                 base.OnPaint(e);
                 if (Owner == null || Owner.document == null || Owner.document.Pages.Count == 0) return;
                 float dpi = 96f * Owner.zoom / 100f;
-                e.Graphics.ScaleTransform(dpi, dpi);
-                Owner.document.Pages[Owner.page].Draw(e.Graphics, Owner.page + 1, Owner.document.Pages.Count);
+                Owner.document.Pages[Owner.page].Draw(e.Graphics, dpi, PointF.Empty, Owner.page + 1, Owner.document.Pages.Count);
             }
         }
     }

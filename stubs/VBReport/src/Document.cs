@@ -405,7 +405,12 @@ namespace JalvoRia.VBReport
 
         public ViewerControl()
         {
-            tool.Items.Add(new ToolStripButton("印刷", null, (s, e) => { if (document != null) document.Print(true, SaveFileName); }));
+            tool.Items.Add(new ToolStripButton("印刷", null, (s, e) =>
+            {
+                if (document == null) return;
+                try { document.Print(true, SaveFileName); }
+                catch (Exception ex) { MessageBox.Show(this, ex.Message, "印刷エラー", MessageBoxButtons.OK, MessageBoxIcon.Error); }
+            }));
             tool.Items.Add(new ToolStripButton("保存", null, (s, e) => Save()));
             tool.Items.Add(new ToolStripSeparator());
             tool.Items.Add(new ToolStripButton("◀", null, (s, e) => ShowPage(page - 1)));

@@ -417,7 +417,7 @@ namespace GrapeCity.ActiveReports.Viewer.Win
 
         public Viewer()
         {
-            tool.Items.Add(new ToolStripButton("印刷", null, (s, e) => { if (document != null) document.PrintPages(true); }));
+            tool.Items.Add(new ToolStripButton("印刷", null, (s, e) => PrintDocument()));
             tool.Items.Add(new ToolStripSeparator());
             tool.Items.Add(new ToolStripButton("◀", null, (s, e) => ShowPage(page - 1)));
             tool.Items.Add(pageLabel);
@@ -435,6 +435,13 @@ namespace GrapeCity.ActiveReports.Viewer.Win
         {
             get { return document; }
             set { document = value; ShowPage(0); }
+        }
+
+        private void PrintDocument()
+        {
+            if (document == null) return;
+            try { document.PrintPages(true); }
+            catch (Exception ex) { MessageBox.Show(this, ex.Message, "印刷エラー", MessageBoxButtons.OK, MessageBoxIcon.Error); }
         }
 
         private void ShowPage(int p)

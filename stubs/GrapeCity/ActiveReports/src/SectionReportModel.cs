@@ -202,9 +202,10 @@ namespace GrapeCity.ActiveReports.SectionReportModel
         internal override void Bind(SectionReport report)
         {
             currentReport = report;
-            if (!string.IsNullOrEmpty(DataField) && SummaryType == SummaryType.None && report.Fields.Contains(DataField))
+            if (!string.IsNullOrEmpty(DataField) && SummaryType == SummaryType.None)
             {
-                object v = report.Fields[DataField].Value;
+                // データにない項目名のときは空欄（設計時の文字は出さない）
+                object v = report.Fields.Contains(DataField) ? report.Fields[DataField].Value : null;
                 value = v is DBNull ? null : v;
             }
         }

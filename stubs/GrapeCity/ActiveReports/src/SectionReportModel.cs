@@ -247,6 +247,13 @@ namespace GrapeCity.ActiveReports.SectionReportModel
         public int Angle { get; set; }
         public Font Font { get { return font; } set { font = value; } }
 
+        internal override void Bind(SectionReport report)
+        {
+            if (string.IsNullOrEmpty(DataField)) return;
+            object v = report.Fields.Contains(DataField) ? report.Fields[DataField].Value : null;
+            Text = v == null || v is DBNull ? null : v.ToString();
+        }
+
         internal override void Render(List<DrawOp> ops, Graphics g, SectionReport report, float sectionHeight)
         {
             RenderText(ops, report, Text, CssFont(report, font), Color.Empty, Color.Empty, null, MultiLine || Angle != 0, Height, 0);

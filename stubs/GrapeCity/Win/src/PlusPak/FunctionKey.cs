@@ -1,0 +1,131 @@
+// Stand-in for PlusPak GcFunctionKey (GrapeCity.Win.Bars): the F1-F12 button bar raising FunctionKeyDown.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace GrapeCity.Win.Bars
+{
+    public enum CombinationKeyDisplayMode { Default, Text, Manual, CtrlToC }
+
+    /// <summary>ファンクションキーのボタン</summary>
+    public class FunctionKeyButton : ToolStripButton
+    {
+        public Keys FunctionKey { get; set; }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            if (FunctionKey < Keys.F1 || FunctionKey > Keys.F24) return;
+            using (var f = new Font(SystemFonts.DefaultFont.FontFamily, 7f))
+                e.Graphics.DrawString(FunctionKey.ToString(), f, Enabled ? Brushes.DimGray : Brushes.Silver, 1, 1);
+        }
+    }
+
+    /// <summary>ボタンの並び（添字 0 = 先頭のボタン）</summary>
+    public class FunctionKeyButtonCollection : IEnumerable<FunctionKeyButton>
+    {
+        readonly GcFunctionKey owner;
+        readonly List<FunctionKeyButton> list = new List<FunctionKeyButton>();
+        internal FunctionKeyButtonCollection(GcFunctionKey owner) { this.owner = owner; }
+        public FunctionKeyButton this[int i] => list[i];
+        public FunctionKeyButton this[string name] => list.Find(b => b.Name == name);
+        public int Count => list.Count;
+        public void AddRange(params FunctionKeyButton[] buttons)
+        {
+            foreach (var b in buttons)
+            {
+                list.Add(b);
+                owner.Items.Add(b);
+                b.Click += owner.ButtonClicked;
+            }
+        }
+        public IEnumerator<FunctionKeyButton> GetEnumerator() => list.GetEnumerator();
+        IEnumerator IEnumerable.GetEnumerator() => list.GetEnumerator();
+    }
+
+    public class FunctionKeyClickEventArgs : EventArgs
+    {
+        public FunctionKeyClickEventArgs(FunctionKeyButton button, Keys key) { Button = button; Key = key; }
+        public FunctionKeyButton Button { get; }
+        public Keys Key { get; }
+    }
+
+    /// <summary>ファンクションキーバー：ボタンのクリックとフォーム上の F キーで FunctionKeyDown を起こす</summary>
+    public class GcFunctionKey : ToolStrip, ISupportInitialize
+    {
+        Form hooked;
+
+        public GcFunctionKey()
+        {
+            FunctionKeyButtons = new FunctionKeyButtonCollection(this);
+            GripStyle = ToolStripGripStyle.Hidden;
+            Dock = DockStyle.None;
+            LayoutStyle = ToolStripLayoutStyle.HorizontalStackWithOverflow;
+        }
+
+        public void BeginInit() { }
+        public void EndInit() { }
+        public FunctionKeyButtonCollection FunctionKeyButtons { get; }
+        public CombinationKeyDisplayMode CombinationKeyDisplayMode { get; set; }
+        public event KeyEventHandler FunctionKeyDown;
+        public event EventHandler<FunctionKeyClickEventArgs> FunctionKeyClick;
+
+        internal void ButtonClicked(object sender, EventArgs e)
+        {
+            var b = (FunctionKeyButton)sender;
+            Raise(b, b.FunctionKey);
+        }
+
+        void Raise(FunctionKeyButton b, Keys key)
+        {
+            FunctionKeyClick?.Invoke(this, new FunctionKeyClickEventArgs(b, key));
+            FunctionKeyDown?.Invoke(this, new KeyEventArgs(key));
+        }
+
+        protected override void OnParentChanged(EventArgs e)
+        {
+            base.OnParentChanged(e);
+            HookForm();
+        }
+
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            HookForm();
+        }
+
+        void HookForm()
+        {
+            var f = FindForm();
+            if (f == hooked) return;
+            if (hooked != null) hooked.KeyDown -= FormKeyDown;
+            hooked = f;
+            if (f == null) return;
+            f.KeyPreview = true;
+            f.KeyDown += FormKeyDown;
+        }
+
+        void FormKeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.Handled || e.Modifiers != Keys.None || e.KeyCode < Keys.F1 || e.KeyCode > Keys.F12) return;
+            if (!Enabled || !Visible) return;
+            foreach (var b in FunctionKeyButtons)
+            {
+                if (b.FunctionKey != e.KeyCode) continue;
+                e.Handled = true;
+                e.SuppressKeyPress = true;
+                if (b.Enabled && b.Available) Raise(b, e.KeyCode);
+                return;
+            }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && hooked != null) { hooked.KeyDown -= FormKeyDown; hooked = null; }
+            base.Dispose(disposing);
+        }
+    }
+}

@@ -12,7 +12,7 @@ namespace GrapeCity.Win.MultiRow
     public class CellEventArgs : EventArgs
     {
         public CellEventArgs(int sectionIndex, int cellIndex) : this(sectionIndex, cellIndex, null, CellScope.Row) { }
-        internal CellEventArgs(int sectionIndex, int cellIndex, string cellName, CellScope scope) { SectionIndex = RowIndex = sectionIndex; CellIndex = cellIndex; CellName = cellName; Scope = scope; }
+        internal CellEventArgs(int sectionIndex, int cellIndex, string cellName, CellScope scope) { SectionIndex = sectionIndex; RowIndex = scope == CellScope.Row ? sectionIndex : -1; CellIndex = cellIndex; CellName = cellName; Scope = scope; }
         public int RowIndex { get; }
         public int SectionIndex { get; }
         public int CellIndex { get; }
@@ -213,7 +213,7 @@ namespace GrapeCity.Win.MultiRow
         void Reload()
         {
             if (template == null || boundList == null) return;
-            if (editor != null && editor.Visible && !committing) CancelEdit();
+            if (editor != null && editor.Visible && !committing && !EndEdit()) CancelEdit();
             var old = Rows.list.ToDictionary(r => r.DataBoundItem ?? new object());
             Rows.list.Clear();
             foreach (var item in boundList)
@@ -377,13 +377,16 @@ namespace GrapeCity.Win.MultiRow
                     return new HitTestInfo(HitTestType.ColumnFooter, CellScope.ColumnFooter, s.Index, -1, c?.CellIndex ?? -1);
                 }
             }
+            if (vbar.Visible && vbar.Bounds.Contains(p))
+                return new HitTestInfo(p.Y < vbar.Top + vbar.Height / 2 ? HitTestType.VerticalScrollBarUp : HitTestType.VerticalScrollBarDown, CellScope.Row, -1, -1, -1);
             if (p.Y >= RowsTop && p.Y < RowsBottom && p.X < ViewWidth)
             {
                 int row = (p.Y - RowsTop + vbar.Value) / RowHeight;
                 if (row < Rows.Count)
                 {
+                    // 行ヘッダや空きの部分はセクション、セルの上は行
                     var c = Rows[row].Cells.FirstOrDefault(k => k.Visible && CellRect(k).Contains(p));
-                    return new HitTestInfo(HitTestType.Row, CellScope.Row, row, row, c?.CellIndex ?? -1);
+                    return new HitTestInfo(c == null || c is RowHeaderCell ? HitTestType.Section : HitTestType.Row, CellScope.Row, row, row, c?.CellIndex ?? -1);
                 }
             }
             return new HitTestInfo(HitTestType.None, CellScope.Row, -1, -1, -1);
@@ -781,10 +784,10 @@ namespace GrapeCity.Win.MultiRow
             base.OnMouseDown(e);
             if (!Focused && !ContainsFocus) Focus();
             var h = HitTest(e.Location);
-            if (h.Type != HitTestType.Row || h.CellIndex < 0) return;
-            var c = Rows[h.RowIndex].Cells[h.CellIndex];
+            if ((h.Type != HitTestType.Row && h.Type != HitTestType.Section) || h.RowIndex < 0) return;
+            var c = h.CellIndex < 0 ? null : Rows[h.RowIndex].Cells[h.CellIndex];
             if (MultiSelect && (ModifierKeys & Keys.Control) != 0) Rows[h.RowIndex].Selected = !Rows[h.RowIndex].Selected;
-            if (!CanSelect(c)) { var first = TabOrder(Rows[h.RowIndex]).FirstOrDefault(); if (first == null || h.RowIndex == curRow) return; c = first; }
+            if (c == null || !CanSelect(c)) { var first = TabOrder(Rows[h.RowIndex]).FirstOrDefault(); if (first == null || h.RowIndex == curRow) return; c = first; }
             bool same = h.RowIndex == curRow && c.CellIndex == curCell;
             if (!same) Go(h.RowIndex, c.CellIndex);
             else if (e.Button == MouseButtons.Left && !IsCurrentCellInEditMode && EditMode != EditMode.EditOnShortcutKey && EditMode != EditMode.EditProgrammatically) BeginEdit(false);
@@ -795,10 +798,10 @@ namespace GrapeCity.Win.MultiRow
             base.OnMouseClick(e);
             var h = HitTest(e.Location);
             if (h.CellIndex < 0) return;
-            Cell c = h.Type == HitTestType.Row ? Rows[h.RowIndex].Cells[h.CellIndex] : h.Type == HitTestType.ColumnHeader ? ColumnHeaders[h.SectionIndex].Cells[h.CellIndex] : h.Type == HitTestType.ColumnFooter ? ColumnFooters[h.SectionIndex].Cells[h.CellIndex] : null;
+            Cell c = h.Type == HitTestType.Row || h.Type == HitTestType.Section ? Rows[h.RowIndex].Cells[h.CellIndex] : h.Type == HitTestType.ColumnHeader ? ColumnHeaders[h.SectionIndex].Cells[h.CellIndex] : h.Type == HitTestType.ColumnFooter ? ColumnFooters[h.SectionIndex].Cells[h.CellIndex] : null;
             if (c == null) return;
-            var args = new CellEventArgs(h.Type == HitTestType.Row ? h.RowIndex : h.SectionIndex, h.CellIndex, c.Name, h.Scope);
-            if (c is CheckBoxCell cb && c.Enabled && !c.ReadOnly && !ReadOnly && h.Type == HitTestType.Row)
+            var args = new CellEventArgs(h.Scope == CellScope.Row ? h.RowIndex : h.SectionIndex, h.CellIndex, c.Name, h.Scope);
+            if (c is CheckBoxCell cb && c.Enabled && !c.ReadOnly && !ReadOnly && h.Scope == CellScope.Row)
             {
                 cb.Toggle();
                 CellEditedFormattedValueChanged?.Invoke(this, new CellEditedFormattedValueChangedEventArgs(h.RowIndex, h.CellIndex, c.Name));
@@ -812,8 +815,8 @@ namespace GrapeCity.Win.MultiRow
             base.OnMouseDoubleClick(e);
             var h = HitTest(e.Location);
             if (h.CellIndex < 0 || h.Type == HitTestType.None) return;
-            Cell c = h.Type == HitTestType.Row ? Rows[h.RowIndex].Cells[h.CellIndex] : h.Type == HitTestType.ColumnHeader ? ColumnHeaders[h.SectionIndex].Cells[h.CellIndex] : ColumnFooters[h.SectionIndex].Cells[h.CellIndex];
-            CellDoubleClick?.Invoke(this, new CellEventArgs(h.Type == HitTestType.Row ? h.RowIndex : h.SectionIndex, h.CellIndex, c.Name, h.Scope));
+            Cell c = h.Type == HitTestType.Row || h.Type == HitTestType.Section ? Rows[h.RowIndex].Cells[h.CellIndex] : h.Type == HitTestType.ColumnHeader ? ColumnHeaders[h.SectionIndex].Cells[h.CellIndex] : ColumnFooters[h.SectionIndex].Cells[h.CellIndex];
+            CellDoubleClick?.Invoke(this, new CellEventArgs(h.Scope == CellScope.Row ? h.RowIndex : h.SectionIndex, h.CellIndex, c.Name, h.Scope));
         }
 
         protected override void OnMouseWheel(MouseEventArgs e)

@@ -12,7 +12,8 @@ namespace GrapeCity.Win.MultiRow
 {
     public enum MultiRowTriState { NotSet, True, False, Inherit }
     public enum CellButtonVisibility { NotShown, ShowAlways, ShowForCurrentCell, ShowForCurrentRow }
-    public enum CellScope { Row, ColumnHeader, ColumnFooter, Cell }
+    /// <summary>Cell は行のセル（Row と同じ値）</summary>
+    public enum CellScope { Row = 0, ColumnHeader = 1, ColumnFooter = 2, Cell = Row }
     public enum EditMode { EditOnEnter, EditOnKeystroke, EditOnKeystrokeOrF2, EditOnKeystrokeOrShortcutKey, EditOnShortcutKey, EditProgrammatically }
     public enum GradientDirection { None, BackwardDiagonal, OutsideToCenter, ForwardDiagonal, Center, Vertical, Right, LeftTop, LeftToRight, DiagonalUp, DiagonalLeft, BottomRight, Horizontal, RightToLeft }
     public enum GradientStyle { None, Horizontal, Vertical, Linear, FromBackColor, FormalGradation, Default, ForwardDiagonal }

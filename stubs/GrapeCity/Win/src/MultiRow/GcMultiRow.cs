@@ -305,6 +305,23 @@ namespace GrapeCity.Win.MultiRow
 
         #region 位置と大きさ
         int RowHeight => template == null ? 21 : Math.Max(1, template.Row.Height);
+        int[] tops = new int[1];
+
+        /// <summary>行の上端（見えない行は高さ 0）を積み上げる</summary>
+        void LayoutRows()
+        {
+            if (tops.Length != Rows.Count + 1) tops = new int[Rows.Count + 1];
+            for (int i = 0; i < Rows.Count; i++) tops[i + 1] = tops[i] + (Rows.list[i].Visible ? RowHeight : 0);
+        }
+
+        int RowAt(int y)
+        {
+            int lo = 0, hi = Rows.Count - 1;
+            while (lo <= hi) { int m = (lo + hi) / 2; if (y < tops[m]) hi = m - 1; else if (y >= tops[m + 1]) lo = m + 1; else return m; }
+            return -1;
+        }
+
+        internal void RowVisibilityChanged() { UpdateScroll(); Invalidate(); }
         int HeaderHeight => ColumnHeaders.Where(s => s.Visible).Sum(s => s.Height);
         int FooterHeight => ColumnFooters.Where(s => s.Visible).Sum(s => s.Height);
         int ContentWidth => template?.Width ?? 0;
@@ -317,7 +334,8 @@ namespace GrapeCity.Win.MultiRow
             int rowsArea = ClientSize.Height - HeaderHeight - FooterHeight;
             bool needH = ScrollBars != ScrollBars.None && ScrollBars != ScrollBars.Vertical && ContentWidth > ClientSize.Width;
             if (needH) rowsArea -= hbar.Height;
-            int total = Rows.Count * RowHeight;
+            LayoutRows();
+            int total = tops[Rows.Count];
             bool needV = ScrollBars != ScrollBars.None && ScrollBars != ScrollBars.Horizontal && total > rowsArea;
             vbar.Visible = needV;
             hbar.Visible = needH || (needV && ContentWidth > ClientSize.Width - vbar.Width && ScrollBars == ScrollBars.Both);
@@ -333,7 +351,7 @@ namespace GrapeCity.Win.MultiRow
 
         protected override void OnResize(EventArgs e) { base.OnResize(e); UpdateScroll(); PlaceEditor(); }
 
-        Point RowOrigin(int row) => new Point(-hbar.Value, RowsTop + row * RowHeight - vbar.Value);
+        Point RowOrigin(int row) => new Point(-hbar.Value, RowsTop + tops[Math.Max(0, Math.Min(row, Rows.Count))] - vbar.Value);
 
         Rectangle CellRect(Cell c)
         {
@@ -381,8 +399,8 @@ namespace GrapeCity.Win.MultiRow
                 return new HitTestInfo(p.Y < vbar.Top + vbar.Height / 2 ? HitTestType.VerticalScrollBarUp : HitTestType.VerticalScrollBarDown, CellScope.Row, -1, -1, -1);
             if (p.Y >= RowsTop && p.Y < RowsBottom && p.X < ViewWidth)
             {
-                int row = (p.Y - RowsTop + vbar.Value) / RowHeight;
-                if (row < Rows.Count)
+                int row = RowAt(p.Y - RowsTop + vbar.Value);
+                if (row >= 0)
                 {
                     // 行ヘッダや空きの部分はセクション、セルの上は行
                     var c = Rows[row].Cells.FirstOrDefault(k => k.Visible && CellRect(k).Contains(p));
@@ -394,14 +412,14 @@ namespace GrapeCity.Win.MultiRow
 
         public CellPosition FirstDisplayedCellPosition
         {
-            get => new CellPosition(Rows.Count == 0 ? -1 : Math.Min(Rows.Count - 1, vbar.Value / RowHeight), 0);
+            get => new CellPosition(Rows.Count == 0 ? -1 : Math.Max(0, RowAt(vbar.Value)), 0);
             set { if (value != null && value.RowIndex >= 0) ScrollTo(value.RowIndex, true); }
         }
 
         void ScrollTo(int row, bool top)
         {
             if (!vbar.Visible) return;
-            int y = row * RowHeight, area = RowsBottom - RowsTop;
+            int y = tops[Math.Min(row, Rows.Count)], area = RowsBottom - RowsTop;
             int v = vbar.Value;
             if (top || y < v) v = y;
             else if (y + RowHeight > v + area) v = y + RowHeight - area;
@@ -479,7 +497,8 @@ namespace GrapeCity.Win.MultiRow
             if (template == null) return;
             int top = RowsTop, bottom = RowsBottom;
             g.SetClip(new Rectangle(0, top, ViewWidth, Math.Max(0, bottom - top)));
-            int first = Math.Max(0, vbar.Value / RowHeight), last = Math.Min(Rows.Count - 1, (vbar.Value + bottom - top) / RowHeight);
+            int first = Math.Max(0, RowAt(vbar.Value)), last = RowAt(vbar.Value + bottom - top);
+            if (last < 0) last = Rows.Count - 1;
             for (int i = first; i <= last; i++)
             {
                 var row = Rows[i];
@@ -523,7 +542,7 @@ namespace GrapeCity.Win.MultiRow
         public IList<Row> SelectedRows => Rows.list.Where(r => r.Selected || (r.Index == curRow && (ViewMode == ViewMode.ListBox || ViewMode == ViewMode.Row))).ToList();
         public IList<Cell> SelectedCells => CurrentCell == null ? new List<Cell>() : new List<Cell> { CurrentCell };
 
-        bool CanSelect(Cell c) => c != null && c.Visible && c.Selectable && c.Enabled && !(c is HeaderCell) && c.owner.Selectable;
+        bool CanSelect(Cell c) => c != null && c.Visible && c.Selectable && c.Enabled && !(c is HeaderCell) && c.owner.Selectable && c.owner.Visible;
 
         /// <summary>現在セルを移す：編集を確定し、CellLeave → CurrentCellChanged → CellEnter の順に起こす</summary>
         bool MoveTo(int row, int cell, bool user)
@@ -558,7 +577,8 @@ namespace GrapeCity.Win.MultiRow
                 case SelectionActions.CancelEdit: CancelEdit(); return true;
                 case SelectionActions.MoveDown: case SelectionActions.MoveUp:
                     {
-                        int nr = row + (a == SelectionActions.MoveDown ? 1 : -1);
+                        int step = a == SelectionActions.MoveDown ? 1 : -1, nr = row + step;
+                        while (nr >= 0 && nr < Rows.Count && !Rows[nr].Visible) nr += step;
                         if (nr < 0 || nr >= Rows.Count) return true;
                         if (cur != null && !CanSelect(Rows[nr].Cells[cell])) return true;
                         return Go(nr, cur == null ? FirstCell(nr) : cell);

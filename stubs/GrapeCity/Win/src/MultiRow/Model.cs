@@ -484,7 +484,8 @@ namespace GrapeCity.Win.MultiRow
         public int Height { get => height > 0 ? height : Cells.Count == 0 ? 21 : Cells.Max(c => c.Bottom); set => height = value; }
         public int Width { get; set; }
         public string Name { get; set; }
-        public bool Visible { get; set; } = true;
+        bool visible = true;
+        public bool Visible { get => visible; set { visible = value; grid?.RowVisibilityChanged(); } }
         public bool ReadOnly { get; set; }
         public bool Selectable { get; set; } = true;
         public object Tag { get; set; }

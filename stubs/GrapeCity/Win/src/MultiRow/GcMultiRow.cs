@@ -704,7 +704,7 @@ namespace GrapeCity.Win.MultiRow
                 CellValidating?.Invoke(this, e);
                 if (e.Cancel) return false;
                 c.ErrorText = c.Validators.All(x => x.IsValid(v)) ? null : c.Validators.SelectMany(x => x.Actions).OfType<IconNotify>().Select(i => i.IconTip).FirstOrDefault() ?? "!";
-                bool hadFocus = editor.ContainsFocus;
+                bool hadFocus = editor.ContainsFocus && !leaving;
                 HideEditor();
                 if (!Equals(NormalizeEmpty(c.Value), NormalizeEmpty(v))) c.Value = v;
                 if (hadFocus) Focus();
@@ -720,7 +720,7 @@ namespace GrapeCity.Win.MultiRow
         {
             if (editor == null || editCell == null) return true;
             var c = editCell;
-            bool hadFocus = editor.ContainsFocus;
+            bool hadFocus = editor.ContainsFocus && !leaving;
             HideEditor();
             if (hadFocus) Focus();
             CellEndEdit?.Invoke(this, new CellEndEditEventArgs(c.RowIndex, c.CellIndex, c.Name, true));
@@ -797,7 +797,13 @@ namespace GrapeCity.Win.MultiRow
 
         protected override void OnLostFocus(EventArgs e) { base.OnLostFocus(e); Invalidate(); }
 
-        protected override void OnLeave(EventArgs e) { EndEdit(); base.OnLeave(e); }
+        bool leaving;
+        protected override void OnLeave(EventArgs e)
+        {
+            leaving = true;
+            try { if (!EndEdit()) CancelEdit(); } finally { leaving = false; }
+            base.OnLeave(e);
+        }
 
         protected override void OnMouseDown(MouseEventArgs e)
         {

@@ -60,13 +60,36 @@ namespace GrapeCity.Win.Editors
         public new void Add(SideButtonBase item) { base.Add(item); owner?.LayoutSideButtons(); }
     }
 
+    /// <summary>DBNull と IConvertible の値を受け付ける Nullable の変換</summary>
+    public class LooseNullableConverter : NullableConverter
+    {
+        public LooseNullableConverter(Type type) : base(type) { }
+        public override bool CanConvertFrom(ITypeDescriptorContext context, Type sourceType) =>
+            sourceType == typeof(DBNull) || (typeof(IConvertible).IsAssignableFrom(sourceType) && sourceType != typeof(string)) || base.CanConvertFrom(context, sourceType);
+        public override object ConvertFrom(ITypeDescriptorContext context, System.Globalization.CultureInfo culture, object value)
+        {
+            if (value == null || value is DBNull) return null;
+            if (UnderlyingType.IsInstanceOfType(value)) return value;
+            if (value is IConvertible && !(value is string)) return Convert.ChangeType(value, UnderlyingType);
+            return base.ConvertFrom(context, culture, value);
+        }
+    }
+
     /// <summary>InputMan エディタの共通部分（TextBox の上に作る）</summary>
     public class EditBase : TextBox, ISupportInitialize
     {
         Color disabledBack = Color.Empty;
         ContentAlignment alignment = System.Drawing.ContentAlignment.MiddleLeft;
 
+        static EditBase()
+        {
+            // データ列（int や DBNull）と Value（decimal? / DateTime?）を結べるよう変換を緩める
+            TypeDescriptor.AddAttributes(typeof(decimal?), new TypeConverterAttribute(typeof(LooseNullableConverter)));
+            TypeDescriptor.AddAttributes(typeof(DateTime?), new TypeConverterAttribute(typeof(LooseNullableConverter)));
+        }
+
         public EditBase() { SideButtons = new SideButtonCollection(this); }
+
         public void BeginInit() { }
         public void EndInit() { }
         public SideButtonCollection SideButtons { get; }

@@ -71,7 +71,8 @@ namespace GrapeCity.Win.MultiRow
             { Keys.Enter, SelectionActions.MoveDown }, { Keys.Down, SelectionActions.MoveDown }, { Keys.Up, SelectionActions.MoveUp },
             { Keys.Left, SelectionActions.MoveLeft }, { Keys.Right, SelectionActions.MoveRight }, { Keys.Escape, SelectionActions.CancelEdit },
         };
-        public void Register(object action, Keys keys) { if (action is SelectionActions a) map[keys] = a; }
+        internal readonly HashSet<Keys> registered = new HashSet<Keys>();
+        public void Register(object action, Keys keys) { if (action is SelectionActions a) { map[keys] = a; registered.Add(keys); } }
         public void Unregister(Keys keys) => map.Remove(keys);
         public void Unregister(object action) { foreach (var k in map.Where(kv => Equals(kv.Value, action)).Select(kv => kv.Key).ToList()) map.Remove(k); }
     }
@@ -542,7 +543,7 @@ namespace GrapeCity.Win.MultiRow
         public IList<Row> SelectedRows => Rows.list.Where(r => r.Selected || (r.Index == curRow && (ViewMode == ViewMode.ListBox || ViewMode == ViewMode.Row))).ToList();
         public IList<Cell> SelectedCells => CurrentCell == null ? new List<Cell>() : new List<Cell> { CurrentCell };
 
-        bool CanSelect(Cell c) => c != null && c.Visible && c.Selectable && c.Enabled && !(c is HeaderCell) && c.owner.Selectable && c.owner.Visible;
+        bool CanSelect(Cell c) => c != null && (ViewMode == ViewMode.ListBox || ViewMode == ViewMode.Display) ? c.owner.Visible && c.Visible : c != null && c.Visible && c.Selectable && c.Enabled && !(c is HeaderCell) && c.owner.Selectable && c.owner.Visible;
 
         /// <summary>現在セルを移す：編集を確定し、CellLeave → CurrentCellChanged → CellEnter の順に起こす</summary>
         bool MoveTo(int row, int cell, bool user)
@@ -651,7 +652,7 @@ namespace GrapeCity.Win.MultiRow
         public bool BeginEdit(bool selectAll)
         {
             var c = CurrentCell;
-            if (c == null || IsCurrentCellInEditMode || ReadOnly || c.ReadOnly || c.owner.ReadOnly || !c.CanEdit || !CanSelect(c)) return false;
+            if (c == null || IsCurrentCellInEditMode || ReadOnly || ViewMode == ViewMode.ListBox || ViewMode == ViewMode.Display || c.ReadOnly || c.owner.ReadOnly || !c.CanEdit || !CanSelect(c)) return false;
             CellBeginEdit?.Invoke(this, Args(c));
             var type = c.GetType();
             if (!editors.TryGetValue(type, out var ed) || ed.IsDisposed)
@@ -746,7 +747,8 @@ namespace GrapeCity.Win.MultiRow
 
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
-            if (ContainsFocus && ShortcutKeyManager.map.TryGetValue(keyData, out var a))
+            bool listView = ViewMode == ViewMode.ListBox || ViewMode == ViewMode.Display;
+            if (ContainsFocus && ShortcutKeyManager.map.TryGetValue(keyData, out var a) && !(listView && keyData == Keys.Enter && !ShortcutKeyManager.registered.Contains(keyData)))
             {
                 bool editing = IsCurrentCellInEditMode;
                 bool arrow = (keyData & Keys.KeyCode) == Keys.Left || (keyData & Keys.KeyCode) == Keys.Right || (keyData & Keys.KeyCode) == Keys.Up || (keyData & Keys.KeyCode) == Keys.Down;

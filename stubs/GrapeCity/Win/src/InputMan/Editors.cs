@@ -234,8 +234,8 @@ namespace GrapeCity.Win.Editors
         public bool AllowDeleteToNull { get; set; } = true;
         public MaxMinBehavior MaxMinBehavior { get; set; }
         public Color NegativeColor { get; set; }
-        public decimal MaxValue { get; set; } = 999999999m;
-        public decimal MinValue { get; set; } = -999999999m;
+        public decimal MaxValue { get; set; } = decimal.MaxValue;
+        public decimal MinValue { get; set; } = decimal.MinValue;
         public event EventHandler ValueChanged;
 
         [Bindable(true)]

@@ -151,7 +151,63 @@ namespace GrapeCity.Win.MultiRow
         public CellStyle DefaultCellStyle { get; set; }
         public CellStyle ColumnHeadersDefaultCellStyle { get; set; }
         public PrintSettings PrintSettings { get; } = new PrintSettings();
-        public System.Drawing.Printing.PrintDocument Document { get; set; }
+        System.Drawing.Printing.PrintDocument document;
+        int printRow;
+        bool printing;
+
+        /// <summary>印刷：渡された PrintDocument のページに列ヘッダ・行・列フッタを描く</summary>
+        public System.Drawing.Printing.PrintDocument Document
+        {
+            get => document;
+            set
+            {
+                if (document != null) { document.BeginPrint -= BeginPrint; document.PrintPage -= PrintPage; }
+                document = value;
+                if (document != null) { document.BeginPrint += BeginPrint; document.PrintPage += PrintPage; }
+            }
+        }
+
+        void BeginPrint(object sender, System.Drawing.Printing.PrintEventArgs e) { EndEdit(); printRow = 0; }
+
+        void PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
+        {
+            var g = e.Graphics;
+            var m = e.MarginBounds;
+            float scale = ContentWidth > m.Width ? (float)m.Width / ContentWidth : 1f;
+            var state = g.Save();
+            g.TranslateTransform(m.Left, m.Top);
+            g.ScaleTransform(scale, scale);
+            float limit = m.Height / scale;
+            int y = 0;
+            printing = true;
+            try
+            {
+                foreach (var s in ColumnHeaders.Where(x => x.Visible && x.Printable))
+                {
+                    foreach (var c in s.Cells) if (c.Visible) PaintCell(g, c, new Rectangle(c.Left, y + c.Top, c.Width, c.Height), false, false, false);
+                    y += s.Height;
+                }
+                int footer = FooterHeight;
+                while (printRow < Rows.Count)
+                {
+                    var row = Rows[printRow];
+                    if (!row.Visible) { printRow++; continue; }
+                    if (y + RowHeight > limit - (printRow == Rows.Count - 1 ? footer : 0) && y > HeaderHeight) break;
+                    foreach (var c in row.Cells) if (c.Visible) PaintCell(g, c, new Rectangle(c.Left, y + c.Top, c.Width, c.Height), false, false, printRow % 2 == 1);
+                    y += RowHeight;
+                    printRow++;
+                }
+                e.HasMorePages = printRow < Rows.Count;
+                if (!e.HasMorePages)
+                    foreach (var s in ColumnFooters.Where(x => x.Visible))
+                    {
+                        foreach (var c in s.Cells) if (c.Visible) PaintCell(g, c, new Rectangle(c.Left, y + c.Top, c.Width, c.Height), false, false, false);
+                        y += s.Height;
+                    }
+            }
+            finally { printing = false; g.Restore(state); }
+            if (!e.HasMorePages) printRow = 0;
+        }
         public Control EditingControl => editor != null && editor.Visible ? editor : null;
         public bool IsCurrentCellInEditMode => EditingControl != null;
 
@@ -296,6 +352,8 @@ namespace GrapeCity.Win.MultiRow
 
         internal void OnCellValueChangedInternal(Cell c)
         {
+            // 編集中のセルへ値を入れたときは編集コントロールにも反映する
+            if (c == editCell && editor != null && !committing) c.InitEditingControl(editor, EffectiveStyle(c));
             Invalidate();
             if (c.owner is Row r && r.grid == this)
                 CellValueChanged?.Invoke(this, new CellEventArgs(r.Index, c.CellIndex, c.Name, CellScope.Row));
@@ -465,7 +523,7 @@ namespace GrapeCity.Win.MultiRow
             Color back = Pick(s => s.BackColor, v => !v.IsEmpty, sec.BackColor.IsEmpty ? (header ? SystemColors.Control : SystemColors.Window) : sec.BackColor, chain);
             Color fore = Pick(s => s.ForeColor, v => !v.IsEmpty, SystemColors.ControlText, chain);
             if (!enabled) { back = Pick(s => s.DisabledBackColor, v => !v.IsEmpty, back, chain); fore = Pick(s => s.DisabledForeColor, v => !v.IsEmpty, SystemColors.GrayText, chain); }
-            else if ((current || rowSelected) && (!HideSelection || Focused || ContainsFocus) && !(c is HeaderCell) && c.Selectable)
+            else if (!printing && (current || rowSelected) && (!HideSelection || Focused || ContainsFocus) && !(c is HeaderCell) && c.Selectable)
             {
                 back = Pick(s => s.SelectionBackColor, v => !v.IsEmpty, rowSelected ? SystemColors.Highlight : back, chain);
                 fore = Pick(s => s.SelectionForeColor, v => !v.IsEmpty, rowSelected ? SystemColors.HighlightText : fore, chain);
@@ -488,7 +546,7 @@ namespace GrapeCity.Win.MultiRow
             else if (header) ControlPaint.DrawBorder3D(g, r, Border3DStyle.Etched, Border3DSide.Right | Border3DSide.Bottom);
             else using (var p = new Pen(Color.FromArgb(210, 210, 210))) { g.DrawLine(p, r.Right - 1, r.Top, r.Right - 1, r.Bottom - 1); g.DrawLine(p, r.Left, r.Bottom - 1, r.Right - 1, r.Bottom - 1); }
             if (!string.IsNullOrEmpty(c.ErrorText)) g.FillPolygon(Brushes.Red, new[] { new Point(r.Right - 7, r.Top), new Point(r.Right - 1, r.Top), new Point(r.Right - 1, r.Top + 6) });
-            if (current && Focused && !(c is HeaderCell)) ControlPaint.DrawFocusRectangle(g, Rectangle.Inflate(r, -1, -1));
+            if (current && Focused && !printing && !(c is HeaderCell)) ControlPaint.DrawFocusRectangle(g, Rectangle.Inflate(r, -1, -1));
         }
 
         protected override void OnPaint(PaintEventArgs e)

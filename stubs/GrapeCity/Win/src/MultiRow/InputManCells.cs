@@ -162,8 +162,6 @@ namespace GrapeCity.Win.MultiRow.InputMan
         public NumberDisplayFieldCollection DisplayFields { get; private set; } = new NumberDisplayFieldCollection();
         public NumberFields Fields { get; private set; } = new NumberFields();
         public string ToolTipText { get; set; }
-        public decimal MaxValue { get; set; } = 999999999999m;
-        public decimal MinValue { get; set; } = -999999999999m;
 
         internal Editors.NumberFormat Format(bool display)
         {
@@ -198,7 +196,6 @@ namespace GrapeCity.Win.MultiRow.InputMan
             n.ValueSign = ValueSign;
             n.AllowDeleteToNull = AllowDeleteToNull;
             n.HighlightText = HighlightText;
-            n.MinValue = MinValue; n.MaxValue = MaxValue;
             n.Spin.SpinOnKeys = Spin.AllowSpin && Spin.SpinOnKeys;
             n.TextAlign = st.TextAlign == MultiRowContentAlignment.NotSet ? HorizontalAlignment.Right : GcMultiRow.Horizontal(st.TextAlign);
             decimal? v = null;

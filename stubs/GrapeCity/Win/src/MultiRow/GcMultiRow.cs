@@ -209,7 +209,26 @@ namespace GrapeCity.Win.MultiRow
             if (!e.HasMorePages) printRow = 0;
         }
         public Control EditingControl => editor != null && editor.Visible ? editor : null;
-        public bool IsCurrentCellInEditMode => EditingControl != null;
+        public bool IsCurrentCellInEditMode => EditingControl != null || checkEditing;
+        bool checkEditing, checkPending;
+
+        /// <summary>チェックボックスの切り替え：値の確定はセルを離れるときに行う</summary>
+        internal void ToggleCheck(CheckBoxCell c)
+        {
+            if (!checkEditing || editCell != c)
+            {
+                if (!EndEdit()) return;
+                checkEditing = true;
+                editCell = c;
+                checkPending = c.Value is bool b && b;
+            }
+            checkPending = !checkPending;
+            Invalidate();
+            CellEditedFormattedValueChanged?.Invoke(this, new CellEditedFormattedValueChangedEventArgs(c.RowIndex, c.CellIndex, c.Name));
+        }
+
+        internal bool? PendingCheck(CheckBoxCell c) => checkEditing && editCell == c ? checkPending : (bool?)null;
+        internal void SetPendingCheck(CheckBoxCell c, bool v) { checkPending = v; Invalidate(); }
 
         public event EventHandler<CellEventArgs> CellValueChanged;
         public event EventHandler<CellEventArgs> CellEnter;
@@ -746,11 +765,23 @@ namespace GrapeCity.Win.MultiRow
             if (editor is TextBox t && !t.Multiline) editor.Bounds = new Rectangle(r.X, r.Y + Math.Max(0, (r.Height - editor.Height) / 2), r.Width, editor.Height);
         }
 
-        internal object EditorValue() => editCell != null && editor != null ? editCell.ReadEditingControl(editor) : null;
+        internal object EditorValue() => checkEditing ? checkPending : editCell != null && editor != null ? editCell.ReadEditingControl(editor) : null;
 
         /// <summary>編集の確定：CellValidating（取り消し可）→ 値の書き込み（CellValueChanged）→ CellEndEdit</summary>
         public bool EndEdit()
         {
+            if (checkEditing && !committing)
+            {
+                var cc = editCell;
+                var ev = new CellValidatingEventArgs(cc.RowIndex, cc.CellIndex, cc.Name, checkPending);
+                CellValidating?.Invoke(this, ev);
+                if (ev.Cancel) return false;
+                checkEditing = false;
+                editCell = null;
+                if (!Equals(cc.Value, checkPending)) cc.Value = checkPending;
+                CellEndEdit?.Invoke(this, new CellEndEditEventArgs(cc.RowIndex, cc.CellIndex, cc.Name, false));
+                return true;
+            }
             if (editor == null || editCell == null || committing) return true;
             committing = true;
             try
@@ -777,6 +808,7 @@ namespace GrapeCity.Win.MultiRow
 
         public bool CancelEdit()
         {
+            if (checkEditing) { var cc = editCell; checkEditing = false; editCell = null; Invalidate(); CellEndEdit?.Invoke(this, new CellEndEditEventArgs(cc.RowIndex, cc.CellIndex, cc.Name, true)); return true; }
             if (editor == null || editCell == null) return true;
             var c = editCell;
             bool hadFocus = editor.ContainsFocus && !leaving;
@@ -829,7 +861,7 @@ namespace GrapeCity.Win.MultiRow
             base.OnKeyPress(e);
             if (e.Handled || IsCurrentCellInEditMode) return;
             var c = CurrentCell;
-            if (c is CheckBoxCell cbx && e.KeyChar == ' ' && !c.ReadOnly && !ReadOnly) { cbx.Toggle(); CellEditedFormattedValueChanged?.Invoke(this, new CellEditedFormattedValueChangedEventArgs(curRow, curCell, c.Name)); e.Handled = true; return; }
+            if (c is CheckBoxCell cbx && e.KeyChar == ' ' && !c.ReadOnly && !ReadOnly) { ToggleCheck(cbx); e.Handled = true; return; }
             if (char.IsControl(e.KeyChar) || EditMode == EditMode.EditOnShortcutKey || EditMode == EditMode.EditProgrammatically) return;
             if (BeginEdit(false))
             {
@@ -889,8 +921,7 @@ namespace GrapeCity.Win.MultiRow
             var args = new CellEventArgs(h.Scope == CellScope.Row ? h.RowIndex : h.SectionIndex, h.CellIndex, c.Name, h.Scope);
             if (c is CheckBoxCell cb && c.Enabled && !c.ReadOnly && !ReadOnly && h.Scope == CellScope.Row)
             {
-                cb.Toggle();
-                CellEditedFormattedValueChanged?.Invoke(this, new CellEditedFormattedValueChangedEventArgs(h.RowIndex, h.CellIndex, c.Name));
+                ToggleCheck(cb);
             }
             if ((c is ButtonCell || c is LinkLabelCell || c is CheckBoxCell) && c.Enabled) CellContentClick?.Invoke(this, args);
             CellClick?.Invoke(this, args);

@@ -355,15 +355,19 @@ namespace GrapeCity.Win.MultiRow
     public class CheckBoxCell : Cell
     {
         public ContentAlignment CheckAlign { get; set; } = ContentAlignment.MiddleCenter;
-        public bool EditingCellFormattedValue { get => Value is bool b && b; set => Value = value; }
+        public bool EditingCellFormattedValue
+        {
+            get => Grid?.PendingCheck(this) ?? (Value is bool b && b);
+            set { if (Grid?.PendingCheck(this) != null) Grid.SetPendingCheck(this, value); else Value = value; }
+        }
         internal override string GetFormattedText(object v) => "";
         internal override void Paint(Graphics g, Rectangle r, CellStyle st, Color fore, Font font)
         {
-            bool on = Value is bool b ? b : Value != null && !(Value is DBNull) && Convert.ToString(Value) != "0" && !"false".Equals(Convert.ToString(Value), StringComparison.OrdinalIgnoreCase) && Convert.ToString(Value) != "";
+            var pending = Grid?.PendingCheck(this);
+            bool on = pending.HasValue ? pending.Value : Value is bool b ? b : Value != null && !(Value is DBNull) && Convert.ToString(Value) != "0" && !"false".Equals(Convert.ToString(Value), StringComparison.OrdinalIgnoreCase) && Convert.ToString(Value) != "";
             int x = (((int)CheckAlign) & 0x111) != 0 ? r.X + 2 : (((int)CheckAlign) & 0x444) != 0 ? r.Right - 15 : r.X + (r.Width - 13) / 2;
             ControlPaint.DrawCheckBox(g, x, r.Y + (r.Height - 13) / 2, 13, 13, (on ? ButtonState.Checked : ButtonState.Normal) | (Enabled && !ReadOnly ? 0 : ButtonState.Inactive) | ButtonState.Flat);
         }
-        internal void Toggle() => Value = !(Value is bool b && b);
     }
     /// <summary>一覧から選ぶセル（DataSource / DisplayMember / ValueMember または Items）</summary>
     public class ListCell : Cell

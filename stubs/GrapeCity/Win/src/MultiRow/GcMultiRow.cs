@@ -193,7 +193,9 @@ namespace GrapeCity.Win.MultiRow
                     var row = Rows[printRow];
                     if (!row.Visible) { printRow++; continue; }
                     if (y + RowHeight > limit - (printRow == Rows.Count - 1 ? footer : 0) && y > HeaderHeight) break;
+                    g.SetClip(new Rectangle(0, y, ContentWidth, RowHeight));
                     foreach (var c in row.Cells) if (c.Visible) PaintCell(g, c, new Rectangle(c.Left, y + c.Top, c.Width, c.Height), false, false, printRow % 2 == 1);
+                    g.ResetClip();
                     y += RowHeight;
                     printRow++;
                 }
@@ -481,7 +483,7 @@ namespace GrapeCity.Win.MultiRow
                 if (row >= 0)
                 {
                     // 行ヘッダや空きの部分はセクション、セルの上は行
-                    var c = Rows[row].Cells.FirstOrDefault(k => k.Visible && CellRect(k).Contains(p));
+                    var c = Rows[row].Cells.FirstOrDefault(k => k.Visible && k.Top < RowHeight && CellRect(k).Contains(p));
                     return new HitTestInfo(c == null || c is RowHeaderCell ? HitTestType.Section : HitTestType.Row, CellScope.Row, row, row, c?.CellIndex ?? -1);
                 }
             }
@@ -556,7 +558,7 @@ namespace GrapeCity.Win.MultiRow
                 Padding = c.Style?.Padding ?? Padding.Empty,
                 Format = Pick(s => s.Format, v => !string.IsNullOrEmpty(v), null, chain),
             };
-            using (var b = new SolidBrush(back)) g.FillRectangle(b, r);
+            if (back.A > 0) using (var b = new SolidBrush(back)) g.FillRectangle(b, r);
             string keep = c.Style?.Format;
             if (c.Style != null && string.IsNullOrEmpty(keep)) c.Style.Format = st.Format;
             try { c.Paint(g, r, st, fore, font); } finally { if (c.Style != null) c.Style.Format = keep; }
@@ -574,7 +576,7 @@ namespace GrapeCity.Win.MultiRow
             g.Clear(BackColor);
             if (template == null) return;
             int top = RowsTop, bottom = RowsBottom;
-            g.SetClip(new Rectangle(0, top, ViewWidth, Math.Max(0, bottom - top)));
+            var area = new Rectangle(0, top, ViewWidth, Math.Max(0, bottom - top));
             int first = Math.Max(0, RowAt(vbar.Value)), last = RowAt(vbar.Value + bottom - top);
             if (last < 0) last = Rows.Count - 1;
             for (int i = first; i <= last; i++)
@@ -582,16 +584,23 @@ namespace GrapeCity.Win.MultiRow
                 var row = Rows[i];
                 if (!row.Visible) continue;
                 var o = RowOrigin(i);
-                if (!row.BackColor.IsEmpty) using (var b = new SolidBrush(row.BackColor)) g.FillRectangle(b, o.X, o.Y, ContentWidth, RowHeight);
+                // 行の高さの外に置かれたセルは見せない
+                g.SetClip(Rectangle.Intersect(area, new Rectangle(o.X, o.Y, ContentWidth, RowHeight)));
+                using (var b = new SolidBrush(row.BackColor.IsEmpty || row.BackColor.A == 0 ? SystemColors.Window : row.BackColor)) g.FillRectangle(b, o.X, o.Y, ContentWidth, RowHeight);
                 bool rowSel = row.Selected || (i == curRow && (ViewMode == ViewMode.ListBox || ViewMode == ViewMode.Row || ViewMode == ViewMode.Display));
                 foreach (var c in row.Cells)
                     if (c.Visible) PaintCell(g, c, new Rectangle(o.X + c.Left, o.Y + c.Top, c.Width, c.Height), i == curRow && c.CellIndex == curCell, rowSel, i % 2 == 1);
             }
             g.ResetClip();
-            g.SetClip(new Rectangle(0, 0, ViewWidth, ClientSize.Height));
             foreach (var s in ColumnHeaders.Cast<Section>().Concat(ColumnFooters))
-                if (s.Visible) foreach (var c in s.Cells) if (c.Visible) PaintCell(g, c, CellRect(c), false, false, false);
-            g.ResetClip();
+            {
+                if (!s.Visible || s.Cells.Count == 0) continue;
+                var secTop = s.Cells.Min(c => CellRect(c).Top - c.Top);
+                g.SetClip(Rectangle.Intersect(new Rectangle(0, 0, ViewWidth, ClientSize.Height), new Rectangle(-hbar.Value, secTop, ContentWidth, s.Height)));
+                using (var b = new SolidBrush(s.BackColor.IsEmpty || s.BackColor.A == 0 ? SystemColors.Control : s.BackColor)) g.FillRectangle(b, -hbar.Value, secTop, ContentWidth, s.Height);
+                foreach (var c in s.Cells) if (c.Visible) PaintCell(g, c, CellRect(c), false, false, false);
+                g.ResetClip();
+            }
         }
         #endregion
 
@@ -620,7 +629,7 @@ namespace GrapeCity.Win.MultiRow
         public IList<Row> SelectedRows => Rows.list.Where(r => r.Selected || (r.Index == curRow && (ViewMode == ViewMode.ListBox || ViewMode == ViewMode.Row))).ToList();
         public IList<Cell> SelectedCells => CurrentCell == null ? new List<Cell>() : new List<Cell> { CurrentCell };
 
-        bool CanSelect(Cell c) => c != null && (ViewMode == ViewMode.ListBox || ViewMode == ViewMode.Display) ? c.owner.Visible && c.Visible : c != null && c.Visible && c.Selectable && c.Enabled && !(c is HeaderCell) && c.owner.Selectable && c.owner.Visible;
+        bool CanSelect(Cell c) => c != null && c.Top < c.owner.Height && (ViewMode == ViewMode.ListBox || ViewMode == ViewMode.Display) ? c.owner.Visible && c.Visible : c != null && c.Visible && c.Selectable && c.Enabled && !(c is HeaderCell) && c.owner.Selectable && c.owner.Visible;
 
         /// <summary>現在セルを移す：編集を確定し、CellLeave → CurrentCellChanged → CellEnter の順に起こす</summary>
         bool MoveTo(int row, int cell, bool user)

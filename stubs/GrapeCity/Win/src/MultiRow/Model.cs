@@ -21,7 +21,8 @@ namespace GrapeCity.Win.MultiRow
     public enum ImeSentenceMode { Normal, Recognizing, Keep, None, NoControl, On, Off, NoConversion, Conversation, ByPage }
     public enum InputScopeNameValue { Default }
     public enum LineAdjustment { None, Auto, Simple, Top, ThinVertical, NotAdjusted, NextLine, LCD, ForceFit, Default, Ascent, AdjustWidth, Pixel }
-    public enum LineStyle { None, Thin, Solid, Double, Dotted, Thick, OneDot, MediumDash }
+    /// <summary>6 は名前のない値（細線として描く）</summary>
+    public enum LineStyle { None = 0, Thin = 1, Solid = 2, Double = 3, Dotted = 4, Thick = 5, MediumDash = 7, OneDot = 8 }
     public enum MultiRowComboBoxStyle { DropDown, DropDownList }
     /// <summary>System.Drawing.ContentAlignment と同じ値</summary>
     public enum MultiRowContentAlignment { NotSet = 0, TopLeft = 1, TopCenter = 2, TopRight = 4, MiddleLeft = 16, MiddleCenter = 32, MiddleRight = 64, BottomLeft = 256, BottomCenter = 512, BottomRight = 1024 }
@@ -252,7 +253,7 @@ namespace GrapeCity.Win.MultiRow
                     var v = Binding.Get(r.DataBoundItem, DataField);
                     return v is DBNull ? null : v;
                 }
-                return this is SummaryCell s ? s.Compute() : value;
+                return this is SummaryCell s && s.Calculation?.CellName != null && Grid != null ? s.Compute() : value;
             }
             set
             {

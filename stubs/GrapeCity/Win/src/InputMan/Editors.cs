@@ -467,7 +467,10 @@ namespace GrapeCity.Win.Editors
     }
     public class ListColumnCollection : List<ListColumn>
     {
-        public new void AddRange(IEnumerable<ListColumn> c) => base.AddRange(c);
+        internal Action Changed;
+        public new void AddRange(IEnumerable<ListColumn> c) { base.AddRange(c); Changed?.Invoke(); }
+        public new void Add(ListColumn c) { base.Add(c); Changed?.Invoke(); }
+        public new void Clear() { base.Clear(); Changed?.Invoke(); }
     }
     public class SubItem { public object Value { get; set; } }
     public class SubItemCollection : List<SubItem> { }
@@ -498,7 +501,7 @@ namespace GrapeCity.Win.Editors
         object dataSource;
         bool setting;
 
-        public GcComboBox() { SideButtons.Add(new DropDownButton()); }
+        public GcComboBox() { SideButtons.Add(new DropDownButton()); ListColumns.Changed = () => { if (dataSource != null) Reload(); }; }
         public GcComboBox(IContainer c) : this() { c?.Add(this); }
         public GcComboBox_ListHeaderPane ListHeaderPane { get; } = new GcComboBox_ListHeaderPane();
         public ListItemCollection Items { get; } = new ListItemCollection();
@@ -536,7 +539,7 @@ namespace GrapeCity.Win.Editors
             if (list == null) { SelectedIndex = -1; return; }
             var props = ListBindingHelper.GetListItemProperties(list);
             if (AutoGenerateColumns && ListColumns.Count == 0)
-                foreach (PropertyDescriptor p in props) ListColumns.Add(new ListColumn(p.Name) { DataPropertyName = p.Name });
+                foreach (PropertyDescriptor p in props) ((List<ListColumn>)ListColumns).Add(new ListColumn(p.Name) { DataPropertyName = p.Name });
             foreach (var row in list)
             {
                 var item = new ListItem();

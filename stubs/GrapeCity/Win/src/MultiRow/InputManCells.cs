@@ -176,7 +176,7 @@ namespace GrapeCity.Win.MultiRow.InputMan
         {
             if (v == null || v is DBNull || "".Equals(v)) return "";
             decimal d;
-            try { d = Convert.ToDecimal(v); } catch (FormatException) { return Convert.ToString(v); }
+            try { d = Convert.ToDecimal(v); } catch (Exception ex) when (ex is FormatException || ex is InvalidCastException || ex is OverflowException) { return Convert.ToString(v); }
             if (d == 0 && !string.IsNullOrEmpty(AlternateText.DisplayZero.Text)) return AlternateText.DisplayZero.Text;
             if (d == 0 && AlternateText.Zero.Text != null) return AlternateText.Zero.Text;
             if (!string.IsNullOrEmpty(Style?.Format)) return d.ToString(Style.Format);
@@ -199,7 +199,7 @@ namespace GrapeCity.Win.MultiRow.InputMan
             n.Spin.SpinOnKeys = Spin.AllowSpin && Spin.SpinOnKeys;
             n.TextAlign = st.TextAlign == MultiRowContentAlignment.NotSet ? HorizontalAlignment.Right : GcMultiRow.Horizontal(st.TextAlign);
             decimal? v = null;
-            if (Value != null && !(Value is DBNull) && !"".Equals(Value)) { try { v = Convert.ToDecimal(Value); } catch (FormatException) { } }
+            if (Value != null && !(Value is DBNull) && !"".Equals(Value)) { try { v = Convert.ToDecimal(Value); } catch (Exception ex) when (ex is FormatException || ex is InvalidCastException || ex is OverflowException) { } }
             n.Value = v;
             HookShortcuts(n);
         }

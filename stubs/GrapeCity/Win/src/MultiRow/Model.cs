@@ -258,7 +258,12 @@ namespace GrapeCity.Win.MultiRow
             set
             {
                 object old = Value;
-                if (owner is Row r && r.DataBoundItem != null && !string.IsNullOrEmpty(DataField)) Binding.Set(r.DataBoundItem, DataField, value);
+                if (owner is Row r && r.DataBoundItem != null && !string.IsNullOrEmpty(DataField))
+                {
+                    // 列の型に合わない値は書かずに ErrorText に理由を残す
+                    try { Binding.Set(r.DataBoundItem, DataField, value); }
+                    catch (Exception ex) when (ex is FormatException || ex is InvalidCastException || ex is ArgumentException || ex is OverflowException || ex is System.Data.DataException) { ErrorText = ex.Message; Grid?.Invalidate(); return; }
+                }
                 else this.value = value;
                 if (!Equals(old, Value)) Grid?.OnCellValueChangedInternal(this);
                 else Grid?.Invalidate();

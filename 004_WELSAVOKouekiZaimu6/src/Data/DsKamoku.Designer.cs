@@ -1,0 +1,980 @@
+namespace WELSAVO.KouekiZaimu6.Data {
+
+    /// <summary>
+    /// 科目・補助科目のデータセット
+    /// </summary>
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    public partial class DsKamoku : global::System.Data.DataSet {
+
+        public DsKamoku() {
+            this.DataSetName = "DsKamoku";
+            this.Tables.Add(new M科目DataTable());
+            this.Tables.Add(new M補助DataTable());
+            this.Tables.Add(new M事業区分別科目DataTable());
+            this.Tables.Add(new MKamokuCFSetteiDataTable());
+            this.Tables.Add(new usp_KamokuInputSelectDataTable());
+        }
+
+        protected DsKamoku(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) {
+        }
+
+        public M科目DataTable M科目 {
+            get { return ((M科目DataTable)(this.Tables["M科目"])); }
+        }
+
+        public M補助DataTable M補助 {
+            get { return ((M補助DataTable)(this.Tables["M補助"])); }
+        }
+
+        public M事業区分別科目DataTable M事業区分別科目 {
+            get { return ((M事業区分別科目DataTable)(this.Tables["M事業区分別科目"])); }
+        }
+
+        public MKamokuCFSetteiDataTable MKamokuCFSettei {
+            get { return ((MKamokuCFSetteiDataTable)(this.Tables["MKamokuCFSettei"])); }
+        }
+
+        public usp_KamokuInputSelectDataTable usp_KamokuInputSelect {
+            get { return ((usp_KamokuInputSelectDataTable)(this.Tables["usp_KamokuInputSelect"])); }
+        }
+
+        /// <summary>
+        /// M科目
+        /// </summary>
+        [global::System.Serializable()]
+        public partial class M科目DataTable : global::WELSAVO.KouekiZaimu6.Data.DsTableBase<M科目Row> {
+
+            public M科目DataTable() : base("M科目") {
+            }
+
+            protected M科目DataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) {
+            }
+
+            protected override void InitClass() {
+                this.Col("ItemID", typeof(int), false);
+                this.Col("科目ID", typeof(string));
+                this.Col("Year", typeof(short));
+                this.Col("入力ID", typeof(int));
+                this.Col("名称", typeof(string));
+                this.Col("略称", typeof(string));
+                this.Col("科目表示用", typeof(string));
+                this.Col("大中小細", typeof(byte));
+                this.Col("科目性質ID", typeof(byte));
+                this.Col("資負正収支", typeof(byte));
+                this.Col("CalcUpItemID", typeof(int));
+                this.Col("システム", typeof(bool));
+                this.Col("資金収支", typeof(bool));
+                this.Col("総勘定", typeof(bool));
+                this.Col("資金", typeof(bool));
+                this.Col("Sort", typeof(int));
+                this.Col("補助FLG", typeof(bool));
+                this.Col("DrCFItemID", typeof(int));
+                this.Col("CrCFItemID", typeof(int));
+                this.Col("DspOff", typeof(bool));
+                this.Key("ItemID");
+            }
+
+            public global::System.Data.DataColumn ItemIDColumn {
+                get { return this.Columns["ItemID"]; }
+            }
+
+            public global::System.Data.DataColumn 科目IDColumn {
+                get { return this.Columns["科目ID"]; }
+            }
+
+            public global::System.Data.DataColumn YearColumn {
+                get { return this.Columns["Year"]; }
+            }
+
+            public global::System.Data.DataColumn 入力IDColumn {
+                get { return this.Columns["入力ID"]; }
+            }
+
+            public global::System.Data.DataColumn 名称Column {
+                get { return this.Columns["名称"]; }
+            }
+
+            public global::System.Data.DataColumn 略称Column {
+                get { return this.Columns["略称"]; }
+            }
+
+            public global::System.Data.DataColumn 科目表示用Column {
+                get { return this.Columns["科目表示用"]; }
+            }
+
+            public global::System.Data.DataColumn 大中小細Column {
+                get { return this.Columns["大中小細"]; }
+            }
+
+            public global::System.Data.DataColumn 科目性質IDColumn {
+                get { return this.Columns["科目性質ID"]; }
+            }
+
+            public global::System.Data.DataColumn 資負正収支Column {
+                get { return this.Columns["資負正収支"]; }
+            }
+
+            public global::System.Data.DataColumn CalcUpItemIDColumn {
+                get { return this.Columns["CalcUpItemID"]; }
+            }
+
+            public global::System.Data.DataColumn システムColumn {
+                get { return this.Columns["システム"]; }
+            }
+
+            public global::System.Data.DataColumn 資金収支Column {
+                get { return this.Columns["資金収支"]; }
+            }
+
+            public global::System.Data.DataColumn 総勘定Column {
+                get { return this.Columns["総勘定"]; }
+            }
+
+            public global::System.Data.DataColumn 資金Column {
+                get { return this.Columns["資金"]; }
+            }
+
+            public global::System.Data.DataColumn SortColumn {
+                get { return this.Columns["Sort"]; }
+            }
+
+            public global::System.Data.DataColumn 補助FLGColumn {
+                get { return this.Columns["補助FLG"]; }
+            }
+
+            public global::System.Data.DataColumn DrCFItemIDColumn {
+                get { return this.Columns["DrCFItemID"]; }
+            }
+
+            public global::System.Data.DataColumn CrCFItemIDColumn {
+                get { return this.Columns["CrCFItemID"]; }
+            }
+
+            public global::System.Data.DataColumn DspOffColumn {
+                get { return this.Columns["DspOff"]; }
+            }
+
+            public M科目Row NewM科目Row() {
+                return ((M科目Row)(this.NewRow()));
+            }
+
+            public void AddM科目Row(M科目Row row) {
+                this.Rows.Add(row);
+            }
+
+            public void RemoveM科目Row(M科目Row row) {
+                this.Rows.Remove(row);
+            }
+
+            public M科目Row FindByItemID(int ItemID) {
+                return this.FindRow(ItemID);
+            }
+
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new M科目Row(builder);
+            }
+        }
+
+        /// <summary>
+        /// M科目 の行
+        /// </summary>
+        public partial class M科目Row : global::WELSAVO.KouekiZaimu6.Data.DsRowBase {
+
+            internal M科目Row(global::System.Data.DataRowBuilder rb) : base(rb) {
+            }
+
+            public int ItemID {
+                get { return this.Get<int>("ItemID"); }
+                set { this["ItemID"] = value; }
+            }
+
+            public string 科目ID {
+                get { return this.Get<string>("科目ID"); }
+                set { this["科目ID"] = value; }
+            }
+
+            public short Year {
+                get { return this.Get<short>("Year"); }
+                set { this["Year"] = value; }
+            }
+
+            public int 入力ID {
+                get { return this.Get<int>("入力ID"); }
+                set { this["入力ID"] = value; }
+            }
+
+            public string 名称 {
+                get { return this.Get<string>("名称"); }
+                set { this["名称"] = value; }
+            }
+
+            public string 略称 {
+                get { return this.Get<string>("略称"); }
+                set { this["略称"] = value; }
+            }
+
+            public string 科目表示用 {
+                get { return this.Get<string>("科目表示用"); }
+                set { this["科目表示用"] = value; }
+            }
+
+            public byte 大中小細 {
+                get { return this.Get<byte>("大中小細"); }
+                set { this["大中小細"] = value; }
+            }
+
+            public byte 科目性質ID {
+                get { return this.Get<byte>("科目性質ID"); }
+                set { this["科目性質ID"] = value; }
+            }
+
+            public byte 資負正収支 {
+                get { return this.Get<byte>("資負正収支"); }
+                set { this["資負正収支"] = value; }
+            }
+
+            public int CalcUpItemID {
+                get { return this.Get<int>("CalcUpItemID"); }
+                set { this["CalcUpItemID"] = value; }
+            }
+
+            public bool システム {
+                get { return this.Get<bool>("システム"); }
+                set { this["システム"] = value; }
+            }
+
+            public bool 資金収支 {
+                get { return this.Get<bool>("資金収支"); }
+                set { this["資金収支"] = value; }
+            }
+
+            public bool 総勘定 {
+                get { return this.Get<bool>("総勘定"); }
+                set { this["総勘定"] = value; }
+            }
+
+            public bool 資金 {
+                get { return this.Get<bool>("資金"); }
+                set { this["資金"] = value; }
+            }
+
+            public int Sort {
+                get { return this.Get<int>("Sort"); }
+                set { this["Sort"] = value; }
+            }
+
+            public bool 補助FLG {
+                get { return this.Get<bool>("補助FLG"); }
+                set { this["補助FLG"] = value; }
+            }
+
+            public int DrCFItemID {
+                get { return this.Get<int>("DrCFItemID"); }
+                set { this["DrCFItemID"] = value; }
+            }
+
+            public int CrCFItemID {
+                get { return this.Get<int>("CrCFItemID"); }
+                set { this["CrCFItemID"] = value; }
+            }
+
+            public bool DspOff {
+                get { return this.Get<bool>("DspOff"); }
+                set { this["DspOff"] = value; }
+            }
+
+            public bool Is入力IDNull() {
+                return this.IsNull("入力ID");
+            }
+
+            public void Set入力IDNull() {
+                this.SetNull("入力ID");
+            }
+
+            public bool Is略称Null() {
+                return this.IsNull("略称");
+            }
+
+            public void Set略称Null() {
+                this.SetNull("略称");
+            }
+
+            public bool Is科目表示用Null() {
+                return this.IsNull("科目表示用");
+            }
+
+            public void Set科目表示用Null() {
+                this.SetNull("科目表示用");
+            }
+
+            public bool IsCalcUpItemIDNull() {
+                return this.IsNull("CalcUpItemID");
+            }
+
+            public void SetCalcUpItemIDNull() {
+                this.SetNull("CalcUpItemID");
+            }
+
+            public bool IsDrCFItemIDNull() {
+                return this.IsNull("DrCFItemID");
+            }
+
+            public void SetDrCFItemIDNull() {
+                this.SetNull("DrCFItemID");
+            }
+
+            public bool IsCrCFItemIDNull() {
+                return this.IsNull("CrCFItemID");
+            }
+
+            public void SetCrCFItemIDNull() {
+                this.SetNull("CrCFItemID");
+            }
+        }
+
+        /// <summary>
+        /// M補助
+        /// </summary>
+        [global::System.Serializable()]
+        public partial class M補助DataTable : global::WELSAVO.KouekiZaimu6.Data.DsTableBase<M補助Row> {
+
+            public M補助DataTable() : base("M補助") {
+            }
+
+            protected M補助DataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) {
+            }
+
+            protected override void InitClass() {
+                this.Col("HojyoID", typeof(int), false);
+                this.Col("ItemID", typeof(int));
+                this.Col("HojyoCD", typeof(int));
+                this.Col("名称", typeof(string));
+                this.Col("略称", typeof(string));
+                this.Key("HojyoID");
+            }
+
+            public global::System.Data.DataColumn HojyoIDColumn {
+                get { return this.Columns["HojyoID"]; }
+            }
+
+            public global::System.Data.DataColumn ItemIDColumn {
+                get { return this.Columns["ItemID"]; }
+            }
+
+            public global::System.Data.DataColumn HojyoCDColumn {
+                get { return this.Columns["HojyoCD"]; }
+            }
+
+            public global::System.Data.DataColumn 名称Column {
+                get { return this.Columns["名称"]; }
+            }
+
+            public global::System.Data.DataColumn 略称Column {
+                get { return this.Columns["略称"]; }
+            }
+
+            public M補助Row NewM補助Row() {
+                return ((M補助Row)(this.NewRow()));
+            }
+
+            public void AddM補助Row(M補助Row row) {
+                this.Rows.Add(row);
+            }
+
+            public void RemoveM補助Row(M補助Row row) {
+                this.Rows.Remove(row);
+            }
+
+            public M補助Row FindByHojyoID(int HojyoID) {
+                return this.FindRow(HojyoID);
+            }
+
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new M補助Row(builder);
+            }
+        }
+
+        /// <summary>
+        /// M補助 の行
+        /// </summary>
+        public partial class M補助Row : global::WELSAVO.KouekiZaimu6.Data.DsRowBase {
+
+            internal M補助Row(global::System.Data.DataRowBuilder rb) : base(rb) {
+            }
+
+            public int HojyoID {
+                get { return this.Get<int>("HojyoID"); }
+                set { this["HojyoID"] = value; }
+            }
+
+            public int ItemID {
+                get { return this.Get<int>("ItemID"); }
+                set { this["ItemID"] = value; }
+            }
+
+            public int HojyoCD {
+                get { return this.Get<int>("HojyoCD"); }
+                set { this["HojyoCD"] = value; }
+            }
+
+            public string 名称 {
+                get { return this.Get<string>("名称"); }
+                set { this["名称"] = value; }
+            }
+
+            public string 略称 {
+                get { return this.Get<string>("略称"); }
+                set { this["略称"] = value; }
+            }
+        }
+
+        /// <summary>
+        /// M事業区分別科目
+        /// </summary>
+        [global::System.Serializable()]
+        public partial class M事業区分別科目DataTable : global::WELSAVO.KouekiZaimu6.Data.DsTableBase<M事業区分別科目Row> {
+
+            public M事業区分別科目DataTable() : base("M事業区分別科目") {
+            }
+
+            protected M事業区分別科目DataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) {
+            }
+
+            protected override void InitClass() {
+                this.Col("事業区分ID", typeof(int), false);
+                this.Col("ItemID", typeof(int), false);
+                this.Col("UsedSW", typeof(bool));
+                this.Key("事業区分ID", "ItemID");
+            }
+
+            public global::System.Data.DataColumn 事業区分IDColumn {
+                get { return this.Columns["事業区分ID"]; }
+            }
+
+            public global::System.Data.DataColumn ItemIDColumn {
+                get { return this.Columns["ItemID"]; }
+            }
+
+            public global::System.Data.DataColumn UsedSWColumn {
+                get { return this.Columns["UsedSW"]; }
+            }
+
+            public M事業区分別科目Row NewM事業区分別科目Row() {
+                return ((M事業区分別科目Row)(this.NewRow()));
+            }
+
+            public void AddM事業区分別科目Row(M事業区分別科目Row row) {
+                this.Rows.Add(row);
+            }
+
+            public void RemoveM事業区分別科目Row(M事業区分別科目Row row) {
+                this.Rows.Remove(row);
+            }
+
+            public M事業区分別科目Row FindBy事業区分IDItemID(int 事業区分ID, int ItemID) {
+                return this.FindRow(事業区分ID, ItemID);
+            }
+
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new M事業区分別科目Row(builder);
+            }
+        }
+
+        /// <summary>
+        /// M事業区分別科目 の行
+        /// </summary>
+        public partial class M事業区分別科目Row : global::WELSAVO.KouekiZaimu6.Data.DsRowBase {
+
+            internal M事業区分別科目Row(global::System.Data.DataRowBuilder rb) : base(rb) {
+            }
+
+            public int 事業区分ID {
+                get { return this.Get<int>("事業区分ID"); }
+                set { this["事業区分ID"] = value; }
+            }
+
+            public int ItemID {
+                get { return this.Get<int>("ItemID"); }
+                set { this["ItemID"] = value; }
+            }
+
+            public bool UsedSW {
+                get { return this.Get<bool>("UsedSW"); }
+                set { this["UsedSW"] = value; }
+            }
+        }
+
+        /// <summary>
+        /// MKamokuCFSettei
+        /// </summary>
+        [global::System.Serializable()]
+        public partial class MKamokuCFSetteiDataTable : global::WELSAVO.KouekiZaimu6.Data.DsTableBase<MKamokuCFSetteiRow> {
+
+            public MKamokuCFSetteiDataTable() : base("MKamokuCFSettei") {
+            }
+
+            protected MKamokuCFSetteiDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) {
+            }
+
+            protected override void InitClass() {
+                this.Col("ItemID", typeof(int), false);
+                this.Col("科目ID", typeof(string));
+                this.Col("入力ID", typeof(int));
+                this.Col("名称", typeof(string));
+                this.Col("科目表示用", typeof(string));
+                this.Col("大中小細", typeof(byte));
+                this.Col("資金収支", typeof(bool));
+                this.Col("DrCFItemID", typeof(int));
+                this.Col("CrCFItemID", typeof(int));
+                this.Key("ItemID");
+            }
+
+            public global::System.Data.DataColumn ItemIDColumn {
+                get { return this.Columns["ItemID"]; }
+            }
+
+            public global::System.Data.DataColumn 科目IDColumn {
+                get { return this.Columns["科目ID"]; }
+            }
+
+            public global::System.Data.DataColumn 入力IDColumn {
+                get { return this.Columns["入力ID"]; }
+            }
+
+            public global::System.Data.DataColumn 名称Column {
+                get { return this.Columns["名称"]; }
+            }
+
+            public global::System.Data.DataColumn 科目表示用Column {
+                get { return this.Columns["科目表示用"]; }
+            }
+
+            public global::System.Data.DataColumn 大中小細Column {
+                get { return this.Columns["大中小細"]; }
+            }
+
+            public global::System.Data.DataColumn 資金収支Column {
+                get { return this.Columns["資金収支"]; }
+            }
+
+            public global::System.Data.DataColumn DrCFItemIDColumn {
+                get { return this.Columns["DrCFItemID"]; }
+            }
+
+            public global::System.Data.DataColumn CrCFItemIDColumn {
+                get { return this.Columns["CrCFItemID"]; }
+            }
+
+            public MKamokuCFSetteiRow NewMKamokuCFSetteiRow() {
+                return ((MKamokuCFSetteiRow)(this.NewRow()));
+            }
+
+            public void AddMKamokuCFSetteiRow(MKamokuCFSetteiRow row) {
+                this.Rows.Add(row);
+            }
+
+            public void RemoveMKamokuCFSetteiRow(MKamokuCFSetteiRow row) {
+                this.Rows.Remove(row);
+            }
+
+            public MKamokuCFSetteiRow FindByItemID(int ItemID) {
+                return this.FindRow(ItemID);
+            }
+
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new MKamokuCFSetteiRow(builder);
+            }
+        }
+
+        /// <summary>
+        /// MKamokuCFSettei の行
+        /// </summary>
+        public partial class MKamokuCFSetteiRow : global::WELSAVO.KouekiZaimu6.Data.DsRowBase {
+
+            internal MKamokuCFSetteiRow(global::System.Data.DataRowBuilder rb) : base(rb) {
+            }
+
+            public int ItemID {
+                get { return this.Get<int>("ItemID"); }
+                set { this["ItemID"] = value; }
+            }
+
+            public string 科目ID {
+                get { return this.Get<string>("科目ID"); }
+                set { this["科目ID"] = value; }
+            }
+
+            public int 入力ID {
+                get { return this.Get<int>("入力ID"); }
+                set { this["入力ID"] = value; }
+            }
+
+            public string 名称 {
+                get { return this.Get<string>("名称"); }
+                set { this["名称"] = value; }
+            }
+
+            public string 科目表示用 {
+                get { return this.Get<string>("科目表示用"); }
+                set { this["科目表示用"] = value; }
+            }
+
+            public byte 大中小細 {
+                get { return this.Get<byte>("大中小細"); }
+                set { this["大中小細"] = value; }
+            }
+
+            public bool 資金収支 {
+                get { return this.Get<bool>("資金収支"); }
+                set { this["資金収支"] = value; }
+            }
+
+            public int DrCFItemID {
+                get { return this.Get<int>("DrCFItemID"); }
+                set { this["DrCFItemID"] = value; }
+            }
+
+            public int CrCFItemID {
+                get { return this.Get<int>("CrCFItemID"); }
+                set { this["CrCFItemID"] = value; }
+            }
+
+            public bool Is入力IDNull() {
+                return this.IsNull("入力ID");
+            }
+
+            public void Set入力IDNull() {
+                this.SetNull("入力ID");
+            }
+
+            public bool Is科目表示用Null() {
+                return this.IsNull("科目表示用");
+            }
+
+            public void Set科目表示用Null() {
+                this.SetNull("科目表示用");
+            }
+
+            public bool IsDrCFItemIDNull() {
+                return this.IsNull("DrCFItemID");
+            }
+
+            public void SetDrCFItemIDNull() {
+                this.SetNull("DrCFItemID");
+            }
+
+            public bool IsCrCFItemIDNull() {
+                return this.IsNull("CrCFItemID");
+            }
+
+            public void SetCrCFItemIDNull() {
+                this.SetNull("CrCFItemID");
+            }
+        }
+
+        /// <summary>
+        /// usp_KamokuInputSelect
+        /// </summary>
+        [global::System.Serializable()]
+        public partial class usp_KamokuInputSelectDataTable : global::WELSAVO.KouekiZaimu6.Data.DsTableBase<usp_KamokuInputSelectRow> {
+
+            public usp_KamokuInputSelectDataTable() : base("usp_KamokuInputSelect") {
+            }
+
+            protected usp_KamokuInputSelectDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) {
+            }
+
+            protected override void InitClass() {
+                this.Col("SegID", typeof(int));
+                this.Col("ItemID", typeof(int));
+                this.Col("資負正収支", typeof(byte));
+                this.Col("科目ID", typeof(string));
+                this.Col("入力ID", typeof(int));
+                this.Col("大中小細", typeof(byte));
+                this.Col("名称", typeof(string));
+                this.Col("略称", typeof(string));
+                this.Col("科目表示用", typeof(string));
+                this.Col("CalcUpItemID", typeof(int));
+                this.Col("資金", typeof(bool));
+                this.Col("総勘定", typeof(bool));
+                this.Col("資金収支", typeof(bool));
+                this.Col("科目性質ID", typeof(byte));
+                this.Col("借一括", typeof(int));
+                this.Col("借簡易", typeof(int));
+                this.Col("借個別", typeof(int));
+                this.Col("貸一括", typeof(int));
+                this.Col("貸簡易", typeof(int));
+                this.Col("貸個別", typeof(int));
+                this.Col("補助FLG", typeof(bool));
+                this.Col("DrCFItemID", typeof(int));
+                this.Col("CrCFItemID", typeof(int));
+            }
+
+            public global::System.Data.DataColumn SegIDColumn {
+                get { return this.Columns["SegID"]; }
+            }
+
+            public global::System.Data.DataColumn ItemIDColumn {
+                get { return this.Columns["ItemID"]; }
+            }
+
+            public global::System.Data.DataColumn 資負正収支Column {
+                get { return this.Columns["資負正収支"]; }
+            }
+
+            public global::System.Data.DataColumn 科目IDColumn {
+                get { return this.Columns["科目ID"]; }
+            }
+
+            public global::System.Data.DataColumn 入力IDColumn {
+                get { return this.Columns["入力ID"]; }
+            }
+
+            public global::System.Data.DataColumn 大中小細Column {
+                get { return this.Columns["大中小細"]; }
+            }
+
+            public global::System.Data.DataColumn 名称Column {
+                get { return this.Columns["名称"]; }
+            }
+
+            public global::System.Data.DataColumn 略称Column {
+                get { return this.Columns["略称"]; }
+            }
+
+            public global::System.Data.DataColumn 科目表示用Column {
+                get { return this.Columns["科目表示用"]; }
+            }
+
+            public global::System.Data.DataColumn CalcUpItemIDColumn {
+                get { return this.Columns["CalcUpItemID"]; }
+            }
+
+            public global::System.Data.DataColumn 資金Column {
+                get { return this.Columns["資金"]; }
+            }
+
+            public global::System.Data.DataColumn 総勘定Column {
+                get { return this.Columns["総勘定"]; }
+            }
+
+            public global::System.Data.DataColumn 資金収支Column {
+                get { return this.Columns["資金収支"]; }
+            }
+
+            public global::System.Data.DataColumn 科目性質IDColumn {
+                get { return this.Columns["科目性質ID"]; }
+            }
+
+            public global::System.Data.DataColumn 借一括Column {
+                get { return this.Columns["借一括"]; }
+            }
+
+            public global::System.Data.DataColumn 借簡易Column {
+                get { return this.Columns["借簡易"]; }
+            }
+
+            public global::System.Data.DataColumn 借個別Column {
+                get { return this.Columns["借個別"]; }
+            }
+
+            public global::System.Data.DataColumn 貸一括Column {
+                get { return this.Columns["貸一括"]; }
+            }
+
+            public global::System.Data.DataColumn 貸簡易Column {
+                get { return this.Columns["貸簡易"]; }
+            }
+
+            public global::System.Data.DataColumn 貸個別Column {
+                get { return this.Columns["貸個別"]; }
+            }
+
+            public global::System.Data.DataColumn 補助FLGColumn {
+                get { return this.Columns["補助FLG"]; }
+            }
+
+            public global::System.Data.DataColumn DrCFItemIDColumn {
+                get { return this.Columns["DrCFItemID"]; }
+            }
+
+            public global::System.Data.DataColumn CrCFItemIDColumn {
+                get { return this.Columns["CrCFItemID"]; }
+            }
+
+            public usp_KamokuInputSelectRow Newusp_KamokuInputSelectRow() {
+                return ((usp_KamokuInputSelectRow)(this.NewRow()));
+            }
+
+            public void Addusp_KamokuInputSelectRow(usp_KamokuInputSelectRow row) {
+                this.Rows.Add(row);
+            }
+
+            public void Removeusp_KamokuInputSelectRow(usp_KamokuInputSelectRow row) {
+                this.Rows.Remove(row);
+            }
+
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new usp_KamokuInputSelectRow(builder);
+            }
+        }
+
+        /// <summary>
+        /// usp_KamokuInputSelect の行
+        /// </summary>
+        public partial class usp_KamokuInputSelectRow : global::WELSAVO.KouekiZaimu6.Data.DsRowBase {
+
+            internal usp_KamokuInputSelectRow(global::System.Data.DataRowBuilder rb) : base(rb) {
+            }
+
+            public int SegID {
+                get { return this.Get<int>("SegID"); }
+                set { this["SegID"] = value; }
+            }
+
+            public int ItemID {
+                get { return this.Get<int>("ItemID"); }
+                set { this["ItemID"] = value; }
+            }
+
+            public byte 資負正収支 {
+                get { return this.Get<byte>("資負正収支"); }
+                set { this["資負正収支"] = value; }
+            }
+
+            public string 科目ID {
+                get { return this.Get<string>("科目ID"); }
+                set { this["科目ID"] = value; }
+            }
+
+            public int 入力ID {
+                get { return this.Get<int>("入力ID"); }
+                set { this["入力ID"] = value; }
+            }
+
+            public byte 大中小細 {
+                get { return this.Get<byte>("大中小細"); }
+                set { this["大中小細"] = value; }
+            }
+
+            public string 名称 {
+                get { return this.Get<string>("名称"); }
+                set { this["名称"] = value; }
+            }
+
+            public string 略称 {
+                get { return this.Get<string>("略称"); }
+                set { this["略称"] = value; }
+            }
+
+            public string 科目表示用 {
+                get { return this.Get<string>("科目表示用"); }
+                set { this["科目表示用"] = value; }
+            }
+
+            public int CalcUpItemID {
+                get { return this.Get<int>("CalcUpItemID"); }
+                set { this["CalcUpItemID"] = value; }
+            }
+
+            public bool 資金 {
+                get { return this.Get<bool>("資金"); }
+                set { this["資金"] = value; }
+            }
+
+            public bool 総勘定 {
+                get { return this.Get<bool>("総勘定"); }
+                set { this["総勘定"] = value; }
+            }
+
+            public bool 資金収支 {
+                get { return this.Get<bool>("資金収支"); }
+                set { this["資金収支"] = value; }
+            }
+
+            public byte 科目性質ID {
+                get { return this.Get<byte>("科目性質ID"); }
+                set { this["科目性質ID"] = value; }
+            }
+
+            public int 借一括 {
+                get { return this.Get<int>("借一括"); }
+                set { this["借一括"] = value; }
+            }
+
+            public int 借簡易 {
+                get { return this.Get<int>("借簡易"); }
+                set { this["借簡易"] = value; }
+            }
+
+            public int 借個別 {
+                get { return this.Get<int>("借個別"); }
+                set { this["借個別"] = value; }
+            }
+
+            public int 貸一括 {
+                get { return this.Get<int>("貸一括"); }
+                set { this["貸一括"] = value; }
+            }
+
+            public int 貸簡易 {
+                get { return this.Get<int>("貸簡易"); }
+                set { this["貸簡易"] = value; }
+            }
+
+            public int 貸個別 {
+                get { return this.Get<int>("貸個別"); }
+                set { this["貸個別"] = value; }
+            }
+
+            public bool 補助FLG {
+                get { return this.Get<bool>("補助FLG"); }
+                set { this["補助FLG"] = value; }
+            }
+
+            public int DrCFItemID {
+                get { return this.Get<int>("DrCFItemID"); }
+                set { this["DrCFItemID"] = value; }
+            }
+
+            public int CrCFItemID {
+                get { return this.Get<int>("CrCFItemID"); }
+                set { this["CrCFItemID"] = value; }
+            }
+
+            public bool IsSegIDNull() {
+                return this.IsNull("SegID");
+            }
+
+            public void SetSegIDNull() {
+                this.SetNull("SegID");
+            }
+
+            public bool Is入力IDNull() {
+                return this.IsNull("入力ID");
+            }
+
+            public void Set入力IDNull() {
+                this.SetNull("入力ID");
+            }
+
+            public bool IsDrCFItemIDNull() {
+                return this.IsNull("DrCFItemID");
+            }
+
+            public void SetDrCFItemIDNull() {
+                this.SetNull("DrCFItemID");
+            }
+
+            public bool IsCrCFItemIDNull() {
+                return this.IsNull("CrCFItemID");
+            }
+
+            public void SetCrCFItemIDNull() {
+                this.SetNull("CrCFItemID");
+            }
+        }
+    }
+}

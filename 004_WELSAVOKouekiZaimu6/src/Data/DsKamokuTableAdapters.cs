@@ -1,0 +1,187 @@
+namespace WELSAVO.KouekiZaimu6.Data.DsKamokuTableAdapters {
+
+    /// <summary>
+    /// M科目 の読み書き
+    /// </summary>
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    public partial class M科目TableAdapter : global::WELSAVO.KouekiZaimu6.Data.DsTableAdapterBase {
+
+        public M科目TableAdapter() : base("M科目",
+                @"SELECT * FROM M科目 ORDER BY Year, 科目ID",
+                @"SELECT * FROM M科目 WHERE Year = @Year ORDER BY 科目ID",
+                @"SELECT * FROM M科目 WHERE Year = @Year AND 大中小細 = 1 ORDER BY 科目ID") {
+        }
+
+        public virtual int Fill(DsKamoku.M科目DataTable dataTable) {
+            return this.FillBy(0, dataTable);
+        }
+
+        public virtual int FillByYear(DsKamoku.M科目DataTable dataTable, short Year) {
+            return this.FillBy(1, dataTable, Year);
+        }
+
+        public virtual int FillByTopAccount(DsKamoku.M科目DataTable dataTable, short Year) {
+            return this.FillBy(2, dataTable, Year);
+        }
+    }
+
+    /// <summary>
+    /// M補助 の読み書き
+    /// </summary>
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    public partial class M補助TableAdapter : global::WELSAVO.KouekiZaimu6.Data.DsTableAdapterBase {
+
+        public M補助TableAdapter() : base("M補助",
+                @"SELECT M補助.* FROM M補助 INNER JOIN M科目 ON M科目.ItemID = M補助.ItemID WHERE M科目.Year = @Year ORDER BY M補助.ItemID, M補助.HojyoCD",
+                @"SELECT * FROM M補助 WHERE ItemID = @ItemID ORDER BY HojyoCD") {
+        }
+
+        public virtual int FillByYear(DsKamoku.M補助DataTable dataTable, short Year) {
+            return this.FillBy(0, dataTable, Year);
+        }
+
+        public virtual int FillByItemID(DsKamoku.M補助DataTable dataTable, int ItemID) {
+            return this.FillBy(1, dataTable, ItemID);
+        }
+    }
+
+    /// <summary>
+    /// M事業区分別科目 の読み書き
+    /// </summary>
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    public partial class M事業区分別科目TableAdapter : global::WELSAVO.KouekiZaimu6.Data.DsTableAdapterBase {
+
+        public M事業区分別科目TableAdapter() : base("M事業区分別科目",
+                @"SELECT M事業区分別科目.* FROM M事業区分別科目 INNER JOIN M科目 ON M科目.ItemID = M事業区分別科目.ItemID WHERE M科目.Year = @Year",
+                @"DELETE FROM M事業区分別科目 WHERE 事業区分ID = @SegID") {
+        }
+
+        protected override void InitAdapter(global::System.Data.SqlClient.SqlDataAdapter adapter) {
+            adapter.InsertCommand = this.SourceCommand(@"INSERT INTO M事業区分別科目 (事業区分ID, ItemID, UsedSW) VALUES (@事業区分ID, @ItemID, @UsedSW)");
+            adapter.UpdateCommand = this.SourceCommand(@"UPDATE M事業区分別科目 SET 事業区分ID = @事業区分ID, ItemID = @ItemID, UsedSW = @UsedSW WHERE 事業区分ID = @Original_事業区分ID AND ItemID = @Original_ItemID");
+            adapter.DeleteCommand = this.SourceCommand(@"DELETE FROM M事業区分別科目 WHERE 事業区分ID = @Original_事業区分ID AND ItemID = @Original_ItemID");
+        }
+
+        public virtual int Fill(DsKamoku.M事業区分別科目DataTable dataTable, short Year) {
+            return this.FillBy(0, dataTable, Year);
+        }
+
+        public virtual int DeleteBySegID(int SegID) {
+            return this.NonQuery(1, SegID);
+        }
+    }
+
+    /// <summary>
+    /// MKamokuCFSettei の読み書き
+    /// </summary>
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    public partial class MKamokuCFSetteiTableAdapter : global::WELSAVO.KouekiZaimu6.Data.DsTableAdapterBase {
+
+        public MKamokuCFSetteiTableAdapter() : base("MKamokuCFSettei",
+                @"SELECT ItemID, 科目ID, 入力ID, 名称, 科目表示用, 大中小細, 資金収支, DrCFItemID, CrCFItemID FROM M科目 WHERE Year = @Year ORDER BY 科目ID") {
+        }
+
+        protected override void InitAdapter(global::System.Data.SqlClient.SqlDataAdapter adapter) {
+            adapter.UpdateCommand = this.SourceCommand(@"UPDATE M科目 SET DrCFItemID = @DrCFItemID, CrCFItemID = @CrCFItemID WHERE ItemID = @Original_ItemID");
+        }
+
+        public virtual int Fill(DsKamoku.MKamokuCFSetteiDataTable dataTable, short Year) {
+            return this.FillBy(0, dataTable, Year);
+        }
+    }
+
+    /// <summary>
+    /// usp_KamokuInputSelect の読み書き
+    /// </summary>
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    public partial class usp_KamokuInputSelectTableAdapter : global::WELSAVO.KouekiZaimu6.Data.DsTableAdapterBase {
+
+        public usp_KamokuInputSelectTableAdapter() : base("usp_KamokuInputSelect",
+                @"SELECT DISTINCT M事業区分別科目.事業区分ID AS SegID, M科目.ItemID, 資負正収支, M科目.科目ID, 入力ID, 大中小細, 名称, 略称, 科目表示用, CalcUpItemID, 資金, 総勘定, 資金収支, 科目性質ID, 借一括, 借簡易, 借個別, 貸一括, 貸簡易, 貸個別, 補助FLG, CASE WHEN DrCFItemID IS NULL AND 資金収支 = 1 THEN M科目.ItemID ELSE DrCFItemID END AS DrCFItemID, CASE WHEN CrCFItemID IS NULL AND 資金収支 = 1 THEN M科目.ItemID ELSE CrCFItemID END AS CrCFItemID FROM M科目 INNER JOIN M事業区分別科目 ON M事業区分別科目.ItemID = M科目.ItemID WHERE M科目.DspOff = 0 AND M科目.[Year] = @Year AND M事業区分別科目.UsedSW = 1 ORDER BY 入力ID",
+                @"SELECT DISTINCT M事業区分.GroupID AS SegID, M科目.ItemID, 資負正収支, M科目.科目ID, 入力ID, 大中小細, 名称, 略称, 科目表示用, CalcUpItemID, 資金, 総勘定, 資金収支, 科目性質ID, 借一括, 借簡易, 借個別, 貸一括, 貸簡易, 貸個別, 補助FLG, CASE WHEN DrCFItemID IS NULL AND 資金収支 = 1 THEN M科目.ItemID ELSE DrCFItemID END AS DrCFItemID, CASE WHEN CrCFItemID IS NULL AND 資金収支 = 1 THEN M科目.ItemID ELSE CrCFItemID END AS CrCFItemID FROM M科目 INNER JOIN M事業区分別科目 ON M事業区分別科目.ItemID = M科目.ItemID INNER JOIN M事業区分 ON M事業区分.ID = M事業区分別科目.事業区分ID WHERE M科目.DspOff = 0 AND M科目.[Year] = @Year AND M事業区分別科目.UsedSW = 1 ORDER BY 入力ID",
+                @"SELECT DISTINCT M事業区分.会計区分ID AS SegID, M科目.ItemID, 資負正収支, M科目.科目ID, 入力ID, 大中小細, 名称, 略称, 科目表示用, CalcUpItemID, 資金, 総勘定, 資金収支, 科目性質ID, 借一括, 借簡易, 借個別, 貸一括, 貸簡易, 貸個別, 補助FLG, CASE WHEN DrCFItemID IS NULL AND 資金収支 = 1 THEN M科目.ItemID ELSE DrCFItemID END AS DrCFItemID, CASE WHEN CrCFItemID IS NULL AND 資金収支 = 1 THEN M科目.ItemID ELSE CrCFItemID END AS CrCFItemID FROM M科目 INNER JOIN M事業区分別科目 ON M事業区分別科目.ItemID = M科目.ItemID INNER JOIN M事業区分 ON M事業区分.ID = M事業区分別科目.事業区分ID WHERE M科目.DspOff = 0 AND M科目.[Year] = @Year AND M事業区分別科目.UsedSW = 1 ORDER BY 入力ID",
+                @"SELECT DISTINCT M事業区分.Seg16YearID AS SegID, M科目.ItemID, 資負正収支, M科目.科目ID, 入力ID, 大中小細, 名称, 略称, 科目表示用, CalcUpItemID, 資金, 総勘定, 資金収支, 科目性質ID, 借一括, 借簡易, 借個別, 貸一括, 貸簡易, 貸個別, 補助FLG, CASE WHEN DrCFItemID IS NULL AND 資金収支 = 1 THEN M科目.ItemID ELSE DrCFItemID END AS DrCFItemID, CASE WHEN CrCFItemID IS NULL AND 資金収支 = 1 THEN M科目.ItemID ELSE CrCFItemID END AS CrCFItemID FROM M科目 INNER JOIN M事業区分別科目 ON M事業区分別科目.ItemID = M科目.ItemID INNER JOIN M事業区分 ON M事業区分.ID = M事業区分別科目.事業区分ID WHERE M科目.DspOff = 0 AND M科目.[Year] = @Year AND M事業区分別科目.UsedSW = 1 ORDER BY 入力ID",
+                @"SELECT DISTINCT M事業区分別科目.事業区分ID AS SegID, M科目.ItemID, 資負正収支, M科目.科目ID, 入力ID, 大中小細, 名称, 略称, 科目表示用, CalcUpItemID, 資金, 総勘定, 資金収支, 科目性質ID, 借一括, 借簡易, 借個別, 貸一括, 貸簡易, 貸個別, 補助FLG, CASE WHEN DrCFItemID IS NULL AND 資金収支 = 1 THEN M科目.ItemID ELSE DrCFItemID END AS DrCFItemID, CASE WHEN CrCFItemID IS NULL AND 資金収支 = 1 THEN M科目.ItemID ELSE CrCFItemID END AS CrCFItemID FROM M科目 INNER JOIN M事業区分別科目 ON M事業区分別科目.ItemID = M科目.ItemID WHERE M科目.DspOff = 0 AND M科目.[Year] = @Year AND M事業区分別科目.UsedSW = 1 AND M科目.総勘定 = 1 ORDER BY 入力ID",
+                @"SELECT DISTINCT M事業区分.GroupID AS SegID, M科目.ItemID, 資負正収支, M科目.科目ID, 入力ID, 大中小細, 名称, 略称, 科目表示用, CalcUpItemID, 資金, 総勘定, 資金収支, 科目性質ID, 借一括, 借簡易, 借個別, 貸一括, 貸簡易, 貸個別, 補助FLG, CASE WHEN DrCFItemID IS NULL AND 資金収支 = 1 THEN M科目.ItemID ELSE DrCFItemID END AS DrCFItemID, CASE WHEN CrCFItemID IS NULL AND 資金収支 = 1 THEN M科目.ItemID ELSE CrCFItemID END AS CrCFItemID FROM M科目 INNER JOIN M事業区分別科目 ON M事業区分別科目.ItemID = M科目.ItemID INNER JOIN M事業区分 ON M事業区分.ID = M事業区分別科目.事業区分ID WHERE M科目.DspOff = 0 AND M科目.[Year] = @Year AND M事業区分別科目.UsedSW = 1 AND M科目.総勘定 = 1 ORDER BY 入力ID",
+                @"SELECT DISTINCT M事業区分.会計区分ID AS SegID, M科目.ItemID, 資負正収支, M科目.科目ID, 入力ID, 大中小細, 名称, 略称, 科目表示用, CalcUpItemID, 資金, 総勘定, 資金収支, 科目性質ID, 借一括, 借簡易, 借個別, 貸一括, 貸簡易, 貸個別, 補助FLG, CASE WHEN DrCFItemID IS NULL AND 資金収支 = 1 THEN M科目.ItemID ELSE DrCFItemID END AS DrCFItemID, CASE WHEN CrCFItemID IS NULL AND 資金収支 = 1 THEN M科目.ItemID ELSE CrCFItemID END AS CrCFItemID FROM M科目 INNER JOIN M事業区分別科目 ON M事業区分別科目.ItemID = M科目.ItemID INNER JOIN M事業区分 ON M事業区分.ID = M事業区分別科目.事業区分ID WHERE M科目.DspOff = 0 AND M科目.[Year] = @Year AND M事業区分別科目.UsedSW = 1 AND M科目.総勘定 = 1 ORDER BY 入力ID",
+                @"SELECT DISTINCT M事業区分.Seg16YearID AS SegID, M科目.ItemID, 資負正収支, M科目.科目ID, 入力ID, 大中小細, 名称, 略称, 科目表示用, CalcUpItemID, 資金, 総勘定, 資金収支, 科目性質ID, 借一括, 借簡易, 借個別, 貸一括, 貸簡易, 貸個別, 補助FLG, CASE WHEN DrCFItemID IS NULL AND 資金収支 = 1 THEN M科目.ItemID ELSE DrCFItemID END AS DrCFItemID, CASE WHEN CrCFItemID IS NULL AND 資金収支 = 1 THEN M科目.ItemID ELSE CrCFItemID END AS CrCFItemID FROM M科目 INNER JOIN M事業区分別科目 ON M事業区分別科目.ItemID = M科目.ItemID INNER JOIN M事業区分 ON M事業区分.ID = M事業区分別科目.事業区分ID WHERE M科目.DspOff = 0 AND M科目.[Year] = @Year AND M事業区分別科目.UsedSW = 1 AND M科目.総勘定 = 1 ORDER BY 入力ID",
+                @"SELECT DISTINCT M事業区分別科目.事業区分ID AS SegID, M科目.ItemID, 資負正収支, M科目.科目ID, 入力ID, 大中小細, 名称, 略称, 科目表示用, CalcUpItemID, 資金, 総勘定, 資金収支, 科目性質ID, 借一括, 借簡易, 借個別, 貸一括, 貸簡易, 貸個別, 補助FLG, CASE WHEN DrCFItemID IS NULL AND 資金収支 = 1 THEN M科目.ItemID ELSE DrCFItemID END AS DrCFItemID, CASE WHEN CrCFItemID IS NULL AND 資金収支 = 1 THEN M科目.ItemID ELSE CrCFItemID END AS CrCFItemID FROM M科目 INNER JOIN M事業区分別科目 ON M事業区分別科目.ItemID = M科目.ItemID WHERE M科目.DspOff = 0 AND M科目.[Year] = @Year AND M事業区分別科目.UsedSW = 1 AND M科目.資金収支 = 1 ORDER BY 入力ID",
+                @"SELECT DISTINCT M事業区分.GroupID AS SegID, M科目.ItemID, 資負正収支, M科目.科目ID, 入力ID, 大中小細, 名称, 略称, 科目表示用, CalcUpItemID, 資金, 総勘定, 資金収支, 科目性質ID, 借一括, 借簡易, 借個別, 貸一括, 貸簡易, 貸個別, 補助FLG, CASE WHEN DrCFItemID IS NULL AND 資金収支 = 1 THEN M科目.ItemID ELSE DrCFItemID END AS DrCFItemID, CASE WHEN CrCFItemID IS NULL AND 資金収支 = 1 THEN M科目.ItemID ELSE CrCFItemID END AS CrCFItemID FROM M科目 INNER JOIN M事業区分別科目 ON M事業区分別科目.ItemID = M科目.ItemID INNER JOIN M事業区分 ON M事業区分.ID = M事業区分別科目.事業区分ID WHERE M科目.DspOff = 0 AND M科目.[Year] = @Year AND M事業区分別科目.UsedSW = 1 AND M科目.資金収支 = 1 ORDER BY 入力ID",
+                @"SELECT DISTINCT M事業区分.会計区分ID AS SegID, M科目.ItemID, 資負正収支, M科目.科目ID, 入力ID, 大中小細, 名称, 略称, 科目表示用, CalcUpItemID, 資金, 総勘定, 資金収支, 科目性質ID, 借一括, 借簡易, 借個別, 貸一括, 貸簡易, 貸個別, 補助FLG, CASE WHEN DrCFItemID IS NULL AND 資金収支 = 1 THEN M科目.ItemID ELSE DrCFItemID END AS DrCFItemID, CASE WHEN CrCFItemID IS NULL AND 資金収支 = 1 THEN M科目.ItemID ELSE CrCFItemID END AS CrCFItemID FROM M科目 INNER JOIN M事業区分別科目 ON M事業区分別科目.ItemID = M科目.ItemID INNER JOIN M事業区分 ON M事業区分.ID = M事業区分別科目.事業区分ID WHERE M科目.DspOff = 0 AND M科目.[Year] = @Year AND M事業区分別科目.UsedSW = 1 AND M科目.資金収支 = 1 ORDER BY 入力ID",
+                @"SELECT DISTINCT M事業区分.Seg16YearID AS SegID, M科目.ItemID, 資負正収支, M科目.科目ID, 入力ID, 大中小細, 名称, 略称, 科目表示用, CalcUpItemID, 資金, 総勘定, 資金収支, 科目性質ID, 借一括, 借簡易, 借個別, 貸一括, 貸簡易, 貸個別, 補助FLG, CASE WHEN DrCFItemID IS NULL AND 資金収支 = 1 THEN M科目.ItemID ELSE DrCFItemID END AS DrCFItemID, CASE WHEN CrCFItemID IS NULL AND 資金収支 = 1 THEN M科目.ItemID ELSE CrCFItemID END AS CrCFItemID FROM M科目 INNER JOIN M事業区分別科目 ON M事業区分別科目.ItemID = M科目.ItemID INNER JOIN M事業区分 ON M事業区分.ID = M事業区分別科目.事業区分ID WHERE M科目.DspOff = 0 AND M科目.[Year] = @Year AND M事業区分別科目.UsedSW = 1 AND M科目.資金収支 = 1 ORDER BY 入力ID",
+                @"usp_KamokuInputSelectByKamokuFirstChar @Year @valList:strValueList",
+                @"usp_KamokuInputSelectByKamokuFirstChar_Group @Year @valList:strValueList",
+                @"usp_KamokuInputSelectByKamokuFirstChar_Seg @Year @valList:strValueList",
+                @"usp_KamokuInputSelectByKamokuFirstChar_Seg16Year @Year @valList:strValueList") {
+        }
+
+        public virtual int Fill(DsKamoku.usp_KamokuInputSelectDataTable dataTable, short Year) {
+            return this.FillBy(0, dataTable, Year);
+        }
+
+        public virtual int FillByGroup(DsKamoku.usp_KamokuInputSelectDataTable dataTable, short Year) {
+            return this.FillBy(1, dataTable, Year);
+        }
+
+        public virtual int FillBySeg(DsKamoku.usp_KamokuInputSelectDataTable dataTable, short Year) {
+            return this.FillBy(2, dataTable, Year);
+        }
+
+        public virtual int FillBySeg16Year(DsKamoku.usp_KamokuInputSelectDataTable dataTable, short Year) {
+            return this.FillBy(3, dataTable, Year);
+        }
+
+        public virtual int FillByAKaikei(DsKamoku.usp_KamokuInputSelectDataTable dataTable, short Year) {
+            return this.FillBy(4, dataTable, Year);
+        }
+
+        public virtual int FillByAKaikeiGroup(DsKamoku.usp_KamokuInputSelectDataTable dataTable, short Year) {
+            return this.FillBy(5, dataTable, Year);
+        }
+
+        public virtual int FillByAKaikeiSeg(DsKamoku.usp_KamokuInputSelectDataTable dataTable, short Year) {
+            return this.FillBy(6, dataTable, Year);
+        }
+
+        public virtual int FillByAKaikeiSeg16Year(DsKamoku.usp_KamokuInputSelectDataTable dataTable, short Year) {
+            return this.FillBy(7, dataTable, Year);
+        }
+
+        public virtual int FillByBKaikei(DsKamoku.usp_KamokuInputSelectDataTable dataTable, short Year) {
+            return this.FillBy(8, dataTable, Year);
+        }
+
+        public virtual int FillByBKaikeiGroup(DsKamoku.usp_KamokuInputSelectDataTable dataTable, short Year) {
+            return this.FillBy(9, dataTable, Year);
+        }
+
+        public virtual int FillByBKaikeiSeg(DsKamoku.usp_KamokuInputSelectDataTable dataTable, short Year) {
+            return this.FillBy(10, dataTable, Year);
+        }
+
+        public virtual int FillByBKaikeiSeg16Year(DsKamoku.usp_KamokuInputSelectDataTable dataTable, short Year) {
+            return this.FillBy(11, dataTable, Year);
+        }
+
+        public virtual int FillByKamokuFirstChar(DsKamoku.usp_KamokuInputSelectDataTable dataTable, short Year, global::System.Data.DataTable valList) {
+            return this.FillBy(12, dataTable, Year, valList);
+        }
+
+        public virtual int FillByKamokuFirstCharGroup(DsKamoku.usp_KamokuInputSelectDataTable dataTable, short Year, global::System.Data.DataTable valList) {
+            return this.FillBy(13, dataTable, Year, valList);
+        }
+
+        public virtual int FillByKamokuFirstCharSeg(DsKamoku.usp_KamokuInputSelectDataTable dataTable, short Year, global::System.Data.DataTable valList) {
+            return this.FillBy(14, dataTable, Year, valList);
+        }
+
+        public virtual int FillByKamokuFirstCharSeg16Year(DsKamoku.usp_KamokuInputSelectDataTable dataTable, short Year, global::System.Data.DataTable valList) {
+            return this.FillBy(15, dataTable, Year, valList);
+        }
+    }
+}

@@ -1,0 +1,718 @@
+namespace WELSAVO.KouekiZaimu6.Data {
+
+    /// <summary>
+    /// 会計区分・事業区分のデータセット
+    /// </summary>
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    public partial class DsSeg : global::System.Data.DataSet {
+
+        public DsSeg() {
+            this.DataSetName = "DsSeg";
+            this.Tables.Add(new M会計区分DataTable());
+            this.Tables.Add(new M事業グループDataTable());
+            this.Tables.Add(new MSeg16YearDataTable());
+            this.Tables.Add(new QMasSubSegDspDataTable());
+            this.Tables.Add(new Q会計区分join事業グループDataTable());
+        }
+
+        protected DsSeg(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) {
+        }
+
+        public M会計区分DataTable M会計区分 {
+            get { return ((M会計区分DataTable)(this.Tables["M会計区分"])); }
+        }
+
+        public M事業グループDataTable M事業グループ {
+            get { return ((M事業グループDataTable)(this.Tables["M事業グループ"])); }
+        }
+
+        public MSeg16YearDataTable MSeg16Year {
+            get { return ((MSeg16YearDataTable)(this.Tables["MSeg16Year"])); }
+        }
+
+        public QMasSubSegDspDataTable QMasSubSegDsp {
+            get { return ((QMasSubSegDspDataTable)(this.Tables["QMasSubSegDsp"])); }
+        }
+
+        public Q会計区分join事業グループDataTable Q会計区分join事業グループ {
+            get { return ((Q会計区分join事業グループDataTable)(this.Tables["Q会計区分join事業グループ"])); }
+        }
+
+        /// <summary>
+        /// M会計区分
+        /// </summary>
+        [global::System.Serializable()]
+        public partial class M会計区分DataTable : global::WELSAVO.KouekiZaimu6.Data.DsTableBase<M会計区分Row> {
+
+            public M会計区分DataTable() : base("M会計区分") {
+            }
+
+            protected M会計区分DataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) {
+            }
+
+            protected override void InitClass() {
+                this.Col("ID", typeof(int), false);
+                this.Col("DspID", typeof(int));
+                this.Col("名称", typeof(string));
+                this.Col("略称", typeof(string));
+                this.Col("Sort", typeof(int));
+                this.Col("修正中", typeof(bool));
+                this.Key("ID");
+            }
+
+            public global::System.Data.DataColumn IDColumn {
+                get { return this.Columns["ID"]; }
+            }
+
+            public global::System.Data.DataColumn DspIDColumn {
+                get { return this.Columns["DspID"]; }
+            }
+
+            public global::System.Data.DataColumn 名称Column {
+                get { return this.Columns["名称"]; }
+            }
+
+            public global::System.Data.DataColumn 略称Column {
+                get { return this.Columns["略称"]; }
+            }
+
+            public global::System.Data.DataColumn SortColumn {
+                get { return this.Columns["Sort"]; }
+            }
+
+            public global::System.Data.DataColumn 修正中Column {
+                get { return this.Columns["修正中"]; }
+            }
+
+            public M会計区分Row NewM会計区分Row() {
+                return ((M会計区分Row)(this.NewRow()));
+            }
+
+            public void AddM会計区分Row(M会計区分Row row) {
+                this.Rows.Add(row);
+            }
+
+            public void RemoveM会計区分Row(M会計区分Row row) {
+                this.Rows.Remove(row);
+            }
+
+            public M会計区分Row FindByID(int ID) {
+                return this.FindRow(ID);
+            }
+
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new M会計区分Row(builder);
+            }
+        }
+
+        /// <summary>
+        /// M会計区分 の行
+        /// </summary>
+        public partial class M会計区分Row : global::WELSAVO.KouekiZaimu6.Data.DsRowBase {
+
+            internal M会計区分Row(global::System.Data.DataRowBuilder rb) : base(rb) {
+            }
+
+            public int ID {
+                get { return this.Get<int>("ID"); }
+                set { this["ID"] = value; }
+            }
+
+            public int DspID {
+                get { return this.Get<int>("DspID"); }
+                set { this["DspID"] = value; }
+            }
+
+            public string 名称 {
+                get { return this.Get<string>("名称"); }
+                set { this["名称"] = value; }
+            }
+
+            public string 略称 {
+                get { return this.Get<string>("略称"); }
+                set { this["略称"] = value; }
+            }
+
+            public int Sort {
+                get { return this.Get<int>("Sort"); }
+                set { this["Sort"] = value; }
+            }
+
+            public bool 修正中 {
+                get { return this.Get<bool>("修正中"); }
+                set { this["修正中"] = value; }
+            }
+        }
+
+        /// <summary>
+        /// M事業グループ
+        /// </summary>
+        [global::System.Serializable()]
+        public partial class M事業グループDataTable : global::WELSAVO.KouekiZaimu6.Data.DsTableBase<M事業グループRow> {
+
+            public M事業グループDataTable() : base("M事業グループ") {
+            }
+
+            protected M事業グループDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) {
+            }
+
+            protected override void InitClass() {
+                this.Col("ID", typeof(int), false);
+                this.Col("DspID", typeof(int));
+                this.Col("名称", typeof(string));
+                this.Col("略称", typeof(string));
+                this.Col("Sort", typeof(int));
+                this.Col("Del", typeof(bool));
+                this.Col("修正中", typeof(bool));
+                this.Key("ID");
+            }
+
+            public global::System.Data.DataColumn IDColumn {
+                get { return this.Columns["ID"]; }
+            }
+
+            public global::System.Data.DataColumn DspIDColumn {
+                get { return this.Columns["DspID"]; }
+            }
+
+            public global::System.Data.DataColumn 名称Column {
+                get { return this.Columns["名称"]; }
+            }
+
+            public global::System.Data.DataColumn 略称Column {
+                get { return this.Columns["略称"]; }
+            }
+
+            public global::System.Data.DataColumn SortColumn {
+                get { return this.Columns["Sort"]; }
+            }
+
+            public global::System.Data.DataColumn DelColumn {
+                get { return this.Columns["Del"]; }
+            }
+
+            public global::System.Data.DataColumn 修正中Column {
+                get { return this.Columns["修正中"]; }
+            }
+
+            public M事業グループRow NewM事業グループRow() {
+                return ((M事業グループRow)(this.NewRow()));
+            }
+
+            public void AddM事業グループRow(M事業グループRow row) {
+                this.Rows.Add(row);
+            }
+
+            public void RemoveM事業グループRow(M事業グループRow row) {
+                this.Rows.Remove(row);
+            }
+
+            public M事業グループRow FindByID(int ID) {
+                return this.FindRow(ID);
+            }
+
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new M事業グループRow(builder);
+            }
+        }
+
+        /// <summary>
+        /// M事業グループ の行
+        /// </summary>
+        public partial class M事業グループRow : global::WELSAVO.KouekiZaimu6.Data.DsRowBase {
+
+            internal M事業グループRow(global::System.Data.DataRowBuilder rb) : base(rb) {
+            }
+
+            public int ID {
+                get { return this.Get<int>("ID"); }
+                set { this["ID"] = value; }
+            }
+
+            public int DspID {
+                get { return this.Get<int>("DspID"); }
+                set { this["DspID"] = value; }
+            }
+
+            public string 名称 {
+                get { return this.Get<string>("名称"); }
+                set { this["名称"] = value; }
+            }
+
+            public string 略称 {
+                get { return this.Get<string>("略称"); }
+                set { this["略称"] = value; }
+            }
+
+            public int Sort {
+                get { return this.Get<int>("Sort"); }
+                set { this["Sort"] = value; }
+            }
+
+            public bool Del {
+                get { return this.Get<bool>("Del"); }
+                set { this["Del"] = value; }
+            }
+
+            public bool 修正中 {
+                get { return this.Get<bool>("修正中"); }
+                set { this["修正中"] = value; }
+            }
+        }
+
+        /// <summary>
+        /// MSeg16Year
+        /// </summary>
+        [global::System.Serializable()]
+        public partial class MSeg16YearDataTable : global::WELSAVO.KouekiZaimu6.Data.DsTableBase<MSeg16YearRow> {
+
+            public MSeg16YearDataTable() : base("MSeg16Year") {
+            }
+
+            protected MSeg16YearDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) {
+            }
+
+            protected override void InitClass() {
+                this.Col("ID", typeof(int), false);
+                this.Col("DspID", typeof(int));
+                this.Col("名称", typeof(string));
+                this.Col("略称", typeof(string));
+                this.Col("Sort", typeof(int));
+                this.Col("Del", typeof(bool));
+                this.Col("修正中", typeof(bool));
+                this.Key("ID");
+            }
+
+            public global::System.Data.DataColumn IDColumn {
+                get { return this.Columns["ID"]; }
+            }
+
+            public global::System.Data.DataColumn DspIDColumn {
+                get { return this.Columns["DspID"]; }
+            }
+
+            public global::System.Data.DataColumn 名称Column {
+                get { return this.Columns["名称"]; }
+            }
+
+            public global::System.Data.DataColumn 略称Column {
+                get { return this.Columns["略称"]; }
+            }
+
+            public global::System.Data.DataColumn SortColumn {
+                get { return this.Columns["Sort"]; }
+            }
+
+            public global::System.Data.DataColumn DelColumn {
+                get { return this.Columns["Del"]; }
+            }
+
+            public global::System.Data.DataColumn 修正中Column {
+                get { return this.Columns["修正中"]; }
+            }
+
+            public MSeg16YearRow NewMSeg16YearRow() {
+                return ((MSeg16YearRow)(this.NewRow()));
+            }
+
+            public void AddMSeg16YearRow(MSeg16YearRow row) {
+                this.Rows.Add(row);
+            }
+
+            public void RemoveMSeg16YearRow(MSeg16YearRow row) {
+                this.Rows.Remove(row);
+            }
+
+            public MSeg16YearRow FindByID(int ID) {
+                return this.FindRow(ID);
+            }
+
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new MSeg16YearRow(builder);
+            }
+        }
+
+        /// <summary>
+        /// MSeg16Year の行
+        /// </summary>
+        public partial class MSeg16YearRow : global::WELSAVO.KouekiZaimu6.Data.DsRowBase {
+
+            internal MSeg16YearRow(global::System.Data.DataRowBuilder rb) : base(rb) {
+            }
+
+            public int ID {
+                get { return this.Get<int>("ID"); }
+                set { this["ID"] = value; }
+            }
+
+            public int DspID {
+                get { return this.Get<int>("DspID"); }
+                set { this["DspID"] = value; }
+            }
+
+            public string 名称 {
+                get { return this.Get<string>("名称"); }
+                set { this["名称"] = value; }
+            }
+
+            public string 略称 {
+                get { return this.Get<string>("略称"); }
+                set { this["略称"] = value; }
+            }
+
+            public int Sort {
+                get { return this.Get<int>("Sort"); }
+                set { this["Sort"] = value; }
+            }
+
+            public bool Del {
+                get { return this.Get<bool>("Del"); }
+                set { this["Del"] = value; }
+            }
+
+            public bool 修正中 {
+                get { return this.Get<bool>("修正中"); }
+                set { this["修正中"] = value; }
+            }
+        }
+
+        /// <summary>
+        /// QMasSubSegDsp
+        /// </summary>
+        [global::System.Serializable()]
+        public partial class QMasSubSegDspDataTable : global::WELSAVO.KouekiZaimu6.Data.DsTableBase<QMasSubSegDspRow> {
+
+            public QMasSubSegDspDataTable() : base("QMasSubSegDsp") {
+            }
+
+            protected QMasSubSegDspDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) {
+            }
+
+            protected override void InitClass() {
+                this.Col("ID", typeof(int), false);
+                this.Col("会計区分ID", typeof(int));
+                this.Col("GroupID", typeof(int));
+                this.Col("Seg16YearID", typeof(int));
+                this.Col("AllocationSeg", typeof(bool));
+                this.Col("DspID", typeof(int));
+                this.Col("Sort", typeof(int));
+                this.Col("名称", typeof(string));
+                this.Col("略称", typeof(string));
+                this.Col("Del", typeof(bool));
+                this.Col("JigyoOnceOnly", typeof(bool));
+                this.Col("修正中", typeof(bool));
+                this.Col("PrintDspName", typeof(bool));
+                this.Col("System", typeof(bool));
+                this.Col("DspName", typeof(string));
+                this.Col("StartDate", typeof(System.DateTime));
+                this.Col("EndDate", typeof(System.DateTime));
+                this.Key("ID");
+            }
+
+            public global::System.Data.DataColumn IDColumn {
+                get { return this.Columns["ID"]; }
+            }
+
+            public global::System.Data.DataColumn 会計区分IDColumn {
+                get { return this.Columns["会計区分ID"]; }
+            }
+
+            public global::System.Data.DataColumn GroupIDColumn {
+                get { return this.Columns["GroupID"]; }
+            }
+
+            public global::System.Data.DataColumn Seg16YearIDColumn {
+                get { return this.Columns["Seg16YearID"]; }
+            }
+
+            public global::System.Data.DataColumn AllocationSegColumn {
+                get { return this.Columns["AllocationSeg"]; }
+            }
+
+            public global::System.Data.DataColumn DspIDColumn {
+                get { return this.Columns["DspID"]; }
+            }
+
+            public global::System.Data.DataColumn SortColumn {
+                get { return this.Columns["Sort"]; }
+            }
+
+            public global::System.Data.DataColumn 名称Column {
+                get { return this.Columns["名称"]; }
+            }
+
+            public global::System.Data.DataColumn 略称Column {
+                get { return this.Columns["略称"]; }
+            }
+
+            public global::System.Data.DataColumn DelColumn {
+                get { return this.Columns["Del"]; }
+            }
+
+            public global::System.Data.DataColumn JigyoOnceOnlyColumn {
+                get { return this.Columns["JigyoOnceOnly"]; }
+            }
+
+            public global::System.Data.DataColumn 修正中Column {
+                get { return this.Columns["修正中"]; }
+            }
+
+            public global::System.Data.DataColumn PrintDspNameColumn {
+                get { return this.Columns["PrintDspName"]; }
+            }
+
+            public global::System.Data.DataColumn SystemColumn {
+                get { return this.Columns["System"]; }
+            }
+
+            public global::System.Data.DataColumn DspNameColumn {
+                get { return this.Columns["DspName"]; }
+            }
+
+            public global::System.Data.DataColumn StartDateColumn {
+                get { return this.Columns["StartDate"]; }
+            }
+
+            public global::System.Data.DataColumn EndDateColumn {
+                get { return this.Columns["EndDate"]; }
+            }
+
+            public QMasSubSegDspRow NewQMasSubSegDspRow() {
+                return ((QMasSubSegDspRow)(this.NewRow()));
+            }
+
+            public void AddQMasSubSegDspRow(QMasSubSegDspRow row) {
+                this.Rows.Add(row);
+            }
+
+            public void RemoveQMasSubSegDspRow(QMasSubSegDspRow row) {
+                this.Rows.Remove(row);
+            }
+
+            public QMasSubSegDspRow FindByID(int ID) {
+                return this.FindRow(ID);
+            }
+
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new QMasSubSegDspRow(builder);
+            }
+        }
+
+        /// <summary>
+        /// QMasSubSegDsp の行
+        /// </summary>
+        public partial class QMasSubSegDspRow : global::WELSAVO.KouekiZaimu6.Data.DsRowBase {
+
+            internal QMasSubSegDspRow(global::System.Data.DataRowBuilder rb) : base(rb) {
+            }
+
+            public int ID {
+                get { return this.Get<int>("ID"); }
+                set { this["ID"] = value; }
+            }
+
+            public int 会計区分ID {
+                get { return this.Get<int>("会計区分ID"); }
+                set { this["会計区分ID"] = value; }
+            }
+
+            public int GroupID {
+                get { return this.Get<int>("GroupID"); }
+                set { this["GroupID"] = value; }
+            }
+
+            public int Seg16YearID {
+                get { return this.Get<int>("Seg16YearID"); }
+                set { this["Seg16YearID"] = value; }
+            }
+
+            public bool AllocationSeg {
+                get { return this.Get<bool>("AllocationSeg"); }
+                set { this["AllocationSeg"] = value; }
+            }
+
+            public int DspID {
+                get { return this.Get<int>("DspID"); }
+                set { this["DspID"] = value; }
+            }
+
+            public int Sort {
+                get { return this.Get<int>("Sort"); }
+                set { this["Sort"] = value; }
+            }
+
+            public string 名称 {
+                get { return this.Get<string>("名称"); }
+                set { this["名称"] = value; }
+            }
+
+            public string 略称 {
+                get { return this.Get<string>("略称"); }
+                set { this["略称"] = value; }
+            }
+
+            public bool Del {
+                get { return this.Get<bool>("Del"); }
+                set { this["Del"] = value; }
+            }
+
+            public bool JigyoOnceOnly {
+                get { return this.Get<bool>("JigyoOnceOnly"); }
+                set { this["JigyoOnceOnly"] = value; }
+            }
+
+            public bool 修正中 {
+                get { return this.Get<bool>("修正中"); }
+                set { this["修正中"] = value; }
+            }
+
+            public bool PrintDspName {
+                get { return this.Get<bool>("PrintDspName"); }
+                set { this["PrintDspName"] = value; }
+            }
+
+            public bool System {
+                get { return this.Get<bool>("System"); }
+                set { this["System"] = value; }
+            }
+
+            public string DspName {
+                get { return this.Get<string>("DspName"); }
+                set { this["DspName"] = value; }
+            }
+
+            public global::System.DateTime StartDate {
+                get { return this.Get<global::System.DateTime>("StartDate"); }
+                set { this["StartDate"] = value; }
+            }
+
+            public global::System.DateTime EndDate {
+                get { return this.Get<global::System.DateTime>("EndDate"); }
+                set { this["EndDate"] = value; }
+            }
+
+            public bool Is会計区分IDNull() {
+                return this.IsNull("会計区分ID");
+            }
+
+            public void Set会計区分IDNull() {
+                this.SetNull("会計区分ID");
+            }
+
+            public bool IsGroupIDNull() {
+                return this.IsNull("GroupID");
+            }
+
+            public void SetGroupIDNull() {
+                this.SetNull("GroupID");
+            }
+
+            public bool IsSeg16YearIDNull() {
+                return this.IsNull("Seg16YearID");
+            }
+
+            public void SetSeg16YearIDNull() {
+                this.SetNull("Seg16YearID");
+            }
+
+            public bool IsStartDateNull() {
+                return this.IsNull("StartDate");
+            }
+
+            public void SetStartDateNull() {
+                this.SetNull("StartDate");
+            }
+
+            public bool IsEndDateNull() {
+                return this.IsNull("EndDate");
+            }
+
+            public void SetEndDateNull() {
+                this.SetNull("EndDate");
+            }
+        }
+
+        /// <summary>
+        /// Q会計区分join事業グループ
+        /// </summary>
+        [global::System.Serializable()]
+        public partial class Q会計区分join事業グループDataTable : global::WELSAVO.KouekiZaimu6.Data.DsTableBase<Q会計区分join事業グループRow> {
+
+            public Q会計区分join事業グループDataTable() : base("Q会計区分join事業グループ") {
+            }
+
+            protected Q会計区分join事業グループDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) {
+            }
+
+            protected override void InitClass() {
+                this.Col("会計区分ID", typeof(int));
+                this.Col("GroupID", typeof(int));
+                this.Col("AllocationSeg", typeof(bool));
+                this.Col("GroupNameShort", typeof(string));
+            }
+
+            public global::System.Data.DataColumn 会計区分IDColumn {
+                get { return this.Columns["会計区分ID"]; }
+            }
+
+            public global::System.Data.DataColumn GroupIDColumn {
+                get { return this.Columns["GroupID"]; }
+            }
+
+            public global::System.Data.DataColumn AllocationSegColumn {
+                get { return this.Columns["AllocationSeg"]; }
+            }
+
+            public global::System.Data.DataColumn GroupNameShortColumn {
+                get { return this.Columns["GroupNameShort"]; }
+            }
+
+            public Q会計区分join事業グループRow NewQ会計区分join事業グループRow() {
+                return ((Q会計区分join事業グループRow)(this.NewRow()));
+            }
+
+            public void AddQ会計区分join事業グループRow(Q会計区分join事業グループRow row) {
+                this.Rows.Add(row);
+            }
+
+            public void RemoveQ会計区分join事業グループRow(Q会計区分join事業グループRow row) {
+                this.Rows.Remove(row);
+            }
+
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new Q会計区分join事業グループRow(builder);
+            }
+        }
+
+        /// <summary>
+        /// Q会計区分join事業グループ の行
+        /// </summary>
+        public partial class Q会計区分join事業グループRow : global::WELSAVO.KouekiZaimu6.Data.DsRowBase {
+
+            internal Q会計区分join事業グループRow(global::System.Data.DataRowBuilder rb) : base(rb) {
+            }
+
+            public int 会計区分ID {
+                get { return this.Get<int>("会計区分ID"); }
+                set { this["会計区分ID"] = value; }
+            }
+
+            public int GroupID {
+                get { return this.Get<int>("GroupID"); }
+                set { this["GroupID"] = value; }
+            }
+
+            public bool AllocationSeg {
+                get { return this.Get<bool>("AllocationSeg"); }
+                set { this["AllocationSeg"] = value; }
+            }
+
+            public string GroupNameShort {
+                get { return this.Get<string>("GroupNameShort"); }
+                set { this["GroupNameShort"] = value; }
+            }
+        }
+    }
+}

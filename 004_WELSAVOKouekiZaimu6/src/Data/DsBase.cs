@@ -247,6 +247,11 @@ namespace WELSAVO.KouekiZaimu6.Data {
                     parameter.SourceColumn = name;
                 }
             }
+            global::System.Text.RegularExpressions.Match identity = global::System.Text.RegularExpressions.Regex.Match(sql, @"SET (@\w+) = SCOPE_IDENTITY\(\)");
+            if (identity.Success) {
+                command.Parameters[identity.Groups[1].Value].Direction = global::System.Data.ParameterDirection.InputOutput;
+                command.Parameters[identity.Groups[1].Value].SqlDbType = global::System.Data.SqlDbType.Int;
+            }
             return command;
         }
         
@@ -254,6 +259,11 @@ namespace WELSAVO.KouekiZaimu6.Data {
         protected global::System.Data.SqlClient.SqlCommand Prepare(int index, object[] values) {
             global::System.Data.SqlClient.SqlCommand command = this.CommandCollection[index];
             for (int i = 0; (i < values.Length); i++) {
+                global::System.Data.DataTable list = (values[i] as global::System.Data.DataTable);
+                if (((list != null) && (command.Parameters[i].SqlDbType != global::System.Data.SqlDbType.Structured))) {
+                    command.Parameters[i].SqlDbType = global::System.Data.SqlDbType.Structured;
+                    command.Parameters[i].TypeName = ((list.Columns.Count > 0) && (list.Columns[0].DataType == typeof(string))) ? "strValueList" : "intValueList";
+                }
                 command.Parameters[i].Value = (values[i] ?? global::System.DBNull.Value);
             }
             return command;

@@ -42,39 +42,19 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Col("Year", typeof(short));
                 this.Col("TermType", typeof(int));
                 this.Col("TermName", typeof(string));
-                this.Col("StartDate", typeof(System.DateTime));
-                this.Col("EndDate", typeof(System.DateTime));
+                this.Col("StartDate", typeof(global::System.DateTime));
+                this.Col("EndDate", typeof(global::System.DateTime));
                 this.Col("確定", typeof(bool));
                 this.Key("ID");
             }
 
-            public global::System.Data.DataColumn IDColumn {
-                get { return this.Columns["ID"]; }
-            }
-
-            public global::System.Data.DataColumn YearColumn {
-                get { return this.Columns["Year"]; }
-            }
-
-            public global::System.Data.DataColumn TermTypeColumn {
-                get { return this.Columns["TermType"]; }
-            }
-
-            public global::System.Data.DataColumn TermNameColumn {
-                get { return this.Columns["TermName"]; }
-            }
-
-            public global::System.Data.DataColumn StartDateColumn {
-                get { return this.Columns["StartDate"]; }
-            }
-
-            public global::System.Data.DataColumn EndDateColumn {
-                get { return this.Columns["EndDate"]; }
-            }
-
-            public global::System.Data.DataColumn 確定Column {
-                get { return this.Columns["確定"]; }
-            }
+            public global::System.Data.DataColumn IDColumn { get { return this.Columns["ID"]; } }
+            public global::System.Data.DataColumn YearColumn { get { return this.Columns["Year"]; } }
+            public global::System.Data.DataColumn TermTypeColumn { get { return this.Columns["TermType"]; } }
+            public global::System.Data.DataColumn TermNameColumn { get { return this.Columns["TermName"]; } }
+            public global::System.Data.DataColumn StartDateColumn { get { return this.Columns["StartDate"]; } }
+            public global::System.Data.DataColumn EndDateColumn { get { return this.Columns["EndDate"]; } }
+            public global::System.Data.DataColumn 確定Column { get { return this.Columns["確定"]; } }
 
             public M集計期間Row NewM集計期間Row() {
                 return ((M集計期間Row)(this.NewRow()));
@@ -95,6 +75,18 @@ namespace WELSAVO.KouekiZaimu6.Data {
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new M集計期間Row(builder);
             }
+
+            /// <summary>集計期間の種類 (TermType)</summary>
+            public enum IsType {
+                /// <summary>月次</summary>
+                月次 = 0,
+                /// <summary>前年度決算</summary>
+                前年度 = 1,
+                /// <summary>開始残高</summary>
+                開始日 = 2,
+                /// <summary>決算</summary>
+                日付範囲 = 5,
+            }
         }
 
         /// <summary>
@@ -105,40 +97,13 @@ namespace WELSAVO.KouekiZaimu6.Data {
             internal M集計期間Row(global::System.Data.DataRowBuilder rb) : base(rb) {
             }
 
-            public int ID {
-                get { return this.Get<int>("ID"); }
-                set { this["ID"] = value; }
-            }
-
-            public short Year {
-                get { return this.Get<short>("Year"); }
-                set { this["Year"] = value; }
-            }
-
-            public int TermType {
-                get { return this.Get<int>("TermType"); }
-                set { this["TermType"] = value; }
-            }
-
-            public string TermName {
-                get { return this.Get<string>("TermName"); }
-                set { this["TermName"] = value; }
-            }
-
-            public global::System.DateTime StartDate {
-                get { return this.Get<global::System.DateTime>("StartDate"); }
-                set { this["StartDate"] = value; }
-            }
-
-            public global::System.DateTime EndDate {
-                get { return this.Get<global::System.DateTime>("EndDate"); }
-                set { this["EndDate"] = value; }
-            }
-
-            public bool 確定 {
-                get { return this.Get<bool>("確定"); }
-                set { this["確定"] = value; }
-            }
+            public int ID { get { return this.Get<int>("ID"); } set { this["ID"] = value; } }
+            public short Year { get { return this.Get<short>("Year"); } set { this["Year"] = value; } }
+            public int TermType { get { return this.Get<int>("TermType"); } set { this["TermType"] = value; } }
+            public string TermName { get { return this.Get<string>("TermName"); } set { this["TermName"] = value; } }
+            public global::System.DateTime StartDate { get { return this.Get<global::System.DateTime>("StartDate"); } set { this["StartDate"] = value; } }
+            public global::System.DateTime EndDate { get { return this.Get<global::System.DateTime>("EndDate"); } set { this["EndDate"] = value; } }
+            public bool 確定 { get { return this.Get<bool>("確定"); } set { this["確定"] = value; } }
         }
 
         /// <summary>
@@ -161,25 +126,11 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Col("貸方計", typeof(decimal));
             }
 
-            public global::System.Data.DataColumn 集計IDColumn {
-                get { return this.Columns["集計ID"]; }
-            }
-
-            public global::System.Data.DataColumn 事業区分IDColumn {
-                get { return this.Columns["事業区分ID"]; }
-            }
-
-            public global::System.Data.DataColumn ItemIDColumn {
-                get { return this.Columns["ItemID"]; }
-            }
-
-            public global::System.Data.DataColumn 借方計Column {
-                get { return this.Columns["借方計"]; }
-            }
-
-            public global::System.Data.DataColumn 貸方計Column {
-                get { return this.Columns["貸方計"]; }
-            }
+            public global::System.Data.DataColumn 集計IDColumn { get { return this.Columns["集計ID"]; } }
+            public global::System.Data.DataColumn 事業区分IDColumn { get { return this.Columns["事業区分ID"]; } }
+            public global::System.Data.DataColumn ItemIDColumn { get { return this.Columns["ItemID"]; } }
+            public global::System.Data.DataColumn 借方計Column { get { return this.Columns["借方計"]; } }
+            public global::System.Data.DataColumn 貸方計Column { get { return this.Columns["貸方計"]; } }
 
             public S科目集計KRow NewS科目集計KRow() {
                 return ((S科目集計KRow)(this.NewRow()));
@@ -206,30 +157,11 @@ namespace WELSAVO.KouekiZaimu6.Data {
             internal S科目集計KRow(global::System.Data.DataRowBuilder rb) : base(rb) {
             }
 
-            public int 集計ID {
-                get { return this.Get<int>("集計ID"); }
-                set { this["集計ID"] = value; }
-            }
-
-            public int 事業区分ID {
-                get { return this.Get<int>("事業区分ID"); }
-                set { this["事業区分ID"] = value; }
-            }
-
-            public int ItemID {
-                get { return this.Get<int>("ItemID"); }
-                set { this["ItemID"] = value; }
-            }
-
-            public decimal 借方計 {
-                get { return this.Get<decimal>("借方計"); }
-                set { this["借方計"] = value; }
-            }
-
-            public decimal 貸方計 {
-                get { return this.Get<decimal>("貸方計"); }
-                set { this["貸方計"] = value; }
-            }
+            public int 集計ID { get { return this.Get<int>("集計ID"); } set { this["集計ID"] = value; } }
+            public int 事業区分ID { get { return this.Get<int>("事業区分ID"); } set { this["事業区分ID"] = value; } }
+            public int ItemID { get { return this.Get<int>("ItemID"); } set { this["ItemID"] = value; } }
+            public decimal 借方計 { get { return this.Get<decimal>("借方計"); } set { this["借方計"] = value; } }
+            public decimal 貸方計 { get { return this.Get<decimal>("貸方計"); } set { this["貸方計"] = value; } }
         }
     }
 }

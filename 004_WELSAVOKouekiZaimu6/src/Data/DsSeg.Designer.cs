@@ -62,29 +62,12 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Key("ID");
             }
 
-            public global::System.Data.DataColumn IDColumn {
-                get { return this.Columns["ID"]; }
-            }
-
-            public global::System.Data.DataColumn DspIDColumn {
-                get { return this.Columns["DspID"]; }
-            }
-
-            public global::System.Data.DataColumn 名称Column {
-                get { return this.Columns["名称"]; }
-            }
-
-            public global::System.Data.DataColumn 略称Column {
-                get { return this.Columns["略称"]; }
-            }
-
-            public global::System.Data.DataColumn SortColumn {
-                get { return this.Columns["Sort"]; }
-            }
-
-            public global::System.Data.DataColumn 修正中Column {
-                get { return this.Columns["修正中"]; }
-            }
+            public global::System.Data.DataColumn IDColumn { get { return this.Columns["ID"]; } }
+            public global::System.Data.DataColumn DspIDColumn { get { return this.Columns["DspID"]; } }
+            public global::System.Data.DataColumn 名称Column { get { return this.Columns["名称"]; } }
+            public global::System.Data.DataColumn 略称Column { get { return this.Columns["略称"]; } }
+            public global::System.Data.DataColumn SortColumn { get { return this.Columns["Sort"]; } }
+            public global::System.Data.DataColumn 修正中Column { get { return this.Columns["修正中"]; } }
 
             public M会計区分Row NewM会計区分Row() {
                 return ((M会計区分Row)(this.NewRow()));
@@ -115,35 +98,12 @@ namespace WELSAVO.KouekiZaimu6.Data {
             internal M会計区分Row(global::System.Data.DataRowBuilder rb) : base(rb) {
             }
 
-            public int ID {
-                get { return this.Get<int>("ID"); }
-                set { this["ID"] = value; }
-            }
-
-            public int DspID {
-                get { return this.Get<int>("DspID"); }
-                set { this["DspID"] = value; }
-            }
-
-            public string 名称 {
-                get { return this.Get<string>("名称"); }
-                set { this["名称"] = value; }
-            }
-
-            public string 略称 {
-                get { return this.Get<string>("略称"); }
-                set { this["略称"] = value; }
-            }
-
-            public int Sort {
-                get { return this.Get<int>("Sort"); }
-                set { this["Sort"] = value; }
-            }
-
-            public bool 修正中 {
-                get { return this.Get<bool>("修正中"); }
-                set { this["修正中"] = value; }
-            }
+            public int ID { get { return this.Get<int>("ID"); } set { this["ID"] = value; } }
+            public int DspID { get { return this.Get<int>("DspID"); } set { this["DspID"] = value; } }
+            public string 名称 { get { return this.Get<string>("名称"); } set { this["名称"] = value; } }
+            public string 略称 { get { return this.Get<string>("略称"); } set { this["略称"] = value; } }
+            public int Sort { get { return this.Get<int>("Sort"); } set { this["Sort"] = value; } }
+            public bool 修正中 { get { return this.Get<bool>("修正中"); } set { this["修正中"] = value; } }
         }
 
         /// <summary>
@@ -169,33 +129,13 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Key("ID");
             }
 
-            public global::System.Data.DataColumn IDColumn {
-                get { return this.Columns["ID"]; }
-            }
-
-            public global::System.Data.DataColumn DspIDColumn {
-                get { return this.Columns["DspID"]; }
-            }
-
-            public global::System.Data.DataColumn 名称Column {
-                get { return this.Columns["名称"]; }
-            }
-
-            public global::System.Data.DataColumn 略称Column {
-                get { return this.Columns["略称"]; }
-            }
-
-            public global::System.Data.DataColumn SortColumn {
-                get { return this.Columns["Sort"]; }
-            }
-
-            public global::System.Data.DataColumn DelColumn {
-                get { return this.Columns["Del"]; }
-            }
-
-            public global::System.Data.DataColumn 修正中Column {
-                get { return this.Columns["修正中"]; }
-            }
+            public global::System.Data.DataColumn IDColumn { get { return this.Columns["ID"]; } }
+            public global::System.Data.DataColumn DspIDColumn { get { return this.Columns["DspID"]; } }
+            public global::System.Data.DataColumn 名称Column { get { return this.Columns["名称"]; } }
+            public global::System.Data.DataColumn 略称Column { get { return this.Columns["略称"]; } }
+            public global::System.Data.DataColumn SortColumn { get { return this.Columns["Sort"]; } }
+            public global::System.Data.DataColumn DelColumn { get { return this.Columns["Del"]; } }
+            public global::System.Data.DataColumn 修正中Column { get { return this.Columns["修正中"]; } }
 
             public M事業グループRow NewM事業グループRow() {
                 return ((M事業グループRow)(this.NewRow()));
@@ -226,40 +166,13 @@ namespace WELSAVO.KouekiZaimu6.Data {
             internal M事業グループRow(global::System.Data.DataRowBuilder rb) : base(rb) {
             }
 
-            public int ID {
-                get { return this.Get<int>("ID"); }
-                set { this["ID"] = value; }
-            }
-
-            public int DspID {
-                get { return this.Get<int>("DspID"); }
-                set { this["DspID"] = value; }
-            }
-
-            public string 名称 {
-                get { return this.Get<string>("名称"); }
-                set { this["名称"] = value; }
-            }
-
-            public string 略称 {
-                get { return this.Get<string>("略称"); }
-                set { this["略称"] = value; }
-            }
-
-            public int Sort {
-                get { return this.Get<int>("Sort"); }
-                set { this["Sort"] = value; }
-            }
-
-            public bool Del {
-                get { return this.Get<bool>("Del"); }
-                set { this["Del"] = value; }
-            }
-
-            public bool 修正中 {
-                get { return this.Get<bool>("修正中"); }
-                set { this["修正中"] = value; }
-            }
+            public int ID { get { return this.Get<int>("ID"); } set { this["ID"] = value; } }
+            public int DspID { get { return this.Get<int>("DspID"); } set { this["DspID"] = value; } }
+            public string 名称 { get { return this.Get<string>("名称"); } set { this["名称"] = value; } }
+            public string 略称 { get { return this.Get<string>("略称"); } set { this["略称"] = value; } }
+            public int Sort { get { return this.Get<int>("Sort"); } set { this["Sort"] = value; } }
+            public bool Del { get { return this.Get<bool>("Del"); } set { this["Del"] = value; } }
+            public bool 修正中 { get { return this.Get<bool>("修正中"); } set { this["修正中"] = value; } }
         }
 
         /// <summary>
@@ -285,33 +198,13 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Key("ID");
             }
 
-            public global::System.Data.DataColumn IDColumn {
-                get { return this.Columns["ID"]; }
-            }
-
-            public global::System.Data.DataColumn DspIDColumn {
-                get { return this.Columns["DspID"]; }
-            }
-
-            public global::System.Data.DataColumn 名称Column {
-                get { return this.Columns["名称"]; }
-            }
-
-            public global::System.Data.DataColumn 略称Column {
-                get { return this.Columns["略称"]; }
-            }
-
-            public global::System.Data.DataColumn SortColumn {
-                get { return this.Columns["Sort"]; }
-            }
-
-            public global::System.Data.DataColumn DelColumn {
-                get { return this.Columns["Del"]; }
-            }
-
-            public global::System.Data.DataColumn 修正中Column {
-                get { return this.Columns["修正中"]; }
-            }
+            public global::System.Data.DataColumn IDColumn { get { return this.Columns["ID"]; } }
+            public global::System.Data.DataColumn DspIDColumn { get { return this.Columns["DspID"]; } }
+            public global::System.Data.DataColumn 名称Column { get { return this.Columns["名称"]; } }
+            public global::System.Data.DataColumn 略称Column { get { return this.Columns["略称"]; } }
+            public global::System.Data.DataColumn SortColumn { get { return this.Columns["Sort"]; } }
+            public global::System.Data.DataColumn DelColumn { get { return this.Columns["Del"]; } }
+            public global::System.Data.DataColumn 修正中Column { get { return this.Columns["修正中"]; } }
 
             public MSeg16YearRow NewMSeg16YearRow() {
                 return ((MSeg16YearRow)(this.NewRow()));
@@ -342,40 +235,13 @@ namespace WELSAVO.KouekiZaimu6.Data {
             internal MSeg16YearRow(global::System.Data.DataRowBuilder rb) : base(rb) {
             }
 
-            public int ID {
-                get { return this.Get<int>("ID"); }
-                set { this["ID"] = value; }
-            }
-
-            public int DspID {
-                get { return this.Get<int>("DspID"); }
-                set { this["DspID"] = value; }
-            }
-
-            public string 名称 {
-                get { return this.Get<string>("名称"); }
-                set { this["名称"] = value; }
-            }
-
-            public string 略称 {
-                get { return this.Get<string>("略称"); }
-                set { this["略称"] = value; }
-            }
-
-            public int Sort {
-                get { return this.Get<int>("Sort"); }
-                set { this["Sort"] = value; }
-            }
-
-            public bool Del {
-                get { return this.Get<bool>("Del"); }
-                set { this["Del"] = value; }
-            }
-
-            public bool 修正中 {
-                get { return this.Get<bool>("修正中"); }
-                set { this["修正中"] = value; }
-            }
+            public int ID { get { return this.Get<int>("ID"); } set { this["ID"] = value; } }
+            public int DspID { get { return this.Get<int>("DspID"); } set { this["DspID"] = value; } }
+            public string 名称 { get { return this.Get<string>("名称"); } set { this["名称"] = value; } }
+            public string 略称 { get { return this.Get<string>("略称"); } set { this["略称"] = value; } }
+            public int Sort { get { return this.Get<int>("Sort"); } set { this["Sort"] = value; } }
+            public bool Del { get { return this.Get<bool>("Del"); } set { this["Del"] = value; } }
+            public bool 修正中 { get { return this.Get<bool>("修正中"); } set { this["修正中"] = value; } }
         }
 
         /// <summary>
@@ -406,78 +272,28 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Col("PrintDspName", typeof(bool));
                 this.Col("System", typeof(bool));
                 this.Col("DspName", typeof(string));
-                this.Col("StartDate", typeof(System.DateTime));
-                this.Col("EndDate", typeof(System.DateTime));
+                this.Col("StartDate", typeof(global::System.DateTime));
+                this.Col("EndDate", typeof(global::System.DateTime));
                 this.Key("ID");
             }
 
-            public global::System.Data.DataColumn IDColumn {
-                get { return this.Columns["ID"]; }
-            }
-
-            public global::System.Data.DataColumn 会計区分IDColumn {
-                get { return this.Columns["会計区分ID"]; }
-            }
-
-            public global::System.Data.DataColumn GroupIDColumn {
-                get { return this.Columns["GroupID"]; }
-            }
-
-            public global::System.Data.DataColumn Seg16YearIDColumn {
-                get { return this.Columns["Seg16YearID"]; }
-            }
-
-            public global::System.Data.DataColumn AllocationSegColumn {
-                get { return this.Columns["AllocationSeg"]; }
-            }
-
-            public global::System.Data.DataColumn DspIDColumn {
-                get { return this.Columns["DspID"]; }
-            }
-
-            public global::System.Data.DataColumn SortColumn {
-                get { return this.Columns["Sort"]; }
-            }
-
-            public global::System.Data.DataColumn 名称Column {
-                get { return this.Columns["名称"]; }
-            }
-
-            public global::System.Data.DataColumn 略称Column {
-                get { return this.Columns["略称"]; }
-            }
-
-            public global::System.Data.DataColumn DelColumn {
-                get { return this.Columns["Del"]; }
-            }
-
-            public global::System.Data.DataColumn JigyoOnceOnlyColumn {
-                get { return this.Columns["JigyoOnceOnly"]; }
-            }
-
-            public global::System.Data.DataColumn 修正中Column {
-                get { return this.Columns["修正中"]; }
-            }
-
-            public global::System.Data.DataColumn PrintDspNameColumn {
-                get { return this.Columns["PrintDspName"]; }
-            }
-
-            public global::System.Data.DataColumn SystemColumn {
-                get { return this.Columns["System"]; }
-            }
-
-            public global::System.Data.DataColumn DspNameColumn {
-                get { return this.Columns["DspName"]; }
-            }
-
-            public global::System.Data.DataColumn StartDateColumn {
-                get { return this.Columns["StartDate"]; }
-            }
-
-            public global::System.Data.DataColumn EndDateColumn {
-                get { return this.Columns["EndDate"]; }
-            }
+            public global::System.Data.DataColumn IDColumn { get { return this.Columns["ID"]; } }
+            public global::System.Data.DataColumn 会計区分IDColumn { get { return this.Columns["会計区分ID"]; } }
+            public global::System.Data.DataColumn GroupIDColumn { get { return this.Columns["GroupID"]; } }
+            public global::System.Data.DataColumn Seg16YearIDColumn { get { return this.Columns["Seg16YearID"]; } }
+            public global::System.Data.DataColumn AllocationSegColumn { get { return this.Columns["AllocationSeg"]; } }
+            public global::System.Data.DataColumn DspIDColumn { get { return this.Columns["DspID"]; } }
+            public global::System.Data.DataColumn SortColumn { get { return this.Columns["Sort"]; } }
+            public global::System.Data.DataColumn 名称Column { get { return this.Columns["名称"]; } }
+            public global::System.Data.DataColumn 略称Column { get { return this.Columns["略称"]; } }
+            public global::System.Data.DataColumn DelColumn { get { return this.Columns["Del"]; } }
+            public global::System.Data.DataColumn JigyoOnceOnlyColumn { get { return this.Columns["JigyoOnceOnly"]; } }
+            public global::System.Data.DataColumn 修正中Column { get { return this.Columns["修正中"]; } }
+            public global::System.Data.DataColumn PrintDspNameColumn { get { return this.Columns["PrintDspName"]; } }
+            public global::System.Data.DataColumn SystemColumn { get { return this.Columns["System"]; } }
+            public global::System.Data.DataColumn DspNameColumn { get { return this.Columns["DspName"]; } }
+            public global::System.Data.DataColumn StartDateColumn { get { return this.Columns["StartDate"]; } }
+            public global::System.Data.DataColumn EndDateColumn { get { return this.Columns["EndDate"]; } }
 
             public QMasSubSegDspRow NewQMasSubSegDspRow() {
                 return ((QMasSubSegDspRow)(this.NewRow()));
@@ -508,130 +324,33 @@ namespace WELSAVO.KouekiZaimu6.Data {
             internal QMasSubSegDspRow(global::System.Data.DataRowBuilder rb) : base(rb) {
             }
 
-            public int ID {
-                get { return this.Get<int>("ID"); }
-                set { this["ID"] = value; }
-            }
-
-            public int 会計区分ID {
-                get { return this.Get<int>("会計区分ID"); }
-                set { this["会計区分ID"] = value; }
-            }
-
-            public int GroupID {
-                get { return this.Get<int>("GroupID"); }
-                set { this["GroupID"] = value; }
-            }
-
-            public int Seg16YearID {
-                get { return this.Get<int>("Seg16YearID"); }
-                set { this["Seg16YearID"] = value; }
-            }
-
-            public bool AllocationSeg {
-                get { return this.Get<bool>("AllocationSeg"); }
-                set { this["AllocationSeg"] = value; }
-            }
-
-            public int DspID {
-                get { return this.Get<int>("DspID"); }
-                set { this["DspID"] = value; }
-            }
-
-            public int Sort {
-                get { return this.Get<int>("Sort"); }
-                set { this["Sort"] = value; }
-            }
-
-            public string 名称 {
-                get { return this.Get<string>("名称"); }
-                set { this["名称"] = value; }
-            }
-
-            public string 略称 {
-                get { return this.Get<string>("略称"); }
-                set { this["略称"] = value; }
-            }
-
-            public bool Del {
-                get { return this.Get<bool>("Del"); }
-                set { this["Del"] = value; }
-            }
-
-            public bool JigyoOnceOnly {
-                get { return this.Get<bool>("JigyoOnceOnly"); }
-                set { this["JigyoOnceOnly"] = value; }
-            }
-
-            public bool 修正中 {
-                get { return this.Get<bool>("修正中"); }
-                set { this["修正中"] = value; }
-            }
-
-            public bool PrintDspName {
-                get { return this.Get<bool>("PrintDspName"); }
-                set { this["PrintDspName"] = value; }
-            }
-
-            public bool System {
-                get { return this.Get<bool>("System"); }
-                set { this["System"] = value; }
-            }
-
-            public string DspName {
-                get { return this.Get<string>("DspName"); }
-                set { this["DspName"] = value; }
-            }
-
-            public global::System.DateTime StartDate {
-                get { return this.Get<global::System.DateTime>("StartDate"); }
-                set { this["StartDate"] = value; }
-            }
-
-            public global::System.DateTime EndDate {
-                get { return this.Get<global::System.DateTime>("EndDate"); }
-                set { this["EndDate"] = value; }
-            }
-
-            public bool Is会計区分IDNull() {
-                return this.IsNull("会計区分ID");
-            }
-
-            public void Set会計区分IDNull() {
-                this.SetNull("会計区分ID");
-            }
-
-            public bool IsGroupIDNull() {
-                return this.IsNull("GroupID");
-            }
-
-            public void SetGroupIDNull() {
-                this.SetNull("GroupID");
-            }
-
-            public bool IsSeg16YearIDNull() {
-                return this.IsNull("Seg16YearID");
-            }
-
-            public void SetSeg16YearIDNull() {
-                this.SetNull("Seg16YearID");
-            }
-
-            public bool IsStartDateNull() {
-                return this.IsNull("StartDate");
-            }
-
-            public void SetStartDateNull() {
-                this.SetNull("StartDate");
-            }
-
-            public bool IsEndDateNull() {
-                return this.IsNull("EndDate");
-            }
-
-            public void SetEndDateNull() {
-                this.SetNull("EndDate");
-            }
+            public int ID { get { return this.Get<int>("ID"); } set { this["ID"] = value; } }
+            public int 会計区分ID { get { return this.Get<int>("会計区分ID"); } set { this["会計区分ID"] = value; } }
+            public int GroupID { get { return this.Get<int>("GroupID"); } set { this["GroupID"] = value; } }
+            public int Seg16YearID { get { return this.Get<int>("Seg16YearID"); } set { this["Seg16YearID"] = value; } }
+            public bool AllocationSeg { get { return this.Get<bool>("AllocationSeg"); } set { this["AllocationSeg"] = value; } }
+            public int DspID { get { return this.Get<int>("DspID"); } set { this["DspID"] = value; } }
+            public int Sort { get { return this.Get<int>("Sort"); } set { this["Sort"] = value; } }
+            public string 名称 { get { return this.Get<string>("名称"); } set { this["名称"] = value; } }
+            public string 略称 { get { return this.Get<string>("略称"); } set { this["略称"] = value; } }
+            public bool Del { get { return this.Get<bool>("Del"); } set { this["Del"] = value; } }
+            public bool JigyoOnceOnly { get { return this.Get<bool>("JigyoOnceOnly"); } set { this["JigyoOnceOnly"] = value; } }
+            public bool 修正中 { get { return this.Get<bool>("修正中"); } set { this["修正中"] = value; } }
+            public bool PrintDspName { get { return this.Get<bool>("PrintDspName"); } set { this["PrintDspName"] = value; } }
+            public bool System { get { return this.Get<bool>("System"); } set { this["System"] = value; } }
+            public string DspName { get { return this.Get<string>("DspName"); } set { this["DspName"] = value; } }
+            public global::System.DateTime StartDate { get { return this.Get<global::System.DateTime>("StartDate"); } set { this["StartDate"] = value; } }
+            public global::System.DateTime EndDate { get { return this.Get<global::System.DateTime>("EndDate"); } set { this["EndDate"] = value; } }
+            public bool Is会計区分IDNull() { return this.IsNull("会計区分ID"); }
+            public void Set会計区分IDNull() { this.SetNull("会計区分ID"); }
+            public bool IsGroupIDNull() { return this.IsNull("GroupID"); }
+            public void SetGroupIDNull() { this.SetNull("GroupID"); }
+            public bool IsSeg16YearIDNull() { return this.IsNull("Seg16YearID"); }
+            public void SetSeg16YearIDNull() { this.SetNull("Seg16YearID"); }
+            public bool IsStartDateNull() { return this.IsNull("StartDate"); }
+            public void SetStartDateNull() { this.SetNull("StartDate"); }
+            public bool IsEndDateNull() { return this.IsNull("EndDate"); }
+            public void SetEndDateNull() { this.SetNull("EndDate"); }
         }
 
         /// <summary>
@@ -653,21 +372,10 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Col("GroupNameShort", typeof(string));
             }
 
-            public global::System.Data.DataColumn 会計区分IDColumn {
-                get { return this.Columns["会計区分ID"]; }
-            }
-
-            public global::System.Data.DataColumn GroupIDColumn {
-                get { return this.Columns["GroupID"]; }
-            }
-
-            public global::System.Data.DataColumn AllocationSegColumn {
-                get { return this.Columns["AllocationSeg"]; }
-            }
-
-            public global::System.Data.DataColumn GroupNameShortColumn {
-                get { return this.Columns["GroupNameShort"]; }
-            }
+            public global::System.Data.DataColumn 会計区分IDColumn { get { return this.Columns["会計区分ID"]; } }
+            public global::System.Data.DataColumn GroupIDColumn { get { return this.Columns["GroupID"]; } }
+            public global::System.Data.DataColumn AllocationSegColumn { get { return this.Columns["AllocationSeg"]; } }
+            public global::System.Data.DataColumn GroupNameShortColumn { get { return this.Columns["GroupNameShort"]; } }
 
             public Q会計区分join事業グループRow NewQ会計区分join事業グループRow() {
                 return ((Q会計区分join事業グループRow)(this.NewRow()));
@@ -694,25 +402,10 @@ namespace WELSAVO.KouekiZaimu6.Data {
             internal Q会計区分join事業グループRow(global::System.Data.DataRowBuilder rb) : base(rb) {
             }
 
-            public int 会計区分ID {
-                get { return this.Get<int>("会計区分ID"); }
-                set { this["会計区分ID"] = value; }
-            }
-
-            public int GroupID {
-                get { return this.Get<int>("GroupID"); }
-                set { this["GroupID"] = value; }
-            }
-
-            public bool AllocationSeg {
-                get { return this.Get<bool>("AllocationSeg"); }
-                set { this["AllocationSeg"] = value; }
-            }
-
-            public string GroupNameShort {
-                get { return this.Get<string>("GroupNameShort"); }
-                set { this["GroupNameShort"] = value; }
-            }
+            public int 会計区分ID { get { return this.Get<int>("会計区分ID"); } set { this["会計区分ID"] = value; } }
+            public int GroupID { get { return this.Get<int>("GroupID"); } set { this["GroupID"] = value; } }
+            public bool AllocationSeg { get { return this.Get<bool>("AllocationSeg"); } set { this["AllocationSeg"] = value; } }
+            public string GroupNameShort { get { return this.Get<string>("GroupNameShort"); } set { this["GroupNameShort"] = value; } }
         }
     }
 }

@@ -42,29 +42,12 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Key("Year", "M事業区分_ID");
             }
 
-            public global::System.Data.DataColumn YearColumn {
-                get { return this.Columns["Year"]; }
-            }
-
-            public global::System.Data.DataColumn M事業区分_IDColumn {
-                get { return this.Columns["M事業区分_ID"]; }
-            }
-
-            public global::System.Data.DataColumn DspIDColumn {
-                get { return this.Columns["DspID"]; }
-            }
-
-            public global::System.Data.DataColumn 名称Column {
-                get { return this.Columns["名称"]; }
-            }
-
-            public global::System.Data.DataColumn 略称Column {
-                get { return this.Columns["略称"]; }
-            }
-
-            public global::System.Data.DataColumn UsedSWColumn {
-                get { return this.Columns["UsedSW"]; }
-            }
+            public global::System.Data.DataColumn YearColumn { get { return this.Columns["Year"]; } }
+            public global::System.Data.DataColumn M事業区分_IDColumn { get { return this.Columns["M事業区分_ID"]; } }
+            public global::System.Data.DataColumn DspIDColumn { get { return this.Columns["DspID"]; } }
+            public global::System.Data.DataColumn 名称Column { get { return this.Columns["名称"]; } }
+            public global::System.Data.DataColumn 略称Column { get { return this.Columns["略称"]; } }
+            public global::System.Data.DataColumn UsedSWColumn { get { return this.Columns["UsedSW"]; } }
 
             public M事業区分YearRow NewM事業区分YearRow() {
                 return ((M事業区分YearRow)(this.NewRow()));
@@ -95,35 +78,12 @@ namespace WELSAVO.KouekiZaimu6.Data {
             internal M事業区分YearRow(global::System.Data.DataRowBuilder rb) : base(rb) {
             }
 
-            public short Year {
-                get { return this.Get<short>("Year"); }
-                set { this["Year"] = value; }
-            }
-
-            public int M事業区分_ID {
-                get { return this.Get<int>("M事業区分_ID"); }
-                set { this["M事業区分_ID"] = value; }
-            }
-
-            public int DspID {
-                get { return this.Get<int>("DspID"); }
-                set { this["DspID"] = value; }
-            }
-
-            public string 名称 {
-                get { return this.Get<string>("名称"); }
-                set { this["名称"] = value; }
-            }
-
-            public string 略称 {
-                get { return this.Get<string>("略称"); }
-                set { this["略称"] = value; }
-            }
-
-            public bool UsedSW {
-                get { return this.Get<bool>("UsedSW"); }
-                set { this["UsedSW"] = value; }
-            }
+            public short Year { get { return this.Get<short>("Year"); } set { this["Year"] = value; } }
+            public int M事業区分_ID { get { return this.Get<int>("M事業区分_ID"); } set { this["M事業区分_ID"] = value; } }
+            public int DspID { get { return this.Get<int>("DspID"); } set { this["DspID"] = value; } }
+            public string 名称 { get { return this.Get<string>("名称"); } set { this["名称"] = value; } }
+            public string 略称 { get { return this.Get<string>("略称"); } set { this["略称"] = value; } }
+            public bool UsedSW { get { return this.Get<bool>("UsedSW"); } set { this["UsedSW"] = value; } }
         }
     }
 }

@@ -43,33 +43,13 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Key("ID");
             }
 
-            public global::System.Data.DataColumn IDColumn {
-                get { return this.Columns["ID"]; }
-            }
-
-            public global::System.Data.DataColumn 事業区分IDColumn {
-                get { return this.Columns["事業区分ID"]; }
-            }
-
-            public global::System.Data.DataColumn 摘要1Column {
-                get { return this.Columns["摘要1"]; }
-            }
-
-            public global::System.Data.DataColumn 摘要2Column {
-                get { return this.Columns["摘要2"]; }
-            }
-
-            public global::System.Data.DataColumn よみColumn {
-                get { return this.Columns["よみ"]; }
-            }
-
-            public global::System.Data.DataColumn SeqColumn {
-                get { return this.Columns["Seq"]; }
-            }
-
-            public global::System.Data.DataColumn 修正中Column {
-                get { return this.Columns["修正中"]; }
-            }
+            public global::System.Data.DataColumn IDColumn { get { return this.Columns["ID"]; } }
+            public global::System.Data.DataColumn 事業区分IDColumn { get { return this.Columns["事業区分ID"]; } }
+            public global::System.Data.DataColumn 摘要1Column { get { return this.Columns["摘要1"]; } }
+            public global::System.Data.DataColumn 摘要2Column { get { return this.Columns["摘要2"]; } }
+            public global::System.Data.DataColumn よみColumn { get { return this.Columns["よみ"]; } }
+            public global::System.Data.DataColumn SeqColumn { get { return this.Columns["Seq"]; } }
+            public global::System.Data.DataColumn 修正中Column { get { return this.Columns["修正中"]; } }
 
             public M摘要Row NewM摘要Row() {
                 return ((M摘要Row)(this.NewRow()));
@@ -100,40 +80,13 @@ namespace WELSAVO.KouekiZaimu6.Data {
             internal M摘要Row(global::System.Data.DataRowBuilder rb) : base(rb) {
             }
 
-            public int ID {
-                get { return this.Get<int>("ID"); }
-                set { this["ID"] = value; }
-            }
-
-            public int 事業区分ID {
-                get { return this.Get<int>("事業区分ID"); }
-                set { this["事業区分ID"] = value; }
-            }
-
-            public string 摘要1 {
-                get { return this.Get<string>("摘要1"); }
-                set { this["摘要1"] = value; }
-            }
-
-            public string 摘要2 {
-                get { return this.Get<string>("摘要2"); }
-                set { this["摘要2"] = value; }
-            }
-
-            public string よみ {
-                get { return this.Get<string>("よみ"); }
-                set { this["よみ"] = value; }
-            }
-
-            public int Seq {
-                get { return this.Get<int>("Seq"); }
-                set { this["Seq"] = value; }
-            }
-
-            public bool 修正中 {
-                get { return this.Get<bool>("修正中"); }
-                set { this["修正中"] = value; }
-            }
+            public int ID { get { return this.Get<int>("ID"); } set { this["ID"] = value; } }
+            public int 事業区分ID { get { return this.Get<int>("事業区分ID"); } set { this["事業区分ID"] = value; } }
+            public string 摘要1 { get { return this.Get<string>("摘要1"); } set { this["摘要1"] = value; } }
+            public string 摘要2 { get { return this.Get<string>("摘要2"); } set { this["摘要2"] = value; } }
+            public string よみ { get { return this.Get<string>("よみ"); } set { this["よみ"] = value; } }
+            public int Seq { get { return this.Get<int>("Seq"); } set { this["Seq"] = value; } }
+            public bool 修正中 { get { return this.Get<bool>("修正中"); } set { this["修正中"] = value; } }
         }
     }
 }

@@ -45,41 +45,15 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Key("ID");
             }
 
-            public global::System.Data.DataColumn IDColumn {
-                get { return this.Columns["ID"]; }
-            }
-
-            public global::System.Data.DataColumn YearColumn {
-                get { return this.Columns["Year"]; }
-            }
-
-            public global::System.Data.DataColumn CDColumn {
-                get { return this.Columns["CD"]; }
-            }
-
-            public global::System.Data.DataColumn NameColumn {
-                get { return this.Columns["Name"]; }
-            }
-
-            public global::System.Data.DataColumn NameShortColumn {
-                get { return this.Columns["NameShort"]; }
-            }
-
-            public global::System.Data.DataColumn InvoiceNoColumn {
-                get { return this.Columns["InvoiceNo"]; }
-            }
-
-            public global::System.Data.DataColumn InvoiceSegTypeColumn {
-                get { return this.Columns["InvoiceSegType"]; }
-            }
-
-            public global::System.Data.DataColumn UsedSWColumn {
-                get { return this.Columns["UsedSW"]; }
-            }
-
-            public global::System.Data.DataColumn SeqColumn {
-                get { return this.Columns["Seq"]; }
-            }
+            public global::System.Data.DataColumn IDColumn { get { return this.Columns["ID"]; } }
+            public global::System.Data.DataColumn YearColumn { get { return this.Columns["Year"]; } }
+            public global::System.Data.DataColumn CDColumn { get { return this.Columns["CD"]; } }
+            public global::System.Data.DataColumn NameColumn { get { return this.Columns["Name"]; } }
+            public global::System.Data.DataColumn NameShortColumn { get { return this.Columns["NameShort"]; } }
+            public global::System.Data.DataColumn InvoiceNoColumn { get { return this.Columns["InvoiceNo"]; } }
+            public global::System.Data.DataColumn InvoiceSegTypeColumn { get { return this.Columns["InvoiceSegType"]; } }
+            public global::System.Data.DataColumn UsedSWColumn { get { return this.Columns["UsedSW"]; } }
+            public global::System.Data.DataColumn SeqColumn { get { return this.Columns["Seq"]; } }
 
             public M取引先Row NewM取引先Row() {
                 return ((M取引先Row)(this.NewRow()));
@@ -110,58 +84,17 @@ namespace WELSAVO.KouekiZaimu6.Data {
             internal M取引先Row(global::System.Data.DataRowBuilder rb) : base(rb) {
             }
 
-            public int ID {
-                get { return this.Get<int>("ID"); }
-                set { this["ID"] = value; }
-            }
-
-            public short Year {
-                get { return this.Get<short>("Year"); }
-                set { this["Year"] = value; }
-            }
-
-            public int CD {
-                get { return this.Get<int>("CD"); }
-                set { this["CD"] = value; }
-            }
-
-            public string Name {
-                get { return this.Get<string>("Name"); }
-                set { this["Name"] = value; }
-            }
-
-            public string NameShort {
-                get { return this.Get<string>("NameShort"); }
-                set { this["NameShort"] = value; }
-            }
-
-            public string InvoiceNo {
-                get { return this.Get<string>("InvoiceNo"); }
-                set { this["InvoiceNo"] = value; }
-            }
-
-            public int InvoiceSegType {
-                get { return this.Get<int>("InvoiceSegType"); }
-                set { this["InvoiceSegType"] = value; }
-            }
-
-            public bool UsedSW {
-                get { return this.Get<bool>("UsedSW"); }
-                set { this["UsedSW"] = value; }
-            }
-
-            public int Seq {
-                get { return this.Get<int>("Seq"); }
-                set { this["Seq"] = value; }
-            }
-
-            public bool IsInvoiceNoNull() {
-                return this.IsNull("InvoiceNo");
-            }
-
-            public void SetInvoiceNoNull() {
-                this.SetNull("InvoiceNo");
-            }
+            public int ID { get { return this.Get<int>("ID"); } set { this["ID"] = value; } }
+            public short Year { get { return this.Get<short>("Year"); } set { this["Year"] = value; } }
+            public int CD { get { return this.Get<int>("CD"); } set { this["CD"] = value; } }
+            public string Name { get { return this.Get<string>("Name"); } set { this["Name"] = value; } }
+            public string NameShort { get { return this.Get<string>("NameShort"); } set { this["NameShort"] = value; } }
+            public string InvoiceNo { get { return this.Get<string>("InvoiceNo"); } set { this["InvoiceNo"] = value; } }
+            public int InvoiceSegType { get { return this.Get<int>("InvoiceSegType"); } set { this["InvoiceSegType"] = value; } }
+            public bool UsedSW { get { return this.Get<bool>("UsedSW"); } set { this["UsedSW"] = value; } }
+            public int Seq { get { return this.Get<int>("Seq"); } set { this["Seq"] = value; } }
+            public bool IsInvoiceNoNull() { return this.IsNull("InvoiceNo"); }
+            public void SetInvoiceNoNull() { this.SetNull("InvoiceNo"); }
         }
     }
 }

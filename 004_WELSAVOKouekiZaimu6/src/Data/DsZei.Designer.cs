@@ -55,61 +55,20 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Key("ID");
             }
 
-            public global::System.Data.DataColumn IDColumn {
-                get { return this.Columns["ID"]; }
-            }
-
-            public global::System.Data.DataColumn 課税Column {
-                get { return this.Columns["課税"]; }
-            }
-
-            public global::System.Data.DataColumn 一括Column {
-                get { return this.Columns["一括"]; }
-            }
-
-            public global::System.Data.DataColumn 個別Column {
-                get { return this.Columns["個別"]; }
-            }
-
-            public global::System.Data.DataColumn 簡易Column {
-                get { return this.Columns["簡易"]; }
-            }
-
-            public global::System.Data.DataColumn 一括名称Column {
-                get { return this.Columns["一括名称"]; }
-            }
-
-            public global::System.Data.DataColumn 一括略称Column {
-                get { return this.Columns["一括略称"]; }
-            }
-
-            public global::System.Data.DataColumn 個別名称Column {
-                get { return this.Columns["個別名称"]; }
-            }
-
-            public global::System.Data.DataColumn 個別略称Column {
-                get { return this.Columns["個別略称"]; }
-            }
-
-            public global::System.Data.DataColumn 簡易名称Column {
-                get { return this.Columns["簡易名称"]; }
-            }
-
-            public global::System.Data.DataColumn 簡易略称Column {
-                get { return this.Columns["簡易略称"]; }
-            }
-
-            public global::System.Data.DataColumn TaxRateColumn {
-                get { return this.Columns["TaxRate"]; }
-            }
-
-            public global::System.Data.DataColumn IsInvoiceColumn {
-                get { return this.Columns["IsInvoice"]; }
-            }
-
-            public global::System.Data.DataColumn TaxInpSeqColumn {
-                get { return this.Columns["TaxInpSeq"]; }
-            }
+            public global::System.Data.DataColumn IDColumn { get { return this.Columns["ID"]; } }
+            public global::System.Data.DataColumn 課税Column { get { return this.Columns["課税"]; } }
+            public global::System.Data.DataColumn 一括Column { get { return this.Columns["一括"]; } }
+            public global::System.Data.DataColumn 個別Column { get { return this.Columns["個別"]; } }
+            public global::System.Data.DataColumn 簡易Column { get { return this.Columns["簡易"]; } }
+            public global::System.Data.DataColumn 一括名称Column { get { return this.Columns["一括名称"]; } }
+            public global::System.Data.DataColumn 一括略称Column { get { return this.Columns["一括略称"]; } }
+            public global::System.Data.DataColumn 個別名称Column { get { return this.Columns["個別名称"]; } }
+            public global::System.Data.DataColumn 個別略称Column { get { return this.Columns["個別略称"]; } }
+            public global::System.Data.DataColumn 簡易名称Column { get { return this.Columns["簡易名称"]; } }
+            public global::System.Data.DataColumn 簡易略称Column { get { return this.Columns["簡易略称"]; } }
+            public global::System.Data.DataColumn TaxRateColumn { get { return this.Columns["TaxRate"]; } }
+            public global::System.Data.DataColumn IsInvoiceColumn { get { return this.Columns["IsInvoice"]; } }
+            public global::System.Data.DataColumn TaxInpSeqColumn { get { return this.Columns["TaxInpSeq"]; } }
 
             public M消費税Row NewM消費税Row() {
                 return ((M消費税Row)(this.NewRow()));
@@ -140,75 +99,20 @@ namespace WELSAVO.KouekiZaimu6.Data {
             internal M消費税Row(global::System.Data.DataRowBuilder rb) : base(rb) {
             }
 
-            public int ID {
-                get { return this.Get<int>("ID"); }
-                set { this["ID"] = value; }
-            }
-
-            public bool 課税 {
-                get { return this.Get<bool>("課税"); }
-                set { this["課税"] = value; }
-            }
-
-            public bool 一括 {
-                get { return this.Get<bool>("一括"); }
-                set { this["一括"] = value; }
-            }
-
-            public bool 個別 {
-                get { return this.Get<bool>("個別"); }
-                set { this["個別"] = value; }
-            }
-
-            public bool 簡易 {
-                get { return this.Get<bool>("簡易"); }
-                set { this["簡易"] = value; }
-            }
-
-            public string 一括名称 {
-                get { return this.Get<string>("一括名称"); }
-                set { this["一括名称"] = value; }
-            }
-
-            public string 一括略称 {
-                get { return this.Get<string>("一括略称"); }
-                set { this["一括略称"] = value; }
-            }
-
-            public string 個別名称 {
-                get { return this.Get<string>("個別名称"); }
-                set { this["個別名称"] = value; }
-            }
-
-            public string 個別略称 {
-                get { return this.Get<string>("個別略称"); }
-                set { this["個別略称"] = value; }
-            }
-
-            public string 簡易名称 {
-                get { return this.Get<string>("簡易名称"); }
-                set { this["簡易名称"] = value; }
-            }
-
-            public string 簡易略称 {
-                get { return this.Get<string>("簡易略称"); }
-                set { this["簡易略称"] = value; }
-            }
-
-            public decimal TaxRate {
-                get { return this.Get<decimal>("TaxRate"); }
-                set { this["TaxRate"] = value; }
-            }
-
-            public bool IsInvoice {
-                get { return this.Get<bool>("IsInvoice"); }
-                set { this["IsInvoice"] = value; }
-            }
-
-            public int TaxInpSeq {
-                get { return this.Get<int>("TaxInpSeq"); }
-                set { this["TaxInpSeq"] = value; }
-            }
+            public int ID { get { return this.Get<int>("ID"); } set { this["ID"] = value; } }
+            public bool 課税 { get { return this.Get<bool>("課税"); } set { this["課税"] = value; } }
+            public bool 一括 { get { return this.Get<bool>("一括"); } set { this["一括"] = value; } }
+            public bool 個別 { get { return this.Get<bool>("個別"); } set { this["個別"] = value; } }
+            public bool 簡易 { get { return this.Get<bool>("簡易"); } set { this["簡易"] = value; } }
+            public string 一括名称 { get { return this.Get<string>("一括名称"); } set { this["一括名称"] = value; } }
+            public string 一括略称 { get { return this.Get<string>("一括略称"); } set { this["一括略称"] = value; } }
+            public string 個別名称 { get { return this.Get<string>("個別名称"); } set { this["個別名称"] = value; } }
+            public string 個別略称 { get { return this.Get<string>("個別略称"); } set { this["個別略称"] = value; } }
+            public string 簡易名称 { get { return this.Get<string>("簡易名称"); } set { this["簡易名称"] = value; } }
+            public string 簡易略称 { get { return this.Get<string>("簡易略称"); } set { this["簡易略称"] = value; } }
+            public decimal TaxRate { get { return this.Get<decimal>("TaxRate"); } set { this["TaxRate"] = value; } }
+            public bool IsInvoice { get { return this.Get<bool>("IsInvoice"); } set { this["IsInvoice"] = value; } }
+            public int TaxInpSeq { get { return this.Get<int>("TaxInpSeq"); } set { this["TaxInpSeq"] = value; } }
         }
 
         /// <summary>
@@ -232,25 +136,11 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Key("InvoiceSegType");
             }
 
-            public global::System.Data.DataColumn InvoiceSegTypeColumn {
-                get { return this.Columns["InvoiceSegType"]; }
-            }
-
-            public global::System.Data.DataColumn InvoiceSegNameColumn {
-                get { return this.Columns["InvoiceSegName"]; }
-            }
-
-            public global::System.Data.DataColumn InvoiceSegNameShortColumn {
-                get { return this.Columns["InvoiceSegNameShort"]; }
-            }
-
-            public global::System.Data.DataColumn SymbolColumn {
-                get { return this.Columns["Symbol"]; }
-            }
-
-            public global::System.Data.DataColumn UsedSWColumn {
-                get { return this.Columns["UsedSW"]; }
-            }
+            public global::System.Data.DataColumn InvoiceSegTypeColumn { get { return this.Columns["InvoiceSegType"]; } }
+            public global::System.Data.DataColumn InvoiceSegNameColumn { get { return this.Columns["InvoiceSegName"]; } }
+            public global::System.Data.DataColumn InvoiceSegNameShortColumn { get { return this.Columns["InvoiceSegNameShort"]; } }
+            public global::System.Data.DataColumn SymbolColumn { get { return this.Columns["Symbol"]; } }
+            public global::System.Data.DataColumn UsedSWColumn { get { return this.Columns["UsedSW"]; } }
 
             public M請求書区分Row NewM請求書区分Row() {
                 return ((M請求書区分Row)(this.NewRow()));
@@ -281,30 +171,11 @@ namespace WELSAVO.KouekiZaimu6.Data {
             internal M請求書区分Row(global::System.Data.DataRowBuilder rb) : base(rb) {
             }
 
-            public int InvoiceSegType {
-                get { return this.Get<int>("InvoiceSegType"); }
-                set { this["InvoiceSegType"] = value; }
-            }
-
-            public string InvoiceSegName {
-                get { return this.Get<string>("InvoiceSegName"); }
-                set { this["InvoiceSegName"] = value; }
-            }
-
-            public string InvoiceSegNameShort {
-                get { return this.Get<string>("InvoiceSegNameShort"); }
-                set { this["InvoiceSegNameShort"] = value; }
-            }
-
-            public string Symbol {
-                get { return this.Get<string>("Symbol"); }
-                set { this["Symbol"] = value; }
-            }
-
-            public bool UsedSW {
-                get { return this.Get<bool>("UsedSW"); }
-                set { this["UsedSW"] = value; }
-            }
+            public int InvoiceSegType { get { return this.Get<int>("InvoiceSegType"); } set { this["InvoiceSegType"] = value; } }
+            public string InvoiceSegName { get { return this.Get<string>("InvoiceSegName"); } set { this["InvoiceSegName"] = value; } }
+            public string InvoiceSegNameShort { get { return this.Get<string>("InvoiceSegNameShort"); } set { this["InvoiceSegNameShort"] = value; } }
+            public string Symbol { get { return this.Get<string>("Symbol"); } set { this["Symbol"] = value; } }
+            public bool UsedSW { get { return this.Get<bool>("UsedSW"); } set { this["UsedSW"] = value; } }
         }
     }
 }

@@ -1,0 +1,100 @@
+namespace WELSAVO.KouekiZaimu6.Data {
+
+    /// <summary>
+    /// お知らせのデータセット
+    /// </summary>
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    public partial class DsCFInfomation : global::System.Data.DataSet {
+
+        public DsCFInfomation() {
+            this.DataSetName = "DsCFInfomation";
+            this.Tables.Add(new NoticeDataTable());
+        }
+
+        protected DsCFInfomation(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) {
+        }
+
+        public NoticeDataTable Notice {
+            get { return ((NoticeDataTable)(this.Tables["Notice"])); }
+        }
+
+        /// <summary>
+        /// Notice
+        /// </summary>
+        [global::System.Serializable()]
+        public partial class NoticeDataTable : global::WELSAVO.KouekiZaimu6.Data.DsTableBase<NoticeRow> {
+
+            public NoticeDataTable() : base("Notice") {
+            }
+
+            protected NoticeDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) {
+            }
+
+            protected override void InitClass() {
+                this.Col("manage_no", typeof(string), false);
+                this.Col("title", typeof(string));
+                this.Col("contents", typeof(string));
+                this.Col("url", typeof(string));
+                this.Col("date", typeof(global::System.DateTime));
+                this.Col("is_read", typeof(bool));
+                this.Col("hide", typeof(bool));
+                this.Key("manage_no");
+            }
+
+            public global::System.Data.DataColumn manage_noColumn { get { return this.Columns["manage_no"]; } }
+            public global::System.Data.DataColumn titleColumn { get { return this.Columns["title"]; } }
+            public global::System.Data.DataColumn contentsColumn { get { return this.Columns["contents"]; } }
+            public global::System.Data.DataColumn urlColumn { get { return this.Columns["url"]; } }
+            public global::System.Data.DataColumn dateColumn { get { return this.Columns["date"]; } }
+            public global::System.Data.DataColumn is_readColumn { get { return this.Columns["is_read"]; } }
+            public global::System.Data.DataColumn hideColumn { get { return this.Columns["hide"]; } }
+
+            public NoticeRow NewNoticeRow() {
+                return ((NoticeRow)(this.NewRow()));
+            }
+
+            public void AddNoticeRow(NoticeRow row) {
+                this.Rows.Add(row);
+            }
+
+            public void RemoveNoticeRow(NoticeRow row) {
+                this.Rows.Remove(row);
+            }
+
+            public NoticeRow FindBymanage_no(string manage_no) {
+                return this.FindRow(manage_no);
+            }
+
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new NoticeRow(builder);
+            }
+        }
+
+        /// <summary>
+        /// Notice の行
+        /// </summary>
+        public partial class NoticeRow : global::WELSAVO.KouekiZaimu6.Data.DsRowBase {
+
+            internal NoticeRow(global::System.Data.DataRowBuilder rb) : base(rb) {
+            }
+
+            public string manage_no { get { return this.Get<string>("manage_no"); } set { this["manage_no"] = value; } }
+            public string title { get { return this.Get<string>("title"); } set { this["title"] = value; } }
+            public string contents { get { return this.Get<string>("contents"); } set { this["contents"] = value; } }
+            public string url { get { return this.Get<string>("url"); } set { this["url"] = value; } }
+            public global::System.DateTime date { get { return this.Get<global::System.DateTime>("date"); } set { this["date"] = value; } }
+            public bool is_read { get { return this.Get<bool>("is_read"); } set { this["is_read"] = value; } }
+            public bool hide { get { return this.Get<bool>("hide"); } set { this["hide"] = value; } }
+            public bool IstitleNull() { return this.IsNull("title"); }
+            public void SettitleNull() { this.SetNull("title"); }
+            public bool IscontentsNull() { return this.IsNull("contents"); }
+            public void SetcontentsNull() { this.SetNull("contents"); }
+            public bool IsurlNull() { return this.IsNull("url"); }
+            public void SeturlNull() { this.SetNull("url"); }
+            public bool IsdateNull() { return this.IsNull("date"); }
+            public void SetdateNull() { this.SetNull("date"); }
+        }
+    }
+}

@@ -1,0 +1,495 @@
+namespace WELSAVO.KouekiZaimu6.Data {
+
+    /// <summary>
+    /// 伝票履歴のデータセット
+    /// </summary>
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    public partial class DsJurnalHistory : global::System.Data.DataSet {
+
+        public DsJurnalHistory() {
+            this.DataSetName = "DsJurnalHistory";
+            this.Tables.Add(new J仕訳HistoryManagerDataTable());
+            this.Tables.Add(new J仕訳HeadHistoryDataTable());
+            this.Tables.Add(new J仕訳BodyHistoryDataTable());
+            this.Tables.Add(new JournalFileDetailHistoryDataTable());
+            this.Relations.Add(new global::System.Data.DataRelation("J仕訳HistoryManager_J仕訳HeadHistory", new global::System.Data.DataColumn[] { this.J仕訳HistoryManager.HistoryIDColumn }, new global::System.Data.DataColumn[] { this.J仕訳HeadHistory.HistoryIDColumn }, false));
+            this.Relations.Add(new global::System.Data.DataRelation("J仕訳HistoryManager_J仕訳BodyHistory", new global::System.Data.DataColumn[] { this.J仕訳HistoryManager.HistoryIDColumn }, new global::System.Data.DataColumn[] { this.J仕訳BodyHistory.HistoryIDColumn }, false));
+            this.Relations.Add(new global::System.Data.DataRelation("J仕訳HistoryManager_JournalFileDetailHistory", new global::System.Data.DataColumn[] { this.J仕訳HistoryManager.HistoryIDColumn }, new global::System.Data.DataColumn[] { this.JournalFileDetailHistory.HistoryIDColumn }, false));
+        }
+
+        protected DsJurnalHistory(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) {
+        }
+
+        public J仕訳HistoryManagerDataTable J仕訳HistoryManager {
+            get { return ((J仕訳HistoryManagerDataTable)(this.Tables["J仕訳HistoryManager"])); }
+        }
+
+        public J仕訳HeadHistoryDataTable J仕訳HeadHistory {
+            get { return ((J仕訳HeadHistoryDataTable)(this.Tables["J仕訳HeadHistory"])); }
+        }
+
+        public J仕訳BodyHistoryDataTable J仕訳BodyHistory {
+            get { return ((J仕訳BodyHistoryDataTable)(this.Tables["J仕訳BodyHistory"])); }
+        }
+
+        public JournalFileDetailHistoryDataTable JournalFileDetailHistory {
+            get { return ((JournalFileDetailHistoryDataTable)(this.Tables["JournalFileDetailHistory"])); }
+        }
+
+        /// <summary>
+        /// J仕訳HistoryManager
+        /// </summary>
+        [global::System.Serializable()]
+        public partial class J仕訳HistoryManagerDataTable : global::WELSAVO.KouekiZaimu6.Data.DsTableBase<J仕訳HistoryManagerRow> {
+
+            public J仕訳HistoryManagerDataTable() : base("J仕訳HistoryManager") {
+            }
+
+            protected J仕訳HistoryManagerDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) {
+            }
+
+            protected override void InitClass() {
+                this.Col("HistoryID", typeof(int), false);
+                this.Col("id", typeof(long));
+                this.Col("EditState", typeof(int));
+                this.Col("事業区分ID", typeof(int));
+                this.Col("伝票番号", typeof(int));
+                this.Col("伝票日付", typeof(global::System.DateTime));
+                this.Col("ins_date", typeof(global::System.DateTime));
+                this.Col("ins_LoginUserID", typeof(int));
+                this.Col("UserName", typeof(string));
+                this.Key("HistoryID");
+            }
+
+            public global::System.Data.DataColumn HistoryIDColumn { get { return this.Columns["HistoryID"]; } }
+            public global::System.Data.DataColumn idColumn { get { return this.Columns["id"]; } }
+            public global::System.Data.DataColumn EditStateColumn { get { return this.Columns["EditState"]; } }
+            public global::System.Data.DataColumn 事業区分IDColumn { get { return this.Columns["事業区分ID"]; } }
+            public global::System.Data.DataColumn 伝票番号Column { get { return this.Columns["伝票番号"]; } }
+            public global::System.Data.DataColumn 伝票日付Column { get { return this.Columns["伝票日付"]; } }
+            public global::System.Data.DataColumn ins_dateColumn { get { return this.Columns["ins_date"]; } }
+            public global::System.Data.DataColumn ins_LoginUserIDColumn { get { return this.Columns["ins_LoginUserID"]; } }
+            public global::System.Data.DataColumn UserNameColumn { get { return this.Columns["UserName"]; } }
+
+            public J仕訳HistoryManagerRow NewJ仕訳HistoryManagerRow() {
+                return ((J仕訳HistoryManagerRow)(this.NewRow()));
+            }
+
+            public void AddJ仕訳HistoryManagerRow(J仕訳HistoryManagerRow row) {
+                this.Rows.Add(row);
+            }
+
+            public void RemoveJ仕訳HistoryManagerRow(J仕訳HistoryManagerRow row) {
+                this.Rows.Remove(row);
+            }
+
+            public J仕訳HistoryManagerRow FindByHistoryID(int HistoryID) {
+                return this.FindRow(HistoryID);
+            }
+
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new J仕訳HistoryManagerRow(builder);
+            }
+        }
+
+        /// <summary>
+        /// J仕訳HistoryManager の行
+        /// </summary>
+        public partial class J仕訳HistoryManagerRow : global::WELSAVO.KouekiZaimu6.Data.DsRowBase {
+
+            internal J仕訳HistoryManagerRow(global::System.Data.DataRowBuilder rb) : base(rb) {
+            }
+
+            public int HistoryID { get { return this.Get<int>("HistoryID"); } set { this["HistoryID"] = value; } }
+            public long id { get { return this.Get<long>("id"); } set { this["id"] = value; } }
+            public int EditState { get { return this.Get<int>("EditState"); } set { this["EditState"] = value; } }
+            public int 事業区分ID { get { return this.Get<int>("事業区分ID"); } set { this["事業区分ID"] = value; } }
+            public int 伝票番号 { get { return this.Get<int>("伝票番号"); } set { this["伝票番号"] = value; } }
+            public global::System.DateTime 伝票日付 { get { return this.Get<global::System.DateTime>("伝票日付"); } set { this["伝票日付"] = value; } }
+            public global::System.DateTime ins_date { get { return this.Get<global::System.DateTime>("ins_date"); } set { this["ins_date"] = value; } }
+            public int ins_LoginUserID { get { return this.Get<int>("ins_LoginUserID"); } set { this["ins_LoginUserID"] = value; } }
+            public string UserName { get { return this.Get<string>("UserName"); } set { this["UserName"] = value; } }
+            public bool Is伝票番号Null() { return this.IsNull("伝票番号"); }
+            public void Set伝票番号Null() { this.SetNull("伝票番号"); }
+            public bool Is伝票日付Null() { return this.IsNull("伝票日付"); }
+            public void Set伝票日付Null() { this.SetNull("伝票日付"); }
+            public bool Isins_dateNull() { return this.IsNull("ins_date"); }
+            public void Setins_dateNull() { this.SetNull("ins_date"); }
+            public bool Isins_LoginUserIDNull() { return this.IsNull("ins_LoginUserID"); }
+            public void Setins_LoginUserIDNull() { this.SetNull("ins_LoginUserID"); }
+            public bool IsUserNameNull() { return this.IsNull("UserName"); }
+            public void SetUserNameNull() { this.SetNull("UserName"); }
+
+            public J仕訳HeadHistoryRow[] GetJ仕訳HeadHistoryRows() {
+                return this.Children<J仕訳HeadHistoryRow>("J仕訳HistoryManager_J仕訳HeadHistory");
+            }
+
+            public J仕訳BodyHistoryRow[] GetJ仕訳BodyHistoryRows() {
+                return this.Children<J仕訳BodyHistoryRow>("J仕訳HistoryManager_J仕訳BodyHistory");
+            }
+
+            public JournalFileDetailHistoryRow[] GetJournalFileDetailHistoryRows() {
+                return this.Children<JournalFileDetailHistoryRow>("J仕訳HistoryManager_JournalFileDetailHistory");
+            }
+        }
+
+        /// <summary>
+        /// J仕訳HeadHistory
+        /// </summary>
+        [global::System.Serializable()]
+        public partial class J仕訳HeadHistoryDataTable : global::WELSAVO.KouekiZaimu6.Data.DsTableBase<J仕訳HeadHistoryRow> {
+
+            public J仕訳HeadHistoryDataTable() : base("J仕訳HeadHistory") {
+            }
+
+            protected J仕訳HeadHistoryDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) {
+            }
+
+            protected override void InitClass() {
+                this.Col("HistoryID", typeof(int));
+                this.Col("id", typeof(long));
+                this.Col("EditBeforeAfter", typeof(int));
+            }
+
+            public global::System.Data.DataColumn HistoryIDColumn { get { return this.Columns["HistoryID"]; } }
+            public global::System.Data.DataColumn idColumn { get { return this.Columns["id"]; } }
+            public global::System.Data.DataColumn EditBeforeAfterColumn { get { return this.Columns["EditBeforeAfter"]; } }
+
+            public J仕訳HeadHistoryRow NewJ仕訳HeadHistoryRow() {
+                return ((J仕訳HeadHistoryRow)(this.NewRow()));
+            }
+
+            public void AddJ仕訳HeadHistoryRow(J仕訳HeadHistoryRow row) {
+                this.Rows.Add(row);
+            }
+
+            public void RemoveJ仕訳HeadHistoryRow(J仕訳HeadHistoryRow row) {
+                this.Rows.Remove(row);
+            }
+
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new J仕訳HeadHistoryRow(builder);
+            }
+        }
+
+        /// <summary>
+        /// J仕訳HeadHistory の行
+        /// </summary>
+        public partial class J仕訳HeadHistoryRow : global::WELSAVO.KouekiZaimu6.Data.DsRowBase {
+
+            internal J仕訳HeadHistoryRow(global::System.Data.DataRowBuilder rb) : base(rb) {
+            }
+
+            public int HistoryID { get { return this.Get<int>("HistoryID"); } set { this["HistoryID"] = value; } }
+            public long id { get { return this.Get<long>("id"); } set { this["id"] = value; } }
+            public int EditBeforeAfter { get { return this.Get<int>("EditBeforeAfter"); } set { this["EditBeforeAfter"] = value; } }
+
+            public J仕訳HistoryManagerRow J仕訳HistoryManagerRow {
+                get { return ((J仕訳HistoryManagerRow)(this.GetParentRow(this.Table.ParentRelations["J仕訳HistoryManager_J仕訳HeadHistory"]))); }
+                set { this.SetParentRow(value, this.Table.ParentRelations["J仕訳HistoryManager_J仕訳HeadHistory"]); }
+            }
+        }
+
+        /// <summary>
+        /// J仕訳BodyHistory
+        /// </summary>
+        [global::System.Serializable()]
+        public partial class J仕訳BodyHistoryDataTable : global::WELSAVO.KouekiZaimu6.Data.DsTableBase<J仕訳BodyHistoryRow> {
+
+            public J仕訳BodyHistoryDataTable() : base("J仕訳BodyHistory") {
+            }
+
+            protected J仕訳BodyHistoryDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) {
+            }
+
+            protected override void InitClass() {
+                this.Col("HistoryID", typeof(int));
+                this.Col("id", typeof(long));
+                this.Col("EditBeforeAfter", typeof(int));
+                this.Col("Seq", typeof(int));
+                this.Col("DrItemCD", typeof(string));
+                this.Col("CrItemCD", typeof(string));
+                this.Col("DrItemName", typeof(string));
+                this.Col("CrItemName", typeof(string));
+                this.Col("DrHojyoCD", typeof(int));
+                this.Col("CrHojyoCD", typeof(int));
+                this.Col("DrHojyoName", typeof(string));
+                this.Col("CrHojyoName", typeof(string));
+                this.Col("借消費税ID", typeof(int));
+                this.Col("貸消費税ID", typeof(int));
+                this.Col("借消費税名", typeof(string));
+                this.Col("貸消費税名", typeof(string));
+                this.Col("DrInvoiceSegType", typeof(int));
+                this.Col("CrInvoiceSegType", typeof(int));
+                this.Col("DrInvoiceSegName", typeof(string));
+                this.Col("CrInvoiceSegName", typeof(string));
+                this.Col("DrPayeeCD", typeof(int));
+                this.Col("CrPayeeCD", typeof(int));
+                this.Col("DrPayeeNMS", typeof(string));
+                this.Col("CrPayeeNMS", typeof(string));
+                this.Col("借取引先名", typeof(string));
+                this.Col("貸取引先名", typeof(string));
+                this.Col("借金額", typeof(decimal));
+                this.Col("貸金額", typeof(decimal));
+                this.Col("摘要1", typeof(string));
+                this.Col("摘要2", typeof(string));
+            }
+
+            public global::System.Data.DataColumn HistoryIDColumn { get { return this.Columns["HistoryID"]; } }
+            public global::System.Data.DataColumn idColumn { get { return this.Columns["id"]; } }
+            public global::System.Data.DataColumn EditBeforeAfterColumn { get { return this.Columns["EditBeforeAfter"]; } }
+            public global::System.Data.DataColumn SeqColumn { get { return this.Columns["Seq"]; } }
+            public global::System.Data.DataColumn DrItemCDColumn { get { return this.Columns["DrItemCD"]; } }
+            public global::System.Data.DataColumn CrItemCDColumn { get { return this.Columns["CrItemCD"]; } }
+            public global::System.Data.DataColumn DrItemNameColumn { get { return this.Columns["DrItemName"]; } }
+            public global::System.Data.DataColumn CrItemNameColumn { get { return this.Columns["CrItemName"]; } }
+            public global::System.Data.DataColumn DrHojyoCDColumn { get { return this.Columns["DrHojyoCD"]; } }
+            public global::System.Data.DataColumn CrHojyoCDColumn { get { return this.Columns["CrHojyoCD"]; } }
+            public global::System.Data.DataColumn DrHojyoNameColumn { get { return this.Columns["DrHojyoName"]; } }
+            public global::System.Data.DataColumn CrHojyoNameColumn { get { return this.Columns["CrHojyoName"]; } }
+            public global::System.Data.DataColumn 借消費税IDColumn { get { return this.Columns["借消費税ID"]; } }
+            public global::System.Data.DataColumn 貸消費税IDColumn { get { return this.Columns["貸消費税ID"]; } }
+            public global::System.Data.DataColumn 借消費税名Column { get { return this.Columns["借消費税名"]; } }
+            public global::System.Data.DataColumn 貸消費税名Column { get { return this.Columns["貸消費税名"]; } }
+            public global::System.Data.DataColumn DrInvoiceSegTypeColumn { get { return this.Columns["DrInvoiceSegType"]; } }
+            public global::System.Data.DataColumn CrInvoiceSegTypeColumn { get { return this.Columns["CrInvoiceSegType"]; } }
+            public global::System.Data.DataColumn DrInvoiceSegNameColumn { get { return this.Columns["DrInvoiceSegName"]; } }
+            public global::System.Data.DataColumn CrInvoiceSegNameColumn { get { return this.Columns["CrInvoiceSegName"]; } }
+            public global::System.Data.DataColumn DrPayeeCDColumn { get { return this.Columns["DrPayeeCD"]; } }
+            public global::System.Data.DataColumn CrPayeeCDColumn { get { return this.Columns["CrPayeeCD"]; } }
+            public global::System.Data.DataColumn DrPayeeNMSColumn { get { return this.Columns["DrPayeeNMS"]; } }
+            public global::System.Data.DataColumn CrPayeeNMSColumn { get { return this.Columns["CrPayeeNMS"]; } }
+            public global::System.Data.DataColumn 借取引先名Column { get { return this.Columns["借取引先名"]; } }
+            public global::System.Data.DataColumn 貸取引先名Column { get { return this.Columns["貸取引先名"]; } }
+            public global::System.Data.DataColumn 借金額Column { get { return this.Columns["借金額"]; } }
+            public global::System.Data.DataColumn 貸金額Column { get { return this.Columns["貸金額"]; } }
+            public global::System.Data.DataColumn 摘要1Column { get { return this.Columns["摘要1"]; } }
+            public global::System.Data.DataColumn 摘要2Column { get { return this.Columns["摘要2"]; } }
+
+            public J仕訳BodyHistoryRow NewJ仕訳BodyHistoryRow() {
+                return ((J仕訳BodyHistoryRow)(this.NewRow()));
+            }
+
+            public void AddJ仕訳BodyHistoryRow(J仕訳BodyHistoryRow row) {
+                this.Rows.Add(row);
+            }
+
+            public J仕訳BodyHistoryRow AddJ仕訳BodyHistoryRow(int HistoryID, long id, int EditBeforeAfter, int Seq, string DrItemCD, string CrItemCD, string DrItemName, string CrItemName, int DrHojyoCD, int CrHojyoCD, string DrHojyoName, string CrHojyoName, int 借消費税ID, int 貸消費税ID, string 借消費税名, string 貸消費税名, int DrInvoiceSegType, int CrInvoiceSegType, string DrInvoiceSegName, string CrInvoiceSegName, int DrPayeeCD, int CrPayeeCD, string DrPayeeNMS, string CrPayeeNMS, string 借取引先名, string 貸取引先名, decimal 借金額, decimal 貸金額, string 摘要1, string 摘要2) {
+                J仕訳BodyHistoryRow rowJ仕訳BodyHistoryRow = ((J仕訳BodyHistoryRow)(this.NewRow()));
+                rowJ仕訳BodyHistoryRow["HistoryID"] = HistoryID;
+                rowJ仕訳BodyHistoryRow["id"] = id;
+                rowJ仕訳BodyHistoryRow["EditBeforeAfter"] = EditBeforeAfter;
+                rowJ仕訳BodyHistoryRow["Seq"] = Seq;
+                rowJ仕訳BodyHistoryRow["DrItemCD"] = DrItemCD;
+                rowJ仕訳BodyHistoryRow["CrItemCD"] = CrItemCD;
+                rowJ仕訳BodyHistoryRow["DrItemName"] = DrItemName;
+                rowJ仕訳BodyHistoryRow["CrItemName"] = CrItemName;
+                rowJ仕訳BodyHistoryRow["DrHojyoCD"] = DrHojyoCD;
+                rowJ仕訳BodyHistoryRow["CrHojyoCD"] = CrHojyoCD;
+                rowJ仕訳BodyHistoryRow["DrHojyoName"] = DrHojyoName;
+                rowJ仕訳BodyHistoryRow["CrHojyoName"] = CrHojyoName;
+                rowJ仕訳BodyHistoryRow["借消費税ID"] = 借消費税ID;
+                rowJ仕訳BodyHistoryRow["貸消費税ID"] = 貸消費税ID;
+                rowJ仕訳BodyHistoryRow["借消費税名"] = 借消費税名;
+                rowJ仕訳BodyHistoryRow["貸消費税名"] = 貸消費税名;
+                rowJ仕訳BodyHistoryRow["DrInvoiceSegType"] = DrInvoiceSegType;
+                rowJ仕訳BodyHistoryRow["CrInvoiceSegType"] = CrInvoiceSegType;
+                rowJ仕訳BodyHistoryRow["DrInvoiceSegName"] = DrInvoiceSegName;
+                rowJ仕訳BodyHistoryRow["CrInvoiceSegName"] = CrInvoiceSegName;
+                rowJ仕訳BodyHistoryRow["DrPayeeCD"] = DrPayeeCD;
+                rowJ仕訳BodyHistoryRow["CrPayeeCD"] = CrPayeeCD;
+                rowJ仕訳BodyHistoryRow["DrPayeeNMS"] = DrPayeeNMS;
+                rowJ仕訳BodyHistoryRow["CrPayeeNMS"] = CrPayeeNMS;
+                rowJ仕訳BodyHistoryRow["借取引先名"] = 借取引先名;
+                rowJ仕訳BodyHistoryRow["貸取引先名"] = 貸取引先名;
+                rowJ仕訳BodyHistoryRow["借金額"] = 借金額;
+                rowJ仕訳BodyHistoryRow["貸金額"] = 貸金額;
+                rowJ仕訳BodyHistoryRow["摘要1"] = 摘要1;
+                rowJ仕訳BodyHistoryRow["摘要2"] = 摘要2;
+                this.Rows.Add(rowJ仕訳BodyHistoryRow);
+                return rowJ仕訳BodyHistoryRow;
+            }
+
+            public void RemoveJ仕訳BodyHistoryRow(J仕訳BodyHistoryRow row) {
+                this.Rows.Remove(row);
+            }
+
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new J仕訳BodyHistoryRow(builder);
+            }
+        }
+
+        /// <summary>
+        /// J仕訳BodyHistory の行
+        /// </summary>
+        public partial class J仕訳BodyHistoryRow : global::WELSAVO.KouekiZaimu6.Data.DsRowBase {
+
+            internal J仕訳BodyHistoryRow(global::System.Data.DataRowBuilder rb) : base(rb) {
+            }
+
+            public int HistoryID { get { return this.Get<int>("HistoryID"); } set { this["HistoryID"] = value; } }
+            public long id { get { return this.Get<long>("id"); } set { this["id"] = value; } }
+            public int EditBeforeAfter { get { return this.Get<int>("EditBeforeAfter"); } set { this["EditBeforeAfter"] = value; } }
+            public int Seq { get { return this.Get<int>("Seq"); } set { this["Seq"] = value; } }
+            public string DrItemCD { get { return this.Get<string>("DrItemCD"); } set { this["DrItemCD"] = value; } }
+            public string CrItemCD { get { return this.Get<string>("CrItemCD"); } set { this["CrItemCD"] = value; } }
+            public string DrItemName { get { return this.Get<string>("DrItemName"); } set { this["DrItemName"] = value; } }
+            public string CrItemName { get { return this.Get<string>("CrItemName"); } set { this["CrItemName"] = value; } }
+            public int DrHojyoCD { get { return this.Get<int>("DrHojyoCD"); } set { this["DrHojyoCD"] = value; } }
+            public int CrHojyoCD { get { return this.Get<int>("CrHojyoCD"); } set { this["CrHojyoCD"] = value; } }
+            public string DrHojyoName { get { return this.Get<string>("DrHojyoName"); } set { this["DrHojyoName"] = value; } }
+            public string CrHojyoName { get { return this.Get<string>("CrHojyoName"); } set { this["CrHojyoName"] = value; } }
+            public int 借消費税ID { get { return this.Get<int>("借消費税ID"); } set { this["借消費税ID"] = value; } }
+            public int 貸消費税ID { get { return this.Get<int>("貸消費税ID"); } set { this["貸消費税ID"] = value; } }
+            public string 借消費税名 { get { return this.Get<string>("借消費税名"); } set { this["借消費税名"] = value; } }
+            public string 貸消費税名 { get { return this.Get<string>("貸消費税名"); } set { this["貸消費税名"] = value; } }
+            public int DrInvoiceSegType { get { return this.Get<int>("DrInvoiceSegType"); } set { this["DrInvoiceSegType"] = value; } }
+            public int CrInvoiceSegType { get { return this.Get<int>("CrInvoiceSegType"); } set { this["CrInvoiceSegType"] = value; } }
+            public string DrInvoiceSegName { get { return this.Get<string>("DrInvoiceSegName"); } set { this["DrInvoiceSegName"] = value; } }
+            public string CrInvoiceSegName { get { return this.Get<string>("CrInvoiceSegName"); } set { this["CrInvoiceSegName"] = value; } }
+            public int DrPayeeCD { get { return this.Get<int>("DrPayeeCD"); } set { this["DrPayeeCD"] = value; } }
+            public int CrPayeeCD { get { return this.Get<int>("CrPayeeCD"); } set { this["CrPayeeCD"] = value; } }
+            public string DrPayeeNMS { get { return this.Get<string>("DrPayeeNMS"); } set { this["DrPayeeNMS"] = value; } }
+            public string CrPayeeNMS { get { return this.Get<string>("CrPayeeNMS"); } set { this["CrPayeeNMS"] = value; } }
+            public string 借取引先名 { get { return this.Get<string>("借取引先名"); } set { this["借取引先名"] = value; } }
+            public string 貸取引先名 { get { return this.Get<string>("貸取引先名"); } set { this["貸取引先名"] = value; } }
+            public decimal 借金額 { get { return this.Get<decimal>("借金額"); } set { this["借金額"] = value; } }
+            public decimal 貸金額 { get { return this.Get<decimal>("貸金額"); } set { this["貸金額"] = value; } }
+            public string 摘要1 { get { return this.Get<string>("摘要1"); } set { this["摘要1"] = value; } }
+            public string 摘要2 { get { return this.Get<string>("摘要2"); } set { this["摘要2"] = value; } }
+            public bool IsSeqNull() { return this.IsNull("Seq"); }
+            public void SetSeqNull() { this.SetNull("Seq"); }
+            public bool IsDrItemCDNull() { return this.IsNull("DrItemCD"); }
+            public void SetDrItemCDNull() { this.SetNull("DrItemCD"); }
+            public bool IsCrItemCDNull() { return this.IsNull("CrItemCD"); }
+            public void SetCrItemCDNull() { this.SetNull("CrItemCD"); }
+            public bool IsDrItemNameNull() { return this.IsNull("DrItemName"); }
+            public void SetDrItemNameNull() { this.SetNull("DrItemName"); }
+            public bool IsCrItemNameNull() { return this.IsNull("CrItemName"); }
+            public void SetCrItemNameNull() { this.SetNull("CrItemName"); }
+            public bool IsDrHojyoCDNull() { return this.IsNull("DrHojyoCD"); }
+            public void SetDrHojyoCDNull() { this.SetNull("DrHojyoCD"); }
+            public bool IsCrHojyoCDNull() { return this.IsNull("CrHojyoCD"); }
+            public void SetCrHojyoCDNull() { this.SetNull("CrHojyoCD"); }
+            public bool IsDrHojyoNameNull() { return this.IsNull("DrHojyoName"); }
+            public void SetDrHojyoNameNull() { this.SetNull("DrHojyoName"); }
+            public bool IsCrHojyoNameNull() { return this.IsNull("CrHojyoName"); }
+            public void SetCrHojyoNameNull() { this.SetNull("CrHojyoName"); }
+            public bool Is借消費税IDNull() { return this.IsNull("借消費税ID"); }
+            public void Set借消費税IDNull() { this.SetNull("借消費税ID"); }
+            public bool Is貸消費税IDNull() { return this.IsNull("貸消費税ID"); }
+            public void Set貸消費税IDNull() { this.SetNull("貸消費税ID"); }
+            public bool Is借消費税名Null() { return this.IsNull("借消費税名"); }
+            public void Set借消費税名Null() { this.SetNull("借消費税名"); }
+            public bool Is貸消費税名Null() { return this.IsNull("貸消費税名"); }
+            public void Set貸消費税名Null() { this.SetNull("貸消費税名"); }
+            public bool IsDrInvoiceSegTypeNull() { return this.IsNull("DrInvoiceSegType"); }
+            public void SetDrInvoiceSegTypeNull() { this.SetNull("DrInvoiceSegType"); }
+            public bool IsCrInvoiceSegTypeNull() { return this.IsNull("CrInvoiceSegType"); }
+            public void SetCrInvoiceSegTypeNull() { this.SetNull("CrInvoiceSegType"); }
+            public bool IsDrInvoiceSegNameNull() { return this.IsNull("DrInvoiceSegName"); }
+            public void SetDrInvoiceSegNameNull() { this.SetNull("DrInvoiceSegName"); }
+            public bool IsCrInvoiceSegNameNull() { return this.IsNull("CrInvoiceSegName"); }
+            public void SetCrInvoiceSegNameNull() { this.SetNull("CrInvoiceSegName"); }
+            public bool IsDrPayeeCDNull() { return this.IsNull("DrPayeeCD"); }
+            public void SetDrPayeeCDNull() { this.SetNull("DrPayeeCD"); }
+            public bool IsCrPayeeCDNull() { return this.IsNull("CrPayeeCD"); }
+            public void SetCrPayeeCDNull() { this.SetNull("CrPayeeCD"); }
+            public bool IsDrPayeeNMSNull() { return this.IsNull("DrPayeeNMS"); }
+            public void SetDrPayeeNMSNull() { this.SetNull("DrPayeeNMS"); }
+            public bool IsCrPayeeNMSNull() { return this.IsNull("CrPayeeNMS"); }
+            public void SetCrPayeeNMSNull() { this.SetNull("CrPayeeNMS"); }
+            public bool Is借取引先名Null() { return this.IsNull("借取引先名"); }
+            public void Set借取引先名Null() { this.SetNull("借取引先名"); }
+            public bool Is貸取引先名Null() { return this.IsNull("貸取引先名"); }
+            public void Set貸取引先名Null() { this.SetNull("貸取引先名"); }
+            public bool Is借金額Null() { return this.IsNull("借金額"); }
+            public void Set借金額Null() { this.SetNull("借金額"); }
+            public bool Is貸金額Null() { return this.IsNull("貸金額"); }
+            public void Set貸金額Null() { this.SetNull("貸金額"); }
+            public bool Is摘要1Null() { return this.IsNull("摘要1"); }
+            public void Set摘要1Null() { this.SetNull("摘要1"); }
+            public bool Is摘要2Null() { return this.IsNull("摘要2"); }
+            public void Set摘要2Null() { this.SetNull("摘要2"); }
+
+            public J仕訳HistoryManagerRow J仕訳HistoryManagerRow {
+                get { return ((J仕訳HistoryManagerRow)(this.GetParentRow(this.Table.ParentRelations["J仕訳HistoryManager_J仕訳BodyHistory"]))); }
+                set { this.SetParentRow(value, this.Table.ParentRelations["J仕訳HistoryManager_J仕訳BodyHistory"]); }
+            }
+        }
+
+        /// <summary>
+        /// JournalFileDetailHistory
+        /// </summary>
+        [global::System.Serializable()]
+        public partial class JournalFileDetailHistoryDataTable : global::WELSAVO.KouekiZaimu6.Data.DsTableBase<JournalFileDetailHistoryRow> {
+
+            public JournalFileDetailHistoryDataTable() : base("JournalFileDetailHistory") {
+            }
+
+            protected JournalFileDetailHistoryDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) {
+            }
+
+            protected override void InitClass() {
+                this.Col("HistoryID", typeof(int));
+                this.Col("id", typeof(long));
+                this.Col("EditBeforeAfter", typeof(int));
+                this.Col("FileID", typeof(int));
+                this.Col("FileName", typeof(string));
+                this.Col("FileData", typeof(byte[]));
+            }
+
+            public global::System.Data.DataColumn HistoryIDColumn { get { return this.Columns["HistoryID"]; } }
+            public global::System.Data.DataColumn idColumn { get { return this.Columns["id"]; } }
+            public global::System.Data.DataColumn EditBeforeAfterColumn { get { return this.Columns["EditBeforeAfter"]; } }
+            public global::System.Data.DataColumn FileIDColumn { get { return this.Columns["FileID"]; } }
+            public global::System.Data.DataColumn FileNameColumn { get { return this.Columns["FileName"]; } }
+            public global::System.Data.DataColumn FileDataColumn { get { return this.Columns["FileData"]; } }
+
+            public JournalFileDetailHistoryRow NewJournalFileDetailHistoryRow() {
+                return ((JournalFileDetailHistoryRow)(this.NewRow()));
+            }
+
+            public void AddJournalFileDetailHistoryRow(JournalFileDetailHistoryRow row) {
+                this.Rows.Add(row);
+            }
+
+            public void RemoveJournalFileDetailHistoryRow(JournalFileDetailHistoryRow row) {
+                this.Rows.Remove(row);
+            }
+
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new JournalFileDetailHistoryRow(builder);
+            }
+        }
+
+        /// <summary>
+        /// JournalFileDetailHistory の行
+        /// </summary>
+        public partial class JournalFileDetailHistoryRow : global::WELSAVO.KouekiZaimu6.Data.DsRowBase {
+
+            internal JournalFileDetailHistoryRow(global::System.Data.DataRowBuilder rb) : base(rb) {
+            }
+
+            public int HistoryID { get { return this.Get<int>("HistoryID"); } set { this["HistoryID"] = value; } }
+            public long id { get { return this.Get<long>("id"); } set { this["id"] = value; } }
+            public int EditBeforeAfter { get { return this.Get<int>("EditBeforeAfter"); } set { this["EditBeforeAfter"] = value; } }
+            public int FileID { get { return this.Get<int>("FileID"); } set { this["FileID"] = value; } }
+            public string FileName { get { return this.Get<string>("FileName"); } set { this["FileName"] = value; } }
+            public byte[] FileData { get { return this.Get<byte[]>("FileData"); } set { this["FileData"] = value; } }
+            public bool IsFileIDNull() { return this.IsNull("FileID"); }
+            public void SetFileIDNull() { this.SetNull("FileID"); }
+            public bool IsFileNameNull() { return this.IsNull("FileName"); }
+            public void SetFileNameNull() { this.SetNull("FileName"); }
+            public bool IsFileDataNull() { return this.IsNull("FileData"); }
+            public void SetFileDataNull() { this.SetNull("FileData"); }
+
+            public J仕訳HistoryManagerRow J仕訳HistoryManagerRow {
+                get { return ((J仕訳HistoryManagerRow)(this.GetParentRow(this.Table.ParentRelations["J仕訳HistoryManager_JournalFileDetailHistory"]))); }
+                set { this.SetParentRow(value, this.Table.ParentRelations["J仕訳HistoryManager_JournalFileDetailHistory"]); }
+            }
+        }
+    }
+}

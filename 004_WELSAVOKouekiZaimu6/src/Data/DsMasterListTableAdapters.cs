@@ -1,0 +1,151 @@
+namespace WELSAVO.KouekiZaimu6.Data.DsMasterListTableAdapters {
+
+    /// <summary>
+    /// QCalcFormulaList の読み書き
+    /// </summary>
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    public partial class QCalcFormulaListTableAdapter : global::WELSAVO.KouekiZaimu6.Data.DsTableAdapterBase {
+
+        public QCalcFormulaListTableAdapter() : base("QCalcFormulaList",
+                @"SELECT * FROM QCalcFormulaList") {
+        }
+
+        public virtual int Fill(DsMasterList.QCalcFormulaListDataTable dataTable) {
+            return this.FillBy(0, dataTable);
+        }
+    }
+
+    /// <summary>
+    /// QKamokuSyousaiList の読み書き
+    /// </summary>
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    public partial class QKamokuSyousaiListTableAdapter : global::WELSAVO.KouekiZaimu6.Data.DsTableAdapterBase {
+
+        public QKamokuSyousaiListTableAdapter() : base("QKamokuSyousaiList",
+                @"SELECT * FROM QKamokuSyousaiList WHERE (@SegID = 0 OR 事業区分ID = @SegID) AND 科目ID BETWEEN @KamokuS AND @KamokuE ORDER BY 科目ID") {
+        }
+
+        public virtual int Fill(DsMasterList.QKamokuSyousaiListDataTable dataTable, int SegID, string KamokuS, string KamokuE) {
+            return this.FillBy(0, dataTable, SegID, KamokuS, KamokuE);
+        }
+    }
+
+    /// <summary>
+    /// KamokuCodeList の読み書き
+    /// </summary>
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    public partial class KamokuCodeListTableAdapter : global::WELSAVO.KouekiZaimu6.Data.DsTableAdapterBase {
+
+        public KamokuCodeListTableAdapter() : base("KamokuCodeList",
+                @"SELECT M科目.* FROM M科目 WHERE M科目.[Year] = @Year AND M科目.科目ID BETWEEN @KamokuS AND @KamokuE AND M科目.ItemID IN (SELECT ItemID FROM M事業区分別科目 WHERE UsedSW = 1 AND 事業区分ID IN (SELECT val FROM @SegIDList)) ORDER BY M科目.入力ID, M科目.科目ID") {
+        }
+
+        public virtual int Fill(DsMasterList.KamokuCodeListDataTable dataTable, short Year, global::System.Data.DataTable SegIDList, string KamokuS, string KamokuE) {
+            return this.FillBy(0, dataTable, Year, SegIDList, KamokuS, KamokuE);
+        }
+    }
+
+    /// <summary>
+    /// HojyoKamokuList の読み書き
+    /// </summary>
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    public partial class HojyoKamokuListTableAdapter : global::WELSAVO.KouekiZaimu6.Data.DsTableAdapterBase {
+
+        public HojyoKamokuListTableAdapter() : base("HojyoKamokuList",
+                @"SELECT M科目.科目ID, M科目.入力ID, M科目.名称 AS 科目名称, M科目.科目表示用, M補助.* FROM M補助 INNER JOIN M科目 ON M科目.ItemID = M補助.ItemID WHERE M科目.[Year] = @Year AND M科目.科目ID BETWEEN @KamokuS AND @KamokuE AND M科目.ItemID IN (SELECT ItemID FROM M事業区分別科目 WHERE UsedSW = 1 AND 事業区分ID IN (SELECT val FROM @SegIDList)) ORDER BY M科目.科目ID, M補助.HojyoCD") {
+        }
+
+        public virtual int Fill(DsMasterList.HojyoKamokuListDataTable dataTable, short Year, global::System.Data.DataTable SegIDList, string KamokuS, string KamokuE) {
+            return this.FillBy(0, dataTable, Year, SegIDList, KamokuS, KamokuE);
+        }
+    }
+
+    /// <summary>
+    /// KamokuSyuukeisakiList の読み書き
+    /// </summary>
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    public partial class KamokuSyuukeisakiListTableAdapter : global::WELSAVO.KouekiZaimu6.Data.DsTableAdapterBase {
+
+        public KamokuSyuukeisakiListTableAdapter() : base("KamokuSyuukeisakiList",
+                @"SELECT M科目.*, UP.科目ID AS 集計先科目ID, UP.名称 AS 集計先名称 FROM M科目 LEFT OUTER JOIN M科目 UP ON UP.ItemID = M科目.CalcUpItemID WHERE M科目.[Year] = @Year AND M科目.科目ID BETWEEN @KamokuS AND @KamokuE AND M科目.ItemID IN (SELECT ItemID FROM M事業区分別科目 WHERE UsedSW = 1 AND 事業区分ID IN (SELECT val FROM @SegIDList)) ORDER BY M科目.科目ID") {
+        }
+
+        public virtual int Fill(DsMasterList.KamokuSyuukeisakiListDataTable dataTable, short Year, global::System.Data.DataTable SegIDList, string KamokuS, string KamokuE) {
+            return this.FillBy(0, dataTable, Year, SegIDList, KamokuS, KamokuE);
+        }
+    }
+
+    /// <summary>
+    /// QTekiyoList の読み書き
+    /// </summary>
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    public partial class QTekiyoListTableAdapter : global::WELSAVO.KouekiZaimu6.Data.DsTableAdapterBase {
+
+        public QTekiyoListTableAdapter() : base("QTekiyoList",
+                @"SELECT * FROM QTekiyoList",
+                @"SELECT * FROM QTekiyoList WHERE SegID = @SegID") {
+        }
+
+        public virtual int Fill(DsMasterList.QTekiyoListDataTable dataTable) {
+            return this.FillBy(0, dataTable);
+        }
+
+        public virtual int FillBySegID(DsMasterList.QTekiyoListDataTable dataTable, int SegID) {
+            return this.FillBy(1, dataTable, SegID);
+        }
+    }
+
+    /// <summary>
+    /// TeikeiList の読み書き
+    /// </summary>
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    public partial class TeikeiListTableAdapter : global::WELSAVO.KouekiZaimu6.Data.DsTableAdapterBase {
+
+        public TeikeiListTableAdapter() : base("TeikeiList",
+                @"SELECT * FROM TeikeiList WHERE [Year] = @Year AND ISNULL(事業区分ID, 0) IN (SELECT val FROM @SegIDList) ORDER BY FixCD, Seq") {
+        }
+
+        public virtual int Fill(DsMasterList.TeikeiListDataTable dataTable, short Year, global::System.Data.DataTable SegIDList) {
+            return this.FillBy(0, dataTable, Year, SegIDList);
+        }
+    }
+
+    /// <summary>
+    /// QSyouhizeiList_Simple の読み書き
+    /// </summary>
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    public partial class QSyouhizeiList_SimpleTableAdapter : global::WELSAVO.KouekiZaimu6.Data.DsTableAdapterBase {
+
+        public QSyouhizeiList_SimpleTableAdapter() : base("QSyouhizeiList_Simple",
+                @"SELECT * FROM QSyouhizeiList_Simple") {
+        }
+
+        public virtual int Fill(DsMasterList.QSyouhizeiList_SimpleDataTable dataTable) {
+            return this.FillBy(0, dataTable);
+        }
+    }
+
+    /// <summary>
+    /// QSyouhizeiList_SumUp の読み書き
+    /// </summary>
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    public partial class QSyouhizeiList_SumUpTableAdapter : global::WELSAVO.KouekiZaimu6.Data.DsTableAdapterBase {
+
+        public QSyouhizeiList_SumUpTableAdapter() : base("QSyouhizeiList_SumUp",
+                @"SELECT * FROM QSyouhizeiList_SumUp") {
+        }
+
+        public virtual int Fill(DsMasterList.QSyouhizeiList_SumUpDataTable dataTable) {
+            return this.FillBy(0, dataTable);
+        }
+    }
+}

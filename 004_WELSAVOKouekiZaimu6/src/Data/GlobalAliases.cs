@@ -1,0 +1,23 @@
+// 画面側が Data を using したうえで DsXxxTableAdapters.型名 と書くための別名
+global using DsAllocationTableAdapters = WELSAVO.KouekiZaimu6.Data.DsAllocationTableAdapters;
+global using DsBudgetTableAdapters = WELSAVO.KouekiZaimu6.Data.DsBudgetTableAdapters;
+global using DsCalcTableAdapters = WELSAVO.KouekiZaimu6.Data.DsCalcTableAdapters;
+global using DsDisposalTableAdapters = WELSAVO.KouekiZaimu6.Data.DsDisposalTableAdapters;
+global using DsJurnalHistoryTableAdapters = WELSAVO.KouekiZaimu6.Data.DsJurnalHistoryTableAdapters;
+global using DsKamokuTableAdapters = WELSAVO.KouekiZaimu6.Data.DsKamokuTableAdapters;
+global using DsLockTableAdapters = WELSAVO.KouekiZaimu6.Data.DsLockTableAdapters;
+global using DsMasterListTableAdapters = WELSAVO.KouekiZaimu6.Data.DsMasterListTableAdapters;
+global using DsPrintTableAdapters = WELSAVO.KouekiZaimu6.Data.DsPrintTableAdapters;
+global using DsSegTableAdapters = WELSAVO.KouekiZaimu6.Data.DsSegTableAdapters;
+global using DsSegYearTableAdapters = WELSAVO.KouekiZaimu6.Data.DsSegYearTableAdapters;
+global using DsSlipTableAdapters = WELSAVO.KouekiZaimu6.Data.DsSlipTableAdapters;
+global using DsStartBalanceTableAdapters = WELSAVO.KouekiZaimu6.Data.DsStartBalanceTableAdapters;
+global using DsTaxDeclarationDocTableAdapters = WELSAVO.KouekiZaimu6.Data.DsTaxDeclarationDocTableAdapters;
+global using DsTeikeiSlipZTableAdapters = WELSAVO.KouekiZaimu6.Data.DsTeikeiSlipZTableAdapters;
+global using DsTekiyoTableAdapters = WELSAVO.KouekiZaimu6.Data.DsTekiyoTableAdapters;
+global using DsTemplateFilesTableAdapters = WELSAVO.KouekiZaimu6.Data.DsTemplateFilesTableAdapters;
+global using DsTorihikisakiTableAdapters = WELSAVO.KouekiZaimu6.Data.DsTorihikisakiTableAdapters;
+global using DsZaimuQueriesTableAdapters = WELSAVO.KouekiZaimu6.Data.DsZaimuQueriesTableAdapters;
+global using DsZaimuViewTableAdapters = WELSAVO.KouekiZaimu6.Data.DsZaimuViewTableAdapters;
+global using DsZeiTableAdapters = WELSAVO.KouekiZaimu6.Data.DsZeiTableAdapters;
+global using DsCorpTableAdapters = WELSAVO.KouekiZaimu6.Data.DsCorpTableAdapters;

@@ -4,10 +4,6 @@ using System.Data;
 using System.Linq;
 using WELSAVO.KouekiZaimu6.Common;
 using WELSAVO.KouekiZaimu6.Data;
-using DsSlipTableAdapters = WELSAVO.KouekiZaimu6.Data.DsSlipTableAdapters;
-using DsTeikeiSlipZTableAdapters = WELSAVO.KouekiZaimu6.Data.DsTeikeiSlipZTableAdapters;
-using DsAllocationTableAdapters = WELSAVO.KouekiZaimu6.Data.DsAllocationTableAdapters;
-using DsStartBalanceTableAdapters = WELSAVO.KouekiZaimu6.Data.DsStartBalanceTableAdapters;
 
 namespace WELSAVO.KouekiZaimu6.DBMent
 {

@@ -3222,7 +3222,7 @@ namespace WELSAVO.KouekiZaimu6.Data {
             }
 
             protected override void InitClass() {
-                this.Col("Group1", typeof(int));
+                this.Col("Group1", typeof(string));
                 this.Col("Sort", typeof(int));
                 this.Col("Sort1", typeof(int));
                 this.Col("Sort2", typeof(int));
@@ -3300,7 +3300,7 @@ namespace WELSAVO.KouekiZaimu6.Data {
             internal usp_TotalBalanceSheetRow(global::System.Data.DataRowBuilder rb) : base(rb) {
             }
 
-            public int Group1 { get { return this.Get<int>("Group1"); } set { this["Group1"] = value; } }
+            public string Group1 { get { return this.Get<string>("Group1"); } set { this["Group1"] = value; } }
             public int Sort { get { return this.Get<int>("Sort"); } set { this["Sort"] = value; } }
             public int Sort1 { get { return this.Get<int>("Sort1"); } set { this["Sort1"] = value; } }
             public int Sort2 { get { return this.Get<int>("Sort2"); } set { this["Sort2"] = value; } }
@@ -3370,7 +3370,7 @@ namespace WELSAVO.KouekiZaimu6.Data {
             }
 
             protected override void InitClass() {
-                this.Col("Group1", typeof(int));
+                this.Col("Group1", typeof(string));
                 this.Col("Sort", typeof(int));
                 this.Col("ItemID", typeof(int));
                 this.Col("補助ID", typeof(int));
@@ -3442,7 +3442,7 @@ namespace WELSAVO.KouekiZaimu6.Data {
             internal usp_TotalBalanceSheetRalvilorRow(global::System.Data.DataRowBuilder rb) : base(rb) {
             }
 
-            public int Group1 { get { return this.Get<int>("Group1"); } set { this["Group1"] = value; } }
+            public string Group1 { get { return this.Get<string>("Group1"); } set { this["Group1"] = value; } }
             public int Sort { get { return this.Get<int>("Sort"); } set { this["Sort"] = value; } }
             public int ItemID { get { return this.Get<int>("ItemID"); } set { this["ItemID"] = value; } }
             public int 補助ID { get { return this.Get<int>("補助ID"); } set { this["補助ID"] = value; } }

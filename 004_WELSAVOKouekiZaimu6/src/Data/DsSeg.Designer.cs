@@ -15,6 +15,9 @@ namespace WELSAVO.KouekiZaimu6.Data {
             this.Tables.Add(new MSeg16YearDataTable());
             this.Tables.Add(new QMasSubSegDspDataTable());
             this.Tables.Add(new Q会計区分join事業グループDataTable());
+            this.Relations.Add(new global::System.Data.DataRelation("M会計区分_QMasSubSegDsp", new global::System.Data.DataColumn[] { this.M会計区分.IDColumn }, new global::System.Data.DataColumn[] { this.QMasSubSegDsp.会計区分IDColumn }, false));
+            this.Relations.Add(new global::System.Data.DataRelation("M事業グループ_QMasSubSegDsp", new global::System.Data.DataColumn[] { this.M事業グループ.IDColumn }, new global::System.Data.DataColumn[] { this.QMasSubSegDsp.GroupIDColumn }, false));
+            this.Relations.Add(new global::System.Data.DataRelation("MSeg16Year_QMasSubSegDsp", new global::System.Data.DataColumn[] { this.MSeg16Year.IDColumn }, new global::System.Data.DataColumn[] { this.QMasSubSegDsp.Seg16YearIDColumn }, false));
         }
 
         protected DsSeg(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) {
@@ -54,20 +57,26 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             protected override void InitClass() {
                 this.Col("ID", typeof(int), false);
-                this.Col("DspID", typeof(int));
                 this.Col("名称", typeof(string));
                 this.Col("略称", typeof(string));
-                this.Col("Sort", typeof(int));
                 this.Col("修正中", typeof(bool));
+                this.Col("DspID", typeof(int));
+                this.Col("Del", typeof(bool));
+                this.Col("Sort", typeof(int));
+                this.Col("AllocationSeg", typeof(bool));
+                this.Col("System", typeof(bool));
                 this.Key("ID");
             }
 
             public global::System.Data.DataColumn IDColumn { get { return this.Columns["ID"]; } }
-            public global::System.Data.DataColumn DspIDColumn { get { return this.Columns["DspID"]; } }
             public global::System.Data.DataColumn 名称Column { get { return this.Columns["名称"]; } }
             public global::System.Data.DataColumn 略称Column { get { return this.Columns["略称"]; } }
-            public global::System.Data.DataColumn SortColumn { get { return this.Columns["Sort"]; } }
             public global::System.Data.DataColumn 修正中Column { get { return this.Columns["修正中"]; } }
+            public global::System.Data.DataColumn DspIDColumn { get { return this.Columns["DspID"]; } }
+            public global::System.Data.DataColumn DelColumn { get { return this.Columns["Del"]; } }
+            public global::System.Data.DataColumn SortColumn { get { return this.Columns["Sort"]; } }
+            public global::System.Data.DataColumn AllocationSegColumn { get { return this.Columns["AllocationSeg"]; } }
+            public global::System.Data.DataColumn SystemColumn { get { return this.Columns["System"]; } }
 
             public M会計区分Row NewM会計区分Row() {
                 return ((M会計区分Row)(this.NewRow()));
@@ -75,6 +84,21 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void AddM会計区分Row(M会計区分Row row) {
                 this.Rows.Add(row);
+            }
+
+            public M会計区分Row AddM会計区分Row(int ID, string 名称, string 略称, bool 修正中, int DspID, bool Del, int Sort, bool AllocationSeg, bool System) {
+                M会計区分Row rowM会計区分Row = ((M会計区分Row)(this.NewRow()));
+                rowM会計区分Row["ID"] = ID;
+                rowM会計区分Row["名称"] = 名称;
+                rowM会計区分Row["略称"] = 略称;
+                rowM会計区分Row["修正中"] = 修正中;
+                rowM会計区分Row["DspID"] = DspID;
+                rowM会計区分Row["Del"] = Del;
+                rowM会計区分Row["Sort"] = Sort;
+                rowM会計区分Row["AllocationSeg"] = AllocationSeg;
+                rowM会計区分Row["System"] = System;
+                this.Rows.Add(rowM会計区分Row);
+                return rowM会計区分Row;
             }
 
             public void RemoveM会計区分Row(M会計区分Row row) {
@@ -99,11 +123,18 @@ namespace WELSAVO.KouekiZaimu6.Data {
             }
 
             public int ID { get { return this.Get<int>("ID"); } set { this["ID"] = value; } }
-            public int DspID { get { return this.Get<int>("DspID"); } set { this["DspID"] = value; } }
             public string 名称 { get { return this.Get<string>("名称"); } set { this["名称"] = value; } }
             public string 略称 { get { return this.Get<string>("略称"); } set { this["略称"] = value; } }
-            public int Sort { get { return this.Get<int>("Sort"); } set { this["Sort"] = value; } }
             public bool 修正中 { get { return this.Get<bool>("修正中"); } set { this["修正中"] = value; } }
+            public int DspID { get { return this.Get<int>("DspID"); } set { this["DspID"] = value; } }
+            public bool Del { get { return this.Get<bool>("Del"); } set { this["Del"] = value; } }
+            public int Sort { get { return this.Get<int>("Sort"); } set { this["Sort"] = value; } }
+            public bool AllocationSeg { get { return this.Get<bool>("AllocationSeg"); } set { this["AllocationSeg"] = value; } }
+            public bool System { get { return this.Get<bool>("System"); } set { this["System"] = value; } }
+
+            public QMasSubSegDspRow[] GetQMasSubSegDspRows() {
+                return this.Children<QMasSubSegDspRow>("M会計区分_QMasSubSegDsp");
+            }
         }
 
         /// <summary>
@@ -120,22 +151,22 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             protected override void InitClass() {
                 this.Col("ID", typeof(int), false);
-                this.Col("DspID", typeof(int));
                 this.Col("名称", typeof(string));
                 this.Col("略称", typeof(string));
-                this.Col("Sort", typeof(int));
-                this.Col("Del", typeof(bool));
                 this.Col("修正中", typeof(bool));
+                this.Col("DspID", typeof(int));
+                this.Col("Del", typeof(bool));
+                this.Col("Sort", typeof(int));
                 this.Key("ID");
             }
 
             public global::System.Data.DataColumn IDColumn { get { return this.Columns["ID"]; } }
-            public global::System.Data.DataColumn DspIDColumn { get { return this.Columns["DspID"]; } }
             public global::System.Data.DataColumn 名称Column { get { return this.Columns["名称"]; } }
             public global::System.Data.DataColumn 略称Column { get { return this.Columns["略称"]; } }
-            public global::System.Data.DataColumn SortColumn { get { return this.Columns["Sort"]; } }
-            public global::System.Data.DataColumn DelColumn { get { return this.Columns["Del"]; } }
             public global::System.Data.DataColumn 修正中Column { get { return this.Columns["修正中"]; } }
+            public global::System.Data.DataColumn DspIDColumn { get { return this.Columns["DspID"]; } }
+            public global::System.Data.DataColumn DelColumn { get { return this.Columns["Del"]; } }
+            public global::System.Data.DataColumn SortColumn { get { return this.Columns["Sort"]; } }
 
             public M事業グループRow NewM事業グループRow() {
                 return ((M事業グループRow)(this.NewRow()));
@@ -143,6 +174,19 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void AddM事業グループRow(M事業グループRow row) {
                 this.Rows.Add(row);
+            }
+
+            public M事業グループRow AddM事業グループRow(int ID, string 名称, string 略称, bool 修正中, int DspID, bool Del, int Sort) {
+                M事業グループRow rowM事業グループRow = ((M事業グループRow)(this.NewRow()));
+                rowM事業グループRow["ID"] = ID;
+                rowM事業グループRow["名称"] = 名称;
+                rowM事業グループRow["略称"] = 略称;
+                rowM事業グループRow["修正中"] = 修正中;
+                rowM事業グループRow["DspID"] = DspID;
+                rowM事業グループRow["Del"] = Del;
+                rowM事業グループRow["Sort"] = Sort;
+                this.Rows.Add(rowM事業グループRow);
+                return rowM事業グループRow;
             }
 
             public void RemoveM事業グループRow(M事業グループRow row) {
@@ -167,12 +211,16 @@ namespace WELSAVO.KouekiZaimu6.Data {
             }
 
             public int ID { get { return this.Get<int>("ID"); } set { this["ID"] = value; } }
-            public int DspID { get { return this.Get<int>("DspID"); } set { this["DspID"] = value; } }
             public string 名称 { get { return this.Get<string>("名称"); } set { this["名称"] = value; } }
             public string 略称 { get { return this.Get<string>("略称"); } set { this["略称"] = value; } }
-            public int Sort { get { return this.Get<int>("Sort"); } set { this["Sort"] = value; } }
-            public bool Del { get { return this.Get<bool>("Del"); } set { this["Del"] = value; } }
             public bool 修正中 { get { return this.Get<bool>("修正中"); } set { this["修正中"] = value; } }
+            public int DspID { get { return this.Get<int>("DspID"); } set { this["DspID"] = value; } }
+            public bool Del { get { return this.Get<bool>("Del"); } set { this["Del"] = value; } }
+            public int Sort { get { return this.Get<int>("Sort"); } set { this["Sort"] = value; } }
+
+            public QMasSubSegDspRow[] GetQMasSubSegDspRows() {
+                return this.Children<QMasSubSegDspRow>("M事業グループ_QMasSubSegDsp");
+            }
         }
 
         /// <summary>
@@ -189,22 +237,22 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             protected override void InitClass() {
                 this.Col("ID", typeof(int), false);
-                this.Col("DspID", typeof(int));
                 this.Col("名称", typeof(string));
                 this.Col("略称", typeof(string));
-                this.Col("Sort", typeof(int));
-                this.Col("Del", typeof(bool));
                 this.Col("修正中", typeof(bool));
+                this.Col("DspID", typeof(int));
+                this.Col("Del", typeof(bool));
+                this.Col("Sort", typeof(int));
                 this.Key("ID");
             }
 
             public global::System.Data.DataColumn IDColumn { get { return this.Columns["ID"]; } }
-            public global::System.Data.DataColumn DspIDColumn { get { return this.Columns["DspID"]; } }
             public global::System.Data.DataColumn 名称Column { get { return this.Columns["名称"]; } }
             public global::System.Data.DataColumn 略称Column { get { return this.Columns["略称"]; } }
-            public global::System.Data.DataColumn SortColumn { get { return this.Columns["Sort"]; } }
-            public global::System.Data.DataColumn DelColumn { get { return this.Columns["Del"]; } }
             public global::System.Data.DataColumn 修正中Column { get { return this.Columns["修正中"]; } }
+            public global::System.Data.DataColumn DspIDColumn { get { return this.Columns["DspID"]; } }
+            public global::System.Data.DataColumn DelColumn { get { return this.Columns["Del"]; } }
+            public global::System.Data.DataColumn SortColumn { get { return this.Columns["Sort"]; } }
 
             public MSeg16YearRow NewMSeg16YearRow() {
                 return ((MSeg16YearRow)(this.NewRow()));
@@ -212,6 +260,19 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void AddMSeg16YearRow(MSeg16YearRow row) {
                 this.Rows.Add(row);
+            }
+
+            public MSeg16YearRow AddMSeg16YearRow(int ID, string 名称, string 略称, bool 修正中, int DspID, bool Del, int Sort) {
+                MSeg16YearRow rowMSeg16YearRow = ((MSeg16YearRow)(this.NewRow()));
+                rowMSeg16YearRow["ID"] = ID;
+                rowMSeg16YearRow["名称"] = 名称;
+                rowMSeg16YearRow["略称"] = 略称;
+                rowMSeg16YearRow["修正中"] = 修正中;
+                rowMSeg16YearRow["DspID"] = DspID;
+                rowMSeg16YearRow["Del"] = Del;
+                rowMSeg16YearRow["Sort"] = Sort;
+                this.Rows.Add(rowMSeg16YearRow);
+                return rowMSeg16YearRow;
             }
 
             public void RemoveMSeg16YearRow(MSeg16YearRow row) {
@@ -236,12 +297,16 @@ namespace WELSAVO.KouekiZaimu6.Data {
             }
 
             public int ID { get { return this.Get<int>("ID"); } set { this["ID"] = value; } }
-            public int DspID { get { return this.Get<int>("DspID"); } set { this["DspID"] = value; } }
             public string 名称 { get { return this.Get<string>("名称"); } set { this["名称"] = value; } }
             public string 略称 { get { return this.Get<string>("略称"); } set { this["略称"] = value; } }
-            public int Sort { get { return this.Get<int>("Sort"); } set { this["Sort"] = value; } }
-            public bool Del { get { return this.Get<bool>("Del"); } set { this["Del"] = value; } }
             public bool 修正中 { get { return this.Get<bool>("修正中"); } set { this["修正中"] = value; } }
+            public int DspID { get { return this.Get<int>("DspID"); } set { this["DspID"] = value; } }
+            public bool Del { get { return this.Get<bool>("Del"); } set { this["Del"] = value; } }
+            public int Sort { get { return this.Get<int>("Sort"); } set { this["Sort"] = value; } }
+
+            public QMasSubSegDspRow[] GetQMasSubSegDspRows() {
+                return this.Children<QMasSubSegDspRow>("MSeg16Year_QMasSubSegDsp");
+            }
         }
 
         /// <summary>
@@ -258,42 +323,46 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             protected override void InitClass() {
                 this.Col("ID", typeof(int), false);
-                this.Col("会計区分ID", typeof(int));
-                this.Col("GroupID", typeof(int));
-                this.Col("Seg16YearID", typeof(int));
-                this.Col("AllocationSeg", typeof(bool));
-                this.Col("DspID", typeof(int));
-                this.Col("Sort", typeof(int));
                 this.Col("名称", typeof(string));
                 this.Col("略称", typeof(string));
+                this.Col("会計区分ID", typeof(int));
+                this.Col("GroupID", typeof(int));
+                this.Col("AllocationSeg", typeof(bool));
+                this.Col("会計区分名", typeof(string));
+                this.Col("DspID", typeof(int));
                 this.Col("Del", typeof(bool));
+                this.Col("Sort", typeof(int));
                 this.Col("JigyoOnceOnly", typeof(bool));
+                this.Col("Seg16YearID", typeof(int));
+                this.Col("GroupName", typeof(string));
+                this.Col("GroupNameShort", typeof(string));
+                this.Col("Seg16YearName", typeof(string));
                 this.Col("修正中", typeof(bool));
                 this.Col("PrintDspName", typeof(bool));
-                this.Col("System", typeof(bool));
+                this.Col("System", typeof(int));
                 this.Col("DspName", typeof(string));
-                this.Col("StartDate", typeof(global::System.DateTime));
-                this.Col("EndDate", typeof(global::System.DateTime));
                 this.Key("ID");
             }
 
             public global::System.Data.DataColumn IDColumn { get { return this.Columns["ID"]; } }
-            public global::System.Data.DataColumn 会計区分IDColumn { get { return this.Columns["会計区分ID"]; } }
-            public global::System.Data.DataColumn GroupIDColumn { get { return this.Columns["GroupID"]; } }
-            public global::System.Data.DataColumn Seg16YearIDColumn { get { return this.Columns["Seg16YearID"]; } }
-            public global::System.Data.DataColumn AllocationSegColumn { get { return this.Columns["AllocationSeg"]; } }
-            public global::System.Data.DataColumn DspIDColumn { get { return this.Columns["DspID"]; } }
-            public global::System.Data.DataColumn SortColumn { get { return this.Columns["Sort"]; } }
             public global::System.Data.DataColumn 名称Column { get { return this.Columns["名称"]; } }
             public global::System.Data.DataColumn 略称Column { get { return this.Columns["略称"]; } }
+            public global::System.Data.DataColumn 会計区分IDColumn { get { return this.Columns["会計区分ID"]; } }
+            public global::System.Data.DataColumn GroupIDColumn { get { return this.Columns["GroupID"]; } }
+            public global::System.Data.DataColumn AllocationSegColumn { get { return this.Columns["AllocationSeg"]; } }
+            public global::System.Data.DataColumn 会計区分名Column { get { return this.Columns["会計区分名"]; } }
+            public global::System.Data.DataColumn DspIDColumn { get { return this.Columns["DspID"]; } }
             public global::System.Data.DataColumn DelColumn { get { return this.Columns["Del"]; } }
+            public global::System.Data.DataColumn SortColumn { get { return this.Columns["Sort"]; } }
             public global::System.Data.DataColumn JigyoOnceOnlyColumn { get { return this.Columns["JigyoOnceOnly"]; } }
+            public global::System.Data.DataColumn Seg16YearIDColumn { get { return this.Columns["Seg16YearID"]; } }
+            public global::System.Data.DataColumn GroupNameColumn { get { return this.Columns["GroupName"]; } }
+            public global::System.Data.DataColumn GroupNameShortColumn { get { return this.Columns["GroupNameShort"]; } }
+            public global::System.Data.DataColumn Seg16YearNameColumn { get { return this.Columns["Seg16YearName"]; } }
             public global::System.Data.DataColumn 修正中Column { get { return this.Columns["修正中"]; } }
             public global::System.Data.DataColumn PrintDspNameColumn { get { return this.Columns["PrintDspName"]; } }
             public global::System.Data.DataColumn SystemColumn { get { return this.Columns["System"]; } }
             public global::System.Data.DataColumn DspNameColumn { get { return this.Columns["DspName"]; } }
-            public global::System.Data.DataColumn StartDateColumn { get { return this.Columns["StartDate"]; } }
-            public global::System.Data.DataColumn EndDateColumn { get { return this.Columns["EndDate"]; } }
 
             public QMasSubSegDspRow NewQMasSubSegDspRow() {
                 return ((QMasSubSegDspRow)(this.NewRow()));
@@ -314,6 +383,31 @@ namespace WELSAVO.KouekiZaimu6.Data {
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new QMasSubSegDspRow(builder);
             }
+
+            public QMasSubSegDspRow AddQMasSubSegDspRow(int ID, string 名称, string 略称, M会計区分Row 会計区分ID, M事業グループRow GroupID, bool AllocationSeg, string 会計区分名, int DspID, bool Del, int Sort, bool JigyoOnceOnly, MSeg16YearRow Seg16YearID, string GroupName, string GroupNameShort, string Seg16YearName, bool 修正中, bool PrintDspName, int System, string DspName) {
+                QMasSubSegDspRow rowQMasSubSegDspRow = ((QMasSubSegDspRow)(this.NewRow()));
+                rowQMasSubSegDspRow["ID"] = ID;
+                rowQMasSubSegDspRow["名称"] = 名称;
+                rowQMasSubSegDspRow["略称"] = 略称;
+                rowQMasSubSegDspRow["会計区分ID"] = ((会計区分ID == null) ? global::System.Convert.DBNull : 会計区分ID["ID"]);
+                rowQMasSubSegDspRow["GroupID"] = ((GroupID == null) ? global::System.Convert.DBNull : GroupID["ID"]);
+                rowQMasSubSegDspRow["AllocationSeg"] = AllocationSeg;
+                rowQMasSubSegDspRow["会計区分名"] = 会計区分名;
+                rowQMasSubSegDspRow["DspID"] = DspID;
+                rowQMasSubSegDspRow["Del"] = Del;
+                rowQMasSubSegDspRow["Sort"] = Sort;
+                rowQMasSubSegDspRow["JigyoOnceOnly"] = JigyoOnceOnly;
+                rowQMasSubSegDspRow["Seg16YearID"] = ((Seg16YearID == null) ? global::System.Convert.DBNull : Seg16YearID["ID"]);
+                rowQMasSubSegDspRow["GroupName"] = GroupName;
+                rowQMasSubSegDspRow["GroupNameShort"] = GroupNameShort;
+                rowQMasSubSegDspRow["Seg16YearName"] = Seg16YearName;
+                rowQMasSubSegDspRow["修正中"] = 修正中;
+                rowQMasSubSegDspRow["PrintDspName"] = PrintDspName;
+                rowQMasSubSegDspRow["System"] = System;
+                rowQMasSubSegDspRow["DspName"] = DspName;
+                this.Rows.Add(rowQMasSubSegDspRow);
+                return rowQMasSubSegDspRow;
+            }
         }
 
         /// <summary>
@@ -325,32 +419,53 @@ namespace WELSAVO.KouekiZaimu6.Data {
             }
 
             public int ID { get { return this.Get<int>("ID"); } set { this["ID"] = value; } }
-            public int 会計区分ID { get { return this.Get<int>("会計区分ID"); } set { this["会計区分ID"] = value; } }
-            public int GroupID { get { return this.Get<int>("GroupID"); } set { this["GroupID"] = value; } }
-            public int Seg16YearID { get { return this.Get<int>("Seg16YearID"); } set { this["Seg16YearID"] = value; } }
-            public bool AllocationSeg { get { return this.Get<bool>("AllocationSeg"); } set { this["AllocationSeg"] = value; } }
-            public int DspID { get { return this.Get<int>("DspID"); } set { this["DspID"] = value; } }
-            public int Sort { get { return this.Get<int>("Sort"); } set { this["Sort"] = value; } }
             public string 名称 { get { return this.Get<string>("名称"); } set { this["名称"] = value; } }
             public string 略称 { get { return this.Get<string>("略称"); } set { this["略称"] = value; } }
+            public int 会計区分ID { get { return this.Get<int>("会計区分ID"); } set { this["会計区分ID"] = value; } }
+            public int GroupID { get { return this.Get<int>("GroupID"); } set { this["GroupID"] = value; } }
+            public bool AllocationSeg { get { return this.Get<bool>("AllocationSeg"); } set { this["AllocationSeg"] = value; } }
+            public string 会計区分名 { get { return this.Get<string>("会計区分名"); } set { this["会計区分名"] = value; } }
+            public int DspID { get { return this.Get<int>("DspID"); } set { this["DspID"] = value; } }
             public bool Del { get { return this.Get<bool>("Del"); } set { this["Del"] = value; } }
+            public int Sort { get { return this.Get<int>("Sort"); } set { this["Sort"] = value; } }
             public bool JigyoOnceOnly { get { return this.Get<bool>("JigyoOnceOnly"); } set { this["JigyoOnceOnly"] = value; } }
+            public int Seg16YearID { get { return this.Get<int>("Seg16YearID"); } set { this["Seg16YearID"] = value; } }
+            public string GroupName { get { return this.Get<string>("GroupName"); } set { this["GroupName"] = value; } }
+            public string GroupNameShort { get { return this.Get<string>("GroupNameShort"); } set { this["GroupNameShort"] = value; } }
+            public string Seg16YearName { get { return this.Get<string>("Seg16YearName"); } set { this["Seg16YearName"] = value; } }
             public bool 修正中 { get { return this.Get<bool>("修正中"); } set { this["修正中"] = value; } }
             public bool PrintDspName { get { return this.Get<bool>("PrintDspName"); } set { this["PrintDspName"] = value; } }
-            public bool System { get { return this.Get<bool>("System"); } set { this["System"] = value; } }
+            public int System { get { return this.Get<int>("System"); } set { this["System"] = value; } }
             public string DspName { get { return this.Get<string>("DspName"); } set { this["DspName"] = value; } }
-            public global::System.DateTime StartDate { get { return this.Get<global::System.DateTime>("StartDate"); } set { this["StartDate"] = value; } }
-            public global::System.DateTime EndDate { get { return this.Get<global::System.DateTime>("EndDate"); } set { this["EndDate"] = value; } }
             public bool Is会計区分IDNull() { return this.IsNull("会計区分ID"); }
             public void Set会計区分IDNull() { this.SetNull("会計区分ID"); }
             public bool IsGroupIDNull() { return this.IsNull("GroupID"); }
             public void SetGroupIDNull() { this.SetNull("GroupID"); }
+            public bool Is会計区分名Null() { return this.IsNull("会計区分名"); }
+            public void Set会計区分名Null() { this.SetNull("会計区分名"); }
             public bool IsSeg16YearIDNull() { return this.IsNull("Seg16YearID"); }
             public void SetSeg16YearIDNull() { this.SetNull("Seg16YearID"); }
-            public bool IsStartDateNull() { return this.IsNull("StartDate"); }
-            public void SetStartDateNull() { this.SetNull("StartDate"); }
-            public bool IsEndDateNull() { return this.IsNull("EndDate"); }
-            public void SetEndDateNull() { this.SetNull("EndDate"); }
+            public bool IsGroupNameNull() { return this.IsNull("GroupName"); }
+            public void SetGroupNameNull() { this.SetNull("GroupName"); }
+            public bool IsGroupNameShortNull() { return this.IsNull("GroupNameShort"); }
+            public void SetGroupNameShortNull() { this.SetNull("GroupNameShort"); }
+            public bool IsSeg16YearNameNull() { return this.IsNull("Seg16YearName"); }
+            public void SetSeg16YearNameNull() { this.SetNull("Seg16YearName"); }
+
+            public M会計区分Row M会計区分Row {
+                get { return ((M会計区分Row)(this.GetParentRow(this.Table.ParentRelations["M会計区分_QMasSubSegDsp"]))); }
+                set { this.SetParentRow(value, this.Table.ParentRelations["M会計区分_QMasSubSegDsp"]); }
+            }
+
+            public M事業グループRow M事業グループRow {
+                get { return ((M事業グループRow)(this.GetParentRow(this.Table.ParentRelations["M事業グループ_QMasSubSegDsp"]))); }
+                set { this.SetParentRow(value, this.Table.ParentRelations["M事業グループ_QMasSubSegDsp"]); }
+            }
+
+            public MSeg16YearRow MSeg16YearRow {
+                get { return ((MSeg16YearRow)(this.GetParentRow(this.Table.ParentRelations["MSeg16Year_QMasSubSegDsp"]))); }
+                set { this.SetParentRow(value, this.Table.ParentRelations["MSeg16Year_QMasSubSegDsp"]); }
+            }
         }
 
         /// <summary>

@@ -12,6 +12,7 @@ namespace WELSAVO.KouekiZaimu6.Data {
             this.DataSetName = "DsTemplateFiles";
             this.Tables.Add(new TemplateFilesDataTable());
             this.Tables.Add(new TemplateFilesDetailsDataTable());
+            this.Relations.Add(new global::System.Data.DataRelation("TemplateFiles_TemplateFilesDetails", new global::System.Data.DataColumn[] { this.TemplateFiles.idColumn }, new global::System.Data.DataColumn[] { this.TemplateFilesDetails.idColumn }, false));
         }
 
         protected DsTemplateFiles(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) {
@@ -99,6 +100,10 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public void Setupd_dateNull() { this.SetNull("upd_date"); }
             public bool IsUserIDNull() { return this.IsNull("UserID"); }
             public void SetUserIDNull() { this.SetNull("UserID"); }
+
+            public TemplateFilesDetailsRow[] GetTemplateFilesDetailsRows() {
+                return this.Children<TemplateFilesDetailsRow>("TemplateFiles_TemplateFilesDetails");
+            }
         }
 
         /// <summary>
@@ -163,6 +168,11 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public void Setfile_update_dateNull() { this.SetNull("file_update_date"); }
             public bool Isimage_dataNull() { return this.IsNull("image_data"); }
             public void Setimage_dataNull() { this.SetNull("image_data"); }
+
+            public TemplateFilesRow TemplateFilesRow {
+                get { return ((TemplateFilesRow)(this.GetParentRow(this.Table.ParentRelations["TemplateFiles_TemplateFilesDetails"]))); }
+                set { this.SetParentRow(value, this.Table.ParentRelations["TemplateFiles_TemplateFilesDetails"]); }
+            }
         }
     }
 }

@@ -391,12 +391,12 @@ namespace WELSAVO.KouekiZaimu6.Data {
             protected override void InitClass() {
                 this.Col("CalcID", typeof(int));
                 this.Col("SegID", typeof(int));
-                this.Col("SlipNum", typeof(int));
+                this.Col("SlipCnt", typeof(int));
             }
 
             public global::System.Data.DataColumn CalcIDColumn { get { return this.Columns["CalcID"]; } }
             public global::System.Data.DataColumn SegIDColumn { get { return this.Columns["SegID"]; } }
-            public global::System.Data.DataColumn SlipNumColumn { get { return this.Columns["SlipNum"]; } }
+            public global::System.Data.DataColumn SlipCntColumn { get { return this.Columns["SlipCnt"]; } }
 
             public usp_EstimatedAllocationSlipNumRow Newusp_EstimatedAllocationSlipNumRow() {
                 return ((usp_EstimatedAllocationSlipNumRow)(this.NewRow()));
@@ -425,7 +425,7 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public int CalcID { get { return this.Get<int>("CalcID"); } set { this["CalcID"] = value; } }
             public int SegID { get { return this.Get<int>("SegID"); } set { this["SegID"] = value; } }
-            public int SlipNum { get { return this.Get<int>("SlipNum"); } set { this["SlipNum"] = value; } }
+            public int SlipCnt { get { return this.Get<int>("SlipCnt"); } set { this["SlipCnt"] = value; } }
         }
     }
 }

@@ -151,11 +151,63 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Col("HistoryID", typeof(int));
                 this.Col("id", typeof(long));
                 this.Col("EditBeforeAfter", typeof(int));
+                this.Col("Before_事業区分CD", typeof(string));
+                this.Col("After_事業区分CD", typeof(string));
+                this.Col("Before_事業区分名", typeof(string));
+                this.Col("After_事業区分名", typeof(string));
+                this.Col("Before_検索番号", typeof(int));
+                this.Col("After_検索番号", typeof(int));
+                this.Col("Before_伝票番号", typeof(int));
+                this.Col("After_伝票番号", typeof(int));
+                this.Col("Before_証憑番号", typeof(string));
+                this.Col("After_証憑番号", typeof(string));
+                this.Col("Before_仮登録", typeof(byte));
+                this.Col("After_仮登録", typeof(byte));
+                this.Col("Before_仮登録Name", typeof(string));
+                this.Col("After_仮登録Name", typeof(string));
+                this.Col("Before_資金収支手入力", typeof(string));
+                this.Col("After_資金収支手入力", typeof(string));
+                this.Col("Before_YMDDSP", typeof(string));
+                this.Col("After_YMDDSP", typeof(string));
+                this.Col("Before_Settlement", typeof(string));
+                this.Col("After_Settlement", typeof(string));
+                this.Col("Before_upd_LoginUserID", typeof(int));
+                this.Col("After_upd_LoginUserID", typeof(int));
+                this.Col("Before_upd_UserName", typeof(string));
+                this.Col("After_upd_UserName", typeof(string));
+                this.Col("Before_upd_date", typeof(global::System.DateTime));
+                this.Col("After_upd_date", typeof(global::System.DateTime));
             }
 
             public global::System.Data.DataColumn HistoryIDColumn { get { return this.Columns["HistoryID"]; } }
             public global::System.Data.DataColumn idColumn { get { return this.Columns["id"]; } }
             public global::System.Data.DataColumn EditBeforeAfterColumn { get { return this.Columns["EditBeforeAfter"]; } }
+            public global::System.Data.DataColumn Before_事業区分CDColumn { get { return this.Columns["Before_事業区分CD"]; } }
+            public global::System.Data.DataColumn After_事業区分CDColumn { get { return this.Columns["After_事業区分CD"]; } }
+            public global::System.Data.DataColumn Before_事業区分名Column { get { return this.Columns["Before_事業区分名"]; } }
+            public global::System.Data.DataColumn After_事業区分名Column { get { return this.Columns["After_事業区分名"]; } }
+            public global::System.Data.DataColumn Before_検索番号Column { get { return this.Columns["Before_検索番号"]; } }
+            public global::System.Data.DataColumn After_検索番号Column { get { return this.Columns["After_検索番号"]; } }
+            public global::System.Data.DataColumn Before_伝票番号Column { get { return this.Columns["Before_伝票番号"]; } }
+            public global::System.Data.DataColumn After_伝票番号Column { get { return this.Columns["After_伝票番号"]; } }
+            public global::System.Data.DataColumn Before_証憑番号Column { get { return this.Columns["Before_証憑番号"]; } }
+            public global::System.Data.DataColumn After_証憑番号Column { get { return this.Columns["After_証憑番号"]; } }
+            public global::System.Data.DataColumn Before_仮登録Column { get { return this.Columns["Before_仮登録"]; } }
+            public global::System.Data.DataColumn After_仮登録Column { get { return this.Columns["After_仮登録"]; } }
+            public global::System.Data.DataColumn Before_仮登録NameColumn { get { return this.Columns["Before_仮登録Name"]; } }
+            public global::System.Data.DataColumn After_仮登録NameColumn { get { return this.Columns["After_仮登録Name"]; } }
+            public global::System.Data.DataColumn Before_資金収支手入力Column { get { return this.Columns["Before_資金収支手入力"]; } }
+            public global::System.Data.DataColumn After_資金収支手入力Column { get { return this.Columns["After_資金収支手入力"]; } }
+            public global::System.Data.DataColumn Before_YMDDSPColumn { get { return this.Columns["Before_YMDDSP"]; } }
+            public global::System.Data.DataColumn After_YMDDSPColumn { get { return this.Columns["After_YMDDSP"]; } }
+            public global::System.Data.DataColumn Before_SettlementColumn { get { return this.Columns["Before_Settlement"]; } }
+            public global::System.Data.DataColumn After_SettlementColumn { get { return this.Columns["After_Settlement"]; } }
+            public global::System.Data.DataColumn Before_upd_LoginUserIDColumn { get { return this.Columns["Before_upd_LoginUserID"]; } }
+            public global::System.Data.DataColumn After_upd_LoginUserIDColumn { get { return this.Columns["After_upd_LoginUserID"]; } }
+            public global::System.Data.DataColumn Before_upd_UserNameColumn { get { return this.Columns["Before_upd_UserName"]; } }
+            public global::System.Data.DataColumn After_upd_UserNameColumn { get { return this.Columns["After_upd_UserName"]; } }
+            public global::System.Data.DataColumn Before_upd_dateColumn { get { return this.Columns["Before_upd_date"]; } }
+            public global::System.Data.DataColumn After_upd_dateColumn { get { return this.Columns["After_upd_date"]; } }
 
             public J仕訳HeadHistoryRow NewJ仕訳HeadHistoryRow() {
                 return ((J仕訳HeadHistoryRow)(this.NewRow()));
@@ -185,6 +237,76 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public int HistoryID { get { return this.Get<int>("HistoryID"); } set { this["HistoryID"] = value; } }
             public long id { get { return this.Get<long>("id"); } set { this["id"] = value; } }
             public int EditBeforeAfter { get { return this.Get<int>("EditBeforeAfter"); } set { this["EditBeforeAfter"] = value; } }
+            public string Before_事業区分CD { get { return this.Get<string>("Before_事業区分CD"); } set { this["Before_事業区分CD"] = value; } }
+            public string After_事業区分CD { get { return this.Get<string>("After_事業区分CD"); } set { this["After_事業区分CD"] = value; } }
+            public string Before_事業区分名 { get { return this.Get<string>("Before_事業区分名"); } set { this["Before_事業区分名"] = value; } }
+            public string After_事業区分名 { get { return this.Get<string>("After_事業区分名"); } set { this["After_事業区分名"] = value; } }
+            public int Before_検索番号 { get { return this.Get<int>("Before_検索番号"); } set { this["Before_検索番号"] = value; } }
+            public int After_検索番号 { get { return this.Get<int>("After_検索番号"); } set { this["After_検索番号"] = value; } }
+            public int Before_伝票番号 { get { return this.Get<int>("Before_伝票番号"); } set { this["Before_伝票番号"] = value; } }
+            public int After_伝票番号 { get { return this.Get<int>("After_伝票番号"); } set { this["After_伝票番号"] = value; } }
+            public string Before_証憑番号 { get { return this.Get<string>("Before_証憑番号"); } set { this["Before_証憑番号"] = value; } }
+            public string After_証憑番号 { get { return this.Get<string>("After_証憑番号"); } set { this["After_証憑番号"] = value; } }
+            public byte Before_仮登録 { get { return this.Get<byte>("Before_仮登録"); } set { this["Before_仮登録"] = value; } }
+            public byte After_仮登録 { get { return this.Get<byte>("After_仮登録"); } set { this["After_仮登録"] = value; } }
+            public string Before_仮登録Name { get { return this.Get<string>("Before_仮登録Name"); } set { this["Before_仮登録Name"] = value; } }
+            public string After_仮登録Name { get { return this.Get<string>("After_仮登録Name"); } set { this["After_仮登録Name"] = value; } }
+            public string Before_資金収支手入力 { get { return this.Get<string>("Before_資金収支手入力"); } set { this["Before_資金収支手入力"] = value; } }
+            public string After_資金収支手入力 { get { return this.Get<string>("After_資金収支手入力"); } set { this["After_資金収支手入力"] = value; } }
+            public string Before_YMDDSP { get { return this.Get<string>("Before_YMDDSP"); } set { this["Before_YMDDSP"] = value; } }
+            public string After_YMDDSP { get { return this.Get<string>("After_YMDDSP"); } set { this["After_YMDDSP"] = value; } }
+            public string Before_Settlement { get { return this.Get<string>("Before_Settlement"); } set { this["Before_Settlement"] = value; } }
+            public string After_Settlement { get { return this.Get<string>("After_Settlement"); } set { this["After_Settlement"] = value; } }
+            public int Before_upd_LoginUserID { get { return this.Get<int>("Before_upd_LoginUserID"); } set { this["Before_upd_LoginUserID"] = value; } }
+            public int After_upd_LoginUserID { get { return this.Get<int>("After_upd_LoginUserID"); } set { this["After_upd_LoginUserID"] = value; } }
+            public string Before_upd_UserName { get { return this.Get<string>("Before_upd_UserName"); } set { this["Before_upd_UserName"] = value; } }
+            public string After_upd_UserName { get { return this.Get<string>("After_upd_UserName"); } set { this["After_upd_UserName"] = value; } }
+            public global::System.DateTime Before_upd_date { get { return this.Get<global::System.DateTime>("Before_upd_date"); } set { this["Before_upd_date"] = value; } }
+            public global::System.DateTime After_upd_date { get { return this.Get<global::System.DateTime>("After_upd_date"); } set { this["After_upd_date"] = value; } }
+            public bool IsBefore_事業区分CDNull() { return this.IsNull("Before_事業区分CD"); }
+            public void SetBefore_事業区分CDNull() { this.SetNull("Before_事業区分CD"); }
+            public bool IsAfter_事業区分CDNull() { return this.IsNull("After_事業区分CD"); }
+            public void SetAfter_事業区分CDNull() { this.SetNull("After_事業区分CD"); }
+            public bool IsBefore_事業区分名Null() { return this.IsNull("Before_事業区分名"); }
+            public void SetBefore_事業区分名Null() { this.SetNull("Before_事業区分名"); }
+            public bool IsAfter_事業区分名Null() { return this.IsNull("After_事業区分名"); }
+            public void SetAfter_事業区分名Null() { this.SetNull("After_事業区分名"); }
+            public bool IsBefore_検索番号Null() { return this.IsNull("Before_検索番号"); }
+            public void SetBefore_検索番号Null() { this.SetNull("Before_検索番号"); }
+            public bool IsAfter_検索番号Null() { return this.IsNull("After_検索番号"); }
+            public void SetAfter_検索番号Null() { this.SetNull("After_検索番号"); }
+            public bool IsBefore_伝票番号Null() { return this.IsNull("Before_伝票番号"); }
+            public void SetBefore_伝票番号Null() { this.SetNull("Before_伝票番号"); }
+            public bool IsAfter_伝票番号Null() { return this.IsNull("After_伝票番号"); }
+            public void SetAfter_伝票番号Null() { this.SetNull("After_伝票番号"); }
+            public bool IsBefore_証憑番号Null() { return this.IsNull("Before_証憑番号"); }
+            public void SetBefore_証憑番号Null() { this.SetNull("Before_証憑番号"); }
+            public bool IsAfter_証憑番号Null() { return this.IsNull("After_証憑番号"); }
+            public void SetAfter_証憑番号Null() { this.SetNull("After_証憑番号"); }
+            public bool IsBefore_仮登録Null() { return this.IsNull("Before_仮登録"); }
+            public void SetBefore_仮登録Null() { this.SetNull("Before_仮登録"); }
+            public bool IsAfter_仮登録Null() { return this.IsNull("After_仮登録"); }
+            public void SetAfter_仮登録Null() { this.SetNull("After_仮登録"); }
+            public bool IsBefore_資金収支手入力Null() { return this.IsNull("Before_資金収支手入力"); }
+            public void SetBefore_資金収支手入力Null() { this.SetNull("Before_資金収支手入力"); }
+            public bool IsAfter_資金収支手入力Null() { return this.IsNull("After_資金収支手入力"); }
+            public void SetAfter_資金収支手入力Null() { this.SetNull("After_資金収支手入力"); }
+            public bool IsBefore_YMDDSPNull() { return this.IsNull("Before_YMDDSP"); }
+            public void SetBefore_YMDDSPNull() { this.SetNull("Before_YMDDSP"); }
+            public bool IsAfter_YMDDSPNull() { return this.IsNull("After_YMDDSP"); }
+            public void SetAfter_YMDDSPNull() { this.SetNull("After_YMDDSP"); }
+            public bool IsBefore_SettlementNull() { return this.IsNull("Before_Settlement"); }
+            public void SetBefore_SettlementNull() { this.SetNull("Before_Settlement"); }
+            public bool IsAfter_SettlementNull() { return this.IsNull("After_Settlement"); }
+            public void SetAfter_SettlementNull() { this.SetNull("After_Settlement"); }
+            public bool IsBefore_upd_LoginUserIDNull() { return this.IsNull("Before_upd_LoginUserID"); }
+            public void SetBefore_upd_LoginUserIDNull() { this.SetNull("Before_upd_LoginUserID"); }
+            public bool IsAfter_upd_LoginUserIDNull() { return this.IsNull("After_upd_LoginUserID"); }
+            public void SetAfter_upd_LoginUserIDNull() { this.SetNull("After_upd_LoginUserID"); }
+            public bool IsBefore_upd_dateNull() { return this.IsNull("Before_upd_date"); }
+            public void SetBefore_upd_dateNull() { this.SetNull("Before_upd_date"); }
+            public bool IsAfter_upd_dateNull() { return this.IsNull("After_upd_date"); }
+            public void SetAfter_upd_dateNull() { this.SetNull("After_upd_date"); }
 
             public J仕訳HistoryManagerRow J仕訳HistoryManagerRow {
                 get { return ((J仕訳HistoryManagerRow)(this.GetParentRow(this.Table.ParentRelations["J仕訳HistoryManager_J仕訳HeadHistory"]))); }
@@ -435,7 +557,11 @@ namespace WELSAVO.KouekiZaimu6.Data {
             protected override void InitClass() {
                 this.Col("HistoryID", typeof(int));
                 this.Col("id", typeof(long));
+                this.Col("JournalID", typeof(long));
                 this.Col("EditBeforeAfter", typeof(int));
+                this.Col("FileNo", typeof(int));
+                this.Col("EditNo", typeof(int));
+                this.Col("BranchNo", typeof(int));
                 this.Col("FileID", typeof(int));
                 this.Col("FileName", typeof(string));
                 this.Col("FileData", typeof(byte[]));
@@ -443,7 +569,11 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public global::System.Data.DataColumn HistoryIDColumn { get { return this.Columns["HistoryID"]; } }
             public global::System.Data.DataColumn idColumn { get { return this.Columns["id"]; } }
+            public global::System.Data.DataColumn JournalIDColumn { get { return this.Columns["JournalID"]; } }
             public global::System.Data.DataColumn EditBeforeAfterColumn { get { return this.Columns["EditBeforeAfter"]; } }
+            public global::System.Data.DataColumn FileNoColumn { get { return this.Columns["FileNo"]; } }
+            public global::System.Data.DataColumn EditNoColumn { get { return this.Columns["EditNo"]; } }
+            public global::System.Data.DataColumn BranchNoColumn { get { return this.Columns["BranchNo"]; } }
             public global::System.Data.DataColumn FileIDColumn { get { return this.Columns["FileID"]; } }
             public global::System.Data.DataColumn FileNameColumn { get { return this.Columns["FileName"]; } }
             public global::System.Data.DataColumn FileDataColumn { get { return this.Columns["FileData"]; } }
@@ -475,10 +605,16 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public int HistoryID { get { return this.Get<int>("HistoryID"); } set { this["HistoryID"] = value; } }
             public long id { get { return this.Get<long>("id"); } set { this["id"] = value; } }
+            public long JournalID { get { return this.Get<long>("JournalID"); } set { this["JournalID"] = value; } }
             public int EditBeforeAfter { get { return this.Get<int>("EditBeforeAfter"); } set { this["EditBeforeAfter"] = value; } }
+            public int FileNo { get { return this.Get<int>("FileNo"); } set { this["FileNo"] = value; } }
+            public int EditNo { get { return this.Get<int>("EditNo"); } set { this["EditNo"] = value; } }
+            public int BranchNo { get { return this.Get<int>("BranchNo"); } set { this["BranchNo"] = value; } }
             public int FileID { get { return this.Get<int>("FileID"); } set { this["FileID"] = value; } }
             public string FileName { get { return this.Get<string>("FileName"); } set { this["FileName"] = value; } }
             public byte[] FileData { get { return this.Get<byte[]>("FileData"); } set { this["FileData"] = value; } }
+            public bool IsFileNoNull() { return this.IsNull("FileNo"); }
+            public void SetFileNoNull() { this.SetNull("FileNo"); }
             public bool IsFileIDNull() { return this.IsNull("FileID"); }
             public void SetFileIDNull() { this.SetNull("FileID"); }
             public bool IsFileNameNull() { return this.IsNull("FileName"); }

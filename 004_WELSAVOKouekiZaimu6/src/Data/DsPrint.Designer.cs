@@ -821,6 +821,17 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Col("Money2", typeof(decimal));
                 this.Col("Money3", typeof(decimal));
                 this.Col("Money4", typeof(decimal));
+                this.Col("m1", typeof(string));
+                this.Col("m2", typeof(string));
+                this.Col("m3", typeof(string));
+                this.Col("m4", typeof(string));
+                this.Col("m5", typeof(string));
+                this.Col("m6", typeof(string));
+                this.Col("m7", typeof(string));
+                this.Col("m8", typeof(string));
+                this.Col("m9", typeof(string));
+                this.Col("m10", typeof(string));
+                this.Col("m11", typeof(string));
                 this.Col("m12", typeof(decimal));
                 this.Col("m13", typeof(decimal));
                 this.Col("Ritu", typeof(decimal));
@@ -854,6 +865,17 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public global::System.Data.DataColumn Money2Column { get { return this.Columns["Money2"]; } }
             public global::System.Data.DataColumn Money3Column { get { return this.Columns["Money3"]; } }
             public global::System.Data.DataColumn Money4Column { get { return this.Columns["Money4"]; } }
+            public global::System.Data.DataColumn m1Column { get { return this.Columns["m1"]; } }
+            public global::System.Data.DataColumn m2Column { get { return this.Columns["m2"]; } }
+            public global::System.Data.DataColumn m3Column { get { return this.Columns["m3"]; } }
+            public global::System.Data.DataColumn m4Column { get { return this.Columns["m4"]; } }
+            public global::System.Data.DataColumn m5Column { get { return this.Columns["m5"]; } }
+            public global::System.Data.DataColumn m6Column { get { return this.Columns["m6"]; } }
+            public global::System.Data.DataColumn m7Column { get { return this.Columns["m7"]; } }
+            public global::System.Data.DataColumn m8Column { get { return this.Columns["m8"]; } }
+            public global::System.Data.DataColumn m9Column { get { return this.Columns["m9"]; } }
+            public global::System.Data.DataColumn m10Column { get { return this.Columns["m10"]; } }
+            public global::System.Data.DataColumn m11Column { get { return this.Columns["m11"]; } }
             public global::System.Data.DataColumn m12Column { get { return this.Columns["m12"]; } }
             public global::System.Data.DataColumn m13Column { get { return this.Columns["m13"]; } }
             public global::System.Data.DataColumn RituColumn { get { return this.Columns["Ritu"]; } }
@@ -911,6 +933,17 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public decimal Money2 { get { return this.Get<decimal>("Money2"); } set { this["Money2"] = value; } }
             public decimal Money3 { get { return this.Get<decimal>("Money3"); } set { this["Money3"] = value; } }
             public decimal Money4 { get { return this.Get<decimal>("Money4"); } set { this["Money4"] = value; } }
+            public string m1 { get { return this.Get<string>("m1"); } set { this["m1"] = value; } }
+            public string m2 { get { return this.Get<string>("m2"); } set { this["m2"] = value; } }
+            public string m3 { get { return this.Get<string>("m3"); } set { this["m3"] = value; } }
+            public string m4 { get { return this.Get<string>("m4"); } set { this["m4"] = value; } }
+            public string m5 { get { return this.Get<string>("m5"); } set { this["m5"] = value; } }
+            public string m6 { get { return this.Get<string>("m6"); } set { this["m6"] = value; } }
+            public string m7 { get { return this.Get<string>("m7"); } set { this["m7"] = value; } }
+            public string m8 { get { return this.Get<string>("m8"); } set { this["m8"] = value; } }
+            public string m9 { get { return this.Get<string>("m9"); } set { this["m9"] = value; } }
+            public string m10 { get { return this.Get<string>("m10"); } set { this["m10"] = value; } }
+            public string m11 { get { return this.Get<string>("m11"); } set { this["m11"] = value; } }
             public decimal m12 { get { return this.Get<decimal>("m12"); } set { this["m12"] = value; } }
             public decimal m13 { get { return this.Get<decimal>("m13"); } set { this["m13"] = value; } }
             public decimal Ritu { get { return this.Get<decimal>("Ritu"); } set { this["Ritu"] = value; } }
@@ -962,6 +995,28 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public void SetMoney3Null() { this.SetNull("Money3"); }
             public bool IsMoney4Null() { return this.IsNull("Money4"); }
             public void SetMoney4Null() { this.SetNull("Money4"); }
+            public bool Ism1Null() { return this.IsNull("m1"); }
+            public void Setm1Null() { this.SetNull("m1"); }
+            public bool Ism2Null() { return this.IsNull("m2"); }
+            public void Setm2Null() { this.SetNull("m2"); }
+            public bool Ism3Null() { return this.IsNull("m3"); }
+            public void Setm3Null() { this.SetNull("m3"); }
+            public bool Ism4Null() { return this.IsNull("m4"); }
+            public void Setm4Null() { this.SetNull("m4"); }
+            public bool Ism5Null() { return this.IsNull("m5"); }
+            public void Setm5Null() { this.SetNull("m5"); }
+            public bool Ism6Null() { return this.IsNull("m6"); }
+            public void Setm6Null() { this.SetNull("m6"); }
+            public bool Ism7Null() { return this.IsNull("m7"); }
+            public void Setm7Null() { this.SetNull("m7"); }
+            public bool Ism8Null() { return this.IsNull("m8"); }
+            public void Setm8Null() { this.SetNull("m8"); }
+            public bool Ism9Null() { return this.IsNull("m9"); }
+            public void Setm9Null() { this.SetNull("m9"); }
+            public bool Ism10Null() { return this.IsNull("m10"); }
+            public void Setm10Null() { this.SetNull("m10"); }
+            public bool Ism11Null() { return this.IsNull("m11"); }
+            public void Setm11Null() { this.SetNull("m11"); }
             public bool Ism12Null() { return this.IsNull("m12"); }
             public void Setm12Null() { this.SetNull("m12"); }
             public bool Ism13Null() { return this.IsNull("m13"); }
@@ -1091,6 +1146,7 @@ namespace WELSAVO.KouekiZaimu6.Data {
             protected override void InitClass() {
                 this.Col("ItemID", typeof(int));
                 this.Col("HojyoID", typeof(int));
+                this.Col("集計ID", typeof(int));
                 this.Col("取引先CD", typeof(int));
                 this.Col("SlipDateDspStyle", typeof(string));
                 this.Col("事業区分名", typeof(string));
@@ -1110,10 +1166,12 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Col("摘要1", typeof(string));
                 this.Col("摘要2", typeof(string));
                 this.Col("取引先表示用", typeof(string));
+                this.Col("AiteName", typeof(string));
             }
 
             public global::System.Data.DataColumn ItemIDColumn { get { return this.Columns["ItemID"]; } }
             public global::System.Data.DataColumn HojyoIDColumn { get { return this.Columns["HojyoID"]; } }
+            public global::System.Data.DataColumn 集計IDColumn { get { return this.Columns["集計ID"]; } }
             public global::System.Data.DataColumn 取引先CDColumn { get { return this.Columns["取引先CD"]; } }
             public global::System.Data.DataColumn SlipDateDspStyleColumn { get { return this.Columns["SlipDateDspStyle"]; } }
             public global::System.Data.DataColumn 事業区分名Column { get { return this.Columns["事業区分名"]; } }
@@ -1133,6 +1191,7 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public global::System.Data.DataColumn 摘要1Column { get { return this.Columns["摘要1"]; } }
             public global::System.Data.DataColumn 摘要2Column { get { return this.Columns["摘要2"]; } }
             public global::System.Data.DataColumn 取引先表示用Column { get { return this.Columns["取引先表示用"]; } }
+            public global::System.Data.DataColumn AiteNameColumn { get { return this.Columns["AiteName"]; } }
 
             public usp_MotoChoRow Newusp_MotoChoRow() {
                 return ((usp_MotoChoRow)(this.NewRow()));
@@ -1161,6 +1220,7 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public int ItemID { get { return this.Get<int>("ItemID"); } set { this["ItemID"] = value; } }
             public int HojyoID { get { return this.Get<int>("HojyoID"); } set { this["HojyoID"] = value; } }
+            public int 集計ID { get { return this.Get<int>("集計ID"); } set { this["集計ID"] = value; } }
             public int 取引先CD { get { return this.Get<int>("取引先CD"); } set { this["取引先CD"] = value; } }
             public string SlipDateDspStyle { get { return this.Get<string>("SlipDateDspStyle"); } set { this["SlipDateDspStyle"] = value; } }
             public string 事業区分名 { get { return this.Get<string>("事業区分名"); } set { this["事業区分名"] = value; } }
@@ -1180,6 +1240,7 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public string 摘要1 { get { return this.Get<string>("摘要1"); } set { this["摘要1"] = value; } }
             public string 摘要2 { get { return this.Get<string>("摘要2"); } set { this["摘要2"] = value; } }
             public string 取引先表示用 { get { return this.Get<string>("取引先表示用"); } set { this["取引先表示用"] = value; } }
+            public string AiteName { get { return this.Get<string>("AiteName"); } set { this["AiteName"] = value; } }
             public bool Is取引先CDNull() { return this.IsNull("取引先CD"); }
             public void Set取引先CDNull() { this.SetNull("取引先CD"); }
             public bool IsSlipDateDspStyleNull() { return this.IsNull("SlipDateDspStyle"); }
@@ -1218,6 +1279,8 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public void Set摘要2Null() { this.SetNull("摘要2"); }
             public bool Is取引先表示用Null() { return this.IsNull("取引先表示用"); }
             public void Set取引先表示用Null() { this.SetNull("取引先表示用"); }
+            public bool IsAiteNameNull() { return this.IsNull("AiteName"); }
+            public void SetAiteNameNull() { this.SetNull("AiteName"); }
         }
 
         /// <summary>
@@ -3372,6 +3435,9 @@ namespace WELSAVO.KouekiZaimu6.Data {
             protected override void InitClass() {
                 this.Col("Group1", typeof(string));
                 this.Col("Sort", typeof(int));
+                this.Col("No", typeof(string));
+                this.Col("Dr科目名2", typeof(string));
+                this.Col("Cr科目名2", typeof(string));
                 this.Col("ItemID", typeof(int));
                 this.Col("補助ID", typeof(int));
                 this.Col("科目性質ID", typeof(byte));
@@ -3396,6 +3462,9 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public global::System.Data.DataColumn Group1Column { get { return this.Columns["Group1"]; } }
             public global::System.Data.DataColumn SortColumn { get { return this.Columns["Sort"]; } }
+            public global::System.Data.DataColumn NoColumn { get { return this.Columns["No"]; } }
+            public global::System.Data.DataColumn Dr科目名2Column { get { return this.Columns["Dr科目名2"]; } }
+            public global::System.Data.DataColumn Cr科目名2Column { get { return this.Columns["Cr科目名2"]; } }
             public global::System.Data.DataColumn ItemIDColumn { get { return this.Columns["ItemID"]; } }
             public global::System.Data.DataColumn 補助IDColumn { get { return this.Columns["補助ID"]; } }
             public global::System.Data.DataColumn 科目性質IDColumn { get { return this.Columns["科目性質ID"]; } }
@@ -3444,6 +3513,9 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public string Group1 { get { return this.Get<string>("Group1"); } set { this["Group1"] = value; } }
             public int Sort { get { return this.Get<int>("Sort"); } set { this["Sort"] = value; } }
+            public string No { get { return this.Get<string>("No"); } set { this["No"] = value; } }
+            public string Dr科目名2 { get { return this.Get<string>("Dr科目名2"); } set { this["Dr科目名2"] = value; } }
+            public string Cr科目名2 { get { return this.Get<string>("Cr科目名2"); } set { this["Cr科目名2"] = value; } }
             public int ItemID { get { return this.Get<int>("ItemID"); } set { this["ItemID"] = value; } }
             public int 補助ID { get { return this.Get<int>("補助ID"); } set { this["補助ID"] = value; } }
             public byte 科目性質ID { get { return this.Get<byte>("科目性質ID"); } set { this["科目性質ID"] = value; } }
@@ -3464,6 +3536,10 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public decimal MoneySum6 { get { return this.Get<decimal>("MoneySum6"); } set { this["MoneySum6"] = value; } }
             public decimal MoneySum7 { get { return this.Get<decimal>("MoneySum7"); } set { this["MoneySum7"] = value; } }
             public decimal MoneySum8 { get { return this.Get<decimal>("MoneySum8"); } set { this["MoneySum8"] = value; } }
+            public bool IsDr科目名2Null() { return this.IsNull("Dr科目名2"); }
+            public void SetDr科目名2Null() { this.SetNull("Dr科目名2"); }
+            public bool IsCr科目名2Null() { return this.IsNull("Cr科目名2"); }
+            public void SetCr科目名2Null() { this.SetNull("Cr科目名2"); }
             public bool IsItemIDNull() { return this.IsNull("ItemID"); }
             public void SetItemIDNull() { this.SetNull("ItemID"); }
             public bool Is補助IDNull() { return this.IsNull("補助ID"); }

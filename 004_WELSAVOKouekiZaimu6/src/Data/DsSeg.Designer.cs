@@ -328,18 +328,18 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Col("会計区分ID", typeof(int));
                 this.Col("GroupID", typeof(int));
                 this.Col("AllocationSeg", typeof(bool));
-                this.Col("会計区分名", typeof(string));
+                this.Col("PrintDspName", typeof(string));
                 this.Col("DspID", typeof(int));
                 this.Col("Del", typeof(bool));
                 this.Col("Sort", typeof(int));
                 this.Col("JigyoOnceOnly", typeof(bool));
                 this.Col("Seg16YearID", typeof(int));
-                this.Col("GroupName", typeof(string));
-                this.Col("GroupNameShort", typeof(string));
+                this.Col("会計区分名", typeof(string));
+                this.Col("グループ名", typeof(string));
                 this.Col("Seg16YearName", typeof(string));
                 this.Col("修正中", typeof(bool));
-                this.Col("PrintDspName", typeof(bool));
-                this.Col("System", typeof(int));
+                this.Col("System", typeof(bool));
+                this.Col("会計区分Sort", typeof(int));
                 this.Col("DspName", typeof(string));
                 this.Key("ID");
             }
@@ -350,18 +350,18 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public global::System.Data.DataColumn 会計区分IDColumn { get { return this.Columns["会計区分ID"]; } }
             public global::System.Data.DataColumn GroupIDColumn { get { return this.Columns["GroupID"]; } }
             public global::System.Data.DataColumn AllocationSegColumn { get { return this.Columns["AllocationSeg"]; } }
-            public global::System.Data.DataColumn 会計区分名Column { get { return this.Columns["会計区分名"]; } }
+            public global::System.Data.DataColumn PrintDspNameColumn { get { return this.Columns["PrintDspName"]; } }
             public global::System.Data.DataColumn DspIDColumn { get { return this.Columns["DspID"]; } }
             public global::System.Data.DataColumn DelColumn { get { return this.Columns["Del"]; } }
             public global::System.Data.DataColumn SortColumn { get { return this.Columns["Sort"]; } }
             public global::System.Data.DataColumn JigyoOnceOnlyColumn { get { return this.Columns["JigyoOnceOnly"]; } }
             public global::System.Data.DataColumn Seg16YearIDColumn { get { return this.Columns["Seg16YearID"]; } }
-            public global::System.Data.DataColumn GroupNameColumn { get { return this.Columns["GroupName"]; } }
-            public global::System.Data.DataColumn GroupNameShortColumn { get { return this.Columns["GroupNameShort"]; } }
+            public global::System.Data.DataColumn 会計区分名Column { get { return this.Columns["会計区分名"]; } }
+            public global::System.Data.DataColumn グループ名Column { get { return this.Columns["グループ名"]; } }
             public global::System.Data.DataColumn Seg16YearNameColumn { get { return this.Columns["Seg16YearName"]; } }
             public global::System.Data.DataColumn 修正中Column { get { return this.Columns["修正中"]; } }
-            public global::System.Data.DataColumn PrintDspNameColumn { get { return this.Columns["PrintDspName"]; } }
             public global::System.Data.DataColumn SystemColumn { get { return this.Columns["System"]; } }
+            public global::System.Data.DataColumn 会計区分SortColumn { get { return this.Columns["会計区分Sort"]; } }
             public global::System.Data.DataColumn DspNameColumn { get { return this.Columns["DspName"]; } }
 
             public QMasSubSegDspRow NewQMasSubSegDspRow() {
@@ -384,7 +384,7 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 return new QMasSubSegDspRow(builder);
             }
 
-            public QMasSubSegDspRow AddQMasSubSegDspRow(int ID, string 名称, string 略称, M会計区分Row 会計区分ID, M事業グループRow GroupID, bool AllocationSeg, string 会計区分名, int DspID, bool Del, int Sort, bool JigyoOnceOnly, MSeg16YearRow Seg16YearID, string GroupName, string GroupNameShort, string Seg16YearName, bool 修正中, bool PrintDspName, int System, string DspName) {
+            public QMasSubSegDspRow AddQMasSubSegDspRow(int ID, string 名称, string 略称, M会計区分Row 会計区分ID, M事業グループRow GroupID, bool AllocationSeg, string PrintDspName, int DspID, bool Del, int Sort, bool JigyoOnceOnly, MSeg16YearRow Seg16YearID, string 会計区分名, string グループ名, string Seg16YearName, bool 修正中, bool System, int 会計区分Sort, string DspName) {
                 QMasSubSegDspRow rowQMasSubSegDspRow = ((QMasSubSegDspRow)(this.NewRow()));
                 rowQMasSubSegDspRow["ID"] = ID;
                 rowQMasSubSegDspRow["名称"] = 名称;
@@ -392,18 +392,18 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 rowQMasSubSegDspRow["会計区分ID"] = ((会計区分ID == null) ? global::System.Convert.DBNull : 会計区分ID["ID"]);
                 rowQMasSubSegDspRow["GroupID"] = ((GroupID == null) ? global::System.Convert.DBNull : GroupID["ID"]);
                 rowQMasSubSegDspRow["AllocationSeg"] = AllocationSeg;
-                rowQMasSubSegDspRow["会計区分名"] = 会計区分名;
+                rowQMasSubSegDspRow["PrintDspName"] = PrintDspName;
                 rowQMasSubSegDspRow["DspID"] = DspID;
                 rowQMasSubSegDspRow["Del"] = Del;
                 rowQMasSubSegDspRow["Sort"] = Sort;
                 rowQMasSubSegDspRow["JigyoOnceOnly"] = JigyoOnceOnly;
                 rowQMasSubSegDspRow["Seg16YearID"] = ((Seg16YearID == null) ? global::System.Convert.DBNull : Seg16YearID["ID"]);
-                rowQMasSubSegDspRow["GroupName"] = GroupName;
-                rowQMasSubSegDspRow["GroupNameShort"] = GroupNameShort;
+                rowQMasSubSegDspRow["会計区分名"] = 会計区分名;
+                rowQMasSubSegDspRow["グループ名"] = グループ名;
                 rowQMasSubSegDspRow["Seg16YearName"] = Seg16YearName;
                 rowQMasSubSegDspRow["修正中"] = 修正中;
-                rowQMasSubSegDspRow["PrintDspName"] = PrintDspName;
                 rowQMasSubSegDspRow["System"] = System;
+                rowQMasSubSegDspRow["会計区分Sort"] = 会計区分Sort;
                 rowQMasSubSegDspRow["DspName"] = DspName;
                 this.Rows.Add(rowQMasSubSegDspRow);
                 return rowQMasSubSegDspRow;
@@ -424,31 +424,29 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public int 会計区分ID { get { return this.Get<int>("会計区分ID"); } set { this["会計区分ID"] = value; } }
             public int GroupID { get { return this.Get<int>("GroupID"); } set { this["GroupID"] = value; } }
             public bool AllocationSeg { get { return this.Get<bool>("AllocationSeg"); } set { this["AllocationSeg"] = value; } }
-            public string 会計区分名 { get { return this.Get<string>("会計区分名"); } set { this["会計区分名"] = value; } }
+            public string PrintDspName { get { return this.Get<string>("PrintDspName"); } set { this["PrintDspName"] = value; } }
             public int DspID { get { return this.Get<int>("DspID"); } set { this["DspID"] = value; } }
             public bool Del { get { return this.Get<bool>("Del"); } set { this["Del"] = value; } }
             public int Sort { get { return this.Get<int>("Sort"); } set { this["Sort"] = value; } }
             public bool JigyoOnceOnly { get { return this.Get<bool>("JigyoOnceOnly"); } set { this["JigyoOnceOnly"] = value; } }
             public int Seg16YearID { get { return this.Get<int>("Seg16YearID"); } set { this["Seg16YearID"] = value; } }
-            public string GroupName { get { return this.Get<string>("GroupName"); } set { this["GroupName"] = value; } }
-            public string GroupNameShort { get { return this.Get<string>("GroupNameShort"); } set { this["GroupNameShort"] = value; } }
+            public string 会計区分名 { get { return this.Get<string>("会計区分名"); } set { this["会計区分名"] = value; } }
+            public string グループ名 { get { return this.Get<string>("グループ名"); } set { this["グループ名"] = value; } }
             public string Seg16YearName { get { return this.Get<string>("Seg16YearName"); } set { this["Seg16YearName"] = value; } }
             public bool 修正中 { get { return this.Get<bool>("修正中"); } set { this["修正中"] = value; } }
-            public bool PrintDspName { get { return this.Get<bool>("PrintDspName"); } set { this["PrintDspName"] = value; } }
-            public int System { get { return this.Get<int>("System"); } set { this["System"] = value; } }
+            public bool System { get { return this.Get<bool>("System"); } set { this["System"] = value; } }
+            public int 会計区分Sort { get { return this.Get<int>("会計区分Sort"); } set { this["会計区分Sort"] = value; } }
             public string DspName { get { return this.Get<string>("DspName"); } set { this["DspName"] = value; } }
             public bool Is会計区分IDNull() { return this.IsNull("会計区分ID"); }
             public void Set会計区分IDNull() { this.SetNull("会計区分ID"); }
             public bool IsGroupIDNull() { return this.IsNull("GroupID"); }
             public void SetGroupIDNull() { this.SetNull("GroupID"); }
-            public bool Is会計区分名Null() { return this.IsNull("会計区分名"); }
-            public void Set会計区分名Null() { this.SetNull("会計区分名"); }
             public bool IsSeg16YearIDNull() { return this.IsNull("Seg16YearID"); }
             public void SetSeg16YearIDNull() { this.SetNull("Seg16YearID"); }
-            public bool IsGroupNameNull() { return this.IsNull("GroupName"); }
-            public void SetGroupNameNull() { this.SetNull("GroupName"); }
-            public bool IsGroupNameShortNull() { return this.IsNull("GroupNameShort"); }
-            public void SetGroupNameShortNull() { this.SetNull("GroupNameShort"); }
+            public bool Is会計区分名Null() { return this.IsNull("会計区分名"); }
+            public void Set会計区分名Null() { this.SetNull("会計区分名"); }
+            public bool Isグループ名Null() { return this.IsNull("グループ名"); }
+            public void Setグループ名Null() { this.SetNull("グループ名"); }
             public bool IsSeg16YearNameNull() { return this.IsNull("Seg16YearName"); }
             public void SetSeg16YearNameNull() { this.SetNull("Seg16YearName"); }
 
@@ -485,12 +483,14 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Col("GroupID", typeof(int));
                 this.Col("AllocationSeg", typeof(bool));
                 this.Col("GroupNameShort", typeof(string));
+                this.Col("GroupSort", typeof(int));
             }
 
             public global::System.Data.DataColumn 会計区分IDColumn { get { return this.Columns["会計区分ID"]; } }
             public global::System.Data.DataColumn GroupIDColumn { get { return this.Columns["GroupID"]; } }
             public global::System.Data.DataColumn AllocationSegColumn { get { return this.Columns["AllocationSeg"]; } }
             public global::System.Data.DataColumn GroupNameShortColumn { get { return this.Columns["GroupNameShort"]; } }
+            public global::System.Data.DataColumn GroupSortColumn { get { return this.Columns["GroupSort"]; } }
 
             public Q会計区分join事業グループRow NewQ会計区分join事業グループRow() {
                 return ((Q会計区分join事業グループRow)(this.NewRow()));
@@ -521,6 +521,7 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public int GroupID { get { return this.Get<int>("GroupID"); } set { this["GroupID"] = value; } }
             public bool AllocationSeg { get { return this.Get<bool>("AllocationSeg"); } set { this["AllocationSeg"] = value; } }
             public string GroupNameShort { get { return this.Get<string>("GroupNameShort"); } set { this["GroupNameShort"] = value; } }
+            public int GroupSort { get { return this.Get<int>("GroupSort"); } set { this["GroupSort"] = value; } }
         }
     }
 }

@@ -183,7 +183,7 @@ namespace WELSAVO.KouekiZaimu6.Data.DsSegTableAdapters {
     public partial class Q会計区分join事業グループTableAdapter : global::WELSAVO.KouekiZaimu6.Data.DsTableAdapterBase {
 
         public Q会計区分join事業グループTableAdapter() : base("Q会計区分join事業グループ",
-                @"SELECT DISTINCT M事業区分.会計区分ID, M事業区分.GroupID, M事業区分.AllocationSeg, M事業グループ.略称 AS GroupNameShort FROM M事業区分 INNER JOIN M事業グループ ON M事業グループ.ID = M事業区分.GroupID WHERE M事業区分.Del = 0 AND M事業区分.ID IN (SELECT M事業区分_ID FROM M事業区分Year WHERE Year = @Year AND UsedSW = 1)") {
+                @"SELECT DISTINCT M事業区分.会計区分ID, M事業区分.GroupID, M事業区分.AllocationSeg, M事業グループ.略称 AS GroupNameShort, M事業グループ.Sort AS GroupSort FROM M事業区分 INNER JOIN M事業グループ ON M事業グループ.ID = M事業区分.GroupID WHERE M事業区分.Del = 0 AND M事業区分.ID IN (SELECT M事業区分_ID FROM M事業区分Year WHERE Year = @Year AND UsedSW = 1)") {
         }
 
         public virtual int Fill(DsSeg.Q会計区分join事業グループDataTable dataTable, short Year) {

@@ -751,11 +751,47 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Col("FileID", typeof(int));
                 this.Col("FileName", typeof(string));
                 this.Col("FileData", typeof(byte[]));
+                this.Col("FileSize", typeof(long));
+                this.Col("upload_LoginUserID", typeof(int));
+                this.Col("upload_LoginUserName", typeof(string));
+                this.Col("upload_dateDSP", typeof(string));
+                this.Col("FacilitiesID", typeof(int));
+                this.Col("YMDDsp", typeof(string));
+                this.Col("SlipID", typeof(int));
+                this.Col("FileNo", typeof(int));
+                this.Col("EditNo", typeof(int));
+                this.Col("SavecheckSW", typeof(short));
+                this.Col("Kubun", typeof(short));
+                this.Col("documentKind", typeof(short));
+                this.Col("PayeeInpID", typeof(int));
+                this.Col("PayeeName", typeof(string));
+                this.Col("InvoiceNo", typeof(string));
+                this.Col("TorihikiYMDDsp", typeof(string));
+                this.Col("JyuryoYMDDSP", typeof(string));
+                this.Col("id", typeof(long));
             }
 
             public global::System.Data.DataColumn FileIDColumn { get { return this.Columns["FileID"]; } }
             public global::System.Data.DataColumn FileNameColumn { get { return this.Columns["FileName"]; } }
             public global::System.Data.DataColumn FileDataColumn { get { return this.Columns["FileData"]; } }
+            public global::System.Data.DataColumn FileSizeColumn { get { return this.Columns["FileSize"]; } }
+            public global::System.Data.DataColumn upload_LoginUserIDColumn { get { return this.Columns["upload_LoginUserID"]; } }
+            public global::System.Data.DataColumn upload_LoginUserNameColumn { get { return this.Columns["upload_LoginUserName"]; } }
+            public global::System.Data.DataColumn upload_dateDSPColumn { get { return this.Columns["upload_dateDSP"]; } }
+            public global::System.Data.DataColumn FacilitiesIDColumn { get { return this.Columns["FacilitiesID"]; } }
+            public global::System.Data.DataColumn YMDDspColumn { get { return this.Columns["YMDDsp"]; } }
+            public global::System.Data.DataColumn SlipIDColumn { get { return this.Columns["SlipID"]; } }
+            public global::System.Data.DataColumn FileNoColumn { get { return this.Columns["FileNo"]; } }
+            public global::System.Data.DataColumn EditNoColumn { get { return this.Columns["EditNo"]; } }
+            public global::System.Data.DataColumn SavecheckSWColumn { get { return this.Columns["SavecheckSW"]; } }
+            public global::System.Data.DataColumn KubunColumn { get { return this.Columns["Kubun"]; } }
+            public global::System.Data.DataColumn documentKindColumn { get { return this.Columns["documentKind"]; } }
+            public global::System.Data.DataColumn PayeeInpIDColumn { get { return this.Columns["PayeeInpID"]; } }
+            public global::System.Data.DataColumn PayeeNameColumn { get { return this.Columns["PayeeName"]; } }
+            public global::System.Data.DataColumn InvoiceNoColumn { get { return this.Columns["InvoiceNo"]; } }
+            public global::System.Data.DataColumn TorihikiYMDDspColumn { get { return this.Columns["TorihikiYMDDsp"]; } }
+            public global::System.Data.DataColumn JyuryoYMDDSPColumn { get { return this.Columns["JyuryoYMDDSP"]; } }
+            public global::System.Data.DataColumn idColumn { get { return this.Columns["id"]; } }
 
             public JournalFileAllListRow NewJournalFileAllListRow() {
                 return ((JournalFileAllListRow)(this.NewRow()));
@@ -785,6 +821,52 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public int FileID { get { return this.Get<int>("FileID"); } set { this["FileID"] = value; } }
             public string FileName { get { return this.Get<string>("FileName"); } set { this["FileName"] = value; } }
             public byte[] FileData { get { return this.Get<byte[]>("FileData"); } set { this["FileData"] = value; } }
+            public long FileSize { get { return this.Get<long>("FileSize"); } set { this["FileSize"] = value; } }
+            public int upload_LoginUserID { get { return this.Get<int>("upload_LoginUserID"); } set { this["upload_LoginUserID"] = value; } }
+            public string upload_LoginUserName { get { return this.Get<string>("upload_LoginUserName"); } set { this["upload_LoginUserName"] = value; } }
+            public string upload_dateDSP { get { return this.Get<string>("upload_dateDSP"); } set { this["upload_dateDSP"] = value; } }
+            public int FacilitiesID { get { return this.Get<int>("FacilitiesID"); } set { this["FacilitiesID"] = value; } }
+            public string YMDDsp { get { return this.Get<string>("YMDDsp"); } set { this["YMDDsp"] = value; } }
+            public int SlipID { get { return this.Get<int>("SlipID"); } set { this["SlipID"] = value; } }
+            public int FileNo { get { return this.Get<int>("FileNo"); } set { this["FileNo"] = value; } }
+            public int EditNo { get { return this.Get<int>("EditNo"); } set { this["EditNo"] = value; } }
+            public short SavecheckSW { get { return this.Get<short>("SavecheckSW"); } set { this["SavecheckSW"] = value; } }
+            public short Kubun { get { return this.Get<short>("Kubun"); } set { this["Kubun"] = value; } }
+            public short documentKind { get { return this.Get<short>("documentKind"); } set { this["documentKind"] = value; } }
+            public int PayeeInpID { get { return this.Get<int>("PayeeInpID"); } set { this["PayeeInpID"] = value; } }
+            public string PayeeName { get { return this.Get<string>("PayeeName"); } set { this["PayeeName"] = value; } }
+            public string InvoiceNo { get { return this.Get<string>("InvoiceNo"); } set { this["InvoiceNo"] = value; } }
+            public string TorihikiYMDDsp { get { return this.Get<string>("TorihikiYMDDsp"); } set { this["TorihikiYMDDsp"] = value; } }
+            public string JyuryoYMDDSP { get { return this.Get<string>("JyuryoYMDDSP"); } set { this["JyuryoYMDDSP"] = value; } }
+            public long id { get { return this.Get<long>("id"); } set { this["id"] = value; } }
+            public bool IsFacilitiesIDNull() { return this.IsNull("FacilitiesID"); }
+            public void SetFacilitiesIDNull() { this.SetNull("FacilitiesID"); }
+            public bool IsYMDDspNull() { return this.IsNull("YMDDsp"); }
+            public void SetYMDDspNull() { this.SetNull("YMDDsp"); }
+            public bool IsSlipIDNull() { return this.IsNull("SlipID"); }
+            public void SetSlipIDNull() { this.SetNull("SlipID"); }
+            public bool IsFileNoNull() { return this.IsNull("FileNo"); }
+            public void SetFileNoNull() { this.SetNull("FileNo"); }
+            public bool IsEditNoNull() { return this.IsNull("EditNo"); }
+            public void SetEditNoNull() { this.SetNull("EditNo"); }
+            public bool IsSavecheckSWNull() { return this.IsNull("SavecheckSW"); }
+            public void SetSavecheckSWNull() { this.SetNull("SavecheckSW"); }
+            public bool IsKubunNull() { return this.IsNull("Kubun"); }
+            public void SetKubunNull() { this.SetNull("Kubun"); }
+            public bool IsdocumentKindNull() { return this.IsNull("documentKind"); }
+            public void SetdocumentKindNull() { this.SetNull("documentKind"); }
+            public bool IsPayeeInpIDNull() { return this.IsNull("PayeeInpID"); }
+            public void SetPayeeInpIDNull() { this.SetNull("PayeeInpID"); }
+            public bool IsPayeeNameNull() { return this.IsNull("PayeeName"); }
+            public void SetPayeeNameNull() { this.SetNull("PayeeName"); }
+            public bool IsInvoiceNoNull() { return this.IsNull("InvoiceNo"); }
+            public void SetInvoiceNoNull() { this.SetNull("InvoiceNo"); }
+            public bool IsTorihikiYMDDspNull() { return this.IsNull("TorihikiYMDDsp"); }
+            public void SetTorihikiYMDDspNull() { this.SetNull("TorihikiYMDDsp"); }
+            public bool IsJyuryoYMDDSPNull() { return this.IsNull("JyuryoYMDDSP"); }
+            public void SetJyuryoYMDDSPNull() { this.SetNull("JyuryoYMDDSP"); }
+            public bool IsidNull() { return this.IsNull("id"); }
+            public void SetidNull() { this.SetNull("id"); }
         }
 
         /// <summary>
@@ -1499,11 +1581,18 @@ namespace WELSAVO.KouekiZaimu6.Data {
             }
 
             protected override void InitClass() {
-                this.Col("id", typeof(long), false);
-                this.Key("id");
+                this.Col("id", typeof(long));
+                this.Col("Seq", typeof(int));
+                this.Col("伝票番号", typeof(int));
+                this.Col("SlipDateDspStyle", typeof(string));
+                this.Col("SearchNo", typeof(int));
             }
 
             public global::System.Data.DataColumn idColumn { get { return this.Columns["id"]; } }
+            public global::System.Data.DataColumn SeqColumn { get { return this.Columns["Seq"]; } }
+            public global::System.Data.DataColumn 伝票番号Column { get { return this.Columns["伝票番号"]; } }
+            public global::System.Data.DataColumn SlipDateDspStyleColumn { get { return this.Columns["SlipDateDspStyle"]; } }
+            public global::System.Data.DataColumn SearchNoColumn { get { return this.Columns["SearchNo"]; } }
 
             public usp_SlipSearchRow Newusp_SlipSearchRow() {
                 return ((usp_SlipSearchRow)(this.NewRow()));
@@ -1515,10 +1604,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void Removeusp_SlipSearchRow(usp_SlipSearchRow row) {
                 this.Rows.Remove(row);
-            }
-
-            public usp_SlipSearchRow FindByid(long id) {
-                return this.FindRow(id);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
@@ -1535,6 +1620,16 @@ namespace WELSAVO.KouekiZaimu6.Data {
             }
 
             public long id { get { return this.Get<long>("id"); } set { this["id"] = value; } }
+            public int Seq { get { return this.Get<int>("Seq"); } set { this["Seq"] = value; } }
+            public int 伝票番号 { get { return this.Get<int>("伝票番号"); } set { this["伝票番号"] = value; } }
+            public string SlipDateDspStyle { get { return this.Get<string>("SlipDateDspStyle"); } set { this["SlipDateDspStyle"] = value; } }
+            public int SearchNo { get { return this.Get<int>("SearchNo"); } set { this["SearchNo"] = value; } }
+            public bool Is伝票番号Null() { return this.IsNull("伝票番号"); }
+            public void Set伝票番号Null() { this.SetNull("伝票番号"); }
+            public bool IsSlipDateDspStyleNull() { return this.IsNull("SlipDateDspStyle"); }
+            public void SetSlipDateDspStyleNull() { this.SetNull("SlipDateDspStyle"); }
+            public bool IsSearchNoNull() { return this.IsNull("SearchNo"); }
+            public void SetSearchNoNull() { this.SetNull("SearchNo"); }
         }
     }
 }

@@ -465,7 +465,7 @@ namespace WELSAVO.KouekiZaimu6.Data {
             protected override void InitClass() {
                 this.Col("Year", typeof(short), false);
                 this.Col("事業区分別売上高", typeof(int), false);
-                this.Col("事業区分", typeof(string));
+                this.Col("事業区分", typeof(int));
                 this.Col("決算金額", typeof(decimal));
                 this.Col("決算金額10", typeof(decimal));
                 this.Col("決算金額3", typeof(decimal));
@@ -542,7 +542,7 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public short Year { get { return this.Get<short>("Year"); } set { this["Year"] = value; } }
             public int 事業区分別売上高 { get { return this.Get<int>("事業区分別売上高"); } set { this["事業区分別売上高"] = value; } }
-            public string 事業区分 { get { return this.Get<string>("事業区分"); } set { this["事業区分"] = value; } }
+            public int 事業区分 { get { return this.Get<int>("事業区分"); } set { this["事業区分"] = value; } }
             public decimal 決算金額 { get { return this.Get<decimal>("決算金額"); } set { this["決算金額"] = value; } }
             public decimal 決算金額10 { get { return this.Get<decimal>("決算金額10"); } set { this["決算金額10"] = value; } }
             public decimal 決算金額3 { get { return this.Get<decimal>("決算金額3"); } set { this["決算金額3"] = value; } }

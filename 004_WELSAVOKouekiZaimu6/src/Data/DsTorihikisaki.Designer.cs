@@ -95,6 +95,8 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public int Seq { get { return this.Get<int>("Seq"); } set { this["Seq"] = value; } }
             public bool IsInvoiceNoNull() { return this.IsNull("InvoiceNo"); }
             public void SetInvoiceNoNull() { this.SetNull("InvoiceNo"); }
+            public bool IsInvoiceSegTypeNull() { return this.IsNull("InvoiceSegType"); }
+            public void SetInvoiceSegTypeNull() { this.SetNull("InvoiceSegType"); }
         }
     }
 }

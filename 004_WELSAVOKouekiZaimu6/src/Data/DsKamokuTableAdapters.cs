@@ -10,7 +10,9 @@ namespace WELSAVO.KouekiZaimu6.Data.DsKamokuTableAdapters {
         public M科目TableAdapter() : base("M科目",
                 @"SELECT * FROM M科目 ORDER BY Year, 科目ID",
                 @"SELECT * FROM M科目 WHERE Year = @Year ORDER BY 科目ID",
-                @"SELECT * FROM M科目 WHERE Year = @Year AND 大中小細 = 1 ORDER BY 科目ID") {
+                @"SELECT * FROM M科目 WHERE Year = @Year AND 大中小細 = 1 ORDER BY 科目ID",
+                @"MKamokuADD @ItemID:out @Year @科目ID @資負正収支 @入力ID @大中小細 @名称 @略称 @科目表示用 @CalcUpItemID @現預金 @資金 @現金同等 @総勘定 @資金収支 @科目性質ID @正残区分 @補助FLG @内部取引 @CrCFItemID @借方発生_貸方ﾏｲﾅｽ @DrCFItemID @貸方発生_借方ﾏｲﾅｽ @Sort @DownKamokuNonPrn @借簡易 @借個別 @借一括 @貸簡易 @貸個別 @貸一括 @Fund @Expect @IsParentKamoku @ins_UserID",
+                @"MKamokuUPDATE @ItemID @資負正収支 @入力ID @名称 @略称 @科目表示用 @現預金 @資金 @現金同等 @資金収支 @科目性質ID @正残区分 @補助FLG @内部取引 @CrCFItemID @借方発生_貸方ﾏｲﾅｽ @DrCFItemID @貸方発生_借方ﾏｲﾅｽ @DownKamokuNonPrn @借簡易 @借個別 @借一括 @貸簡易 @貸個別 @貸一括 @Expect @システム") {
         }
 
         public virtual int Fill(DsKamoku.M科目DataTable dataTable) {
@@ -23,6 +25,17 @@ namespace WELSAVO.KouekiZaimu6.Data.DsKamokuTableAdapters {
 
         public virtual int FillByTopAccount(DsKamoku.M科目DataTable dataTable, short Year) {
             return this.FillBy(2, dataTable, Year);
+        }
+
+        public virtual int MKamokuADD(ref global::System.Nullable<int> ItemID, global::System.Nullable<short> Year, string 科目ID, global::System.Nullable<byte> 資負正収支, global::System.Nullable<int> 入力ID, global::System.Nullable<byte> 大中小細, string 名称, string 略称, string 科目表示用, global::System.Nullable<int> CalcUpItemID, global::System.Nullable<bool> 現預金, global::System.Nullable<bool> 資金, global::System.Nullable<bool> 現金同等, global::System.Nullable<bool> 総勘定, global::System.Nullable<bool> 資金収支, global::System.Nullable<byte> 科目性質ID, global::System.Nullable<short> 正残区分, global::System.Nullable<bool> 補助FLG, global::System.Nullable<bool> 内部取引, global::System.Nullable<int> CrCFItemID, global::System.Nullable<bool> 借方発生_貸方ﾏｲﾅｽ, global::System.Nullable<int> DrCFItemID, global::System.Nullable<bool> 貸方発生_借方ﾏｲﾅｽ, global::System.Nullable<int> Sort, global::System.Nullable<bool> DownKamokuNonPrn, global::System.Nullable<int> 借簡易, global::System.Nullable<int> 借個別, global::System.Nullable<int> 借一括, global::System.Nullable<int> 貸簡易, global::System.Nullable<int> 貸個別, global::System.Nullable<int> 貸一括, global::System.Nullable<bool> Fund, global::System.Nullable<bool> Expect, global::System.Nullable<bool> IsParentKamoku, global::System.Nullable<int> ins_UserID) {
+            int returnValue = this.NonQuery(3, ItemID, Year, 科目ID, 資負正収支, 入力ID, 大中小細, 名称, 略称, 科目表示用, CalcUpItemID, 現預金, 資金, 現金同等, 総勘定, 資金収支, 科目性質ID, 正残区分, 補助FLG, 内部取引, CrCFItemID, 借方発生_貸方ﾏｲﾅｽ, DrCFItemID, 貸方発生_借方ﾏｲﾅｽ, Sort, DownKamokuNonPrn, 借簡易, 借個別, 借一括, 貸簡易, 貸個別, 貸一括, Fund, Expect, IsParentKamoku, ins_UserID);
+            object value = this.CommandCollection[3].Parameters[0].Value;
+            ItemID = ((value is global::System.DBNull) ? new global::System.Nullable<int>() : new global::System.Nullable<int>(((int)(value))));
+            return returnValue;
+        }
+
+        public virtual int MKamokuUPDATE(global::System.Nullable<int> ItemID, global::System.Nullable<byte> 資負正収支, global::System.Nullable<int> 入力ID, string 名称, string 略称, string 科目表示用, global::System.Nullable<bool> 現預金, global::System.Nullable<bool> 資金, global::System.Nullable<bool> 現金同等, global::System.Nullable<bool> 資金収支, global::System.Nullable<byte> 科目性質ID, global::System.Nullable<short> 正残区分, global::System.Nullable<bool> 補助FLG, global::System.Nullable<bool> 内部取引, global::System.Nullable<int> CrCFItemID, global::System.Nullable<bool> 借方発生_貸方ﾏｲﾅｽ, global::System.Nullable<int> DrCFItemID, global::System.Nullable<bool> 貸方発生_借方ﾏｲﾅｽ, global::System.Nullable<bool> DownKamokuNonPrn, global::System.Nullable<int> 借簡易, global::System.Nullable<int> 借個別, global::System.Nullable<int> 借一括, global::System.Nullable<int> 貸簡易, global::System.Nullable<int> 貸個別, global::System.Nullable<int> 貸一括, global::System.Nullable<bool> Expect, global::System.Nullable<bool> システム) {
+            return this.NonQuery(4, ItemID, 資負正収支, 入力ID, 名称, 略称, 科目表示用, 現預金, 資金, 現金同等, 資金収支, 科目性質ID, 正残区分, 補助FLG, 内部取引, CrCFItemID, 借方発生_貸方ﾏｲﾅｽ, DrCFItemID, 貸方発生_借方ﾏｲﾅｽ, DownKamokuNonPrn, 借簡易, 借個別, 借一括, 貸簡易, 貸個別, 貸一括, Expect, システム);
         }
     }
 

@@ -2182,7 +2182,7 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Col("伝票番号", typeof(int));
                 this.Col("SearchNo", typeof(int));
                 this.Col("事業区分ID", typeof(int));
-                this.Col("PrintDspName", typeof(bool));
+                this.Col("PrintDspName", typeof(string));
                 this.Col("会計区分名称", typeof(string));
                 this.Col("事業区分名称", typeof(string));
                 this.Col("DrItemID", typeof(int));
@@ -2270,7 +2270,7 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public int 伝票番号 { get { return this.Get<int>("伝票番号"); } set { this["伝票番号"] = value; } }
             public int SearchNo { get { return this.Get<int>("SearchNo"); } set { this["SearchNo"] = value; } }
             public int 事業区分ID { get { return this.Get<int>("事業区分ID"); } set { this["事業区分ID"] = value; } }
-            public bool PrintDspName { get { return this.Get<bool>("PrintDspName"); } set { this["PrintDspName"] = value; } }
+            public string PrintDspName { get { return this.Get<string>("PrintDspName"); } set { this["PrintDspName"] = value; } }
             public string 会計区分名称 { get { return this.Get<string>("会計区分名称"); } set { this["会計区分名称"] = value; } }
             public string 事業区分名称 { get { return this.Get<string>("事業区分名称"); } set { this["事業区分名称"] = value; } }
             public int DrItemID { get { return this.Get<int>("DrItemID"); } set { this["DrItemID"] = value; } }

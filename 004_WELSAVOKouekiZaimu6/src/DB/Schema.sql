@@ -1,0 +1,1690 @@
+-- 公益財務 基本スキーマ (11.0.3 より前の状態。以降は DB.UpdateEnvironment.Update() が適用する)
+CREATE TYPE [dbo].[intValueList] AS TABLE (
+    [val] int NULL
+)
+GO
+CREATE TYPE [dbo].[strValueList] AS TABLE (
+    [val] nvarchar(50) NULL
+)
+GO
+-- 動的 WHERE 句の接続語 (最初の条件は WHERE、以降は AND)
+CREATE FUNCTION [dbo].[Conjunction] (@Where nvarchar(max))
+RETURNS nvarchar(10)
+AS
+BEGIN
+    IF ISNULL(@Where, '') = ''
+        RETURN ' WHERE '
+    RETURN ' AND '
+END
+GO
+-- 計算式 (M計算) の加算先を #Work から集める UNION 句
+CREATE FUNCTION [dbo].[Get2ndAddupUnionQuery] (@UnionQuery nvarchar(max), @ItemID int, @AddN int, @ReverseN bit)
+RETURNS nvarchar(max)
+AS
+BEGIN
+    DECLARE @Query nvarchar(max) = ''
+    IF ISNULL(@UnionQuery, '') <> ''
+        SET @Query = ' UNION ALL'
+    SET @Query = @Query + ' SELECT 事業区分ID, 集計ID, ' + CAST(@ItemID AS nvarchar(20))
+    IF ISNULL(@ReverseN, 0) = 1
+        SET @Query = @Query + ', 貸方計, 借方計'
+    ELSE
+        SET @Query = @Query + ', 借方計, 貸方計'
+    SET @Query = @Query + ', 科目性質ID, Insider FROM #Work WHERE ItemID = ' + CAST(@AddN AS nvarchar(20))
+    RETURN @Query
+END
+GO
+
+CREATE TABLE [dbo].[A予算書全体合計備考用] (
+    [BudGetID] int NOT NULL,
+    [備考] nvarchar(200) NULL,
+    CONSTRAINT [PK_A予算書全体合計備考用] PRIMARY KEY ([BudGetID])
+)
+GO
+
+CREATE TABLE [dbo].[BCyuuki] (
+    [Year] smallint NOT NULL,
+    [Content_text] nvarchar(max) NULL,
+    CONSTRAINT [PK_BCyuuki] PRIMARY KEY ([Year])
+)
+GO
+
+CREATE TABLE [dbo].[BSettlementBiko] (
+    [ItemID] int NULL,
+    [事業区分ID] int NULL,
+    [備考1] nvarchar(200) NULL,
+    [備考2] nvarchar(200) NULL
+)
+GO
+
+CREATE TABLE [dbo].[B予算] (
+    [BudGetID] int IDENTITY(1,1) NOT NULL,
+    [BudGetType] int NULL,
+    [Year] smallint NULL,
+    [修正中] bit NOT NULL DEFAULT (0),
+    [名称] nvarchar(100) NULL,
+    [日付] date NULL,
+    CONSTRAINT [PK_B予算] PRIMARY KEY ([BudGetID])
+)
+GO
+
+CREATE TABLE [dbo].[B予算修正] (
+    [Year] smallint NULL,
+    [事業区分ID] int NULL,
+    [BudGetID] int NULL
+)
+GO
+
+CREATE TABLE [dbo].[B予算変更] (
+    [事業区分ID] int NOT NULL,
+    [BudGetID] int NOT NULL
+)
+GO
+
+CREATE TABLE [dbo].[B事業区分予算明細] (
+    [BudGetID] int NOT NULL,
+    [事業区分ID] int NOT NULL,
+    [ItemID] int NOT NULL,
+    [Insider] bit NOT NULL DEFAULT (0),
+    [upd_date] datetime NULL CONSTRAINT [DF_B事業区分予算明細_upd_date] DEFAULT (getdate()),
+    [予算] money NOT NULL DEFAULT (0),
+    [備考1] nvarchar(100) NULL,
+    [備考2] nvarchar(100) NULL,
+    CONSTRAINT [PK_B事業区分予算明細] PRIMARY KEY ([BudGetID], [事業区分ID], [ItemID], [Insider])
+)
+GO
+
+CREATE TABLE [dbo].[B事業区分予算管理] (
+    [BudGetID] int NOT NULL,
+    [事業区分ID] int NOT NULL,
+    [BudGetType] int NULL,
+    [upd_date] datetime NULL CONSTRAINT [DF_B事業区分予算管理_upd_date] DEFAULT (getdate()),
+    [修正中] bit NOT NULL DEFAULT (0),
+    [注記] nvarchar(200) NULL,
+    CONSTRAINT [PK_B事業区分予算管理] PRIMARY KEY ([BudGetID], [事業区分ID])
+)
+GO
+
+CREATE TABLE [dbo].[B補助予算] (
+    [BudGetID] int NOT NULL,
+    [事業区分ID] int NOT NULL,
+    [ItemID] int NOT NULL,
+    [HojyoID] int NOT NULL,
+    [Insider] bit NOT NULL DEFAULT (0),
+    [upd_date] datetime NULL CONSTRAINT [DF_B補助予算_upd_date] DEFAULT (getdate()),
+    [予算] money NOT NULL DEFAULT (0),
+    CONSTRAINT [PK_B補助予算] PRIMARY KEY ([BudGetID], [事業区分ID], [ItemID], [HojyoID], [Insider])
+)
+GO
+
+CREATE TABLE [dbo].[DBInfo] (
+    [Year] smallint NOT NULL,
+    [EndDate] date NULL,
+    [Month] tinyint NULL,
+    [StartDate] date NULL,
+    [Value] nvarchar(50) NULL,
+    CONSTRAINT [PK_DBInfo] PRIMARY KEY ([Year])
+)
+GO
+
+CREATE TABLE [dbo].[FileDeleteLog] (
+    [ID] int IDENTITY(1,1) NOT NULL,
+    [FileID] int NULL,
+    [LoginUserID] int NULL,
+    [FileName] nvarchar(100) NULL,
+    [ins_date] datetime NULL DEFAULT (sysutcdatetime()),
+    CONSTRAINT [PK_FileDeleteLog] PRIMARY KEY ([ID])
+)
+GO
+
+CREATE TABLE [dbo].[JournalFile] (
+    [FileID] int IDENTITY(1,1) NOT NULL,
+    [Biko] nvarchar(200) NULL,
+    [documentKind] int NULL,
+    [FileData] varbinary(max) NULL,
+    [FileName] nvarchar(100) NULL,
+    [FileSize] bigint NULL,
+    [InvoiceNo] nvarchar(14) NULL,
+    [JyuryoYMD] date NULL,
+    [Kubun] int NULL,
+    [Mny1] money NULL,
+    [Mny2] money NULL,
+    [Mny3] money NULL,
+    [Mny4] money NULL,
+    [Mny5] money NULL,
+    [MnyinputSW] bit NOT NULL DEFAULT (0),
+    [PayeeID] int NULL,
+    [PayeeName] nvarchar(100) NULL,
+    [TorihikiYMD] date NULL,
+    [upload_date] datetime NULL DEFAULT (sysutcdatetime()),
+    [upload_LoginUserID] int NULL,
+    [UserID] int NULL,
+    [Year] smallint NULL,
+    CONSTRAINT [PK_JournalFile] PRIMARY KEY ([FileID])
+)
+GO
+
+CREATE TABLE [dbo].[JournalFileDetail] (
+    [Biko] nvarchar(200) NULL,
+    [BranchNo] int NULL,
+    [documentKind] int NULL,
+    [EditNo] int NULL,
+    [FileID] int NULL,
+    [FileNo] int NULL,
+    [HorizontalResolution] int NULL,
+    [id] bigint NULL,
+    [InvoiceNo] nvarchar(14) NULL,
+    [JyuryoYMD] date NULL,
+    [Kaityo] bit NOT NULL DEFAULT (0),
+    [Kubun] int NULL,
+    [Mny1] money NULL,
+    [Mny2] money NULL,
+    [Mny3] money NULL,
+    [Mny4] money NULL,
+    [Mny5] money NULL,
+    [MnyinputSW] bit NOT NULL DEFAULT (0),
+    [PayeeID] int NULL,
+    [PayeeName] nvarchar(100) NULL,
+    [pixelHeight] int NULL,
+    [pixelWidth] int NULL,
+    [SavecheckSW] bit NOT NULL DEFAULT (0),
+    [Size] bigint NULL,
+    [SizeHeight] int NULL,
+    [SizeWide] int NULL,
+    [TorihikiYMD] date NULL,
+    [upd_date] datetime NULL,
+    [upd_LoginUserID] int NULL,
+    [UsedSW] bit NOT NULL DEFAULT (0),
+    [VerticalResolution] int NULL
+)
+GO
+
+CREATE TABLE [dbo].[JournalFileDetailHistory] (
+    [Biko] nvarchar(200) NULL,
+    [BranchNo] int NULL,
+    [documentKind] int NULL,
+    [EditBeforeAfter] int NULL,
+    [EditNo] int NULL,
+    [FileID] int NULL,
+    [FileNo] int NULL,
+    [HistoryID] bigint NULL,
+    [HorizontalResolution] int NULL,
+    [id] bigint NULL,
+    [InvoiceNo] nvarchar(14) NULL,
+    [JournalID] int NULL,
+    [JyuryoYMD] date NULL,
+    [Kaityo] bit NOT NULL DEFAULT (0),
+    [Kubun] int NULL,
+    [Mny1] money NULL,
+    [Mny2] money NULL,
+    [Mny3] money NULL,
+    [Mny4] money NULL,
+    [Mny5] money NULL,
+    [MnyinputSW] bit NOT NULL DEFAULT (0),
+    [PayeeID] int NULL,
+    [PayeeName] nvarchar(100) NULL,
+    [pixelHeight] int NULL,
+    [pixelWidth] int NULL,
+    [SavecheckSW] bit NOT NULL DEFAULT (0),
+    [Size] bigint NULL,
+    [SizeHeight] int NULL,
+    [SizeWide] int NULL,
+    [TorihikiYMD] date NULL,
+    [upd_date] datetime NULL,
+    [upd_LoginUserID] int NULL,
+    [UsedSW] bit NOT NULL DEFAULT (0),
+    [VerticalResolution] int NULL
+)
+GO
+
+CREATE TABLE [dbo].[JournalHeadHistory] (
+    [Allocation_id] int NULL,
+    [EditBeforeAfter] int NULL,
+    [HistoryID] int NULL,
+    [id] bigint NULL,
+    [ImportID] nvarchar(50) NULL,
+    [ins_date] datetime NULL,
+    [ins_UserID] int NULL,
+    [ReverseSlip] bit NOT NULL DEFAULT (0),
+    [SearchNo] int NULL,
+    [upd_date] datetime NULL,
+    [upd_UserID] int NULL,
+    [UsedSW] bit NOT NULL DEFAULT (0),
+    [事業区分ID] int NULL,
+    [事業区分名] nvarchar(100) NULL,
+    [付箋] bit NOT NULL DEFAULT (0),
+    [仮登録] bit NOT NULL DEFAULT (0),
+    [伝票日付] date NULL,
+    [伝票番号] int NULL,
+    [伝票種類] int NULL,
+    [伺書連動FLG] bit NOT NULL DEFAULT (0),
+    [修正中] bit NOT NULL DEFAULT (0),
+    [借方用相手事業区分ID] int NULL,
+    [借方用相手事業区分IDS] int NULL,
+    [借方用相手科目] int NULL,
+    [借方用相手科目S] int NULL,
+    [借方用相手補助] int NULL,
+    [借方用相手補助S] int NULL,
+    [按分] bit NOT NULL DEFAULT (0),
+    [摘要1] nvarchar(40) NULL,
+    [摘要2] nvarchar(40) NULL,
+    [明細行数K] int NULL,
+    [明細行数S] int NULL,
+    [確定] bit NOT NULL DEFAULT (0),
+    [証憑番号] int NULL,
+    [貸方用相手事業区分ID] int NULL,
+    [貸方用相手事業区分IDS] int NULL,
+    [貸方用相手科目] int NULL,
+    [貸方用相手科目S] int NULL,
+    [貸方用相手補助] int NULL,
+    [貸方用相手補助S] int NULL,
+    [資金収支手入力] bit NOT NULL DEFAULT (0),
+    [集計ID] int NULL
+)
+GO
+
+CREATE TABLE [dbo].[J仕訳BodyK] (
+    [id] bigint NOT NULL,
+    [Seq] int NOT NULL,
+    [baseId] int NULL,
+    [CrHojyoID] int NULL,
+    [CrInvoiceSegType] int NULL,
+    [CrItemID] int NULL,
+    [DrHojyoID] int NULL,
+    [DrInvoiceSegType] int NULL,
+    [DrItemID] int NULL,
+    [借事業区分ID] int NULL,
+    [借取引先ID] int NULL,
+    [借取引先名] nvarchar(36) NULL,
+    [借消費税ID] int NULL,
+    [借金額] money NOT NULL DEFAULT (0),
+    [摘要1] nvarchar(40) NULL,
+    [摘要2] nvarchar(40) NULL,
+    [貸事業区分ID] int NULL,
+    [貸取引先ID] int NULL,
+    [貸取引先名] nvarchar(36) NULL,
+    [貸消費税ID] int NULL,
+    [貸金額] money NOT NULL DEFAULT (0),
+    CONSTRAINT [PK_J仕訳BodyK] PRIMARY KEY ([id], [Seq])
+)
+GO
+
+CREATE TABLE [dbo].[J仕訳BodyKHistory] (
+    [CrHojyoCD] int NULL,
+    [CrHojyoID] int NULL,
+    [CrHojyoName] nvarchar(100) NULL,
+    [CrHojyoNameShort] nvarchar(100) NULL,
+    [CrInvoiceSegName] nvarchar(100) NULL,
+    [CrInvoiceSegNameShort] nvarchar(100) NULL,
+    [CrInvoiceSegType] int NULL,
+    [CrItemCD] int NULL,
+    [CrItemID] int NULL,
+    [CrItemName] nvarchar(100) NULL,
+    [CrItemNameDsp] nvarchar(100) NULL,
+    [CrItemNameShort] nvarchar(100) NULL,
+    [CrPayeeCD] int NULL,
+    [CrPayeeNM] nvarchar(50) NULL,
+    [CrPayeeNMS] nvarchar(50) NULL,
+    [DrHojyoCD] int NULL,
+    [DrHojyoID] int NULL,
+    [DrHojyoName] nvarchar(100) NULL,
+    [DrHojyoNameShort] nvarchar(100) NULL,
+    [DrInvoiceSegName] nvarchar(100) NULL,
+    [DrInvoiceSegNameShort] nvarchar(100) NULL,
+    [DrInvoiceSegType] int NULL,
+    [DrItemCD] int NULL,
+    [DrItemID] int NULL,
+    [DrItemName] nvarchar(100) NULL,
+    [DrItemNameDsp] nvarchar(100) NULL,
+    [DrItemNameShort] nvarchar(100) NULL,
+    [DrPayeeCD] int NULL,
+    [DrPayeeNM] nvarchar(50) NULL,
+    [DrPayeeNMS] nvarchar(50) NULL,
+    [EditBeforeAfter] int NULL,
+    [HistoryID] bigint NULL,
+    [id] bigint NULL,
+    [row_no] int NULL,
+    [Seq] int NULL,
+    [借取引先ID] int NULL,
+    [借取引先名] nvarchar(36) NULL,
+    [借消費税ID] int NULL,
+    [借消費税名] nvarchar(100) NULL,
+    [借消費税略称] nvarchar(100) NULL,
+    [借金額] money NOT NULL DEFAULT (0),
+    [摘要1] nvarchar(40) NULL,
+    [摘要2] nvarchar(40) NULL,
+    [貸取引先ID] int NULL,
+    [貸取引先名] nvarchar(36) NULL,
+    [貸消費税ID] int NULL,
+    [貸消費税名] nvarchar(100) NULL,
+    [貸消費税略称] nvarchar(100) NULL,
+    [貸金額] money NOT NULL DEFAULT (0)
+)
+GO
+
+CREATE TABLE [dbo].[J仕訳BodyS] (
+    [id] bigint NOT NULL,
+    [Seq] int NOT NULL,
+    [baseId] int NULL,
+    [CrHojyoID] int NULL,
+    [CrItemID] int NULL,
+    [DrHojyoID] int NULL,
+    [DrItemID] int NULL,
+    [借事業区分ID] int NULL,
+    [借金額] money NOT NULL DEFAULT (0),
+    [摘要1] nvarchar(40) NULL,
+    [摘要2] nvarchar(40) NULL,
+    [貸事業区分ID] int NULL,
+    [貸金額] money NOT NULL DEFAULT (0),
+    CONSTRAINT [PK_J仕訳BodyS] PRIMARY KEY ([id], [Seq])
+)
+GO
+
+CREATE TABLE [dbo].[J仕訳BodySHistory] (
+    [CrHojyoCD] int NULL,
+    [CrHojyoID] int NULL,
+    [CrHojyoName] nvarchar(100) NULL,
+    [CrItemCD] int NULL,
+    [CrItemID] int NULL,
+    [CrItemName] nvarchar(100) NULL,
+    [DrHojyoCD] int NULL,
+    [DrHojyoID] int NULL,
+    [DrHojyoName] nvarchar(100) NULL,
+    [DrItemCD] int NULL,
+    [DrItemID] int NULL,
+    [DrItemName] nvarchar(100) NULL,
+    [EditBeforeAfter] int NULL,
+    [HistoryID] bigint NULL,
+    [id] bigint NULL,
+    [row_no] int NULL,
+    [Seq] int NULL,
+    [借金額] money NOT NULL DEFAULT (0),
+    [摘要1] nvarchar(40) NULL,
+    [摘要2] nvarchar(40) NULL,
+    [貸金額] money NOT NULL DEFAULT (0)
+)
+GO
+
+CREATE TABLE [dbo].[J仕訳Head] (
+    [id] bigint IDENTITY(1,1) NOT NULL,
+    [Allocation_id] bigint NULL,
+    [AllocationSearchNo] int NULL,
+    [ImportID] nvarchar(50) NULL,
+    [ins_date] datetime NULL,
+    [ins_UserID] int NULL,
+    [JUkagai_ID] int NULL,
+    [ReverseSlip] bit NOT NULL DEFAULT (0),
+    [SearchNo] int NULL,
+    [upd_date] datetime NULL,
+    [upd_UserID] int NULL,
+    [UsedSW] bit NOT NULL DEFAULT (0),
+    [WebOff] bit NOT NULL DEFAULT (0),
+    [事業区分ID] int NULL,
+    [付箋] tinyint NULL,
+    [仮登録] tinyint NULL,
+    [伝票日付] date NULL,
+    [伝票番号] int NULL,
+    [伝票種類] int NULL,
+    [伺書連動FLG] bit NOT NULL DEFAULT (0),
+    [修正中] bit NOT NULL DEFAULT (0),
+    [借方用相手事業区分ID] int NULL,
+    [借方用相手事業区分IDS] int NULL,
+    [借方用相手科目] int NULL,
+    [借方用相手科目S] int NULL,
+    [借方用相手補助] int NULL,
+    [借方用相手補助S] int NULL,
+    [按分] bit NOT NULL DEFAULT (0),
+    [摘要1] nvarchar(40) NULL,
+    [摘要2] nvarchar(40) NULL,
+    [明細行数K] int NULL,
+    [明細行数S] int NULL,
+    [枝番] int NULL,
+    [確定] bit NOT NULL DEFAULT (0),
+    [証憑番号] nvarchar(20) NULL,
+    [貸方用相手事業区分ID] int NULL,
+    [貸方用相手事業区分IDS] int NULL,
+    [貸方用相手科目] int NULL,
+    [貸方用相手科目S] int NULL,
+    [貸方用相手補助] int NULL,
+    [貸方用相手補助S] int NULL,
+    [資金収支手入力] bit NOT NULL DEFAULT (0),
+    [集計ID] int NULL,
+    CONSTRAINT [PK_J仕訳Head] PRIMARY KEY ([id])
+)
+GO
+
+CREATE TABLE [dbo].[J仕訳HeadHistory] (
+    [Allocation_id] int NULL,
+    [EditBeforeAfter] int NULL,
+    [HistoryID] bigint NOT NULL,
+    [id] bigint NOT NULL,
+    [ImportID] nvarchar(50) NULL,
+    [ins_date] datetime NULL,
+    [ins_UserID] int NULL,
+    [ReverseSlip] bit NOT NULL DEFAULT (0),
+    [SearchNo] int NULL,
+    [upd_date] datetime NULL,
+    [upd_UserID] int NULL,
+    [UsedSW] bit NOT NULL DEFAULT (0),
+    [事業区分CD] int NULL,
+    [事業区分ID] int NULL,
+    [事業区分名] nvarchar(100) NULL,
+    [付箋] bit NOT NULL DEFAULT (0),
+    [仮登録] bit NOT NULL DEFAULT (0),
+    [伝票日付] date NULL,
+    [伝票番号] int NULL,
+    [伝票種類] int NULL,
+    [伺書連動FLG] bit NOT NULL DEFAULT (0),
+    [修正中] bit NOT NULL DEFAULT (0),
+    [借方用相手事業区分ID] int NULL,
+    [借方用相手事業区分IDS] int NULL,
+    [借方用相手科目] int NULL,
+    [借方用相手科目S] int NULL,
+    [借方用相手補助] int NULL,
+    [借方用相手補助S] int NULL,
+    [按分] bit NOT NULL DEFAULT (0),
+    [摘要1] nvarchar(40) NULL,
+    [摘要2] nvarchar(40) NULL,
+    [明細行数K] int NULL,
+    [明細行数S] int NULL,
+    [確定] bit NOT NULL DEFAULT (0),
+    [証憑番号] int NULL,
+    [貸方用相手事業区分ID] int NULL,
+    [貸方用相手事業区分IDS] int NULL,
+    [貸方用相手科目] int NULL,
+    [貸方用相手科目S] int NULL,
+    [貸方用相手補助] int NULL,
+    [貸方用相手補助S] int NULL,
+    [資金収支手入力] bit NOT NULL DEFAULT (0),
+    [集計ID] int NULL
+)
+GO
+
+CREATE TABLE [dbo].[J仕訳HistoryManager] (
+    [HistoryID] bigint IDENTITY(1,1) NOT NULL,
+    [ClientName] nvarchar(100) NULL,
+    [EditNo] int NULL,
+    [EditState] tinyint NULL,
+    [GlobalIPAddress] nvarchar(50) NULL,
+    [id] bigint NULL,
+    [ins_date] datetime NULL,
+    [ins_LoginUserID] int NULL,
+    [Note] nvarchar(200) NULL,
+    [SearchNo] int NULL,
+    [Upd_method] nvarchar(200) NULL,
+    [事業区分ID] int NULL,
+    [事業区分名] nvarchar(100) NULL,
+    [仮登録] bit NOT NULL DEFAULT (0),
+    [伝票日付] date NULL,
+    [伝票番号] int NULL,
+    [集計ID] int NULL,
+    CONSTRAINT [PK_J仕訳HistoryManager] PRIMARY KEY ([HistoryID])
+)
+GO
+
+CREATE TABLE [dbo].[J仕訳変更] (
+    [事業区分ID] int NOT NULL,
+    [集計ID] int NOT NULL
+)
+GO
+
+CREATE TABLE [dbo].[KBeforeBalanceK] (
+    [事業区分ID] int NOT NULL,
+    [ItemID] int NOT NULL,
+    [CrAmount] money NOT NULL DEFAULT (0),
+    [DrAmount] money NOT NULL DEFAULT (0),
+    [upd_date] datetime NULL,
+    CONSTRAINT [PK_KBeforeBalanceK] PRIMARY KEY ([事業区分ID], [ItemID])
+)
+GO
+
+CREATE TABLE [dbo].[KBeforeBalanceS] (
+    [事業区分ID] int NOT NULL,
+    [ItemID] int NOT NULL,
+    [CrAmount] money NOT NULL DEFAULT (0),
+    [DrAmount] money NOT NULL DEFAULT (0),
+    [upd_date] datetime NULL,
+    CONSTRAINT [PK_KBeforeBalanceS] PRIMARY KEY ([事業区分ID], [ItemID])
+)
+GO
+
+CREATE TABLE [dbo].[KStartBalanceHojyoK] (
+    [事業区分ID] int NOT NULL,
+    [HojyoID] int NOT NULL,
+    [CrAmount] money NOT NULL DEFAULT (0),
+    [DrAmount] money NOT NULL DEFAULT (0),
+    [upd_date] datetime NULL,
+    CONSTRAINT [PK_KStartBalanceHojyoK] PRIMARY KEY ([事業区分ID], [HojyoID])
+)
+GO
+
+CREATE TABLE [dbo].[KStartBalanceHojyoS] (
+    [事業区分ID] int NOT NULL,
+    [HojyoID] int NOT NULL,
+    [CrAmount] money NOT NULL DEFAULT (0),
+    [DrAmount] money NOT NULL DEFAULT (0),
+    [upd_date] datetime NULL,
+    CONSTRAINT [PK_KStartBalanceHojyoS] PRIMARY KEY ([事業区分ID], [HojyoID])
+)
+GO
+
+CREATE TABLE [dbo].[KStartBalanceK] (
+    [事業区分ID] int NOT NULL,
+    [ItemID] int NOT NULL,
+    [CrAmount] money NOT NULL DEFAULT (0),
+    [DrAmount] money NOT NULL DEFAULT (0),
+    CONSTRAINT [PK_KStartBalanceK] PRIMARY KEY ([事業区分ID], [ItemID])
+)
+GO
+
+CREATE TABLE [dbo].[KStartBalanceS] (
+    [事業区分ID] int NOT NULL,
+    [ItemID] int NOT NULL,
+    [CrAmount] money NOT NULL DEFAULT (0),
+    [DrAmount] money NOT NULL DEFAULT (0),
+    CONSTRAINT [PK_KStartBalanceS] PRIMARY KEY ([事業区分ID], [ItemID])
+)
+GO
+
+CREATE TABLE [dbo].[LockBudGet] (
+    [Year] smallint NOT NULL,
+    [事業区分ID] int NOT NULL,
+    [IsLocked] bit NOT NULL DEFAULT (0),
+    CONSTRAINT [PK_LockBudGet] PRIMARY KEY ([Year], [事業区分ID])
+)
+GO
+
+CREATE TABLE [dbo].[LockMonth] (
+    [事業区分ID] int NOT NULL,
+    [集計ID] int NOT NULL,
+    [EndDate] date NULL,
+    [IsLocked] bit NOT NULL DEFAULT (0),
+    [StartDate] date NULL,
+    [Year] smallint NULL,
+    CONSTRAINT [PK_LockMonth] PRIMARY KEY ([事業区分ID], [集計ID])
+)
+GO
+
+CREATE TABLE [dbo].[LockYear] (
+    [Year] smallint NOT NULL,
+    [事業区分ID] int NOT NULL,
+    [IsLocked] bit NOT NULL DEFAULT (0),
+    CONSTRAINT [PK_LockYear] PRIMARY KEY ([Year], [事業区分ID])
+)
+GO
+
+CREATE TABLE [dbo].[LoginLog] (
+    [ID] int IDENTITY(1,1) NOT NULL,
+    [ins_date] datetime NULL CONSTRAINT [DF_LoginLog_ins_date] DEFAULT (getdate()),
+    [UserID] int NULL,
+    [client_name] nvarchar(50) NULL,
+    CONSTRAINT [PK_LoginLog] PRIMARY KEY ([ID])
+)
+GO
+
+CREATE TABLE [dbo].[LoginUser] (
+    [UserID] int IDENTITY(1,1) NOT NULL,
+    [AuthorityLevel] int NOT NULL DEFAULT (0),
+    [DeleteFlg] bit NOT NULL DEFAULT (0),
+    [LoginID] nvarchar(20) NULL,
+    [LoginPassword] nvarchar(50) NULL,
+    [UserName] nvarchar(100) NULL,
+    CONSTRAINT [PK_LoginUser] PRIMARY KEY ([UserID])
+)
+GO
+
+CREATE TABLE [dbo].[MAllocationBody] (
+    [Allocation] decimal(9,4) NULL,
+    [AllocationHojyoID] int NULL,
+    [AllocationItemID] int NULL,
+    [AllocationSegID] int NULL,
+    [HojyoCD] int NULL,
+    [RoundUp] bit NOT NULL DEFAULT (0),
+    [SettingID] int NOT NULL
+)
+GO
+
+CREATE TABLE [dbo].[MAllocationHead] (
+    [SettingID] int IDENTITY(1,1) NOT NULL,
+    [HojyoID] int NULL,
+    [ItemID] int NULL,
+    [SegID] int NULL,
+    CONSTRAINT [PK_MAllocationHead] PRIMARY KEY ([SettingID])
+)
+GO
+
+CREATE TABLE [dbo].[MAlphabetSeq] (
+    [Code] nvarchar(2) NULL,
+    [Seq] int NULL
+)
+GO
+
+CREATE TABLE [dbo].[M事業区分] (
+    [ID] int NOT NULL,
+    [DspID] int NULL,
+    [GroupID] int NULL,
+    [PrintDspName] bit NOT NULL DEFAULT (1),
+    [Seg16YearID] int NULL,
+    [Sort] int NULL,
+    [会計区分ID] int NULL,
+    [修正中] bit NOT NULL DEFAULT (0),
+    [名称] nvarchar(50) NULL,
+    [略称] nvarchar(20) NULL,
+    [StartDate] date NULL,
+    [EndDate] date NULL,
+    [Del] bit NOT NULL DEFAULT (0),
+    [System] bit NOT NULL DEFAULT (0),
+    [AllocationSeg] bit NOT NULL DEFAULT (0),
+    [JigyoOnceOnly] bit NOT NULL DEFAULT (0),
+    CONSTRAINT [PK_M事業区分] PRIMARY KEY ([ID])
+)
+GO
+
+CREATE TABLE [dbo].[M事業区分Year] (
+    [Year] smallint NOT NULL,
+    [M事業区分_ID] int NOT NULL,
+    [DspID] int NULL,
+    [UsedSW] bit NOT NULL DEFAULT (1),
+    CONSTRAINT [PK_M事業区分Year] PRIMARY KEY ([Year], [M事業区分_ID])
+)
+GO
+
+CREATE TABLE [dbo].[M事業区分別科目] (
+    [事業区分ID] int NOT NULL,
+    [ItemID] int NOT NULL,
+    [upd_date] datetime NULL DEFAULT (sysutcdatetime()),
+    [UsedSW] bit NOT NULL DEFAULT (1),
+    CONSTRAINT [PK_M事業区分別科目] PRIMARY KEY ([事業区分ID], [ItemID])
+)
+GO
+
+CREATE TABLE [dbo].[M会計区分] (
+    [ID] int NOT NULL,
+    [DspID] int NULL,
+    [Sort] int NULL,
+    [修正中] bit NOT NULL DEFAULT (0),
+    [名称] nvarchar(50) NULL,
+    CONSTRAINT [PK_M会計区分] PRIMARY KEY ([ID])
+)
+GO
+
+CREATE TABLE [dbo].[M取引先] (
+    [ID] int IDENTITY(1,1) NOT NULL,
+    [CD] int NULL,
+    [InvoiceNo] nvarchar(14) NULL,
+    [InvoiceSegType] int NULL,
+    [Name] nvarchar(36) NULL,
+    [NameShort] nvarchar(20) NULL,
+    [RegisterDate] date NULL,
+    [UsedSW] bit NOT NULL DEFAULT (1),
+    [Year] smallint NOT NULL,
+    CONSTRAINT [PK_M取引先] PRIMARY KEY ([ID])
+)
+GO
+
+CREATE TABLE [dbo].[M定型BodyK] (
+    [ID] int NOT NULL,
+    [Seq] int NOT NULL,
+    [CrHojyoID] int NULL,
+    [CrItemID] int NULL,
+    [DrHojyoID] int NULL,
+    [DrItemID] int NULL,
+    [借取引先ID] int NULL,
+    [借取引先名] nvarchar(36) NULL,
+    [借消費税ID] int NULL,
+    [借金額] money NOT NULL DEFAULT (0),
+    [摘要1] nvarchar(40) NULL,
+    [摘要2] nvarchar(40) NULL,
+    [業務No] int NULL,
+    [貸取引先ID] int NULL,
+    [貸取引先名] nvarchar(36) NULL,
+    [貸消費税ID] int NULL,
+    [貸金額] money NOT NULL DEFAULT (0),
+    [DrInvoiceSegType] int NULL,
+    [CrInvoiceSegType] int NULL,
+    CONSTRAINT [PK_M定型BodyK] PRIMARY KEY ([ID], [Seq])
+)
+GO
+
+CREATE TABLE [dbo].[M定型Head] (
+    [ID] int IDENTITY(1,1) NOT NULL,
+    [FixCD] int NULL,
+    [ins_UserID] int NULL,
+    [upd_UserID] int NULL,
+    [WebOff] bit NOT NULL DEFAULT (0),
+    [Year] smallint NULL,
+    [よみ] nvarchar(20) NULL,
+    [事業区分ID] int NULL,
+    [伝票種類] int NULL,
+    [修正中] bit NOT NULL DEFAULT (0),
+    [名称] nvarchar(50) NULL,
+    [摘要1] nvarchar(40) NULL,
+    [摘要2] nvarchar(40) NULL,
+    [日] tinyint NULL,
+    CONSTRAINT [PK_M定型Head] PRIMARY KEY ([ID])
+)
+GO
+
+CREATE TABLE [dbo].[M法人設定] (
+    [ID] tinyint NOT NULL,
+    [AllocationMinSlipNo] int NULL,
+    [CashFlowChk] int NULL,
+    [Color01] int NULL,
+    [Color02] int NULL,
+    [Color03] int NULL,
+    [Color04] int NULL,
+    [Color05] int NULL,
+    [Color06] int NULL,
+    [ColorEmpty] int NULL,
+    [ColorEnter] int NULL,
+    [ColorError] int NULL,
+    [DBFormat] tinyint NULL,
+    [FileSize] smallint NULL,
+    [HideSearchNo] bit NOT NULL DEFAULT (0),
+    [InputMethod] int NULL,
+    [PrintJigyoFurikae] bit NOT NULL DEFAULT (0),
+    [PrintKaikeiFurikae] bit NOT NULL DEFAULT (0),
+    [PrintZeiFurikae] bit NOT NULL DEFAULT (0),
+    [PrintZeiMotoCho] bit NOT NULL DEFAULT (0),
+    [PrintZeiNitki] bit NOT NULL DEFAULT (0),
+    [RegisterDate] date NULL,
+    [Stamp01] nvarchar(50) NULL,
+    [Stamp02] nvarchar(50) NULL,
+    [Stamp03] nvarchar(50) NULL,
+    [Stamp04] nvarchar(50) NULL,
+    [Stamp05] nvarchar(50) NULL,
+    [Stamp06] nvarchar(50) NULL,
+    [Stamp07] nvarchar(50) NULL,
+    [Stamp08] nvarchar(50) NULL,
+    [TaxInpPermission] bit NOT NULL DEFAULT (0),
+    [UseFund] bit NOT NULL DEFAULT (0),
+    [UseMotoChoType] tinyint NULL,
+    [UseReportType] tinyint NULL,
+    [UseVer] tinyint NULL,
+    [一括個別] int NULL,
+    [事業区分使用] bit NOT NULL DEFAULT (0),
+    [会計期] int NULL,
+    [伝票番号] int NULL,
+    [伝票種類] int NULL,
+    [住所] nvarchar(50) NULL,
+    [内外] int NULL,
+    [前年分出力] bit NOT NULL DEFAULT (0),
+    [単一仕訳] tinyint NULL,
+    [取引先別残高使用] bit NOT NULL DEFAULT (0),
+    [右余白Min] int NULL,
+    [法人名称] nvarchar(100) NULL,
+    [消費税] int NULL,
+    [消費税端数処理] int NULL,
+    [相手科目] int NULL,
+    CONSTRAINT [PK_M法人設定] PRIMARY KEY ([ID])
+)
+GO
+
+CREATE TABLE [dbo].[M消費税] (
+    [ID] int NOT NULL,
+    [IsInvoice] bit NOT NULL DEFAULT (0),
+    [TaxRate] decimal(5,2) NULL,
+    [一括名称] nvarchar(100) NULL,
+    [一括略称] nvarchar(100) NULL,
+    [個別名称] nvarchar(100) NULL,
+    [個別略称] nvarchar(100) NULL,
+    [簡易名称] nvarchar(100) NULL,
+    [簡易略称] nvarchar(100) NULL,
+    [課税] bit NOT NULL DEFAULT (0),
+    [一括] bit NOT NULL DEFAULT (0),
+    [個別] bit NOT NULL DEFAULT (0),
+    [簡易] bit NOT NULL DEFAULT (0),
+    CONSTRAINT [PK_M消費税] PRIMARY KEY ([ID])
+)
+GO
+
+CREATE TABLE [dbo].[M科目] (
+    [ItemID] int IDENTITY(1,1) NOT NULL,
+    [CalcUpItemID] int NULL,
+    [CrCFItemID] int NULL,
+    [DownKamokuNonPrn] bit NOT NULL DEFAULT (0),
+    [DrCFItemID] int NULL,
+    [DspOff] bit NOT NULL DEFAULT (0),
+    [Expect] bit NOT NULL DEFAULT (0),
+    [Fund] bit NOT NULL DEFAULT (0),
+    [NonPrn] bit NOT NULL DEFAULT (0),
+    [Sort] int NULL DEFAULT (0),
+    [Year] smallint NOT NULL,
+    [システム] bit NOT NULL DEFAULT (0),
+    [予算単独] bit NOT NULL DEFAULT (0),
+    [修正中] bit NOT NULL DEFAULT (0),
+    [借一括] int NULL,
+    [借個別] int NULL,
+    [借方発生_貸方ﾏｲﾅｽ] bit NOT NULL DEFAULT (0),
+    [借簡易] int NULL,
+    [備考] nvarchar(200) NULL,
+    [入力ID] int NULL,
+    [内部取引] bit NOT NULL DEFAULT (0),
+    [名称] nvarchar(50) NULL,
+    [大中小細] tinyint NOT NULL DEFAULT (0),
+    [正残区分] int NULL DEFAULT (0),
+    [現金同等] bit NOT NULL DEFAULT (0),
+    [現預金] bit NOT NULL DEFAULT (0),
+    [略称] nvarchar(20) NULL,
+    [科目ID] nvarchar(13) NOT NULL,
+    [科目性質ID] tinyint NOT NULL DEFAULT (0),
+    [科目表示用] nvarchar(100) NULL,
+    [総勘定] bit NOT NULL DEFAULT (0),
+    [補助FLG] bit NOT NULL DEFAULT (0),
+    [貸一括] int NULL,
+    [貸個別] int NULL,
+    [貸方発生_借方ﾏｲﾅｽ] bit NOT NULL DEFAULT (0),
+    [貸簡易] int NULL,
+    [資負正収支] tinyint NOT NULL DEFAULT (0),
+    [資金] bit NOT NULL DEFAULT (0),
+    [資金収支] bit NOT NULL DEFAULT (0),
+    CONSTRAINT [PK_M科目] PRIMARY KEY ([ItemID])
+)
+GO
+
+CREATE TABLE [dbo].[M補助] (
+    [HojyoID] int IDENTITY(1,1) NOT NULL,
+    [HojyoCD] int NULL,
+    [ItemID] int NULL,
+    [upd_date] datetime NULL DEFAULT (sysutcdatetime()),
+    [名称] nvarchar(50) NULL,
+    [略称] nvarchar(20) NULL,
+    CONSTRAINT [PK_M補助] PRIMARY KEY ([HojyoID])
+)
+GO
+
+CREATE TABLE [dbo].[M計算] (
+    [ItemID] int NOT NULL,
+    [KSFlg] tinyint NOT NULL DEFAULT (0),
+    [ReverseCalc1] bit NOT NULL DEFAULT (0),
+    [ReverseCalc2] bit NOT NULL DEFAULT (0),
+    [ReverseCalc3] bit NOT NULL DEFAULT (0),
+    [ReverseCalc4] bit NOT NULL DEFAULT (0),
+    [ReverseCalc5] bit NOT NULL DEFAULT (0),
+    [加算1] int NULL,
+    [加算2] int NULL,
+    [加算3] int NULL,
+    [加算4] int NULL,
+    [加算5] int NULL,
+    [計算順] int NULL
+)
+GO
+
+CREATE TABLE [dbo].[M請求書区分] (
+    [InvoiceSegType] int NOT NULL,
+    [InvoiceSegName] nvarchar(20) NULL,
+    [InvoiceSegNameShort] nvarchar(10) NULL,
+    [Symbol] nvarchar(5) NULL,
+    [UsedSW] bit NOT NULL DEFAULT (1),
+    CONSTRAINT [PK_M請求書区分] PRIMARY KEY ([InvoiceSegType])
+)
+GO
+
+CREATE TABLE [dbo].[M集計期間] (
+    [ID] int IDENTITY(1,1) NOT NULL,
+    [EndDate] date NULL,
+    [StartDate] date NULL,
+    [TermName] nvarchar(20) NULL,
+    [TermType] int NOT NULL DEFAULT (0),
+    [Year] smallint NOT NULL,
+    [確定] bit NOT NULL DEFAULT (0),
+    CONSTRAINT [PK_M集計期間] PRIMARY KEY ([ID])
+)
+GO
+
+CREATE TABLE [dbo].[P印刷] (
+    [ID] int IDENTITY(1,1) NOT NULL,
+    [AddNo] int NULL,
+    [DspMnyAbsolute] bit NOT NULL DEFAULT (0),
+    [Group1] int NULL,
+    [HideMoney] bit NOT NULL DEFAULT (0),
+    [Money1] money NULL,
+    [Money2] money NULL,
+    [Money3] money NULL,
+    [Money4] money NULL,
+    [Sort] int NULL,
+    [upd_date] datetime NULL CONSTRAINT [DF_P印刷_upd_date] DEFAULT (getdate()),
+    [UtiwakeAbsolute] bit NOT NULL DEFAULT (0),
+    [Year] smallint NULL,
+    [大中小細] int NULL,
+    [帳票] int NULL,
+    [改頁] bit NOT NULL DEFAULT (0),
+    [月次除外] bit NOT NULL DEFAULT (0),
+    [決算除外] bit NOT NULL DEFAULT (0),
+    [科目名1] nvarchar(100) NULL,
+    [科目名2] nvarchar(100) NULL,
+    [科目名3] nvarchar(100) NULL,
+    [科目名4] nvarchar(100) NULL,
+    [科目名5] nvarchar(100) NULL,
+    [科目名6] nvarchar(100) NULL,
+    [科目名7] nvarchar(100) NULL,
+    [科目置換] int NULL,
+    [罫線] int NULL,
+    [色] int NULL,
+    [金額加算] int NULL,
+    [金額置換] int NULL,
+    [非印刷] bit NOT NULL DEFAULT (0),
+    [項目] nvarchar(100) NULL,
+    CONSTRAINT [PK_P印刷] PRIMARY KEY ([ID])
+)
+GO
+
+CREATE TABLE [dbo].[SqlErrLog] (
+    [ID] int IDENTITY(1,1) NOT NULL,
+    [ProcName] nvarchar(100) NULL,
+    [SqlString] nvarchar(max) NULL,
+    [ins_date] datetime NULL DEFAULT (sysutcdatetime()),
+    CONSTRAINT [PK_SqlErrLog] PRIMARY KEY ([ID])
+)
+GO
+
+CREATE TABLE [dbo].[S処理中] (
+    [処理名] nvarchar(50) NOT NULL,
+    [日時] datetime NULL DEFAULT (getdate()),
+    [UserID] int NULL,
+    CONSTRAINT [PK_S処理中] PRIMARY KEY ([処理名])
+)
+GO
+
+CREATE TABLE [dbo].[S科目集計K] (
+    [Insider] bit NOT NULL DEFAULT (0),
+    [ItemID] int NOT NULL,
+    [事業区分ID] int NOT NULL,
+    [借方計] money NOT NULL DEFAULT (0),
+    [貸方計] money NOT NULL DEFAULT (0),
+    [集計ID] int NOT NULL
+)
+GO
+
+CREATE TABLE [dbo].[S科目集計S] (
+    [ItemID] int NULL,
+    [事業区分ID] int NOT NULL,
+    [集計ID] int NOT NULL,
+    [借方計] money NULL DEFAULT (0),
+    [貸方計] money NULL DEFAULT (0),
+    [Insider] bit NOT NULL DEFAULT (0)
+)
+GO
+
+CREATE TABLE [dbo].[S補助集計K] (
+    [HojyoID] int NULL,
+    [Insider] bit NOT NULL DEFAULT (0),
+    [ItemID] int NULL,
+    [事業区分ID] int NOT NULL,
+    [借方計] money NOT NULL DEFAULT (0),
+    [貸方計] money NOT NULL DEFAULT (0),
+    [集計ID] int NOT NULL
+)
+GO
+
+CREATE TABLE [dbo].[S補助集計S] (
+    [HojyoID] int NULL,
+    [Insider] bit NOT NULL DEFAULT (0),
+    [ItemID] int NULL,
+    [事業区分ID] int NOT NULL,
+    [借方計] money NOT NULL DEFAULT (0),
+    [貸方計] money NOT NULL DEFAULT (0),
+    [集計ID] int NOT NULL
+)
+GO
+
+CREATE TABLE [dbo].[WBudgetInpPL] (
+    [Biko1] nvarchar(200) NULL,
+    [Biko2] nvarchar(200) NULL,
+    [ItemID] int NULL,
+    [Mny1] money NULL,
+    [Mny2] money NULL,
+    [Relation] bit NOT NULL DEFAULT (0),
+    [RelationMinus] bit NOT NULL DEFAULT (0)
+)
+GO
+
+CREATE TABLE [dbo].[WorkAddUp] (
+    [ItemID] int NULL,
+    [事業区分ID] int NULL,
+    [借方計] money NULL,
+    [貸方計] money NULL,
+    [集計ID] int NULL
+)
+GO
+
+CREATE TABLE [dbo].[WorkBS] (
+    [Group1] int NULL,
+    [ItemID] int NULL,
+    [Money1] money NULL,
+    [Money2] money NULL,
+    [Money3] money NULL,
+    [Sort] int NULL,
+    [Sort1] int NULL,
+    [Sort2] int NULL,
+    [Sort3] int NULL,
+    [Sort4] int NULL,
+    [Sort5] int NULL,
+    [Sort6] int NULL,
+    [大中小細] int NULL,
+    [改頁] bit NOT NULL DEFAULT (0),
+    [科目名] nvarchar(100) NULL,
+    [科目名1] nvarchar(100) NULL,
+    [科目名10] nvarchar(100) NULL,
+    [科目名2] nvarchar(100) NULL,
+    [科目名3] nvarchar(100) NULL,
+    [科目名4] nvarchar(100) NULL,
+    [科目名5] nvarchar(100) NULL,
+    [科目名6] nvarchar(100) NULL,
+    [科目名7] nvarchar(100) NULL,
+    [科目名8] nvarchar(100) NULL,
+    [科目名9] nvarchar(100) NULL,
+    [科目性質ID] int NULL,
+    [罫線] int NULL,
+    [色] int NULL,
+    [資負正収支] int NULL,
+    [金額1] money NULL,
+    [金額2] money NULL,
+    [金額3] money NULL,
+    [金額Null] money NULL,
+    [金額加算] int NULL,
+    [項目] nvarchar(100) NULL
+)
+GO
+
+CREATE TABLE [dbo].[WorkDaylyReport] (
+    [CrMny] money NULL,
+    [CrMnyBef] money NULL,
+    [DrMny] money NULL,
+    [DrMnyBef] money NULL,
+    [HojyoID] int NULL,
+    [Insider] bit NOT NULL DEFAULT (0),
+    [ItemID] int NULL
+)
+GO
+
+CREATE TABLE [dbo].[WorkMotoCho] (
+    [CrInvoiceSegName] nvarchar(100) NULL,
+    [CrInvoiceSegNameShort] nvarchar(100) NULL,
+    [CrInvoiceSegType] int NULL,
+    [CrSymbol] nvarchar(5) NULL,
+    [DrInvoiceSegName] nvarchar(100) NULL,
+    [DrInvoiceSegNameShort] nvarchar(100) NULL,
+    [DrInvoiceSegType] int NULL,
+    [DrSymbol] nvarchar(5) NULL,
+    [HojyoCD] int NULL,
+    [HojyoCDDspStyle] nvarchar(10) NULL,
+    [HojyoID] int NULL,
+    [id] int NULL,
+    [idcol] int NULL,
+    [ItemID] int NULL,
+    [partnerHojyoCD] int NULL,
+    [partnerHojyoID] int NULL,
+    [partnerItemID] int NULL,
+    [Seq] int NULL,
+    [SlipDateDspStyle] nvarchar(10) NULL,
+    [事業区分ID] int NULL,
+    [事業区分名] nvarchar(100) NULL,
+    [伝票日付] date NULL,
+    [伝票番号] int NULL,
+    [借方] money NULL,
+    [借消費税ID] int NULL,
+    [借消費税名称] nvarchar(100) NULL,
+    [借消費税略称] nvarchar(100) NULL,
+    [入力ID] int NULL,
+    [取引先CD] int NULL,
+    [取引先ID] int NULL,
+    [取引先名称] nvarchar(36) NULL,
+    [取引先表示用] nvarchar(100) NULL,
+    [取引区分] tinyint NULL,
+    [摘要1] nvarchar(40) NULL,
+    [摘要2] nvarchar(40) NULL,
+    [摘要その他] nvarchar(40) NULL,
+    [正残区分] int NULL,
+    [残高] money NULL,
+    [相手入力ID] int NULL,
+    [相手科目ID] nvarchar(13) NULL,
+    [相手科目名称] nvarchar(100) NULL,
+    [相手科目略称] nvarchar(100) NULL,
+    [相手科目表示用] nvarchar(100) NULL,
+    [相手補助名称] nvarchar(100) NULL,
+    [相手補助略称] nvarchar(100) NULL,
+    [科目ID] nvarchar(13) NULL,
+    [科目名称] nvarchar(100) NULL,
+    [科目略称] nvarchar(100) NULL,
+    [科目表示用] nvarchar(100) NULL,
+    [補助名称] nvarchar(100) NULL,
+    [補助略称] nvarchar(100) NULL,
+    [証憑番号] int NULL,
+    [貸借区分] tinyint NULL,
+    [貸方] money NULL,
+    [貸消費税ID] int NULL,
+    [貸消費税名称] nvarchar(100) NULL,
+    [貸消費税略称] nvarchar(100) NULL,
+    [金額] money NULL,
+    [集計ID] int NULL
+)
+GO
+
+CREATE TABLE [dbo].[WorkPrintCF] (
+    [RowID] int IDENTITY(1,1) NOT NULL,
+    [DspMoney1] money NULL,
+    [DspMoney2] money NULL,
+    [DspMoney3] money NULL,
+    [DspMoney4] money NULL,
+    [DspRitu] decimal(9,4) NULL,
+    [Group1] int NULL,
+    [ItemID] int NULL,
+    [Money1] money NULL,
+    [Money2] money NULL,
+    [Money3] money NULL,
+    [Money4] money NULL,
+    [Ritu] decimal(9,4) NULL,
+    [大中小細] int NULL,
+    [改頁] bit NOT NULL DEFAULT (0),
+    [科目ID] nvarchar(13) NULL,
+    [科目名1] nvarchar(100) NULL,
+    [科目名2] nvarchar(100) NULL,
+    [科目名3] nvarchar(100) NULL,
+    [科目名4] nvarchar(100) NULL,
+    [科目名5] nvarchar(100) NULL,
+    [科目名6] nvarchar(100) NULL,
+    [科目名7] nvarchar(100) NULL,
+    [科目名8] nvarchar(100) NULL,
+    [科目性質ID] int NULL,
+    [罫線] int NULL,
+    [色] int NULL,
+    [補助ID] int NULL,
+    CONSTRAINT [PK_WorkPrintCF] PRIMARY KEY ([RowID])
+)
+GO
+
+CREATE TABLE [dbo].[WorkPrintDaylyReport] (
+    [HojyoCD] int NULL,
+    [HojyoID] int NULL,
+    [ItemID] int NULL,
+    [KamokuID] nvarchar(13) NULL,
+    [KamokuName] nvarchar(100) NULL,
+    [Money1] money NULL,
+    [Money10] money NULL,
+    [Money11] money NULL,
+    [Money12] money NULL,
+    [Money2] money NULL,
+    [Money3] money NULL,
+    [Money4] money NULL,
+    [Money5] money NULL,
+    [Money6] money NULL,
+    [Money7] money NULL,
+    [Money8] money NULL,
+    [Money9] money NULL
+)
+GO
+
+CREATE TABLE [dbo].[WorkSettlementBreakdownPrint] (
+    [AmountInside] money NULL,
+    [AmountTotal] money NULL,
+    [Group1] int NULL,
+    [ItemID] int NULL,
+    [KamokuID] nvarchar(13) NULL,
+    [KamokuName] nvarchar(100) NULL,
+    [KamokuName1] nvarchar(100) NULL,
+    [KamokuName10] nvarchar(100) NULL,
+    [KamokuName2] nvarchar(100) NULL,
+    [KamokuName3] nvarchar(100) NULL,
+    [KamokuName4] nvarchar(100) NULL,
+    [KamokuName5] nvarchar(100) NULL,
+    [KamokuName6] nvarchar(100) NULL,
+    [KamokuName7] nvarchar(100) NULL,
+    [KamokuName8] nvarchar(100) NULL,
+    [KamokuName9] nvarchar(100) NULL,
+    [Money1] money NULL,
+    [Money10] money NULL,
+    [Money11] money NULL,
+    [Money12] money NULL,
+    [Money13] money NULL,
+    [Money2] money NULL,
+    [Money3] money NULL,
+    [Money4] money NULL,
+    [Money5] money NULL,
+    [Money6] money NULL,
+    [Money7] money NULL,
+    [Money8] money NULL,
+    [Money9] money NULL,
+    [Sort] int NULL,
+    [Sort2] int NULL,
+    [大中小細] int NULL,
+    [改頁] bit NOT NULL DEFAULT (0),
+    [罫線] int NULL,
+    [金額Null] money NULL,
+    [項目] nvarchar(100) NULL
+)
+GO
+
+CREATE TABLE [dbo].[WorkTaxMotoCho] (
+    [aiteHojyoCD] int NULL,
+    [aiteHojyoID] int NULL,
+    [aiteHojyoName] nvarchar(100) NULL,
+    [aiteInpId] int NULL,
+    [aiteItemId] int NULL,
+    [aiteKamokuDispName] nvarchar(100) NULL,
+    [aiteKamokuId] int NULL,
+    [aiteKamokuName] nvarchar(100) NULL,
+    [aiteKamokuShortName] nvarchar(100) NULL,
+    [balance] money NULL,
+    [baseItemId] int NULL,
+    [baseKamokuId] int NULL,
+    [calcId] int NULL,
+    [checkFLG] bit NOT NULL DEFAULT (0),
+    [crAmo] money NULL,
+    [drAmo] money NULL,
+    [drcrType] int NULL,
+    [hojyoCd] int NULL,
+    [hojyoId] int NULL,
+    [id] int NULL,
+    [idcol] int NULL,
+    [inpId] int NULL,
+    [InvoiceSegName] nvarchar(100) NULL,
+    [InvoiceSegNameShort] nvarchar(100) NULL,
+    [InvoiceSegType] int NULL,
+    [itemId] int NULL,
+    [kamokuDispName] nvarchar(100) NULL,
+    [kamokuId] nvarchar(13) NULL,
+    [kamokuName] nvarchar(100) NULL,
+    [kamokuShortName] nvarchar(100) NULL,
+    [payeeCd] int NULL,
+    [payeeId] int NULL,
+    [payeeName] nvarchar(100) NULL,
+    [payeeNameShort] nvarchar(100) NULL,
+    [recordType] int NULL,
+    [remark1] nvarchar(40) NULL,
+    [remark2] nvarchar(40) NULL,
+    [remark3] nvarchar(100) NULL,
+    [slipDate] date NULL,
+    [slipDateDspStyle] nvarchar(10) NULL,
+    [slipNo] int NULL,
+    [subSegId] int NULL,
+    [Symbol] nvarchar(5) NULL,
+    [taxAmo] money NULL,
+    [taxId] int NULL,
+    [taxName] nvarchar(100) NULL,
+    [taxOutAmo] money NULL,
+    [taxRowNo] int NULL,
+    [taxShortName] nvarchar(100) NULL,
+    [termName] nvarchar(100) NULL,
+    [total] money NULL
+)
+GO
+
+CREATE TABLE [dbo].[WorkTotalBalanceSheet] (
+    [Group1] int NULL,
+    [ItemID] int NULL,
+    [Money1] money NULL,
+    [Money2] money NULL,
+    [Money3] money NULL,
+    [Money4] money NULL,
+    [Money5] money NULL,
+    [Money6] money NULL,
+    [MoneySum1] money NULL,
+    [MoneySum2] money NULL,
+    [MoneySum3] money NULL,
+    [MoneySum4] money NULL,
+    [MoneySum5] money NULL,
+    [MoneySum6] money NULL,
+    [Sort] int NULL,
+    [Sort1] int NULL,
+    [Sort2] int NULL,
+    [Sort3] int NULL,
+    [Sort4] int NULL,
+    [Sort5] int NULL,
+    [Sort6] int NULL,
+    [WorkTableName] nvarchar(100) NULL,
+    [大中小細] int NULL,
+    [科目名] nvarchar(100) NULL,
+    [科目名1] nvarchar(100) NULL,
+    [科目名10] nvarchar(100) NULL,
+    [科目名2] nvarchar(100) NULL,
+    [科目名3] nvarchar(100) NULL,
+    [科目名4] nvarchar(100) NULL,
+    [科目名5] nvarchar(100) NULL,
+    [科目名6] nvarchar(100) NULL,
+    [科目名7] nvarchar(100) NULL,
+    [科目名8] nvarchar(100) NULL,
+    [科目名9] nvarchar(100) NULL,
+    [科目性質ID] int NULL,
+    [色] int NULL,
+    [補助ID] int NULL,
+    [資負正収支] int NULL
+)
+GO
+
+CREATE TABLE [dbo].[update_log] (
+    [version] nvarchar(20) NOT NULL,
+    CONSTRAINT [PK_update_log] PRIMARY KEY ([version])
+)
+GO
+
+CREATE TABLE [dbo].[SystemName] (
+    [Name] nvarchar(20) NOT NULL,
+    CONSTRAINT [PK_SystemName] PRIMARY KEY ([Name])
+)
+GO
+
+CREATE TABLE [dbo].[MenuInfo] (
+    [MenuID] int IDENTITY(1,1) NOT NULL,
+    [TabID] int NOT NULL,
+    [Sort] int NOT NULL DEFAULT (0),
+    [MenuName] nvarchar(50) NOT NULL DEFAULT (''),
+    [AuthorityLevel] int NOT NULL DEFAULT (0),
+    CONSTRAINT [PK_MenuInfo] PRIMARY KEY ([MenuID])
+)
+GO
+
+CREATE TABLE [dbo].[MAuthority] (
+    [AuthorityLevel] int NOT NULL,
+    [AuthorityName] nvarchar(50) NULL,
+    CONSTRAINT [PK_MAuthority] PRIMARY KEY ([AuthorityLevel])
+)
+GO
+
+CREATE TABLE [dbo].[LoginConfiguration] (
+    [ID] int NOT NULL,
+    [NeedLogin] bit NOT NULL DEFAULT (0),
+    CONSTRAINT [PK_LoginConfiguration] PRIMARY KEY ([ID])
+)
+GO
+
+CREATE TABLE [dbo].[OperationLog] (
+    [id] int IDENTITY(1,1) NOT NULL,
+    [ins_date] datetime NULL DEFAULT (sysutcdatetime()),
+    [client_name] nvarchar(50) NULL,
+    [UserID] int NULL,
+    [app_name] nvarchar(260) NULL,
+    [file_version] nvarchar(50) NULL,
+    [ProcName] nvarchar(100) NULL,
+    [contents] nvarchar(max) NULL,
+    CONSTRAINT [PK_OperationLog] PRIMARY KEY ([id])
+)
+GO
+
+CREATE TABLE [dbo].[M事業グループ] (
+    [ID] int IDENTITY(1,1) NOT NULL,
+    [DspID] int NULL,
+    [名称] nvarchar(50) NULL,
+    [略称] nvarchar(20) NULL,
+    [Sort] int NULL DEFAULT (0),
+    [Del] bit NOT NULL DEFAULT (0),
+    [修正中] bit NOT NULL DEFAULT (0),
+    CONSTRAINT [PK_M事業グループ] PRIMARY KEY ([ID])
+)
+GO
+
+CREATE TABLE [dbo].[MSeg16Year] (
+    [ID] int IDENTITY(1,1) NOT NULL,
+    [DspID] int NULL,
+    [名称] nvarchar(50) NULL,
+    [略称] nvarchar(20) NULL,
+    [Sort] int NULL DEFAULT (0),
+    [Del] bit NOT NULL DEFAULT (0),
+    [修正中] bit NOT NULL DEFAULT (0),
+    CONSTRAINT [PK_MSeg16Year] PRIMARY KEY ([ID])
+)
+GO
+
+CREATE TABLE [dbo].[M摘要] (
+    [ID] int IDENTITY(1,1) NOT NULL,
+    [事業区分ID] int NULL,
+    [Seq] int NULL,
+    [摘要1] nvarchar(40) NULL,
+    [摘要2] nvarchar(40) NULL,
+    [よみ] nvarchar(20) NULL,
+    [修正中] bit NOT NULL DEFAULT (0),
+    CONSTRAINT [PK_M摘要] PRIMARY KEY ([ID])
+)
+GO
+
+CREATE TABLE [dbo].[JAllocationManage] (
+    [CalcID] int NOT NULL,
+    [SegID] int NOT NULL,
+    [ins_date] datetime NULL,
+    CONSTRAINT [PK_JAllocationManage] PRIMARY KEY ([CalcID], [SegID])
+)
+GO
+
+CREATE TABLE [dbo].[MAllocationPttnHead] (
+    [ID] int IDENTITY(1,1) NOT NULL,
+    [PttnName] nvarchar(50) NULL,
+    CONSTRAINT [PK_MAllocationPttnHead] PRIMARY KEY ([ID])
+)
+GO
+
+CREATE TABLE [dbo].[LockYearALL] (
+    [Year] smallint NOT NULL,
+    [IsLocked] bit NOT NULL DEFAULT (0),
+    CONSTRAINT [PK_LockYearALL] PRIMARY KEY ([Year])
+)
+GO
+
+CREATE TABLE [dbo].[M財産目録] (
+    [ID] int IDENTITY(1,1) NOT NULL,
+    [ItemID] int NULL,
+    CONSTRAINT [PK_M財産目録] PRIMARY KEY ([ID])
+)
+GO
+
+CREATE TABLE [dbo].[ZipCodeTable] (
+    [ZipCode] nvarchar(7) NOT NULL,
+    [Prefecture_Kana] nvarchar(50) NULL,
+    [City_Kana] nvarchar(100) NULL,
+    [Town_Kana] nvarchar(100) NULL,
+    [Prefecture] nvarchar(10) NULL,
+    [City] nvarchar(50) NULL,
+    [Town] nvarchar(100) NULL,
+    CONSTRAINT [PK_ZipCodeTable] PRIMARY KEY ([ZipCode])
+)
+GO
+
+CREATE VIEW [dbo].[QKamokuCalc]
+AS
+SELECT 'K' AS KS, 集計ID, 事業区分ID, ItemID, 借方計, 貸方計, Insider FROM S科目集計K
+UNION ALL
+SELECT 'S' AS KS, 集計ID, 事業区分ID, ItemID, 借方計, 貸方計, Insider FROM S科目集計S
+GO
+
+CREATE VIEW [dbo].[QMasSubSegDsp]
+AS
+SELECT ID, DspID, 名称, 略称, 名称 AS DspName, 会計区分ID, GroupID, Seg16YearID, Sort, Del, 修正中,
+    PrintDspName, System, AllocationSeg, JigyoOnceOnly, StartDate, EndDate
+FROM M事業区分
+GO
+
+CREATE VIEW [dbo].[Q会計区分join事業グループ]
+AS
+SELECT DISTINCT s.会計区分ID, k.名称 AS 会計区分名称, s.GroupID, g.名称 AS GroupName, g.略称 AS GroupNameShort, s.AllocationSeg
+FROM M事業区分 s
+INNER JOIN M会計区分 k ON s.会計区分ID = k.ID
+LEFT OUTER JOIN M事業グループ g ON s.GroupID = g.ID
+WHERE s.Del = 0
+GO
+
+CREATE VIEW [dbo].[Q定型Head]
+AS
+SELECT ID, [Year], FixCD, 事業区分ID, よみ, 名称, 日, 伝票種類, 修正中, 摘要1, 摘要2, WebOff, ins_UserID, upd_UserID
+FROM M定型Head
+GO
+
+CREATE VIEW [dbo].[Q定型BodyK]
+AS
+SELECT b.ID, b.Seq, b.DrItemID, b.DrHojyoID, b.借金額, b.CrItemID, b.CrHojyoID, b.貸金額, b.摘要1, b.摘要2,
+    b.借取引先ID, b.貸取引先ID, b.借消費税ID, b.貸消費税ID, b.DrInvoiceSegType, b.CrInvoiceSegType, b.業務No, b.借取引先名, b.貸取引先名,
+    dr.入力ID AS 借入力ID, cr.入力ID AS 貸入力ID, dh.HojyoCD AS DrHojyoCD, ch.HojyoCD AS CrHojyoCD,
+    dt.CD AS DrToriCD, dt.Name AS DrToriMasterNM, ct.CD AS CrToriCD, ct.Name AS CrToriMasterNM
+FROM M定型BodyK b
+LEFT OUTER JOIN M科目 dr ON b.DrItemID = dr.ItemID
+LEFT OUTER JOIN M科目 cr ON b.CrItemID = cr.ItemID
+LEFT OUTER JOIN M補助 dh ON b.DrHojyoID = dh.HojyoID
+LEFT OUTER JOIN M補助 ch ON b.CrHojyoID = ch.HojyoID
+LEFT OUTER JOIN M取引先 dt ON b.借取引先ID = dt.ID
+LEFT OUTER JOIN M取引先 ct ON b.貸取引先ID = ct.ID
+GO
+
+CREATE VIEW [dbo].[QMasPrintTemplate]
+AS
+SELECT p.ID, p.[Year], p.帳票, p.Group1, p.Sort, p.項目, p.色, p.科目名1, p.科目名2, p.科目名3, p.科目名4, p.科目名5, p.科目名6, p.科目名7,
+    p.科目置換, m.科目ID AS 科目置換_科目ID, p.大中小細, p.金額置換, p.金額加算, p.罫線, p.改頁, p.Money1, p.Money2, p.Money3, p.Money4,
+    p.UtiwakeAbsolute, p.DspMnyAbsolute, p.AddNo, p.HideMoney, p.決算除外, p.月次除外, p.非印刷
+FROM P印刷 p
+LEFT OUTER JOIN M科目 m ON p.科目置換 = m.ItemID
+GO
+-- 集計対象 (J仕訳変更 に記録された 集計ID・事業区分ID の組) の WHERE 句を作る。対象がなければ ''
+CREATE PROCEDURE [dbo].[usp_GenerateAddupWhere]
+    @CalcIDS int,
+    @CalcIDE int,
+    @CalcIDParam nvarchar(max) OUTPUT
+AS
+    SET NOCOUNT ON
+    DECLARE @CalcID int
+    DECLARE @SegID int
+    SET @CalcIDParam = ''
+    DECLARE Target CURSOR FOR
+        SELECT DISTINCT 集計ID, 事業区分ID
+        FROM J仕訳変更
+        WHERE 集計ID BETWEEN @CalcIDS AND @CalcIDE
+        ORDER BY 集計ID, 事業区分ID
+    OPEN Target
+    FETCH NEXT FROM Target INTO @CalcID, @SegID
+    WHILE @@FETCH_STATUS = 0
+        BEGIN
+            IF @CalcIDParam = ''
+                SET @CalcIDParam = 'WHERE ((J.集計ID = '
+            ELSE
+                SET @CalcIDParam = @CalcIDParam + ' OR (J.集計ID = '
+            SET @CalcIDParam = @CalcIDParam + CAST(@CalcID AS nvarchar(20)) + ' AND J.事業区分ID = ' + CAST(@SegID AS nvarchar(20)) + ')'
+            FETCH NEXT FROM Target INTO @CalcID, @SegID
+        END
+    CLOSE Target
+    DEALLOCATE Target
+    IF @CalcIDParam <> ''
+        SET @CalcIDParam = @CalcIDParam + ')'
+GO
+
+-- 年度の全期間・全事業区分に再計算FLGを立てる (強制再計算処理)
+CREATE PROCEDURE [dbo].[usp_AllOnRecalcFlg]
+    @Year smallint
+AS
+    SET NOCOUNT ON
+    INSERT INTO J仕訳変更 (集計ID, 事業区分ID)
+    SELECT c.ID, s.M事業区分_ID
+    FROM M集計期間 c
+    INNER JOIN M事業区分Year s ON s.[Year] = c.[Year]
+    WHERE c.[Year] = @Year
+        AND s.UsedSW = 1
+        AND NOT EXISTS (SELECT * FROM J仕訳変更 j WHERE j.集計ID = c.ID AND j.事業区分ID = s.M事業区分_ID)
+    INSERT INTO B予算変更 (BudGetID, 事業区分ID)
+    SELECT b.BudGetID, s.M事業区分_ID
+    FROM B予算 b
+    INNER JOIN M事業区分Year s ON s.[Year] = b.[Year]
+    WHERE b.[Year] = @Year
+        AND s.UsedSW = 1
+        AND NOT EXISTS (SELECT * FROM B予算変更 j WHERE j.BudGetID = b.BudGetID AND j.事業区分ID = s.M事業区分_ID)
+GO
+
+-- 科目入力用の科目一覧 (SegID 0 = 全科目、以降は会計区分ごとに使用する科目)
+CREATE PROCEDURE [dbo].[usp_KamokuInputSelect]
+    @Year smallint
+AS
+    SET NOCOUNT ON
+    SELECT 0 AS SegID, M科目.ItemID, 資負正収支, M科目.科目ID, 入力ID, 大中小細, 名称, 略称, 科目表示用, CalcUpItemID,
+        資金, 総勘定, 資金収支, 科目性質ID, 借一括, 借簡易, 借個別, 貸一括, 貸簡易, 貸個別, 補助FLG,
+        CASE WHEN DrCFItemID IS NULL AND 資金収支 = 1 THEN M科目.ItemID ELSE DrCFItemID END AS DrCFItemID,
+        CASE WHEN CrCFItemID IS NULL AND 資金収支 = 1 THEN M科目.ItemID ELSE CrCFItemID END AS CrCFItemID
+    FROM M科目
+    WHERE DspOff = 0
+        AND [Year] = @Year
+    UNION
+    SELECT t.会計区分ID AS SegID, M科目.ItemID, 資負正収支, M科目.科目ID, 入力ID, 大中小細, 名称, 略称, 科目表示用, CalcUpItemID,
+        資金, 総勘定, 資金収支, 科目性質ID, 借一括, 借簡易, 借個別, 貸一括, 貸簡易, 貸個別, 補助FLG,
+        CASE WHEN DrCFItemID IS NULL AND 資金収支 = 1 THEN M科目.ItemID ELSE DrCFItemID END AS DrCFItemID,
+        CASE WHEN CrCFItemID IS NULL AND 資金収支 = 1 THEN M科目.ItemID ELSE CrCFItemID END AS CrCFItemID
+    FROM (
+        SELECT DISTINCT M事業区分.会計区分ID, M事業区分別科目.ItemID
+        FROM M事業区分別科目
+        INNER JOIN M事業区分 ON M事業区分.ID = M事業区分別科目.事業区分ID
+        WHERE M事業区分別科目.UsedSW = 1
+    ) AS t
+    INNER JOIN M科目 ON M科目.ItemID = t.ItemID
+    WHERE DspOff = 0
+        AND [Year] = @Year
+GO
+
+-- 編集中 (UsedSW = 1) の伝票の会計明細
+CREATE PROCEDURE [dbo].[usp_SlipBodyKSelect]
+AS
+    SET NOCOUNT ON
+    SELECT b.id, b.Seq, b.DrItemID, b.DrHojyoID, b.CrItemID, b.CrHojyoID, b.摘要1, b.摘要2,
+        b.借取引先ID, b.貸取引先ID, b.借取引先名 AS DrToriNM, b.貸取引先名 AS CrToriNM,
+        b.借消費税ID, b.貸消費税ID, b.DrInvoiceSegType, b.CrInvoiceSegType, b.借金額, b.貸金額, b.借事業区分ID, b.貸事業区分ID, b.baseId,
+        dr.入力ID AS DrOuterID, cr.入力ID AS CrOuterID, dh.HojyoCD AS DrHojyoCD, ch.HojyoCD AS CrHojyoCD,
+        dt.CD AS DrToriCD, dt.Name AS DrToriMasterNM, ct.CD AS CrToriCD, ct.Name AS CrToriMasterNM
+    FROM J仕訳BodyK b
+    INNER JOIN J仕訳Head h ON b.id = h.id
+    LEFT OUTER JOIN M科目 dr ON b.DrItemID = dr.ItemID
+    LEFT OUTER JOIN M科目 cr ON b.CrItemID = cr.ItemID
+    LEFT OUTER JOIN M補助 dh ON b.DrHojyoID = dh.HojyoID
+    LEFT OUTER JOIN M補助 ch ON b.CrHojyoID = ch.HojyoID
+    LEFT OUTER JOIN M取引先 dt ON b.借取引先ID = dt.ID
+    LEFT OUTER JOIN M取引先 ct ON b.貸取引先ID = ct.ID
+    WHERE h.UsedSW = 1
+    ORDER BY b.id, b.Seq
+GO
+
+-- 編集中 (UsedSW = 1) の伝票の資金明細
+CREATE PROCEDURE [dbo].[usp_SlipBodySSelect]
+AS
+    SET NOCOUNT ON
+    SELECT b.id, b.Seq, b.DrItemID, b.DrHojyoID, b.CrItemID, b.CrHojyoID, b.摘要1, b.摘要2,
+        b.借金額, b.貸金額, b.借事業区分ID, b.貸事業区分ID, b.baseId,
+        dr.入力ID AS DrOuterID, cr.入力ID AS CrOuterID, dh.HojyoCD AS DrHojyoCD, ch.HojyoCD AS CrHojyoCD
+    FROM J仕訳BodyS b
+    INNER JOIN J仕訳Head h ON b.id = h.id
+    LEFT OUTER JOIN M科目 dr ON b.DrItemID = dr.ItemID
+    LEFT OUTER JOIN M科目 cr ON b.CrItemID = cr.ItemID
+    LEFT OUTER JOIN M補助 dh ON b.DrHojyoID = dh.HojyoID
+    LEFT OUTER JOIN M補助 ch ON b.CrHojyoID = ch.HojyoID
+    WHERE h.UsedSW = 1
+    ORDER BY b.id, b.Seq
+GO
+
+-- 配分区分ごとの最終配分伝票番号
+CREATE PROCEDURE [dbo].[usp_LastAllocationSlipNoEverySegID]
+    @Year smallint
+AS
+    SET NOCOUNT ON
+    SELECT s.ID, s.AllocationSeg,
+        (SELECT MAX(h.伝票番号) FROM J仕訳Head h
+         WHERE h.事業区分ID = s.ID AND h.按分 = 1
+            AND h.集計ID IN (SELECT ID FROM M集計期間 WHERE [Year] = @Year)) AS StartSlipNo
+    FROM M事業区分 s
+    INNER JOIN M事業区分Year y ON y.M事業区分_ID = s.ID AND y.[Year] = @Year
+    WHERE s.AllocationSeg = 1
+GO
+
+-- 配分区分ごとの配分状況 (配分済みの最終月 = 最大の集計ID、未配分は 0)
+CREATE PROCEDURE [dbo].[usp_AllocationStateEverySeg]
+    @Year smallint
+AS
+    SET NOCOUNT ON
+    SELECT s.ID AS SegID,
+        ISNULL((SELECT MAX(j.CalcID) FROM JAllocationManage j
+                WHERE j.SegID = s.ID AND j.CalcID IN (SELECT ID FROM M集計期間 WHERE [Year] = @Year)), 0) AS AllocationState
+    FROM M事業区分 s
+    INNER JOIN M事業区分Year y ON y.M事業区分_ID = s.ID AND y.[Year] = @Year
+    WHERE s.AllocationSeg = 1
+GO
+
+-- 配分区分の期間ごとの配分対象伝票数
+CREATE PROCEDURE [dbo].[usp_EstimatedAllocationSlipNum]
+    @SegID int
+AS
+    SET NOCOUNT ON
+    SELECT h.集計ID AS CalcID, h.事業区分ID AS SegID, COUNT(*) AS SlipNum
+    FROM J仕訳Head h
+    WHERE h.事業区分ID = @SegID
+        AND h.按分 = 0
+        AND h.仮登録 = 0
+    GROUP BY h.集計ID, h.事業区分ID
+GO

@@ -895,7 +895,7 @@ GO
 
 CREATE TABLE [dbo].[M計算] (
     [ItemID] int NOT NULL,
-    [KSFlg] tinyint NOT NULL DEFAULT (0),
+    [KSFlg] nvarchar(1) NOT NULL DEFAULT ('K'),
     [ReverseCalc1] bit NOT NULL DEFAULT (0),
     [ReverseCalc2] bit NOT NULL DEFAULT (0),
     [ReverseCalc3] bit NOT NULL DEFAULT (0),
@@ -959,7 +959,7 @@ CREATE TABLE [dbo].[P印刷] (
     [科目名6] nvarchar(100) NULL,
     [科目名7] nvarchar(100) NULL,
     [科目置換] int NULL,
-    [罫線] int NULL,
+    [罫線] nvarchar(4) NULL,
     [色] int NULL,
     [金額加算] int NULL,
     [金額置換] int NULL,
@@ -1075,7 +1075,7 @@ CREATE TABLE [dbo].[WorkBS] (
     [科目名8] nvarchar(100) NULL,
     [科目名9] nvarchar(100) NULL,
     [科目性質ID] int NULL,
-    [罫線] int NULL,
+    [罫線] nvarchar(4) NULL,
     [色] int NULL,
     [資負正収支] int NULL,
     [金額1] money NULL,
@@ -1187,7 +1187,7 @@ CREATE TABLE [dbo].[WorkPrintCF] (
     [科目名7] nvarchar(100) NULL,
     [科目名8] nvarchar(100) NULL,
     [科目性質ID] int NULL,
-    [罫線] int NULL,
+    [罫線] nvarchar(4) NULL,
     [色] int NULL,
     [補助ID] int NULL,
     CONSTRAINT [PK_WorkPrintCF] PRIMARY KEY ([RowID])
@@ -1249,7 +1249,7 @@ CREATE TABLE [dbo].[WorkSettlementBreakdownPrint] (
     [Sort2] int NULL,
     [大中小細] int NULL,
     [改頁] bit NOT NULL DEFAULT (0),
-    [罫線] int NULL,
+    [罫線] nvarchar(4) NULL,
     [金額Null] money NULL,
     [項目] nvarchar(100) NULL
 )
@@ -1402,7 +1402,7 @@ CREATE TABLE [dbo].[OperationLog] (
 GO
 
 CREATE TABLE [dbo].[M事業グループ] (
-    [ID] int IDENTITY(1,1) NOT NULL,
+    [ID] int NOT NULL,
     [DspID] int NULL,
     [名称] nvarchar(50) NULL,
     [略称] nvarchar(20) NULL,
@@ -1414,7 +1414,7 @@ CREATE TABLE [dbo].[M事業グループ] (
 GO
 
 CREATE TABLE [dbo].[MSeg16Year] (
-    [ID] int IDENTITY(1,1) NOT NULL,
+    [ID] int NOT NULL,
     [DspID] int NULL,
     [名称] nvarchar(50) NULL,
     [略称] nvarchar(20) NULL,

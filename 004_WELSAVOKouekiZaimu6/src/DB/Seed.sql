@@ -1,0 +1,207 @@
+-- 公益財務 初期データ (2025 年度、最小構成)
+INSERT INTO SystemName ([Name]) VALUES (N'KZ11')
+GO
+
+INSERT INTO LoginConfiguration (ID, NeedLogin) VALUES (1, 0)
+GO
+
+INSERT INTO MAuthority (AuthorityLevel, AuthorityName) VALUES (1, N'一般')
+INSERT INTO MAuthority (AuthorityLevel, AuthorityName) VALUES (99, N'管理者')
+GO
+
+-- メニュー: TabID 1～7 はタブ見出し、TabID n0 はタブ n の項目
+INSERT INTO MenuInfo (TabID, Sort, MenuName, AuthorityLevel) VALUES
+(1, 0, N'日次', 1), (2, 0, N'月次・元帳', 1), (3, 0, N'予算・配分', 1), (4, 0, N'決算', 1),
+(5, 0, N'マスタ', 1), (6, 0, N'消費税', 1), (7, 0, N'システム', 1),
+(10, 1, N'仕訳入力', 1), (10, 2, N'仕訳検索', 1), (10, 3, N'仕訳修正履歴', 1), (10, 4, N'振替伝票印刷', 1),
+(10, 5, N'日記帳印刷', 1), (10, 6, N'日計表印刷', 1), (10, 7, N'アップロードファイル一覧', 1), (10, 8, N'ファイル一括アップロード', 1),
+(20, 1, N'月次帳票印刷', 1), (20, 2, N'月次帳票印刷（佐藤）', 1), (20, 3, N'元帳参照', 1), (20, 4, N'資金収支元帳', 1),
+(20, 5, N'科目別消費税元帳', 1), (20, 6, N'消費税元帳', 1), (20, 7, N'損益予算差引簿', 1), (20, 8, N'収支予算差引簿', 1),
+(20, 9, N'元帳印刷', 1), (20, 10, N'月別差引税額一覧表', 1),
+(30, 1, N'予算入力', 1), (30, 2, N'予算区分設定', 1), (30, 3, N'補助科目予算入力', 1), (30, 4, N'予算書印刷', 1),
+(30, 5, N'予算内訳表印刷', 1), (30, 6, N'事業グループ単位予算内訳表', 1), (30, 7, N'事業グループ単位内訳表', 1),
+(30, 8, N'配分処理', 1), (30, 9, N'配分取消', 1),
+(40, 1, N'決算書印刷', 1), (40, 2, N'決算内訳表印刷', 1), (40, 3, N'財産目録', 1), (40, 4, N'附属明細書', 1),
+(40, 5, N'財務諸表に対する注記', 1), (40, 6, N'消費税等科目別集計表', 1), (40, 7, N'科目開始残高登録', 1),
+(40, 8, N'前年度決算額設定', 1), (40, 9, N'補助科目開始残高設定', 1),
+(50, 1, N'法人情報設定', 1), (50, 2, N'勘定科目設定', 1), (50, 3, N'勘定科目設定（通常）', 1), (50, 4, N'会計区分設定', 1),
+(50, 5, N'事業グループ設定', 1), (50, 6, N'16年度基準グループ設定', 1), (50, 7, N'事業区分設定', 1), (50, 8, N'事業区分使用設定', 1),
+(50, 9, N'摘要登録', 1), (50, 10, N'印刷設定', 1), (50, 11, N'マスター一覧表', 1),
+(60, 1, N'消費税連動処理', 1), (60, 2, N'消費税データ入力', 1), (60, 3, N'特定収入内訳入力', 1), (60, 4, N'事業区分別売上入力', 1),
+(60, 5, N'調整消費税等入力', 1), (60, 6, N'申告基礎データ入力', 1),
+(70, 1, N'データロック', 99), (70, 2, N'ユーザマスタメンテ', 99), (70, 3, N'権限マスタメンテ', 99), (70, 4, N'権限付与', 99),
+(70, 5, N'メニューマスタ', 99), (70, 6, N'パスワード変更', 1), (70, 7, N'強制パスワード変更', 99), (70, 8, N'次年度データ作成処理', 99),
+(70, 9, N'次年度繰越再設定処理', 99), (70, 10, N'年次繰越の取消', 99), (70, 11, N'データバックアップ', 1),
+(70, 12, N'テンプレートファイルバックアップ', 99), (70, 13, N'処理中FLG解除', 99), (70, 14, N'強制再計算処理', 99)
+GO
+
+INSERT INTO M法人設定 (ID, 法人名称, 住所, 会計期, 伝票番号, 伝票種類, 消費税, 消費税端数処理, 内外, 一括個別, 相手科目, 単一仕訳, 右余白Min,
+    InputMethod, CashFlowChk, 前年分出力, ColorEnter, ColorError, ColorEmpty, Color01, Color02, Color03, Color04, Color05, Color06,
+    取引先別残高使用, 事業区分使用, UseMotoChoType, UseReportType, PrintZeiNitki, PrintZeiMotoCho, PrintZeiFurikae, UseVer,
+    PrintKaikeiFurikae, PrintJigyoFurikae, UseFund, DBFormat, RegisterDate, HideSearchNo, AllocationMinSlipNo, TaxInpPermission, FileSize)
+VALUES (1, N'公益財団法人 見本会', N'東京都千代田区', 1, 0, 0, 1, 0, 0, 1, 0, 0, 0,
+    0, 0, 0, 8454143, 8421631, 16777215, 16777215, 16777215, 16777215, 16777215, 16777215, 16777215,
+    0, 1, 0, 0, 0, 0, 0, 0,
+    0, 0, 0, 0, '2025-04-01', 0, 9000, 1, 1)
+GO
+
+INSERT INTO DBInfo ([Year], StartDate, EndDate, [Month]) VALUES (2025, '2025-04-01', '2026-03-31', 4)
+GO
+
+-- 集計期間: 前年度決算額 (1)、開始残高 (2)、月次 (0)、決算 (5)
+INSERT INTO M集計期間 ([Year], StartDate, EndDate, 確定, TermName, TermType) VALUES
+(2025, '2025-03-31', '2025-03-31', 0, N'前年度決算額', 1),
+(2025, '2025-04-01', '2025-04-01', 0, N'開始残高', 2),
+(2025, '2025-04-01', '2025-04-30', 0, N'4月', 0),
+(2025, '2025-05-01', '2025-05-31', 0, N'5月', 0),
+(2025, '2025-06-01', '2025-06-30', 0, N'6月', 0),
+(2025, '2025-07-01', '2025-07-31', 0, N'7月', 0),
+(2025, '2025-08-01', '2025-08-31', 0, N'8月', 0),
+(2025, '2025-09-01', '2025-09-30', 0, N'9月', 0),
+(2025, '2025-10-01', '2025-10-31', 0, N'10月', 0),
+(2025, '2025-11-01', '2025-11-30', 0, N'11月', 0),
+(2025, '2025-12-01', '2025-12-31', 0, N'12月', 0),
+(2025, '2026-01-01', '2026-01-31', 0, N'1月', 0),
+(2025, '2026-02-01', '2026-02-28', 0, N'2月', 0),
+(2025, '2026-03-01', '2026-03-31', 0, N'3月', 0),
+(2025, '2026-03-31', '2026-03-31', 0, N'決算', 5)
+GO
+
+-- 会計区分・事業グループ・事業区分 (3 = 共通経費の配分元)
+INSERT INTO M会計区分 (ID, DspID, 名称, Sort) VALUES (1, 1, N'公益目的事業会計', 1)
+GO
+INSERT INTO M事業グループ (ID, DspID, 名称, 略称, Sort) VALUES (1, 1, N'公益目的事業', N'公益', 1)
+GO
+INSERT INTO M事業区分 (ID, DspID, 名称, 略称, 会計区分ID, GroupID, Sort, PrintDspName, AllocationSeg) VALUES
+(1, 1, N'公1 普及事業', N'普及事業', 1, 1, 1, 1, 0),
+(2, 2, N'公2 研究事業', N'研究事業', 1, 1, 2, 1, 0),
+(3, 3, N'共通', N'共通', 1, 1, 3, 1, 1)
+GO
+INSERT INTO M事業区分Year ([Year], M事業区分_ID, UsedSW) VALUES (2025, 1, 1), (2025, 2, 1), (2025, 3, 1)
+GO
+
+-- 記号: 科目ID 先頭文字の並び
+INSERT INTO MAlphabetSeq (Code, Seq) VALUES (N'A', 1), (N'B', 2), (N'C', 3), (N'E', 5), (N'F', 6), (N'Z', 9)
+GO
+
+-- 消費税
+INSERT INTO M消費税 (ID, 課税, 一括, 個別, 簡易, 一括名称, 一括略称, 個別名称, 個別略称, 簡易名称, 簡易略称, TaxRate, IsInvoice) VALUES
+(0, 0, 1, 1, 1, N'対象外', N'対象外', N'対象外', N'対象外', N'対象外', N'対象外', 0, 0),
+(21, 0, 1, 1, 1, N'不課税収入', N'不課税収入', N'不課税収入', N'不課税収入', N'不課税収入', N'不課税収入', 0, 0),
+(58, 0, 1, 1, 1, N'不課税支出', N'不課税支出', N'不課税支出', N'不課税支出', N'不課税支出', N'不課税支出', 0, 0),
+(290, 1, 1, 1, 1, N'課税売上10%', N'課売10', N'課税売上10%', N'課売10', N'課税売上10%', N'課売10', 10, 0),
+(293, 1, 1, 1, 1, N'課税仕入10%', N'課仕10', N'課税仕入10%', N'課仕10', N'課税仕入10%', N'課仕10', 10, 1)
+GO
+INSERT INTO M請求書区分 (InvoiceSegType, InvoiceSegName, InvoiceSegNameShort, Symbol, UsedSW) VALUES
+(0, N'適格請求書', N'適格', N'', 1),
+(1, N'適格請求書以外', N'適格外', N'*', 1)
+GO
+
+-- 勘定科目 (大中小細: 1 大 2 中 3 小、科目性質ID: 1 集計 2 実在 3 非入力実在、資負正収支: 1 資産 2 負債 3 正味 5 収益 6 費用 9 表示用集計)
+INSERT INTO M科目 ([Year], 科目ID, 入力ID, 大中小細, 名称, 略称, 科目表示用, 科目性質ID, 資負正収支, 正残区分, Sort,
+    資金, 現預金, 総勘定, 資金収支, 補助FLG, システム, 借一括, 借個別, 借簡易, 貸一括, 貸個別, 貸簡易) VALUES
+(2025, N'A', NULL, 1, N'資産の部', N'資産の部', N'資産の部', 1, 1, 1, 100, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
+(2025, N'A10', NULL, 2, N'流動資産', N'流動資産', N'流動資産', 1, 1, 1, 110, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
+(2025, N'A1010', 101, 3, N'現金', N'現金', N'現金', 2, 1, 1, 111, 1, 1, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0),
+(2025, N'A1020', 102, 3, N'普通預金', N'普通預金', N'普通預金', 2, 1, 1, 112, 1, 1, 1, 0, 1, 0, 0, 0, 0, 0, 0, 0),
+(2025, N'A1030', 103, 3, N'未収金', N'未収金', N'未収金', 2, 1, 1, 113, 1, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0),
+(2025, N'A1099', 109, 3, N'仮払消費税', N'仮払消費税', N'仮払消費税', 2, 1, 1, 119, 0, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0),
+(2025, N'A30', NULL, 2, N'固定資産', N'固定資産', N'固定資産', 1, 1, 1, 130, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
+(2025, N'A3010', 301, 3, N'什器備品', N'什器備品', N'什器備品', 2, 1, 1, 131, 0, 0, 1, 0, 0, 0, 293, 293, 293, 0, 0, 0),
+(2025, N'B', NULL, 1, N'負債の部', N'負債の部', N'負債の部', 1, 2, -1, 200, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
+(2025, N'B10', NULL, 2, N'流動負債', N'流動負債', N'流動負債', 1, 2, -1, 210, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
+(2025, N'B1010', 401, 3, N'未払金', N'未払金', N'未払金', 2, 2, -1, 211, 1, 0, 1, 0, 1, 0, 0, 0, 0, 0, 0, 0),
+(2025, N'B1020', 402, 3, N'預り金', N'預り金', N'預り金', 2, 2, -1, 212, 1, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0),
+(2025, N'B1099', 409, 3, N'仮受消費税', N'仮受消費税', N'仮受消費税', 2, 2, -1, 219, 0, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0),
+(2025, N'C', NULL, 1, N'正味財産の部', N'正味財産の部', N'正味財産の部', 1, 3, -1, 300, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
+(2025, N'C10', NULL, 2, N'一般正味財産', N'一般正味財産', N'一般正味財産', 1, 3, -1, 310, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
+(2025, N'C1010', 501, 3, N'一般正味財産期首残高', N'一般正味期首', N'一般正味財産期首残高', 2, 3, -1, 311, 0, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0),
+(2025, N'C1020', NULL, 3, N'当期一般正味財産増減額', N'当期一般増減額', N'当期一般正味財産増減額', 3, 3, -1, 312, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
+(2025, N'E', NULL, 1, N'経常収益', N'経常収益', N'経常収益', 1, 5, -1, 500, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
+(2025, N'E10', NULL, 2, N'事業収益', N'事業収益', N'事業収益', 1, 5, -1, 510, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
+(2025, N'E1010', 601, 3, N'会費収益', N'会費収益', N'会費収益', 2, 5, -1, 511, 0, 0, 1, 1, 0, 0, 0, 0, 0, 21, 21, 21),
+(2025, N'E1020', 602, 3, N'事業収益', N'事業収益', N'事業収益', 2, 5, -1, 512, 0, 0, 1, 1, 0, 0, 0, 0, 0, 290, 290, 290),
+(2025, N'F', NULL, 1, N'経常費用', N'経常費用', N'経常費用', 1, 6, 1, 600, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
+(2025, N'F10', NULL, 2, N'事業費', N'事業費', N'事業費', 1, 6, 1, 610, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
+(2025, N'F1010', 701, 3, N'給料手当', N'給料手当', N'給料手当', 2, 6, 1, 611, 0, 0, 1, 1, 0, 0, 58, 58, 58, 0, 0, 0),
+(2025, N'F1020', 702, 3, N'消耗品費', N'消耗品費', N'消耗品費', 2, 6, 1, 612, 0, 0, 1, 1, 0, 0, 293, 293, 293, 0, 0, 0),
+(2025, N'F1030', 703, 3, N'通信運搬費', N'通信運搬費', N'通信運搬費', 2, 6, 1, 613, 0, 0, 1, 1, 0, 0, 293, 293, 293, 0, 0, 0),
+(2025, N'Z10', NULL, 1, N'当期経常増減額', N'当期経常増減額', N'当期経常増減額', 1, 9, -1, 900, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
+(2025, N'Z30', NULL, 1, N'負債及び正味財産合計', N'負債及び正味合計', N'負債及び正味財産合計', 1, 9, -1, 930, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
+(2025, N'Z999999999999', NULL, 1, N'諸口', N'諸口', N'諸口', 3, 9, 1, 999, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0)
+GO
+-- 集計先 (科目ID の先頭からの親子)
+UPDATE c SET CalcUpItemID = p.ItemID
+FROM M科目 c
+INNER JOIN M科目 p ON p.[Year] = c.[Year]
+    AND ((c.大中小細 = 3 AND p.科目ID = LEFT(c.科目ID, 3)) OR (c.大中小細 = 2 AND p.科目ID = LEFT(c.科目ID, 1)))
+WHERE c.[Year] = 2025
+GO
+
+-- 計算式: 当期増減 = 経常収益 - 経常費用、負債及び正味財産合計 = 負債 + 正味財産
+INSERT INTO M計算 (KSFlg, 計算順, ItemID, 加算1, 加算2, ReverseCalc1, ReverseCalc2)
+SELECT N'K', 1, t.ItemID, a.ItemID, b.ItemID, 0, 1
+FROM M科目 t, M科目 a, M科目 b
+WHERE t.[Year] = 2025 AND t.科目ID = N'C1020' AND a.[Year] = 2025 AND a.科目ID = N'E' AND b.[Year] = 2025 AND b.科目ID = N'F'
+INSERT INTO M計算 (KSFlg, 計算順, ItemID, 加算1, 加算2, ReverseCalc1, ReverseCalc2)
+SELECT N'K', 2, t.ItemID, a.ItemID, b.ItemID, 0, 1
+FROM M科目 t, M科目 a, M科目 b
+WHERE t.[Year] = 2025 AND t.科目ID = N'Z10' AND a.[Year] = 2025 AND a.科目ID = N'E' AND b.[Year] = 2025 AND b.科目ID = N'F'
+INSERT INTO M計算 (KSFlg, 計算順, ItemID, 加算1, 加算2, ReverseCalc1, ReverseCalc2)
+SELECT N'K', 3, t.ItemID, a.ItemID, b.ItemID, 0, 0
+FROM M科目 t, M科目 a, M科目 b
+WHERE t.[Year] = 2025 AND t.科目ID = N'Z30' AND a.[Year] = 2025 AND a.科目ID = N'B' AND b.[Year] = 2025 AND b.科目ID = N'C'
+GO
+
+-- 補助科目
+INSERT INTO M補助 (ItemID, HojyoCD, 名称, 略称)
+SELECT ItemID, 1, N'みどり銀行 本店', N'みどり銀行' FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'A1020'
+INSERT INTO M補助 (ItemID, HojyoCD, 名称, 略称)
+SELECT ItemID, 2, N'あおば信用金庫 駅前支店', N'あおば信金' FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'A1020'
+INSERT INTO M補助 (ItemID, HojyoCD, 名称, 略称)
+SELECT ItemID, 1, N'社会保険料', N'社保' FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'B1020'
+GO
+
+-- 事業区分別の使用科目 (全事業区分で全科目を使用)
+INSERT INTO M事業区分別科目 (事業区分ID, ItemID, UsedSW)
+SELECT s.ID, m.ItemID, 1
+FROM M事業区分 s, M科目 m
+WHERE m.[Year] = 2025
+GO
+
+-- 取引先・摘要
+INSERT INTO M取引先 ([Year], CD, [Name], NameShort, UsedSW, InvoiceSegType) VALUES
+(2025, 1, N'文具のやまだ', N'やまだ', 1, 0),
+(2025, 2, N'ひかり通信', N'ひかり', 1, 0)
+GO
+INSERT INTO M摘要 (事業区分ID, Seq, 摘要1, 摘要2, よみ) VALUES
+(0, 1, N'事務用品購入', NULL, N'ｼﾞﾑﾖｳﾋﾝ'),
+(0, 2, N'電話料金', NULL, N'ﾃﾞﾝﾜ')
+GO
+
+-- 配分率: 共通 (3) の給料手当を 公1 60% / 公2 40% (端数は公1)
+INSERT INTO MAllocationHead (SegID, ItemID, HojyoID)
+SELECT 3, ItemID, NULL FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'F1010'
+GO
+INSERT INTO MAllocationBody (SettingID, AllocationSegID, AllocationItemID, AllocationHojyoID, Allocation, RoundUp)
+SELECT h.SettingID, 1, h.ItemID, NULL, 60, 1 FROM MAllocationHead h
+INSERT INTO MAllocationBody (SettingID, AllocationSegID, AllocationItemID, AllocationHojyoID, Allocation, RoundUp)
+SELECT h.SettingID, 2, h.ItemID, NULL, 40, 0 FROM MAllocationHead h
+GO
+
+-- 印刷設定: 貸借対照表 (11) と正味財産増減計算書 (21)
+INSERT INTO P印刷 ([Year], 帳票, 月次除外, 非印刷, Group1, Sort, 項目, 色, 科目名1, 科目置換, 大中小細, 金額置換, 金額加算, 罫線, 改頁, UtiwakeAbsolute, DspMnyAbsolute, HideMoney, 決算除外)
+SELECT 2025, 11, 0, 0, 1, 10, N'資産の部', 0, NULL, ItemID, 3, NULL, NULL, NULL, 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'A'
+INSERT INTO P印刷 ([Year], 帳票, 月次除外, 非印刷, Group1, Sort, 項目, 色, 科目名1, 科目置換, 大中小細, 金額置換, 金額加算, 罫線, 改頁, UtiwakeAbsolute, DspMnyAbsolute, HideMoney, 決算除外)
+SELECT 2025, 11, 0, 0, 2, 20, N'負債の部', 0, NULL, ItemID, 3, NULL, NULL, NULL, 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'B'
+INSERT INTO P印刷 ([Year], 帳票, 月次除外, 非印刷, Group1, Sort, 項目, 色, 科目名1, 科目置換, 大中小細, 金額置換, 金額加算, 罫線, 改頁, UtiwakeAbsolute, DspMnyAbsolute, HideMoney, 決算除外)
+SELECT 2025, 11, 0, 0, 3, 30, N'正味財産の部', 0, NULL, ItemID, 3, NULL, NULL, NULL, 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'C'
+INSERT INTO P印刷 ([Year], 帳票, 月次除外, 非印刷, Group1, Sort, 項目, 色, 科目名1, 科目置換, 大中小細, 金額置換, 金額加算, 罫線, 改頁, UtiwakeAbsolute, DspMnyAbsolute, HideMoney, 決算除外)
+SELECT 2025, 11, 0, 0, 4, 40, N'負債及び正味財産合計', 0, N'負債及び正味財産合計', NULL, 1, ItemID, NULL, N'1', 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'Z30'
+INSERT INTO P印刷 ([Year], 帳票, 月次除外, 非印刷, Group1, Sort, 項目, 色, 科目名1, 科目置換, 大中小細, 金額置換, 金額加算, 罫線, 改頁, UtiwakeAbsolute, DspMnyAbsolute, HideMoney, 決算除外)
+SELECT 2025, 21, 0, 0, 1, 10, N'経常収益', 0, NULL, ItemID, 3, NULL, NULL, NULL, 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'E'
+INSERT INTO P印刷 ([Year], 帳票, 月次除外, 非印刷, Group1, Sort, 項目, 色, 科目名1, 科目置換, 大中小細, 金額置換, 金額加算, 罫線, 改頁, UtiwakeAbsolute, DspMnyAbsolute, HideMoney, 決算除外)
+SELECT 2025, 21, 0, 0, 2, 20, N'経常費用', 0, NULL, ItemID, 3, NULL, NULL, NULL, 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'F'
+INSERT INTO P印刷 ([Year], 帳票, 月次除外, 非印刷, Group1, Sort, 項目, 色, 科目名1, 科目置換, 大中小細, 金額置換, 金額加算, 罫線, 改頁, UtiwakeAbsolute, DspMnyAbsolute, HideMoney, 決算除外)
+SELECT 2025, 21, 0, 0, 3, 30, N'当期経常増減額', 0, N'当期経常増減額', NULL, 1, ItemID, NULL, N'1', 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'Z10'
+GO

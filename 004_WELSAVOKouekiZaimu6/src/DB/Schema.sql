@@ -518,6 +518,8 @@ CREATE TABLE [dbo].[J仕訳HistoryManager] (
     [伝票日付] date NULL,
     [伝票番号] int NULL,
     [集計ID] int NULL,
+    [KariReg] int NULL DEFAULT (0),
+    [SecondJournal] smallint NULL DEFAULT (0),
     CONSTRAINT [PK_J仕訳HistoryManager] PRIMARY KEY ([HistoryID])
 )
 GO

@@ -938,7 +938,7 @@ CREATE TABLE [dbo].[P印刷] (
     [ID] int IDENTITY(1,1) NOT NULL,
     [AddNo] int NULL,
     [DspMnyAbsolute] bit NOT NULL DEFAULT (0),
-    [Group1] int NULL,
+    [Group1] nvarchar(3) NULL,
     [HideMoney] bit NOT NULL DEFAULT (0),
     [Money1] money NULL,
     [Money2] money NULL,
@@ -966,7 +966,7 @@ CREATE TABLE [dbo].[P印刷] (
     [金額加算] int NULL,
     [金額置換] int NULL,
     [非印刷] bit NOT NULL DEFAULT (0),
-    [項目] nvarchar(100) NULL,
+    [項目] int NULL,
     CONSTRAINT [PK_P印刷] PRIMARY KEY ([ID])
 )
 GO
@@ -1689,4 +1689,302 @@ AS
         AND h.按分 = 0
         AND h.仮登録 = 0
     GROUP BY h.集計ID, h.事業区分ID
+GO
+-- 決算内訳表の印字行 (P印刷 の固定行と、科目置換の科目以下の科目行)
+CREATE PROCEDURE [dbo].[usp_SettlementBreakdownBaseData]
+(
+    @SegType tinyint, --1.事業区分 2.会計区分 3.事業グループ
+    @KamokuSize int,
+    @PrintKamoku int,
+    @MoneyPrint bit,
+    @ReportType int,
+    @StartCalcID int,
+    @EndCalcID int,
+    @SegIDList intValueList READONLY,
+    @BudgetID int,
+    @IsDebug bit
+) AS
+    SET NOCOUNT ON
+    DECLARE @Year smallint
+    SELECT @Year = [Year] FROM M集計期間 WHERE ID = @StartCalcID
+    DECLARE @TypeS int = 0
+    DECLARE @TypeE int = 9
+    CREATE TABLE #Lines (
+        [id] int NOT NULL, [Group1] nvarchar(3) NULL, [Sort] int NULL, [Sort2] nvarchar(30) NULL, [色] int NULL, [改頁] bit NULL,
+        [金額置換] nvarchar(13) NULL, [金額加算] nvarchar(13) NULL, [ItemID] int NULL, [科目ID] nvarchar(13) NULL, [科目性質ID] tinyint NULL,
+        [資負正収支] int NULL, [大中小細] int NULL, [金額Null] int NULL, [項目] int NULL, [科目名] nvarchar(50) NULL,
+        [科目名1] nvarchar(50) NULL, [科目名2] nvarchar(50) NULL, [科目名3] nvarchar(50) NULL, [科目名4] nvarchar(50) NULL,
+        [科目名5] nvarchar(50) NULL, [科目名6] nvarchar(50) NULL, [科目名7] nvarchar(50) NULL, [罫線] nvarchar(4) NULL
+    )
+    INSERT INTO #Lines
+    SELECT ROW_NUMBER() OVER (ORDER BY l.Group1, l.Sort, l.Sort2) AS id, l.*
+    FROM (
+        SELECT CAST(p.Group1 AS nvarchar(3)) AS Group1, p.Sort, CAST(N'' AS nvarchar(30)) AS Sort2, p.色, p.改頁,
+            CAST(p.金額置換 AS nvarchar(13)) AS 金額置換, CAST(p.金額加算 AS nvarchar(13)) AS 金額加算,
+            m.ItemID, m.科目ID, m.科目性質ID, 0 AS 資負正収支, 9 AS 大中小細,
+            CASE WHEN p.金額置換 IS NULL THEN 1 ELSE 0 END AS 金額Null, p.項目, p.科目名1 AS 科目名,
+            p.科目名1, p.科目名2, p.科目名3, p.科目名4, p.科目名5, p.科目名6, p.科目名7, p.罫線
+        FROM P印刷 p
+        LEFT OUTER JOIN M科目 m ON p.金額置換 = m.ItemID
+        WHERE p.[Year] = @Year AND p.帳票 = @ReportType AND p.非印刷 = 0 AND p.決算除外 = 0 AND p.科目置換 IS NULL
+        UNION ALL
+        SELECT CAST(p.Group1 AS nvarchar(3)), p.Sort, CAST(m.科目ID AS nvarchar(30)), p.色, p.改頁,
+            NULL, NULL,
+            m.ItemID, m.科目ID, m.科目性質ID, m.資負正収支, m.大中小細,
+            0, p.項目, m.名称,
+            CASE WHEN m.大中小細 = 1 THEN m.名称 END, CASE WHEN m.大中小細 = 2 THEN m.名称 END,
+            CASE WHEN m.大中小細 = 3 THEN m.名称 END, CASE WHEN m.大中小細 = 4 THEN m.名称 END,
+            NULL, NULL, NULL, p.罫線
+        FROM P印刷 p
+        INNER JOIN M科目 r ON p.科目置換 = r.ItemID
+        INNER JOIN M科目 m ON m.[Year] = @Year AND m.科目ID LIKE r.科目ID + '%'
+        WHERE p.[Year] = @Year AND p.帳票 = @ReportType AND p.非印刷 = 0 AND p.決算除外 = 0
+            AND m.大中小細 <= p.大中小細
+            AND (m.システム = 1 OR m.大中小細 <= @KamokuSize)
+            AND m.NonPrn = 0
+            AND m.資負正収支 BETWEEN @TypeS AND @TypeE
+    ) AS l
+
+    SELECT Group1, Sort, Sort2, 色, 改頁, 金額置換, 金額加算, ItemID, 科目ID, 科目性質ID, 資負正収支, 大中小細, 金額Null, 項目,
+        科目名, 科目名1, 科目名2, 科目名3, 科目名4, 科目名5, 科目名6, 科目名7, NULL AS 科目名8, NULL AS 科目名9, NULL AS 科目名10,
+        罫線, CAST(NULL AS nvarchar(1)) AS KakoS, CAST(NULL AS nvarchar(1)) AS KakoE,
+        CASE WHEN 0 < ISNULL(@BudgetID, 0) THEN (SELECT SUM(b.予算) FROM B事業区分予算明細 b
+                INNER JOIN M科目 bm ON b.ItemID = bm.ItemID
+                INNER JOIN M事業区分 d ON b.事業区分ID = d.ID
+                WHERE b.BudGetID = @BudgetID AND bm.科目性質ID = 2 AND bm.科目ID LIKE l.科目ID + '%'
+                    AND CASE @SegType WHEN 2 THEN d.会計区分ID WHEN 3 THEN d.GroupID ELSE d.ID END IN (SELECT val FROM @SegIDList)) END AS Budget
+    FROM #Lines l
+    ORDER BY id
+GO
+
+-- 決算内訳表の印字行ごと・区分ごとの金額 (id は usp_SettlementBreakdownBaseData の行番号)
+CREATE PROCEDURE [dbo].[usp_SettlementBreakdownBaseDataDetail]
+(
+    @SegType tinyint, --1.事業区分 2.会計区分 3.事業グループ
+    @KamokuSize int,
+    @PrintKamoku int,
+    @MoneyPrint bit,
+    @ReportType int,
+    @StartCalcID int,
+    @EndCalcID int,
+    @SegIDList intValueList READONLY,
+    @BudgetID int,
+    @IsDebug bit
+) AS
+    SET NOCOUNT ON
+    DECLARE @Year smallint
+    SELECT @Year = [Year] FROM M集計期間 WHERE ID = @StartCalcID
+    DECLARE @StBalanceID int
+    SELECT @StBalanceID = ID FROM M集計期間 WHERE [Year] = @Year AND TermType = 2
+    DECLARE @KS nvarchar(1) = CASE WHEN @ReportType = 31 THEN N'S' ELSE N'K' END
+    DECLARE @TypeS int = 0
+    DECLARE @TypeE int = 9
+    CREATE TABLE #Lines (
+        [id] int NOT NULL, [Group1] nvarchar(3) NULL, [Sort] int NULL, [Sort2] nvarchar(30) NULL, [色] int NULL, [改頁] bit NULL,
+        [金額置換] nvarchar(13) NULL, [金額加算] nvarchar(13) NULL, [ItemID] int NULL, [科目ID] nvarchar(13) NULL, [科目性質ID] tinyint NULL,
+        [資負正収支] int NULL, [大中小細] int NULL, [金額Null] int NULL, [項目] int NULL, [科目名] nvarchar(50) NULL,
+        [科目名1] nvarchar(50) NULL, [科目名2] nvarchar(50) NULL, [科目名3] nvarchar(50) NULL, [科目名4] nvarchar(50) NULL,
+        [科目名5] nvarchar(50) NULL, [科目名6] nvarchar(50) NULL, [科目名7] nvarchar(50) NULL, [罫線] nvarchar(4) NULL
+    )
+    INSERT INTO #Lines
+    SELECT ROW_NUMBER() OVER (ORDER BY l.Group1, l.Sort, l.Sort2) AS id, l.*
+    FROM (
+        SELECT CAST(p.Group1 AS nvarchar(3)) AS Group1, p.Sort, CAST(N'' AS nvarchar(30)) AS Sort2, p.色, p.改頁,
+            CAST(p.金額置換 AS nvarchar(13)) AS 金額置換, CAST(p.金額加算 AS nvarchar(13)) AS 金額加算,
+            m.ItemID, m.科目ID, m.科目性質ID, 0 AS 資負正収支, 9 AS 大中小細,
+            CASE WHEN p.金額置換 IS NULL THEN 1 ELSE 0 END AS 金額Null, p.項目, p.科目名1 AS 科目名,
+            p.科目名1, p.科目名2, p.科目名3, p.科目名4, p.科目名5, p.科目名6, p.科目名7, p.罫線
+        FROM P印刷 p
+        LEFT OUTER JOIN M科目 m ON p.金額置換 = m.ItemID
+        WHERE p.[Year] = @Year AND p.帳票 = @ReportType AND p.非印刷 = 0 AND p.決算除外 = 0 AND p.科目置換 IS NULL
+        UNION ALL
+        SELECT CAST(p.Group1 AS nvarchar(3)), p.Sort, CAST(m.科目ID AS nvarchar(30)), p.色, p.改頁,
+            NULL, NULL,
+            m.ItemID, m.科目ID, m.科目性質ID, m.資負正収支, m.大中小細,
+            0, p.項目, m.名称,
+            CASE WHEN m.大中小細 = 1 THEN m.名称 END, CASE WHEN m.大中小細 = 2 THEN m.名称 END,
+            CASE WHEN m.大中小細 = 3 THEN m.名称 END, CASE WHEN m.大中小細 = 4 THEN m.名称 END,
+            NULL, NULL, NULL, p.罫線
+        FROM P印刷 p
+        INNER JOIN M科目 r ON p.科目置換 = r.ItemID
+        INNER JOIN M科目 m ON m.[Year] = @Year AND m.科目ID LIKE r.科目ID + '%'
+        WHERE p.[Year] = @Year AND p.帳票 = @ReportType AND p.非印刷 = 0 AND p.決算除外 = 0
+            AND m.大中小細 <= p.大中小細
+            AND (m.システム = 1 OR m.大中小細 <= @KamokuSize)
+            AND m.NonPrn = 0
+            AND m.資負正収支 BETWEEN @TypeS AND @TypeE
+    ) AS l
+
+    SELECT l.id, CASE @SegType WHEN 2 THEN d.会計区分ID WHEN 3 THEN d.GroupID ELSE d.ID END AS SegID, l.ItemID, l.科目ID AS KamokuID, s.Insider,
+        SUM((s.借方計 - s.貸方計) * m.正残区分) AS Amount
+    FROM #Lines l
+    INNER JOIN M科目 m ON l.ItemID = m.ItemID
+    INNER JOIN QKamokuCalc s ON s.ItemID = l.ItemID
+    INNER JOIN M事業区分 d ON s.事業区分ID = d.ID
+    WHERE s.KS = @KS
+        AND CASE @SegType WHEN 2 THEN d.会計区分ID WHEN 3 THEN d.GroupID ELSE d.ID END IN (SELECT val FROM @SegIDList)
+        AND ((m.資負正収支 IN (1, 2, 3) AND s.集計ID BETWEEN @StBalanceID AND @EndCalcID)
+            OR (m.資負正収支 NOT IN (1, 2, 3) AND s.集計ID BETWEEN @StartCalcID AND @EndCalcID))
+    GROUP BY l.id, CASE @SegType WHEN 2 THEN d.会計区分ID WHEN 3 THEN d.GroupID ELSE d.ID END, l.ItemID, l.科目ID, s.Insider
+    ORDER BY l.id
+GO
+
+-- 予算内訳表の印字行
+CREATE PROCEDURE [dbo].[usp_BudgetBreakdownBaseData]
+(
+    @SegType tinyint, --1.事業区分 3.事業グループ
+    @KamokuSize int,
+    @PrintKamoku int,
+    @MoneyPrint bit,
+    @ReportType int,
+    @SegIDList intValueList READONLY,
+    @BudgetID int,
+    @kamokuTypeS int,
+    @kamokuTypeE int,
+    @Mode int,
+    @IsDebug bit
+) AS
+    SET NOCOUNT ON
+    DECLARE @Year smallint
+    SELECT @Year = [Year] FROM B予算 WHERE BudGetID = @BudgetID
+    DECLARE @TypeS int = ISNULL(@kamokuTypeS, 0)
+    DECLARE @TypeE int = ISNULL(@kamokuTypeE, 9)
+    CREATE TABLE #Lines (
+        [id] int NOT NULL, [Group1] nvarchar(3) NULL, [Sort] int NULL, [Sort2] nvarchar(30) NULL, [色] int NULL, [改頁] bit NULL,
+        [金額置換] nvarchar(13) NULL, [金額加算] nvarchar(13) NULL, [ItemID] int NULL, [科目ID] nvarchar(13) NULL, [科目性質ID] tinyint NULL,
+        [資負正収支] int NULL, [大中小細] int NULL, [金額Null] int NULL, [項目] int NULL, [科目名] nvarchar(50) NULL,
+        [科目名1] nvarchar(50) NULL, [科目名2] nvarchar(50) NULL, [科目名3] nvarchar(50) NULL, [科目名4] nvarchar(50) NULL,
+        [科目名5] nvarchar(50) NULL, [科目名6] nvarchar(50) NULL, [科目名7] nvarchar(50) NULL, [罫線] nvarchar(4) NULL
+    )
+    INSERT INTO #Lines
+    SELECT ROW_NUMBER() OVER (ORDER BY l.Group1, l.Sort, l.Sort2) AS id, l.*
+    FROM (
+        SELECT CAST(p.Group1 AS nvarchar(3)) AS Group1, p.Sort, CAST(N'' AS nvarchar(30)) AS Sort2, p.色, p.改頁,
+            CAST(p.金額置換 AS nvarchar(13)) AS 金額置換, CAST(p.金額加算 AS nvarchar(13)) AS 金額加算,
+            m.ItemID, m.科目ID, m.科目性質ID, 0 AS 資負正収支, 9 AS 大中小細,
+            CASE WHEN p.金額置換 IS NULL THEN 1 ELSE 0 END AS 金額Null, p.項目, p.科目名1 AS 科目名,
+            p.科目名1, p.科目名2, p.科目名3, p.科目名4, p.科目名5, p.科目名6, p.科目名7, p.罫線
+        FROM P印刷 p
+        LEFT OUTER JOIN M科目 m ON p.金額置換 = m.ItemID
+        WHERE p.[Year] = @Year AND p.帳票 = @ReportType AND p.非印刷 = 0 AND p.決算除外 = 0 AND p.科目置換 IS NULL
+        UNION ALL
+        SELECT CAST(p.Group1 AS nvarchar(3)), p.Sort, CAST(m.科目ID AS nvarchar(30)), p.色, p.改頁,
+            NULL, NULL,
+            m.ItemID, m.科目ID, m.科目性質ID, m.資負正収支, m.大中小細,
+            0, p.項目, m.名称,
+            CASE WHEN m.大中小細 = 1 THEN m.名称 END, CASE WHEN m.大中小細 = 2 THEN m.名称 END,
+            CASE WHEN m.大中小細 = 3 THEN m.名称 END, CASE WHEN m.大中小細 = 4 THEN m.名称 END,
+            NULL, NULL, NULL, p.罫線
+        FROM P印刷 p
+        INNER JOIN M科目 r ON p.科目置換 = r.ItemID
+        INNER JOIN M科目 m ON m.[Year] = @Year AND m.科目ID LIKE r.科目ID + '%'
+        WHERE p.[Year] = @Year AND p.帳票 = @ReportType AND p.非印刷 = 0 AND p.決算除外 = 0
+            AND m.大中小細 <= p.大中小細
+            AND (m.システム = 1 OR m.大中小細 <= @KamokuSize)
+            AND m.NonPrn = 0
+            AND m.資負正収支 BETWEEN @TypeS AND @TypeE
+    ) AS l
+
+    SELECT Group1, Sort, Sort2, 色, 改頁, 金額置換, 金額加算, ItemID, 科目ID, 科目性質ID, 資負正収支, 大中小細, 金額Null, 項目,
+        科目名, 科目名1, 科目名2, 科目名3, 科目名4, 科目名5, 科目名6, 科目名7, NULL AS 科目名8, NULL AS 科目名9, NULL AS 科目名10,
+        罫線, CAST(NULL AS nvarchar(1)) AS KakoS, CAST(NULL AS nvarchar(1)) AS KakoE
+    FROM #Lines l
+    ORDER BY id
+GO
+
+-- 予算内訳表の印字行ごと・区分ごとの予算額 (id は usp_BudgetBreakdownBaseData の行番号)
+CREATE PROCEDURE [dbo].[usp_BudgetBreakdownBaseDataDetail]
+(
+    @SegType tinyint, --1.事業区分 3.事業グループ
+    @KamokuSize int,
+    @PrintKamoku int,
+    @MoneyPrint bit,
+    @ReportType int,
+    @SegIDList intValueList READONLY,
+    @BudgetID int,
+    @kamokuTypeS int,
+    @kamokuTypeE int,
+    @Mode int,
+    @IsDebug bit
+) AS
+    SET NOCOUNT ON
+    DECLARE @Year smallint
+    SELECT @Year = [Year] FROM B予算 WHERE BudGetID = @BudgetID
+    DECLARE @TypeS int = ISNULL(@kamokuTypeS, 0)
+    DECLARE @TypeE int = ISNULL(@kamokuTypeE, 9)
+    CREATE TABLE #Lines (
+        [id] int NOT NULL, [Group1] nvarchar(3) NULL, [Sort] int NULL, [Sort2] nvarchar(30) NULL, [色] int NULL, [改頁] bit NULL,
+        [金額置換] nvarchar(13) NULL, [金額加算] nvarchar(13) NULL, [ItemID] int NULL, [科目ID] nvarchar(13) NULL, [科目性質ID] tinyint NULL,
+        [資負正収支] int NULL, [大中小細] int NULL, [金額Null] int NULL, [項目] int NULL, [科目名] nvarchar(50) NULL,
+        [科目名1] nvarchar(50) NULL, [科目名2] nvarchar(50) NULL, [科目名3] nvarchar(50) NULL, [科目名4] nvarchar(50) NULL,
+        [科目名5] nvarchar(50) NULL, [科目名6] nvarchar(50) NULL, [科目名7] nvarchar(50) NULL, [罫線] nvarchar(4) NULL
+    )
+    INSERT INTO #Lines
+    SELECT ROW_NUMBER() OVER (ORDER BY l.Group1, l.Sort, l.Sort2) AS id, l.*
+    FROM (
+        SELECT CAST(p.Group1 AS nvarchar(3)) AS Group1, p.Sort, CAST(N'' AS nvarchar(30)) AS Sort2, p.色, p.改頁,
+            CAST(p.金額置換 AS nvarchar(13)) AS 金額置換, CAST(p.金額加算 AS nvarchar(13)) AS 金額加算,
+            m.ItemID, m.科目ID, m.科目性質ID, 0 AS 資負正収支, 9 AS 大中小細,
+            CASE WHEN p.金額置換 IS NULL THEN 1 ELSE 0 END AS 金額Null, p.項目, p.科目名1 AS 科目名,
+            p.科目名1, p.科目名2, p.科目名3, p.科目名4, p.科目名5, p.科目名6, p.科目名7, p.罫線
+        FROM P印刷 p
+        LEFT OUTER JOIN M科目 m ON p.金額置換 = m.ItemID
+        WHERE p.[Year] = @Year AND p.帳票 = @ReportType AND p.非印刷 = 0 AND p.決算除外 = 0 AND p.科目置換 IS NULL
+        UNION ALL
+        SELECT CAST(p.Group1 AS nvarchar(3)), p.Sort, CAST(m.科目ID AS nvarchar(30)), p.色, p.改頁,
+            NULL, NULL,
+            m.ItemID, m.科目ID, m.科目性質ID, m.資負正収支, m.大中小細,
+            0, p.項目, m.名称,
+            CASE WHEN m.大中小細 = 1 THEN m.名称 END, CASE WHEN m.大中小細 = 2 THEN m.名称 END,
+            CASE WHEN m.大中小細 = 3 THEN m.名称 END, CASE WHEN m.大中小細 = 4 THEN m.名称 END,
+            NULL, NULL, NULL, p.罫線
+        FROM P印刷 p
+        INNER JOIN M科目 r ON p.科目置換 = r.ItemID
+        INNER JOIN M科目 m ON m.[Year] = @Year AND m.科目ID LIKE r.科目ID + '%'
+        WHERE p.[Year] = @Year AND p.帳票 = @ReportType AND p.非印刷 = 0 AND p.決算除外 = 0
+            AND m.大中小細 <= p.大中小細
+            AND (m.システム = 1 OR m.大中小細 <= @KamokuSize)
+            AND m.NonPrn = 0
+            AND m.資負正収支 BETWEEN @TypeS AND @TypeE
+    ) AS l
+
+    SELECT l.id, CASE @SegType WHEN 2 THEN d.会計区分ID WHEN 3 THEN d.GroupID ELSE d.ID END AS SegID, l.ItemID, l.科目ID AS KamokuID, b.Insider, SUM(b.予算) AS Amount
+    FROM #Lines l
+    INNER JOIN M科目 bm ON bm.[Year] = @Year AND bm.科目性質ID = 2 AND bm.科目ID LIKE l.科目ID + '%'
+    INNER JOIN B事業区分予算明細 b ON b.ItemID = bm.ItemID AND b.BudGetID = @BudgetID
+    INNER JOIN M事業区分 d ON b.事業区分ID = d.ID
+    WHERE l.ItemID IS NOT NULL
+        AND CASE @SegType WHEN 2 THEN d.会計区分ID WHEN 3 THEN d.GroupID ELSE d.ID END IN (SELECT val FROM @SegIDList)
+    GROUP BY l.id, CASE @SegType WHEN 2 THEN d.会計区分ID WHEN 3 THEN d.GroupID ELSE d.ID END, l.ItemID, l.科目ID, b.Insider
+    ORDER BY l.id
+GO
+
+-- 決算書の科目ごとの金額 (Money1 当期、Money2 前年度決算額)
+CREATE PROCEDURE [dbo].[usp_GetCalcDataSettlement]
+(
+    @IsK bit,
+    @KamokuSize int,
+    @IsNaibuSousai bit,
+    @StartCalcID int,
+    @EndCalcID int,
+    @PrevCalcID int,
+    @SubSegIDList intValueList READONLY
+) AS
+    SET NOCOUNT ON
+    DECLARE @Year smallint
+    SELECT @Year = [Year] FROM M集計期間 WHERE ID = @StartCalcID
+    DECLARE @StBalanceID int
+    SELECT @StBalanceID = ID FROM M集計期間 WHERE [Year] = @Year AND TermType = 2
+    SELECT s.ItemID,
+        SUM(CASE WHEN (m.資負正収支 IN (1, 2, 3) AND s.集計ID BETWEEN @StBalanceID AND @EndCalcID)
+                OR (m.資負正収支 NOT IN (1, 2, 3) AND s.集計ID BETWEEN @StartCalcID AND @EndCalcID)
+            THEN (s.借方計 * m.正残区分) - (s.貸方計 * m.正残区分) ELSE 0 END) AS Money1,
+        SUM(CASE WHEN s.集計ID = @PrevCalcID THEN (s.借方計 * m.正残区分) - (s.貸方計 * m.正残区分) ELSE 0 END) AS Money2
+    FROM QKamokuCalc s
+    INNER JOIN M科目 m ON s.ItemID = m.ItemID
+    WHERE s.KS = CASE WHEN @IsK = 1 THEN N'K' ELSE N'S' END
+        AND s.事業区分ID IN (SELECT val FROM @SubSegIDList)
+        AND (s.Insider = 0 OR s.Insider = @IsNaibuSousai)
+        AND (m.システム = 1 OR m.大中小細 <= @KamokuSize)
+    GROUP BY s.ItemID
 GO

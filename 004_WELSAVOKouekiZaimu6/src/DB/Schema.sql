@@ -1988,3 +1988,158 @@ CREATE PROCEDURE [dbo].[usp_GetCalcDataSettlement]
         AND (m.システム = 1 OR m.大中小細 <= @KamokuSize)
     GROUP BY s.ItemID
 GO
+-- 振替伝票・日記帳の明細 (@KS: 'K' 会計、'S' 資金)
+CREATE PROCEDURE [dbo].[usp_SlipReport]
+(
+    @SlipDateS date,
+    @SlipDateE date,
+    @CalcIDList intValueList READONLY,
+    @SubSegIDList intValueList READONLY,
+    @KS nvarchar(1) = N'K'
+) AS
+    SET NOCOUNT ON
+    IF @KS = N'S'
+        SELECT h.id, b.Seq, h.事業区分ID, k.名称 AS 会計区分名称, s.名称 AS 事業区分名称, s.PrintDspName,
+            h.伝票番号, h.伝票日付, h.伝票種類, h.証憑番号, h.SearchNo, h.集計ID,
+            b.DrItemID, dr.入力ID AS 借入力ID, dr.科目表示用 AS 借科目名, dh.HojyoCD AS DrHojyoCD, dh.名称 AS 借補助名, b.借金額,
+            CAST(NULL AS int) AS 借消費税ID, CAST(NULL AS nvarchar(5)) AS DrSymbol, CAST(NULL AS int) AS 借取引先CD, CAST(NULL AS nvarchar(36)) AS 借取引先名,
+            b.CrItemID, cr.入力ID AS 貸入力ID, cr.科目表示用 AS 貸科目名, ch.HojyoCD AS CrHojyoCD, ch.名称 AS 貸補助名, b.貸金額,
+            CAST(NULL AS int) AS 貸消費税ID, CAST(NULL AS nvarchar(5)) AS CrSymbol, CAST(NULL AS int) AS 貸取引先CD, CAST(NULL AS nvarchar(36)) AS 貸取引先名,
+            b.摘要1, b.摘要2
+        FROM J仕訳Head h
+        INNER JOIN J仕訳BodyS b ON h.id = b.id
+        INNER JOIN M事業区分 s ON h.事業区分ID = s.ID
+        LEFT OUTER JOIN M会計区分 k ON s.会計区分ID = k.ID
+        LEFT OUTER JOIN M科目 dr ON b.DrItemID = dr.ItemID
+        LEFT OUTER JOIN M科目 cr ON b.CrItemID = cr.ItemID
+        LEFT OUTER JOIN M補助 dh ON b.DrHojyoID = dh.HojyoID
+        LEFT OUTER JOIN M補助 ch ON b.CrHojyoID = ch.HojyoID
+        WHERE h.伝票日付 BETWEEN @SlipDateS AND @SlipDateE
+            AND h.集計ID IN (SELECT val FROM @CalcIDList)
+            AND h.事業区分ID IN (SELECT val FROM @SubSegIDList)
+        ORDER BY h.事業区分ID, h.伝票日付, h.伝票番号, h.id, b.Seq
+    ELSE
+        SELECT h.id, b.Seq, h.事業区分ID, k.名称 AS 会計区分名称, s.名称 AS 事業区分名称, s.PrintDspName,
+            h.伝票番号, h.伝票日付, h.伝票種類, h.証憑番号, h.SearchNo, h.集計ID,
+            b.DrItemID, dr.入力ID AS 借入力ID, dr.科目表示用 AS 借科目名, dh.HojyoCD AS DrHojyoCD, dh.名称 AS 借補助名, b.借金額,
+            b.借消費税ID, di.Symbol AS DrSymbol, dt.CD AS 借取引先CD, b.借取引先名,
+            b.CrItemID, cr.入力ID AS 貸入力ID, cr.科目表示用 AS 貸科目名, ch.HojyoCD AS CrHojyoCD, ch.名称 AS 貸補助名, b.貸金額,
+            b.貸消費税ID, ci.Symbol AS CrSymbol, ct.CD AS 貸取引先CD, b.貸取引先名,
+            b.摘要1, b.摘要2
+        FROM J仕訳Head h
+        INNER JOIN J仕訳BodyK b ON h.id = b.id
+        INNER JOIN M事業区分 s ON h.事業区分ID = s.ID
+        LEFT OUTER JOIN M会計区分 k ON s.会計区分ID = k.ID
+        LEFT OUTER JOIN M科目 dr ON b.DrItemID = dr.ItemID
+        LEFT OUTER JOIN M科目 cr ON b.CrItemID = cr.ItemID
+        LEFT OUTER JOIN M補助 dh ON b.DrHojyoID = dh.HojyoID
+        LEFT OUTER JOIN M補助 ch ON b.CrHojyoID = ch.HojyoID
+        LEFT OUTER JOIN M請求書区分 di ON b.DrInvoiceSegType = di.InvoiceSegType
+        LEFT OUTER JOIN M請求書区分 ci ON b.CrInvoiceSegType = ci.InvoiceSegType
+        LEFT OUTER JOIN M取引先 dt ON b.借取引先ID = dt.ID
+        LEFT OUTER JOIN M取引先 ct ON b.貸取引先ID = ct.ID
+        WHERE h.伝票日付 BETWEEN @SlipDateS AND @SlipDateE
+            AND h.集計ID IN (SELECT val FROM @CalcIDList)
+            AND h.事業区分ID IN (SELECT val FROM @SubSegIDList)
+        ORDER BY h.事業区分ID, h.伝票日付, h.伝票番号, h.id, b.Seq
+GO
+
+-- 月次試算表: 印刷設定の行ごとに前月残・当月借方・当月貸方・当月残
+CREATE PROCEDURE [dbo].[usp_MonthlyBS]
+(
+    @SegType tinyint,
+    @SegID int,
+    @KamokuSize tinyint,
+    @IsNaibuSousai bit,
+    @PrintKamoku tinyint,
+    @MoneyPrint bit,
+    @ReportType int,
+    @StartCalcID int,
+    @EndCalcID int,
+    @SubSegIDList intValueList READONLY,
+    @IsDebug bit
+) AS
+    SET NOCOUNT ON
+    DECLARE @Year smallint
+    SELECT @Year = [Year] FROM M集計期間 WHERE ID = @StartCalcID
+    EXEC dbo.usp_Addup '', @Year
+    DECLARE @IsK bit = CASE WHEN @ReportType = 31 THEN 0 ELSE 1 END
+    CREATE TABLE #Calc (
+        [ItemID] int NULL, [前月残] money NULL, [当月借方] money NULL, [当月貸方] money NULL, [当月発生] money NULL, [当月残] money NULL
+    )
+    INSERT INTO #Calc ([ItemID], [前月残], [当月借方], [当月貸方], [当月発生], [当月残])
+    EXEC dbo.usp_GetCalcDataMonthlyBS @IsK, @KamokuSize, @SegType, @SegID, @IsNaibuSousai, @StartCalcID, @EndCalcID, @SubSegIDList
+    SELECT l.Group1, l.Sort, l.Sort2, l.色, l.改頁, l.ItemID, l.科目ID, l.科目性質ID, l.資負正収支, l.大中小細, l.罫線,
+        ISNULL(l.科目名, N'') AS 科目名, c.前月残 AS Money1, c.当月借方 AS Money2, c.当月貸方 AS Money3, c.当月残 AS Money4
+    FROM (
+        SELECT CAST(p.Group1 AS nvarchar(3)) AS Group1, p.Sort, CAST(N'' AS nvarchar(30)) AS Sort2, p.色, p.改頁,
+            p.金額置換 AS ItemID, m.科目ID, m.科目性質ID, 0 AS 資負正収支, 9 AS 大中小細, p.罫線, p.科目名1 AS 科目名
+        FROM P印刷 p
+        LEFT OUTER JOIN M科目 m ON p.金額置換 = m.ItemID
+        WHERE p.[Year] = @Year AND p.帳票 = @ReportType AND p.非印刷 = 0 AND p.月次除外 = 0 AND p.科目置換 IS NULL
+        UNION ALL
+        SELECT CAST(p.Group1 AS nvarchar(3)), p.Sort, CAST(m.科目ID AS nvarchar(30)), p.色, p.改頁,
+            m.ItemID, m.科目ID, m.科目性質ID, m.資負正収支, m.大中小細, p.罫線, SPACE((m.大中小細 - 1) * 2) + m.名称
+        FROM P印刷 p
+        INNER JOIN M科目 r ON p.科目置換 = r.ItemID
+        INNER JOIN M科目 m ON m.[Year] = @Year AND m.科目ID LIKE r.科目ID + '%'
+        WHERE p.[Year] = @Year AND p.帳票 = @ReportType AND p.非印刷 = 0 AND p.月次除外 = 0
+            AND m.大中小細 <= p.大中小細
+            AND (m.システム = 1 OR m.大中小細 <= @KamokuSize)
+            AND m.NonPrn = 0
+    ) AS l
+    LEFT OUTER JOIN #Calc c ON l.ItemID = c.ItemID
+    ORDER BY l.Group1, l.Sort, l.Sort2
+GO
+
+-- 予算入力: 科目ごとに比較する 2 つの予算額と入力する予算の備考
+CREATE PROCEDURE [dbo].[usp_BudgetInp]
+(
+    @BudgetID1 int,
+    @BudgetID2 int,
+    @BudgetID3 int,
+    @SegID int,
+    @KamokuTypeS int,
+    @KamokuTypeE int
+) AS
+    SET NOCOUNT ON
+    DECLARE @Year smallint
+    SELECT @Year = [Year] FROM B予算 WHERE BudGetID = @BudgetID3
+    SELECT m.ItemID, m.科目ID, m.科目表示用, m.大中小細, m.資負正収支, m.科目性質ID, m.DrCFItemID, m.CrCFItemID,
+        p.科目ID AS 集計先1, b1.予算 AS 予算1, b2.予算 AS 予算2, b3.備考1, b3.備考2,
+        m.Sort AS Seq, 0 AS Sort1, 0 AS Sort2, 0 AS Sort3, 0 AS Sort4, 0 AS Sort5, 0 AS Sort6
+    FROM M科目 m
+    LEFT OUTER JOIN M科目 p ON m.CalcUpItemID = p.ItemID
+    LEFT OUTER JOIN B事業区分予算明細 b1 ON b1.BudGetID = @BudgetID1 AND b1.事業区分ID = @SegID AND b1.ItemID = m.ItemID AND b1.Insider = 0
+    LEFT OUTER JOIN B事業区分予算明細 b2 ON b2.BudGetID = @BudgetID2 AND b2.事業区分ID = @SegID AND b2.ItemID = m.ItemID AND b2.Insider = 0
+    LEFT OUTER JOIN B事業区分予算明細 b3 ON b3.BudGetID = @BudgetID3 AND b3.事業区分ID = @SegID AND b3.ItemID = m.ItemID AND b3.Insider = 0
+    WHERE m.[Year] = @Year
+        AND m.資負正収支 BETWEEN @KamokuTypeS AND @KamokuTypeE
+        AND m.DspOff = 0
+        AND (m.科目性質ID = 1 OR EXISTS (SELECT * FROM M事業区分別科目 u WHERE u.ItemID = m.ItemID AND u.事業区分ID = @SegID AND u.UsedSW = 1))
+    ORDER BY m.Sort, m.科目ID
+GO
+
+-- 補助科目開始残高: 補助科目を持つ科目の開始残高と補助ごとの残高
+CREATE PROCEDURE [dbo].[usp_GetHojyoStartBalance]
+(
+    @Year smallint,
+    @SegID int
+) AS
+    SET NOCOUNT ON
+    SELECT m.ItemID, m.入力ID AS InpID, m.科目表示用 AS ItemName,
+        CASE WHEN m.正残区分 = 1 THEN 1 ELSE 2 END AS BalanceType,
+        ISNULL((SELECT (k.DrAmount - k.CrAmount) * m.正残区分 FROM KStartBalanceK k WHERE k.事業区分ID = @SegID AND k.ItemID = m.ItemID), 0) AS Balance,
+        h.HojyoID, h.HojyoCD, h.名称 AS HojyoName,
+        ISNULL(CASE WHEN m.正残区分 = 1 THEN hb.DrAmount ELSE hb.CrAmount END, 0) AS HojyoBalance,
+        ISNULL((SELECT SUM(CASE WHEN m.正残区分 = 1 THEN t.DrAmount ELSE t.CrAmount END)
+                FROM KStartBalanceHojyoK t INNER JOIN M補助 th ON t.HojyoID = th.HojyoID
+                WHERE t.事業区分ID = @SegID AND th.ItemID = m.ItemID), 0) AS HojyoBalanceTotal
+    FROM M科目 m
+    INNER JOIN M補助 h ON h.ItemID = m.ItemID
+    LEFT OUTER JOIN KStartBalanceHojyoK hb ON hb.事業区分ID = @SegID AND hb.HojyoID = h.HojyoID
+    WHERE m.[Year] = @Year
+        AND m.補助FLG = 1
+        AND m.資負正収支 IN (1, 2, 3)
+    ORDER BY m.Sort, m.科目ID, h.HojyoCD
+GO

@@ -706,6 +706,8 @@ CREATE TABLE [dbo].[M会計区分] (
     [Sort] int NULL,
     [修正中] bit NOT NULL DEFAULT (0),
     [名称] nvarchar(50) NULL,
+    [AllocationSeg] bit NOT NULL DEFAULT (0),
+    [JigyoOnceOnly] bit NOT NULL DEFAULT (0),
     CONSTRAINT [PK_M会計区分] PRIMARY KEY ([ID])
 )
 GO
@@ -1384,17 +1386,17 @@ CREATE TABLE [dbo].[MAuthority] (
 GO
 
 CREATE TABLE [dbo].[LoginConfiguration] (
-    [ID] int NOT NULL,
+    [ID] int IDENTITY(1,1) NOT NULL,
     [NeedLogin] bit NOT NULL DEFAULT (0),
     CONSTRAINT [PK_LoginConfiguration] PRIMARY KEY ([ID])
 )
 GO
 
 CREATE TABLE [dbo].[OperationLog] (
-    [id] int IDENTITY(1,1) NOT NULL,
+    [id] uniqueidentifier NOT NULL,
     [ins_date] datetime NULL DEFAULT (sysutcdatetime()),
     [client_name] nvarchar(50) NULL,
-    [UserID] int NULL,
+    [UserID] smallint NULL,
     [app_name] nvarchar(260) NULL,
     [file_version] nvarchar(50) NULL,
     [ProcName] nvarchar(100) NULL,

@@ -2,9 +2,6 @@
 INSERT INTO SystemName ([Name]) VALUES (N'KZ11')
 GO
 
-INSERT INTO LoginConfiguration (ID, NeedLogin) VALUES (1, 0)
-GO
-
 INSERT INTO MAuthority (AuthorityLevel, AuthorityName) VALUES (1, N'一般')
 INSERT INTO MAuthority (AuthorityLevel, AuthorityName) VALUES (99, N'管理者')
 GO

@@ -118,12 +118,14 @@ CREATE TABLE [dbo].[B補助予算] (
 GO
 
 CREATE TABLE [dbo].[DBInfo] (
-    [Year] smallint NOT NULL,
+    [ID] int IDENTITY(1,1) NOT NULL,
     [EndDate] date NULL,
     [Month] tinyint NULL,
     [StartDate] date NULL,
     [Value] nvarchar(50) NULL,
-    CONSTRAINT [PK_DBInfo] PRIMARY KEY ([Year])
+    [Year] smallint NOT NULL UNIQUE,
+    [PrevID] int NULL,
+    CONSTRAINT [PK_DBInfo] PRIMARY KEY ([ID])
 )
 GO
 

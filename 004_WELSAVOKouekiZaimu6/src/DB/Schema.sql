@@ -1589,32 +1589,40 @@ AS
         AND NOT EXISTS (SELECT * FROM B予算変更 j WHERE j.BudGetID = b.BudGetID AND j.事業区分ID = s.M事業区分_ID)
 GO
 
--- 科目入力用の科目一覧 (SegID 0 = 全科目、以降は会計区分ごとに使用する科目)
+-- 科目入力用の科目一覧 (SegID = 科目を使用する事業区分)
 CREATE PROCEDURE [dbo].[usp_KamokuInputSelect]
     @Year smallint
 AS
     SET NOCOUNT ON
-    SELECT 0 AS SegID, M科目.ItemID, 資負正収支, M科目.科目ID, 入力ID, 大中小細, 名称, 略称, 科目表示用, CalcUpItemID,
+    SELECT DISTINCT M事業区分別科目.事業区分ID AS SegID, M科目.ItemID, 資負正収支, M科目.科目ID, 入力ID, 大中小細, 名称, 略称, 科目表示用, CalcUpItemID,
         資金, 総勘定, 資金収支, 科目性質ID, 借一括, 借簡易, 借個別, 貸一括, 貸簡易, 貸個別, 補助FLG,
         CASE WHEN DrCFItemID IS NULL AND 資金収支 = 1 THEN M科目.ItemID ELSE DrCFItemID END AS DrCFItemID,
         CASE WHEN CrCFItemID IS NULL AND 資金収支 = 1 THEN M科目.ItemID ELSE CrCFItemID END AS CrCFItemID
     FROM M科目
-    WHERE DspOff = 0
-        AND [Year] = @Year
-    UNION
-    SELECT t.会計区分ID AS SegID, M科目.ItemID, 資負正収支, M科目.科目ID, 入力ID, 大中小細, 名称, 略称, 科目表示用, CalcUpItemID,
+    INNER JOIN M事業区分別科目 ON M事業区分別科目.ItemID = M科目.ItemID
+    WHERE M科目.DspOff = 0
+        AND M科目.[Year] = @Year
+        AND M事業区分別科目.UsedSW = 1
+    ORDER BY 入力ID
+GO
+
+-- 科目入力用の科目一覧のうち、科目ID の先頭文字が @valList にあるもの
+CREATE PROCEDURE [dbo].[usp_KamokuInputSelectByKamokuFirstChar]
+    @Year smallint,
+    @valList strValueList READONLY
+AS
+    SET NOCOUNT ON
+    SELECT DISTINCT M事業区分別科目.事業区分ID AS SegID, M科目.ItemID, 資負正収支, M科目.科目ID, 入力ID, 大中小細, 名称, 略称, 科目表示用, CalcUpItemID,
         資金, 総勘定, 資金収支, 科目性質ID, 借一括, 借簡易, 借個別, 貸一括, 貸簡易, 貸個別, 補助FLG,
         CASE WHEN DrCFItemID IS NULL AND 資金収支 = 1 THEN M科目.ItemID ELSE DrCFItemID END AS DrCFItemID,
         CASE WHEN CrCFItemID IS NULL AND 資金収支 = 1 THEN M科目.ItemID ELSE CrCFItemID END AS CrCFItemID
-    FROM (
-        SELECT DISTINCT M事業区分.会計区分ID, M事業区分別科目.ItemID
-        FROM M事業区分別科目
-        INNER JOIN M事業区分 ON M事業区分.ID = M事業区分別科目.事業区分ID
-        WHERE M事業区分別科目.UsedSW = 1
-    ) AS t
-    INNER JOIN M科目 ON M科目.ItemID = t.ItemID
-    WHERE DspOff = 0
-        AND [Year] = @Year
+    FROM M科目
+    INNER JOIN M事業区分別科目 ON M事業区分別科目.ItemID = M科目.ItemID
+    WHERE M科目.DspOff = 0
+        AND M科目.[Year] = @Year
+        AND M事業区分別科目.UsedSW = 1
+        AND SUBSTRING(M科目.科目ID, 1, 1) IN (SELECT val FROM @valList)
+    ORDER BY 入力ID
 GO
 
 -- 編集中 (UsedSW = 1) の伝票の会計明細
@@ -1705,7 +1713,7 @@ CREATE PROCEDURE [dbo].[usp_SettlementBreakdownBaseData]
     @StartCalcID int,
     @EndCalcID int,
     @SegIDList intValueList READONLY,
-    @BudgetID int,
+    @IsBaseData bit,
     @IsDebug bit
 ) AS
     SET NOCOUNT ON
@@ -1752,11 +1760,7 @@ CREATE PROCEDURE [dbo].[usp_SettlementBreakdownBaseData]
     SELECT Group1, Sort, Sort2, 色, 改頁, 金額置換, 金額加算, ItemID, 科目ID, 科目性質ID, 資負正収支, 大中小細, 金額Null, 項目,
         科目名, 科目名1, 科目名2, 科目名3, 科目名4, 科目名5, 科目名6, 科目名7, NULL AS 科目名8, NULL AS 科目名9, NULL AS 科目名10,
         罫線, CAST(NULL AS nvarchar(1)) AS KakoS, CAST(NULL AS nvarchar(1)) AS KakoE,
-        CASE WHEN 0 < ISNULL(@BudgetID, 0) THEN (SELECT SUM(b.予算) FROM B事業区分予算明細 b
-                INNER JOIN M科目 bm ON b.ItemID = bm.ItemID
-                INNER JOIN M事業区分 d ON b.事業区分ID = d.ID
-                WHERE b.BudGetID = @BudgetID AND bm.科目性質ID = 2 AND bm.科目ID LIKE l.科目ID + '%'
-                    AND CASE @SegType WHEN 2 THEN d.会計区分ID WHEN 3 THEN d.GroupID ELSE d.ID END IN (SELECT val FROM @SegIDList)) END AS Budget
+        CAST(NULL AS money) AS Budget
     FROM #Lines l
     ORDER BY id
 GO
@@ -1772,7 +1776,7 @@ CREATE PROCEDURE [dbo].[usp_SettlementBreakdownBaseDataDetail]
     @StartCalcID int,
     @EndCalcID int,
     @SegIDList intValueList READONLY,
-    @BudgetID int,
+    @IsBaseData bit,
     @IsDebug bit
 ) AS
     SET NOCOUNT ON
@@ -1845,7 +1849,7 @@ CREATE PROCEDURE [dbo].[usp_BudgetBreakdownBaseData]
     @BudgetID int,
     @kamokuTypeS int,
     @kamokuTypeE int,
-    @Mode int,
+    @IsBaseData bit,
     @IsDebug bit
 ) AS
     SET NOCOUNT ON
@@ -1908,7 +1912,7 @@ CREATE PROCEDURE [dbo].[usp_BudgetBreakdownBaseDataDetail]
     @BudgetID int,
     @kamokuTypeS int,
     @kamokuTypeE int,
-    @Mode int,
+    @IsBaseData bit,
     @IsDebug bit
 ) AS
     SET NOCOUNT ON
@@ -1995,11 +1999,11 @@ GO
 -- 振替伝票・日記帳の明細 (@KS: 'K' 会計、'S' 資金)
 CREATE PROCEDURE [dbo].[usp_SlipReport]
 (
-    @SlipDateS date,
-    @SlipDateE date,
+    @KS nvarchar(1),
+    @StartDate date,
+    @EndDate date,
     @CalcIDList intValueList READONLY,
-    @SubSegIDList intValueList READONLY,
-    @KS nvarchar(1) = N'K'
+    @SubSegIDList intValueList READONLY
 ) AS
     SET NOCOUNT ON
     IF @KS = N'S'
@@ -2018,7 +2022,7 @@ CREATE PROCEDURE [dbo].[usp_SlipReport]
         LEFT OUTER JOIN M科目 cr ON b.CrItemID = cr.ItemID
         LEFT OUTER JOIN M補助 dh ON b.DrHojyoID = dh.HojyoID
         LEFT OUTER JOIN M補助 ch ON b.CrHojyoID = ch.HojyoID
-        WHERE h.伝票日付 BETWEEN @SlipDateS AND @SlipDateE
+        WHERE h.伝票日付 BETWEEN @StartDate AND @EndDate
             AND h.集計ID IN (SELECT val FROM @CalcIDList)
             AND h.事業区分ID IN (SELECT val FROM @SubSegIDList)
         ORDER BY h.事業区分ID, h.伝票日付, h.伝票番号, h.id, b.Seq
@@ -2042,7 +2046,7 @@ CREATE PROCEDURE [dbo].[usp_SlipReport]
         LEFT OUTER JOIN M請求書区分 ci ON b.CrInvoiceSegType = ci.InvoiceSegType
         LEFT OUTER JOIN M取引先 dt ON b.借取引先ID = dt.ID
         LEFT OUTER JOIN M取引先 ct ON b.貸取引先ID = ct.ID
-        WHERE h.伝票日付 BETWEEN @SlipDateS AND @SlipDateE
+        WHERE h.伝票日付 BETWEEN @StartDate AND @EndDate
             AND h.集計ID IN (SELECT val FROM @CalcIDList)
             AND h.事業区分ID IN (SELECT val FROM @SubSegIDList)
         ORDER BY h.事業区分ID, h.伝票日付, h.伝票番号, h.id, b.Seq

@@ -2077,7 +2077,7 @@ CREATE PROCEDURE [dbo].[usp_MonthlyBS]
     )
     INSERT INTO #Calc ([ItemID], [前月残], [当月借方], [当月貸方], [当月発生], [当月残])
     EXEC dbo.usp_GetCalcDataMonthlyBS @IsK, @KamokuSize, @SegType, @SegID, @IsNaibuSousai, @StartCalcID, @EndCalcID, @SubSegIDList
-    SELECT l.Group1, l.Sort, l.Sort2, l.色, l.改頁, l.ItemID, l.科目ID, l.科目性質ID, l.資負正収支, l.大中小細, l.罫線,
+    SELECT l.Group1, l.Sort, l.Sort2, l.色, l.改頁, l.ItemID, l.科目性質ID, l.資負正収支, l.大中小細, l.罫線,
         ISNULL(l.科目名, N'') AS 科目名, c.前月残 AS Money1, c.当月借方 AS Money2, c.当月貸方 AS Money3, c.当月残 AS Money4
     FROM (
         SELECT CAST(p.Group1 AS nvarchar(3)) AS Group1, p.Sort, CAST(N'' AS nvarchar(30)) AS Sort2, p.色, p.改頁,
@@ -2113,11 +2113,10 @@ CREATE PROCEDURE [dbo].[usp_BudgetInp]
     SET NOCOUNT ON
     DECLARE @Year smallint
     SELECT @Year = [Year] FROM B予算 WHERE BudGetID = @BudgetID3
-    SELECT m.ItemID, m.科目ID, m.科目表示用, m.大中小細, m.資負正収支, m.科目性質ID, m.DrCFItemID, m.CrCFItemID,
-        p.科目ID AS 集計先1, b1.予算 AS 予算1, b2.予算 AS 予算2, b3.備考1, b3.備考2,
+    SELECT m.ItemID, m.科目ID, m.入力ID, m.科目表示用, m.大中小細, m.資負正収支, m.科目性質ID, m.DrCFItemID, m.CrCFItemID,
+        m.CalcUpItemID AS 集計先1, b1.予算 AS 予算1, b2.予算 AS 予算2, b3.予算 AS 予算3, b3.備考1, b3.備考2,
         m.Sort AS Seq, 0 AS Sort1, 0 AS Sort2, 0 AS Sort3, 0 AS Sort4, 0 AS Sort5, 0 AS Sort6
     FROM M科目 m
-    LEFT OUTER JOIN M科目 p ON m.CalcUpItemID = p.ItemID
     LEFT OUTER JOIN B事業区分予算明細 b1 ON b1.BudGetID = @BudgetID1 AND b1.事業区分ID = @SegID AND b1.ItemID = m.ItemID AND b1.Insider = 0
     LEFT OUTER JOIN B事業区分予算明細 b2 ON b2.BudGetID = @BudgetID2 AND b2.事業区分ID = @SegID AND b2.ItemID = m.ItemID AND b2.Insider = 0
     LEFT OUTER JOIN B事業区分予算明細 b3 ON b3.BudGetID = @BudgetID3 AND b3.事業区分ID = @SegID AND b3.ItemID = m.ItemID AND b3.Insider = 0
@@ -2150,4 +2149,412 @@ CREATE PROCEDURE [dbo].[usp_GetHojyoStartBalance]
         AND m.補助FLG = 1
         AND m.資負正収支 IN (1, 2, 3)
     ORDER BY m.Sort, m.科目ID, h.HojyoCD
+GO
+-- 補助科目予算入力: 補助科目ごとの予算額
+CREATE PROCEDURE [dbo].[usp_GetHojyoBudget]
+(
+    @Year smallint,
+    @SegID int,
+    @BudGetID int,
+    @kamokuTypeS tinyint,
+    @kamokuTypeE tinyint
+) AS
+    SET NOCOUNT ON
+    SELECT m.ItemID, h.HojyoID, m.科目ID, m.入力ID, h.HojyoCD, m.科目表示用, h.名称, b.予算
+    FROM M科目 m
+    INNER JOIN M補助 h ON h.ItemID = m.ItemID
+    LEFT OUTER JOIN B補助予算 b ON b.BudGetID = @BudGetID AND b.事業区分ID = @SegID AND b.ItemID = m.ItemID AND b.HojyoID = h.HojyoID AND b.Insider = 0
+    WHERE m.[Year] = @Year
+        AND m.補助FLG = 1
+        AND m.資負正収支 BETWEEN @kamokuTypeS AND @kamokuTypeE
+    ORDER BY m.Sort, m.科目ID, h.HojyoCD
+GO
+
+-- 補助科目日報: 科目行 (HojyoID = 0) と補助科目行に前日残・借方・貸方・残高 (@ReportType 5 は資金)
+CREATE PROCEDURE [dbo].[usp_DaylyHojyoReport]
+(
+    @Year smallint,
+    @ReportType int,
+    @BefCalcIDList intValueList READONLY,
+    @CalcID int,
+    @StartDate date,
+    @EndDate date,
+    @SubSegIDList intValueList READONLY,
+    @PrintKamoku int,
+    @InpIDS int,
+    @InpIDE int
+) AS
+    SET NOCOUNT ON
+    DECLARE @KS nvarchar(1) = CASE WHEN @ReportType = 5 THEN N'S' ELSE N'K' END
+    EXEC dbo.usp_Addup '', @Year
+    CREATE TABLE #Mov (
+        [ItemID] int NULL, [HojyoID] int NULL, [BefDr] money NULL, [BefCr] money NULL, [Dr] money NULL, [Cr] money NULL
+    )
+    IF @KS = N'K'
+        BEGIN
+            INSERT INTO #Mov SELECT ItemID, 0, 借方計, 貸方計, 0, 0 FROM S科目集計K
+                WHERE 集計ID IN (SELECT val FROM @BefCalcIDList) AND 事業区分ID IN (SELECT val FROM @SubSegIDList)
+            INSERT INTO #Mov SELECT ItemID, HojyoID, 借方計, 貸方計, 0, 0 FROM S補助集計K
+                WHERE 集計ID IN (SELECT val FROM @BefCalcIDList) AND 事業区分ID IN (SELECT val FROM @SubSegIDList)
+            INSERT INTO #Mov
+            SELECT b.DrItemID, 0, CASE WHEN h.伝票日付 < @StartDate THEN b.借金額 ELSE 0 END, 0, CASE WHEN h.伝票日付 < @StartDate THEN 0 ELSE b.借金額 END, 0
+            FROM J仕訳BodyK b INNER JOIN J仕訳Head h ON b.id = h.id
+            WHERE h.集計ID = @CalcID AND h.伝票日付 <= @EndDate AND ISNULL(b.借事業区分ID, h.事業区分ID) IN (SELECT val FROM @SubSegIDList)
+            UNION ALL
+            SELECT b.DrItemID, b.DrHojyoID, CASE WHEN h.伝票日付 < @StartDate THEN b.借金額 ELSE 0 END, 0, CASE WHEN h.伝票日付 < @StartDate THEN 0 ELSE b.借金額 END, 0
+            FROM J仕訳BodyK b INNER JOIN J仕訳Head h ON b.id = h.id
+            WHERE h.集計ID = @CalcID AND h.伝票日付 <= @EndDate AND 0 < ISNULL(b.DrHojyoID, 0) AND ISNULL(b.借事業区分ID, h.事業区分ID) IN (SELECT val FROM @SubSegIDList)
+            UNION ALL
+            SELECT b.CrItemID, 0, 0, CASE WHEN h.伝票日付 < @StartDate THEN b.貸金額 ELSE 0 END, 0, CASE WHEN h.伝票日付 < @StartDate THEN 0 ELSE b.貸金額 END
+            FROM J仕訳BodyK b INNER JOIN J仕訳Head h ON b.id = h.id
+            WHERE h.集計ID = @CalcID AND h.伝票日付 <= @EndDate AND ISNULL(b.貸事業区分ID, h.事業区分ID) IN (SELECT val FROM @SubSegIDList)
+            UNION ALL
+            SELECT b.CrItemID, b.CrHojyoID, 0, CASE WHEN h.伝票日付 < @StartDate THEN b.貸金額 ELSE 0 END, 0, CASE WHEN h.伝票日付 < @StartDate THEN 0 ELSE b.貸金額 END
+            FROM J仕訳BodyK b INNER JOIN J仕訳Head h ON b.id = h.id
+            WHERE h.集計ID = @CalcID AND h.伝票日付 <= @EndDate AND 0 < ISNULL(b.CrHojyoID, 0) AND ISNULL(b.貸事業区分ID, h.事業区分ID) IN (SELECT val FROM @SubSegIDList)
+        END
+    ELSE
+        BEGIN
+            INSERT INTO #Mov SELECT ItemID, 0, 借方計, 貸方計, 0, 0 FROM S科目集計S
+                WHERE 集計ID IN (SELECT val FROM @BefCalcIDList) AND 事業区分ID IN (SELECT val FROM @SubSegIDList)
+            INSERT INTO #Mov SELECT ItemID, HojyoID, 借方計, 貸方計, 0, 0 FROM S補助集計S
+                WHERE 集計ID IN (SELECT val FROM @BefCalcIDList) AND 事業区分ID IN (SELECT val FROM @SubSegIDList)
+            INSERT INTO #Mov
+            SELECT b.DrItemID, 0, CASE WHEN h.伝票日付 < @StartDate THEN b.借金額 ELSE 0 END, 0, CASE WHEN h.伝票日付 < @StartDate THEN 0 ELSE b.借金額 END, 0
+            FROM J仕訳BodyS b INNER JOIN J仕訳Head h ON b.id = h.id
+            WHERE h.集計ID = @CalcID AND h.伝票日付 <= @EndDate AND ISNULL(b.借事業区分ID, h.事業区分ID) IN (SELECT val FROM @SubSegIDList)
+            UNION ALL
+            SELECT b.DrItemID, b.DrHojyoID, CASE WHEN h.伝票日付 < @StartDate THEN b.借金額 ELSE 0 END, 0, CASE WHEN h.伝票日付 < @StartDate THEN 0 ELSE b.借金額 END, 0
+            FROM J仕訳BodyS b INNER JOIN J仕訳Head h ON b.id = h.id
+            WHERE h.集計ID = @CalcID AND h.伝票日付 <= @EndDate AND 0 < ISNULL(b.DrHojyoID, 0) AND ISNULL(b.借事業区分ID, h.事業区分ID) IN (SELECT val FROM @SubSegIDList)
+            UNION ALL
+            SELECT b.CrItemID, 0, 0, CASE WHEN h.伝票日付 < @StartDate THEN b.貸金額 ELSE 0 END, 0, CASE WHEN h.伝票日付 < @StartDate THEN 0 ELSE b.貸金額 END
+            FROM J仕訳BodyS b INNER JOIN J仕訳Head h ON b.id = h.id
+            WHERE h.集計ID = @CalcID AND h.伝票日付 <= @EndDate AND ISNULL(b.貸事業区分ID, h.事業区分ID) IN (SELECT val FROM @SubSegIDList)
+            UNION ALL
+            SELECT b.CrItemID, b.CrHojyoID, 0, CASE WHEN h.伝票日付 < @StartDate THEN b.貸金額 ELSE 0 END, 0, CASE WHEN h.伝票日付 < @StartDate THEN 0 ELSE b.貸金額 END
+            FROM J仕訳BodyS b INNER JOIN J仕訳Head h ON b.id = h.id
+            WHERE h.集計ID = @CalcID AND h.伝票日付 <= @EndDate AND 0 < ISNULL(b.CrHojyoID, 0) AND ISNULL(b.貸事業区分ID, h.事業区分ID) IN (SELECT val FROM @SubSegIDList)
+        END
+    SELECT t.ItemID, t.HojyoID, ISNULL(h.名称, N'') AS HojyoName, m.科目表示用 AS ItemName,
+        (t.BefDr - t.BefCr) * m.正残区分 AS Money1, t.Dr AS Money2, t.Cr AS Money3,
+        (t.BefDr - t.BefCr + t.Dr - t.Cr) * m.正残区分 AS Money4
+    FROM (
+        SELECT ItemID, HojyoID, SUM(BefDr) AS BefDr, SUM(BefCr) AS BefCr, SUM(Dr) AS Dr, SUM(Cr) AS Cr
+        FROM #Mov
+        GROUP BY ItemID, HojyoID
+    ) AS t
+    INNER JOIN M科目 m ON t.ItemID = m.ItemID
+    LEFT OUTER JOIN M補助 h ON t.HojyoID = h.HojyoID
+    WHERE m.[Year] = @Year
+        AND m.補助FLG = 1
+        AND (ISNULL(@InpIDS, 0) = 0 OR @InpIDS <= m.入力ID)
+        AND (ISNULL(@InpIDE, 0) = 0 OR m.入力ID <= @InpIDE)
+    ORDER BY m.Sort, m.科目ID, t.HojyoID
+GO
+
+-- 予算書: 印刷設定の行ごとに 3 つの予算額
+CREATE PROCEDURE [dbo].[usp_BudgetPrint]
+(
+    @SegType tinyint,
+    @BudgetID1 int,
+    @BudgetID2 int,
+    @BudgetID3 int,
+    @ClearInside bit,
+    @KamokuSize int,
+    @PrintKamoku int,
+    @MoneyPrint bit,
+    @Sai int,
+    @ReportType int,
+    @SubSegIDList intValueList READONLY,
+    @kamokuTypeS int,
+    @kamokuTypeE int,
+    @IsAllSeg bit,
+    @IsDebug bit
+) AS
+    SET NOCOUNT ON
+    DECLARE @Year smallint
+    SELECT @Year = [Year] FROM B予算 WHERE BudGetID = @BudgetID3
+    EXEC dbo.usp_Addup '', @Year
+    SELECT l.ItemID, l.科目名, l.大中小細, CAST(NULL AS nvarchar(1)) AS KakoS, CAST(NULL AS nvarchar(1)) AS KakoE, l.罫線,
+        CASE WHEN l.ItemID IS NULL THEN NULL ELSE (SELECT SUM(b.予算) FROM B事業区分予算明細 b
+                INNER JOIN M科目 bm ON b.ItemID = bm.ItemID
+                WHERE b.BudGetID = @BudgetID1 AND bm.科目性質ID = 2 AND bm.科目ID LIKE l.科目ID + '%'
+                    AND b.事業区分ID IN (SELECT val FROM @SubSegIDList)
+                    AND (@ClearInside = 0 OR b.Insider = 0)) END AS Money1,
+        CASE WHEN l.ItemID IS NULL THEN NULL ELSE (SELECT SUM(b.予算) FROM B事業区分予算明細 b
+                INNER JOIN M科目 bm ON b.ItemID = bm.ItemID
+                WHERE b.BudGetID = @BudgetID2 AND bm.科目性質ID = 2 AND bm.科目ID LIKE l.科目ID + '%'
+                    AND b.事業区分ID IN (SELECT val FROM @SubSegIDList)
+                    AND (@ClearInside = 0 OR b.Insider = 0)) END AS Money2,
+        CASE WHEN l.ItemID IS NULL THEN NULL ELSE (SELECT SUM(b.予算) FROM B事業区分予算明細 b
+                INNER JOIN M科目 bm ON b.ItemID = bm.ItemID
+                WHERE b.BudGetID = @BudgetID3 AND bm.科目性質ID = 2 AND bm.科目ID LIKE l.科目ID + '%'
+                    AND b.事業区分ID IN (SELECT val FROM @SubSegIDList)
+                    AND (@ClearInside = 0 OR b.Insider = 0)) END AS Money3,
+        (SELECT TOP 1 b.備考1 FROM B事業区分予算明細 b WHERE b.BudGetID = @BudgetID3 AND b.ItemID = l.ItemID AND b.事業区分ID IN (SELECT val FROM @SubSegIDList) ORDER BY b.事業区分ID) AS 備考1,
+        (SELECT TOP 1 b.備考2 FROM B事業区分予算明細 b WHERE b.BudGetID = @BudgetID3 AND b.ItemID = l.ItemID AND b.事業区分ID IN (SELECT val FROM @SubSegIDList) ORDER BY b.事業区分ID) AS 備考2,
+        l.改頁, l.科目名1, l.科目名2, l.科目名3, l.科目名4, l.科目名5, l.科目名6, l.科目名7,
+        CAST(NULL AS nvarchar(50)) AS 科目名8, CAST(NULL AS nvarchar(50)) AS 科目名9, CAST(NULL AS nvarchar(50)) AS 科目名10
+    FROM (
+        SELECT CAST(p.Group1 AS nvarchar(3)) AS Group1, p.Sort, CAST(N'' AS nvarchar(30)) AS Sort2, p.改頁,
+            p.金額置換 AS ItemID, m.科目ID, m.科目性質ID, 9 AS 大中小細, p.罫線, p.科目名1 AS 科目名,
+            p.科目名1, p.科目名2, p.科目名3, p.科目名4, p.科目名5, p.科目名6, p.科目名7
+        FROM P印刷 p
+        LEFT OUTER JOIN M科目 m ON p.金額置換 = m.ItemID
+        WHERE p.[Year] = @Year AND p.帳票 = @ReportType AND p.非印刷 = 0 AND p.科目置換 IS NULL
+        UNION ALL
+        SELECT CAST(p.Group1 AS nvarchar(3)), p.Sort, CAST(m.科目ID AS nvarchar(30)), p.改頁,
+            m.ItemID, m.科目ID, m.科目性質ID, m.大中小細, p.罫線, m.名称,
+            CASE WHEN m.大中小細 = 1 THEN m.名称 END, CASE WHEN m.大中小細 = 2 THEN m.名称 END,
+            CASE WHEN m.大中小細 = 3 THEN m.名称 END, CASE WHEN m.大中小細 = 4 THEN m.名称 END, NULL, NULL, NULL
+        FROM P印刷 p
+        INNER JOIN M科目 r ON p.科目置換 = r.ItemID
+        INNER JOIN M科目 m ON m.[Year] = @Year AND m.科目ID LIKE r.科目ID + '%'
+        WHERE p.[Year] = @Year AND p.帳票 = @ReportType AND p.非印刷 = 0
+            AND m.大中小細 <= p.大中小細
+            AND (m.システム = 1 OR m.大中小細 <= @KamokuSize)
+            AND m.NonPrn = 0
+            AND m.資負正収支 BETWEEN @kamokuTypeS AND @kamokuTypeE
+    ) AS l
+    ORDER BY l.Group1, l.Sort, l.Sort2
+GO
+
+-- 月次の収支・損益: 印刷設定の行ごとに予算 (Money1)、実績 (Money3)、差額 (Money4)、率、月別実績 (m1～m13)
+CREATE PROCEDURE [dbo].[usp_MonthlyCF]
+(
+    @SegType tinyint,
+    @SegID int,
+    @IsPL bit,
+    @BudgetID int,
+    @AllFlag bit,
+    @KamokuSize int,
+    @PrintKamoku int,
+    @MoneyPrint bit,
+    @IsCF bit,
+    @DiffType int,
+    @ReportType int,
+    @StartCalcID int,
+    @EndCalcID int,
+    @SubSegIDList intValueList READONLY,
+    @IsDebug bit
+) AS
+    SET NOCOUNT ON
+    DECLARE @Year smallint
+    SELECT @Year = [Year] FROM M集計期間 WHERE ID = @StartCalcID
+    EXEC dbo.usp_Addup '', @Year
+    DECLARE @KS nvarchar(1) = CASE WHEN @IsPL = 1 THEN N'K' ELSE N'S' END
+    CREATE TABLE #Term ([No] int NULL, [ID] int NULL)
+    INSERT INTO #Term ([No], [ID])
+    SELECT ROW_NUMBER() OVER (ORDER BY ID), ID FROM M集計期間 WHERE [Year] = @Year AND TermType IN (0, 5)
+    CREATE TABLE #Amt ([ItemID] int NULL, [No] int NULL, [Amount] money NULL)
+    INSERT INTO #Amt ([ItemID], [No], [Amount])
+    SELECT s.ItemID, t.[No], SUM((s.借方計 - s.貸方計) * m.正残区分)
+    FROM QKamokuCalc s
+    INNER JOIN #Term t ON s.集計ID = t.ID
+    INNER JOIN M科目 m ON s.ItemID = m.ItemID
+    WHERE s.KS = @KS
+        AND s.事業区分ID IN (SELECT val FROM @SubSegIDList)
+        AND (@AllFlag = 0 OR s.Insider = 0)
+        AND s.集計ID <= @EndCalcID
+    GROUP BY s.ItemID, t.[No]
+    SELECT l.Sort, l.Group1, l.ItemID, l.科目ID, l.科目性質ID,
+        CAST(CASE WHEN l.金額置換 IS NULL THEN 0 ELSE 1 END AS bit) AS 金額置換, r.科目ID AS 金額置換_科目ID,
+        CAST(NULL AS nvarchar(1)) AS KakoS, CAST(NULL AS nvarchar(1)) AS KakoE, l.罫線, l.改頁,
+        l.科目名, l.科目名1, l.科目名2, l.科目名3, l.科目名4, l.科目名5, l.科目名6, l.科目名7,
+        CAST(NULL AS nvarchar(50)) AS 科目名8, CAST(NULL AS nvarchar(50)) AS 科目名9, CAST(NULL AS nvarchar(50)) AS 科目名10,
+        bud.Amount AS Money1, CAST(NULL AS money) AS Money2, act.Amount AS Money3, ISNULL(bud.Amount, 0) - ISNULL(act.Amount, 0) AS Money4,
+        CASE WHEN ISNULL(bud.Amount, 0) = 0 THEN NULL ELSE ROUND(act.Amount * 100 / bud.Amount, 1) END AS Ritu,
+        (SELECT SUM(a.Amount) FROM #Amt a WHERE a.ItemID = l.ItemID AND a.[No] = 1) AS m1,
+        (SELECT SUM(a.Amount) FROM #Amt a WHERE a.ItemID = l.ItemID AND a.[No] = 2) AS m2,
+        (SELECT SUM(a.Amount) FROM #Amt a WHERE a.ItemID = l.ItemID AND a.[No] = 3) AS m3,
+        (SELECT SUM(a.Amount) FROM #Amt a WHERE a.ItemID = l.ItemID AND a.[No] = 4) AS m4,
+        (SELECT SUM(a.Amount) FROM #Amt a WHERE a.ItemID = l.ItemID AND a.[No] = 5) AS m5,
+        (SELECT SUM(a.Amount) FROM #Amt a WHERE a.ItemID = l.ItemID AND a.[No] = 6) AS m6,
+        (SELECT SUM(a.Amount) FROM #Amt a WHERE a.ItemID = l.ItemID AND a.[No] = 7) AS m7,
+        (SELECT SUM(a.Amount) FROM #Amt a WHERE a.ItemID = l.ItemID AND a.[No] = 8) AS m8,
+        (SELECT SUM(a.Amount) FROM #Amt a WHERE a.ItemID = l.ItemID AND a.[No] = 9) AS m9,
+        (SELECT SUM(a.Amount) FROM #Amt a WHERE a.ItemID = l.ItemID AND a.[No] = 10) AS m10,
+        (SELECT SUM(a.Amount) FROM #Amt a WHERE a.ItemID = l.ItemID AND a.[No] = 11) AS m11,
+        (SELECT SUM(a.Amount) FROM #Amt a WHERE a.ItemID = l.ItemID AND a.[No] = 12) AS m12,
+        (SELECT SUM(a.Amount) FROM #Amt a WHERE a.ItemID = l.ItemID AND a.[No] = 13) AS m13,
+        bk.備考1, bk.備考2
+    FROM (
+        SELECT CAST(p.Group1 AS nvarchar(3)) AS Group1, p.Sort, CAST(N'' AS nvarchar(30)) AS Sort2, p.改頁, p.金額置換,
+            p.金額置換 AS ItemID, m.科目ID, m.科目性質ID, p.罫線, p.科目名1 AS 科目名,
+            p.科目名1, p.科目名2, p.科目名3, p.科目名4, p.科目名5, p.科目名6, p.科目名7
+        FROM P印刷 p
+        LEFT OUTER JOIN M科目 m ON p.金額置換 = m.ItemID
+        WHERE p.[Year] = @Year AND p.帳票 = @ReportType AND p.非印刷 = 0 AND p.月次除外 = 0 AND p.科目置換 IS NULL
+        UNION ALL
+        SELECT CAST(p.Group1 AS nvarchar(3)), p.Sort, CAST(m.科目ID AS nvarchar(30)), p.改頁, NULL,
+            m.ItemID, m.科目ID, m.科目性質ID, p.罫線, SPACE((m.大中小細 - 1) * 2) + m.名称,
+            CASE WHEN m.大中小細 = 1 THEN m.名称 END, CASE WHEN m.大中小細 = 2 THEN m.名称 END,
+            CASE WHEN m.大中小細 = 3 THEN m.名称 END, CASE WHEN m.大中小細 = 4 THEN m.名称 END, NULL, NULL, NULL
+        FROM P印刷 p
+        INNER JOIN M科目 r ON p.科目置換 = r.ItemID
+        INNER JOIN M科目 m ON m.[Year] = @Year AND m.科目ID LIKE r.科目ID + '%'
+        WHERE p.[Year] = @Year AND p.帳票 = @ReportType AND p.非印刷 = 0 AND p.月次除外 = 0
+            AND m.大中小細 <= p.大中小細
+            AND (m.システム = 1 OR m.大中小細 <= @KamokuSize)
+            AND m.NonPrn = 0
+    ) AS l
+    LEFT OUTER JOIN M科目 r ON l.金額置換 = r.ItemID
+    LEFT OUTER JOIN (
+        SELECT ItemID, SUM(Amount) AS Amount FROM #Amt
+        WHERE [No] IN (SELECT [No] FROM #Term WHERE ID BETWEEN @StartCalcID AND @EndCalcID)
+        GROUP BY ItemID
+    ) AS act ON act.ItemID = l.ItemID
+    LEFT OUTER JOIN (
+        SELECT m.ItemID, SUM(b.予算) AS Amount
+        FROM M科目 m
+        INNER JOIN M科目 bm ON bm.[Year] = m.[Year] AND bm.科目性質ID = 2 AND bm.科目ID LIKE m.科目ID + '%'
+        INNER JOIN B事業区分予算明細 b ON b.ItemID = bm.ItemID
+        WHERE b.BudGetID = @BudgetID AND m.[Year] = @Year AND b.事業区分ID IN (SELECT val FROM @SubSegIDList)
+        GROUP BY m.ItemID
+    ) AS bud ON bud.ItemID = l.ItemID
+    LEFT OUTER JOIN BSettlementBiko bk ON bk.ItemID = l.ItemID AND bk.事業区分ID = @SegID
+    ORDER BY l.Group1, l.Sort, l.Sort2
+GO
+
+-- 消費税区分別集計表: 科目ごとの決算額と消費税区分ごとの金額
+CREATE PROCEDURE [dbo].[usp_TaxSummaryReport]
+(
+    @StartCalcID int,
+    @EndCalcID int
+) AS
+    SET NOCOUNT ON
+    DECLARE @Year smallint
+    SELECT @Year = [Year] FROM M集計期間 WHERE ID = @StartCalcID
+    CREATE TABLE #Tax ([ItemID] int NULL, [消費税ID] int NULL, [Amount] money NULL)
+    INSERT INTO #Tax ([ItemID], [消費税ID], [Amount])
+    SELECT b.DrItemID, ISNULL(b.借消費税ID, 0), b.借金額 * m.正残区分
+    FROM J仕訳BodyK b
+    INNER JOIN J仕訳Head h ON b.id = h.id
+    INNER JOIN M科目 m ON b.DrItemID = m.ItemID
+    WHERE h.集計ID BETWEEN @StartCalcID AND @EndCalcID AND h.仮登録 = 0
+    UNION ALL
+    SELECT b.CrItemID, ISNULL(b.貸消費税ID, 0), -b.貸金額 * m.正残区分
+    FROM J仕訳BodyK b
+    INNER JOIN J仕訳Head h ON b.id = h.id
+    INNER JOIN M科目 m ON b.CrItemID = m.ItemID
+    WHERE h.集計ID BETWEEN @StartCalcID AND @EndCalcID AND h.仮登録 = 0
+    SELECT m.ItemID, m.大中小細, m.資負正収支, m.科目表示用, SUM(t.Amount) AS 決算額,
+        SUM(CASE WHEN t.消費税ID = 0 THEN t.Amount ELSE 0 END) AS Tax0,
+        SUM(CASE WHEN t.消費税ID = 5 THEN t.Amount ELSE 0 END) AS Tax5,
+        SUM(CASE WHEN t.消費税ID = 6 THEN t.Amount ELSE 0 END) AS Tax6,
+        SUM(CASE WHEN t.消費税ID = 10 THEN t.Amount ELSE 0 END) AS Tax10,
+        SUM(CASE WHEN t.消費税ID = 11 THEN t.Amount ELSE 0 END) AS Tax11,
+        SUM(CASE WHEN t.消費税ID = 12 THEN t.Amount ELSE 0 END) AS Tax12,
+        SUM(CASE WHEN t.消費税ID = 13 THEN t.Amount ELSE 0 END) AS Tax13,
+        SUM(CASE WHEN t.消費税ID = 14 THEN t.Amount ELSE 0 END) AS Tax14,
+        SUM(CASE WHEN t.消費税ID = 15 THEN t.Amount ELSE 0 END) AS Tax15,
+        SUM(CASE WHEN t.消費税ID = 16 THEN t.Amount ELSE 0 END) AS Tax16,
+        SUM(CASE WHEN t.消費税ID = 17 THEN t.Amount ELSE 0 END) AS Tax17,
+        SUM(CASE WHEN t.消費税ID = 18 THEN t.Amount ELSE 0 END) AS Tax18,
+        SUM(CASE WHEN t.消費税ID = 19 THEN t.Amount ELSE 0 END) AS Tax19,
+        SUM(CASE WHEN t.消費税ID = 20 THEN t.Amount ELSE 0 END) AS Tax20,
+        SUM(CASE WHEN t.消費税ID = 21 THEN t.Amount ELSE 0 END) AS Tax21,
+        SUM(CASE WHEN t.消費税ID = 22 THEN t.Amount ELSE 0 END) AS Tax22,
+        SUM(CASE WHEN t.消費税ID = 23 THEN t.Amount ELSE 0 END) AS Tax23,
+        SUM(CASE WHEN t.消費税ID = 24 THEN t.Amount ELSE 0 END) AS Tax24,
+        SUM(CASE WHEN t.消費税ID = 25 THEN t.Amount ELSE 0 END) AS Tax25,
+        SUM(CASE WHEN t.消費税ID = 31 THEN t.Amount ELSE 0 END) AS Tax31,
+        SUM(CASE WHEN t.消費税ID = 32 THEN t.Amount ELSE 0 END) AS Tax32,
+        SUM(CASE WHEN t.消費税ID = 33 THEN t.Amount ELSE 0 END) AS Tax33,
+        SUM(CASE WHEN t.消費税ID = 34 THEN t.Amount ELSE 0 END) AS Tax34,
+        SUM(CASE WHEN t.消費税ID = 35 THEN t.Amount ELSE 0 END) AS Tax35,
+        SUM(CASE WHEN t.消費税ID = 36 THEN t.Amount ELSE 0 END) AS Tax36,
+        SUM(CASE WHEN t.消費税ID = 41 THEN t.Amount ELSE 0 END) AS Tax41,
+        SUM(CASE WHEN t.消費税ID = 42 THEN t.Amount ELSE 0 END) AS Tax42,
+        SUM(CASE WHEN t.消費税ID = 43 THEN t.Amount ELSE 0 END) AS Tax43,
+        SUM(CASE WHEN t.消費税ID = 44 THEN t.Amount ELSE 0 END) AS Tax44,
+        SUM(CASE WHEN t.消費税ID = 45 THEN t.Amount ELSE 0 END) AS Tax45,
+        SUM(CASE WHEN t.消費税ID = 46 THEN t.Amount ELSE 0 END) AS Tax46,
+        SUM(CASE WHEN t.消費税ID = 50 THEN t.Amount ELSE 0 END) AS Tax50,
+        SUM(CASE WHEN t.消費税ID = 51 THEN t.Amount ELSE 0 END) AS Tax51,
+        SUM(CASE WHEN t.消費税ID = 52 THEN t.Amount ELSE 0 END) AS Tax52,
+        SUM(CASE WHEN t.消費税ID = 53 THEN t.Amount ELSE 0 END) AS Tax53,
+        SUM(CASE WHEN t.消費税ID = 54 THEN t.Amount ELSE 0 END) AS Tax54,
+        SUM(CASE WHEN t.消費税ID = 55 THEN t.Amount ELSE 0 END) AS Tax55,
+        SUM(CASE WHEN t.消費税ID = 56 THEN t.Amount ELSE 0 END) AS Tax56,
+        SUM(CASE WHEN t.消費税ID = 57 THEN t.Amount ELSE 0 END) AS Tax57,
+        SUM(CASE WHEN t.消費税ID = 58 THEN t.Amount ELSE 0 END) AS Tax58,
+        SUM(CASE WHEN t.消費税ID = 61 THEN t.Amount ELSE 0 END) AS Tax61,
+        SUM(CASE WHEN t.消費税ID = 62 THEN t.Amount ELSE 0 END) AS Tax62,
+        SUM(CASE WHEN t.消費税ID = 63 THEN t.Amount ELSE 0 END) AS Tax63,
+        SUM(CASE WHEN t.消費税ID = 64 THEN t.Amount ELSE 0 END) AS Tax64,
+        SUM(CASE WHEN t.消費税ID = 65 THEN t.Amount ELSE 0 END) AS Tax65,
+        SUM(CASE WHEN t.消費税ID = 66 THEN t.Amount ELSE 0 END) AS Tax66,
+        SUM(CASE WHEN t.消費税ID = 71 THEN t.Amount ELSE 0 END) AS Tax71,
+        SUM(CASE WHEN t.消費税ID = 72 THEN t.Amount ELSE 0 END) AS Tax72,
+        SUM(CASE WHEN t.消費税ID = 73 THEN t.Amount ELSE 0 END) AS Tax73,
+        SUM(CASE WHEN t.消費税ID = 74 THEN t.Amount ELSE 0 END) AS Tax74,
+        SUM(CASE WHEN t.消費税ID = 75 THEN t.Amount ELSE 0 END) AS Tax75,
+        SUM(CASE WHEN t.消費税ID = 76 THEN t.Amount ELSE 0 END) AS Tax76,
+        SUM(CASE WHEN t.消費税ID = 80 THEN t.Amount ELSE 0 END) AS Tax80,
+        SUM(CASE WHEN t.消費税ID = 90 THEN t.Amount ELSE 0 END) AS Tax90,
+        SUM(CASE WHEN t.消費税ID = 91 THEN t.Amount ELSE 0 END) AS Tax91,
+        SUM(CASE WHEN t.消費税ID = 92 THEN t.Amount ELSE 0 END) AS Tax92,
+        SUM(CASE WHEN t.消費税ID = 93 THEN t.Amount ELSE 0 END) AS Tax93,
+        SUM(CASE WHEN t.消費税ID = 94 THEN t.Amount ELSE 0 END) AS Tax94,
+        SUM(CASE WHEN t.消費税ID = 95 THEN t.Amount ELSE 0 END) AS Tax95,
+        SUM(CASE WHEN t.消費税ID = 96 THEN t.Amount ELSE 0 END) AS Tax96,
+        SUM(CASE WHEN t.消費税ID = 97 THEN t.Amount ELSE 0 END) AS Tax97,
+        SUM(CASE WHEN t.消費税ID = 105 THEN t.Amount ELSE 0 END) AS Tax105,
+        SUM(CASE WHEN t.消費税ID = 106 THEN t.Amount ELSE 0 END) AS Tax106,
+        SUM(CASE WHEN t.消費税ID = 122 THEN t.Amount ELSE 0 END) AS Tax122,
+        SUM(CASE WHEN t.消費税ID = 123 THEN t.Amount ELSE 0 END) AS Tax123,
+        SUM(CASE WHEN t.消費税ID = 124 THEN t.Amount ELSE 0 END) AS Tax124,
+        SUM(CASE WHEN t.消費税ID = 161 THEN t.Amount ELSE 0 END) AS Tax161,
+        SUM(CASE WHEN t.消費税ID = 162 THEN t.Amount ELSE 0 END) AS Tax162,
+        SUM(CASE WHEN t.消費税ID = 163 THEN t.Amount ELSE 0 END) AS Tax163,
+        SUM(CASE WHEN t.消費税ID = 164 THEN t.Amount ELSE 0 END) AS Tax164,
+        SUM(CASE WHEN t.消費税ID = 165 THEN t.Amount ELSE 0 END) AS Tax165,
+        SUM(CASE WHEN t.消費税ID = 166 THEN t.Amount ELSE 0 END) AS Tax166,
+        SUM(CASE WHEN t.消費税ID = 171 THEN t.Amount ELSE 0 END) AS Tax171,
+        SUM(CASE WHEN t.消費税ID = 172 THEN t.Amount ELSE 0 END) AS Tax172,
+        SUM(CASE WHEN t.消費税ID = 173 THEN t.Amount ELSE 0 END) AS Tax173,
+        SUM(CASE WHEN t.消費税ID = 174 THEN t.Amount ELSE 0 END) AS Tax174,
+        SUM(CASE WHEN t.消費税ID = 175 THEN t.Amount ELSE 0 END) AS Tax175,
+        SUM(CASE WHEN t.消費税ID = 176 THEN t.Amount ELSE 0 END) AS Tax176,
+        SUM(CASE WHEN t.消費税ID = 190 THEN t.Amount ELSE 0 END) AS Tax190,
+        SUM(CASE WHEN t.消費税ID = 191 THEN t.Amount ELSE 0 END) AS Tax191,
+        SUM(CASE WHEN t.消費税ID = 192 THEN t.Amount ELSE 0 END) AS Tax192,
+        SUM(CASE WHEN t.消費税ID = 193 THEN t.Amount ELSE 0 END) AS Tax193,
+        SUM(CASE WHEN t.消費税ID = 194 THEN t.Amount ELSE 0 END) AS Tax194,
+        SUM(CASE WHEN t.消費税ID = 195 THEN t.Amount ELSE 0 END) AS Tax195,
+        SUM(CASE WHEN t.消費税ID = 196 THEN t.Amount ELSE 0 END) AS Tax196,
+        SUM(CASE WHEN t.消費税ID = 197 THEN t.Amount ELSE 0 END) AS Tax197,
+        SUM(CASE WHEN t.消費税ID = 205 THEN t.Amount ELSE 0 END) AS Tax205,
+        SUM(CASE WHEN t.消費税ID = 206 THEN t.Amount ELSE 0 END) AS Tax206,
+        SUM(CASE WHEN t.消費税ID = 222 THEN t.Amount ELSE 0 END) AS Tax222,
+        SUM(CASE WHEN t.消費税ID = 223 THEN t.Amount ELSE 0 END) AS Tax223,
+        SUM(CASE WHEN t.消費税ID = 224 THEN t.Amount ELSE 0 END) AS Tax224,
+        SUM(CASE WHEN t.消費税ID = 261 THEN t.Amount ELSE 0 END) AS Tax261,
+        SUM(CASE WHEN t.消費税ID = 262 THEN t.Amount ELSE 0 END) AS Tax262,
+        SUM(CASE WHEN t.消費税ID = 263 THEN t.Amount ELSE 0 END) AS Tax263,
+        SUM(CASE WHEN t.消費税ID = 264 THEN t.Amount ELSE 0 END) AS Tax264,
+        SUM(CASE WHEN t.消費税ID = 265 THEN t.Amount ELSE 0 END) AS Tax265,
+        SUM(CASE WHEN t.消費税ID = 266 THEN t.Amount ELSE 0 END) AS Tax266,
+        SUM(CASE WHEN t.消費税ID = 271 THEN t.Amount ELSE 0 END) AS Tax271,
+        SUM(CASE WHEN t.消費税ID = 272 THEN t.Amount ELSE 0 END) AS Tax272,
+        SUM(CASE WHEN t.消費税ID = 273 THEN t.Amount ELSE 0 END) AS Tax273,
+        SUM(CASE WHEN t.消費税ID = 274 THEN t.Amount ELSE 0 END) AS Tax274,
+        SUM(CASE WHEN t.消費税ID = 275 THEN t.Amount ELSE 0 END) AS Tax275,
+        SUM(CASE WHEN t.消費税ID = 276 THEN t.Amount ELSE 0 END) AS Tax276,
+        SUM(CASE WHEN t.消費税ID = 290 THEN t.Amount ELSE 0 END) AS Tax290,
+        SUM(CASE WHEN t.消費税ID = 291 THEN t.Amount ELSE 0 END) AS Tax291,
+        SUM(CASE WHEN t.消費税ID = 292 THEN t.Amount ELSE 0 END) AS Tax292,
+        SUM(CASE WHEN t.消費税ID = 293 THEN t.Amount ELSE 0 END) AS Tax293,
+        SUM(CASE WHEN t.消費税ID = 294 THEN t.Amount ELSE 0 END) AS Tax294,
+        SUM(CASE WHEN t.消費税ID = 295 THEN t.Amount ELSE 0 END) AS Tax295,
+        SUM(CASE WHEN t.消費税ID = 296 THEN t.Amount ELSE 0 END) AS Tax296,
+        SUM(CASE WHEN t.消費税ID = 297 THEN t.Amount ELSE 0 END) AS Tax297,
+        SUM(CASE WHEN t.消費税ID = 999 THEN t.Amount ELSE 0 END) AS Tax999
+    FROM M科目 m
+    INNER JOIN #Tax t ON t.ItemID = m.ItemID
+    WHERE m.[Year] = @Year
+    GROUP BY m.ItemID, m.大中小細, m.資負正収支, m.科目表示用, m.Sort, m.科目ID
+    ORDER BY m.Sort, m.科目ID
 GO

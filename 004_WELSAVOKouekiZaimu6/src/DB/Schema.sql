@@ -2558,3 +2558,126 @@ CREATE PROCEDURE [dbo].[usp_TaxSummaryReport]
     GROUP BY m.ItemID, m.大中小細, m.資負正収支, m.科目表示用, m.Sort, m.科目ID
     ORDER BY m.Sort, m.科目ID
 GO
+-- 仕訳修正履歴: 条件に合う履歴 (J仕訳HistoryManager) の一覧
+CREATE PROCEDURE [dbo].[J仕訳HistoryManagerSELECTByPrintConditionInfo]
+(
+    @SubSegID int,
+    @StartDate date,
+    @EndDate date,
+    @KessanS smallint,
+    @KessanE smallint,
+    @AddUpTermID int,
+    @SlipIDS int,
+    @SlipIDE int,
+    @ins_LoginUserID smallint,
+    @ins_date1 datetime,
+    @ins_date2 datetime
+) AS
+    SET NOCOUNT ON
+    SELECT hm.HistoryID, hm.id, hm.EditNo, hm.EditState, hm.事業区分ID, hm.事業区分名, hm.伝票番号, hm.伝票日付,
+        hm.ClientName, hm.GlobalIPAddress, hm.ins_date, hm.ins_LoginUserID, u.UserName, hm.仮登録, hm.集計ID, hm.SearchNo,
+        hm.Upd_method, hm.Note
+    FROM J仕訳HistoryManager hm
+    LEFT OUTER JOIN LoginUser u ON hm.ins_LoginUserID = u.UserID
+    WHERE (ISNULL(@SubSegID, 0) <= 0 OR hm.事業区分ID = @SubSegID)
+        AND (ISNULL(@SlipIDS, 0) <= 0 OR @SlipIDS <= hm.伝票番号)
+        AND (ISNULL(@SlipIDE, 0) <= 0 OR hm.伝票番号 <= @SlipIDE)
+        AND ((@KessanS = 1 AND @KessanE = 1 AND hm.集計ID = @AddUpTermID)
+            OR ((@KessanS = 1 OR @KessanE = 1) AND NOT (@KessanS = 1 AND @KessanE = 1)
+                AND (hm.伝票日付 BETWEEN ISNULL(@StartDate, '1900-01-01') AND ISNULL(@EndDate, '9999-12-31') OR hm.集計ID = @AddUpTermID))
+            OR (ISNULL(@KessanS, 0) = 0 AND ISNULL(@KessanE, 0) = 0
+                AND hm.伝票日付 BETWEEN ISNULL(@StartDate, '1900-01-01') AND ISNULL(@EndDate, '9999-12-31') AND hm.集計ID < @AddUpTermID))
+        AND (ISNULL(@ins_LoginUserID, 0) <= 0 OR hm.ins_LoginUserID = @ins_LoginUserID)
+        AND (@ins_date1 IS NULL OR @ins_date1 <= hm.ins_date)
+        AND (@ins_date2 IS NULL OR hm.ins_date < DATEADD(day, 1, @ins_date2))
+    ORDER BY hm.事業区分ID, hm.伝票日付, hm.伝票番号, hm.HistoryID
+GO
+
+-- 仕訳修正履歴: 条件に合う履歴の伝票ヘッダ (修正前・修正後)
+CREATE PROCEDURE [dbo].[J仕訳HeadHistorySELECTByPrintConditionInfo]
+(
+    @SubSegID int,
+    @StartDate date,
+    @EndDate date,
+    @KessanS smallint,
+    @KessanE smallint,
+    @AddUpTermID int,
+    @SlipIDS int,
+    @SlipIDE int,
+    @ins_LoginUserID smallint,
+    @ins_date1 datetime,
+    @ins_date2 datetime
+) AS
+    SET NOCOUNT ON
+    SELECT h.*
+    FROM J仕訳HeadHistory h
+    INNER JOIN J仕訳HistoryManager hm ON h.HistoryID = hm.HistoryID
+    WHERE (ISNULL(@SubSegID, 0) <= 0 OR hm.事業区分ID = @SubSegID)
+        AND (ISNULL(@SlipIDS, 0) <= 0 OR @SlipIDS <= hm.伝票番号)
+        AND (ISNULL(@SlipIDE, 0) <= 0 OR hm.伝票番号 <= @SlipIDE)
+        AND ((@KessanS = 1 AND @KessanE = 1 AND hm.集計ID = @AddUpTermID)
+            OR ((@KessanS = 1 OR @KessanE = 1) AND NOT (@KessanS = 1 AND @KessanE = 1)
+                AND (hm.伝票日付 BETWEEN ISNULL(@StartDate, '1900-01-01') AND ISNULL(@EndDate, '9999-12-31') OR hm.集計ID = @AddUpTermID))
+            OR (ISNULL(@KessanS, 0) = 0 AND ISNULL(@KessanE, 0) = 0
+                AND hm.伝票日付 BETWEEN ISNULL(@StartDate, '1900-01-01') AND ISNULL(@EndDate, '9999-12-31') AND hm.集計ID < @AddUpTermID))
+        AND (ISNULL(@ins_LoginUserID, 0) <= 0 OR hm.ins_LoginUserID = @ins_LoginUserID)
+        AND (@ins_date1 IS NULL OR @ins_date1 <= hm.ins_date)
+        AND (@ins_date2 IS NULL OR hm.ins_date < DATEADD(day, 1, @ins_date2))
+    ORDER BY h.HistoryID, h.EditBeforeAfter
+GO
+
+-- 仕訳修正履歴: 条件に合う履歴の明細 (@Kaikeikbn 3 振替、9 収支)
+CREATE PROCEDURE [dbo].[J仕訳BodyHistorySELECTByPrintConditionInfo]
+(
+    @Kaikeikbn int,
+    @SubSegID int,
+    @StartDate date,
+    @EndDate date,
+    @KessanS smallint,
+    @KessanE smallint,
+    @AddUpTermID int,
+    @SlipIDS int,
+    @SlipIDE int,
+    @ins_LoginUserID smallint,
+    @ins_date1 datetime,
+    @ins_date2 datetime
+) AS
+    SET NOCOUNT ON
+    CREATE TABLE #History ([HistoryID] bigint NULL)
+    INSERT INTO #History ([HistoryID])
+    SELECT hm.HistoryID
+    FROM J仕訳HistoryManager hm
+    WHERE (ISNULL(@SubSegID, 0) <= 0 OR hm.事業区分ID = @SubSegID)
+        AND (ISNULL(@SlipIDS, 0) <= 0 OR @SlipIDS <= hm.伝票番号)
+        AND (ISNULL(@SlipIDE, 0) <= 0 OR hm.伝票番号 <= @SlipIDE)
+        AND ((@KessanS = 1 AND @KessanE = 1 AND hm.集計ID = @AddUpTermID)
+            OR ((@KessanS = 1 OR @KessanE = 1) AND NOT (@KessanS = 1 AND @KessanE = 1)
+                AND (hm.伝票日付 BETWEEN ISNULL(@StartDate, '1900-01-01') AND ISNULL(@EndDate, '9999-12-31') OR hm.集計ID = @AddUpTermID))
+            OR (ISNULL(@KessanS, 0) = 0 AND ISNULL(@KessanE, 0) = 0
+                AND hm.伝票日付 BETWEEN ISNULL(@StartDate, '1900-01-01') AND ISNULL(@EndDate, '9999-12-31') AND hm.集計ID < @AddUpTermID))
+        AND (ISNULL(@ins_LoginUserID, 0) <= 0 OR hm.ins_LoginUserID = @ins_LoginUserID)
+        AND (@ins_date1 IS NULL OR @ins_date1 <= hm.ins_date)
+        AND (@ins_date2 IS NULL OR hm.ins_date < DATEADD(day, 1, @ins_date2))
+    IF @Kaikeikbn = 9
+        SELECT b.HistoryID, b.id, b.EditBeforeAfter, b.Seq, b.DrItemCD, b.CrItemCD, b.DrItemName, b.CrItemName,
+            b.DrHojyoCD, b.CrHojyoCD, b.DrHojyoName, b.CrHojyoName,
+            CAST(NULL AS int) AS 借消費税ID, CAST(NULL AS int) AS 貸消費税ID, CAST(NULL AS nvarchar(100)) AS 借消費税名, CAST(NULL AS nvarchar(100)) AS 貸消費税名,
+            CAST(NULL AS int) AS DrInvoiceSegType, CAST(NULL AS int) AS CrInvoiceSegType,
+            CAST(NULL AS nvarchar(100)) AS DrInvoiceSegName, CAST(NULL AS nvarchar(100)) AS CrInvoiceSegName,
+            CAST(NULL AS int) AS DrPayeeCD, CAST(NULL AS int) AS CrPayeeCD, CAST(NULL AS nvarchar(50)) AS DrPayeeNMS, CAST(NULL AS nvarchar(50)) AS CrPayeeNMS,
+            CAST(NULL AS nvarchar(36)) AS 借取引先名, CAST(NULL AS nvarchar(36)) AS 貸取引先名,
+            b.借金額, b.貸金額, b.摘要1, b.摘要2
+        FROM J仕訳BodySHistory b
+        WHERE b.HistoryID IN (SELECT HistoryID FROM #History)
+        ORDER BY b.HistoryID, b.EditBeforeAfter, b.Seq
+    ELSE
+        SELECT b.HistoryID, b.id, b.EditBeforeAfter, b.Seq, b.DrItemCD, b.CrItemCD, b.DrItemName, b.CrItemName,
+            b.DrHojyoCD, b.CrHojyoCD, b.DrHojyoName, b.CrHojyoName,
+            b.借消費税ID, b.貸消費税ID, b.借消費税名, b.貸消費税名,
+            b.DrInvoiceSegType, b.CrInvoiceSegType, b.DrInvoiceSegName, b.CrInvoiceSegName,
+            b.DrPayeeCD, b.CrPayeeCD, b.DrPayeeNMS, b.CrPayeeNMS, b.借取引先名, b.貸取引先名,
+            b.借金額, b.貸金額, b.摘要1, b.摘要2
+        FROM J仕訳BodyKHistory b
+        WHERE b.HistoryID IN (SELECT HistoryID FROM #History)
+        ORDER BY b.HistoryID, b.EditBeforeAfter, b.Seq
+GO

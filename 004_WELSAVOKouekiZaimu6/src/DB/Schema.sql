@@ -43,9 +43,12 @@ CREATE TABLE [dbo].[A予算書全体合計備考用] (
 GO
 
 CREATE TABLE [dbo].[BCyuuki] (
+    [ReportType] int NOT NULL,
     [Year] smallint NOT NULL,
+    [SegType] tinyint NOT NULL,
+    [SegID] int NOT NULL,
     [Content_text] nvarchar(max) NULL,
-    CONSTRAINT [PK_BCyuuki] PRIMARY KEY ([Year])
+    CONSTRAINT [PK_BCyuuki] PRIMARY KEY ([ReportType], [Year], [SegType], [SegID])
 )
 GO
 
@@ -708,6 +711,7 @@ CREATE TABLE [dbo].[M会計区分] (
     [Sort] int NULL,
     [修正中] bit NOT NULL DEFAULT (0),
     [名称] nvarchar(50) NULL,
+    [略称] nvarchar(20) NULL,
     [AllocationSeg] bit NOT NULL DEFAULT (0),
     [JigyoOnceOnly] bit NOT NULL DEFAULT (0),
     CONSTRAINT [PK_M会計区分] PRIMARY KEY ([ID])

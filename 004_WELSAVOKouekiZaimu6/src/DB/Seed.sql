@@ -65,7 +65,7 @@ INSERT INTO M集計期間 ([Year], StartDate, EndDate, 確定, TermName, TermTyp
 GO
 
 -- 会計区分・事業グループ・事業区分 (3 = 共通経費の配分元)
-INSERT INTO M会計区分 (ID, DspID, 名称, Sort) VALUES (1, 1, N'公益目的事業会計', 1)
+INSERT INTO M会計区分 (ID, DspID, 名称, 略称, Sort) VALUES (1, 1, N'公益目的事業会計', N'公益', 1)
 GO
 INSERT INTO M事業グループ (ID, DspID, 名称, 略称, Sort) VALUES (1, 1, N'公益目的事業', N'公益', 1)
 GO

@@ -48,9 +48,11 @@ namespace SqlServerStandIn.Tds
         }
 
         MemoryStream _scratch;
+        bool _skipLength;   // a fixed type: the length byte that the nullable form writes first is left out
 
         public void Byte(byte b)
         {
+            if (_skipLength) { _skipLength = false; return; }
             if (_scratch != null) { _scratch.WriteByte(b); return; }
             if (_pos == _buf.Length) Flush(false);
             _buf[_pos++] = b;
@@ -140,7 +142,7 @@ namespace SqlServerStandIn.Tds
             var scratch = new MemoryStream();
             _scratch = scratch;
             try { RowTokens(columns, values); }
-            finally { _scratch = null; }
+            finally { _scratch = null; _skipLength = false; }
             Bytes(scratch.GetBuffer().AsSpan(0, (int)scratch.Length));
         }
 
@@ -183,8 +185,20 @@ namespace SqlServerStandIn.Tds
 
         static byte TimeScale(ColumnInfo c) => c.Scale == 0 || c.Scale > 7 ? (byte)7 : c.Scale;
 
+        /// <summary>NOT NULL columns of fixed-size types go out as the fixed types (INT4, BIT, FLT8...), as SQL Server sends them.</summary>
+        static byte FixedCode(ColumnInfo c) => (byte)(c.Nullable ? 0 : c.Type switch
+        {
+            SqlType.Bit => 0x32, SqlType.TinyInt => 0x30, SqlType.SmallInt => 0x34, SqlType.Int => 0x38, SqlType.BigInt => 0x7F,
+            SqlType.Money => 0x3C, SqlType.SmallMoney => 0x7A, SqlType.Float => 0x3E, SqlType.Real => 0x3B,
+            SqlType.DateTime => 0x3D, SqlType.SmallDateTime => 0x3A, _ => 0
+        });
+
+        static int FixedSize(byte code) => code switch { 0x32 => 1, 0x30 => 1, 0x34 => 2, 0x38 => 4, 0x3B => 4, 0x7A => 4, 0x3A => 4, _ => 8 };
+
         public void TypeInfo(ColumnInfo c, bool colMeta)
         {
+            byte fixedCode = FixedCode(c);
+            if (fixedCode != 0) { Byte(fixedCode); return; }
             switch (c.Type)
             {
                 case SqlType.Bit: Byte(0x68); Byte(1); break;
@@ -232,6 +246,12 @@ namespace SqlServerStandIn.Tds
         public void Value(ColumnInfo c, object v)
         {
             bool isNull = v == null || v is DBNull;
+            byte fixedCode = FixedCode(c);
+            if (fixedCode != 0)
+            {
+                if (isNull) { Bytes(new byte[FixedSize(fixedCode)]); return; }
+                _skipLength = true;
+            }
             switch (c.Type)
             {
                 case SqlType.Bit:

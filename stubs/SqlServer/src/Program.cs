@@ -34,7 +34,13 @@ namespace SqlServerStandIn
                 }
             }
             var engine = CreateEngine(pg);
-            return loadDb != null ? Load(engine, pg, loadDb, files) : Serve(engine, port);
+            if (loadDb == null) return Serve(engine, port);
+            try { return Load(engine, pg, loadDb, files); }
+            catch (Exception ex) when (ex is NpgsqlException || ex is SqlLoginException || ex is IOException)
+            {
+                Console.Error.WriteLine(ex.Message);
+                return 1;
+            }
         }
 
         /// <summary>The T-SQL engine that runs the requests on PostgreSQL.</summary>

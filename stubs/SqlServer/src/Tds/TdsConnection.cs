@@ -293,7 +293,7 @@ namespace SqlServerStandIn.Tds
         void Execute(Sink sink, Action action)
         {
             try { action(); }
-            catch (Exception ex) when (!(ex is IOException))
+            catch (Exception ex) when (!_w.Broken)
             {
                 Console.Error.WriteLine($"[{_spid}] engine: {ex}");
                 sink.Error(50000, 16, 1, ex.Message, "", 1);
@@ -481,7 +481,7 @@ namespace SqlServerStandIn.Tds
             public void Row(object[] values) => _c._w.Row(_columns, values);
             public void EndResult(long rowCount) { _columns = null; Done(0xC1, rowCount); }
             public void RowsAffected(long count) => Done(0xC3, count);
-            public void Info(int number, string message) => W.Message(false, number, 1, 10, message, ServerName, "", 1);
+            public void Info(int number, string message) => W.Message(false, number, 1, 0, message, ServerName, "", 1);
 
             public void Error(int number, byte severity, byte state, string message, string procName, int lineNumber)
             {

@@ -23,6 +23,8 @@ namespace SqlServerStandIn.Tds
         int _pos;
         byte _type, _packetId;
         public ushort Spid;
+        /// <summary>The client went away while a response was being written.</summary>
+        public bool Broken;
 
         public TdsWriter(Stream stream, int packetSize) { _stream = stream; PacketSize = packetSize; }
 
@@ -42,9 +44,13 @@ namespace SqlServerStandIn.Tds
             _buf[2] = (byte)(_pos >> 8); _buf[3] = (byte)_pos;
             _buf[4] = (byte)(Spid >> 8); _buf[5] = (byte)Spid;
             _buf[6] = _packetId++; _buf[7] = 0;
-            _stream.Write(_buf, 0, _pos);
-            if (last) _stream.Flush();
             _pos = 8;
+            try
+            {
+                _stream.Write(_buf, 0, (_buf[2] << 8) | _buf[3]);
+                if (last) _stream.Flush();
+            }
+            catch (Exception) { Broken = true; throw; }
         }
 
         MemoryStream _scratch;

@@ -407,12 +407,12 @@ namespace SqlServerStandIn.Tds
                 {
                     case 5: // TM_BEGIN_XACT
                         r.Byte();
-                        _session.BeginTransaction(r.BVarChar());
+                        _session.BeginTransaction(r.TmName());
                         break;
                     case 7: // TM_COMMIT_XACT
                     case 8: // TM_ROLLBACK_XACT
                     {
-                        string name = r.BVarChar();
+                        string name = r.TmName();
                         byte flags = r.Byte();
                         rollback = type == 8;
                         if (rollback && name.Length > 0 && _session.TransactionId != 0 && _savepoints.Contains(name))
@@ -424,13 +424,13 @@ namespace SqlServerStandIn.Tds
                         {
                             SyncState(rollback);
                             r.Byte();
-                            _session.BeginTransaction(r.AtEnd ? "" : r.BVarChar());
+                            _session.BeginTransaction(r.AtEnd ? "" : r.TmName());
                         }
                         break;
                     }
                     case 9: // TM_SAVE_XACT
                     {
-                        string name = r.BVarChar();
+                        string name = r.TmName();
                         _savepoints.Add(name);
                         _session.ExecuteBatch("SAVE TRANSACTION [" + name.Replace("]", "]]") + "]", sink);
                         break;

@@ -39,6 +39,8 @@ namespace SqlServerStandIn.Tds
         public string Unicode(int chars) { var s = Encoding.Unicode.GetString(_data, Pos, chars * 2); Pos += chars * 2; return s; }
         public string BVarChar() => Unicode(Byte());
         public string UsVarChar() => Unicode(UShort());
+        /// <summary>A transaction name in a transaction manager request: its length is given in bytes.</summary>
+        public string TmName() => Unicode(Byte() / 2);
 
         /// <summary>Skips ALL_HEADERS and returns the transaction descriptor found there (0 if none).</summary>
         public long AllHeaders()

@@ -82,7 +82,7 @@ namespace SqlServerStandIn
             {
                 var batch = new StringBuilder();
                 int line = 0, batchLine = 1;
-                foreach (var text in File.ReadLines(file))
+                foreach (var text in ReadScript(file).Split('\n'))
                 {
                     line++;
                     if (text.Trim().Equals("GO", StringComparison.OrdinalIgnoreCase))
@@ -91,11 +91,21 @@ namespace SqlServerStandIn
                         batch.Clear();
                         batchLine = line + 1;
                     }
-                    else batch.Append(text).Append('\n');
+                    else batch.Append(text.TrimEnd('\r')).Append('\n');
                 }
                 if (!Run(session, sink, batch.ToString(), file, batchLine)) return 1;
             }
             return 0;
+        }
+
+        /// <summary>A script as SQL Server Management Studio saves it: UTF-8 or UTF-16 with a BOM, UTF-8, or Shift_JIS.</summary>
+        static string ReadScript(string file)
+        {
+            var bytes = File.ReadAllBytes(file);
+            if (bytes.Length >= 2 && (bytes[0] == 0xFF && bytes[1] == 0xFE || bytes[0] == 0xFE && bytes[1] == 0xFF || bytes[0] == 0xEF && bytes[1] == 0xBB))
+                using (var reader = new StreamReader(new MemoryStream(bytes), true)) return reader.ReadToEnd();
+            try { return new UTF8Encoding(false, true).GetString(bytes); }
+            catch (DecoderFallbackException) { return TdsWriter.AnsiEncoding.GetString(bytes); }
         }
 
         static bool Run(ISession session, LoadSink sink, string sql, string file, int line)

@@ -251,6 +251,7 @@ namespace SqlServerStandIn.Tds
             _db = _session.Database ?? _loginDb;
             _txId = _session.TransactionId;
             _prepared.Clear();
+            _savepoints.Clear();
         }
 
         // ---- state changes reported to the client ----

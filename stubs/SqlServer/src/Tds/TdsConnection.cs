@@ -25,12 +25,10 @@ namespace SqlServerStandIn.Tds
         readonly ushort _spid;
         readonly BlockingCollection<Message> _queue = new BlockingCollection<Message>();
         readonly object _lock = new object();
-        readonly Dictionary<int, (ParamValue Decl, ParamValue Stmt)> _prepared = new Dictionary<int, (ParamValue, ParamValue)>();
         volatile ISession _session;
         bool _executing, _attention;
         string _user, _password, _host, _app, _loginDb, _db;
         long _txId;
-        int _nextHandle;
 
         public TdsConnection(TcpClient client, IEngine engine, ushort spid)
         {
@@ -250,8 +248,6 @@ namespace SqlServerStandIn.Tds
             _session = _engine.OpenSession(_loginDb, _user, _password, _host, _app);
             _db = _session.Database ?? _loginDb;
             _txId = _session.TransactionId;
-            _prepared.Clear();
-            _savepoints.Clear();
         }
 
         // ---- state changes reported to the client ----
@@ -336,62 +332,16 @@ namespace SqlServerStandIn.Tds
             _w.End();
         }
 
-        static string ProcName(int id) => id switch
-        {
-            1 => "sp_cursor", 2 => "sp_cursoropen", 3 => "sp_cursorprepare", 4 => "sp_cursorexecute",
-            5 => "sp_cursorprepexec", 6 => "sp_cursorunprepare", 7 => "sp_cursorfetch", 8 => "sp_cursoroption",
-            9 => "sp_cursorclose", 10 => "sp_executesql", 11 => "sp_prepare", 12 => "sp_execute",
-            13 => "sp_prepexec", 14 => "sp_prepexecrpc", 15 => "sp_unprepare", _ => "sp_" + id
-        };
+        static string ProcName(int id) => id == 10 ? "sp_executesql" : "sp_procid_" + id;
 
         void RunRpc(int procId, string name, List<ParamValue> list, Sink sink)
         {
-            string lname = name.ToLowerInvariant();
-            if (lname.StartsWith("[sys].") || lname.StartsWith("sys.")) lname = lname.Substring(lname.IndexOf('.') + 1).Trim('[', ']');
-            switch (lname)
+            if (procId != 0 && procId != 10)
             {
-                case "sp_prepare":
-                case "sp_prepexec":
-                {
-                    if (list.Count < 3) goto default;
-                    int handle = ++_nextHandle;
-                    _prepared[handle] = (list[1], list[2]);
-                    var h = list[0];
-                    sink.SendReturnValue(0, h.Name, new ColumnInfo { Type = SqlType.Int }, handle);
-                    if (lname == "sp_prepexec") ExecPrepared(handle, list.GetRange(3, list.Count - 3), sink);
-                    return;
-                }
-                case "sp_execute":
-                {
-                    int handle = list.Count > 0 && !(list[0].Value is DBNull) ? Convert.ToInt32(list[0].Value) : 0;
-                    if (!_prepared.ContainsKey(handle))
-                    {
-                        sink.Error(8179, 16, 2, $"Could not find prepared statement with handle {handle}.", "", 1);
-                        return;
-                    }
-                    ExecPrepared(handle, list.GetRange(1, list.Count - 1), sink);
-                    return;
-                }
-                case "sp_unprepare":
-                    if (list.Count > 0 && !(list[0].Value is DBNull)) _prepared.Remove(Convert.ToInt32(list[0].Value));
-                    return;
-                default:
-                    if (procId != 0 && procId != 10)
-                    {
-                        sink.Error(2812, 16, 62, $"Could not find stored procedure '{name}'.", "", 1);
-                        return;
-                    }
-                    _session.ExecuteRpc(name, list, sink);
-                    return;
+                sink.Error(2812, 16, 62, $"Could not find stored procedure '{name}'.", "", 1);
+                return;
             }
-        }
-
-        void ExecPrepared(int handle, List<ParamValue> values, Sink sink)
-        {
-            var (decl, stmt) = _prepared[handle];
-            var args = new List<ParamValue> { stmt, decl };
-            args.AddRange(values);
-            _session.ExecuteRpc("sp_executesql", args, sink);
+            _session.ExecuteRpc(name, list, sink);
         }
 
         void TransactionRequest(byte[] data)
@@ -413,14 +363,11 @@ namespace SqlServerStandIn.Tds
                     case 7: // TM_COMMIT_XACT
                     case 8: // TM_ROLLBACK_XACT
                     {
-                        string name = r.TmName();
+                        r.TmName();
                         byte flags = r.Byte();
                         rollback = type == 8;
-                        if (rollback && name.Length > 0 && _session.TransactionId != 0 && _savepoints.Contains(name))
-                            _session.ExecuteBatch("ROLLBACK TRANSACTION [" + name.Replace("]", "]]") + "]", sink);
-                        else if (rollback) _session.RollbackTransaction();
+                        if (rollback) _session.RollbackTransaction();
                         else _session.CommitTransaction();
-                        if (_session.TransactionId == 0) _savepoints.Clear();
                         if ((flags & 1) != 0)
                         {
                             SyncState(rollback);
@@ -429,23 +376,11 @@ namespace SqlServerStandIn.Tds
                         }
                         break;
                     }
-                    case 9: // TM_SAVE_XACT
-                    {
-                        string name = r.TmName();
-                        _savepoints.Add(name);
-                        _session.ExecuteBatch("SAVE TRANSACTION [" + name.Replace("]", "]]") + "]", sink);
-                        break;
-                    }
-                    case 0: // TM_GET_DTC_ADDRESS: no DTC here, an empty address
-                    {
-                        var col = new ColumnInfo { Name = "", Type = SqlType.VarBinary, Length = 8000 };
-                        sink.BeginResult(new[] { col });
-                        sink.Row(new object[] { Array.Empty<byte>() });
-                        sink.EndResult(1);
-                        break;
-                    }
-                    default: // TM_PROPAGATE_XACT, TM_PROMOTE_XACT
+                    case 0: case 1: case 6: // TM_GET_DTC_ADDRESS, TM_PROPAGATE_XACT, TM_PROMOTE_XACT: no distributed transactions
                         sink.Error(8501, 16, 3, "MSDTC on server '" + ServerName + "' is unavailable.", "", 1);
+                        break;
+                    default:
+                        sink.Error(8509, 16, 1, $"Transaction manager request {type} is not supported.", "", 1);
                         break;
                 }
             });
@@ -453,8 +388,6 @@ namespace SqlServerStandIn.Tds
             _w.Done(0xFD, (sink.AnyError ? 0x02 : 0) | InTx, 0, 0);
             _w.End();
         }
-
-        readonly HashSet<string> _savepoints = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
 
         /// <summary>Writes what the engine produces as TDS tokens.</summary>
         sealed class Sink : IResultSink
@@ -503,10 +436,9 @@ namespace SqlServerStandIn.Tds
                         {
                             ordinal = i; type ??= _params[i].Type; break;
                         }
-                SendReturnValue(ordinal, value.Name, type ?? new ColumnInfo { Type = SqlType.NVarChar, Length = -1 }, value.Value);
+                W.ReturnValue(ordinal, value.Name, type ?? new ColumnInfo { Type = SqlType.NVarChar, Length = -1 }, value.Value);
             }
 
-            public void SendReturnValue(int ordinal, string name, ColumnInfo type, object value) => W.ReturnValue(ordinal, name, type, value);
         }
     }
 }

@@ -106,7 +106,7 @@ namespace SqlServerStandIn.Engine
             sink = s; cancel = false;
             try { a(); }
             catch (TsqlError e) { LastError = e.Number; sink.Error(e.Number, e.Severity, e.State, e.Message, e.Proc ?? "", e.Line); }
-            catch (NpgsqlException e) { var x = Map(e); sink.Error(x.Number, x.Severity, x.State, x.Message, "", 0); }
+            catch (Exception e) { var x = Map(e); sink.Error(x.Number, x.Severity, x.State, x.Message, "", 0); }
             finally { sink = null; cur = null; }
         }
 
@@ -141,7 +141,7 @@ namespace SqlServerStandIn.Engine
                 };
                 return new TsqlError(n, p.MessageText + (p.Detail != null ? " " + p.Detail : ""));
             }
-            return new TsqlError(50000, ex.Message);
+            return new TsqlError(ex is FormatException ? 245 : 50000, ex.Message);
         }
 
         // ---------------------------------------------------------------- statements
@@ -158,6 +158,8 @@ namespace SqlServerStandIn.Engine
             try { return RunInner(st, sc, src); }
             catch (NpgsqlException e) { var x = Map(e); x.Line = st.Line; x.Proc = sc.Proc; LastError = x.Number; throw x; }
             catch (TsqlError e) { if (e.Line == 0) e.Line = st.Line; e.Proc ??= sc.Proc; LastError = e.Number; throw; }
+            catch (Exception e) when (e is FormatException || e is InvalidCastException || e is OverflowException || e is ArgumentException || e is IndexOutOfRangeException || e is NullReferenceException || e is InvalidOperationException)
+            { var x = new TsqlError(e is FormatException || e is InvalidCastException ? 245 : e is OverflowException ? 8115 : 102, e.Message, st.Line) { Proc = sc.Proc }; LastError = x.Number; throw x; }
         }
 
         Flow RunInner(Stmt st, Scope sc, string src)

@@ -113,6 +113,7 @@ CREATE FUNCTION tsql_datepart(p text, d timestamp) RETURNS int IMMUTABLE LANGUAG
   WHEN p IN ('hour','hh') THEN extract(hour from d) WHEN p IN ('minute','mi','n') THEN extract(minute from d)
   WHEN p IN ('second','ss','s') THEN floor(extract(second from d)) ELSE extract(day from d) END::int $$;
 CREATE FUNCTION tsql_capture() RETURNS trigger LANGUAGE plpgsql AS $$ BEGIN
+  IF to_regclass('pg_temp.inserted') IS NULL THEN RETURN NULL; END IF;
   IF TG_OP IN ('INSERT', 'UPDATE') THEN EXECUTE 'INSERT INTO pg_temp.""inserted"" SELECT * FROM _n'; END IF;
   IF TG_OP IN ('DELETE', 'UPDATE') THEN EXECUTE 'INSERT INTO pg_temp.""deleted"" SELECT * FROM _o'; END IF;
   RETURN NULL; END $$;

@@ -137,7 +137,7 @@ namespace SqlServerStandIn.Engine
                 int n = p.SqlState switch
                 {
                     "23505" => 2627, "23503" => 547, "23502" => 515, "42P01" => 208, "42703" => 207, "22P02" => 245, "22001" => 8152, "22012" => 8134,
-                    "40P01" => 1205, "42P07" => 2714, "42883" => 195, "42601" => 102, "22003" => 8115, "22008" => 242, "57014" => 3617, _ => 50000
+                    "40P01" => 1205, "42P07" => 2714, "42701" => 2705, "42710" => 2714, "42883" => 195, "42601" => 102, "22003" => 8115, "22008" => 242, "57014" => 3617, _ => 50000
                 };
                 return new TsqlError(n, p.MessageText + (p.Detail != null ? " " + p.Detail : ""));
             }
@@ -648,7 +648,7 @@ namespace SqlServerStandIn.Engine
 
         void Dml(Scope sc, string sql, List<NpgsqlParameter> ps, string name, string target, string op)
         {
-            var triggers = name.StartsWith("#") || name.StartsWith("@") ? null : TriggersOf(name, op);
+            var triggers = name.StartsWith("#") || name.StartsWith("@") ? null : TriggersOf(name, op).Where(o => sc.TriggerLevel == 0 || o.Name != sc.Proc).ToList();
             if (triggers != null && triggers.Count > 0)
             {
                 Pg($"DROP TABLE IF EXISTS pg_temp.\"inserted\"; DROP TABLE IF EXISTS pg_temp.\"deleted\"; CREATE TEMP TABLE \"inserted\" (LIKE {target}); CREATE TEMP TABLE \"deleted\" (LIKE {target})");

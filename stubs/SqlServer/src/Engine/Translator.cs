@@ -63,7 +63,7 @@ namespace SqlServerStandIn.Engine
             int depth = 0; var limits = new Dictionary<int, string>(); var inFrom = new HashSet<int>();
             for (int i = a; i < b; i++)
             {
-                var x = t[i]; var prev = i > a ? t[i - 1] : null;
+                var x = t[i]; var prev = i > 0 ? t[i - 1] : null;
                 switch (x.K)
                 {
                     case TK.Str:
@@ -132,7 +132,13 @@ namespace SqlServerStandIn.Engine
                     string n = parts[0];
                     bool tablePos = prev != null && (prev.Kw("FROM") || prev.Kw("JOIN") || prev.Op(",") && inFrom.Contains(depth));
                     string temp = Sc?.Temp(n);
-                    if (temp != null) { sb.Append(' ').Append(temp); continue; }
+                    if (temp != null)
+                    {
+                        sb.Append(' ').Append(temp);
+                        var nx = t[i + 1];
+                        if (tablePos && temp != Q(n) && (i + 1 >= b || !(nx.Kw("AS") || nx.K == TK.QIdent || nx.K == TK.Ident && !Kw.Contains(nx.V) && !nx.Kw("WITH")))) sb.Append(" AS ").Append(Q(n));
+                        continue;
+                    }
                     if (n.StartsWith("#")) throw new TsqlError(208, $"Invalid object name '{n}'.", x.Line);
                     if (tablePos && S.View(n) is string vsql)
                     {

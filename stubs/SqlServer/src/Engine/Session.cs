@@ -298,6 +298,7 @@ namespace SqlServerStandIn.Engine
                     continue;
                 }
                 var ty = TType.Parse(t, ref i);
+                if (ty.TableType != null) { sc.Vars[Lexer.Fold(name)] = BindParam(sc, ty, new ParamValue()); continue; }
                 var v = new Var { Type = ty, Value = DBNull.Value };
                 if (i < b && t[i].Op("=")) v.Value = ty.Convert(EvalRange(sc, t, i + 1, b));
                 sc.Vars[Lexer.Fold(name)] = v;
@@ -720,7 +721,7 @@ namespace SqlServerStandIn.Engine
                     int a = a0, b = b0; string pn = "";
                     if (t[a].K == TK.Var && t[a + 1].Op("=")) { pn = t[a].V; a += 2; }
                     bool isOut = t[b - 1].Kw("OUTPUT") || t[b - 1].Kw("OUT"); if (isOut) b--;
-                    object v = t[a].Kw("DEFAULT") && b - a == 1 ? Missing.Value : EvalRange(sc, t, a, b);
+                    object v = t[a].Kw("DEFAULT") && b - a == 1 ? Missing.Value : b - a == 1 && t[a].K == TK.Var && sc.Get(t[a].V)?.Table != null ? null : EvalRange(sc, t, a, b);
                     if (b - a == 1 && t[a].K == TK.Var && sc.Get(t[a].V) is Var tv)
                     {
                         if (tv.Table != null) v = tv;

@@ -112,7 +112,7 @@ namespace SqlServerStandIn.Engine
                 var parts = new List<string>(); int k = i;
                 while (true)
                 {
-                    if (t[k].IsName) { parts.Add(t[k].V); k++; } else parts.Add("");
+                    if (t[k].IsName) { parts.Add(t[k].V); k++; } else if (t[k].Op("*")) { parts.Add("*"); k++; break; } else parts.Add("");
                     if (k < b && t[k].Op(".")) { k++; continue; }
                     break;
                 }
@@ -151,7 +151,7 @@ namespace SqlServerStandIn.Engine
                 }
                 else if (parts[0].Equals("sys", StringComparison.OrdinalIgnoreCase) || parts[0].Equals("information_schema", StringComparison.OrdinalIgnoreCase))
                     sb.Append(' ').Append(parts[0].ToLowerInvariant()).Append('.').Append(Q(parts[1]));
-                else sb.Append(' ').Append(string.Join(".", parts.Select(Q)));
+                else sb.Append(' ').Append(string.Join(".", parts.Select((p, n) => p == "*" ? "*" : n == 0 && Sc?.Temp(p) is string tp ? (tp != Q(p) ? Q(p) : tp) : Q(p))));
             }
             if (limits.Remove(0, out var l0)) sb.Append(" LIMIT ").Append(l0);
             return sb.ToString();

@@ -466,20 +466,17 @@ namespace SqlServerStandIn.Engine
 
         void Stream(string sql, List<NpgsqlParameter> ps, Dictionary<string, string> names, IResultSink to)
         {
-            long n = 0;
+            var rows = new List<object[]>(); var meta = new List<(string Name, uint Oid, int Att, string Type, int? Size)>();
             Reader(sql, ps, r =>
             {
-                var cols = Columns(r, names);
-                to.BeginResult(cols);
-                while (r.Read())
-                {
-                    var row = new object[r.FieldCount];
-                    for (int k = 0; k < row.Length; k++) row[k] = Out(r.GetValue(k), cols[k]);
-                    to.Row(row); n++;
-                }
-                to.EndResult(n);
+                foreach (var c in r.GetColumnSchema()) meta.Add((c.ColumnName, c.TableOID, c.ColumnAttributeNumber ?? 0, c.DataTypeName, c.ColumnSize));
+                while (r.Read()) { var row = new object[r.FieldCount]; r.GetValues(row); rows.Add(row); }
             });
-            RowCount = n;
+            var cols = Columns(meta, names);
+            to.BeginResult(cols);
+            foreach (var row in rows) { for (int k = 0; k < row.Length; k++) row[k] = Out(row[k], cols[k]); to.Row(row); }
+            to.EndResult(rows.Count);
+            RowCount = rows.Count;
         }
 
         static object Out(object v, ColumnInfo c)
@@ -497,33 +494,44 @@ namespace SqlServerStandIn.Engine
             return v;
         }
 
-        List<ColumnInfo> Columns(NpgsqlDataReader r, Dictionary<string, string> names)
+        readonly Dictionary<uint, Dictionary<int, (string Col, string Rel, bool Temp, bool Ident)>> attrs = new Dictionary<uint, Dictionary<int, (string, string, bool, bool)>>();
+
+        List<ColumnInfo> Columns(List<(string Name, uint Oid, int Att, string Type, int? Size)> meta, Dictionary<string, string> names)
         {
-            var schema = r.GetColumnSchema(); var res = new List<ColumnInfo>();
-            for (int k = 0; k < r.FieldCount; k++)
+            var res = new List<ColumnInfo>();
+            foreach (var s in meta)
             {
-                var s = schema[k]; string pgName = r.GetName(k); ColumnInfo ci = null;
-                if (s.BaseTableName != null && s.BaseColumnName != null)
+                ColumnInfo ci = null; string pgName = s.Name;
+                if (s.Oid != 0)
                 {
-                    var cols = s.BaseSchemaName != null && s.BaseSchemaName.StartsWith("pg_temp") ? (tempCols.TryGetValue(s.BaseTableName, out var tc) ? tc : null)
-                        : cat.Cols.TryGetValue(s.BaseTableName, out var pc) ? pc : null;
-                    if (cols != null && cols.TryGetValue(s.BaseColumnName, out var c))
-                        ci = c.Type.Info(pgName == s.BaseColumnName ? c.Name : names.TryGetValue(pgName, out var nm) ? nm : pgName);
+                    if (!attrs.TryGetValue(s.Oid, out var at) || !at.ContainsKey(s.Att))
+                    {
+                        attrs[s.Oid] = at = new Dictionary<int, (string, string, bool, bool)>();
+                        using var cmd = new NpgsqlCommand("SELECT a.attnum, a.attname, c.relname, n.nspname LIKE 'pg_temp%', a.attidentity <> '' FROM pg_attribute a JOIN pg_class c ON c.oid = a.attrelid JOIN pg_namespace n ON n.oid = c.relnamespace WHERE a.attrelid = $1 AND a.attnum > 0", conn);
+                        cmd.Parameters.AddWithValue(NpgsqlTypes.NpgsqlDbType.Oid, s.Oid);
+                        using var r = cmd.ExecuteReader();
+                        while (r.Read()) at[r.GetInt16(0)] = (r.GetString(1), r.GetString(2), r.GetBoolean(3), r.GetBoolean(4));
+                    }
+                    if (at.TryGetValue(s.Att, out var a))
+                    {
+                        var cols = a.Temp ? (tempCols.TryGetValue(a.Rel, out var tc) ? tc : null) : cat.Cols.TryGetValue(a.Rel, out var pc) ? pc : null;
+                        if (cols != null && cols.TryGetValue(a.Col, out var c))
+                        { ci = c.Type.Info(pgName == a.Col ? c.Name : names.TryGetValue(pgName, out var nm) ? nm : pgName); ci.IsIdentity = a.Ident; }
+                    }
                 }
                 if (ci == null)
                 {
                     string nm = names.TryGetValue(pgName, out var n2) ? n2 : pgName == "?column?" ? "" : pgName;
-                    var ty = s.DataTypeName switch
+                    var ty = s.Type switch
                     {
                         "integer" => TType.Int, "smallint" => new TType { Name = "smallint" }, "bigint" => TType.BigInt, "numeric" => TType.Money,
                         "double precision" => new TType { Name = "float" }, "real" => new TType { Name = "real" }, "boolean" => TType.Bit,
                         "date" => new TType { Name = "date" }, "timestamp without time zone" => TType.DateTime, "timestamp with time zone" => TType.DateTime,
                         "bytea" => new TType { Name = "varbinary", Len = -1 }, "uuid" => new TType { Name = "uniqueidentifier" }, "time without time zone" => new TType { Name = "time" },
-                        _ => new TType { Name = "nvarchar", Len = s.ColumnSize > 0 && s.ColumnSize < 4000 ? s.ColumnSize.Value : -1 }
+                        _ => new TType { Name = "nvarchar", Len = s.Size > 0 && s.Size < 4000 ? s.Size.Value : -1 }
                     };
                     ci = ty.Info(nm);
                 }
-                ci.Nullable = s.AllowDBNull ?? true; ci.IsIdentity = s.IsIdentity ?? false;
                 res.Add(ci);
             }
             return res;

@@ -398,12 +398,12 @@ namespace SqlServerStandIn.Engine
                 if (x.K != TK.Ident) continue;
                 if (x.Kw("CASE")) { caseDepth++; continue; }
                 if (x.Kw("END") && caseDepth > 0) { caseDepth--; continue; }
+                if (x.Kw("VALUES")) seenSelect = true;
                 if (first == "MERGE" || !Starters.Contains(x.V)) continue;
                 var prev = t[i - 1]; string u = x.V.ToUpperInvariant();
                 if (caseDepth > 0 && u == "ELSE") continue;
                 if (u == "SELECT" && (prev.Kw("UNION") || prev.Kw("ALL") || prev.Kw("EXCEPT") || prev.Kw("INTERSECT") || first == "INSERT" && !seenSelect || first == "SELECT" && prev.Kw("FOR")))
                 { seenSelect = true; continue; }
-                if (u == "VALUES") seenSelect = true;
                 if ((u == "EXEC" || u == "EXECUTE") && first == "INSERT" && !seenSelect) { seenSelect = true; continue; }
                 if (u == "SET" && first == "UPDATE" && !seenSet) { seenSet = true; continue; }
                 if ((u == "UPDATE" || u == "DELETE") && (prev.Kw("ON") || prev.Kw("FOR") || prev.Kw("AFTER") || prev.Op(","))) continue;

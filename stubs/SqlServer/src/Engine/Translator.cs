@@ -234,12 +234,12 @@ namespace SqlServerStandIn.Engine
                 case "CAST":
                     {
                         int asI = args[0].b - 1; while (!t[asI].Kw("AS")) asI--;
-                        int ti = asI + 1; var ty = TType.Parse(t, ref ti);
+                        int ti = asI + 1; var ty = TType.Parse(t, ref ti); if (ty.IsString && !t[asI + 2].Op("(")) ty.Len = 30;
                         return $"CAST({Range(args[0].a, asI)} AS {ty.Pg()})";
                     }
                 case "CONVERT":
                     {
-                        int ti = args[0].a; var ty = TType.Parse(t, ref ti); string v = A(1);
+                        int ti = args[0].a; var ty = TType.Parse(t, ref ti); string v = A(1); if (ty.IsString && !t[args[0].a + 1].Op("(")) ty.Len = 30;
                         if (args.Count > 2 && ty.IsString)
                         {
                             string fmt = A(2).Trim() switch { "111" => "YYYY/MM/DD", "112" => "YYYYMMDD", "120" => "YYYY-MM-DD HH24:MI:SS", "121" => "YYYY-MM-DD HH24:MI:SS.MS", "23" => "YYYY-MM-DD", "108" => "HH24:MI:SS", "11" => "YY/MM/DD", "102" => "YYYY.MM.DD", "101" => "MM/DD/YYYY", "103" => "DD/MM/YYYY", _ => null };

@@ -35,7 +35,7 @@ namespace SqlServerStandIn
             }
             var engine = CreateEngine(pg);
             if (loadDb == null) return Serve(engine, port);
-            try { return Load(engine, pg, loadDb, files); }
+            try { return Load(engine, loadDb, files); }
             catch (Exception ex) when (ex is NpgsqlException || ex is SqlLoginException || ex is IOException)
             {
                 Console.Error.WriteLine(ex.Message);
@@ -44,11 +44,7 @@ namespace SqlServerStandIn
         }
 
         /// <summary>The T-SQL engine that runs the requests on PostgreSQL.</summary>
-        static IEngine CreateEngine(string pg)
-        {
-            var type = typeof(Program).Assembly.GetType("SqlServerStandIn.Engine.TsqlEngine", throwOnError: true);
-            return (IEngine)Activator.CreateInstance(type, pg);
-        }
+        static IEngine CreateEngine(string pg) => new Engine.TsqlEngine(pg);
 
         static int Serve(IEngine engine, int port)
         {
@@ -64,20 +60,19 @@ namespace SqlServerStandIn
             }
         }
 
-        static int Load(IEngine engine, string pg, string database, List<string> files)
+        static int Load(IEngine engine, string database, List<string> files)
         {
-            var csb = new NpgsqlConnectionStringBuilder(pg) { Database = "postgres" };
-            using (var conn = new NpgsqlConnection(csb.ConnectionString))
-            {
-                conn.Open();
-                using var exists = new NpgsqlCommand("SELECT 1 FROM pg_database WHERE datname = @n", conn);
-                exists.Parameters.AddWithValue("n", database);
-                if (exists.ExecuteScalar() == null)
-                    using (var create = new NpgsqlCommand("CREATE DATABASE \"" + database.Replace("\"", "\"\"") + "\"", conn))
-                        create.ExecuteNonQuery();
-            }
-            using var session = engine.OpenSession(database, "sa", "", Environment.MachineName, "SqlServerStandIn --load");
+            const string app = "SqlServerStandIn --load";
             var sink = new LoadSink();
+            ISession session;
+            try { session = engine.OpenSession(database, "sa", "", Environment.MachineName, app); }
+            catch (SqlLoginException ex) when (ex.Number == 4060)
+            {
+                using (var master = engine.OpenSession("master", "sa", "", Environment.MachineName, app))
+                    if (!Run(master, sink, "CREATE DATABASE [" + database.Replace("]", "]]") + "]", "CREATE DATABASE", 1)) return 1;
+                session = engine.OpenSession(database, "sa", "", Environment.MachineName, app);
+            }
+            using var _ = session;
             foreach (var file in files)
             {
                 var batch = new StringBuilder();

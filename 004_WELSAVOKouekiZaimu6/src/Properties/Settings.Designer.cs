@@ -17,8 +17,8 @@ namespace WELSAVO.KouekiZaimu6.Properties {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
-        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=.\\SQL2017;Initial Catalog=kz11_welsavo;Persist Security Info=True;User ID=s" +
-            "a;Password=YOUR_PASSWORD")]
+        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=127.0.0.1,14330;Initial Catalog=kz11_welsavo;Persist Security Info=True;User ID=s" +
+            "a;Password=Kz11Welsavo")]
         public string FZ_ConnectionString {
             get {
                 return ((string)(this["FZ_ConnectionString"]));
@@ -210,7 +210,7 @@ namespace WELSAVO.KouekiZaimu6.Properties {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.UserScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("sqlserver.example")]
+        [global::System.Configuration.DefaultSettingValueAttribute("127.0.0.1,14330")]
         public string ServerName {
             get {
                 return ((string)(this["ServerName"]));
@@ -234,7 +234,7 @@ namespace WELSAVO.KouekiZaimu6.Properties {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.UserScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("YOUR_USER_ID")]
+        [global::System.Configuration.DefaultSettingValueAttribute("sa")]
         public string UserID {
             get {
                 return ((string)(this["UserID"]));
@@ -246,7 +246,7 @@ namespace WELSAVO.KouekiZaimu6.Properties {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.UserScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("YOUR_PASSWORD")]
+        [global::System.Configuration.DefaultSettingValueAttribute("Kz11Welsavo")]
         public string Password {
             get {
                 return ((string)(this["Password"]));
@@ -3462,7 +3462,7 @@ namespace WELSAVO.KouekiZaimu6.Properties {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.UserScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("kz11_")]
+        [global::System.Configuration.DefaultSettingValueAttribute("kz11_welsavo")]
         public string DataBaseName {
             get {
                 return ((string)(this["DataBaseName"]));

@@ -1,0 +1,193 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using WELSAVO.KouekiZaimu6.Common;
+using WELSAVO.KouekiZaimu6.Data;
+using WELSAVO.KouekiZaimu6.Data.DsCorpTableAdapters;
+using WELSAVO.KouekiZaimu6.Data.DsWELSAVO_SYS_CFGTableAdapters;
+
+namespace WELSAVO.KouekiZaimu6
+{
+    /// <summary>
+    /// メインメニュー
+    /// </summary>
+    public partial class FormMain : Form
+    {
+        /// <summary>
+        /// メニュー名称と開く画面（画面のない処理はnullを返す）
+        /// </summary>
+        private static readonly Dictionary<string, Func<Form>> screens = new Dictionary<string, Func<Form>>
+        {
+            { ConstSystem.c_SETTING_DATABASE, () => new FormDBSettings(false) },
+        };
+
+        /// <summary>
+        /// コンストラクタ
+        /// </summary>
+        public FormMain()
+        {
+            InitializeComponent();
+            this.Icon = Properties.Resources.ZAIMU;
+        }
+
+        private void FormMain_Shown(object sender, EventArgs e)
+        {
+            // ログオンが終わるまでメニューは使えない
+            this.Enabled = false;
+            var formLogOn = new FormLogOn();
+            formLogOn.loginResult += new FormLogOn.LoginResultEventHandler(this.FormLogOn_loginResult);
+            try
+            {
+                formLogOn.Show(this);
+            }
+            catch (ObjectDisposedException)
+            {
+                // ユーザが登録されていない場合、ログオン画面は表示中に閉じる
+            }
+        }
+
+        /// <summary>
+        /// ログオン結果
+        /// </summary>
+        private void FormLogOn_loginResult(object sender, FormLogOn.LoginResultEventArgs e)
+        {
+            if (!e.IsSuccess)
+            {
+                // 中止・失敗はプログラムを終了する
+                this.BeginInvoke(new Action(this.Close));
+                return;
+            }
+
+            Configuration.LoginUserID = e.LoginUserID;
+            Configuration.AuthorityLevel = e.AuthorityLevel;
+            OperationLog._loginUserId = (short)e.LoginUserID;
+
+            this.RefreshInfo();
+            this.CreateMenu();
+            this.Enabled = true;
+            this.Activate();
+        }
+
+        /// <summary>
+        /// 法人・年度・ユーザの表示を更新する
+        /// </summary>
+        private void RefreshInfo()
+        {
+            try
+            {
+                using (var adp = new M法人設定TableAdapter())
+                {
+                    var dt = new DsCorp.M法人設定DataTable();
+                    adp.Fill(dt);
+                    Configuration.RowMHoujin = dt.FirstOrDefault();
+                }
+
+                using (var adp = new DBInfoTableAdapter())
+                using (var dt = new DsWELSAVO_SYS_CFG.DBInfoDataTable())
+                {
+                    // 設定の年度がない場合は最新の年度にする
+                    adp.FillByYear(dt, Configuration.Year);
+                    if (dt.Count == 0)
+                    {
+                        adp.Fill(dt);
+                        if (dt.Count > 0)
+                        {
+                            Configuration.Year = dt[0].Year;
+                        }
+                    }
+                }
+
+                string userName = "";
+                using (var adp = new LoginUserTableAdapter())
+                using (var dt = new DsWELSAVO_SYS_CFG.LoginUserDataTable())
+                {
+                    adp.Fill(dt);
+                    var row = dt.FindByUserID(Configuration.LoginUserID.GetValueOrDefault());
+                    if (row != null && !row.IsNull(dt.UserNameColumn))
+                    {
+                        userName = row.UserName;
+                    }
+                }
+
+                this.labelYear.Text = string.Format("{0}年度", Configuration.Year);
+                this.labelCorp.Text = Configuration.RowMHoujin == null ? "" : Configuration.RowMHoujin.法人名称;
+                this.labelUser.Text = userName;
+            }
+            catch (Exception ex)
+            {
+                MessageDialog.ShowError("法人情報の取得に失敗しました。" + "\r\n" + ex.Message);
+            }
+        }
+
+        /// <summary>
+        /// MenuInfoからメニューを作成する（TabIDごとのタブ、権限レベルが足りない項目は使用不可）
+        /// </summary>
+        private void CreateMenu()
+        {
+            this.tabControlMenu.TabPages.Clear();
+            var dt = new DsWELSAVO_SYS_CFG.MenuInfoDataTable();
+            try
+            {
+                using (var adp = new MenuInfoTableAdapter())
+                {
+                    adp.Fill(dt);
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageDialog.ShowError("メニューの取得に失敗しました。" + "\r\n" + ex.Message);
+                return;
+            }
+
+            // TabIDが10未満の行はタブ名（TabID × 10 ～ の項目の見出し）
+            var captions = dt.Where(x => x.TabID < 10 && x.MenuName != "").ToDictionary(x => x.TabID, x => x.MenuName);
+            foreach (var group in dt.Where(x => 10 <= x.TabID && screens.ContainsKey(x.MenuName)).GroupBy(x => x.TabID))
+            {
+                string caption;
+                if (!captions.TryGetValue(group.Key / 10, out caption))
+                {
+                    caption = group.Key.ToString();
+                }
+                var page = new TabPage(caption);
+                var panel = new FlowLayoutPanel();
+                panel.Dock = DockStyle.Fill;
+                panel.FlowDirection = FlowDirection.TopDown;
+                panel.Padding = new Padding(10);
+                foreach (var row in group)
+                {
+                    var button = new Button();
+                    button.Text = row.MenuName;
+                    button.Size = new System.Drawing.Size(220, 32);
+                    button.Enabled = Configuration.AuthorityLevel >= row.AuthorityLevel;
+                    button.Click += new EventHandler(this.buttonMenu_Click);
+                    panel.Controls.Add(button);
+                }
+                page.Controls.Add(panel);
+                this.tabControlMenu.TabPages.Add(page);
+            }
+        }
+
+        /// <summary>
+        /// メニュー名称の画面を開く
+        /// </summary>
+        private void buttonMenu_Click(object sender, EventArgs e)
+        {
+            string menuName = ((Button)sender).Text;
+            using (Form form = screens[menuName]())
+            {
+                if (form != null)
+                {
+                    form.ShowDialog(this);
+                }
+            }
+            // 画面で法人情報・年度が変更されることがある
+            this.RefreshInfo();
+        }
+
+        private void buttonEnd_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+    }
+}

@@ -32,7 +32,7 @@ STANDIN="dotnet stubs/SqlServer/bin/Debug/SqlServerStandIn.dll"
 # The databases: created from the shipped scripts when missing (what an installer's template does)
 load_if_missing() {
   local db=$1; shift
-  if ! su postgres -c "psql -lqt" | cut -d'|' -f1 | grep -qw "$db"; then
+  if ! su postgres -c "psql -lqt" | cut -d'|' -f1 | grep -qiw "$db"; then
     $STANDIN --pg "$PG_CONN" --load "$db" "$@"
   fi
 }

@@ -50,6 +50,7 @@ namespace WELSAVO.KouekiZaimu6.Data {
             protected override void InitClass() {
                 this.Col("集計ID", typeof(int), false);
                 this.Col("事業区分ID", typeof(int), false);
+                this.Col("略称", typeof(string));
                 this.Col("Month", typeof(string));
                 this.Col("StartDate", typeof(global::System.DateTime));
                 this.Col("EndDate", typeof(global::System.DateTime));
@@ -59,6 +60,7 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public global::System.Data.DataColumn 集計IDColumn { get { return this.Columns["集計ID"]; } }
             public global::System.Data.DataColumn 事業区分IDColumn { get { return this.Columns["事業区分ID"]; } }
+            public global::System.Data.DataColumn 略称Column { get { return this.Columns["略称"]; } }
             public global::System.Data.DataColumn MonthColumn { get { return this.Columns["Month"]; } }
             public global::System.Data.DataColumn StartDateColumn { get { return this.Columns["StartDate"]; } }
             public global::System.Data.DataColumn EndDateColumn { get { return this.Columns["EndDate"]; } }
@@ -95,6 +97,7 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public int 集計ID { get { return this.Get<int>("集計ID"); } set { this["集計ID"] = value; } }
             public int 事業区分ID { get { return this.Get<int>("事業区分ID"); } set { this["事業区分ID"] = value; } }
+            public string 略称 { get { return this.Get<string>("略称"); } set { this["略称"] = value; } }
             public string Month { get { return this.Get<string>("Month"); } set { this["Month"] = value; } }
             public global::System.DateTime StartDate { get { return this.Get<global::System.DateTime>("StartDate"); } set { this["StartDate"] = value; } }
             public global::System.DateTime EndDate { get { return this.Get<global::System.DateTime>("EndDate"); } set { this["EndDate"] = value; } }
@@ -116,12 +119,14 @@ namespace WELSAVO.KouekiZaimu6.Data {
             protected override void InitClass() {
                 this.Col("Year", typeof(short), false);
                 this.Col("事業区分ID", typeof(int), false);
+                this.Col("略称", typeof(string));
                 this.Col("IsLocked", typeof(bool));
                 this.Key("Year", "事業区分ID");
             }
 
             public global::System.Data.DataColumn YearColumn { get { return this.Columns["Year"]; } }
             public global::System.Data.DataColumn 事業区分IDColumn { get { return this.Columns["事業区分ID"]; } }
+            public global::System.Data.DataColumn 略称Column { get { return this.Columns["略称"]; } }
             public global::System.Data.DataColumn IsLockedColumn { get { return this.Columns["IsLocked"]; } }
 
             public LockYearRow NewLockYearRow() {
@@ -155,6 +160,7 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public short Year { get { return this.Get<short>("Year"); } set { this["Year"] = value; } }
             public int 事業区分ID { get { return this.Get<int>("事業区分ID"); } set { this["事業区分ID"] = value; } }
+            public string 略称 { get { return this.Get<string>("略称"); } set { this["略称"] = value; } }
             public bool IsLocked { get { return this.Get<bool>("IsLocked"); } set { this["IsLocked"] = value; } }
         }
 
@@ -173,12 +179,14 @@ namespace WELSAVO.KouekiZaimu6.Data {
             protected override void InitClass() {
                 this.Col("Year", typeof(short), false);
                 this.Col("事業区分ID", typeof(int), false);
+                this.Col("略称", typeof(string));
                 this.Col("IsLocked", typeof(bool));
                 this.Key("Year", "事業区分ID");
             }
 
             public global::System.Data.DataColumn YearColumn { get { return this.Columns["Year"]; } }
             public global::System.Data.DataColumn 事業区分IDColumn { get { return this.Columns["事業区分ID"]; } }
+            public global::System.Data.DataColumn 略称Column { get { return this.Columns["略称"]; } }
             public global::System.Data.DataColumn IsLockedColumn { get { return this.Columns["IsLocked"]; } }
 
             public LockBudGetRow NewLockBudGetRow() {
@@ -212,6 +220,7 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public short Year { get { return this.Get<short>("Year"); } set { this["Year"] = value; } }
             public int 事業区分ID { get { return this.Get<int>("事業区分ID"); } set { this["事業区分ID"] = value; } }
+            public string 略称 { get { return this.Get<string>("略称"); } set { this["略称"] = value; } }
             public bool IsLocked { get { return this.Get<bool>("IsLocked"); } set { this["IsLocked"] = value; } }
         }
 

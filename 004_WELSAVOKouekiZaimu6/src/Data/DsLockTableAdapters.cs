@@ -8,8 +8,8 @@ namespace WELSAVO.KouekiZaimu6.Data.DsLockTableAdapters {
     public partial class LockMonthTableAdapter : global::WELSAVO.KouekiZaimu6.Data.DsTableAdapterBase {
 
         public LockMonthTableAdapter() : base("LockMonth",
-                @"SELECT M.ID AS 集計ID, S.ID AS 事業区分ID, M.TermName AS [Month], M.StartDate, M.EndDate, CAST(ISNULL(L.IsLocked, 0) AS bit) AS IsLocked FROM M集計期間 M CROSS JOIN M事業区分 S LEFT OUTER JOIN LockMonth L ON L.集計ID = M.ID AND L.事業区分ID = S.ID WHERE M.[Year] = @Year AND S.ID = @SegID ORDER BY S.ID, M.StartDate, M.ID",
-                @"SELECT M.ID AS 集計ID, S.ID AS 事業区分ID, M.TermName AS [Month], M.StartDate, M.EndDate, CAST(ISNULL(L.IsLocked, 0) AS bit) AS IsLocked FROM M集計期間 M CROSS JOIN M事業区分 S LEFT OUTER JOIN LockMonth L ON L.集計ID = M.ID AND L.事業区分ID = S.ID WHERE M.[Year] = @Year ORDER BY S.ID, M.StartDate, M.ID") {
+                @"SELECT M.ID AS 集計ID, S.ID AS 事業区分ID, S.略称, M.TermName AS [Month], M.StartDate, M.EndDate, CAST(ISNULL(L.IsLocked, 0) AS bit) AS IsLocked FROM M集計期間 M CROSS JOIN M事業区分 S LEFT OUTER JOIN LockMonth L ON L.集計ID = M.ID AND L.事業区分ID = S.ID WHERE M.[Year] = @Year AND S.ID = @SegID ORDER BY S.ID, M.StartDate, M.ID",
+                @"SELECT M.ID AS 集計ID, S.ID AS 事業区分ID, S.略称, M.TermName AS [Month], M.StartDate, M.EndDate, CAST(ISNULL(L.IsLocked, 0) AS bit) AS IsLocked FROM M集計期間 M CROSS JOIN M事業区分 S LEFT OUTER JOIN LockMonth L ON L.集計ID = M.ID AND L.事業区分ID = S.ID WHERE M.[Year] = @Year ORDER BY S.ID, M.StartDate, M.ID") {
         }
 
         protected override void InitAdapter(global::System.Data.SqlClient.SqlDataAdapter adapter) {
@@ -34,8 +34,8 @@ namespace WELSAVO.KouekiZaimu6.Data.DsLockTableAdapters {
     public partial class LockYearTableAdapter : global::WELSAVO.KouekiZaimu6.Data.DsTableAdapterBase {
 
         public LockYearTableAdapter() : base("LockYear",
-                @"SELECT @Year AS [Year], S.ID AS 事業区分ID, CAST(ISNULL(L.IsLocked, 0) AS bit) AS IsLocked FROM M事業区分 S LEFT OUTER JOIN [LockYear] L ON L.事業区分ID = S.ID AND L.[Year] = @Year WHERE S.ID = @SegID ORDER BY S.ID",
-                @"SELECT @Year AS [Year], S.ID AS 事業区分ID, CAST(ISNULL(L.IsLocked, 0) AS bit) AS IsLocked FROM M事業区分 S LEFT OUTER JOIN [LockYear] L ON L.事業区分ID = S.ID AND L.[Year] = @Year ORDER BY S.ID") {
+                @"SELECT @Year AS [Year], S.ID AS 事業区分ID, S.略称, CAST(ISNULL(L.IsLocked, 0) AS bit) AS IsLocked FROM M事業区分 S LEFT OUTER JOIN [LockYear] L ON L.事業区分ID = S.ID AND L.[Year] = @Year WHERE S.ID = @SegID ORDER BY S.ID",
+                @"SELECT @Year AS [Year], S.ID AS 事業区分ID, S.略称, CAST(ISNULL(L.IsLocked, 0) AS bit) AS IsLocked FROM M事業区分 S LEFT OUTER JOIN [LockYear] L ON L.事業区分ID = S.ID AND L.[Year] = @Year ORDER BY S.ID") {
         }
 
         protected override void InitAdapter(global::System.Data.SqlClient.SqlDataAdapter adapter) {
@@ -60,8 +60,8 @@ namespace WELSAVO.KouekiZaimu6.Data.DsLockTableAdapters {
     public partial class LockBudGetTableAdapter : global::WELSAVO.KouekiZaimu6.Data.DsTableAdapterBase {
 
         public LockBudGetTableAdapter() : base("LockBudGet",
-                @"SELECT @Year AS [Year], S.ID AS 事業区分ID, CAST(ISNULL(L.IsLocked, 0) AS bit) AS IsLocked FROM M事業区分 S LEFT OUTER JOIN [LockBudGet] L ON L.事業区分ID = S.ID AND L.[Year] = @Year WHERE S.ID = @SegID ORDER BY S.ID",
-                @"SELECT @Year AS [Year], S.ID AS 事業区分ID, CAST(ISNULL(L.IsLocked, 0) AS bit) AS IsLocked FROM M事業区分 S LEFT OUTER JOIN [LockBudGet] L ON L.事業区分ID = S.ID AND L.[Year] = @Year ORDER BY S.ID") {
+                @"SELECT @Year AS [Year], S.ID AS 事業区分ID, S.略称, CAST(ISNULL(L.IsLocked, 0) AS bit) AS IsLocked FROM M事業区分 S LEFT OUTER JOIN [LockBudGet] L ON L.事業区分ID = S.ID AND L.[Year] = @Year WHERE S.ID = @SegID ORDER BY S.ID",
+                @"SELECT @Year AS [Year], S.ID AS 事業区分ID, S.略称, CAST(ISNULL(L.IsLocked, 0) AS bit) AS IsLocked FROM M事業区分 S LEFT OUTER JOIN [LockBudGet] L ON L.事業区分ID = S.ID AND L.[Year] = @Year ORDER BY S.ID") {
         }
 
         protected override void InitAdapter(global::System.Data.SqlClient.SqlDataAdapter adapter) {

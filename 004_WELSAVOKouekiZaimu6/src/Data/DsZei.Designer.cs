@@ -39,6 +39,8 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             protected override void InitClass() {
                 this.Col("ID", typeof(int), false);
+                this.Col("名称", typeof(string));
+                this.Col("略称", typeof(string));
                 this.Col("課税", typeof(bool));
                 this.Col("一括", typeof(bool));
                 this.Col("個別", typeof(bool));
@@ -56,6 +58,8 @@ namespace WELSAVO.KouekiZaimu6.Data {
             }
 
             public global::System.Data.DataColumn IDColumn { get { return this.Columns["ID"]; } }
+            public global::System.Data.DataColumn 名称Column { get { return this.Columns["名称"]; } }
+            public global::System.Data.DataColumn 略称Column { get { return this.Columns["略称"]; } }
             public global::System.Data.DataColumn 課税Column { get { return this.Columns["課税"]; } }
             public global::System.Data.DataColumn 一括Column { get { return this.Columns["一括"]; } }
             public global::System.Data.DataColumn 個別Column { get { return this.Columns["個別"]; } }
@@ -100,6 +104,8 @@ namespace WELSAVO.KouekiZaimu6.Data {
             }
 
             public int ID { get { return this.Get<int>("ID"); } set { this["ID"] = value; } }
+            public string 名称 { get { return this.Get<string>("名称"); } set { this["名称"] = value; } }
+            public string 略称 { get { return this.Get<string>("略称"); } set { this["略称"] = value; } }
             public bool 課税 { get { return this.Get<bool>("課税"); } set { this["課税"] = value; } }
             public bool 一括 { get { return this.Get<bool>("一括"); } set { this["一括"] = value; } }
             public bool 個別 { get { return this.Get<bool>("個別"); } set { this["個別"] = value; } }

@@ -8,9 +8,9 @@ namespace WELSAVO.KouekiZaimu6.Data.DsZeiTableAdapters {
     public partial class M消費税TableAdapter : global::WELSAVO.KouekiZaimu6.Data.DsTableAdapterBase {
 
         public M消費税TableAdapter() : base("M消費税",
-                @"SELECT * FROM M消費税 WHERE 一括 = 1 ORDER BY ID",
-                @"SELECT * FROM M消費税 WHERE 個別 = 1 ORDER BY ID",
-                @"SELECT * FROM M消費税 WHERE 簡易 = 1 ORDER BY ID") {
+                @"SELECT *, 一括名称 AS 名称, 一括略称 AS 略称 FROM M消費税 WHERE 一括 = 1 ORDER BY ID",
+                @"SELECT *, 個別名称 AS 名称, 個別略称 AS 略称 FROM M消費税 WHERE 個別 = 1 ORDER BY ID",
+                @"SELECT *, 簡易名称 AS 名称, 簡易略称 AS 略称 FROM M消費税 WHERE 簡易 = 1 ORDER BY ID") {
         }
 
         public virtual int FillByLump(DsZei.M消費税DataTable dataTable) {

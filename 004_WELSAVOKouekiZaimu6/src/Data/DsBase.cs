@@ -38,7 +38,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
             column.AutoIncrement = true;
             column.AutoIncrementSeed = -1;
             column.AutoIncrementStep = -1;
-            column.ReadOnly = true;
             return column;
         }
         

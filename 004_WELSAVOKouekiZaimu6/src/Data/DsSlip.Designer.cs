@@ -29,6 +29,7 @@ namespace WELSAVO.KouekiZaimu6.Data {
             this.Relations.Add(new global::System.Data.DataRelation("usp_SlipHeadSelect_usp_SlipBodyKSelect", new global::System.Data.DataColumn[] { this.usp_SlipHeadSelect.idColumn }, new global::System.Data.DataColumn[] { this.usp_SlipBodyKSelect.idColumn }, false));
             this.Relations.Add(new global::System.Data.DataRelation("usp_SlipHeadSelect_usp_SlipBodySSelect", new global::System.Data.DataColumn[] { this.usp_SlipHeadSelect.idColumn }, new global::System.Data.DataColumn[] { this.usp_SlipBodySSelect.idColumn }, false));
             this.Relations.Add(new global::System.Data.DataRelation("usp_SlipHeadSelect_JournalFileDetail", new global::System.Data.DataColumn[] { this.usp_SlipHeadSelect.idColumn }, new global::System.Data.DataColumn[] { this.JournalFileDetail.idColumn }, false));
+            this.J仕訳Head.ColumnChanging += new global::System.Data.DataColumnChangeEventHandler(this.J仕訳Head_ColumnChanging);
         }
 
         protected DsSlip(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) {
@@ -88,6 +89,20 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
         public usp_SlipSearchDataTable usp_SlipSearch {
             get { return ((usp_SlipSearchDataTable)(this.Tables["usp_SlipSearch"])); }
+        }
+
+        /// <summary>
+        /// 仕訳ヘッダーの id が登録で確定したとき、明細の id を合わせる
+        /// </summary>
+        private void J仕訳Head_ColumnChanging(object sender, global::System.Data.DataColumnChangeEventArgs e) {
+            if (((e.Column.ColumnName != "id") || (e.Row.RowState == global::System.Data.DataRowState.Detached) || object.Equals(e.Row[e.Column], e.ProposedValue))) {
+                return;
+            }
+            foreach (string relation in new string[] { "FK_J仕訳Head_J仕訳BodyK", "FK_J仕訳Head_J仕訳BodyS" }) {
+                foreach (global::System.Data.DataRow child in e.Row.GetChildRows(this.Relations[relation])) {
+                    child["id"] = e.ProposedValue;
+                }
+            }
         }
 
         /// <summary>

@@ -14,6 +14,8 @@ namespace WELSAVO.KouekiZaimu6.Data {
             this.Tables.Add(new Q定型HeadDataTable());
             this.Tables.Add(new M定型BodyKDataTable());
             this.Tables.Add(new Q定型BodyKDataTable());
+            this.Relations.Add(new global::System.Data.DataRelation("Q定型Head_Q定型BodyK", new global::System.Data.DataColumn[] { this.Q定型Head.IDColumn }, new global::System.Data.DataColumn[] { this.Q定型BodyK.IDColumn }, false));
+            this.Q定型Head.ColumnChanging += new global::System.Data.DataColumnChangeEventHandler(this.Q定型Head_ColumnChanging);
         }
 
         protected DsTeikeiSlipZ(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) {
@@ -33,6 +35,18 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
         public Q定型BodyKDataTable Q定型BodyK {
             get { return ((Q定型BodyKDataTable)(this.Tables["Q定型BodyK"])); }
+        }
+
+        /// <summary>
+        /// 定型ヘッダーの ID が登録で確定したとき、明細の ID を合わせる
+        /// </summary>
+        private void Q定型Head_ColumnChanging(object sender, global::System.Data.DataColumnChangeEventArgs e) {
+            if (((e.Column.ColumnName != "ID") || (e.Row.RowState == global::System.Data.DataRowState.Detached) || object.Equals(e.Row[e.Column], e.ProposedValue))) {
+                return;
+            }
+            foreach (global::System.Data.DataRow child in e.Row.GetChildRows(this.Relations["Q定型Head_Q定型BodyK"])) {
+                child["ID"] = e.ProposedValue;
+            }
         }
 
         /// <summary>
@@ -238,6 +252,10 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public void Setupd_UserIDNull() { this.SetNull("upd_UserID"); }
             public bool Is事業区分CDNull() { return this.IsNull("事業区分CD"); }
             public void Set事業区分CDNull() { this.SetNull("事業区分CD"); }
+
+            public Q定型BodyKRow[] GetQ定型BodyKRows() {
+                return this.Children<Q定型BodyKRow>("Q定型Head_Q定型BodyK");
+            }
         }
 
         /// <summary>
@@ -534,6 +552,11 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public void SetDrToriCDNull() { this.SetNull("DrToriCD"); }
             public bool IsCrToriCDNull() { return this.IsNull("CrToriCD"); }
             public void SetCrToriCDNull() { this.SetNull("CrToriCD"); }
+
+            public Q定型HeadRow Q定型HeadRow {
+                get { return ((Q定型HeadRow)(this.GetParentRow(this.Table.ParentRelations["Q定型Head_Q定型BodyK"]))); }
+                set { this.SetParentRow(value, this.Table.ParentRelations["Q定型Head_Q定型BodyK"]); }
+            }
         }
     }
 }

@@ -113,9 +113,10 @@ namespace FarPoint.Win.Spread
     {
         private readonly SheetView sheet;
         private int height = 20;
-        internal Row(SheetView sheet) { this.sheet = sheet; }
+        internal int Index;
+        internal Row(SheetView sheet, int index) { this.sheet = sheet; Index = index; }
         /// <summary>高さ（0 で非表示）</summary>
-        public int Height { get { return height; } set { height = value; sheet.Changed(); } }
+        public int Height { get { return height; } set { height = value; sheet.RowChanged(Index); } }
         public bool Resizable { get; set; } = true;
     }
 
@@ -124,14 +125,14 @@ namespace FarPoint.Win.Spread
         private readonly SheetView sheet;
         private readonly Dictionary<int, Row> rows = new Dictionary<int, Row>();
 
-        internal Rows(SheetView sheet) { this.sheet = sheet; Default = new Row(sheet); }
+        internal Rows(SheetView sheet) { this.sheet = sheet; Default = new Row(sheet, -1); }
 
         public Row this[int index]
         {
             get
             {
                 Row r;
-                if (!rows.TryGetValue(index, out r)) rows.Add(index, r = new Row(sheet));
+                if (!rows.TryGetValue(index, out r)) rows.Add(index, r = new Row(sheet, index));
                 return r;
             }
             set { }
@@ -161,7 +162,7 @@ namespace FarPoint.Win.Spread
             var all = Enumerable.Range(0, sheet.RowCount).Select(i => rows.ContainsKey(i) ? rows[i] : null).ToList();
             var r = all[from]; all.RemoveAt(from); all.Insert(to, r);
             rows.Clear();
-            for (int i = 0; i < all.Count; i++) if (all[i] != null) rows.Add(i, all[i]);
+            for (int i = 0; i < all.Count; i++) if (all[i] != null) { all[i].Index = i; rows.Add(i, all[i]); }
         }
     }
 
@@ -386,6 +387,11 @@ namespace FarPoint.Win.Spread
         internal void Changed()
         {
             Owner?.SheetChanged(this);
+        }
+
+        internal void RowChanged(int row)
+        {
+            if (row >= 0) Owner?.RowChanged(this, row);
         }
     }
 
@@ -619,17 +625,26 @@ namespace FarPoint.Win.Spread
                     }
                 }
                 if (grid.RowCount != sheet.RowCount) grid.RowCount = sheet.RowCount;
-                for (int r = 0; r < sheet.RowCount; r++)
-                {
-                    bool hidden = sheet.Rows.IsHidden(r);
-                    var row = grid.Rows[r];
-                    if (!hidden) row.Height = Math.Max(2, sheet.Rows[r].Height);
-                    if (row.Visible == hidden && !(hidden && grid.CurrentCell != null && grid.CurrentCell.RowIndex == r)) row.Visible = !hidden;
-                }
+                for (int r = 0; r < sheet.RowCount; r++) ShowRow(sheet, r);
                 grid.RowHeadersVisible = true;
                 grid.Invalidate();
             }
             finally { syncing = false; }
+        }
+
+        internal void RowChanged(SheetView sheet, int r)
+        {
+            if (sheet != shown || syncing || r >= grid.RowCount) return;
+            ShowRow(sheet, r);
+        }
+
+        /// <summary>行の高さと表示（高さ 0 は隠す。現在行は隠せないので残す）</summary>
+        private void ShowRow(SheetView sheet, int r)
+        {
+            bool hidden = sheet.Rows.IsHidden(r);
+            var row = grid.Rows[r];
+            if (!hidden) row.Height = Math.Max(2, sheet.Rows[r].Height);
+            if (row.Visible == hidden && !(hidden && grid.CurrentCell != null && grid.CurrentCell.RowIndex == r)) row.Visible = !hidden;
         }
 
         private bool ColumnKindsChanged(SheetView sheet)

@@ -202,6 +202,7 @@ namespace GrapeCity.ActiveReports.SectionReportModel
         internal override void Bind(SectionReport report)
         {
             currentReport = report;
+            grownHeight = Height;
             if (!string.IsNullOrEmpty(DataField) && SummaryType == SummaryType.None)
             {
                 // データにない項目名のときは空欄（設計時の文字は出さない）

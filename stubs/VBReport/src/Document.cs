@@ -466,8 +466,12 @@ namespace JalvoRia.VBReport
             using (SaveFileDialog dlg = new SaveFileDialog { Filter = "Excel ファイル (*.xlsx)|*.xlsx|PDF ファイル (*.pdf)|*.pdf", FileName = SaveFileName ?? "" })
             {
                 if (dlg.ShowDialog() != DialogResult.OK) return;
-                if (dlg.FilterIndex == 2) document.SavePdf(dlg.FileName);
-                else document.SaveAs(dlg.FileName);
+                try
+                {
+                    if (dlg.FilterIndex == 2) document.SavePdf(dlg.FileName);
+                    else document.SaveAs(dlg.FileName);
+                }
+                catch (Exception ex) { MessageBox.Show(this, ex.Message, "保存エラー", MessageBoxButtons.OK, MessageBoxIcon.Error); }
             }
         }
 

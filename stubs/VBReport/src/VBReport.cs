@@ -70,8 +70,10 @@ namespace JalvoRia.VBReport
             set
             {
                 if (range.Range == null) return;
+                // 重なる結合は先に解く
+                var ws = range.Range.Worksheet;
+                foreach (var m in ws.MergedRanges.Where(m => m.Intersects(range.Range)).ToList()) m.Unmerge();
                 if (value) range.Range.Merge(false);
-                else range.Range.Unmerge();
             }
         }
 

@@ -103,18 +103,57 @@ namespace GrapeCity.Win.Editors
         public bool HighlightText { get; set; }
         public EditMode EditMode { get; set; }
 
-        internal void LayoutSideButtons()
+        readonly List<Button> sideButtons = new List<Button>();
+
+        sealed class SideButtonControl : Button
         {
-            foreach (var old in Controls.OfType<Button>().ToList()) { Controls.Remove(old); old.Dispose(); }
-            foreach (var sb in SideButtons.Where(b => b.Visible && !(b is Spin)))
+            public bool Arrow;
+            protected override void OnPaint(PaintEventArgs e)
             {
-                var b = new Button { Text = sb.Caption, Dock = DockStyle.Right, Width = sb is SymbolButton s && s.ButtonWidth > 0 ? s.ButtonWidth : 18, TabStop = false, FlatStyle = FlatStyle.Flat, Font = new Font(FontFamily.GenericSansSerif, 7f), Cursor = Cursors.Default };
-                b.FlatAppearance.BorderSize = 0;
-                var side = sb;
-                b.Click += (o, e) => { if (!ReadOnly && Enabled) side.OnClick(this); };
-                Controls.Add(b);
+                base.OnPaint(e);
+                if (!Arrow) return;
+                int x = Width / 2 - 4, y = Height / 2 - 2;
+                e.Graphics.FillPolygon(Enabled ? Brushes.Black : Brushes.Gray, new[] { new Point(x, y), new Point(x + 8, y), new Point(x + 4, y + 4) });
             }
         }
+
+        /// <summary>サイドボタンは親の上に、エディタの右端に重ねて置く</summary>
+        internal void LayoutSideButtons()
+        {
+            foreach (var old in sideButtons) { old.Parent?.Controls.Remove(old); old.Dispose(); }
+            sideButtons.Clear();
+            foreach (var sb in SideButtons.Where(b => b.Visible && !(b is Spin)))
+            {
+                var b = new SideButtonControl { Arrow = sb is DropDownButton, Text = sb is DropDownButton ? "" : sb.Caption, Width = sb is SymbolButton s && s.ButtonWidth > 0 ? s.ButtonWidth : 18, TabStop = false, FlatStyle = FlatStyle.Flat, Cursor = Cursors.Default, BackColor = SystemColors.Control };
+                b.FlatAppearance.BorderSize = 0;
+                var side = sb;
+                b.Click += (o, e) => { if (!ReadOnly && Enabled) { Focus(); side.OnClick(this); } };
+                sideButtons.Add(b);
+            }
+            PlaceSideButtons();
+        }
+
+        void PlaceSideButtons()
+        {
+            int x = Right - 2;
+            foreach (var b in sideButtons)
+            {
+                if (b.Parent != Parent) { b.Parent?.Controls.Remove(b); Parent?.Controls.Add(b); }
+                x -= b.Width;
+                b.SetBounds(x, Top + 2, b.Width, Math.Max(1, Height - 4));
+                b.Visible = shown;
+                b.Enabled = Enabled && !ReadOnly;
+                b.BringToFront();
+            }
+        }
+
+        protected override void OnParentChanged(EventArgs e) { base.OnParentChanged(e); PlaceSideButtons(); }
+        protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); if (sideButtons.Count > 0) BeginInvoke((MethodInvoker)PlaceSideButtons); }
+        protected override void OnLocationChanged(EventArgs e) { base.OnLocationChanged(e); PlaceSideButtons(); }
+        protected override void OnSizeChanged(EventArgs e) { base.OnSizeChanged(e); PlaceSideButtons(); }
+        bool shown = true;
+        protected override void SetVisibleCore(bool value) { shown = value; base.SetVisibleCore(value); PlaceSideButtons(); }
+        protected override void OnReadOnlyChanged(EventArgs e) { base.OnReadOnlyChanged(e); PlaceSideButtons(); }
 
         internal virtual void ShowDropDown() { }
 
@@ -127,6 +166,7 @@ namespace GrapeCity.Win.Editors
         protected override void OnEnabledChanged(EventArgs e)
         {
             base.OnEnabledChanged(e);
+            PlaceSideButtons();
             if (!disabledBack.IsEmpty) Invalidate();
         }
 

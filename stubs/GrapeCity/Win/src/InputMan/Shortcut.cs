@@ -35,6 +35,18 @@ namespace GrapeCity.Win.Editors
         public void Add(Keys key, GcShortcut owner, string action) => Items.Add(new KeyValuePair<Keys, string>(key, action));
     }
 
+    /// <summary>コントロールが自分で処理するキー（ファンクションキーより優先する）</summary>
+    internal static class KeyClaims
+    {
+        static readonly System.Runtime.CompilerServices.ConditionalWeakTable<Control, Func<Keys, bool>> table = new System.Runtime.CompilerServices.ConditionalWeakTable<Control, Func<Keys, bool>>();
+        public static void Set(Control c, Func<Keys, bool> claims) { table.Remove(c); table.Add(c, claims); }
+        public static bool Claimed(Control c, Keys key)
+        {
+            for (; c != null; c = c.Parent) if (table.TryGetValue(c, out var f) && f(key)) return true;
+            return false;
+        }
+    }
+
     /// <summary>キー操作で次/前のコントロールへ移る、値を消す</summary>
     public class GcShortcut : Component, IExtenderProvider
     {
@@ -48,6 +60,7 @@ namespace GrapeCity.Win.Editors
         {
             if (control == null) return;
             map[control] = shortcuts ?? new ShortcutCollection();
+            KeyClaims.Set(control, k => Find(control, k) != null);
             Hook(control, control);
         }
         public void SetShortcuts(object control, ShortcutCollection shortcuts) { if (control is Control c) SetShortcuts(c, shortcuts); }

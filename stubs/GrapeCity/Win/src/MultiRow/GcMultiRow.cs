@@ -68,7 +68,7 @@ namespace GrapeCity.Win.MultiRow
         internal readonly Dictionary<Keys, SelectionActions> map = new Dictionary<Keys, SelectionActions>
         {
             { Keys.Tab, SelectionActions.MoveToNextCellThenControl }, { Keys.Shift | Keys.Tab, SelectionActions.MoveToPreviousCellThenControl },
-            { Keys.Enter, SelectionActions.MoveDown }, { Keys.Down, SelectionActions.MoveDown }, { Keys.Up, SelectionActions.MoveUp },
+            { Keys.Enter, SelectionActions.MoveToNextCell }, { Keys.Down, SelectionActions.MoveDown }, { Keys.Up, SelectionActions.MoveUp },
             { Keys.Left, SelectionActions.MoveLeft }, { Keys.Right, SelectionActions.MoveRight }, { Keys.Escape, SelectionActions.CancelEdit },
         };
         internal readonly HashSet<Keys> registered = new HashSet<Keys>();

@@ -78,6 +78,7 @@ namespace GrapeCity.Win.MultiRow.InputMan
         {
             ed.KeyDown -= ShortcutKeyDown;
             ed.KeyDown += ShortcutKeyDown;
+            KeyClaims.Set(ed, k => (ed.Tag as InputManCellBase)?.ShortcutKeys.Any(x => x.Key == k) == true);
         }
 
         static void ShortcutKeyDown(object sender, KeyEventArgs e)

@@ -112,6 +112,10 @@ namespace GrapeCity.Win.Bars
         {
             if (e.Handled || e.Modifiers != Keys.None || e.KeyCode < Keys.F1 || e.KeyCode > Keys.F12) return;
             if (!Enabled || !Visible) return;
+            // 入力中のコントロールが同じキーをショートカットに持つときはそちらに任せる
+            Control focused = hooked;
+            while (focused is ContainerControl cc && cc.ActiveControl != null) focused = cc.ActiveControl;
+            if (focused != hooked && GrapeCity.Win.Editors.KeyClaims.Claimed(focused, e.KeyData)) return;
             foreach (var b in FunctionKeyButtons)
             {
                 if (b.FunctionKey != e.KeyCode) continue;

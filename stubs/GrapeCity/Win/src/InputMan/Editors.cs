@@ -556,7 +556,6 @@ namespace GrapeCity.Win.Editors
         public bool AutoSelect { get; set; }
         public string Format { get; set; }
         public event EventHandler SelectedValueChanged;
-        public event EventHandler SelectedIndexChanged;
 
         public object DataSource
         {
@@ -602,7 +601,6 @@ namespace GrapeCity.Win.Editors
                 if (value == selectedIndex) { ShowSelection(); return; }
                 selectedIndex = value;
                 ShowSelection();
-                SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
                 SelectedValueChanged?.Invoke(this, EventArgs.Empty);
             }
         }
@@ -657,7 +655,7 @@ namespace GrapeCity.Win.Editors
             base.OnTextChanged(e);
             if (setting || !AutoSelect) return;
             int i = Items.FindStringExact(Text, -1, 0);
-            if (i >= 0 && i != selectedIndex) { selectedIndex = i; SelectedIndexChanged?.Invoke(this, EventArgs.Empty); SelectedValueChanged?.Invoke(this, EventArgs.Empty); }
+            if (i >= 0 && i != selectedIndex) { selectedIndex = i; SelectedValueChanged?.Invoke(this, EventArgs.Empty); }
         }
 
         protected override void OnMouseDown(MouseEventArgs e)

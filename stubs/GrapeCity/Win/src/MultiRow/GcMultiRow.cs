@@ -11,7 +11,6 @@ namespace GrapeCity.Win.MultiRow
 {
     public class CellEventArgs : EventArgs
     {
-        public CellEventArgs(int sectionIndex, int cellIndex) : this(sectionIndex, cellIndex, null, CellScope.Row) { }
         internal CellEventArgs(int sectionIndex, int cellIndex, string cellName, CellScope scope) { SectionIndex = sectionIndex; RowIndex = scope == CellScope.Row ? sectionIndex : -1; CellIndex = cellIndex; CellName = cellName; Scope = scope; }
         public int RowIndex { get; }
         public int SectionIndex { get; }
@@ -21,13 +20,11 @@ namespace GrapeCity.Win.MultiRow
     }
     public class CellEndEditEventArgs : CellEventArgs
     {
-        public CellEndEditEventArgs() : base(0, 0) { }
         internal CellEndEditEventArgs(int row, int cell, string name, bool canceled) : base(row, cell, name, CellScope.Row) { EditCanceled = canceled; }
         public bool EditCanceled { get; }
     }
     public class CellEditedFormattedValueChangedEventArgs : CellEventArgs
     {
-        public CellEditedFormattedValueChangedEventArgs() : base(0, 0) { }
         internal CellEditedFormattedValueChangedEventArgs(int row, int cell, string name) : base(row, cell, name, CellScope.Row) { }
     }
     public class CellValidatingEventArgs : CancelEventArgs
@@ -74,7 +71,6 @@ namespace GrapeCity.Win.MultiRow
         internal readonly HashSet<Keys> registered = new HashSet<Keys>();
         public void Register(object action, Keys keys) { if (action is SelectionActions a) { map[keys] = a; registered.Add(keys); } }
         public void Unregister(Keys keys) => map.Remove(keys);
-        public void Unregister(object action) { foreach (var k in map.Where(kv => Equals(kv.Value, action)).Select(kv => kv.Key).ToList()) map.Remove(k); }
     }
 
     /// <summary>行の一覧（データに結び付いていればデータ側に追加・削除する）</summary>
@@ -88,7 +84,6 @@ namespace GrapeCity.Win.MultiRow
         public int Add() => Add(1);
         public int Add(int count) { for (int i = 0; i < count; i++) g.InsertRow(list.Count); return list.Count - 1; }
         public void Insert(int index) => g.InsertRow(index);
-        public void Insert(int index, int count) { for (int i = 0; i < count; i++) g.InsertRow(index); }
         public void RemoveAt(int index) => g.RemoveRow(index);
         public void Clear() { while (list.Count > 0) g.RemoveRow(list.Count - 1); }
         public IEnumerator<Row> GetEnumerator() => list.ToList().GetEnumerator();
@@ -119,7 +114,7 @@ namespace GrapeCity.Win.MultiRow
             ColumnFooters = new ColumnFooterSectionCollection();
             Controls.Add(vbar);
             Controls.Add(hbar);
-            vbar.ValueChanged += (o, e) => { PlaceEditor(); Invalidate(); Scroll?.Invoke(this, new ScrollEventArgs(ScrollEventType.ThumbPosition, vbar.Value)); };
+            vbar.ValueChanged += (o, e) => { PlaceEditor(); Invalidate(); };
             hbar.ValueChanged += (o, e) => { PlaceEditor(); Invalidate(); };
             TabStop = true;
         }
@@ -146,9 +141,7 @@ namespace GrapeCity.Win.MultiRow
         public ScrollBarMode ScrollBarMode { get; set; }
         public float ZoomFactor { get; set; } = 1f;
         public ScrollMode VerticalScrollMode { get; set; }
-        public ScrollMode HorizontalScrollMode { get; set; }
         public CellStyle AlternatingRowsDefaultCellStyle { get; set; }
-        public CellStyle DefaultCellStyle { get; set; }
         public CellStyle ColumnHeadersDefaultCellStyle { get; set; }
         public PrintSettings PrintSettings { get; } = new PrintSettings();
         System.Drawing.Printing.PrintDocument document;
@@ -210,7 +203,7 @@ namespace GrapeCity.Win.MultiRow
             finally { printing = false; g.Restore(state); }
             if (!e.HasMorePages) printRow = 0;
         }
-        public Control EditingControl => editor != null && editor.Visible ? editor : null;
+        internal Control EditingControl => editor != null && editor.Visible ? editor : null;
         public bool IsCurrentCellInEditMode => EditingControl != null || checkEditing;
         bool checkEditing, checkPending;
 
@@ -234,18 +227,15 @@ namespace GrapeCity.Win.MultiRow
 
         public event EventHandler<CellEventArgs> CellValueChanged;
         public event EventHandler<CellEventArgs> CellEnter;
-        public event EventHandler<CellEventArgs> CellLeave;
         public event EventHandler<CellEventArgs> CellDoubleClick;
         public event EventHandler<CellEventArgs> CellClick;
         public event EventHandler<CellEventArgs> CellContentClick;
-        public event EventHandler<CellEventArgs> CellBeginEdit;
         public event EventHandler<CellEndEditEventArgs> CellEndEdit;
         public event EventHandler<CellValidatingEventArgs> CellValidating;
         public event EventHandler<EditingControlShowingEventArgs> EditingControlShowing;
         public event EventHandler<NewCellPositionNeededEventArgs> NewCellPositionNeeded;
         public event EventHandler<CellEditedFormattedValueChangedEventArgs> CellEditedFormattedValueChanged;
         public event EventHandler CurrentCellChanged;
-        public event ScrollEventHandler Scroll;
 
         #region テンプレートとデータ
         public Template Template
@@ -367,9 +357,7 @@ namespace GrapeCity.Win.MultiRow
         public Cell this[int rowIndex, int cellIndex] => Rows[rowIndex].Cells[cellIndex];
         public Cell this[int rowIndex, string cellName] => Rows[rowIndex].Cells[cellName];
         public void SetValue(int rowIndex, string cellName, object value) => this[rowIndex, cellName].Value = value;
-        public void SetValue(int rowIndex, int cellIndex, object value) => this[rowIndex, cellIndex].Value = value;
         public object GetValue(int rowIndex, string cellName) => this[rowIndex, cellName].Value;
-        public object GetValue(int rowIndex, int cellIndex) => this[rowIndex, cellIndex].Value;
 
         internal void OnCellValueChangedInternal(Cell c)
         {
@@ -536,7 +524,7 @@ namespace GrapeCity.Win.MultiRow
             bool header = !(sec is Row) || c is HeaderCell;
             var t = template;
             var chain = sec is Row
-                ? new[] { c.Style, alternate ? AlternatingRowsDefaultCellStyle : null, sec.DefaultCellStyle, c is HeaderCell ? t?.RowsDefaultHeaderCellStyle : t?.RowsDefaultCellStyle, DefaultCellStyle, t?.DefaultCellStyle }
+                ? new[] { c.Style, alternate ? AlternatingRowsDefaultCellStyle : null, sec.DefaultCellStyle, c is HeaderCell ? t?.RowsDefaultHeaderCellStyle : t?.RowsDefaultCellStyle, t?.DefaultCellStyle }
                 : sec is ColumnHeaderSection
                     ? new[] { c.Style, sec.DefaultCellStyle, c is HeaderCell ? t?.ColumnHeadersDefaultHeaderCellStyle : t?.ColumnHeadersDefaultCellStyle, ColumnHeadersDefaultCellStyle, t?.DefaultCellStyle }
                     : new[] { c.Style, sec.DefaultCellStyle, c is HeaderCell ? t?.ColumnFootersDefaultHeaderCellStyle : t?.ColumnFootersDefaultCellStyle, t?.DefaultCellStyle };
@@ -549,7 +537,7 @@ namespace GrapeCity.Win.MultiRow
                 back = Pick(s => s.SelectionBackColor, v => !v.IsEmpty, rowSelected ? SystemColors.Highlight : back, chain);
                 fore = Pick(s => s.SelectionForeColor, v => !v.IsEmpty, rowSelected ? SystemColors.HighlightText : fore, chain);
             }
-            var font = Pick(s => s.Font, v => v != null, t?.Font ?? Font, chain);
+            var font = Pick(s => s.Font, v => v != null, Font, chain);
             var st = new CellStyle
             {
                 TextAlign = Pick(s => s.TextAlign, v => v != MultiRowContentAlignment.NotSet, header ? MultiRowContentAlignment.MiddleCenter : MultiRowContentAlignment.MiddleLeft, chain),
@@ -637,7 +625,6 @@ namespace GrapeCity.Win.MultiRow
             if (row < 0 || row >= Rows.Count || cell < 0 || cell >= Rows[row].Cells.Count) return false;
             if (row == curRow && cell == curCell) { if (user && !IsCurrentCellInEditMode && EditMode == EditMode.EditOnEnter) BeginEdit(true); return true; }
             if (!EndEdit()) return false;
-            if (CurrentCell != null) CellLeave?.Invoke(this, Args(CurrentCell));
             if (!MultiSelect || !user) foreach (var r in Rows.list) if (r.Selected) r.Selected = false;
             curRow = row; curCell = cell;
             ScrollTo(row, false);
@@ -723,7 +710,7 @@ namespace GrapeCity.Win.MultiRow
         CellStyle EffectiveStyle(Cell c)
         {
             var s = (CellStyle)(c.Style?.Clone() ?? new CellStyle());
-            foreach (var d in new[] { c.owner.DefaultCellStyle, template?.RowsDefaultCellStyle, DefaultCellStyle, template?.DefaultCellStyle })
+            foreach (var d in new[] { c.owner.DefaultCellStyle, template?.RowsDefaultCellStyle, template?.DefaultCellStyle })
             {
                 if (d == null) continue;
                 if (s.Font == null) s.Font = d.Font;
@@ -735,11 +722,10 @@ namespace GrapeCity.Win.MultiRow
             return s;
         }
 
-        public bool BeginEdit(bool selectAll)
+        internal bool BeginEdit(bool selectAll)
         {
             var c = CurrentCell;
             if (c == null || IsCurrentCellInEditMode || ReadOnly || ViewMode == ViewMode.ListBox || ViewMode == ViewMode.Display || c.ReadOnly || c.owner.ReadOnly || !c.CanEdit || !CanSelect(c)) return false;
-            CellBeginEdit?.Invoke(this, Args(c));
             var type = c.GetType();
             if (!editors.TryGetValue(type, out var ed) || ed.IsDisposed)
             {
@@ -753,8 +739,8 @@ namespace GrapeCity.Win.MultiRow
             var st = EffectiveStyle(c);
             editCell = c;
             editor = ed;
-            ed.Font = st.Font ?? template?.Font ?? Font;
-            ed.BackColor = !st.EditingBackColor.IsEmpty ? st.EditingBackColor : !st.BackColor.IsEmpty ? st.BackColor : SystemColors.Window;
+            ed.Font = st.Font ?? Font;
+            ed.BackColor = !st.BackColor.IsEmpty && st.BackColor.A == 255 ? st.BackColor : SystemColors.Window;
             ed.ForeColor = !st.ForeColor.IsEmpty ? st.ForeColor : SystemColors.WindowText;
             c.InitEditingControl(ed, st);
             PlaceEditor();
@@ -777,7 +763,7 @@ namespace GrapeCity.Win.MultiRow
         internal object EditorValue() => checkEditing ? checkPending : editCell != null && editor != null ? editCell.ReadEditingControl(editor) : null;
 
         /// <summary>編集の確定：CellValidating（取り消し可）→ 値の書き込み（CellValueChanged）→ CellEndEdit</summary>
-        public bool EndEdit()
+        internal bool EndEdit()
         {
             if (checkEditing && !committing)
             {
@@ -815,7 +801,7 @@ namespace GrapeCity.Win.MultiRow
 
         static object NormalizeEmpty(object v) => v == null || v is DBNull || "".Equals(v) ? null : v is decimal m ? (object)m : v is int i ? (decimal)i : v is long l ? (decimal)l : v is double db ? (decimal)db : v;
 
-        public bool CancelEdit()
+        internal bool CancelEdit()
         {
             if (checkEditing) { var cc = editCell; checkEditing = false; editCell = null; Invalidate(); CellEndEdit?.Invoke(this, new CellEndEditEventArgs(cc.RowIndex, cc.CellIndex, cc.Name, true)); return true; }
             if (editor == null || editCell == null) return true;

@@ -61,7 +61,6 @@ namespace GrapeCity.Win.MultiRow.InputMan
     public class ShortcutDictionaryEntry
     {
         public ShortcutDictionaryEntry(Keys key, string action) { Key = key; Action = action; }
-        public ShortcutDictionaryEntry(Keys key, object action, object arg) { Key = key; Action = Convert.ToString(action); }
         public Keys Key { get; }
         public string Action { get; }
     }
@@ -292,8 +291,7 @@ namespace GrapeCity.Win.MultiRow.InputMan
         public int MaxLength { get; set; }
         public string Format { get; set; }
         public int MaxDropDownItems { get; set; } = 8;
-        public object DataSource { get; set; }
-        public string TextFormat { get; set; }
+        internal object DataSource { get; set; }
 
         internal override Control CreateEditingControl() => new GcComboBoxEditingControl();
         internal override void InitEditingControl(Control c, CellStyle st)

@@ -82,13 +82,9 @@ namespace GrapeCity.Win.MultiRow
         public Border() { }
         public Border(LineStyle style, Color color) { Outline = new Line(style, color); }
         public Border(Line left, Line top, Line right, Line bottom) { Left = left; Top = top; Right = right; Bottom = bottom; }
-        public Line All { set { Outline = value; } }
-        public Line DiagonalUp { get; set; }
-        public Line DiagonalDown { get; set; }
     }
     public class RoundedBorder : BorderBase
     {
-        public float AllCornerRadius { get; set; }
         public Line TopLeftCornerLine { get; set; }
         public float TopLeftCornerRadius { get; set; }
         public Line TopRightCornerLine { get; set; }
@@ -96,11 +92,9 @@ namespace GrapeCity.Win.MultiRow
     }
     public class GradientEffect
     {
-        public GradientEffect() { }
         public GradientEffect(Color[] colors, GradientStyle style, GradientDirection direction) { Colors = colors; Style = style; Direction = direction; }
         public GradientEffect(object colors, GradientStyle style, GradientDirection direction) : this(colors as Color[], style, direction) { }
         public GradientEffect(object colors, GradientStyle style, object direction) : this(colors as Color[], style, direction is GradientDirection d ? d : GradientDirection.None) { }
-        public GradientEffect(GradientStyle style, GradientDirection direction, Color[] colors, float[] positions) : this(colors, style, direction) { }
         public GradientStyle Style { get; set; }
         public GradientDirection Direction { get; set; }
         public Color[] Colors { get; set; }
@@ -118,7 +112,6 @@ namespace GrapeCity.Win.MultiRow
         public Padding Padding { get; set; }
         public Padding Margin { get; set; }
         public string Format { get; set; }
-        public object NullValue { get; set; }
         public MultiRowTriState WordWrap { get; set; }
         public MultiRowTriState Multiline { get; set; }
         public ImeMode ImeMode { get; set; } = ImeMode.NoControl;
@@ -127,9 +120,6 @@ namespace GrapeCity.Win.MultiRow
         public Color SelectionForeColor { get; set; }
         public Color DisabledBackColor { get; set; }
         public Color DisabledForeColor { get; set; }
-        public Color EditingBackColor { get; set; }
-        public Color EditingForeColor { get; set; }
-        public GradientEffect GradientEffect { get; set; }
         public GradientEffect BackgroundGradientEffect { get; set; }
         public GradientEffect DisabledGradientEffect { get; set; }
         public GradientEffect MouseOverGradientEffect { get; set; }
@@ -148,7 +138,6 @@ namespace GrapeCity.Win.MultiRow
         public MultiRowTriState TextVertical { get; set; }
         public MultiRowTriState UseCompatibleTextRendering { get; set; }
         public InputScopeNameValue InputScope { get; set; }
-        public object Tag { get; set; }
     }
 
     /// <summary>セルの位置（行番号とセル番号/セル名）</summary>
@@ -156,14 +145,11 @@ namespace GrapeCity.Win.MultiRow
     {
         public CellPosition(int rowIndex, int cellIndex) { RowIndex = rowIndex; CellIndex = cellIndex; }
         public CellPosition(int rowIndex, string cellName) { RowIndex = rowIndex; CellName = cellName; CellIndex = -1; }
-        public CellPosition(CellScope scope, int sectionIndex, int cellIndex) { Scope = scope; SectionIndex = sectionIndex; RowIndex = scope == CellScope.Row ? sectionIndex : -1; CellIndex = cellIndex; }
         public int RowIndex { get; }
         public int CellIndex { get; internal set; }
         public string CellName { get; internal set; }
-        public CellScope Scope { get; }
-        public int SectionIndex { get; }
         public static readonly CellPosition Empty = new CellPosition(-1, -1);
-        public override bool Equals(object o) => o is CellPosition p && p.RowIndex == RowIndex && p.Scope == Scope && (p.CellIndex >= 0 && CellIndex >= 0 ? p.CellIndex == CellIndex : p.CellName == CellName);
+        public override bool Equals(object o) => o is CellPosition p && p.RowIndex == RowIndex && (p.CellIndex >= 0 && CellIndex >= 0 ? p.CellIndex == CellIndex : p.CellName == CellName);
         public override int GetHashCode() => RowIndex * 397 ^ (CellName?.GetHashCode() ?? 0);
         public static bool operator ==(CellPosition a, CellPosition b) => ReferenceEquals(a, b) || (!ReferenceEquals(a, null) && a.Equals(b));
         public static bool operator !=(CellPosition a, CellPosition b) => !(a == b);
@@ -179,8 +165,6 @@ namespace GrapeCity.Win.MultiRow
     {
         public object MinValue { get; set; }
         public object MaxValue { get; set; }
-        public bool IncludeMinValue { get; set; } = true;
-        public bool IncludeMaxValue { get; set; } = true;
         public bool NullIsValid { get; set; } = true;
         internal override bool IsValid(object value)
         {
@@ -188,8 +172,8 @@ namespace GrapeCity.Win.MultiRow
             if (!(value is IComparable c)) return true;
             try
             {
-                if (MinValue != null) { int r = c.CompareTo(Convert.ChangeType(MinValue, value.GetType())); if (r < 0 || (r == 0 && !IncludeMinValue)) return false; }
-                if (MaxValue != null) { int r = c.CompareTo(Convert.ChangeType(MaxValue, value.GetType())); if (r > 0 || (r == 0 && !IncludeMaxValue)) return false; }
+                if (MinValue != null) { int r = c.CompareTo(Convert.ChangeType(MinValue, value.GetType())); if (r < 0) return false; }
+                if (MaxValue != null) { int r = c.CompareTo(Convert.ChangeType(MaxValue, value.GetType())); if (r > 0) return false; }
             }
             catch (InvalidCastException) { }
             return true;
@@ -217,12 +201,12 @@ namespace GrapeCity.Win.MultiRow
         public string Name { get; set; }
         public Point Location { get; set; }
         public Size Size { get; set; }
-        public int Width { get => Size.Width; set => Size = new Size(value, Size.Height); }
-        public int Height { get => Size.Height; set => Size = new Size(Size.Width, value); }
-        public int Top => Location.Y;
-        public int Left => Location.X;
-        public int Right => Location.X + Size.Width;
-        public int Bottom => Location.Y + Size.Height;
+        internal int Width => Size.Width;
+        internal int Height => Size.Height;
+        internal int Top => Location.Y;
+        internal int Left => Location.X;
+        internal int Right => Location.X + Size.Width;
+        internal int Bottom => Location.Y + Size.Height;
         public CellStyle Style { get => style; set { style = value ?? new CellStyle(); Grid?.Invalidate(); } }
         public int TabIndex { get; set; }
         public bool TabStop { get; set; } = true;
@@ -232,16 +216,12 @@ namespace GrapeCity.Win.MultiRow
         public bool Enabled { get; set; } = true;
         public object Tag { get; set; }
         public string DataField { get; set; }
-        public Type ValueType { get; set; }
         public string ErrorText { get; set; }
         public FlatStyle FlatStyle { get; set; }
         public CellValidatorCollection Validators { get; private set; } = new CellValidatorCollection();
-        public GcMultiRow GcMultiRow => Grid;
         internal GcMultiRow Grid => owner?.grid;
         public int RowIndex => owner is Row r ? r.Index : owner?.Index ?? -1;
         public int CellIndex => owner?.Cells.IndexOf(this) ?? -1;
-        public bool Selected { get => Grid != null && Grid.CurrentCell == this; set { if (value && Grid != null && owner is Row r) Grid.CurrentCellPosition = new CellPosition(r.Index, CellIndex); } }
-        public Rectangle Bounds => new Rectangle(Location, Size);
 
         /// <summary>値：行がデータに結び付いていれば DataField の列を読み書きする</summary>
         public object Value
@@ -273,8 +253,7 @@ namespace GrapeCity.Win.MultiRow
         internal bool IsHeader => this is HeaderCell || this is LabelCell || this is SummaryCell || this is ImageCell;
         internal virtual bool CanEdit => !IsHeader && !(this is ButtonCell) && !(this is CheckBoxCell) && !(this is LinkLabelCell);
 
-        public object FormattedValue => GetFormattedText(Value);
-        public object EditedFormattedValue => Grid != null && Grid.CurrentCell == this && Grid.IsCurrentCellInEditMode ? Grid.EditorValue() : this is CheckBoxCell ? (object)(Value is bool b && b) : FormattedValue;
+        public object EditedFormattedValue => Grid != null && Grid.CurrentCell == this && Grid.IsCurrentCellInEditMode ? Grid.EditorValue() : this is CheckBoxCell ? (object)(Value is bool b && b) : GetFormattedText(Value);
 
         internal virtual string GetFormattedText(object v)
         {
@@ -293,7 +272,7 @@ namespace GrapeCity.Win.MultiRow
         internal virtual void InitEditingControl(Control c, CellStyle st)
         {
             var t = (TextBox)c;
-            t.MaxLength = this is TextBoxCell tb && tb.MaxLength > 0 ? tb.MaxLength : 32767;
+            t.MaxLength = 32767;
             t.Text = Convert.ToString(Value);
             t.TextAlign = GcMultiRow.Horizontal(st.TextAlign);
             t.Multiline = st.Multiline == MultiRowTriState.True;
@@ -310,7 +289,7 @@ namespace GrapeCity.Win.MultiRow
         public override string ToString() => GetType().Name + ": " + Name;
     }
 
-    public class TextBoxCell : Cell { public int MaxLength { get; set; } }
+    public class TextBoxCell : Cell { }
     public class HeaderCell : Cell { }
     public class ColumnHeaderCell : HeaderCell
     {
@@ -378,7 +357,6 @@ namespace GrapeCity.Win.MultiRow
     /// <summary>一覧から選ぶセル（DataSource / DisplayMember / ValueMember または Items）</summary>
     public class ListCell : Cell
     {
-        public List<object> Items { get; } = new List<object>();
         public object DataSource { get; set; }
         public string DisplayMember { get; set; }
         public string ValueMember { get; set; }
@@ -413,12 +391,7 @@ namespace GrapeCity.Win.MultiRow
                 if (!string.IsNullOrEmpty(ValueMember)) { if (Value == null) cb.SelectedIndex = -1; else cb.SelectedValue = Value; }
                 else cb.Text = Convert.ToString(Value);
             }
-            else
-            {
-                cb.Items.AddRange(Items.ToArray());
-                cb.SelectedItem = Value;
-                if (cb.DropDownStyle == ComboBoxStyle.DropDown) cb.Text = Convert.ToString(Value);
-            }
+            else cb.Text = Convert.ToString(Value);
         }
         internal override object ReadEditingControl(Control c)
         {
@@ -474,11 +447,11 @@ namespace GrapeCity.Win.MultiRow
                 throw new ArgumentException("Cell not found: " + name, nameof(name));
             }
         }
-        public int Count => list.Count;
+        internal int Count => list.Count;
         public void Add(Cell cell) { cell.owner = owner; list.Add(cell); }
         public void AddRange(params Cell[] cells) { foreach (var c in cells) Add(c); }
-        public bool Contains(string name) => list.Exists(c => c.Name == name);
-        public int IndexOf(Cell c) => list.IndexOf(c);
+        internal bool Contains(string name) => list.Exists(c => c.Name == name);
+        internal int IndexOf(Cell c) => list.IndexOf(c);
         public IEnumerator<Cell> GetEnumerator() => list.GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => list.GetEnumerator();
     }
@@ -498,7 +471,6 @@ namespace GrapeCity.Win.MultiRow
         public bool Visible { get => visible; set { visible = value; grid?.RowVisibilityChanged(); } }
         public bool ReadOnly { get; set; }
         public bool Selectable { get; set; } = true;
-        public object Tag { get; set; }
         public int Index => index;
         public Color BackColor { get; set; }
         public CellStyle DefaultCellStyle { get; set; }
@@ -507,7 +479,7 @@ namespace GrapeCity.Win.MultiRow
 
         internal T CloneAs<T>() where T : Section, new()
         {
-            var s = new T { height = height, Width = Width, Name = Name, Visible = Visible, ReadOnly = ReadOnly, Selectable = Selectable, BackColor = BackColor, DefaultCellStyle = DefaultCellStyle, Tag = Tag };
+            var s = new T { height = height, Width = Width, Name = Name, Visible = Visible, ReadOnly = ReadOnly, Selectable = Selectable, BackColor = BackColor, DefaultCellStyle = DefaultCellStyle };
             foreach (var c in Cells) s.Cells.Add((Cell)c.Clone());
             return s;
         }
@@ -516,10 +488,8 @@ namespace GrapeCity.Win.MultiRow
     public class Row : Section
     {
         bool selected;
-        public bool IsNewRow => false;
-        public object DataBoundItem { get; internal set; }
+        internal object DataBoundItem { get; set; }
         public bool Selected { get => selected; set { selected = value; grid?.Invalidate(); } }
-        public GcMultiRow GcMultiRow => grid;
     }
     public class ColumnHeaderSection : Section { public bool Printable { get; set; } = true; }
     public class ColumnFooterSection : Section { }
@@ -551,8 +521,6 @@ namespace GrapeCity.Win.MultiRow
             set => width = value;
         }
         public int Height { get; set; }
-        public Size Size { get => new Size(Width, Height); set { Width = value.Width; Height = value.Height; } }
-        public Font Font { get; set; }
         public CellStyle DefaultCellStyle { get; set; }
         public CellStyle RowsDefaultCellStyle { get; set; }
         public CellStyle RowsDefaultHeaderCellStyle { get; set; }

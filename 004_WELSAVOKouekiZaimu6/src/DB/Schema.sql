@@ -218,72 +218,72 @@ CREATE TABLE [dbo].[JournalFileDetailHistory] (
     [InvoiceNo] nvarchar(14) NULL,
     [JournalID] int NULL,
     [JyuryoYMD] date NULL,
-    [Kaityo] bit NOT NULL DEFAULT (0),
+    [Kaityo] bit NULL,
     [Kubun] int NULL,
     [Mny1] money NULL,
     [Mny2] money NULL,
     [Mny3] money NULL,
     [Mny4] money NULL,
     [Mny5] money NULL,
-    [MnyinputSW] bit NOT NULL DEFAULT (0),
+    [MnyinputSW] bit NULL,
     [PayeeID] int NULL,
     [PayeeName] nvarchar(100) NULL,
     [pixelHeight] int NULL,
     [pixelWidth] int NULL,
-    [SavecheckSW] bit NOT NULL DEFAULT (0),
+    [SavecheckSW] bit NULL,
     [Size] bigint NULL,
     [SizeHeight] int NULL,
     [SizeWide] int NULL,
     [TorihikiYMD] date NULL,
     [upd_date] datetime NULL,
     [upd_LoginUserID] int NULL,
-    [UsedSW] bit NOT NULL DEFAULT (0),
+    [UsedSW] bit NULL,
     [VerticalResolution] int NULL
 )
 GO
 
 CREATE TABLE [dbo].[JournalHeadHistory] (
-    [Allocation_id] int NULL,
+    [Allocation_id] bigint NULL,
     [EditBeforeAfter] int NULL,
     [HistoryID] int NULL,
     [id] bigint NULL,
     [ImportID] nvarchar(50) NULL,
     [ins_date] datetime NULL,
     [ins_UserID] int NULL,
-    [ReverseSlip] bit NOT NULL DEFAULT (0),
+    [ReverseSlip] bit NULL,
     [SearchNo] int NULL,
     [upd_date] datetime NULL,
     [upd_UserID] int NULL,
-    [UsedSW] bit NOT NULL DEFAULT (0),
+    [UsedSW] bit NULL,
     [事業区分ID] int NULL,
     [事業区分名] nvarchar(100) NULL,
-    [付箋] bit NOT NULL DEFAULT (0),
-    [仮登録] bit NOT NULL DEFAULT (0),
+    [付箋] tinyint NULL,
+    [仮登録] tinyint NULL,
     [伝票日付] date NULL,
     [伝票番号] int NULL,
     [伝票種類] int NULL,
-    [伺書連動FLG] bit NOT NULL DEFAULT (0),
-    [修正中] bit NOT NULL DEFAULT (0),
+    [伺書連動FLG] bit NULL,
+    [修正中] bit NULL,
     [借方用相手事業区分ID] int NULL,
     [借方用相手事業区分IDS] int NULL,
     [借方用相手科目] int NULL,
     [借方用相手科目S] int NULL,
     [借方用相手補助] int NULL,
     [借方用相手補助S] int NULL,
-    [按分] bit NOT NULL DEFAULT (0),
+    [按分] bit NULL,
     [摘要1] nvarchar(40) NULL,
     [摘要2] nvarchar(40) NULL,
     [明細行数K] int NULL,
     [明細行数S] int NULL,
-    [確定] bit NOT NULL DEFAULT (0),
-    [証憑番号] int NULL,
+    [確定] bit NULL,
+    [証憑番号] nvarchar(20) NULL,
     [貸方用相手事業区分ID] int NULL,
     [貸方用相手事業区分IDS] int NULL,
     [貸方用相手科目] int NULL,
     [貸方用相手科目S] int NULL,
     [貸方用相手補助] int NULL,
     [貸方用相手補助S] int NULL,
-    [資金収支手入力] bit NOT NULL DEFAULT (0),
+    [資金収支手入力] bit NULL,
     [集計ID] int NULL
 )
 GO
@@ -355,7 +355,7 @@ CREATE TABLE [dbo].[J仕訳BodyKHistory] (
     [借消費税ID] int NULL,
     [借消費税名] nvarchar(100) NULL,
     [借消費税略称] nvarchar(100) NULL,
-    [借金額] money NOT NULL DEFAULT (0),
+    [借金額] money NULL,
     [摘要1] nvarchar(40) NULL,
     [摘要2] nvarchar(40) NULL,
     [貸取引先ID] int NULL,
@@ -363,7 +363,7 @@ CREATE TABLE [dbo].[J仕訳BodyKHistory] (
     [貸消費税ID] int NULL,
     [貸消費税名] nvarchar(100) NULL,
     [貸消費税略称] nvarchar(100) NULL,
-    [貸金額] money NOT NULL DEFAULT (0)
+    [貸金額] money NULL
 )
 GO
 
@@ -403,10 +403,10 @@ CREATE TABLE [dbo].[J仕訳BodySHistory] (
     [id] bigint NULL,
     [row_no] int NULL,
     [Seq] int NULL,
-    [借金額] money NOT NULL DEFAULT (0),
+    [借金額] money NULL,
     [摘要1] nvarchar(40) NULL,
     [摘要2] nvarchar(40) NULL,
-    [貸金額] money NOT NULL DEFAULT (0)
+    [貸金額] money NULL
 )
 GO
 
@@ -466,41 +466,41 @@ CREATE TABLE [dbo].[J仕訳HeadHistory] (
     [ImportID] nvarchar(50) NULL,
     [ins_date] datetime NULL,
     [ins_UserID] int NULL,
-    [ReverseSlip] bit NOT NULL DEFAULT (0),
+    [ReverseSlip] bit NULL,
     [SearchNo] int NULL,
     [upd_date] datetime NULL,
     [upd_UserID] int NULL,
-    [UsedSW] bit NOT NULL DEFAULT (0),
+    [UsedSW] bit NULL,
     [事業区分CD] int NULL,
     [事業区分ID] int NULL,
     [事業区分名] nvarchar(100) NULL,
-    [付箋] bit NOT NULL DEFAULT (0),
-    [仮登録] bit NOT NULL DEFAULT (0),
+    [付箋] tinyint NULL,
+    [仮登録] tinyint NULL,
     [伝票日付] date NULL,
     [伝票番号] int NULL,
     [伝票種類] int NULL,
-    [伺書連動FLG] bit NOT NULL DEFAULT (0),
-    [修正中] bit NOT NULL DEFAULT (0),
+    [伺書連動FLG] bit NULL,
+    [修正中] bit NULL,
     [借方用相手事業区分ID] int NULL,
     [借方用相手事業区分IDS] int NULL,
     [借方用相手科目] int NULL,
     [借方用相手科目S] int NULL,
     [借方用相手補助] int NULL,
     [借方用相手補助S] int NULL,
-    [按分] bit NOT NULL DEFAULT (0),
+    [按分] bit NULL,
     [摘要1] nvarchar(40) NULL,
     [摘要2] nvarchar(40) NULL,
     [明細行数K] int NULL,
     [明細行数S] int NULL,
-    [確定] bit NOT NULL DEFAULT (0),
-    [証憑番号] int NULL,
+    [確定] bit NULL,
+    [証憑番号] nvarchar(20) NULL,
     [貸方用相手事業区分ID] int NULL,
     [貸方用相手事業区分IDS] int NULL,
     [貸方用相手科目] int NULL,
     [貸方用相手科目S] int NULL,
     [貸方用相手補助] int NULL,
     [貸方用相手補助S] int NULL,
-    [資金収支手入力] bit NOT NULL DEFAULT (0),
+    [資金収支手入力] bit NULL,
     [集計ID] int NULL
 )
 GO
@@ -519,7 +519,7 @@ CREATE TABLE [dbo].[J仕訳HistoryManager] (
     [Upd_method] nvarchar(200) NULL,
     [事業区分ID] int NULL,
     [事業区分名] nvarchar(100) NULL,
-    [仮登録] bit NOT NULL DEFAULT (0),
+    [仮登録] tinyint NULL,
     [伝票日付] date NULL,
     [伝票番号] int NULL,
     [集計ID] int NULL,
@@ -1160,7 +1160,7 @@ CREATE TABLE [dbo].[WorkMotoCho] (
     [科目表示用] nvarchar(100) NULL,
     [補助名称] nvarchar(100) NULL,
     [補助略称] nvarchar(100) NULL,
-    [証憑番号] int NULL,
+    [証憑番号] nvarchar(20) NULL,
     [貸借区分] tinyint NULL,
     [貸方] money NULL,
     [貸消費税ID] int NULL,
@@ -1733,7 +1733,9 @@ CREATE PROCEDURE [dbo].[usp_SettlementBreakdownBaseData]
         [科目名5] nvarchar(50) NULL, [科目名6] nvarchar(50) NULL, [科目名7] nvarchar(50) NULL, [罫線] nvarchar(4) NULL
     )
     INSERT INTO #Lines
-    SELECT ROW_NUMBER() OVER (ORDER BY l.Group1, l.Sort, l.Sort2) AS id, l.*
+    SELECT ROW_NUMBER() OVER (ORDER BY l.Group1, l.Sort, l.Sort2) AS id, l.Group1, l.Sort, l.Sort2, l.色, l.改頁, l.金額置換, l.金額加算,
+        l.ItemID, l.科目ID, l.科目性質ID, l.資負正収支, l.大中小細, l.金額Null, l.項目, l.科目名,
+        l.科目名1, l.科目名2, l.科目名3, l.科目名4, l.科目名5, l.科目名6, l.科目名7, l.罫線
     FROM (
         SELECT CAST(p.Group1 AS nvarchar(3)) AS Group1, p.Sort, CAST(N'' AS nvarchar(30)) AS Sort2, p.色, p.改頁,
             CAST(p.金額置換 AS nvarchar(13)) AS 金額置換, CAST(p.金額加算 AS nvarchar(13)) AS 金額加算,
@@ -1799,7 +1801,9 @@ CREATE PROCEDURE [dbo].[usp_SettlementBreakdownBaseDataDetail]
         [科目名5] nvarchar(50) NULL, [科目名6] nvarchar(50) NULL, [科目名7] nvarchar(50) NULL, [罫線] nvarchar(4) NULL
     )
     INSERT INTO #Lines
-    SELECT ROW_NUMBER() OVER (ORDER BY l.Group1, l.Sort, l.Sort2) AS id, l.*
+    SELECT ROW_NUMBER() OVER (ORDER BY l.Group1, l.Sort, l.Sort2) AS id, l.Group1, l.Sort, l.Sort2, l.色, l.改頁, l.金額置換, l.金額加算,
+        l.ItemID, l.科目ID, l.科目性質ID, l.資負正収支, l.大中小細, l.金額Null, l.項目, l.科目名,
+        l.科目名1, l.科目名2, l.科目名3, l.科目名4, l.科目名5, l.科目名6, l.科目名7, l.罫線
     FROM (
         SELECT CAST(p.Group1 AS nvarchar(3)) AS Group1, p.Sort, CAST(N'' AS nvarchar(30)) AS Sort2, p.色, p.改頁,
             CAST(p.金額置換 AS nvarchar(13)) AS 金額置換, CAST(p.金額加算 AS nvarchar(13)) AS 金額加算,
@@ -1869,7 +1873,9 @@ CREATE PROCEDURE [dbo].[usp_BudgetBreakdownBaseData]
         [科目名5] nvarchar(50) NULL, [科目名6] nvarchar(50) NULL, [科目名7] nvarchar(50) NULL, [罫線] nvarchar(4) NULL
     )
     INSERT INTO #Lines
-    SELECT ROW_NUMBER() OVER (ORDER BY l.Group1, l.Sort, l.Sort2) AS id, l.*
+    SELECT ROW_NUMBER() OVER (ORDER BY l.Group1, l.Sort, l.Sort2) AS id, l.Group1, l.Sort, l.Sort2, l.色, l.改頁, l.金額置換, l.金額加算,
+        l.ItemID, l.科目ID, l.科目性質ID, l.資負正収支, l.大中小細, l.金額Null, l.項目, l.科目名,
+        l.科目名1, l.科目名2, l.科目名3, l.科目名4, l.科目名5, l.科目名6, l.科目名7, l.罫線
     FROM (
         SELECT CAST(p.Group1 AS nvarchar(3)) AS Group1, p.Sort, CAST(N'' AS nvarchar(30)) AS Sort2, p.色, p.改頁,
             CAST(p.金額置換 AS nvarchar(13)) AS 金額置換, CAST(p.金額加算 AS nvarchar(13)) AS 金額加算,
@@ -1932,7 +1938,9 @@ CREATE PROCEDURE [dbo].[usp_BudgetBreakdownBaseDataDetail]
         [科目名5] nvarchar(50) NULL, [科目名6] nvarchar(50) NULL, [科目名7] nvarchar(50) NULL, [罫線] nvarchar(4) NULL
     )
     INSERT INTO #Lines
-    SELECT ROW_NUMBER() OVER (ORDER BY l.Group1, l.Sort, l.Sort2) AS id, l.*
+    SELECT ROW_NUMBER() OVER (ORDER BY l.Group1, l.Sort, l.Sort2) AS id, l.Group1, l.Sort, l.Sort2, l.色, l.改頁, l.金額置換, l.金額加算,
+        l.ItemID, l.科目ID, l.科目性質ID, l.資負正収支, l.大中小細, l.金額Null, l.項目, l.科目名,
+        l.科目名1, l.科目名2, l.科目名3, l.科目名4, l.科目名5, l.科目名6, l.科目名7, l.罫線
     FROM (
         SELECT CAST(p.Group1 AS nvarchar(3)) AS Group1, p.Sort, CAST(N'' AS nvarchar(30)) AS Sort2, p.色, p.改頁,
             CAST(p.金額置換 AS nvarchar(13)) AS 金額置換, CAST(p.金額加算 AS nvarchar(13)) AS 金額加算,
@@ -2613,9 +2621,9 @@ CREATE PROCEDURE [dbo].[J仕訳HeadHistorySELECTByPrintConditionInfo]
     @ins_date2 datetime
 ) AS
     SET NOCOUNT ON
-    SELECT h.*
-    FROM J仕訳HeadHistory h
-    INNER JOIN J仕訳HistoryManager hm ON h.HistoryID = hm.HistoryID
+    SELECT *
+    FROM J仕訳HeadHistory
+    WHERE HistoryID IN (SELECT hm.HistoryID FROM J仕訳HistoryManager hm
     WHERE (ISNULL(@SubSegID, 0) <= 0 OR hm.事業区分ID = @SubSegID)
         AND (ISNULL(@SlipIDS, 0) <= 0 OR @SlipIDS <= hm.伝票番号)
         AND (ISNULL(@SlipIDE, 0) <= 0 OR hm.伝票番号 <= @SlipIDE)
@@ -2626,8 +2634,8 @@ CREATE PROCEDURE [dbo].[J仕訳HeadHistorySELECTByPrintConditionInfo]
                 AND hm.伝票日付 BETWEEN ISNULL(@StartDate, '1900-01-01') AND ISNULL(@EndDate, '9999-12-31') AND hm.集計ID < @AddUpTermID))
         AND (ISNULL(@ins_LoginUserID, 0) <= 0 OR hm.ins_LoginUserID = @ins_LoginUserID)
         AND (@ins_date1 IS NULL OR @ins_date1 <= hm.ins_date)
-        AND (@ins_date2 IS NULL OR hm.ins_date < DATEADD(day, 1, @ins_date2))
-    ORDER BY h.HistoryID, h.EditBeforeAfter
+        AND (@ins_date2 IS NULL OR hm.ins_date < DATEADD(day, 1, @ins_date2)))
+    ORDER BY HistoryID, EditBeforeAfter
 GO
 
 -- 仕訳修正履歴: 条件に合う履歴の明細 (@Kaikeikbn 3 振替、9 収支)

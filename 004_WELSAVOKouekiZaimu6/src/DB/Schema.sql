@@ -422,7 +422,7 @@ CREATE TABLE [dbo].[J仕訳Head] (
     [SearchNo] int NULL,
     [upd_date] datetime NULL,
     [upd_UserID] int NULL,
-    [UsedSW] bit NOT NULL DEFAULT (0),
+    [UsedSW] bit NOT NULL DEFAULT (1),
     [WebOff] bit NOT NULL DEFAULT (0),
     [事業区分ID] int NULL,
     [付箋] tinyint NULL,
@@ -1674,7 +1674,7 @@ AS
     SET NOCOUNT ON
     SELECT s.ID, s.AllocationSeg,
         (SELECT MAX(h.伝票番号) FROM J仕訳Head h
-         WHERE h.事業区分ID = s.ID AND h.按分 = 1
+         WHERE h.事業区分ID = s.ID AND h.按分 = 1 AND h.UsedSW = 1
             AND h.集計ID IN (SELECT ID FROM M集計期間 WHERE [Year] = @Year)) AS StartSlipNo
     FROM M事業区分 s
     INNER JOIN M事業区分Year y ON y.M事業区分_ID = s.ID AND y.[Year] = @Year
@@ -1702,6 +1702,7 @@ AS
     SELECT h.集計ID AS CalcID, h.事業区分ID AS SegID, COUNT(*) AS SlipNum
     FROM J仕訳Head h
     WHERE h.事業区分ID = @SegID
+        AND h.UsedSW = 1
         AND h.按分 = 0
         AND h.仮登録 = 0
     GROUP BY h.集計ID, h.事業区分ID
@@ -2035,6 +2036,7 @@ CREATE PROCEDURE [dbo].[usp_SlipReport]
         LEFT OUTER JOIN M補助 dh ON b.DrHojyoID = dh.HojyoID
         LEFT OUTER JOIN M補助 ch ON b.CrHojyoID = ch.HojyoID
         WHERE h.伝票日付 BETWEEN @StartDate AND @EndDate
+            AND h.UsedSW = 1
             AND h.集計ID IN (SELECT val FROM @CalcIDList)
             AND h.事業区分ID IN (SELECT val FROM @SubSegIDList)
         ORDER BY h.事業区分ID, h.伝票日付, h.伝票番号, h.id, b.Seq
@@ -2059,6 +2061,7 @@ CREATE PROCEDURE [dbo].[usp_SlipReport]
         LEFT OUTER JOIN M取引先 dt ON b.借取引先ID = dt.ID
         LEFT OUTER JOIN M取引先 ct ON b.貸取引先ID = ct.ID
         WHERE h.伝票日付 BETWEEN @StartDate AND @EndDate
+            AND h.UsedSW = 1
             AND h.集計ID IN (SELECT val FROM @CalcIDList)
             AND h.事業区分ID IN (SELECT val FROM @SubSegIDList)
         ORDER BY h.事業区分ID, h.伝票日付, h.伝票番号, h.id, b.Seq
@@ -2211,19 +2214,19 @@ CREATE PROCEDURE [dbo].[usp_DaylyHojyoReport]
             INSERT INTO #Mov
             SELECT b.DrItemID, 0, CASE WHEN h.伝票日付 < @StartDate THEN b.借金額 ELSE 0 END, 0, CASE WHEN h.伝票日付 < @StartDate THEN 0 ELSE b.借金額 END, 0
             FROM J仕訳BodyK b INNER JOIN J仕訳Head h ON b.id = h.id
-            WHERE h.集計ID = @CalcID AND h.伝票日付 <= @EndDate AND ISNULL(b.借事業区分ID, h.事業区分ID) IN (SELECT val FROM @SubSegIDList)
+            WHERE h.集計ID = @CalcID AND h.UsedSW = 1 AND h.伝票日付 <= @EndDate AND ISNULL(b.借事業区分ID, h.事業区分ID) IN (SELECT val FROM @SubSegIDList)
             UNION ALL
             SELECT b.DrItemID, b.DrHojyoID, CASE WHEN h.伝票日付 < @StartDate THEN b.借金額 ELSE 0 END, 0, CASE WHEN h.伝票日付 < @StartDate THEN 0 ELSE b.借金額 END, 0
             FROM J仕訳BodyK b INNER JOIN J仕訳Head h ON b.id = h.id
-            WHERE h.集計ID = @CalcID AND h.伝票日付 <= @EndDate AND 0 < ISNULL(b.DrHojyoID, 0) AND ISNULL(b.借事業区分ID, h.事業区分ID) IN (SELECT val FROM @SubSegIDList)
+            WHERE h.集計ID = @CalcID AND h.UsedSW = 1 AND h.伝票日付 <= @EndDate AND 0 < ISNULL(b.DrHojyoID, 0) AND ISNULL(b.借事業区分ID, h.事業区分ID) IN (SELECT val FROM @SubSegIDList)
             UNION ALL
             SELECT b.CrItemID, 0, 0, CASE WHEN h.伝票日付 < @StartDate THEN b.貸金額 ELSE 0 END, 0, CASE WHEN h.伝票日付 < @StartDate THEN 0 ELSE b.貸金額 END
             FROM J仕訳BodyK b INNER JOIN J仕訳Head h ON b.id = h.id
-            WHERE h.集計ID = @CalcID AND h.伝票日付 <= @EndDate AND ISNULL(b.貸事業区分ID, h.事業区分ID) IN (SELECT val FROM @SubSegIDList)
+            WHERE h.集計ID = @CalcID AND h.UsedSW = 1 AND h.伝票日付 <= @EndDate AND ISNULL(b.貸事業区分ID, h.事業区分ID) IN (SELECT val FROM @SubSegIDList)
             UNION ALL
             SELECT b.CrItemID, b.CrHojyoID, 0, CASE WHEN h.伝票日付 < @StartDate THEN b.貸金額 ELSE 0 END, 0, CASE WHEN h.伝票日付 < @StartDate THEN 0 ELSE b.貸金額 END
             FROM J仕訳BodyK b INNER JOIN J仕訳Head h ON b.id = h.id
-            WHERE h.集計ID = @CalcID AND h.伝票日付 <= @EndDate AND 0 < ISNULL(b.CrHojyoID, 0) AND ISNULL(b.貸事業区分ID, h.事業区分ID) IN (SELECT val FROM @SubSegIDList)
+            WHERE h.集計ID = @CalcID AND h.UsedSW = 1 AND h.伝票日付 <= @EndDate AND 0 < ISNULL(b.CrHojyoID, 0) AND ISNULL(b.貸事業区分ID, h.事業区分ID) IN (SELECT val FROM @SubSegIDList)
         END
     ELSE
         BEGIN
@@ -2234,19 +2237,19 @@ CREATE PROCEDURE [dbo].[usp_DaylyHojyoReport]
             INSERT INTO #Mov
             SELECT b.DrItemID, 0, CASE WHEN h.伝票日付 < @StartDate THEN b.借金額 ELSE 0 END, 0, CASE WHEN h.伝票日付 < @StartDate THEN 0 ELSE b.借金額 END, 0
             FROM J仕訳BodyS b INNER JOIN J仕訳Head h ON b.id = h.id
-            WHERE h.集計ID = @CalcID AND h.伝票日付 <= @EndDate AND ISNULL(b.借事業区分ID, h.事業区分ID) IN (SELECT val FROM @SubSegIDList)
+            WHERE h.集計ID = @CalcID AND h.UsedSW = 1 AND h.伝票日付 <= @EndDate AND ISNULL(b.借事業区分ID, h.事業区分ID) IN (SELECT val FROM @SubSegIDList)
             UNION ALL
             SELECT b.DrItemID, b.DrHojyoID, CASE WHEN h.伝票日付 < @StartDate THEN b.借金額 ELSE 0 END, 0, CASE WHEN h.伝票日付 < @StartDate THEN 0 ELSE b.借金額 END, 0
             FROM J仕訳BodyS b INNER JOIN J仕訳Head h ON b.id = h.id
-            WHERE h.集計ID = @CalcID AND h.伝票日付 <= @EndDate AND 0 < ISNULL(b.DrHojyoID, 0) AND ISNULL(b.借事業区分ID, h.事業区分ID) IN (SELECT val FROM @SubSegIDList)
+            WHERE h.集計ID = @CalcID AND h.UsedSW = 1 AND h.伝票日付 <= @EndDate AND 0 < ISNULL(b.DrHojyoID, 0) AND ISNULL(b.借事業区分ID, h.事業区分ID) IN (SELECT val FROM @SubSegIDList)
             UNION ALL
             SELECT b.CrItemID, 0, 0, CASE WHEN h.伝票日付 < @StartDate THEN b.貸金額 ELSE 0 END, 0, CASE WHEN h.伝票日付 < @StartDate THEN 0 ELSE b.貸金額 END
             FROM J仕訳BodyS b INNER JOIN J仕訳Head h ON b.id = h.id
-            WHERE h.集計ID = @CalcID AND h.伝票日付 <= @EndDate AND ISNULL(b.貸事業区分ID, h.事業区分ID) IN (SELECT val FROM @SubSegIDList)
+            WHERE h.集計ID = @CalcID AND h.UsedSW = 1 AND h.伝票日付 <= @EndDate AND ISNULL(b.貸事業区分ID, h.事業区分ID) IN (SELECT val FROM @SubSegIDList)
             UNION ALL
             SELECT b.CrItemID, b.CrHojyoID, 0, CASE WHEN h.伝票日付 < @StartDate THEN b.貸金額 ELSE 0 END, 0, CASE WHEN h.伝票日付 < @StartDate THEN 0 ELSE b.貸金額 END
             FROM J仕訳BodyS b INNER JOIN J仕訳Head h ON b.id = h.id
-            WHERE h.集計ID = @CalcID AND h.伝票日付 <= @EndDate AND 0 < ISNULL(b.CrHojyoID, 0) AND ISNULL(b.貸事業区分ID, h.事業区分ID) IN (SELECT val FROM @SubSegIDList)
+            WHERE h.集計ID = @CalcID AND h.UsedSW = 1 AND h.伝票日付 <= @EndDate AND 0 < ISNULL(b.CrHojyoID, 0) AND ISNULL(b.貸事業区分ID, h.事業区分ID) IN (SELECT val FROM @SubSegIDList)
         END
     SELECT t.ItemID, t.HojyoID, ISNULL(h.名称, N'') AS HojyoName, m.科目表示用 AS ItemName,
         (t.BefDr - t.BefCr) * m.正残区分 AS Money1, t.Dr AS Money2, t.Cr AS Money3,
@@ -2444,13 +2447,13 @@ CREATE PROCEDURE [dbo].[usp_TaxSummaryReport]
     FROM J仕訳BodyK b
     INNER JOIN J仕訳Head h ON b.id = h.id
     INNER JOIN M科目 m ON b.DrItemID = m.ItemID
-    WHERE h.集計ID BETWEEN @StartCalcID AND @EndCalcID AND h.仮登録 = 0
+    WHERE h.集計ID BETWEEN @StartCalcID AND @EndCalcID AND h.UsedSW = 1 AND h.仮登録 = 0
     UNION ALL
     SELECT b.CrItemID, ISNULL(b.貸消費税ID, 0), -b.貸金額 * m.正残区分
     FROM J仕訳BodyK b
     INNER JOIN J仕訳Head h ON b.id = h.id
     INNER JOIN M科目 m ON b.CrItemID = m.ItemID
-    WHERE h.集計ID BETWEEN @StartCalcID AND @EndCalcID AND h.仮登録 = 0
+    WHERE h.集計ID BETWEEN @StartCalcID AND @EndCalcID AND h.UsedSW = 1 AND h.仮登録 = 0
     SELECT m.ItemID, m.大中小細, m.資負正収支, m.科目表示用, SUM(t.Amount) AS 決算額,
         SUM(CASE WHEN t.消費税ID = 0 THEN t.Amount ELSE 0 END) AS Tax0,
         SUM(CASE WHEN t.消費税ID = 5 THEN t.Amount ELSE 0 END) AS Tax5,

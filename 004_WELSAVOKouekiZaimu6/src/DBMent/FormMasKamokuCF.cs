@@ -11,7 +11,7 @@ using WELSAVO.KouekiZaimu6.Fkey;
 using WELSAVO.KouekiZaimu6.Search;
 using WELSAVO.KouekiZaimu6.Tpl;
 using WELSAVO.KouekiZaimu6.UIBaseForm;
-using WELSAVO.v30.DB;
+using WELSAVO.DB;
 using GrapeCity.Win.MultiRow;
 
 namespace WELSAVO.KouekiZaimu6.DBMent
@@ -88,7 +88,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
             {
                 zKamokuFirstChar.Add(zItem.Key);
             }
-            using (var zKamoku = new DsKamokuTableAdapters.usp_KamokuInputSelectTableAdapter())
+            using (var zKamoku = new Data.DsKamokuTableAdapters.usp_KamokuInputSelectTableAdapter())
             {
                 // This is loaded once per screen open for Configuration.Year. Account changes made
                 // elsewhere while the screen is open are not seen.

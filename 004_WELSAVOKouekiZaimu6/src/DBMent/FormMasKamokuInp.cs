@@ -10,9 +10,8 @@ using GrapeCity.Win.Editors;
 using GrapeCity.Win.Input;
 using GrapeCity.Win.Misc;
 using WELSAVO.KouekiZaimu6.UIBaseFormAcademicFee;
-using WELSAVO.v30.DB;
+using WELSAVO.DB;
 using WELSAVO.KouekiZaimu6.DB;
-using WELSAVO.KouekiZaimu6.BaseForm;
 using WELSAVO.KouekiZaimu6.Common;
 using WELSAVO.KouekiZaimu6.Data;
 

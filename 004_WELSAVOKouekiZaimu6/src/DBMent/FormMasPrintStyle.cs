@@ -6,11 +6,10 @@ using System.Windows.Forms;
 using WELSAVO.KouekiZaimu6.Common;
 using WELSAVO.KouekiZaimu6.Ctl;
 using WELSAVO.KouekiZaimu6.Data;
-using WELSAVO.KouekiZaimu6.DLL;
 using WELSAVO.KouekiZaimu6.Fkey;
 using WELSAVO.KouekiZaimu6.UIBaseForm;
 using GrapeCity.Win.MultiRow;
-using WELSAVO.v30.DB;
+using WELSAVO.DB;
 
 namespace WELSAVO.KouekiZaimu6.DBMent
 {

@@ -2,13 +2,12 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using GrapeCity.Win.MultiRow;
-using WELSAVO.v30.DB;
+using WELSAVO.DB;
 using WELSAVO.KouekiZaimu6.Common;
 using WELSAVO.KouekiZaimu6.Data;
 using WELSAVO.KouekiZaimu6.Fkey;
 using WELSAVO.KouekiZaimu6.Report;
 using WELSAVO.KouekiZaimu6.Report.ARpt;
-using WELSAVO.KouekiZaimu6.Data.DsJAllTableAdapters;
 using WELSAVO.KouekiZaimu6.Data.DsStartBalanceTableAdapters;
 
 namespace WELSAVO.KouekiZaimu6.MentZandaka

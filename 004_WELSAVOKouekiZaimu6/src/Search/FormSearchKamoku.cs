@@ -1,7 +1,7 @@
 using WELSAVO.KouekiZaimu6.Common;
 using WELSAVO.KouekiZaimu6.Data;
 using WELSAVO.KouekiZaimu6.Event;
-using WELSAVO.v30.DB;
+using WELSAVO.DB;
 using GrapeCity.Win.MultiRow;
 using System;
 using System.Data;
@@ -141,7 +141,7 @@ namespace WELSAVO.KouekiZaimu6.Search
 
                 // This excludes rows whose 大中小細 is at or below the undefined level. It applies
                 // even when every hierarchy box is checked.
-                strFilter = string.Format(" {0} < 大中小細 ", (byte)LMSN.undefined);
+                strFilter = string.Format(" {0} < 大中小細 ", (byte)LMSN.Sikibetu);
 
                 return strFilter;
             }

@@ -1,0 +1,6 @@
+#!/usr/bin/env bash
+# Starts the program against the SQL Server stand-in (on the display, or under Xvfb when there is none).
+set -euo pipefail
+source "$(dirname "$0")/setup.sh"
+EXE=004_WELSAVOKouekiZaimu6/bin/Debug/WELSAVO.KouekiZaimu6.exe
+if [ -n "${DISPLAY:-}" ]; then exec mono "$EXE"; else exec xvfb-run -a mono "$EXE"; fi

@@ -218,72 +218,72 @@ CREATE TABLE [dbo].[JournalFileDetailHistory] (
     [InvoiceNo] nvarchar(14) NULL,
     [JournalID] int NULL,
     [JyuryoYMD] date NULL,
-    [Kaityo] bit NOT NULL DEFAULT (0),
+    [Kaityo] bit NULL,
     [Kubun] int NULL,
     [Mny1] money NULL,
     [Mny2] money NULL,
     [Mny3] money NULL,
     [Mny4] money NULL,
     [Mny5] money NULL,
-    [MnyinputSW] bit NOT NULL DEFAULT (0),
+    [MnyinputSW] bit NULL,
     [PayeeID] int NULL,
     [PayeeName] nvarchar(100) NULL,
     [pixelHeight] int NULL,
     [pixelWidth] int NULL,
-    [SavecheckSW] bit NOT NULL DEFAULT (0),
+    [SavecheckSW] bit NULL,
     [Size] bigint NULL,
     [SizeHeight] int NULL,
     [SizeWide] int NULL,
     [TorihikiYMD] date NULL,
     [upd_date] datetime NULL,
     [upd_LoginUserID] int NULL,
-    [UsedSW] bit NOT NULL DEFAULT (0),
+    [UsedSW] bit NULL,
     [VerticalResolution] int NULL
 )
 GO
 
 CREATE TABLE [dbo].[JournalHeadHistory] (
-    [Allocation_id] int NULL,
+    [Allocation_id] bigint NULL,
     [EditBeforeAfter] int NULL,
     [HistoryID] int NULL,
     [id] bigint NULL,
     [ImportID] nvarchar(50) NULL,
     [ins_date] datetime NULL,
     [ins_UserID] int NULL,
-    [ReverseSlip] bit NOT NULL DEFAULT (0),
+    [ReverseSlip] bit NULL,
     [SearchNo] int NULL,
     [upd_date] datetime NULL,
     [upd_UserID] int NULL,
-    [UsedSW] bit NOT NULL DEFAULT (0),
+    [UsedSW] bit NULL,
     [事業区分ID] int NULL,
     [事業区分名] nvarchar(100) NULL,
-    [付箋] bit NOT NULL DEFAULT (0),
-    [仮登録] bit NOT NULL DEFAULT (0),
+    [付箋] tinyint NULL,
+    [仮登録] tinyint NULL,
     [伝票日付] date NULL,
     [伝票番号] int NULL,
     [伝票種類] int NULL,
-    [伺書連動FLG] bit NOT NULL DEFAULT (0),
-    [修正中] bit NOT NULL DEFAULT (0),
+    [伺書連動FLG] bit NULL,
+    [修正中] bit NULL,
     [借方用相手事業区分ID] int NULL,
     [借方用相手事業区分IDS] int NULL,
     [借方用相手科目] int NULL,
     [借方用相手科目S] int NULL,
     [借方用相手補助] int NULL,
     [借方用相手補助S] int NULL,
-    [按分] bit NOT NULL DEFAULT (0),
+    [按分] bit NULL,
     [摘要1] nvarchar(40) NULL,
     [摘要2] nvarchar(40) NULL,
     [明細行数K] int NULL,
     [明細行数S] int NULL,
-    [確定] bit NOT NULL DEFAULT (0),
-    [証憑番号] int NULL,
+    [確定] bit NULL,
+    [証憑番号] nvarchar(20) NULL,
     [貸方用相手事業区分ID] int NULL,
     [貸方用相手事業区分IDS] int NULL,
     [貸方用相手科目] int NULL,
     [貸方用相手科目S] int NULL,
     [貸方用相手補助] int NULL,
     [貸方用相手補助S] int NULL,
-    [資金収支手入力] bit NOT NULL DEFAULT (0),
+    [資金収支手入力] bit NULL,
     [集計ID] int NULL
 )
 GO
@@ -355,7 +355,7 @@ CREATE TABLE [dbo].[J仕訳BodyKHistory] (
     [借消費税ID] int NULL,
     [借消費税名] nvarchar(100) NULL,
     [借消費税略称] nvarchar(100) NULL,
-    [借金額] money NOT NULL DEFAULT (0),
+    [借金額] money NULL,
     [摘要1] nvarchar(40) NULL,
     [摘要2] nvarchar(40) NULL,
     [貸取引先ID] int NULL,
@@ -363,7 +363,7 @@ CREATE TABLE [dbo].[J仕訳BodyKHistory] (
     [貸消費税ID] int NULL,
     [貸消費税名] nvarchar(100) NULL,
     [貸消費税略称] nvarchar(100) NULL,
-    [貸金額] money NOT NULL DEFAULT (0)
+    [貸金額] money NULL
 )
 GO
 
@@ -403,10 +403,10 @@ CREATE TABLE [dbo].[J仕訳BodySHistory] (
     [id] bigint NULL,
     [row_no] int NULL,
     [Seq] int NULL,
-    [借金額] money NOT NULL DEFAULT (0),
+    [借金額] money NULL,
     [摘要1] nvarchar(40) NULL,
     [摘要2] nvarchar(40) NULL,
-    [貸金額] money NOT NULL DEFAULT (0)
+    [貸金額] money NULL
 )
 GO
 
@@ -422,7 +422,7 @@ CREATE TABLE [dbo].[J仕訳Head] (
     [SearchNo] int NULL,
     [upd_date] datetime NULL,
     [upd_UserID] int NULL,
-    [UsedSW] bit NOT NULL DEFAULT (0),
+    [UsedSW] bit NOT NULL DEFAULT (1),
     [WebOff] bit NOT NULL DEFAULT (0),
     [事業区分ID] int NULL,
     [付箋] tinyint NULL,
@@ -466,41 +466,41 @@ CREATE TABLE [dbo].[J仕訳HeadHistory] (
     [ImportID] nvarchar(50) NULL,
     [ins_date] datetime NULL,
     [ins_UserID] int NULL,
-    [ReverseSlip] bit NOT NULL DEFAULT (0),
+    [ReverseSlip] bit NULL,
     [SearchNo] int NULL,
     [upd_date] datetime NULL,
     [upd_UserID] int NULL,
-    [UsedSW] bit NOT NULL DEFAULT (0),
+    [UsedSW] bit NULL,
     [事業区分CD] int NULL,
     [事業区分ID] int NULL,
     [事業区分名] nvarchar(100) NULL,
-    [付箋] bit NOT NULL DEFAULT (0),
-    [仮登録] bit NOT NULL DEFAULT (0),
+    [付箋] tinyint NULL,
+    [仮登録] tinyint NULL,
     [伝票日付] date NULL,
     [伝票番号] int NULL,
     [伝票種類] int NULL,
-    [伺書連動FLG] bit NOT NULL DEFAULT (0),
-    [修正中] bit NOT NULL DEFAULT (0),
+    [伺書連動FLG] bit NULL,
+    [修正中] bit NULL,
     [借方用相手事業区分ID] int NULL,
     [借方用相手事業区分IDS] int NULL,
     [借方用相手科目] int NULL,
     [借方用相手科目S] int NULL,
     [借方用相手補助] int NULL,
     [借方用相手補助S] int NULL,
-    [按分] bit NOT NULL DEFAULT (0),
+    [按分] bit NULL,
     [摘要1] nvarchar(40) NULL,
     [摘要2] nvarchar(40) NULL,
     [明細行数K] int NULL,
     [明細行数S] int NULL,
-    [確定] bit NOT NULL DEFAULT (0),
-    [証憑番号] int NULL,
+    [確定] bit NULL,
+    [証憑番号] nvarchar(20) NULL,
     [貸方用相手事業区分ID] int NULL,
     [貸方用相手事業区分IDS] int NULL,
     [貸方用相手科目] int NULL,
     [貸方用相手科目S] int NULL,
     [貸方用相手補助] int NULL,
     [貸方用相手補助S] int NULL,
-    [資金収支手入力] bit NOT NULL DEFAULT (0),
+    [資金収支手入力] bit NULL,
     [集計ID] int NULL
 )
 GO
@@ -519,7 +519,7 @@ CREATE TABLE [dbo].[J仕訳HistoryManager] (
     [Upd_method] nvarchar(200) NULL,
     [事業区分ID] int NULL,
     [事業区分名] nvarchar(100) NULL,
-    [仮登録] bit NOT NULL DEFAULT (0),
+    [仮登録] tinyint NULL,
     [伝票日付] date NULL,
     [伝票番号] int NULL,
     [集計ID] int NULL,
@@ -1160,7 +1160,7 @@ CREATE TABLE [dbo].[WorkMotoCho] (
     [科目表示用] nvarchar(100) NULL,
     [補助名称] nvarchar(100) NULL,
     [補助略称] nvarchar(100) NULL,
-    [証憑番号] int NULL,
+    [証憑番号] nvarchar(20) NULL,
     [貸借区分] tinyint NULL,
     [貸方] money NULL,
     [貸消費税ID] int NULL,
@@ -1674,7 +1674,7 @@ AS
     SET NOCOUNT ON
     SELECT s.ID, s.AllocationSeg,
         (SELECT MAX(h.伝票番号) FROM J仕訳Head h
-         WHERE h.事業区分ID = s.ID AND h.按分 = 1
+         WHERE h.事業区分ID = s.ID AND h.按分 = 1 AND h.UsedSW = 1
             AND h.集計ID IN (SELECT ID FROM M集計期間 WHERE [Year] = @Year)) AS StartSlipNo
     FROM M事業区分 s
     INNER JOIN M事業区分Year y ON y.M事業区分_ID = s.ID AND y.[Year] = @Year
@@ -1702,6 +1702,7 @@ AS
     SELECT h.集計ID AS CalcID, h.事業区分ID AS SegID, COUNT(*) AS SlipNum
     FROM J仕訳Head h
     WHERE h.事業区分ID = @SegID
+        AND h.UsedSW = 1
         AND h.按分 = 0
         AND h.仮登録 = 0
     GROUP BY h.集計ID, h.事業区分ID
@@ -1733,7 +1734,9 @@ CREATE PROCEDURE [dbo].[usp_SettlementBreakdownBaseData]
         [科目名5] nvarchar(50) NULL, [科目名6] nvarchar(50) NULL, [科目名7] nvarchar(50) NULL, [罫線] nvarchar(4) NULL
     )
     INSERT INTO #Lines
-    SELECT ROW_NUMBER() OVER (ORDER BY l.Group1, l.Sort, l.Sort2) AS id, l.*
+    SELECT ROW_NUMBER() OVER (ORDER BY l.Group1, l.Sort, l.Sort2) AS id, l.Group1, l.Sort, l.Sort2, l.色, l.改頁, l.金額置換, l.金額加算,
+        l.ItemID, l.科目ID, l.科目性質ID, l.資負正収支, l.大中小細, l.金額Null, l.項目, l.科目名,
+        l.科目名1, l.科目名2, l.科目名3, l.科目名4, l.科目名5, l.科目名6, l.科目名7, l.罫線
     FROM (
         SELECT CAST(p.Group1 AS nvarchar(3)) AS Group1, p.Sort, CAST(N'' AS nvarchar(30)) AS Sort2, p.色, p.改頁,
             CAST(p.金額置換 AS nvarchar(13)) AS 金額置換, CAST(p.金額加算 AS nvarchar(13)) AS 金額加算,
@@ -1799,7 +1802,9 @@ CREATE PROCEDURE [dbo].[usp_SettlementBreakdownBaseDataDetail]
         [科目名5] nvarchar(50) NULL, [科目名6] nvarchar(50) NULL, [科目名7] nvarchar(50) NULL, [罫線] nvarchar(4) NULL
     )
     INSERT INTO #Lines
-    SELECT ROW_NUMBER() OVER (ORDER BY l.Group1, l.Sort, l.Sort2) AS id, l.*
+    SELECT ROW_NUMBER() OVER (ORDER BY l.Group1, l.Sort, l.Sort2) AS id, l.Group1, l.Sort, l.Sort2, l.色, l.改頁, l.金額置換, l.金額加算,
+        l.ItemID, l.科目ID, l.科目性質ID, l.資負正収支, l.大中小細, l.金額Null, l.項目, l.科目名,
+        l.科目名1, l.科目名2, l.科目名3, l.科目名4, l.科目名5, l.科目名6, l.科目名7, l.罫線
     FROM (
         SELECT CAST(p.Group1 AS nvarchar(3)) AS Group1, p.Sort, CAST(N'' AS nvarchar(30)) AS Sort2, p.色, p.改頁,
             CAST(p.金額置換 AS nvarchar(13)) AS 金額置換, CAST(p.金額加算 AS nvarchar(13)) AS 金額加算,
@@ -1869,7 +1874,9 @@ CREATE PROCEDURE [dbo].[usp_BudgetBreakdownBaseData]
         [科目名5] nvarchar(50) NULL, [科目名6] nvarchar(50) NULL, [科目名7] nvarchar(50) NULL, [罫線] nvarchar(4) NULL
     )
     INSERT INTO #Lines
-    SELECT ROW_NUMBER() OVER (ORDER BY l.Group1, l.Sort, l.Sort2) AS id, l.*
+    SELECT ROW_NUMBER() OVER (ORDER BY l.Group1, l.Sort, l.Sort2) AS id, l.Group1, l.Sort, l.Sort2, l.色, l.改頁, l.金額置換, l.金額加算,
+        l.ItemID, l.科目ID, l.科目性質ID, l.資負正収支, l.大中小細, l.金額Null, l.項目, l.科目名,
+        l.科目名1, l.科目名2, l.科目名3, l.科目名4, l.科目名5, l.科目名6, l.科目名7, l.罫線
     FROM (
         SELECT CAST(p.Group1 AS nvarchar(3)) AS Group1, p.Sort, CAST(N'' AS nvarchar(30)) AS Sort2, p.色, p.改頁,
             CAST(p.金額置換 AS nvarchar(13)) AS 金額置換, CAST(p.金額加算 AS nvarchar(13)) AS 金額加算,
@@ -1932,7 +1939,9 @@ CREATE PROCEDURE [dbo].[usp_BudgetBreakdownBaseDataDetail]
         [科目名5] nvarchar(50) NULL, [科目名6] nvarchar(50) NULL, [科目名7] nvarchar(50) NULL, [罫線] nvarchar(4) NULL
     )
     INSERT INTO #Lines
-    SELECT ROW_NUMBER() OVER (ORDER BY l.Group1, l.Sort, l.Sort2) AS id, l.*
+    SELECT ROW_NUMBER() OVER (ORDER BY l.Group1, l.Sort, l.Sort2) AS id, l.Group1, l.Sort, l.Sort2, l.色, l.改頁, l.金額置換, l.金額加算,
+        l.ItemID, l.科目ID, l.科目性質ID, l.資負正収支, l.大中小細, l.金額Null, l.項目, l.科目名,
+        l.科目名1, l.科目名2, l.科目名3, l.科目名4, l.科目名5, l.科目名6, l.科目名7, l.罫線
     FROM (
         SELECT CAST(p.Group1 AS nvarchar(3)) AS Group1, p.Sort, CAST(N'' AS nvarchar(30)) AS Sort2, p.色, p.改頁,
             CAST(p.金額置換 AS nvarchar(13)) AS 金額置換, CAST(p.金額加算 AS nvarchar(13)) AS 金額加算,
@@ -2027,6 +2036,7 @@ CREATE PROCEDURE [dbo].[usp_SlipReport]
         LEFT OUTER JOIN M補助 dh ON b.DrHojyoID = dh.HojyoID
         LEFT OUTER JOIN M補助 ch ON b.CrHojyoID = ch.HojyoID
         WHERE h.伝票日付 BETWEEN @StartDate AND @EndDate
+            AND h.UsedSW = 1
             AND h.集計ID IN (SELECT val FROM @CalcIDList)
             AND h.事業区分ID IN (SELECT val FROM @SubSegIDList)
         ORDER BY h.事業区分ID, h.伝票日付, h.伝票番号, h.id, b.Seq
@@ -2051,6 +2061,7 @@ CREATE PROCEDURE [dbo].[usp_SlipReport]
         LEFT OUTER JOIN M取引先 dt ON b.借取引先ID = dt.ID
         LEFT OUTER JOIN M取引先 ct ON b.貸取引先ID = ct.ID
         WHERE h.伝票日付 BETWEEN @StartDate AND @EndDate
+            AND h.UsedSW = 1
             AND h.集計ID IN (SELECT val FROM @CalcIDList)
             AND h.事業区分ID IN (SELECT val FROM @SubSegIDList)
         ORDER BY h.事業区分ID, h.伝票日付, h.伝票番号, h.id, b.Seq
@@ -2203,19 +2214,19 @@ CREATE PROCEDURE [dbo].[usp_DaylyHojyoReport]
             INSERT INTO #Mov
             SELECT b.DrItemID, 0, CASE WHEN h.伝票日付 < @StartDate THEN b.借金額 ELSE 0 END, 0, CASE WHEN h.伝票日付 < @StartDate THEN 0 ELSE b.借金額 END, 0
             FROM J仕訳BodyK b INNER JOIN J仕訳Head h ON b.id = h.id
-            WHERE h.集計ID = @CalcID AND h.伝票日付 <= @EndDate AND ISNULL(b.借事業区分ID, h.事業区分ID) IN (SELECT val FROM @SubSegIDList)
+            WHERE h.集計ID = @CalcID AND h.UsedSW = 1 AND h.伝票日付 <= @EndDate AND ISNULL(b.借事業区分ID, h.事業区分ID) IN (SELECT val FROM @SubSegIDList)
             UNION ALL
             SELECT b.DrItemID, b.DrHojyoID, CASE WHEN h.伝票日付 < @StartDate THEN b.借金額 ELSE 0 END, 0, CASE WHEN h.伝票日付 < @StartDate THEN 0 ELSE b.借金額 END, 0
             FROM J仕訳BodyK b INNER JOIN J仕訳Head h ON b.id = h.id
-            WHERE h.集計ID = @CalcID AND h.伝票日付 <= @EndDate AND 0 < ISNULL(b.DrHojyoID, 0) AND ISNULL(b.借事業区分ID, h.事業区分ID) IN (SELECT val FROM @SubSegIDList)
+            WHERE h.集計ID = @CalcID AND h.UsedSW = 1 AND h.伝票日付 <= @EndDate AND 0 < ISNULL(b.DrHojyoID, 0) AND ISNULL(b.借事業区分ID, h.事業区分ID) IN (SELECT val FROM @SubSegIDList)
             UNION ALL
             SELECT b.CrItemID, 0, 0, CASE WHEN h.伝票日付 < @StartDate THEN b.貸金額 ELSE 0 END, 0, CASE WHEN h.伝票日付 < @StartDate THEN 0 ELSE b.貸金額 END
             FROM J仕訳BodyK b INNER JOIN J仕訳Head h ON b.id = h.id
-            WHERE h.集計ID = @CalcID AND h.伝票日付 <= @EndDate AND ISNULL(b.貸事業区分ID, h.事業区分ID) IN (SELECT val FROM @SubSegIDList)
+            WHERE h.集計ID = @CalcID AND h.UsedSW = 1 AND h.伝票日付 <= @EndDate AND ISNULL(b.貸事業区分ID, h.事業区分ID) IN (SELECT val FROM @SubSegIDList)
             UNION ALL
             SELECT b.CrItemID, b.CrHojyoID, 0, CASE WHEN h.伝票日付 < @StartDate THEN b.貸金額 ELSE 0 END, 0, CASE WHEN h.伝票日付 < @StartDate THEN 0 ELSE b.貸金額 END
             FROM J仕訳BodyK b INNER JOIN J仕訳Head h ON b.id = h.id
-            WHERE h.集計ID = @CalcID AND h.伝票日付 <= @EndDate AND 0 < ISNULL(b.CrHojyoID, 0) AND ISNULL(b.貸事業区分ID, h.事業区分ID) IN (SELECT val FROM @SubSegIDList)
+            WHERE h.集計ID = @CalcID AND h.UsedSW = 1 AND h.伝票日付 <= @EndDate AND 0 < ISNULL(b.CrHojyoID, 0) AND ISNULL(b.貸事業区分ID, h.事業区分ID) IN (SELECT val FROM @SubSegIDList)
         END
     ELSE
         BEGIN
@@ -2226,19 +2237,19 @@ CREATE PROCEDURE [dbo].[usp_DaylyHojyoReport]
             INSERT INTO #Mov
             SELECT b.DrItemID, 0, CASE WHEN h.伝票日付 < @StartDate THEN b.借金額 ELSE 0 END, 0, CASE WHEN h.伝票日付 < @StartDate THEN 0 ELSE b.借金額 END, 0
             FROM J仕訳BodyS b INNER JOIN J仕訳Head h ON b.id = h.id
-            WHERE h.集計ID = @CalcID AND h.伝票日付 <= @EndDate AND ISNULL(b.借事業区分ID, h.事業区分ID) IN (SELECT val FROM @SubSegIDList)
+            WHERE h.集計ID = @CalcID AND h.UsedSW = 1 AND h.伝票日付 <= @EndDate AND ISNULL(b.借事業区分ID, h.事業区分ID) IN (SELECT val FROM @SubSegIDList)
             UNION ALL
             SELECT b.DrItemID, b.DrHojyoID, CASE WHEN h.伝票日付 < @StartDate THEN b.借金額 ELSE 0 END, 0, CASE WHEN h.伝票日付 < @StartDate THEN 0 ELSE b.借金額 END, 0
             FROM J仕訳BodyS b INNER JOIN J仕訳Head h ON b.id = h.id
-            WHERE h.集計ID = @CalcID AND h.伝票日付 <= @EndDate AND 0 < ISNULL(b.DrHojyoID, 0) AND ISNULL(b.借事業区分ID, h.事業区分ID) IN (SELECT val FROM @SubSegIDList)
+            WHERE h.集計ID = @CalcID AND h.UsedSW = 1 AND h.伝票日付 <= @EndDate AND 0 < ISNULL(b.DrHojyoID, 0) AND ISNULL(b.借事業区分ID, h.事業区分ID) IN (SELECT val FROM @SubSegIDList)
             UNION ALL
             SELECT b.CrItemID, 0, 0, CASE WHEN h.伝票日付 < @StartDate THEN b.貸金額 ELSE 0 END, 0, CASE WHEN h.伝票日付 < @StartDate THEN 0 ELSE b.貸金額 END
             FROM J仕訳BodyS b INNER JOIN J仕訳Head h ON b.id = h.id
-            WHERE h.集計ID = @CalcID AND h.伝票日付 <= @EndDate AND ISNULL(b.貸事業区分ID, h.事業区分ID) IN (SELECT val FROM @SubSegIDList)
+            WHERE h.集計ID = @CalcID AND h.UsedSW = 1 AND h.伝票日付 <= @EndDate AND ISNULL(b.貸事業区分ID, h.事業区分ID) IN (SELECT val FROM @SubSegIDList)
             UNION ALL
             SELECT b.CrItemID, b.CrHojyoID, 0, CASE WHEN h.伝票日付 < @StartDate THEN b.貸金額 ELSE 0 END, 0, CASE WHEN h.伝票日付 < @StartDate THEN 0 ELSE b.貸金額 END
             FROM J仕訳BodyS b INNER JOIN J仕訳Head h ON b.id = h.id
-            WHERE h.集計ID = @CalcID AND h.伝票日付 <= @EndDate AND 0 < ISNULL(b.CrHojyoID, 0) AND ISNULL(b.貸事業区分ID, h.事業区分ID) IN (SELECT val FROM @SubSegIDList)
+            WHERE h.集計ID = @CalcID AND h.UsedSW = 1 AND h.伝票日付 <= @EndDate AND 0 < ISNULL(b.CrHojyoID, 0) AND ISNULL(b.貸事業区分ID, h.事業区分ID) IN (SELECT val FROM @SubSegIDList)
         END
     SELECT t.ItemID, t.HojyoID, ISNULL(h.名称, N'') AS HojyoName, m.科目表示用 AS ItemName,
         (t.BefDr - t.BefCr) * m.正残区分 AS Money1, t.Dr AS Money2, t.Cr AS Money3,
@@ -2436,13 +2447,13 @@ CREATE PROCEDURE [dbo].[usp_TaxSummaryReport]
     FROM J仕訳BodyK b
     INNER JOIN J仕訳Head h ON b.id = h.id
     INNER JOIN M科目 m ON b.DrItemID = m.ItemID
-    WHERE h.集計ID BETWEEN @StartCalcID AND @EndCalcID AND h.仮登録 = 0
+    WHERE h.集計ID BETWEEN @StartCalcID AND @EndCalcID AND h.UsedSW = 1 AND h.仮登録 = 0
     UNION ALL
     SELECT b.CrItemID, ISNULL(b.貸消費税ID, 0), -b.貸金額 * m.正残区分
     FROM J仕訳BodyK b
     INNER JOIN J仕訳Head h ON b.id = h.id
     INNER JOIN M科目 m ON b.CrItemID = m.ItemID
-    WHERE h.集計ID BETWEEN @StartCalcID AND @EndCalcID AND h.仮登録 = 0
+    WHERE h.集計ID BETWEEN @StartCalcID AND @EndCalcID AND h.UsedSW = 1 AND h.仮登録 = 0
     SELECT m.ItemID, m.大中小細, m.資負正収支, m.科目表示用, SUM(t.Amount) AS 決算額,
         SUM(CASE WHEN t.消費税ID = 0 THEN t.Amount ELSE 0 END) AS Tax0,
         SUM(CASE WHEN t.消費税ID = 5 THEN t.Amount ELSE 0 END) AS Tax5,
@@ -2613,9 +2624,9 @@ CREATE PROCEDURE [dbo].[J仕訳HeadHistorySELECTByPrintConditionInfo]
     @ins_date2 datetime
 ) AS
     SET NOCOUNT ON
-    SELECT h.*
-    FROM J仕訳HeadHistory h
-    INNER JOIN J仕訳HistoryManager hm ON h.HistoryID = hm.HistoryID
+    SELECT *
+    FROM J仕訳HeadHistory
+    WHERE HistoryID IN (SELECT hm.HistoryID FROM J仕訳HistoryManager hm
     WHERE (ISNULL(@SubSegID, 0) <= 0 OR hm.事業区分ID = @SubSegID)
         AND (ISNULL(@SlipIDS, 0) <= 0 OR @SlipIDS <= hm.伝票番号)
         AND (ISNULL(@SlipIDE, 0) <= 0 OR hm.伝票番号 <= @SlipIDE)
@@ -2626,8 +2637,8 @@ CREATE PROCEDURE [dbo].[J仕訳HeadHistorySELECTByPrintConditionInfo]
                 AND hm.伝票日付 BETWEEN ISNULL(@StartDate, '1900-01-01') AND ISNULL(@EndDate, '9999-12-31') AND hm.集計ID < @AddUpTermID))
         AND (ISNULL(@ins_LoginUserID, 0) <= 0 OR hm.ins_LoginUserID = @ins_LoginUserID)
         AND (@ins_date1 IS NULL OR @ins_date1 <= hm.ins_date)
-        AND (@ins_date2 IS NULL OR hm.ins_date < DATEADD(day, 1, @ins_date2))
-    ORDER BY h.HistoryID, h.EditBeforeAfter
+        AND (@ins_date2 IS NULL OR hm.ins_date < DATEADD(day, 1, @ins_date2)))
+    ORDER BY HistoryID, EditBeforeAfter
 GO
 
 -- 仕訳修正履歴: 条件に合う履歴の明細 (@Kaikeikbn 3 振替、9 収支)

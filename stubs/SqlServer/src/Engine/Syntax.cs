@@ -402,7 +402,7 @@ namespace SqlServerStandIn.Engine
                 if (first == "MERGE" || !Starters.Contains(x.V)) continue;
                 var prev = t[i - 1]; string u = x.V.ToUpperInvariant();
                 if (caseDepth > 0 && u == "ELSE") continue;
-                if (u == "SELECT" && (prev.Kw("UNION") || prev.Kw("ALL") || prev.Kw("EXCEPT") || prev.Kw("INTERSECT") || first == "INSERT" && !seenSelect || first == "SELECT" && prev.Kw("FOR")))
+                if (u == "SELECT" && (prev.Kw("UNION") || prev.Kw("ALL") && t[i - 2].Kw("UNION") || prev.Kw("EXCEPT") || prev.Kw("INTERSECT") || first == "INSERT" && !seenSelect || first == "SELECT" && prev.Kw("FOR")))
                 { seenSelect = true; continue; }
                 if ((u == "EXEC" || u == "EXECUTE") && first == "INSERT" && !seenSelect) { seenSelect = true; continue; }
                 if (u == "SET" && first == "UPDATE" && !seenSet) { seenSet = true; continue; }

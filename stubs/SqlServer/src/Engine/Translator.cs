@@ -94,6 +94,7 @@ namespace SqlServerStandIn.Engine
                     if (u == "FROM") inFrom.Add(depth);
                     else if (u == "WHERE" || u == "GROUP" || u == "ORDER" || u == "HAVING" || u == "UNION" || u == "SET" || u == "ON") inFrom.Remove(depth);
                     if (u == "UNION" && limits.Remove(depth, out var l2)) sb.Append(" LIMIT ").Append(l2);
+                    if (u == "LIKE" || u == "NOT" && i + 1 < b && t[i + 1].Kw("LIKE")) { sb.Append(u == "NOT" ? " COLLATE \"C\" NOT ILIKE" : " COLLATE \"C\" ILIKE"); if (u == "NOT") i++; continue; }
                     sb.Append(' ').Append(u);
                     continue;
                 }
@@ -216,13 +217,13 @@ namespace SqlServerStandIn.Engine
                 case "LEN": return $"length(rtrim(({A(0)})::text))";
                 case "DATALENGTH": return $"octet_length(({A(0)})::text)";
                 case "SUBSTRING": return $"substr(({A(0)})::text, {A(1)}, {A(2)})";
-                case "CHARINDEX": return args.Count > 2 ? $"tsql_charindex(({A(0)})::text, ({A(1)})::text, {A(2)})" : $"strpos(({A(1)})::text, ({A(0)})::text)";
+                case "CHARINDEX": return args.Count > 2 ? $"tsql_charindex(({A(0)})::text COLLATE \"C\", ({A(1)})::text COLLATE \"C\", {A(2)})" : $"strpos(({A(1)})::text COLLATE \"C\", ({A(0)})::text COLLATE \"C\")";
                 case "LEFT": case "RIGHT": return $"{u.ToLowerInvariant()}(({A(0)})::text, {A(1)})";
                 case "LTRIM": case "RTRIM": case "UPPER": case "LOWER": return $"{u.ToLowerInvariant()}(({A(0)})::text)";
                 case "TRIM": return $"btrim(({A(0)})::text)";
                 case "SPACE": return $"repeat(' ', {A(0)})";
                 case "REPLICATE": return $"repeat(({A(0)})::text, {A(1)})";
-                case "REPLACE": return $"replace(({A(0)})::text, ({A(1)})::text, ({A(2)})::text)";
+                case "REPLACE": return $"replace(({A(0)})::text COLLATE \"C\", ({A(1)})::text COLLATE \"C\", ({A(2)})::text COLLATE \"C\")";
                 case "GETDATE": case "CURRENT_TIMESTAMP": return "LOCALTIMESTAMP(3)";
                 case "SYSDATETIME": return "LOCALTIMESTAMP";
                 case "SYSUTCDATETIME": case "GETUTCDATE": return "(now() AT TIME ZONE 'UTC')";

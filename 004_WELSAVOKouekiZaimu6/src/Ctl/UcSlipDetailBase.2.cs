@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using WELSAVO.KouekiZaimu6.Func;
 using GrapeCity.Win.MultiRow;
 using GrapeCity.Win.Editors.Fields;
 using GrapeCity.Win.ElementGrid;
@@ -11,7 +10,6 @@ using GrapeCity.Win.MultiRow.InputMan;
 using WELSAVO.KouekiZaimu6.Data;
 using WELSAVO.KouekiZaimu6.Report;
 using WELSAVO.KouekiZaimu6.Dayly;
-using WELSAVO.v30.DB;
 
 namespace WELSAVO.KouekiZaimu6.Ctl
 {

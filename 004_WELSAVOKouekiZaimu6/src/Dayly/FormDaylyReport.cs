@@ -9,7 +9,6 @@ using WELSAVO.KouekiZaimu6.Data.DsCalcTableAdapters;
 using WELSAVO.KouekiZaimu6.Data;
 using WELSAVO.KouekiZaimu6.Report.VRpt;
 using WELSAVO.KouekiZaimu6.UIBaseFormAcademicFee;
-using WELSAVO.v30.DB;
 
 namespace WELSAVO.KouekiZaimu6.Dayly
 {
@@ -119,7 +118,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
                 adapter.FillByYear(m集計期間DataTable, Configuration.Year);
             }
 
-            using (DsWELSAVO_SYS_CFGTableAdapters.DBInfoTableAdapter adapter = new DsWELSAVO_SYS_CFGTableAdapters.DBInfoTableAdapter())
+            using (Data.DsWELSAVO_SYS_CFGTableAdapters.DBInfoTableAdapter adapter = new Data.DsWELSAVO_SYS_CFGTableAdapters.DBInfoTableAdapter())
             {
                 using (DsWELSAVO_SYS_CFG.DBInfoDataTable tmpdt = new DsWELSAVO_SYS_CFG.DBInfoDataTable())
                 {
@@ -405,7 +404,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
                     this.ucDate_MD2.YMD.Value,
                      FncZ.GetDataTable_intValueListFormat(lsCalcId),
                     dtPrevCalcId,
-                    WELSAVO.v30.DB.Nz.Replace(this.ucComboPrintKamokuType1.SelectedValue, 1).ToInt32(),
+                    WELSAVO.DB.Nz.Replace(this.ucComboPrintKamokuType1.SelectedValue, 1).ToInt32(),
                     kbn,
                      kbnName,
                     titleStr,
@@ -441,7 +440,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
                     this.ucDate_MD2.YMD.Value,
                      calcIdS,
                     dtPrevCalcId,
-                    WELSAVO.v30.DB.Nz.Replace(this.ucComboPrintKamokuType1.SelectedValue, 1).ToInt32(),
+                    WELSAVO.DB.Nz.Replace(this.ucComboPrintKamokuType1.SelectedValue, 1).ToInt32(),
                     kbn,
                     kbnName,
                     titleStr,
@@ -501,7 +500,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
 
             // A missing selection counts as type 1, so the options for the plain daily report are
             // shown.
-            var type = WELSAVO.v30.DB.Nz.Replace(this.comboBoxReportType.SelectedValue, 1).ToInt32();
+            var type = WELSAVO.DB.Nz.Replace(this.comboBoxReportType.SelectedValue, 1).ToInt32();
             this.checkBoxPrintHojyo.Visible = false;
             if (type == 1)
             {
@@ -531,12 +530,12 @@ namespace WELSAVO.KouekiZaimu6.Dayly
                 // accounts with 補助FLG = 1.
                 this.ucKamokuFrom.year = Configuration.Year;
                 this.ucKamokuFrom.ABKaikei = ABKaikeiType.AKaikei;
-                this.ucKamokuFrom.kamokuSeisituFilter = string.Format( "科目性質ID = {0} AND 補助FLG = 1", System.Convert.ToInt32(KamokuSeisituType.IppanKamoku));
+                this.ucKamokuFrom.kamokuSeisituFilter = string.Format( "科目性質ID = {0} AND 補助FLG = 1", System.Convert.ToInt32(KamokuSeisituType.Jituzai));
                 this.ucKamokuFrom.fill();
 
                 this.ucKamokuTo.year = Configuration.Year;
                 this.ucKamokuTo.ABKaikei = ABKaikeiType.AKaikei;
-                this.ucKamokuTo.kamokuSeisituFilter = string.Format("科目性質ID = {0} AND 補助FLG = 1", System.Convert.ToInt32(KamokuSeisituType.IppanKamoku));
+                this.ucKamokuTo.kamokuSeisituFilter = string.Format("科目性質ID = {0} AND 補助FLG = 1", System.Convert.ToInt32(KamokuSeisituType.Jituzai));
                 this.ucKamokuTo.fill();
             }
             else if (type == 5)
@@ -546,12 +545,12 @@ namespace WELSAVO.KouekiZaimu6.Dayly
 
                 this.ucKamokuFrom.year = Configuration.Year;
                 this.ucKamokuFrom.ABKaikei = ABKaikeiType.BKaikei;
-                this.ucKamokuFrom.kamokuSeisituFilter = string.Format("科目性質ID = {0} AND 補助FLG = 1", System.Convert.ToInt32(KamokuSeisituType.IppanKamoku));
+                this.ucKamokuFrom.kamokuSeisituFilter = string.Format("科目性質ID = {0} AND 補助FLG = 1", System.Convert.ToInt32(KamokuSeisituType.Jituzai));
                 this.ucKamokuFrom.fill();
 
                 this.ucKamokuTo.year = Configuration.Year;
                 this.ucKamokuTo.ABKaikei = ABKaikeiType.BKaikei;
-                this.ucKamokuTo.kamokuSeisituFilter = string.Format("科目性質ID = {0} AND 補助FLG = 1", System.Convert.ToInt32( KamokuSeisituType.IppanKamoku));
+                this.ucKamokuTo.kamokuSeisituFilter = string.Format("科目性質ID = {0} AND 補助FLG = 1", System.Convert.ToInt32( KamokuSeisituType.Jituzai));
                 this.ucKamokuTo.fill();
             }
         }

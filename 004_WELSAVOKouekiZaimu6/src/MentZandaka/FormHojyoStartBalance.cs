@@ -9,7 +9,7 @@ using GrapeCity.Win.MultiRow;
 
 using WELSAVO.KouekiZaimu6.Fkey;
 
-using WELSAVO.v30.DB;
+using WELSAVO.DB;
 
 namespace WELSAVO.KouekiZaimu6.MentZandaka {
     public partial class FormHojyoStartBalance : UIBaseForm.FormBase {
@@ -81,8 +81,8 @@ namespace WELSAVO.KouekiZaimu6.MentZandaka {
 
             // With no yearly period row, TargetCalcID stays 0 and the recalculation marker is
             // written with collection ID 0.
-            if (this.m集計期間DataTable.Where(x => x.TermType == (int)Common.TermType.Yearly).Any()) {
-                this.TargetCalcID = this.m集計期間DataTable.Where(x => x.TermType == (int)Common.TermType.Yearly).First().ID;
+            if (this.m集計期間DataTable.Where(x => x.TermType == (int)Common.TermType.Start).Any()) {
+                this.TargetCalcID = this.m集計期間DataTable.Where(x => x.TermType == (int)Common.TermType.Start).First().ID;
             }
         }
 

@@ -3,15 +3,16 @@ using WELSAVO.KouekiZaimu6.Common;
 using WELSAVO.KouekiZaimu6.Ctl;
 using WELSAVO.KouekiZaimu6.Data;
 using WELSAVO.KouekiZaimu6.Data.DsPrintTableAdapters;
-using WELSAVO.KouekiZaimu6.Data.DsSeg;
+using static WELSAVO.KouekiZaimu6.Data.DsSeg;
 using WELSAVO.KouekiZaimu6.Data.DsSegTableAdapters;
-using WELSAVO.v30.DB;
+using WELSAVO.DB;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using BorderStyle = JalvoRia.VBReport.BorderStyle;
 
 namespace WELSAVO.KouekiZaimu6.Report.VRpt
 {

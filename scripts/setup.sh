@@ -1,0 +1,47 @@
+#!/usr/bin/env bash
+# Shared by test.sh and start.sh: installs what is missing, starts PostgreSQL and the SQL Server
+# stand-in, builds everything, and creates the program's databases when they are missing.
+set -euo pipefail
+ROOT=$(cd "$(dirname "${BASH_SOURCE[0]}")/.." && pwd)
+cd "$ROOT"
+export MONO_IOMAP=all
+PGVER=15
+STANDIN_PORT=${STANDIN_PORT:-14330}
+PG_CONN="Host=127.0.0.1;Port=5432;Username=postgres;Password=postgres"
+DB_NAME=${DB_NAME:-kz11_welsavo}
+
+need=()
+command -v mono >/dev/null || need+=(mono-complete)
+command -v xvfb-run >/dev/null || need+=(xvfb xauth)
+[ -x /usr/lib/postgresql/$PGVER/bin/postgres ] || need+=(postgresql)
+fc-list 2>/dev/null | grep -qi ipa || need+=(fonts-ipafont)
+if [ ${#need[@]} -gt 0 ]; then
+  apt-get update -q
+  DEBIAN_FRONTEND=noninteractive apt-get install -y -q "${need[@]}"
+fi
+
+# PostgreSQL: the local cluster, with a password for the stand-in's TCP connection
+pg_ctlcluster $PGVER main start 2>/dev/null || true
+for i in $(seq 1 30); do pg_isready -q -h 127.0.0.1 && break; sleep 1; done
+su postgres -c "psql -qc \"ALTER USER postgres PASSWORD 'postgres'\"" >/dev/null
+
+dotnet build KouekiZaimu6.slnx -v q -nologo
+dotnet build stubs/SqlServer/SqlServerStandIn.csproj -v q -nologo
+STANDIN="dotnet stubs/SqlServer/bin/Debug/SqlServerStandIn.dll"
+
+# The databases: created from the shipped scripts when missing (what an installer's template does)
+load_if_missing() {
+  local db=$1; shift
+  if ! su postgres -c "psql -lqt" | cut -d'|' -f1 | grep -qw "$db"; then
+    $STANDIN --pg "$PG_CONN" --load "$db" "$@"
+  fi
+}
+load_if_missing "$DB_NAME" 004_WELSAVOKouekiZaimu6/src/DB/Schema.sql 004_WELSAVOKouekiZaimu6/src/DB/Seed.sql
+load_if_missing WELSAVO_KOUEKI_COMMON 004_WELSAVOKouekiZaimu6/src/DB/Common.sql
+
+# The SQL Server stand-in on 127.0.0.1
+if ! (exec 3<>/dev/tcp/127.0.0.1/$STANDIN_PORT) 2>/dev/null; then
+  mkdir -p .work
+  nohup $STANDIN $STANDIN_PORT --pg "$PG_CONN" > .work/standin.log 2>&1 &
+  for i in $(seq 1 60); do (exec 3<>/dev/tcp/127.0.0.1/$STANDIN_PORT) 2>/dev/null && break; sleep 0.5; done
+fi

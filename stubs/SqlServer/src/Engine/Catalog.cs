@@ -16,13 +16,16 @@ namespace SqlServerStandIn.Engine
 
         internal static string PgDb(string db) => Lexer.Fold(db.Trim('[', ']'));
 
-        internal bool Exists(string db)
+        /// <summary>The PostgreSQL database that holds a catalog (names compare case-insensitively), or null.</summary>
+        internal string Resolve(string db)
         {
             using var c = new NpgsqlConnection(ConnString("postgres")); c.Open();
-            using var cmd = new NpgsqlCommand("SELECT 1 FROM pg_database WHERE datname = $1", c);
+            using var cmd = new NpgsqlCommand("SELECT datname FROM pg_database WHERE lower(datname) = $1 ORDER BY datname = $1 DESC LIMIT 1", c);
             cmd.Parameters.AddWithValue(PgDb(db));
-            return cmd.ExecuteScalar() != null;
+            return cmd.ExecuteScalar() as string;
         }
+
+        internal bool Exists(string db) => Resolve(db) != null;
 
         internal void CreateDatabase(string db)
         {
@@ -41,7 +44,12 @@ namespace SqlServerStandIn.Engine
         {
             lock (catalogs)
             {
-                if (!catalogs.TryGetValue(PgDb(db), out var c)) { c = new Catalog(); c.Load(conn); catalogs[PgDb(db)] = c; }
+                if (!catalogs.TryGetValue(PgDb(db), out var c))
+                {
+                    using (var chk = new NpgsqlCommand("SELECT to_regclass('_tsql_obj') IS NULL", conn))
+                        if ((bool)chk.ExecuteScalar()) using (var b = new NpgsqlCommand(Bootstrap, conn)) b.ExecuteNonQuery();
+                    c = new Catalog(); c.Load(conn); catalogs[PgDb(db)] = c;
+                }
                 return c;
             }
         }

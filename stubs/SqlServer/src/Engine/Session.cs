@@ -47,7 +47,7 @@ namespace SqlServerStandIn.Engine
 
         void Open(string db)
         {
-            var c = new NpgsqlConnection(eng.ConnString(TsqlEngine.PgDb(db))); c.Open();
+            var c = new NpgsqlConnection(eng.ConnString(eng.Resolve(db) ?? TsqlEngine.PgDb(db))); c.Open();
             using (var cmd = new NpgsqlCommand("SET DateStyle = 'ISO, YMD'; SET client_min_messages = warning", c)) cmd.ExecuteNonQuery();
             conn?.Dispose(); conn = c; Database = db; cat = eng.CatalogOf(db, c);
         }
@@ -1163,9 +1163,9 @@ CREATE TRIGGER tsql_capture_d AFTER DELETE ON {target} REFERENCING OLD TABLE AS 
             int p = i + 2, e = p; while (e < st.B && !t[e].Kw("WITH")) e++;
             string path = TType.Text(EvalRange(sc, t, p, e));
             if (!eng.Exists(db)) throw new TsqlError(911, $"Database '{db}' does not exist. Make sure that the name is entered correctly.");
-            var csb = new NpgsqlConnectionStringBuilder(eng.ConnString(TsqlEngine.PgDb(db)));
+            var csb = new NpgsqlConnectionStringBuilder(eng.ConnString(eng.Resolve(db)));
             var psi = new System.Diagnostics.ProcessStartInfo("pg_dump") { RedirectStandardError = true, UseShellExecute = false };
-            foreach (var a in new[] { "-Fc", "-f", path.Replace('\\', '/'), "-h", csb.Host ?? "/var/run/postgresql", "-p", csb.Port.ToString(), "-U", csb.Username ?? Environment.UserName, TsqlEngine.PgDb(db) }) psi.ArgumentList.Add(a);
+            foreach (var a in new[] { "-Fc", "-f", path.Replace('\\', '/'), "-h", csb.Host ?? "/var/run/postgresql", "-p", csb.Port.ToString(), "-U", csb.Username ?? Environment.UserName, csb.Database }) psi.ArgumentList.Add(a);
             if (csb.Password != null) psi.Environment["PGPASSWORD"] = csb.Password;
             using var pr = System.Diagnostics.Process.Start(psi); string err = pr.StandardError.ReadToEnd(); pr.WaitForExit();
             if (pr.ExitCode != 0) throw new TsqlError(3201, $"Cannot open backup device '{path}'. {err.Trim()}") { Severity = 16 };

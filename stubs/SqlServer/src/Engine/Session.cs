@@ -156,10 +156,10 @@ namespace SqlServerStandIn.Engine
             if (cancel) throw new TsqlError(3617, "Operation cancelled by user.");
             cur = sc;
             try { return RunInner(st, sc, src); }
-            catch (NpgsqlException e) { var x = Map(e); x.Line = st.Line; x.Proc = sc.Proc; LastError = x.Number; throw x; }
+            catch (NpgsqlException e) { var x = Map(e); x.Line = st.Line; x.Proc = sc.Proc; LastError = x.Number; if (Debug) Console.Error.WriteLine($"[{sc.Proc}:{st.Line}] {x.Message}\n{lastSql}"); throw x; }
             catch (TsqlError e) { if (e.Line == 0) e.Line = st.Line; e.Proc ??= sc.Proc; LastError = e.Number; throw; }
             catch (Exception e) when (e is FormatException || e is InvalidCastException || e is OverflowException || e is ArgumentException || e is IndexOutOfRangeException || e is NullReferenceException || e is InvalidOperationException)
-            { var x = new TsqlError(e is FormatException || e is InvalidCastException ? 245 : e is OverflowException ? 8115 : 102, e.Message, st.Line) { Proc = sc.Proc }; LastError = x.Number; throw x; }
+            { if (Debug) Console.Error.WriteLine(e); var x = new TsqlError(e is FormatException || e is InvalidCastException ? 245 : e is OverflowException ? 8115 : 102, e.Message, st.Line) { Proc = sc.Proc }; LastError = x.Number; throw x; }
         }
 
         Flow RunInner(Stmt st, Scope sc, string src)
@@ -349,8 +349,12 @@ namespace SqlServerStandIn.Engine
         }
 
         /// <summary>Runs one PostgreSQL statement; inside a transaction a savepoint keeps a failed statement from dooming it.</summary>
+        static readonly bool Debug = Environment.GetEnvironmentVariable("TSQL_DEBUG") == "1";
+        string lastSql;
+
         void Reader(string sql, List<NpgsqlParameter> ps, Action<NpgsqlDataReader> read)
         {
+            lastSql = sql;
             bool sp = TranCount > 0;
             if (sp) Pg("SAVEPOINT s" + (++spSeq));
             try
@@ -601,9 +605,12 @@ namespace SqlServerStandIn.Engine
             }
             var (table, alias) = ResolveAlias(sc, t, from + 1, where > 0 ? where : st.B, name);
             string fromSql = tx.Range(from + 1, where > 0 ? where : st.B);
-            string sql = alias == null
-                ? $"UPDATE {Target(sc, name)} SET {string.Join(",", sets)} FROM {fromSql}{(whereSql != null ? " WHERE " + whereSql : "")}"
-                : $"UPDATE {Target(sc, table)} AS _u SET {string.Join(",", sets)} FROM {fromSql} WHERE _u.ctid = {alias}.ctid{(whereSql != null ? " AND (" + whereSql + ")" : "")}";
+            if (alias == null) { Dml(sc, $"UPDATE {Target(sc, name)} SET {string.Join(",", sets)} FROM {fromSql}{(whereSql != null ? " WHERE " + whereSql : "")}", tx.Ps, name, Target(sc, name), "UPDATE"); return; }
+            // the T-SQL FROM clause keeps its own scoping inside a sub-select that names the target rows and the new values
+            var setCols = tx.Split(set, setEnd).Select(p => { int a = p.a; while (t[a + 1].Op(".")) a += 2; return tx.Range(a, a + 1); }).ToList();
+            var setVals = tx.Split(set, setEnd).Select(p => { int a = p.a; while (t[a + 1].Op(".")) a += 2; return tx.Range(a + 2, p.b); }).ToList();
+            string sub = $"SELECT {alias}.ctid AS _rid{string.Concat(setVals.Select((v, k) => $", {v} AS _c{k}"))} FROM {fromSql}{(whereSql != null ? " WHERE " + whereSql : "")}";
+            string sql = $"UPDATE {Target(sc, table)} AS _u SET {string.Join(", ", setCols.Select((c, k) => $"{c} = _s._c{k}"))} FROM ({sub}) AS _s WHERE _u.ctid = _s._rid";
             Dml(sc, sql, tx.Ps, table, Target(sc, table), "UPDATE");
         }
 
@@ -649,7 +656,7 @@ namespace SqlServerStandIn.Engine
             string fromSql = tx.Range(from, fromEnd);
             string sql = alias == null
                 ? $"DELETE FROM {Target(sc, name)} USING {fromSql}{(whereSql != null ? " WHERE " + whereSql : "")}"
-                : $"DELETE FROM {Target(sc, table)} AS _d USING {fromSql} WHERE _d.ctid = {alias}.ctid{(whereSql != null ? " AND (" + whereSql + ")" : "")}";
+                : $"DELETE FROM {Target(sc, table)} AS _d USING (SELECT {alias}.ctid AS _rid FROM {fromSql}{(whereSql != null ? " WHERE " + whereSql : "")}) AS _s WHERE _d.ctid = _s._rid";
             Dml(sc, sql, tx.Ps, table, Target(sc, table), "DELETE");
         }
 
@@ -663,11 +670,11 @@ namespace SqlServerStandIn.Engine
                 Pg($"DROP TABLE IF EXISTS pg_temp.\"inserted\"; DROP TABLE IF EXISTS pg_temp.\"deleted\"; CREATE TEMP TABLE \"inserted\" (LIKE {target}); CREATE TEMP TABLE \"deleted\" (LIKE {target})");
             }
             long n;
-            if (op == "INSERT" && !target.StartsWith("pg_temp") && IdentityOf(target) is string idc)
+            if (op == "INSERT" && !name.StartsWith("#") && !name.StartsWith("@") && IdentityOf(target) is string idc)
             {
                 object last = null; long cnt = 0;
                 Reader(sql + " RETURNING " + idc, ps, r => { while (r.Read()) { last = r.GetValue(0); cnt++; } });
-                n = cnt; if (last != null) { Identity = Convert.ToDecimal(last); sc.ScopeIdentity = Identity; }
+                n = cnt; if (last != null && !(last is DBNull)) { Identity = Convert.ToDecimal(last); sc.ScopeIdentity = Identity; }
             }
             else n = NonQuery(sql, ps);
             Affected(n);

@@ -95,6 +95,11 @@ namespace SqlServerStandIn.Engine
                 else
                 {
                     string two = i + 1 < n ? s.Substring(i, 2) : "";
+                    if (c == '<' || c == '>' || c == '!')
+                    {
+                        int j = i + 1; while (j < n && (s[j] == ' ' || s[j] == '\t')) j++;
+                        if (j < n && (s[j] == '=' || c == '<' && s[j] == '>')) { t.K = TK.Op; t.V = c.ToString() + s[j]; i = j + 1; t.End = i; r.Add(t); continue; }
+                    }
                     if (two == "<=" || two == ">=" || two == "<>" || two == "!=" || two == "!<" || two == "!>" || two == "+=" || two == "-=" || two == "*=" || two == "/=" || two == "%=" || two == "::")
                     { t.V = two; i += 2; }
                     else { t.V = c.ToString(); i++; }

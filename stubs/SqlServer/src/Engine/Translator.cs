@@ -13,6 +13,7 @@ namespace SqlServerStandIn.Engine
         readonly Session S; readonly Scope Sc; readonly List<Tok> t;
         public readonly List<NpgsqlParameter> Ps = new List<NpgsqlParameter>();
         public readonly Dictionary<string, string> Names = new Dictionary<string, string>();
+        readonly Dictionary<Var, string> vars = new Dictionary<Var, string>();
 
         public Tx(Session s, Scope sc, List<Tok> toks) { S = s; Sc = sc; t = toks; }
 
@@ -32,6 +33,7 @@ namespace SqlServerStandIn.Engine
 
         public string P(object v, TType ty)
         {
+            if (v is bool bv) v = bv ? 1 : 0;
             var p = new NpgsqlParameter { Value = v ?? DBNull.Value };
             p.NpgsqlDbType = ty.Name switch
             {
@@ -49,6 +51,13 @@ namespace SqlServerStandIn.Engine
                 _ => NpgsqlDbType.Text
             };
             if (p.Value is DateTime d && d.Kind == DateTimeKind.Utc) p.Value = DateTime.SpecifyKind(d, DateTimeKind.Unspecified);
+            if (!(p.Value is DBNull))
+                p.Value = p.NpgsqlDbType switch
+                {
+                    NpgsqlDbType.Smallint => Convert.ToInt16(p.Value), NpgsqlDbType.Integer => Convert.ToInt32(p.Value), NpgsqlDbType.Bigint => Convert.ToInt64(p.Value),
+                    NpgsqlDbType.Numeric => Convert.ToDecimal(p.Value), NpgsqlDbType.Double => Convert.ToDouble(p.Value), NpgsqlDbType.Text => p.Value is string ? p.Value : TType.Text(p.Value),
+                    _ => p.Value
+                };
             Ps.Add(p);
             string cast = ty.Name switch { "money" => "::numeric(19,4)", "bit" or "tinyint" or "smallint" => "::smallint", "int" => "::int", _ => "" };
             return "$" + Ps.Count + cast;
@@ -200,7 +209,8 @@ namespace SqlServerStandIn.Engine
             }
             var v = Sc.Get(x.V) ?? throw new TsqlError(137, $"Must declare the scalar variable \"{x.V}\".", x.Line);
             if (v.Table != null) return v.Table;
-            return P(v.Value, v.Type);
+            if (!vars.TryGetValue(v, out var ph)) vars[v] = ph = P(v.Value, v.Type);
+            return ph;
         }
 
         static string Part(Tok p) => Lexer.Fold(p.K == TK.Str ? p.V : p.V);

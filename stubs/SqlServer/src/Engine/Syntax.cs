@@ -95,6 +95,11 @@ namespace SqlServerStandIn.Engine
                 else
                 {
                     string two = i + 1 < n ? s.Substring(i, 2) : "";
+                    if (c == '<' || c == '>' || c == '!')
+                    {
+                        int j = i + 1; while (j < n && (s[j] == ' ' || s[j] == '\t')) j++;
+                        if (j < n && (s[j] == '=' || c == '<' && s[j] == '>')) { t.K = TK.Op; t.V = c.ToString() + s[j]; i = j + 1; t.End = i; r.Add(t); continue; }
+                    }
                     if (two == "<=" || two == ">=" || two == "<>" || two == "!=" || two == "!<" || two == "!>" || two == "+=" || two == "-=" || two == "*=" || two == "/=" || two == "%=" || two == "::")
                     { t.V = two; i += 2; }
                     else { t.V = c.ToString(); i++; }
@@ -402,7 +407,7 @@ namespace SqlServerStandIn.Engine
                 if (first == "MERGE" || !Starters.Contains(x.V)) continue;
                 var prev = t[i - 1]; string u = x.V.ToUpperInvariant();
                 if (caseDepth > 0 && u == "ELSE") continue;
-                if (u == "SELECT" && (prev.Kw("UNION") || prev.Kw("ALL") || prev.Kw("EXCEPT") || prev.Kw("INTERSECT") || first == "INSERT" && !seenSelect || first == "SELECT" && prev.Kw("FOR")))
+                if (u == "SELECT" && (prev.Kw("UNION") || prev.Kw("ALL") && t[i - 2].Kw("UNION") || prev.Kw("EXCEPT") || prev.Kw("INTERSECT") || first == "INSERT" && !seenSelect || first == "SELECT" && prev.Kw("FOR")))
                 { seenSelect = true; continue; }
                 if ((u == "EXEC" || u == "EXECUTE") && first == "INSERT" && !seenSelect) { seenSelect = true; continue; }
                 if (u == "SET" && first == "UPDATE" && !seenSet) { seenSet = true; continue; }

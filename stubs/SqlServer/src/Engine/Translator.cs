@@ -13,6 +13,7 @@ namespace SqlServerStandIn.Engine
         readonly Session S; readonly Scope Sc; readonly List<Tok> t;
         public readonly List<NpgsqlParameter> Ps = new List<NpgsqlParameter>();
         public readonly Dictionary<string, string> Names = new Dictionary<string, string>();
+        readonly Dictionary<Var, string> vars = new Dictionary<Var, string>();
 
         public Tx(Session s, Scope sc, List<Tok> toks) { S = s; Sc = sc; t = toks; }
 
@@ -32,6 +33,7 @@ namespace SqlServerStandIn.Engine
 
         public string P(object v, TType ty)
         {
+            if (v is bool bv) v = bv ? 1 : 0;
             var p = new NpgsqlParameter { Value = v ?? DBNull.Value };
             p.NpgsqlDbType = ty.Name switch
             {
@@ -49,6 +51,13 @@ namespace SqlServerStandIn.Engine
                 _ => NpgsqlDbType.Text
             };
             if (p.Value is DateTime d && d.Kind == DateTimeKind.Utc) p.Value = DateTime.SpecifyKind(d, DateTimeKind.Unspecified);
+            if (!(p.Value is DBNull))
+                p.Value = p.NpgsqlDbType switch
+                {
+                    NpgsqlDbType.Smallint => Convert.ToInt16(p.Value), NpgsqlDbType.Integer => Convert.ToInt32(p.Value), NpgsqlDbType.Bigint => Convert.ToInt64(p.Value),
+                    NpgsqlDbType.Numeric => Convert.ToDecimal(p.Value), NpgsqlDbType.Double => Convert.ToDouble(p.Value), NpgsqlDbType.Text => p.Value is string ? p.Value : TType.Text(p.Value),
+                    _ => p.Value
+                };
             Ps.Add(p);
             string cast = ty.Name switch { "money" => "::numeric(19,4)", "bit" or "tinyint" or "smallint" => "::smallint", "int" => "::int", _ => "" };
             return "$" + Ps.Count + cast;
@@ -94,6 +103,7 @@ namespace SqlServerStandIn.Engine
                     if (u == "FROM") inFrom.Add(depth);
                     else if (u == "WHERE" || u == "GROUP" || u == "ORDER" || u == "HAVING" || u == "UNION" || u == "SET" || u == "ON") inFrom.Remove(depth);
                     if (u == "UNION" && limits.Remove(depth, out var l2)) sb.Append(" LIMIT ").Append(l2);
+                    if (u == "LIKE" || u == "NOT" && i + 1 < b && t[i + 1].Kw("LIKE")) { sb.Append(u == "NOT" ? " COLLATE \"C\" NOT ILIKE" : " COLLATE \"C\" ILIKE"); if (u == "NOT") i++; continue; }
                     sb.Append(' ').Append(u);
                     continue;
                 }
@@ -199,7 +209,8 @@ namespace SqlServerStandIn.Engine
             }
             var v = Sc.Get(x.V) ?? throw new TsqlError(137, $"Must declare the scalar variable \"{x.V}\".", x.Line);
             if (v.Table != null) return v.Table;
-            return P(v.Value, v.Type);
+            if (!vars.TryGetValue(v, out var ph)) vars[v] = ph = P(v.Value, v.Type);
+            return ph;
         }
 
         static string Part(Tok p) => Lexer.Fold(p.K == TK.Str ? p.V : p.V);
@@ -216,13 +227,13 @@ namespace SqlServerStandIn.Engine
                 case "LEN": return $"length(rtrim(({A(0)})::text))";
                 case "DATALENGTH": return $"octet_length(({A(0)})::text)";
                 case "SUBSTRING": return $"substr(({A(0)})::text, {A(1)}, {A(2)})";
-                case "CHARINDEX": return args.Count > 2 ? $"tsql_charindex(({A(0)})::text, ({A(1)})::text, {A(2)})" : $"strpos(({A(1)})::text, ({A(0)})::text)";
+                case "CHARINDEX": return args.Count > 2 ? $"tsql_charindex(({A(0)})::text COLLATE \"C\", ({A(1)})::text COLLATE \"C\", {A(2)})" : $"strpos(({A(1)})::text COLLATE \"C\", ({A(0)})::text COLLATE \"C\")";
                 case "LEFT": case "RIGHT": return $"{u.ToLowerInvariant()}(({A(0)})::text, {A(1)})";
                 case "LTRIM": case "RTRIM": case "UPPER": case "LOWER": return $"{u.ToLowerInvariant()}(({A(0)})::text)";
                 case "TRIM": return $"btrim(({A(0)})::text)";
                 case "SPACE": return $"repeat(' ', {A(0)})";
                 case "REPLICATE": return $"repeat(({A(0)})::text, {A(1)})";
-                case "REPLACE": return $"replace(({A(0)})::text, ({A(1)})::text, ({A(2)})::text)";
+                case "REPLACE": return $"replace(({A(0)})::text COLLATE \"C\", ({A(1)})::text COLLATE \"C\", ({A(2)})::text COLLATE \"C\")";
                 case "GETDATE": case "CURRENT_TIMESTAMP": return "LOCALTIMESTAMP(3)";
                 case "SYSDATETIME": return "LOCALTIMESTAMP";
                 case "SYSUTCDATETIME": case "GETUTCDATE": return "(now() AT TIME ZONE 'UTC')";

@@ -1756,7 +1756,7 @@ CREATE PROCEDURE [dbo].[usp_SettlementBreakdownBaseData]
             NULL, NULL, NULL, p.罫線
         FROM P印刷 p
         INNER JOIN M科目 r ON p.科目置換 = r.ItemID
-        INNER JOIN M科目 m ON m.[Year] = @Year AND m.科目ID LIKE r.科目ID + '%'
+        INNER JOIN M科目 m ON m.[Year] = @Year AND LEFT(m.科目ID, LEN(r.科目ID)) = r.科目ID
         WHERE p.[Year] = @Year AND p.帳票 = @ReportType AND p.非印刷 = 0 AND p.決算除外 = 0
             AND m.大中小細 <= p.大中小細
             AND (m.システム = 1 OR m.大中小細 <= @KamokuSize)
@@ -1824,7 +1824,7 @@ CREATE PROCEDURE [dbo].[usp_SettlementBreakdownBaseDataDetail]
             NULL, NULL, NULL, p.罫線
         FROM P印刷 p
         INNER JOIN M科目 r ON p.科目置換 = r.ItemID
-        INNER JOIN M科目 m ON m.[Year] = @Year AND m.科目ID LIKE r.科目ID + '%'
+        INNER JOIN M科目 m ON m.[Year] = @Year AND LEFT(m.科目ID, LEN(r.科目ID)) = r.科目ID
         WHERE p.[Year] = @Year AND p.帳票 = @ReportType AND p.非印刷 = 0 AND p.決算除外 = 0
             AND m.大中小細 <= p.大中小細
             AND (m.システム = 1 OR m.大中小細 <= @KamokuSize)
@@ -1832,8 +1832,10 @@ CREATE PROCEDURE [dbo].[usp_SettlementBreakdownBaseDataDetail]
             AND m.資負正収支 BETWEEN @TypeS AND @TypeE
     ) AS l
 
+    SELECT t.id, t.SegID, t.ItemID, t.KamokuID, t.Insider, SUM(t.Amount) AS Amount
+    FROM (
     SELECT l.id, CASE @SegType WHEN 2 THEN d.会計区分ID WHEN 3 THEN d.GroupID ELSE d.ID END AS SegID, l.ItemID, l.科目ID AS KamokuID, s.Insider,
-        SUM((s.借方計 - s.貸方計) * m.正残区分) AS Amount
+        (s.借方計 - s.貸方計) * m.正残区分 AS Amount
     FROM #Lines l
     INNER JOIN M科目 m ON l.ItemID = m.ItemID
     INNER JOIN QKamokuCalc s ON s.ItemID = l.ItemID
@@ -1842,8 +1844,9 @@ CREATE PROCEDURE [dbo].[usp_SettlementBreakdownBaseDataDetail]
         AND CASE @SegType WHEN 2 THEN d.会計区分ID WHEN 3 THEN d.GroupID ELSE d.ID END IN (SELECT val FROM @SegIDList)
         AND ((m.資負正収支 IN (1, 2, 3) AND s.集計ID BETWEEN @StBalanceID AND @EndCalcID)
             OR (m.資負正収支 NOT IN (1, 2, 3) AND s.集計ID BETWEEN @StartCalcID AND @EndCalcID))
-    GROUP BY l.id, CASE @SegType WHEN 2 THEN d.会計区分ID WHEN 3 THEN d.GroupID ELSE d.ID END, l.ItemID, l.科目ID, s.Insider
-    ORDER BY l.id
+    ) AS t
+    GROUP BY t.id, t.SegID, t.ItemID, t.KamokuID, t.Insider
+    ORDER BY t.id
 GO
 
 -- 予算内訳表の印字行
@@ -1896,7 +1899,7 @@ CREATE PROCEDURE [dbo].[usp_BudgetBreakdownBaseData]
             NULL, NULL, NULL, p.罫線
         FROM P印刷 p
         INNER JOIN M科目 r ON p.科目置換 = r.ItemID
-        INNER JOIN M科目 m ON m.[Year] = @Year AND m.科目ID LIKE r.科目ID + '%'
+        INNER JOIN M科目 m ON m.[Year] = @Year AND LEFT(m.科目ID, LEN(r.科目ID)) = r.科目ID
         WHERE p.[Year] = @Year AND p.帳票 = @ReportType AND p.非印刷 = 0 AND p.決算除外 = 0
             AND m.大中小細 <= p.大中小細
             AND (m.システム = 1 OR m.大中小細 <= @KamokuSize)
@@ -1961,7 +1964,7 @@ CREATE PROCEDURE [dbo].[usp_BudgetBreakdownBaseDataDetail]
             NULL, NULL, NULL, p.罫線
         FROM P印刷 p
         INNER JOIN M科目 r ON p.科目置換 = r.ItemID
-        INNER JOIN M科目 m ON m.[Year] = @Year AND m.科目ID LIKE r.科目ID + '%'
+        INNER JOIN M科目 m ON m.[Year] = @Year AND LEFT(m.科目ID, LEN(r.科目ID)) = r.科目ID
         WHERE p.[Year] = @Year AND p.帳票 = @ReportType AND p.非印刷 = 0 AND p.決算除外 = 0
             AND m.大中小細 <= p.大中小細
             AND (m.システム = 1 OR m.大中小細 <= @KamokuSize)
@@ -1969,15 +1972,18 @@ CREATE PROCEDURE [dbo].[usp_BudgetBreakdownBaseDataDetail]
             AND m.資負正収支 BETWEEN @TypeS AND @TypeE
     ) AS l
 
-    SELECT l.id, CASE @SegType WHEN 2 THEN d.会計区分ID WHEN 3 THEN d.GroupID ELSE d.ID END AS SegID, l.ItemID, l.科目ID AS KamokuID, b.Insider, SUM(b.予算) AS Amount
+    SELECT t.id, t.SegID, t.ItemID, t.KamokuID, t.Insider, SUM(t.Amount) AS Amount
+    FROM (
+    SELECT l.id, CASE @SegType WHEN 2 THEN d.会計区分ID WHEN 3 THEN d.GroupID ELSE d.ID END AS SegID, l.ItemID, l.科目ID AS KamokuID, b.Insider, b.予算 AS Amount
     FROM #Lines l
-    INNER JOIN M科目 bm ON bm.[Year] = @Year AND bm.科目性質ID = 2 AND bm.科目ID LIKE l.科目ID + '%'
+    INNER JOIN M科目 bm ON bm.[Year] = @Year AND bm.科目性質ID = 2 AND LEFT(bm.科目ID, LEN(l.科目ID)) = l.科目ID
     INNER JOIN B事業区分予算明細 b ON b.ItemID = bm.ItemID AND b.BudGetID = @BudgetID
     INNER JOIN M事業区分 d ON b.事業区分ID = d.ID
     WHERE l.ItemID IS NOT NULL
         AND CASE @SegType WHEN 2 THEN d.会計区分ID WHEN 3 THEN d.GroupID ELSE d.ID END IN (SELECT val FROM @SegIDList)
-    GROUP BY l.id, CASE @SegType WHEN 2 THEN d.会計区分ID WHEN 3 THEN d.GroupID ELSE d.ID END, l.ItemID, l.科目ID, b.Insider
-    ORDER BY l.id
+    ) AS t
+    GROUP BY t.id, t.SegID, t.ItemID, t.KamokuID, t.Insider
+    ORDER BY t.id
 GO
 
 -- 決算書の科目ごとの金額 (Money1 当期、Money2 前年度決算額)
@@ -2105,7 +2111,7 @@ CREATE PROCEDURE [dbo].[usp_MonthlyBS]
             m.ItemID, m.科目ID, m.科目性質ID, m.資負正収支, m.大中小細, p.罫線, SPACE((m.大中小細 - 1) * 2) + m.名称
         FROM P印刷 p
         INNER JOIN M科目 r ON p.科目置換 = r.ItemID
-        INNER JOIN M科目 m ON m.[Year] = @Year AND m.科目ID LIKE r.科目ID + '%'
+        INNER JOIN M科目 m ON m.[Year] = @Year AND LEFT(m.科目ID, LEN(r.科目ID)) = r.科目ID
         WHERE p.[Year] = @Year AND p.帳票 = @ReportType AND p.非印刷 = 0 AND p.月次除外 = 0
             AND m.大中小細 <= p.大中小細
             AND (m.システム = 1 OR m.大中小細 <= @KamokuSize)
@@ -2294,17 +2300,17 @@ CREATE PROCEDURE [dbo].[usp_BudgetPrint]
     SELECT l.ItemID, l.科目名, l.大中小細, CAST(NULL AS nvarchar(1)) AS KakoS, CAST(NULL AS nvarchar(1)) AS KakoE, l.罫線,
         CASE WHEN l.ItemID IS NULL THEN NULL ELSE (SELECT SUM(b.予算) FROM B事業区分予算明細 b
                 INNER JOIN M科目 bm ON b.ItemID = bm.ItemID
-                WHERE b.BudGetID = @BudgetID1 AND bm.科目性質ID = 2 AND bm.科目ID LIKE l.科目ID + '%'
+                WHERE b.BudGetID = @BudgetID1 AND bm.科目性質ID = 2 AND LEFT(bm.科目ID, LEN(l.科目ID)) = l.科目ID
                     AND b.事業区分ID IN (SELECT val FROM @SubSegIDList)
                     AND (@ClearInside = 0 OR b.Insider = 0)) END AS Money1,
         CASE WHEN l.ItemID IS NULL THEN NULL ELSE (SELECT SUM(b.予算) FROM B事業区分予算明細 b
                 INNER JOIN M科目 bm ON b.ItemID = bm.ItemID
-                WHERE b.BudGetID = @BudgetID2 AND bm.科目性質ID = 2 AND bm.科目ID LIKE l.科目ID + '%'
+                WHERE b.BudGetID = @BudgetID2 AND bm.科目性質ID = 2 AND LEFT(bm.科目ID, LEN(l.科目ID)) = l.科目ID
                     AND b.事業区分ID IN (SELECT val FROM @SubSegIDList)
                     AND (@ClearInside = 0 OR b.Insider = 0)) END AS Money2,
         CASE WHEN l.ItemID IS NULL THEN NULL ELSE (SELECT SUM(b.予算) FROM B事業区分予算明細 b
                 INNER JOIN M科目 bm ON b.ItemID = bm.ItemID
-                WHERE b.BudGetID = @BudgetID3 AND bm.科目性質ID = 2 AND bm.科目ID LIKE l.科目ID + '%'
+                WHERE b.BudGetID = @BudgetID3 AND bm.科目性質ID = 2 AND LEFT(bm.科目ID, LEN(l.科目ID)) = l.科目ID
                     AND b.事業区分ID IN (SELECT val FROM @SubSegIDList)
                     AND (@ClearInside = 0 OR b.Insider = 0)) END AS Money3,
         (SELECT TOP 1 b.備考1 FROM B事業区分予算明細 b WHERE b.BudGetID = @BudgetID3 AND b.ItemID = l.ItemID AND b.事業区分ID IN (SELECT val FROM @SubSegIDList) ORDER BY b.事業区分ID) AS 備考1,
@@ -2325,7 +2331,7 @@ CREATE PROCEDURE [dbo].[usp_BudgetPrint]
             CASE WHEN m.大中小細 = 3 THEN m.名称 END, CASE WHEN m.大中小細 = 4 THEN m.名称 END, NULL, NULL, NULL
         FROM P印刷 p
         INNER JOIN M科目 r ON p.科目置換 = r.ItemID
-        INNER JOIN M科目 m ON m.[Year] = @Year AND m.科目ID LIKE r.科目ID + '%'
+        INNER JOIN M科目 m ON m.[Year] = @Year AND LEFT(m.科目ID, LEN(r.科目ID)) = r.科目ID
         WHERE p.[Year] = @Year AND p.帳票 = @ReportType AND p.非印刷 = 0
             AND m.大中小細 <= p.大中小細
             AND (m.システム = 1 OR m.大中小細 <= @KamokuSize)
@@ -2408,7 +2414,7 @@ CREATE PROCEDURE [dbo].[usp_MonthlyCF]
             CASE WHEN m.大中小細 = 3 THEN m.名称 END, CASE WHEN m.大中小細 = 4 THEN m.名称 END, NULL, NULL, NULL
         FROM P印刷 p
         INNER JOIN M科目 r ON p.科目置換 = r.ItemID
-        INNER JOIN M科目 m ON m.[Year] = @Year AND m.科目ID LIKE r.科目ID + '%'
+        INNER JOIN M科目 m ON m.[Year] = @Year AND LEFT(m.科目ID, LEN(r.科目ID)) = r.科目ID
         WHERE p.[Year] = @Year AND p.帳票 = @ReportType AND p.非印刷 = 0 AND p.月次除外 = 0
             AND m.大中小細 <= p.大中小細
             AND (m.システム = 1 OR m.大中小細 <= @KamokuSize)
@@ -2423,7 +2429,7 @@ CREATE PROCEDURE [dbo].[usp_MonthlyCF]
     LEFT OUTER JOIN (
         SELECT m.ItemID, SUM(b.予算) AS Amount
         FROM M科目 m
-        INNER JOIN M科目 bm ON bm.[Year] = m.[Year] AND bm.科目性質ID = 2 AND bm.科目ID LIKE m.科目ID + '%'
+        INNER JOIN M科目 bm ON bm.[Year] = m.[Year] AND bm.科目性質ID = 2 AND LEFT(bm.科目ID, LEN(m.科目ID)) = m.科目ID
         INNER JOIN B事業区分予算明細 b ON b.ItemID = bm.ItemID
         WHERE b.BudGetID = @BudgetID AND m.[Year] = @Year AND b.事業区分ID IN (SELECT val FROM @SubSegIDList)
         GROUP BY m.ItemID

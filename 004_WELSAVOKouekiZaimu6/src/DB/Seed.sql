@@ -202,3 +202,22 @@ SELECT 2025, 21, 0, 0, N'2', 20, 0, 0, NULL, ItemID, 3, NULL, NULL, NULL, 0, 0, 
 INSERT INTO P印刷 ([Year], 帳票, 月次除外, 非印刷, Group1, Sort, 項目, 色, 科目名1, 科目置換, 大中小細, 金額置換, 金額加算, 罫線, 改頁, UtiwakeAbsolute, DspMnyAbsolute, HideMoney, 決算除外)
 SELECT 2025, 21, 0, 0, N'3', 30, 0, 0, N'当期経常増減額', NULL, 1, ItemID, NULL, N'1', 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'Z10'
 GO
+-- 内訳表・収支計算書・損益計算書の印刷設定は貸借対照表 (11)・正味財産増減計算書 (21) と同じ行
+INSERT INTO P印刷 ([Year], 帳票, 月次除外, 非印刷, Group1, Sort, 項目, 色, 科目名1, 科目置換, 大中小細, 金額置換, 金額加算, 罫線, 改頁, UtiwakeAbsolute, DspMnyAbsolute, HideMoney, 決算除外)
+SELECT p.[Year], r.帳票, p.月次除外, p.非印刷, p.Group1, p.Sort, p.項目, p.色, p.科目名1, p.科目置換, p.大中小細, p.金額置換, p.金額加算, p.罫線, p.改頁, p.UtiwakeAbsolute, p.DspMnyAbsolute, p.HideMoney, p.決算除外
+FROM P印刷 p
+INNER JOIN (SELECT 11 AS 元, 12 AS 帳票 UNION ALL SELECT 21, 22 UNION ALL SELECT 21, 23 UNION ALL SELECT 21, 31 UNION ALL SELECT 21, 41) AS r ON p.帳票 = r.元
+WHERE p.[Year] = 2025
+GO
+
+-- 予算: 当初予算 (BudGetType 0) と事業区分ごとの管理行、公1 の予算額
+INSERT INTO B予算 ([Year], 名称, 日付, BudGetType, 修正中) VALUES (2025, N'当初予算', '2025-04-01', 0, 0)
+GO
+INSERT INTO B事業区分予算管理 (BudGetID, 事業区分ID, BudGetType, 修正中)
+SELECT b.BudGetID, s.ID, b.BudGetType, 0 FROM B予算 b, M事業区分 s WHERE b.[Year] = 2025
+GO
+INSERT INTO B事業区分予算明細 (BudGetID, 事業区分ID, ItemID, 予算, Insider)
+SELECT b.BudGetID, 1, m.ItemID, CASE m.科目ID WHEN N'E1010' THEN 600000 WHEN N'F1020' THEN 120000 ELSE 240000 END, 0
+FROM B予算 b, M科目 m
+WHERE b.[Year] = 2025 AND m.[Year] = 2025 AND m.科目ID IN (N'E1010', N'F1020', N'F1030')
+GO

@@ -74,6 +74,23 @@ namespace GrapeCity.ActiveReports
         public System.Drawing.Printing.PaperKind PaperKind { get; set; } = System.Drawing.Printing.PaperKind.Custom;
         public bool DefaultPaperSize { get; set; }
 
+        /// <summary>用紙を選んでいないとき（設計時の既定 8.5×11）は既定のプリンタの用紙、プリンタが無ければ A4</summary>
+        private static SizeF DefaultPrinterPaper()
+        {
+            try
+            {
+                var ps = new System.Drawing.Printing.PrinterSettings();
+                if (ps.IsValid)
+                {
+                    var size = ps.DefaultPageSettings.PaperSize;
+                    float w = Math.Min(size.Width, size.Height) / 100f, h = Math.Max(size.Width, size.Height) / 100f;
+                    if (w > 0 && h > 0) return new SizeF(w, h);
+                }
+            }
+            catch (Exception) { }
+            return new SizeF(8.27f, 11.69f);
+        }
+
         /// <summary>向きを考慮した用紙の大きさ</summary>
         internal SizeF GetPaperSize(bool landscape)
         {
@@ -85,7 +102,7 @@ namespace GrapeCity.ActiveReports
                 case System.Drawing.Printing.PaperKind.B4: s = new SizeF(9.84f, 13.9f); break;
                 case System.Drawing.Printing.PaperKind.B5: s = new SizeF(7.17f, 10.12f); break;
                 case System.Drawing.Printing.PaperKind.Letter: s = new SizeF(8.5f, 11f); break;
-                default: s = new SizeF(PaperWidth, PaperHeight); break;
+                default: s = PaperWidth == 8.5f && PaperHeight == 11f ? DefaultPrinterPaper() : new SizeF(PaperWidth, PaperHeight); break;
             }
             if ((landscape || Orientation == PageOrientation.Landscape) && s.Width < s.Height) s = new SizeF(s.Height, s.Width);
             return s;
@@ -201,6 +218,10 @@ namespace GrapeCity.ActiveReports
         private PageHeader pageHeader;
         private PageFooter pageFooter;
         private bool pageBreakPending;
+        /// <summary>UnderlayNext のヘッダの下端（グループ → 位置）</summary>
+        private readonly Dictionary<int, float> underlay = new Dictionary<int, float>();
+        /// <summary>セクションをまたぐ線の始点（グループ → 位置）</summary>
+        private readonly Dictionary<int, float> crossStart = new Dictionary<int, float>();
         private int openGroups;
 
         public ReportLayout(SectionReport report)
@@ -282,12 +303,25 @@ namespace GrapeCity.ActiveReports
             {
                 EndPage(); NewPage();
             }
-            Place(h);
+            Place(h, g);
         }
 
+        /// <summary>グループフッタ：下敷きのヘッダより下に置き、セクションをまたぐ線をここまで引く</summary>
         private void PlaceFooter(int g)
         {
-            if (g < footers.Count) Place(footers[g]);
+            float bottom;
+            if (underlay.TryGetValue(g, out bottom)) { y = Math.Max(y, bottom); underlay.Remove(g); }
+            float top = g < footers.Count ? Place(footers[g], g) : y;
+            DrawCrossLines(g, top);
+        }
+
+        private void DrawCrossLines(int g, float endY)
+        {
+            float start;
+            if (!crossStart.TryGetValue(g, out start)) return;
+            foreach (var line in headers[g].Controls.OfType<CrossSectionLine>().Where(c => c.Visible))
+                page.Ops.Add(new DrawOp { Kind = DrawKind.Line, P1 = new PointF(margins.Left + line.Left, start + line.Top), P2 = new PointF(margins.Left + line.Left, endY + line.Bottom), Width = line.LineWeight });
+            crossStart.Remove(g);
         }
 
         private float HeaderHeight
@@ -296,10 +330,10 @@ namespace GrapeCity.ActiveReports
         }
 
         /// <summary>セクションを書式化して現在位置に置く（入らなければ改ページ）</summary>
-        private void Place(Section s)
+        private float Place(Section s, int group = -1)
         {
             var ops = Format(s);
-            if (ops == null) return;
+            if (ops == null) return y;
             float h = ops.Item1;
             if (pageBreakPending || (y + h > Bottom + 0.001f && y > margins.Top + HeaderHeight + 0.001f))
             {
@@ -307,11 +341,26 @@ namespace GrapeCity.ActiveReports
                 NewPage();
                 if (s is Detail || s is GroupFooter)
                     for (int g = 0; g < openGroups && g < headers.Count; g++)
-                        if (headers[g].RepeatStyle != RepeatStyle.None) Emit(Format(headers[g]));
+                        if (headers[g].RepeatStyle != RepeatStyle.None) EmitSection(headers[g], Format(headers[g]), g);
             }
             if (s.NewPage == SectionReportModel.NewPage.Before && y > margins.Top + HeaderHeight + 0.001f) { EndPage(); NewPage(); }
-            Emit(ops);
+            float top = EmitSection(s, ops, group);
             if (s.NewPage == SectionReportModel.NewPage.After) pageBreakPending = true;
+            return top;
+        }
+
+        /// <summary>置いて上端を返す。UnderlayNext のグループヘッダは次のセクションを同じ高さから始めさせる</summary>
+        private float EmitSection(Section s, Tuple<float, List<DrawOp>> ops, int group)
+        {
+            float top = y;
+            Emit(ops);
+            var gh = s as GroupHeader;
+            if (gh != null && group >= 0 && ops != null)
+            {
+                if (gh.UnderlayNext) { underlay[group] = y; y = top; }
+                if (gh.Controls.OfType<CrossSectionLine>().Any()) crossStart[group] = top;
+            }
+            return top;
         }
 
         private void Emit(Tuple<float, List<DrawOp>> ops)
@@ -352,11 +401,19 @@ namespace GrapeCity.ActiveReports
             pageBreakPending = false;
             y = margins.Top;
             if (pageHeader != null) Emit(Format(pageHeader));
+            underlay.Clear();
+            foreach (int g in crossStart.Keys.ToList()) crossStart[g] = y;
         }
 
         private void EndPage()
         {
             if (page == null) return;
+            foreach (int g in crossStart.Keys.ToList())
+            {
+                float start = crossStart[g];
+                DrawCrossLines(g, Math.Max(y, underlay.ContainsKey(g) ? underlay[g] : y));
+                crossStart[g] = start;
+            }
             if (pageFooter != null)
             {
                 float keep = y;

@@ -312,16 +312,13 @@ namespace GrapeCity.ActiveReports.SectionReportModel
         }
     }
 
-    /// <summary>セクションをまたぐ縦線（ここでは置かれたセクションの高さいっぱいに引く）</summary>
+    /// <summary>グループヘッダから対のグループフッタ（Bottom の位置）まで引く縦線。線は割り付けの側で引く</summary>
     public class CrossSectionLine : ARControl
     {
         public float Bottom { get; set; }
         public float LineWeight { get; set; } = 1f;
 
-        internal override void Render(List<DrawOp> ops, Graphics g, SectionReport report, float sectionHeight)
-        {
-            ops.Add(new DrawOp { Kind = DrawKind.Line, P1 = new PointF(Left, Top), P2 = new PointF(Left, sectionHeight), Width = LineWeight });
-        }
+        internal override void Render(List<DrawOp> ops, Graphics g, SectionReport report, float sectionHeight) { }
     }
 
     /// <summary>図形（矩形）</summary>

@@ -499,6 +499,8 @@ namespace GrapeCity.ActiveReports.Document.Section
         public StringFormat Format;
         /// <summary>1: ページ番号、2: 総ページ数</summary>
         public int PageToken;
+        /// <summary>文字の回転（1/10 度、反時計回り）</summary>
+        public int Angle;
 
         public DrawOp Offset(float dx, float dy)
         {
@@ -571,7 +573,21 @@ namespace GrapeCity.ActiveReports.Document.Section
                             r.Height = Math.Max(r.Height, th);
                             sf.LineAlignment = StringAlignment.Near;
                             sf.FormatFlags |= StringFormatFlags.NoClip;
-                            g.DrawString(text, f, b, R(r), sf);
+                            if (op.Angle % 3600 == 0)
+                                g.DrawString(text, f, b, R(r), sf);
+                            else
+                            {
+                                // 枠の中心で回して、縦横を入れ替えた枠に書く
+                                RectangleF box = R(op.Rect);
+                                var state = g.Save();
+                                g.TranslateTransform(box.X + box.Width / 2, box.Y + box.Height / 2);
+                                g.RotateTransform(-op.Angle / 10f);
+                                bool swap = (op.Angle / 900) % 2 == 1;
+                                float w = swap ? box.Height : box.Width, h = swap ? box.Width : box.Height;
+                                sf.LineAlignment = StringAlignment.Center;
+                                g.DrawString(text, f, b, new RectangleF(-w / 2, -h / 2, w, h), sf);
+                                g.Restore(state);
+                            }
                         }
                         break;
                 }

@@ -258,6 +258,7 @@ namespace GrapeCity.ActiveReports.SectionReportModel
         internal override void Render(List<DrawOp> ops, Graphics g, SectionReport report, float sectionHeight)
         {
             RenderText(ops, report, Text, CssFont(report, font), Color.Empty, Color.Empty, null, MultiLine || Angle != 0, Height, 0);
+            if (Angle != 0 && ops.Count > 0 && ops[ops.Count - 1].Kind == DrawKind.Text) ops[ops.Count - 1].Angle = Angle;
         }
     }
 

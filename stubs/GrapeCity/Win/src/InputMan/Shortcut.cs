@@ -71,8 +71,11 @@ namespace GrapeCity.Win.Editors
             return s;
         }
 
+        readonly HashSet<(Control, Control)> hooked = new HashSet<(Control, Control)>();
+
         void Hook(Control owner, Control c)
         {
+            if (!hooked.Add((owner, c))) return;
             c.PreviewKeyDown += (o, e) => { if (Find(owner, e.KeyData) != null) e.IsInputKey = true; };
             c.KeyDown += (o, e) => OnKey(owner, (Control)o, e);
             c.ControlAdded += (o, e) => Hook(owner, e.Control);

@@ -103,10 +103,13 @@ namespace GrapeCity.Win.MultiRow
     /// <summary>セルの書式（未設定は Color.Empty / null / NotSet で、上位の既定値を使う）</summary>
     public class CellStyle : ICloneable
     {
-        public object Clone() { var c = (CellStyle)MemberwiseClone(); c.Border = (BorderBase)Border?.Clone(); return c; }
-        public Color BackColor { get; set; }
-        public Color ForeColor { get; set; }
-        public Font Font { get; set; }
+        internal Action Changed;
+        Color back, fore;
+        Font font;
+        public object Clone() { var c = (CellStyle)MemberwiseClone(); c.Changed = null; c.Border = (BorderBase)Border?.Clone(); return c; }
+        public Color BackColor { get => back; set { back = value; Changed?.Invoke(); } }
+        public Color ForeColor { get => fore; set { fore = value; Changed?.Invoke(); } }
+        public Font Font { get => font; set { font = value; Changed?.Invoke(); } }
         public BorderBase Border { get; set; }
         public MultiRowContentAlignment TextAlign { get; set; }
         public Padding Padding { get; set; }
@@ -207,13 +210,15 @@ namespace GrapeCity.Win.MultiRow
         internal int Left => Location.X;
         internal int Right => Location.X + Size.Width;
         internal int Bottom => Location.Y + Size.Height;
-        public CellStyle Style { get => style; set { style = value ?? new CellStyle(); Grid?.Invalidate(); } }
+        public CellStyle Style { get { style.Changed = Repaint; return style; } set { style = value ?? new CellStyle(); Grid?.Invalidate(); } }
+        void Repaint() => Grid?.Invalidate();
         public int TabIndex { get; set; }
         public bool TabStop { get; set; } = true;
-        public bool ReadOnly { get; set; }
-        public bool Selectable { get; set; } = true;
-        public bool Visible { get; set; } = true;
-        public bool Enabled { get; set; } = true;
+        bool readOnly, selectable = true, visible = true, enabled = true;
+        public bool ReadOnly { get => readOnly; set { readOnly = value; Repaint(); } }
+        public bool Selectable { get => selectable; set { selectable = value; Repaint(); } }
+        public bool Visible { get => visible; set { visible = value; Repaint(); } }
+        public bool Enabled { get => enabled; set { enabled = value; Repaint(); } }
         public object Tag { get; set; }
         public string DataField { get; set; }
         public string ErrorText { get; set; }

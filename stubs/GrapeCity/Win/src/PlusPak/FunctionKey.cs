@@ -8,7 +8,8 @@ using System.Windows.Forms;
 
 namespace GrapeCity.Win.Bars
 {
-    public enum CombinationKeyDisplayMode { Default, Text, Manual, CtrlToC }
+    /// <summary>1 は名前のない値</summary>
+    public enum CombinationKeyDisplayMode { Default = 0, Text = 2, Manual = 3, CtrlToC = 4 }
 
     /// <summary>ファンクションキーのボタン</summary>
     public class FunctionKeyButton : ToolStripButton

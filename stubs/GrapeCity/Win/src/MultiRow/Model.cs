@@ -477,7 +477,8 @@ namespace GrapeCity.Win.MultiRow
         public bool ReadOnly { get; set; }
         public bool Selectable { get; set; } = true;
         public int Index => index;
-        public Color BackColor { get; set; }
+        Color backColor;
+        public Color BackColor { get => backColor; set { backColor = value; grid?.Invalidate(); } }
         public CellStyle DefaultCellStyle { get; set; }
         public Cell this[int cellIndex] => Cells[cellIndex];
         public Cell this[string cellName] => Cells[cellName];

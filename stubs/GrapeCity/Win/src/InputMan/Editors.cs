@@ -384,8 +384,13 @@ namespace GrapeCity.Win.Editors
         protected override void OnTextChanged(EventArgs e)
         {
             base.OnTextChanged(e);
-            if (setting || editing) return;
-            if (EditFormat.TryParse(Text, out var v) && v != value) Value = v;
+            if (setting) return;
+            if (!EditFormat.TryParse(Text, out var v) || v == value) return;
+            if (!editing) { Value = v; return; }
+            // 入力中も Value を追う（表示は入力のまま）
+            if (v.HasValue && (v > MaxValue || v < MinValue)) return;
+            value = v;
+            OnValueChanged(EventArgs.Empty);
         }
     }
 
@@ -473,9 +478,15 @@ namespace GrapeCity.Win.Editors
         protected override void OnTextChanged(EventArgs e)
         {
             base.OnTextChanged(e);
-            if (setting || editing) return;
-            if (string.IsNullOrEmpty(Text)) Value = null;
-            else if (DateFormat.TryParse(Text, EditPattern, out var d)) Value = d;
+            if (setting) return;
+            DateTime? v = value;
+            if (string.IsNullOrEmpty(Text)) v = null;
+            else if (DateFormat.TryParse(Text, EditPattern, out var d)) v = d;
+            if (v == value) return;
+            if (!editing) { Value = v; return; }
+            // 入力中も Value を追う（表示は入力のまま）
+            value = v;
+            ValueChanged?.Invoke(this, EventArgs.Empty);
         }
 
         internal override void ShowDropDown()

@@ -82,6 +82,10 @@ namespace GrapeCity.Win.Bars
 
         void Raise(FunctionKeyButton b, Keys key)
         {
+            // 表の編集中の値は処理の前に確定しておく
+            Control focused = hooked;
+            while (focused is ContainerControl cc && cc.ActiveControl != null) focused = cc.ActiveControl;
+            for (var c = focused; c != null; c = c.Parent) if (c is GrapeCity.Win.MultiRow.GcMultiRow g) { g.EndEdit(); break; }
             FunctionKeyClick?.Invoke(this, new FunctionKeyClickEventArgs(b, key));
             FunctionKeyDown?.Invoke(this, new KeyEventArgs(key));
         }

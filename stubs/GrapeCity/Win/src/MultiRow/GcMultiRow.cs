@@ -263,8 +263,43 @@ namespace GrapeCity.Win.MultiRow
         public object DataSource { get => dataSource; set { dataSource = value; Rebind(); } }
         public string DataMember { get => dataMember; set { dataMember = value; Rebind(); } }
 
+        CurrencyManager manager;
+        bool syncing;
+
+        /// <summary>現在の行とデータ側の位置（BindingSource.Current）を合わせる</summary>
+        void SyncPosition()
+        {
+            if (syncing || manager == null || curRow < 0 || curRow >= manager.Count || manager.Position == curRow) return;
+            syncing = true;
+            try { manager.Position = curRow; } finally { syncing = false; }
+        }
+
+        void ManagerPositionChanged(object sender, EventArgs e)
+        {
+            if (syncing || manager == null || manager.Position < 0 || manager.Position == curRow || manager.Position >= Rows.Count) return;
+            syncing = true;
+            try { MoveTo(manager.Position, curCell >= 0 ? curCell : FirstCell(manager.Position), false); } finally { syncing = false; }
+        }
+
+        CurrencyManager FindManager()
+        {
+            if (dataSource is BindingSource bs) return bs.CurrencyManager;
+            if (dataSource == null || BindingContext == null) return null;
+            try { return BindingContext[dataSource, dataMember ?? ""] as CurrencyManager; } catch (ArgumentException) { return null; }
+        }
+
+        protected override void OnBindingContextChanged(EventArgs e) { base.OnBindingContextChanged(e); HookManager(); }
+
+        void HookManager()
+        {
+            if (manager != null) manager.PositionChanged -= ManagerPositionChanged;
+            manager = FindManager();
+            if (manager != null) manager.PositionChanged += ManagerPositionChanged;
+        }
+
         void Rebind()
         {
+            HookManager();
             if (boundList is IBindingList old) old.ListChanged -= ListChanged;
             boundList = dataSource == null ? null : ListBindingHelper.GetList(dataSource, dataMember) as IList;
             if (boundList is IBindingList bl) bl.ListChanged += ListChanged;
@@ -627,6 +662,7 @@ namespace GrapeCity.Win.MultiRow
             if (!EndEdit()) return false;
             if (!MultiSelect || !user) foreach (var r in Rows.list) if (r.Selected) r.Selected = false;
             curRow = row; curCell = cell;
+            SyncPosition();
             ScrollTo(row, false);
             Invalidate();
             CurrentCellChanged?.Invoke(this, EventArgs.Empty);

@@ -310,6 +310,17 @@ namespace GrapeCity.Win.MultiRow
         void ListChanged(object sender, ListChangedEventArgs e)
         {
             if (e.ListChangedType == ListChangedType.ItemChanged && e.NewIndex >= 0 && e.NewIndex < Rows.Count) { Invalidate(); return; }
+            // 末尾への追加（Fill など）は行を足すだけにする
+            if (e.ListChangedType == ListChangedType.ItemAdded && template != null && e.NewIndex == Rows.Count && boundList.Count == Rows.Count + 1)
+            {
+                var r = NewRow();
+                r.DataBoundItem = boundList[e.NewIndex];
+                r.index = e.NewIndex;
+                Rows.list.Add(r);
+                UpdateScroll();
+                Invalidate();
+                return;
+            }
             Reload();
         }
 

@@ -328,7 +328,8 @@ namespace GrapeCity.Win.MultiRow
         {
             if (template == null || boundList == null) return;
             if (editor != null && editor.Visible && !committing && !EndEdit()) CancelEdit();
-            var old = Rows.list.ToDictionary(r => r.DataBoundItem ?? new object());
+            var old = new Dictionary<object, Row>();
+            foreach (var r in Rows.list) if (r.DataBoundItem != null) old[r.DataBoundItem] = r;
             Rows.list.Clear();
             foreach (var item in boundList)
             {

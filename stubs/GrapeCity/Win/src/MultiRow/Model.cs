@@ -487,6 +487,7 @@ namespace GrapeCity.Win.MultiRow
         {
             var s = new T { height = height, Width = Width, Name = Name, Visible = Visible, ReadOnly = ReadOnly, Selectable = Selectable, BackColor = BackColor, DefaultCellStyle = DefaultCellStyle };
             foreach (var c in Cells) s.Cells.Add((Cell)c.Clone());
+            if (this is ColumnHeaderSection from && s is ColumnHeaderSection to) to.Printable = from.Printable;
             return s;
         }
     }

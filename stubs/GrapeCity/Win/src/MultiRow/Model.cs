@@ -315,6 +315,14 @@ namespace GrapeCity.Win.MultiRow
             if (v != null || string.IsNullOrEmpty(ValueFormat) || RowIndex < 0) return base.GetFormattedText(v);
             return ValueFormat.Replace("%1%", (RowIndex + 1).ToString());
         }
+        internal override void Paint(Graphics g, Rectangle r, CellStyle st, Color fore, Font font)
+        {
+            base.Paint(g, r, st, fore, font);
+            // 現在の行に印を付ける
+            if (!ShowIndicator || !(owner is Row row) || Grid?.CurrentRow != row) return;
+            int y = r.Y + r.Height / 2;
+            g.FillPolygon(Brushes.Black, new[] { new Point(r.X + 3, y - 4), new Point(r.X + 7, y), new Point(r.X + 3, y + 4) });
+        }
     }
     public class CornerHeaderCell : HeaderCell { }
     public class LabelCell : Cell { }

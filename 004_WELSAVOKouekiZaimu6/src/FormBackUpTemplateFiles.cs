@@ -8,7 +8,6 @@ using WELSAVO.KouekiZaimu6.Common;
 using WELSAVO.KouekiZaimu6.Data;
 using WELSAVO.v30.DB;
 using System.Transactions;
-using GrapeCity.Win.MultiRow.SearchDialog;
 
 
 namespace WELSAVO.KouekiZaimu6

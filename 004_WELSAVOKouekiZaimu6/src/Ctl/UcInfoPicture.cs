@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 using GrapeCity.Win.Editors;
 using GrapeCity.Win.MultiRow;
-using GrapeCity.Win.MultiRow.Rendering;
 using GrapeCity.Win.Components;
 
 namespace WELSAVO.KouekiZaimu6.Ctl

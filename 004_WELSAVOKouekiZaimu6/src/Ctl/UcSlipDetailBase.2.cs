@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using GrapeCity.Win.MultiRow;
 using GrapeCity.Win.Editors.Fields;
-using GrapeCity.Win.ElementGrid;
 using GrapeCity.Win.MultiRow.InputMan;
 using WELSAVO.KouekiZaimu6.Data;
 using WELSAVO.KouekiZaimu6.Report;

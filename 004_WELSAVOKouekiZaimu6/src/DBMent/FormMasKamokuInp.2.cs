@@ -10,7 +10,6 @@ using WELSAVO.KouekiZaimu6.UIBaseFormAcademicFee;
 using WELSAVO.v30.DB;
 using GrapeCity.Win.Editors;
 using GrapeCity.Win.MultiRow;
-using GrapeCity.Win.PlusPak;
 
 namespace WELSAVO.KouekiZaimu6.DBMent
 {

@@ -7,8 +7,6 @@ using System.Windows.Forms;
 using System.Transactions;
 using GrapeCity.Win.MultiRow;
 using GrapeCity.Win.Editors;
-using GrapeCity.Win.Input;
-using GrapeCity.Win.Misc;
 using WELSAVO.KouekiZaimu6.UIBaseFormAcademicFee;
 using WELSAVO.v30.DB;
 using WELSAVO.KouekiZaimu6.DB;

@@ -33,12 +33,12 @@ namespace WELSAVO.KouekiZaimu6.Data {
             }
 
             protected override void InitClass() {
-                this.Col("manage_no", typeof(string), false);
+                this.Col("manage_no", typeof(int), false);
                 this.Col("title", typeof(string));
                 this.Col("contents", typeof(string));
                 this.Col("url", typeof(string));
                 this.Col("date", typeof(global::System.DateTime));
-                this.Col("is_read", typeof(bool));
+                this.Col("is_read", typeof(string));
                 this.Col("hide", typeof(bool));
                 this.Key("manage_no");
             }
@@ -63,7 +63,7 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Rows.Remove(row);
             }
 
-            public NoticeRow FindBymanage_no(string manage_no) {
+            public NoticeRow FindBymanage_no(int manage_no) {
                 return this.FindRow(manage_no);
             }
 
@@ -80,12 +80,12 @@ namespace WELSAVO.KouekiZaimu6.Data {
             internal NoticeRow(global::System.Data.DataRowBuilder rb) : base(rb) {
             }
 
-            public string manage_no { get { return this.Get<string>("manage_no"); } set { this["manage_no"] = value; } }
+            public int manage_no { get { return this.Get<int>("manage_no"); } set { this["manage_no"] = value; } }
             public string title { get { return this.Get<string>("title"); } set { this["title"] = value; } }
             public string contents { get { return this.Get<string>("contents"); } set { this["contents"] = value; } }
             public string url { get { return this.Get<string>("url"); } set { this["url"] = value; } }
             public global::System.DateTime date { get { return this.Get<global::System.DateTime>("date"); } set { this["date"] = value; } }
-            public bool is_read { get { return this.Get<bool>("is_read"); } set { this["is_read"] = value; } }
+            public string is_read { get { return this.Get<string>("is_read"); } set { this["is_read"] = value; } }
             public bool hide { get { return this.Get<bool>("hide"); } set { this["hide"] = value; } }
             public bool IstitleNull() { return this.IsNull("title"); }
             public void SettitleNull() { this.SetNull("title"); }

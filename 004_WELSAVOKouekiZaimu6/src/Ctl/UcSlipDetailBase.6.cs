@@ -6,9 +6,8 @@ using GrapeCity.Win.MultiRow;
 using GrapeCity.Win.MultiRow.InputMan;
 using WELSAVO.KouekiZaimu6.Data;
 using WELSAVO.KouekiZaimu6.Data.DsKamokuTableAdapters;
-using WELSAVO.v30.DB;
+using WELSAVO.DB;
 using WELSAVO.KouekiZaimu6.Common;
-using WELSAVO.KouekiZaimu6.Common.Data.DsSystemTableAdapters;
 
 namespace WELSAVO.KouekiZaimu6.Ctl
 {

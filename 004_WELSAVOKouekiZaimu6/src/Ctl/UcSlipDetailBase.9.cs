@@ -6,12 +6,9 @@ using System.Windows.Forms;
 using System.Transactions;
 using GrapeCity.Win.MultiRow;
 
-using WELSAVO.v30.DB;
-using WELSAVO.v30.Util;
 using WELSAVO.KouekiZaimu6.Properties;
 using WELSAVO.KouekiZaimu6.Common;
 using WELSAVO.KouekiZaimu6.Data;
-using WELSAVO.KouekiZaimu6.Data.Acc;
 
 namespace WELSAVO.KouekiZaimu6.Ctl
 {

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Data;
 using System.Windows.Forms;
 using GrapeCity.Win.MultiRow;
-using WELSAVO.v30.DB;
 
 using WELSAVO.KouekiZaimu6.Common;
 using WELSAVO.KouekiZaimu6.UIBaseForm;
@@ -12,7 +11,6 @@ using WELSAVO.KouekiZaimu6.Fkey;
 using WELSAVO.KouekiZaimu6.Data;
 using WELSAVO.KouekiZaimu6.Data.DsKamokuTableAdapters;
 using WELSAVO.KouekiZaimu6.Data.DsCalcTableAdapters;
-using WELSAVO.KouekiZaimu6.Data.DsJAllTableAdapters;
 using WELSAVO.KouekiZaimu6.DB;
 
 namespace WELSAVO.KouekiZaimu6.MentZandaka

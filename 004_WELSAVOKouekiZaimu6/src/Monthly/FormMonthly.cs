@@ -13,7 +13,7 @@ using System.Data.SqlClient;
 using GrapeCity.ActiveReports;
 using WELSAVO.KouekiZaimu6.Report.VRpt;
 using System.Drawing;
-using WELSAVO.v30.DB;
+using WELSAVO.DB;
 using WELSAVO.KouekiZaimu6.Tpl;
 using WELSAVO.KouekiZaimu6.Ctl;
 using WELSAVO.KouekiZaimu6.Data.DsBudgetTableAdapters;
@@ -26,7 +26,7 @@ namespace WELSAVO.KouekiZaimu6.Monthly
     /// </summary>
     public partial class FormMonthly : FormBase
     {
-        private CustomModeType _customMode = null;
+        private CustomModeType _customMode = CustomModeType.Normal;
 
         private DsCalc.M集計期間DataTable m集計期間DataTable = new DsCalc.M集計期間DataTable();
         private WELSAVO.KouekiZaimu6.Data.DsCalcTableAdapters.M集計期間TableAdapter m集計期間TableAdapter = new WELSAVO.KouekiZaimu6.Data.DsCalcTableAdapters.M集計期間TableAdapter();

@@ -4,7 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using WELSAVO.KouekiZaimu6.UIBaseForm;
 using WELSAVO.KouekiZaimu6.Properties;
-using WELSAVO.v30.DB;
+using WELSAVO.DB;
 using WELSAVO.KouekiZaimu6.Common;
 using WELSAVO.KouekiZaimu6.Ctl;
 using WELSAVO.KouekiZaimu6.UIBaseFormAcademicFee;
@@ -267,7 +267,7 @@ namespace WELSAVO.KouekiZaimu6.Settlement
                     //決算科目印刷有無
                     bool val1 = ucBudgetBreakdownPL.checkBoxPrintKessai.Checked;
                     //予算科目印刷有無
-                    PrintMonthlyBudget printBudget1 = (PrintMonthlyBudget)ucBudgetBreakdownPL.ucComboPrintKamoku.SelectedValue;
+                    int printBudget1 = (int)ucBudgetBreakdownPL.ucComboPrintKamoku.SelectedValue;
                     //印刷タイトル
                     string title1 = ucBudgetBreakdownPL.gcTextBoxTitle.Text;
 
@@ -303,7 +303,7 @@ namespace WELSAVO.KouekiZaimu6.Settlement
                     //決算科目印刷有無
                     bool val2 = ucBudgetBreakdownCF.checkBoxPrintKessai.Checked;
                     //予算科目印刷有無
-                    PrintMonthlyBudget printBudget2 = (PrintMonthlyBudget)ucBudgetBreakdownCF.ucComboPrintKamoku.SelectedValue;
+                    int printBudget2 = (int)ucBudgetBreakdownCF.ucComboPrintKamoku.SelectedValue;
                     //印刷タイトル
                     string title2 = ucBudgetBreakdownCF.gcTextBoxTitle.Text;
 

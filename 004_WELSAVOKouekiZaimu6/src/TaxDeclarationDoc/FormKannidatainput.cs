@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using WELSAVO.KouekiZaimu6.Data;
 using WELSAVO.KouekiZaimu6.Common;
 using WELSAVO.KouekiZaimu6.UIBaseFormAcademicFee;
-using WELSAVO.v30.DB;
+using WELSAVO.DB;
 using WELSAVO.KouekiZaimu6.Tpl;
 using GrapeCity.Win.MultiRow.InputMan;
 using GrapeCity.Win.MultiRow;
@@ -63,7 +63,7 @@ namespace WELSAVO.KouekiZaimu6.TaxDeclarationDoc
             base.InitializeForm();
 
             int hantei = -1;
-            using (var ta = new DsTaxDeclarationDocTableAdapters.M消費税基礎TableAdapter())
+            using (var ta = new Data.DsTaxDeclarationDocTableAdapters.M消費税基礎TableAdapter())
             using (var dt = new DsTaxDeclarationDoc.M消費税基礎DataTable())
             {
                 ta.FillByYear(dt, Configuration.Year);

@@ -139,7 +139,7 @@ namespace SqlServerStandIn.Engine
                     "23505" => 2627, "23503" => 547, "23502" => 515, "42P01" => 208, "42703" => 207, "22P02" => 245, "22001" => 8152, "22012" => 8134,
                     "40P01" => 1205, "42P07" => 2714, "42701" => 2705, "42710" => 2714, "42883" => 195, "42601" => 102, "22003" => 8115, "22008" => 242, "57014" => 3617, _ => 50000
                 };
-                return new TsqlError(n, p.MessageText + (p.Detail != null ? " " + p.Detail : ""));
+                return new TsqlError(n, p.MessageText);
             }
             return new TsqlError(ex is FormatException ? 245 : 50000, ex.Message);
         }

@@ -174,11 +174,8 @@ CREATE FUNCTION tsql_capture() RETURNS trigger LANGUAGE plpgsql AS $$ BEGIN
         public void Put(NpgsqlConnection c, string name, string type, string parent, string def)
         {
             string f = Tx.PgName(name);
-            using (var cmd = new NpgsqlCommand("DELETE FROM _tsql_obj WHERE fname = $1 AND (type = 'D') = ($2 = 'D'); INSERT INTO _tsql_obj (fname, name, type, parent, def) VALUES ($1, $3, $2, $4, $5)".Replace("; ", ";\n"), c))
-            {
-                cmd.CommandText = "DELETE FROM _tsql_obj WHERE fname = $1 AND (type = 'D') = ($2 = 'D')";
-                cmd.Parameters.AddWithValue(f); cmd.Parameters.AddWithValue(type); cmd.ExecuteNonQuery();
-            }
+            using (var cmd = new NpgsqlCommand("DELETE FROM _tsql_obj WHERE fname = $1 AND (type = 'D') = ($2 = 'D')", c))
+            { cmd.Parameters.AddWithValue(f); cmd.Parameters.AddWithValue(type); cmd.ExecuteNonQuery(); }
             using (var cmd = new NpgsqlCommand("INSERT INTO _tsql_obj (fname, name, type, parent, def) VALUES ($1, $2, $3, $4, $5)", c))
             {
                 cmd.Parameters.AddWithValue(f); cmd.Parameters.AddWithValue(name); cmd.Parameters.AddWithValue(type);
@@ -194,7 +191,7 @@ CREATE FUNCTION tsql_capture() RETURNS trigger LANGUAGE plpgsql AS $$ BEGIN
             using (var cmd = new NpgsqlCommand("DELETE FROM _tsql_obj WHERE fname = $1 AND (type = 'D') = ($2 = 'D')", c))
             { cmd.Parameters.AddWithValue(f); cmd.Parameters.AddWithValue(type); cmd.ExecuteNonQuery(); }
             if (type == "U")
-                using (var cmd = new NpgsqlCommand("DELETE FROM _tsql_col WHERE tbl = $1; ", c)) { cmd.CommandText = "DELETE FROM _tsql_col WHERE tbl = $1"; cmd.Parameters.AddWithValue(f); cmd.ExecuteNonQuery(); }
+                using (var cmd = new NpgsqlCommand("DELETE FROM _tsql_col WHERE tbl = $1", c)) { cmd.Parameters.AddWithValue(f); cmd.ExecuteNonQuery(); }
             lock (this) { Objs.Remove(Key(f, type)); if (type == "U") Cols.Remove(f); foreach (var o in Objs.Values) o.ViewSql = null; }
         }
 

@@ -155,7 +155,7 @@ namespace SqlServerStandIn.Engine
         {
             if (cancel) throw new TsqlError(3617, "Operation cancelled by user.");
             cur = sc;
-            try { return RunInner(st, sc, src); }
+            try { var f = RunInner(st, sc, src); if (st.Kind != "BLOCK" && st.Kind != "IF" && st.Kind != "WHILE" && st.Kind != "TRY") LastError = 0; return f; }
             catch (NpgsqlException e) { var x = Map(e); x.Line = st.Line; x.Proc = sc.Proc; LastError = x.Number; if (Debug) Console.Error.WriteLine($"[{sc.Proc}:{st.Line}] {x.Message}\n{lastSql}"); throw x; }
             catch (TsqlError e) { if (e.Line == 0) e.Line = st.Line; e.Proc ??= sc.Proc; LastError = e.Number; throw; }
             catch (Exception e) when (e is FormatException || e is InvalidCastException || e is OverflowException || e is ArgumentException || e is IndexOutOfRangeException || e is NullReferenceException || e is InvalidOperationException)
@@ -278,7 +278,7 @@ namespace SqlServerStandIn.Engine
             if (o == "NOCOUNT") noCount = on;
             else if (o == "IDENTITY_INSERT" || o == "ANSI_NULLS" || o == "QUOTED_IDENTIFIER" || o == "XACT_ABORT" || o == "ANSI_WARNINGS" || o == "ARITHABORT"
                 || o == "DATEFORMAT" || o == "LANGUAGE" || o == "TRANSACTION" || o == "ANSI_PADDING" || o == "CONCAT_NULL_YIELDS_NULL" || o == "LOCK_TIMEOUT"
-                || o == "DEADLOCK_PRIORITY" || o == "TEXTSIZE" || o == "ROWCOUNT" && t[st.A + 1].V == "0" || o == "NUMERIC_ROUNDABORT" || o == "ANSI_NULL_DFLT_ON" || o == "IMPLICIT_TRANSACTIONS" && !on) return;
+                || o == "DEADLOCK_PRIORITY" || o == "TEXTSIZE" || o == "NO_BROWSETABLE" || o == "FMTONLY" && !on || o == "CURSOR_CLOSE_ON_COMMIT" || o == "ANSI_DEFAULTS" || o == "ROWCOUNT" && t[st.A + 1].V == "0" || o == "NUMERIC_ROUNDABORT" || o == "ANSI_NULL_DFLT_ON" || o == "IMPLICIT_TRANSACTIONS" && !on) return;
             else throw new TsqlError(102, $"SET {o} is not supported.");
         }
 
@@ -394,8 +394,10 @@ namespace SqlServerStandIn.Engine
                 case "DELETE": Delete(sc, st); return;
                 case "MERGE":
                     {
-                        var tx = new Tx(this, sc, t); var sql = tx.Range(st.A, st.B).Replace(" BY TARGET", "");
-                        Affected(NonQuery(sql, tx.Ps)); return;
+                        var tx = new Tx(this, sc, t); var sql = tx.Range(st.A, st.B).Replace(" BY \"target\"", "");
+                        int k = st.A + 1; if (t[k].Kw("INTO")) k++;
+                        string name = TableName(t, ref k);
+                        Dml(sc, sql, tx.Ps, name, Target(sc, name), "MERGE"); return;
                     }
                 case "TRUNCATE": { var tx = new Tx(this, sc, t); NonQuery(tx.Range(st.A, st.B), tx.Ps); return; }
                 case "CREATE": case "ALTER": case "DROP": Ddl(sc, st); return;
@@ -886,7 +888,7 @@ namespace SqlServerStandIn.Engine
         List<ObjDef> TriggersOf(string table, string op)
         {
             string f = Tx.PgName(table);
-            lock (cat) return cat.Objs.Values.Where(o => o.Type == "TR" && o.Parent == f && TriggerEvents(o).Contains(op)).ToList();
+            lock (cat) return cat.Objs.Values.Where(o => o.Type == "TR" && o.Parent == f && (op == "MERGE" || TriggerEvents(o).Contains(op))).ToList();
         }
 
         static HashSet<string> TriggerEvents(ObjDef o)

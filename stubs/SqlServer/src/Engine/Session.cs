@@ -139,7 +139,17 @@ namespace SqlServerStandIn.Engine
                     "23505" => 2627, "23503" => 547, "23502" => 515, "42P01" => 208, "42703" => 207, "22P02" => 245, "22001" => 8152, "22012" => 8134,
                     "40P01" => 1205, "42P07" => 2714, "42701" => 2705, "42710" => 2714, "42883" => 195, "42601" => 102, "22003" => 8115, "22008" => 242, "57014" => 3617, _ => 50000
                 };
-                return new TsqlError(n, p.MessageText);
+                string m = p.SqlState switch
+                {
+                    "42P01" => System.Text.RegularExpressions.Regex.Replace(p.MessageText, "^relation \"(.*)\" does not exist$", "Invalid object name '$1'."),
+                    "42703" => System.Text.RegularExpressions.Regex.Replace(p.MessageText, "^column \"?(.*?)\"? does not exist$", "Invalid column name '$1'."),
+                    "23505" => $"Violation of PRIMARY KEY constraint '{p.ConstraintName}'. Cannot insert duplicate key in object 'dbo.{p.TableName}'.",
+                    "23502" => $"Cannot insert the value NULL into column '{p.ColumnName}', table 'dbo.{p.TableName}'; column does not allow nulls.",
+                    "23503" => $"The statement conflicted with the FOREIGN KEY constraint \"{p.ConstraintName}\". The conflict occurred in table \"dbo.{p.TableName}\".",
+                    "22012" => "Divide by zero error encountered.",
+                    _ => p.MessageText
+                };
+                return new TsqlError(n, m);
             }
             return new TsqlError(ex is FormatException ? 245 : 50000, ex.Message);
         }
@@ -553,6 +563,8 @@ namespace SqlServerStandIn.Engine
         string Target(Scope sc, string n) => n.StartsWith("@") ? (sc.Get(n)?.Table ?? throw new TsqlError(1087, $"Must declare the table variable \"{n}\"."))
             : n.StartsWith("#") ? (sc.Temp(n) ?? throw new TsqlError(208, $"Invalid object name '{n}'.")) : Tx.Q(n);
 
+        string Aliased(Scope sc, string n) { string tg = Target(sc, n); return tg == Tx.Q(n) ? tg : tg + " AS " + Tx.Q(n); }
+
         void Insert(Scope sc, Stmt st)
         {
             var t = st.Toks; int i = st.A + 1;
@@ -602,12 +614,12 @@ namespace SqlServerStandIn.Engine
             string whereSql = where > 0 ? tx.Range(where + 1, st.B) : null;
             if (from < 0)
             {
-                Dml(sc, $"UPDATE {Target(sc, name)} SET {string.Join(",", sets)}{(whereSql != null ? " WHERE " + whereSql : "")}", tx.Ps, name, Target(sc, name), "UPDATE");
+                Dml(sc, $"UPDATE {Aliased(sc, name)} SET {string.Join(",", sets)}{(whereSql != null ? " WHERE " + whereSql : "")}", tx.Ps, name, Target(sc, name), "UPDATE");
                 return;
             }
             var (table, alias) = ResolveAlias(sc, t, from + 1, where > 0 ? where : st.B, name);
             string fromSql = tx.Range(from + 1, where > 0 ? where : st.B);
-            if (alias == null) { Dml(sc, $"UPDATE {Target(sc, name)} SET {string.Join(",", sets)} FROM {fromSql}{(whereSql != null ? " WHERE " + whereSql : "")}", tx.Ps, name, Target(sc, name), "UPDATE"); return; }
+            if (alias == null) { Dml(sc, $"UPDATE {Aliased(sc, name)} SET {string.Join(",", sets)} FROM {fromSql}{(whereSql != null ? " WHERE " + whereSql : "")}", tx.Ps, name, Target(sc, name), "UPDATE"); return; }
             // the T-SQL FROM clause keeps its own scoping inside a sub-select that names the target rows and the new values
             var setCols = tx.Split(set, setEnd).Select(p => { int a = p.a; while (t[a + 1].Op(".")) a += 2; return tx.Range(a, a + 1); }).ToList();
             var setVals = tx.Split(set, setEnd).Select(p => { int a = p.a; while (t[a + 1].Op(".")) a += 2; return tx.Range(a + 2, p.b); }).ToList();
@@ -650,14 +662,14 @@ namespace SqlServerStandIn.Engine
             if (!t[i].Kw("FROM"))
             {
                 if (i < (where > 0 ? where : st.B)) throw new TsqlError(102, $"Incorrect syntax near '{t[i].V}'.");
-                Dml(sc, $"DELETE FROM {Target(sc, name)}{(whereSql != null ? " WHERE " + whereSql : "")}", tx.Ps, name, Target(sc, name), "DELETE");
+                Dml(sc, $"DELETE FROM {Aliased(sc, name)}{(whereSql != null ? " WHERE " + whereSql : "")}", tx.Ps, name, Target(sc, name), "DELETE");
                 return;
             }
             int from = i + 1, fromEnd = where > 0 ? where : st.B;
             var (table, alias) = ResolveAlias(sc, t, from, fromEnd, name);
             string fromSql = tx.Range(from, fromEnd);
             string sql = alias == null
-                ? $"DELETE FROM {Target(sc, name)} USING {fromSql}{(whereSql != null ? " WHERE " + whereSql : "")}"
+                ? $"DELETE FROM {Aliased(sc, name)} USING {fromSql}{(whereSql != null ? " WHERE " + whereSql : "")}"
                 : $"DELETE FROM {Target(sc, table)} AS _d USING (SELECT {alias}.ctid AS _rid FROM {fromSql}{(whereSql != null ? " WHERE " + whereSql : "")}) AS _s WHERE _d.ctid = _s._rid";
             Dml(sc, sql, tx.Ps, table, Target(sc, table), "DELETE");
         }

@@ -331,9 +331,32 @@ namespace SqlServerStandIn.Engine
         // ---------------------------------------------------------------- expressions
         bool Truth(Scope sc, Stmt st)
         {
+            var k = st.Toks;
+            if (st.Count == 3 && k[st.A + 1].K == TK.Op && Simple(sc, k[st.A], out var l) && Simple(sc, k[st.A + 2], out var r))
+            {
+                if (l == null || r == null) return false;
+                int c = l.Value.CompareTo(r.Value);
+                switch (k[st.A + 1].V) { case "=": return c == 0; case "<>": case "!=": return c != 0; case "<": return c < 0; case ">": return c > 0; case "<=": return c <= 0; case ">=": return c >= 0; }
+            }
             var tx = new Tx(this, sc, st.Toks);
             string e = tx.Range(st.A, st.B);
             return Convert.ToInt32(Scalar($"SELECT CASE WHEN {e} THEN 1 ELSE 0 END", tx.Ps)) == 1;
+        }
+
+        /// <summary>A number that needs no round trip: a numeric literal, variable or @@ value (null = NULL).</summary>
+        bool Simple(Scope sc, Tok x, out decimal? v)
+        {
+            v = null; object o;
+            if (x.K == TK.Num && !x.V.StartsWith("0x")) o = decimal.Parse(x.V, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture);
+            else if (x.K == TK.Var) o = x.V.ToLowerInvariant() switch
+            {
+                "@@fetch_status" => FetchStatus, "@@rowcount" => RowCount, "@@error" => LastError, "@@trancount" => TranCount,
+                _ => sc.Get(x.V) is Var vr && vr.Table == null && !vr.Type.IsString && vr.Type.Name != "date" && !vr.Type.Name.Contains("time") ? vr.Value : (object)"x"
+            };
+            else return false;
+            if (o is DBNull) return true;
+            if (o is string) return false;
+            v = Convert.ToDecimal(o); return true;
         }
 
         public object EvalRange(Scope sc, List<Tok> t, int a, int b)

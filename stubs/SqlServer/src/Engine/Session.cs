@@ -41,7 +41,8 @@ namespace SqlServerStandIn.Engine
         readonly Dictionary<string, Dictionary<string, (string Name, TType Type)>> tempCols = new Dictionary<string, Dictionary<string, (string, TType)>>();
         readonly Scope root = new Scope();
 
-        public long TransactionId => TranCount > 0 ? conn.ProcessID * 1000L + 1 : 0;
+        long tranId;
+        public long TransactionId => TranCount > 0 ? tranId : 0;
 
         public Session(TsqlEngine e, string db, string user, string host) { eng = e; User = user; HostName = host ?? Environment.MachineName; Open(db); }
 
@@ -115,7 +116,7 @@ namespace SqlServerStandIn.Engine
         public void RollbackTransaction() => Exec(() => Rollback());
         void Exec(Action a) { try { a(); } catch (NpgsqlException e) { throw Map(e); } }
 
-        void Begin() { if (TranCount == 0) Pg("BEGIN"); TranCount++; }
+        void Begin() { if (TranCount == 0) { Pg("BEGIN"); tranId = conn.ProcessID * 100000L + ++spSeq; } TranCount++; }
         void Commit()
         {
             if (TranCount == 0) throw new TsqlError(3902, "The COMMIT TRANSACTION request has no corresponding BEGIN TRANSACTION.");

@@ -232,6 +232,9 @@ namespace SqlServerStandIn.Engine
                 case "LTRIM": case "RTRIM": case "UPPER": case "LOWER": return $"{u.ToLowerInvariant()}(({A(0)})::text)";
                 case "TRIM": return $"btrim(({A(0)})::text)";
                 case "SPACE": return $"repeat(' ', {A(0)})";
+                case "CHAR": case "NCHAR": return $"chr({A(0)})";
+                case "UNICODE": return $"ascii(({A(0)})::text)";
+                case "STR": return $"lpad(round(({A(0)})::numeric, {(args.Count > 2 ? A(2) : "0")})::text, {(args.Count > 1 ? A(1) : "10")})";
                 case "REPLICATE": return $"repeat(({A(0)})::text, {A(1)})";
                 case "REPLACE": return $"replace(({A(0)})::text COLLATE \"C\", ({A(1)})::text COLLATE \"C\", ({A(2)})::text COLLATE \"C\")";
                 case "GETDATE": case "CURRENT_TIMESTAMP": return "LOCALTIMESTAMP(3)";

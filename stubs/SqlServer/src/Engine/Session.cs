@@ -612,6 +612,10 @@ namespace SqlServerStandIn.Engine
             }
             string sql = $"INSERT INTO {target} {cols} {tx.Range(i, st.B)}";
             Dml(sc, sql, tx.Ps, name, target, "INSERT");
+            // explicit values for an IDENTITY column (SET IDENTITY_INSERT ON) move the seed past them, as SQL Server does
+            if (!name.StartsWith("#") && !name.StartsWith("@") && IdentityOf(target) is string idc && cols.Contains(idc))
+                Scalar($"SELECT setval(q.s, q.m) FROM (SELECT pg_get_serial_sequence($1, $2) AS s, max({idc}) AS m FROM {target}) q WHERE q.m IS NOT NULL AND q.m > COALESCE(pg_sequence_last_value(q.s::regclass), 0)",
+                    new List<NpgsqlParameter> { new NpgsqlParameter { Value = target }, new NpgsqlParameter { Value = idc.Trim('"').Replace("\"\"", "\"") } });
         }
 
         void Update(Scope sc, Stmt st)

@@ -21,7 +21,7 @@ namespace SqlServerStandIn.Engine
             "SELECT","FROM","WHERE","AND","OR","NOT","NULL","IS","IN","EXISTS","BETWEEN","LIKE","ESCAPE","CASE","WHEN","THEN","ELSE","END","AS",
             "ON","JOIN","INNER","LEFT","RIGHT","OUTER","FULL","CROSS","GROUP","BY","ORDER","HAVING","UNION","ALL","DISTINCT","ASC","DESC","INSERT",
             "INTO","VALUES","UPDATE","SET","DELETE","CREATE","TABLE","ALTER","ADD","DROP","COLUMN","CONSTRAINT","PRIMARY","KEY","FOREIGN","REFERENCES",
-            "DEFAULT","UNIQUE","CHECK","OVER","PARTITION","ANY","SOME","EXCEPT","INTERSECT","INDEX","CASCADE","TRUNCATE","PERCENT","FOR" };
+            "DEFAULT","UNIQUE","CHECK","OVER","PARTITION","ANY","SOME","EXCEPT","INTERSECT","INDEX","CASCADE","TRUNCATE","PERCENT","FOR","MERGE","USING","MATCHED" };
 
         public static string Q(string name)
         {
@@ -232,6 +232,9 @@ namespace SqlServerStandIn.Engine
                 case "LTRIM": case "RTRIM": case "UPPER": case "LOWER": return $"{u.ToLowerInvariant()}(({A(0)})::text)";
                 case "TRIM": return $"btrim(({A(0)})::text)";
                 case "SPACE": return $"repeat(' ', {A(0)})";
+                case "CHAR": case "NCHAR": return $"chr({A(0)})";
+                case "UNICODE": return $"ascii(({A(0)})::text)";
+                case "STR": return $"lpad(round(({A(0)})::numeric, {(args.Count > 2 ? A(2) : "0")})::text, {(args.Count > 1 ? A(1) : "10")})";
                 case "REPLICATE": return $"repeat(({A(0)})::text, {A(1)})";
                 case "REPLACE": return $"replace(({A(0)})::text COLLATE \"C\", ({A(1)})::text COLLATE \"C\", ({A(2)})::text COLLATE \"C\")";
                 case "GETDATE": case "CURRENT_TIMESTAMP": return "LOCALTIMESTAMP(3)";

@@ -286,11 +286,11 @@ namespace WELSAVO.KouekiZaimu6
                         this.templateFilesTableAdapter.Update(tfr);
                     }
 
-                    templateFilesDetailsTableAdapter.Connection.Close();
 
                     // ここまで来たらコミット
                     scope.Complete();
                 }
+                templateFilesDetailsTableAdapter.Connection.Close();
                 // true is reached only after Complete. Any exception rolls back both tables and
                 // returns false.
                 return true;

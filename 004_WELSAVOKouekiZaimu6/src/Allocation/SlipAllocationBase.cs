@@ -168,12 +168,12 @@ namespace WELSAVO.KouekiZaimu6.Allocation
                     drs = this.dsSlip.J仕訳変更.Select("", "", DataViewRowState.Added);
                     if (drs.Length != 0) { this.jSlipManageTableAdapter.Update(drs); }
 
-                    this.jSlipHeadTableAdapter.Connection.Close();
 
                     // Complete is called only after every Update has succeeded; any exception
                     // skips it and the writes are rolled back.
                     transaction.Complete();
                 }
+                this.jSlipHeadTableAdapter.Connection.Close();
             }
             catch (Exception ex)
             {

@@ -60,10 +60,12 @@ namespace WELSAVO.KouekiZaimu6.Common
 
             // All names are locked in one transaction: if any name is already held, none of the
             // earlier inserts in this call are kept.
+            using (System.Data.SqlClient.SqlConnection cn = new System.Data.SqlClient.SqlConnection(Configuration.GetConnectionString()))
             using (TransactionScope tscObj = new TransactionScope())
             {
                 try
                 {
+                    cn.Open();
                     for (int iLoop = strSyoriName.GetLowerBound(0); iLoop <= strSyoriName.GetUpperBound(0); iLoop++)
                     {
                         string sql = string.Empty;
@@ -81,7 +83,7 @@ namespace WELSAVO.KouekiZaimu6.Common
                         string syoriName = (strSyoriName[iLoop] ?? string.Empty).Replace("'", "''");
                         // The message names ProcName, not the item that was busy, so with several
                         // names the user sees the screen name.
-                        if (DB.ManipulationOfDB.executeUpdateQuery(string.Format(sql, syoriName)) < 1)
+                        if (new System.Data.SqlClient.SqlCommand(string.Format(sql, syoriName), cn).ExecuteNonQuery() < 1)
                         {
                             throw new Exception(string.Format("[{0}] 現在他で使用中です\r\n", ProcName)
                                 + "この処理を同時に実行する事はできません");

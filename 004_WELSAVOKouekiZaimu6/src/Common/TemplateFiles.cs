@@ -190,12 +190,12 @@ namespace WELSAVO.KouekiZaimu6.Common
                     r = dsTemplateFiles.TemplateFilesDetails.Select("", "", DataViewRowState.ModifiedCurrent);
                     if (r.Length > 0) templateFilesDetailsTableAdapter.Update(r);
 
-                    templateFilesDetailsTableAdapter.Connection.Close();
 
                     // Complete is called only after every Update succeeded; leaving the using
                     // block without it rolls back.
                     tsc.Complete();
                 }
+                templateFilesDetailsTableAdapter.Connection.Close();
             }
             catch (Exception ex)
             {

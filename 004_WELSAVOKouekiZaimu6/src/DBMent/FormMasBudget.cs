@@ -219,9 +219,9 @@ namespace WELSAVO.KouekiZaimu6.DBMent
                     drs = this.dsBudget.B予算.Select("", "", DataViewRowState.ModifiedCurrent);
                     if (drs.Length > 0) this.b予算TableAdapter.Update(drs);
 
-                    this.b予算TableAdapter.Connection.Close();
                     tran.Complete();
                 }
+                this.b予算TableAdapter.Connection.Close();
 
                 return true;
 

@@ -131,9 +131,9 @@ namespace WELSAVO.KouekiZaimu6.DBMent
                         this.m法人設定TableAdapter.Update(rows);
                     }
 
-                    this.m法人設定TableAdapter.Connection.Close();
                     trns.Complete();
                 }
+                this.m法人設定TableAdapter.Connection.Close();
 
                 // The slip-bottom option goes to user Settings, not M法人設定, and is saved only after
                 // the database transaction has completed.

@@ -150,10 +150,10 @@ namespace WELSAVO.KouekiZaimu6.DBMent
                     var rw = dsKamoku.MKamokuCFSettei.Select("", "", DataViewRowState.ModifiedCurrent);
                     if (rw.Length > 0) { mKamokuCFSetteiTableAdapter.Update(rw); }
 
-                    mKamokuCFSetteiTableAdapter.Connection.Close();
                     // Without Complete, disposing the scope rolls back every row written above.
                     tScope.Complete();
                 }
+                mKamokuCFSetteiTableAdapter.Connection.Close();
             }
             catch (Exception ex)
             {

@@ -413,10 +413,11 @@ namespace WELSAVO.KouekiZaimu6.DBMent
                                 infoMessage = CreateCF((int)retResult, this.m科目TableAdapter.Connection);
                             }
 
-                            this.m科目TableAdapter.Connection.Close();
                             // Complete marks the work to commit. The commit itself happens when
                             // the using block is left, including through the return below.
                             tScope.Complete();
+                            tScope.Dispose();
+                            this.m科目TableAdapter.Connection.Close();
 
                             // The cash-flow message is shown only after Complete, so it is never
                             // shown for work that is rolled back.
@@ -545,8 +546,9 @@ namespace WELSAVO.KouekiZaimu6.DBMent
 
                             }
 
-                            this.m科目TableAdapter.Connection.Close();
                             tScope.Complete();
+                            tScope.Dispose();
+                            this.m科目TableAdapter.Connection.Close();
 
                             return true;
                         }

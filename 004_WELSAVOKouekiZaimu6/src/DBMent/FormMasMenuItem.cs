@@ -242,11 +242,11 @@ namespace WELSAVO.KouekiZaimu6.DBMent
                     }
 
                     //クエリ終了
-                    menuItemTableAdapter.Connection.Close();
 
                     //トランザクション処理終了
                     ts.Complete();
                 }
+                menuItemTableAdapter.Connection.Close();
 
                 return true;
             }

@@ -261,13 +261,13 @@ namespace WELSAVO.KouekiZaimu6.DBMent
                     {
                         intUpdCnt = qMasPrintTemplateTableAdapter.Update(dataRows);
                     }
-                    qMasPrintTemplateTableAdapter.Connection.Close();
 
                     // Leaving the using block without Complete rolls the update back. Complete
                     // must come after Update and stay the last step inside the scope.
                     txn.Complete();
 
                 }
+                qMasPrintTemplateTableAdapter.Connection.Close();
 
                 return intUpdCnt;
 

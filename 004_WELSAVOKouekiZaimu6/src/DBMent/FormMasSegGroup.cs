@@ -133,8 +133,6 @@ namespace WELSAVO.KouekiZaimu6.DBMent
                         drA = dsSeg.M事業グループ.Select("", "", DataViewRowState.Deleted);
                         if (drA.Length > 0)
                             m事業グループTableAdapter.Update(drA);
-                        m事業グループTableAdapter.Connection.Close();
-
                         TranSactionscopeObj.Complete();
                     }
                     else
@@ -144,13 +142,15 @@ namespace WELSAVO.KouekiZaimu6.DBMent
                         drA = dsSeg.MSeg16Year.Select("", "", DataViewRowState.Deleted);
                         if (drA.Length > 0)
                             mSeg16YearTableAdapter.Update(drA);
-                        mSeg16YearTableAdapter.Connection.Close();
-
                         TranSactionscopeObj.Complete();
                     }
                 
 
                 }
+                if (_MyMentType == MyMentType.Group)
+                    m事業グループTableAdapter.Connection.Close();
+                else
+                    mSeg16YearTableAdapter.Connection.Close();
                 return true;
             }
             catch (Exception ex)
@@ -202,8 +202,6 @@ namespace WELSAVO.KouekiZaimu6.DBMent
                         if (drA.Length > 0)
                             m事業グループTableAdapter.Update(drA);
 
-                        m事業グループTableAdapter.Connection.Close();
-
                         TranSactionscopeObj.Complete();
                     }
                     else
@@ -222,11 +220,13 @@ namespace WELSAVO.KouekiZaimu6.DBMent
                         if (drA.Length > 0)
                             mSeg16YearTableAdapter.Update(drA);
 
-                        mSeg16YearTableAdapter.Connection.Close();
-
                         TranSactionscopeObj.Complete();
                     }
                 }
+                if (_MyMentType == MyMentType.Group)
+                    m事業グループTableAdapter.Connection.Close();
+                else
+                    mSeg16YearTableAdapter.Connection.Close();
                 return true;
             }
             catch (Exception ex)

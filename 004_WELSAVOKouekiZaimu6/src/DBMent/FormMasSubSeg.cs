@@ -432,9 +432,9 @@ namespace WELSAVO.KouekiZaimu6.DBMent
                         this.qMasSubSegDspTableAdapter.Update(drs);
                     }
 
-                    this.qMasSubSegDspTableAdapter.Connection.Close();
                     tx.Complete();
                 }
+                this.qMasSubSegDspTableAdapter.Connection.Close();
                 return true;
             }
             catch (Exception er)
@@ -538,9 +538,9 @@ namespace WELSAVO.KouekiZaimu6.DBMent
                         }
                     }
 
-                    this.qMasSubSegDspTableAdapter.Connection.Close();
                     tx.Complete();
                 }
+                this.qMasSubSegDspTableAdapter.Connection.Close();
                 return true;
             }
             catch (Exception er)

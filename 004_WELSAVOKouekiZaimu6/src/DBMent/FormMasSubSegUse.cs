@@ -58,10 +58,10 @@ namespace WELSAVO.KouekiZaimu6.DBMent {
 					if (0 < rows.Length)
 						m事業区分YearTableAdapter.Update(rows);
 
-					m事業区分YearTableAdapter.Connection.Close();
 					// Without Complete, disposing the scope rolls back every row updated above.
 					scope.Complete();
 				}
+				m事業区分YearTableAdapter.Connection.Close();
 				return true;
 			}
 			catch (Exception ex) {

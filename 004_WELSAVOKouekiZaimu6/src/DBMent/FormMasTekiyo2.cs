@@ -124,12 +124,12 @@ namespace WELSAVO.KouekiZaimu6.DBMent
                     rows = this.dsZaimu.M摘要.Select("", "", DataViewRowState.ModifiedCurrent);
                     if (rows.Length > 0) this.m摘要TableAdapter.Update(rows);
                     //コネクションを閉じる
-                    this.m摘要TableAdapter.Connection.Close();
 
                     // If an exception skips this line, disposing the scope rolls back every group
                     // sent so far.
                     scope.Complete();
                 }
+                this.m摘要TableAdapter.Connection.Close();
                 return true;
             }
             catch (System.Exception exc)

@@ -337,11 +337,11 @@ namespace WELSAVO.KouekiZaimu6.DBMent
 								}
 
 								//Connectionを閉じる
-								loginUserTableAdapter.Connection.Close();
 
 								//処理完了
 								transaction.Complete();
 						}
+						loginUserTableAdapter.Connection.Close();
 
 						return true;
 				}

@@ -222,13 +222,14 @@ namespace WELSAVO.KouekiZaimu6.DBMent
                 //複数テーブル更新があるためトランザクション
                 using (TransactionScope tran = new TransactionScope())
                 {
+                    this.menuInfoTableAdapter.Connection.Open();
                     //変更
                     drs = this.dsWELSAVO_COMMON.MenuInfo.Select("", "", DataViewRowState.ModifiedCurrent);
                     if (drs.Length > 0) this.menuInfoTableAdapter.Update(drs);
 
-                    this.menuInfoTableAdapter.Connection.Close();
                     tran.Complete();
                 }
+                this.menuInfoTableAdapter.Connection.Close();
                 return true;
             }
             catch (Exception ex)

@@ -218,11 +218,11 @@ namespace WELSAVO.KouekiZaimu6.DBOperation
                         this.dBInfoTableAdapter.Update(modifrows);
 
 
-                    this.dBInfoTableAdapter.Connection.Close();
 
                     scope.Complete();
 
                 }
+                this.dBInfoTableAdapter.Connection.Close();
                 return true;
             }
             catch (Exception ex)

@@ -549,8 +549,9 @@ namespace WELSAVO.KouekiZaimu6.Dayly
                 rows = ds.J仕訳BodyS.Select(string.Empty, string.Empty, DataViewRowState.Added);
                 if (0 < rows.Length) taS.Update(rows);
 
-                taHead.Connection.Close();
                 scope.Complete();
+                scope.Dispose();
+                taHead.Connection.Close();
                 return head.id;
             }
         }

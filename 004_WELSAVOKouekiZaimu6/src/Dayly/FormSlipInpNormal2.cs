@@ -636,9 +636,9 @@ namespace WELSAVO.KouekiZaimu6.Dayly
                     if (0 < drs.Length) QQQ定型BodyKTableAdapter.Update(drs);
 
                     // トランザクションコミット
-                    QQQ定型HeadTableAdapter.Connection.Close();
                     scope.Complete();
                 }
+                QQQ定型HeadTableAdapter.Connection.Close();
             }
             // エラーが発生した場合はロールバック
             catch (Exception ex)

@@ -238,9 +238,9 @@ namespace WELSAVO.KouekiZaimu6.TaxDeclarationDoc
                         t調整消費税等TableAdapter.Update(dr);
                     }
 
-                    t調整消費税等TableAdapter.Connection.Close();
                     tran.Complete();
                 }
+                t調整消費税等TableAdapter.Connection.Close();
             }
             catch (Exception ex)
             {

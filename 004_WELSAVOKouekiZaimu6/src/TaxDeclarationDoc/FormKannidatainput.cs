@@ -457,11 +457,11 @@ namespace WELSAVO.KouekiZaimu6.TaxDeclarationDoc
                     if (drs.Length > 0) t事業区分別売上高TableAdapter.Update(drs);
 
 
-                    t事業区分別売上高TableAdapter.Connection.Close();
                     // Without Complete the scope rolls back when disposed, so the Update calls
                     // above only persist once this line runs.
                     tScope.Complete();
                 }
+                t事業区分別売上高TableAdapter.Connection.Close();
                 return blnRet;
             }
             catch (Exception ex)

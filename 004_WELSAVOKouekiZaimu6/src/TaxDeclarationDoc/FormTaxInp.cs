@@ -796,10 +796,10 @@ namespace WELSAVO.KouekiZaimu6.TaxDeclarationDoc
                     dr = dsTaxDeclarationDoc.TaxInp.Select("", "", DataViewRowState.ModifiedCurrent);
                     if (dr.Any()) taxInpTableAdapter.Update(dr);
 
-                    taxInpTableAdapter.Connection.Close();
 
                     ts.Complete();
                 }
+                taxInpTableAdapter.Connection.Close();
 
                 return ret;
             }

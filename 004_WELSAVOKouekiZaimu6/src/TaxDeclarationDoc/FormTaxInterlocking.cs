@@ -763,9 +763,9 @@ namespace WELSAVO.KouekiZaimu6.TaxDeclarationDoc {
 
                     // The shared connection is closed before Complete. The commit itself happens
                     // when the scope is disposed.
-                    this.t消費税決算数字TableAdapter.Connection.Close();
                     ts.Complete();
                 }
+                this.t消費税決算数字TableAdapter.Connection.Close();
 
                 return true;
             } catch (Exception ex) {

@@ -1540,6 +1540,84 @@ SELECT p.ID, p.[Year], p.帳票, p.Group1, p.Sort, p.項目, p.色, p.科目名1
 FROM P印刷 p
 LEFT OUTER JOIN M科目 m ON p.科目置換 = m.ItemID
 GO
+
+-- 計算式一覧 (M計算 の計算先・加算科目を科目ID・名称で)
+CREATE VIEW [dbo].[QCalcFormulaList]
+AS
+SELECT m.[Year], c.KSFlg, c.計算順 AS CalcOrder, m.ItemID, m.科目ID AS KamokuID, m.科目表示用 AS KamokuName,
+    a1.科目ID AS Add1ID, a1.科目表示用 AS Add1Name, c.ReverseCalc1,
+    a2.科目ID AS Add2ID, a2.科目表示用 AS Add2Name, c.ReverseCalc2,
+    a3.科目ID AS [Add３ID], a3.科目表示用 AS Add3Name, c.ReverseCalc3,
+    a4.科目ID AS [Add４ID], a4.科目表示用 AS Add4Name, c.ReverseCalc4,
+    a5.科目ID AS [Add５ID], a5.科目表示用 AS Add5Name, c.ReverseCalc5
+FROM M計算 c
+INNER JOIN M科目 m ON c.ItemID = m.ItemID
+LEFT OUTER JOIN M科目 a1 ON c.加算1 = a1.ItemID
+LEFT OUTER JOIN M科目 a2 ON c.加算2 = a2.ItemID
+LEFT OUTER JOIN M科目 a3 ON c.加算3 = a3.ItemID
+LEFT OUTER JOIN M科目 a4 ON c.加算4 = a4.ItemID
+LEFT OUTER JOIN M科目 a5 ON c.加算5 = a5.ItemID
+GO
+
+-- 科目詳細一覧: 事業区分ごとの使用科目と科目の設定 (集計先、消費税区分)
+CREATE VIEW [dbo].[QKamokuSyousaiList]
+AS
+SELECT u.事業区分ID, s.名称 AS 事業区分名, m.[Year], m.ItemID, m.科目ID, m.入力ID, m.名称, m.略称, m.科目表示用,
+    m.大中小細, m.科目性質ID, m.資負正収支, m.正残区分, m.資金, m.現預金, m.資金収支, m.現金同等, m.補助FLG, m.システム,
+    m.DspOff, m.NonPrn, up.科目ID AS 集計先科目ID, up.名称 AS 集計先名称,
+    m.借一括, t1.一括名称 AS 借一括名称, m.貸一括, t2.一括名称 AS 貸一括名称,
+    m.借個別, t3.個別名称 AS 借個別名称, m.貸個別, t4.個別名称 AS 貸個別名称,
+    m.借簡易, t5.簡易名称 AS 借簡易名称, m.貸簡易, t6.簡易名称 AS 貸簡易名称, m.備考
+FROM M科目 m
+INNER JOIN M事業区分別科目 u ON u.ItemID = m.ItemID AND u.UsedSW = 1
+LEFT OUTER JOIN M事業区分 s ON u.事業区分ID = s.ID
+LEFT OUTER JOIN M科目 up ON m.CalcUpItemID = up.ItemID
+LEFT OUTER JOIN M消費税 t1 ON m.借一括 = t1.ID
+LEFT OUTER JOIN M消費税 t2 ON m.貸一括 = t2.ID
+LEFT OUTER JOIN M消費税 t3 ON m.借個別 = t3.ID
+LEFT OUTER JOIN M消費税 t4 ON m.貸個別 = t4.ID
+LEFT OUTER JOIN M消費税 t5 ON m.借簡易 = t5.ID
+LEFT OUTER JOIN M消費税 t6 ON m.貸簡易 = t6.ID
+GO
+
+-- 消費税区分一覧 (簡易課税で使う区分)
+CREATE VIEW [dbo].[QSyouhizeiList_Simple]
+AS
+SELECT ID, 簡易名称 AS FormalName, 簡易略称 AS ShortName, 課税 AS Kazei, CAST(NULL AS nvarchar(100)) AS Example
+FROM M消費税
+WHERE 簡易 = 1
+GO
+
+-- 消費税区分一覧 (一括比例配分方式で使う区分)
+CREATE VIEW [dbo].[QSyouhizeiList_SumUp]
+AS
+SELECT ID, 一括名称 AS FormalName, 一括略称 AS ShortName, 課税 AS Kazei, CAST(NULL AS nvarchar(100)) AS Example
+FROM M消費税
+WHERE 一括 = 1
+GO
+
+-- 摘要一覧 (SegID 0 は全事業区分共通)
+CREATE VIEW [dbo].[QTekiyoList]
+AS
+SELECT t.ID, ISNULL(t.事業区分ID, 0) AS SegID, s.名称 AS SegName, t.Seq, t.摘要1, t.摘要2, t.よみ
+FROM M摘要 t
+LEFT OUTER JOIN M事業区分 s ON t.事業区分ID = s.ID
+GO
+
+-- 定型仕訳一覧: 定型仕訳の見出しと会計明細
+CREATE VIEW [dbo].[TeikeiList]
+AS
+SELECT h.ID, h.[Year], h.FixCD, h.事業区分ID, h.よみ, h.名称, h.伝票種類, b.Seq,
+    dr.科目ID AS Dr科目ID, dr.入力ID AS DrInpID, dr.科目表示用 AS Dr科目名, dh.HojyoCD AS DrHojyoCD, dh.名称 AS DrHojyoName, b.借金額,
+    cr.科目ID AS Cr科目ID, cr.入力ID AS CrInpID, cr.科目表示用 AS Cr科目名, ch.HojyoCD AS CrHojyoCD, ch.名称 AS CrHojyoName, b.貸金額,
+    b.摘要1, b.摘要2
+FROM M定型Head h
+INNER JOIN M定型BodyK b ON h.ID = b.ID
+LEFT OUTER JOIN M科目 dr ON b.DrItemID = dr.ItemID
+LEFT OUTER JOIN M科目 cr ON b.CrItemID = cr.ItemID
+LEFT OUTER JOIN M補助 dh ON b.DrHojyoID = dh.HojyoID
+LEFT OUTER JOIN M補助 ch ON b.CrHojyoID = ch.HojyoID
+GO
 -- 集計対象 (J仕訳変更 に記録された 集計ID・事業区分ID の組) の WHERE 句を作る。対象がなければ ''
 CREATE PROCEDURE [dbo].[usp_GenerateAddupWhere]
     @CalcIDS int,
@@ -2701,4 +2779,182 @@ CREATE PROCEDURE [dbo].[J仕訳BodyHistorySELECTByPrintConditionInfo]
         FROM J仕訳BodyKHistory b
         WHERE b.HistoryID IN (SELECT HistoryID FROM #History)
         ORDER BY b.HistoryID, b.EditBeforeAfter, b.Seq
+GO
+
+-- 開始残高入力: 借方残の科目 (資産) を左、貸方残の科目 (負債・正味財産) を右に並べ、KStartBalanceK の残高を添える
+CREATE PROCEDURE [dbo].[usp_GetKStartBalance]
+(
+    @SegID int,
+    @Year smallint
+) AS
+    SET NOCOUNT ON
+    SELECT ISNULL(l.No, r.No) AS No,
+        l.ItemID AS InnerCodeL, l.科目ID AS KamokuIDL, l.入力ID AS InpIDL, l.科目表示用 AS KamokuNameL, l.Amount AS MnyL,
+        l.資金 AS SikinSyuusiL, l.資負正収支 AS SifuSeiSyuusiL,
+        r.ItemID AS InnerCodeR, r.科目ID AS KamokuIDR, r.入力ID AS InpIDR, r.科目表示用 AS KamokuNameR, r.Amount AS MnyR,
+        r.資金 AS SikinSyuusiR, r.資負正収支 AS SifuSeiSyuusiR
+    FROM (
+        SELECT ROW_NUMBER() OVER (ORDER BY m.Sort, m.科目ID) AS No, m.ItemID, m.科目ID, m.入力ID, m.科目表示用, m.資金, m.資負正収支,
+            ISNULL(k.DrAmount, 0) AS Amount
+        FROM M科目 m
+        LEFT OUTER JOIN KStartBalanceK k ON k.事業区分ID = @SegID AND k.ItemID = m.ItemID
+        WHERE m.[Year] = @Year AND m.科目性質ID = 2 AND m.資負正収支 IN (1, 2, 3) AND m.正残区分 = 1 AND m.DspOff = 0
+            AND EXISTS (SELECT * FROM M事業区分別科目 u WHERE u.ItemID = m.ItemID AND u.事業区分ID = @SegID AND u.UsedSW = 1)
+    ) AS l
+    FULL OUTER JOIN (
+        SELECT ROW_NUMBER() OVER (ORDER BY m.Sort, m.科目ID) AS No, m.ItemID, m.科目ID, m.入力ID, m.科目表示用, m.資金, m.資負正収支,
+            ISNULL(k.CrAmount, 0) AS Amount
+        FROM M科目 m
+        LEFT OUTER JOIN KStartBalanceK k ON k.事業区分ID = @SegID AND k.ItemID = m.ItemID
+        WHERE m.[Year] = @Year AND m.科目性質ID = 2 AND m.資負正収支 IN (1, 2, 3) AND m.正残区分 <> 1 AND m.DspOff = 0
+            AND EXISTS (SELECT * FROM M事業区分別科目 u WHERE u.ItemID = m.ItemID AND u.事業区分ID = @SegID AND u.UsedSW = 1)
+    ) AS r ON l.No = r.No
+    ORDER BY ISNULL(l.No, r.No)
+GO
+
+-- 前年度決算額入力: 借方残の科目 (資産・費用) を左、貸方残の科目 (負債・正味財産・収益) を右に並べ、KBeforeBalanceK の金額を添える
+CREATE PROCEDURE [dbo].[usp_GetKBeforeBalance]
+(
+    @SegID int,
+    @Year smallint
+) AS
+    SET NOCOUNT ON
+    SELECT ISNULL(l.No, r.No) AS No,
+        l.ItemID AS InnerCodeL, l.科目ID AS KamokuIDL, l.入力ID AS InpIDL, l.科目表示用 AS KamokuNameL, l.Amount AS MnyL,
+        l.資金 AS SikinSyuusiL, l.資負正収支 AS SifuSeiSyuusiL,
+        r.ItemID AS InnerCodeR, r.科目ID AS KamokuIDR, r.入力ID AS InpIDR, r.科目表示用 AS KamokuNameR, r.Amount AS MnyR,
+        r.資金 AS SikinSyuusiR, r.資負正収支 AS SifuSeiSyuusiR
+    FROM (
+        SELECT ROW_NUMBER() OVER (ORDER BY m.Sort, m.科目ID) AS No, m.ItemID, m.科目ID, m.入力ID, m.科目表示用, m.資金, m.資負正収支,
+            ISNULL(k.DrAmount, 0) AS Amount
+        FROM M科目 m
+        LEFT OUTER JOIN KBeforeBalanceK k ON k.事業区分ID = @SegID AND k.ItemID = m.ItemID
+        WHERE m.[Year] = @Year AND m.科目性質ID = 2 AND m.資負正収支 IN (1, 2, 3, 5, 6) AND m.正残区分 = 1 AND m.DspOff = 0
+            AND EXISTS (SELECT * FROM M事業区分別科目 u WHERE u.ItemID = m.ItemID AND u.事業区分ID = @SegID AND u.UsedSW = 1)
+    ) AS l
+    FULL OUTER JOIN (
+        SELECT ROW_NUMBER() OVER (ORDER BY m.Sort, m.科目ID) AS No, m.ItemID, m.科目ID, m.入力ID, m.科目表示用, m.資金, m.資負正収支,
+            ISNULL(k.CrAmount, 0) AS Amount
+        FROM M科目 m
+        LEFT OUTER JOIN KBeforeBalanceK k ON k.事業区分ID = @SegID AND k.ItemID = m.ItemID
+        WHERE m.[Year] = @Year AND m.科目性質ID = 2 AND m.資負正収支 IN (1, 2, 3, 5, 6) AND m.正残区分 <> 1 AND m.DspOff = 0
+            AND EXISTS (SELECT * FROM M事業区分別科目 u WHERE u.ItemID = m.ItemID AND u.事業区分ID = @SegID AND u.UsedSW = 1)
+    ) AS r ON l.No = r.No
+    ORDER BY ISNULL(l.No, r.No)
+GO
+
+-- 月別差引税額一覧表: 月 (集計期間) ごとの仮受消費税 (B1099)・仮払消費税 (A1099)・差引税額の月計と累計
+CREATE PROCEDURE [dbo].[usp_TaxDiffList]
+(
+    @Year smallint,
+    @SubSegIDList intValueList READONLY
+) AS
+    SET NOCOUNT ON
+    CREATE TABLE #Tax ([集計ID] int NULL, [仮受] money NULL, [仮払] money NULL)
+    INSERT INTO #Tax ([集計ID], [仮受], [仮払])
+    SELECT h.集計ID,
+        CASE WHEN m.科目ID = N'B1099' THEN -b.借金額 ELSE 0 END,
+        CASE WHEN m.科目ID = N'A1099' THEN b.借金額 ELSE 0 END
+    FROM J仕訳BodyK b
+    INNER JOIN J仕訳Head h ON b.id = h.id
+    INNER JOIN M科目 m ON b.DrItemID = m.ItemID
+    WHERE m.[Year] = @Year AND m.科目ID IN (N'A1099', N'B1099') AND h.UsedSW = 1 AND ISNULL(h.仮登録, 0) = 0
+        AND ISNULL(b.借事業区分ID, h.事業区分ID) IN (SELECT val FROM @SubSegIDList)
+    UNION ALL
+    SELECT h.集計ID,
+        CASE WHEN m.科目ID = N'B1099' THEN b.貸金額 ELSE 0 END,
+        CASE WHEN m.科目ID = N'A1099' THEN -b.貸金額 ELSE 0 END
+    FROM J仕訳BodyK b
+    INNER JOIN J仕訳Head h ON b.id = h.id
+    INNER JOIN M科目 m ON b.CrItemID = m.ItemID
+    WHERE m.[Year] = @Year AND m.科目ID IN (N'A1099', N'B1099') AND h.UsedSW = 1 AND ISNULL(h.仮登録, 0) = 0
+        AND ISNULL(b.貸事業区分ID, h.事業区分ID) IN (SELECT val FROM @SubSegIDList)
+    SELECT p.ID AS 集計ID, p.TermName AS MonthTitle,
+        ISNULL(t.仮受, 0) AS MonthTotal1,
+        ISNULL(t.仮払, 0) AS MonthTotal2,
+        ISNULL(t.仮受, 0) - ISNULL(t.仮払, 0) AS MonthTotal3,
+        SUM(ISNULL(t.仮受, 0)) OVER (ORDER BY p.ID) AS Cumulative1,
+        SUM(ISNULL(t.仮払, 0)) OVER (ORDER BY p.ID) AS Cumulative2,
+        SUM(ISNULL(t.仮受, 0) - ISNULL(t.仮払, 0)) OVER (ORDER BY p.ID) AS Cumulative3
+    FROM M集計期間 p
+    LEFT OUTER JOIN (SELECT 集計ID, SUM(仮受) AS 仮受, SUM(仮払) AS 仮払 FROM #Tax GROUP BY 集計ID) AS t ON p.ID = t.集計ID
+    WHERE p.[Year] = @Year AND p.TermType IN (0, 5)
+    ORDER BY p.ID
+GO
+
+-- 財務状況一覧表: 借方残の科目 (資産・費用) を左、貸方残の科目 (負債・正味財産・収益) を右に並べた試算表
+-- Sort 1 資産と負債・正味財産、2 費用と収益。Money1～4 左の前月残高・当月借方・当月貸方・当月残額、Money5～8 右の同じ金額
+-- MoneySumN は合計に数える行 (補助でない実在科目と正味財産の部の期首残高) の MoneyN
+CREATE PROCEDURE [dbo].[usp_TotalBalanceSheetRalvilor]
+(
+    @SegID int,
+    @IsNaibuSousai bit,
+    @PrintKamoku tinyint,
+    @Hojyo bit,
+    @StartCalcID int,
+    @EndCalcID int,
+    @SubSegIDList intValueList READONLY,
+    @IsBudget bit
+) AS
+    SET NOCOUNT ON
+    DECLARE @Year smallint
+    SELECT @Year = [Year] FROM M集計期間 WHERE ID = @StartCalcID
+    EXEC dbo.usp_Addup '', @Year
+    CREATE TABLE #Work (
+        [ItemID] int NULL, [補助ID] int NULL, [科目性質ID] int NULL, [Money2] money NULL, [Money3] money NULL, [Money4] money NULL, [Money5] money NULL
+    )
+    INSERT INTO #Work ([ItemID], [補助ID], [科目性質ID], [Money2], [Money3], [Money4], [Money5])
+    EXEC dbo.usp_GetCalcDataTotalBalanceSheet 0, @SegID, @IsNaibuSousai, 1, @Hojyo, @StartCalcID, @EndCalcID, @SubSegIDList
+    CREATE TABLE #Line (
+        [Sort] int NULL, [Side] int NULL, [No] int NULL, [ItemID] int NULL, [補助ID] int NULL, [科目性質ID] tinyint NULL,
+        [InpID] int NULL, [HojyoCD] int NULL, [Level] int NULL, [科目名] nvarchar(100) NULL,
+        [前月残高] money NULL, [当月借方] money NULL, [当月貸方] money NULL, [当月残額] money NULL, [IsSum] bit NULL
+    )
+    INSERT INTO #Line ([Sort], [Side], [No], [ItemID], [補助ID], [科目性質ID], [InpID], [HojyoCD], [Level], [科目名],
+        [前月残高], [当月借方], [当月貸方], [当月残額], [IsSum])
+    SELECT a.Sort, a.Side, ROW_NUMBER() OVER (PARTITION BY a.Sort, a.Side ORDER BY a.科目Sort, a.科目ID, a.HojyoCD),
+        a.ItemID, a.補助ID, a.科目性質ID, a.InpID, NULLIF(a.HojyoCD, 0), a.[Level], a.科目名,
+        a.前月残高, a.当月借方, a.当月貸方, a.前月残高 + a.当月発生, a.IsSum
+    FROM (
+        SELECT CASE WHEN m.資負正収支 IN (1, 2, 3) THEN 1 ELSE 2 END AS Sort,
+            CASE WHEN m.正残区分 = 1 THEN 1 ELSE 2 END AS Side,
+            m.Sort AS 科目Sort, m.科目ID, ISNULL(h.HojyoCD, 0) AS HojyoCD,
+            w.ItemID, w.補助ID, CASE WHEN h.HojyoID IS NULL THEN m.科目性質ID ELSE 2 END AS 科目性質ID, m.入力ID AS InpID,
+            CASE WHEN h.HojyoID IS NULL THEN m.大中小細 WHEN m.大中小細 < 5 THEN m.大中小細 + 1 ELSE 5 END AS [Level],
+            ISNULL(h.略称, m.科目表示用) AS 科目名,
+            CASE WHEN m.正残区分 = 1 THEN w.Money3 - w.Money4 ELSE w.Money4 - w.Money3 END AS 前月残高,
+            w.Money2 AS 当月借方, w.Money5 AS 当月貸方,
+            CASE WHEN m.正残区分 = 1 THEN w.Money2 - w.Money5 ELSE w.Money5 - w.Money2 END AS 当月発生,
+            CASE WHEN w.補助ID = 0 AND (m.科目性質ID IN (2, 3) OR m.資負正収支 = 3) THEN 1 ELSE 0 END AS IsSum
+        FROM (
+            SELECT ItemID, ISNULL(補助ID, 0) AS 補助ID, SUM(ISNULL(Money2, 0)) AS Money2, SUM(ISNULL(Money3, 0)) AS Money3,
+                SUM(ISNULL(Money4, 0)) AS Money4, SUM(ISNULL(Money5, 0)) AS Money5
+            FROM #Work
+            GROUP BY ItemID, ISNULL(補助ID, 0)
+        ) AS w
+        INNER JOIN M科目 m ON w.ItemID = m.ItemID
+        LEFT OUTER JOIN M補助 h ON w.補助ID = h.HojyoID AND w.ItemID = h.ItemID
+        WHERE m.大中小細 > 0
+            AND m.資負正収支 IN (1, 2, 3, 5, 6)
+            AND (m.資負正収支 <> 3 OR m.大中小細 = 1)
+            AND (@PrintKamoku <> 1 OR w.Money2 <> 0 OR w.Money3 <> 0 OR w.Money4 <> 0 OR w.Money5 <> 0)
+    ) AS a
+    SELECT CAST(ISNULL(d.Sort, c.Sort) AS nvarchar(3)) AS Group1, ISNULL(d.Sort, c.Sort) AS Sort, ISNULL(d.No, c.No) AS No,
+        d.ItemID AS DrItemID, d.補助ID AS Dr補助ID, d.科目性質ID AS Dr科目性質ID, d.InpID AS DrInpID, d.HojyoCD AS DrHojyoCD,
+        CASE WHEN d.[Level] = 1 THEN d.科目名 END AS Dr科目名2, CASE WHEN d.[Level] = 2 THEN d.科目名 END AS Dr科目名3,
+        CASE WHEN d.[Level] = 3 THEN d.科目名 END AS Dr科目名4, CASE WHEN d.[Level] = 4 THEN d.科目名 END AS Dr科目名5,
+        CASE WHEN d.[Level] >= 5 THEN d.科目名 END AS Dr科目名6,
+        c.ItemID AS CrItemID, c.補助ID AS Cr補助ID, c.科目性質ID AS Cr科目性質ID, c.InpID AS CrInpID, c.HojyoCD AS CrHojyoCD,
+        CASE WHEN c.[Level] = 1 THEN c.科目名 END AS Cr科目名2, CASE WHEN c.[Level] = 2 THEN c.科目名 END AS Cr科目名3,
+        CASE WHEN c.[Level] = 3 THEN c.科目名 END AS Cr科目名4, CASE WHEN c.[Level] = 4 THEN c.科目名 END AS Cr科目名5,
+        CASE WHEN c.[Level] >= 5 THEN c.科目名 END AS Cr科目名6,
+        d.前月残高 AS Money1, d.当月借方 AS Money2, d.当月貸方 AS Money3, d.当月残額 AS Money4,
+        c.前月残高 AS Money5, c.当月借方 AS Money6, c.当月貸方 AS Money7, c.当月残額 AS Money8,
+        CASE WHEN d.IsSum = 1 THEN d.前月残高 END AS MoneySum1, CASE WHEN d.IsSum = 1 THEN d.当月借方 END AS MoneySum2,
+        CASE WHEN d.IsSum = 1 THEN d.当月貸方 END AS MoneySum3, CASE WHEN d.IsSum = 1 THEN d.当月残額 END AS MoneySum4,
+        CASE WHEN c.IsSum = 1 THEN c.前月残高 END AS MoneySum5, CASE WHEN c.IsSum = 1 THEN c.当月借方 END AS MoneySum6,
+        CASE WHEN c.IsSum = 1 THEN c.当月貸方 END AS MoneySum7, CASE WHEN c.IsSum = 1 THEN c.当月残額 END AS MoneySum8
+    FROM (SELECT * FROM #Line WHERE Side = 1) AS d
+    FULL OUTER JOIN (SELECT * FROM #Line WHERE Side = 2) AS c ON d.Sort = c.Sort AND d.No = c.No
+    ORDER BY ISNULL(d.Sort, c.Sort), ISNULL(d.No, c.No)
 GO

@@ -39,9 +39,14 @@ load_if_missing() {
 load_if_missing "$DB_NAME" 004_WELSAVOKouekiZaimu6/src/DB/Schema.sql 004_WELSAVOKouekiZaimu6/src/DB/Seed.sql
 load_if_missing WELSAVO_KOUEKI_COMMON 004_WELSAVOKouekiZaimu6/src/DB/Common.sql
 
-# The SQL Server stand-in on 127.0.0.1
-if ! (exec 3<>/dev/tcp/127.0.0.1/$STANDIN_PORT) 2>/dev/null; then
-  mkdir -p .work
-  nohup $STANDIN $STANDIN_PORT --pg "$PG_CONN" > .work/standin.log 2>&1 &
-  for i in $(seq 1 60); do (exec 3<>/dev/tcp/127.0.0.1/$STANDIN_PORT) 2>/dev/null && break; sleep 0.5; done
+# The tests' own database, loaded fresh from the shipped scripts
+if [ -n "${FRESH_TEST_DB:-}" ]; then
+  su postgres -c "psql -qc 'DROP DATABASE IF EXISTS $FRESH_TEST_DB WITH (FORCE)'" >/dev/null
+  $STANDIN --pg "$PG_CONN" --load "$FRESH_TEST_DB" 004_WELSAVOKouekiZaimu6/src/DB/Schema.sql 004_WELSAVOKouekiZaimu6/src/DB/Seed.sql
 fi
+
+# The SQL Server stand-in on 127.0.0.1 (started anew, from this build)
+pkill -f "SqlServerStandIn.dll $STANDIN_PORT" 2>/dev/null && sleep 1 || true
+mkdir -p .work
+nohup $STANDIN $STANDIN_PORT --pg "$PG_CONN" > .work/standin.log 2>&1 &
+for i in $(seq 1 60); do (exec 3<>/dev/tcp/127.0.0.1/$STANDIN_PORT) 2>/dev/null && break; sleep 0.5; done

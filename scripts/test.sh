@@ -1,9 +1,12 @@
 #!/usr/bin/env bash
 # Builds everything from a clean checkout and runs the tests (under Xvfb).
 set -euo pipefail
+FRESH_TEST_DB=kz11_test
 source "$(dirname "$0")/setup.sh"
 dotnet build tests/WELSAVO.KouekiZaimu6.Tests/WELSAVO.KouekiZaimu6.Tests.csproj -v q -nologo
-RUNNER=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
+# The runner sits beside the tests, so that the program finds its files beside "the exe"
+cp ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/* tests/WELSAVO.KouekiZaimu6.Tests/bin/Debug/
+RUNNER=tests/WELSAVO.KouekiZaimu6.Tests/bin/Debug/xunit.console.exe
 set +e
 xvfb-run -a mono "$RUNNER" tests/WELSAVO.KouekiZaimu6.Tests/bin/Debug/WELSAVO.KouekiZaimu6.Tests.dll -noappdomain -parallel none 2>&1 | tee .work/tests.log
 rc=${PIPESTATUS[0]}

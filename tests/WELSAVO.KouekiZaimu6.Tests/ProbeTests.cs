@@ -1,2 +1,0 @@
-using Xunit;
-public class ProbeTests { [Fact] public void Works() { Assert.Equal(2, 1 + 1); } }

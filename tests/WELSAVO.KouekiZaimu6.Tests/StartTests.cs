@@ -1,0 +1,33 @@
+using System.Linq;
+using Xunit;
+
+namespace WELSAVO.KouekiZaimu6.Tests
+{
+    /// <summary>The program's start: connection, the migrations over the shipped base schema.</summary>
+    [Collection("program")]
+    public class StartTests
+    {
+        private readonly ProgramDatabase _db;
+
+        public StartTests(ProgramDatabase db) { _db = db; }
+
+        [Fact]
+        public void 起動で全バージョンの更新が適用される()
+        {
+            Assert.True(_db.Connected, string.Join("\n", _db.StartMessages));
+            Assert.Empty(_db.StartMessages);
+            // Each updateVER_11_0_n step logs its version "11.0.n".
+            var versions = typeof(DB.UpdateEnvironment)
+                .GetMethods(System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)
+                .Where(m => m.Name.StartsWith("updateVER_"))
+                .Select(m => m.Name.Substring("updateVER_".Length).Replace('_', '.')).ToArray();
+            Assert.NotEmpty(versions);
+            var logged = (int)ProgramDatabase.Scalar("SELECT COUNT(DISTINCT version) FROM update_log");
+            Assert.Equal(versions.Length, logged);
+
+            // A second start applies nothing more.
+            DB.UpdateEnvironment.Update();
+            Assert.Equal(logged, (int)ProgramDatabase.Scalar("SELECT COUNT(*) FROM update_log"));
+        }
+    }
+}

@@ -529,6 +529,7 @@ namespace WELSAVO.KouekiZaimu6.Report.ARpt
             this.Sections.Add(this.Rf);
             this.Sections.Add(this.Pf);
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule(resources.GetString("$this.StyleSheet"), "Normal"));
+            this.ReportStart += new System.EventHandler(this.ArptBefKessan_ReportStart);
             ((System.ComponentModel.ISupportInitialize)(this.lblHoujinName)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblTitle)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblSegNameTop)).EndInit();

@@ -73,6 +73,15 @@ namespace WELSAVO.KouekiZaimu6.Report.ARpt
         }
 
         /// <summary>
+        /// 作成開始時に合計を初期化する
+        /// </summary>
+        private void ArptStartBalance_ReportStart(object sender, System.EventArgs e)
+        {
+            TotalL = 0;
+            TotalR = 0;
+        }
+
+        /// <summary>
         /// 明細欄を印刷する前に発生する
         /// </summary>
         private void Detail_Format(object sender, System.EventArgs e)

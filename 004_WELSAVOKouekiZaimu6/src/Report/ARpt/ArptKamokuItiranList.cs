@@ -1,5 +1,4 @@
 using System;
-using GrapeCity.ActiveReports;
 
 namespace WELSAVO.KouekiZaimu6.Report.ARpt
 {

@@ -1,0 +1,341 @@
+using GrapeCity.Win.MultiRow;
+using GrapeCity.Win.MultiRow.InputMan;
+using System.ComponentModel;
+using System.Drawing;
+
+namespace WELSAVO.KouekiZaimu6.Tpl
+{
+    /// <summary>
+    /// 印刷設定（帳票の行ごとの項目・科目名・色・罫線）の一覧
+    /// </summary>
+    [ToolboxItem(true)]
+    public sealed class tplMasPrintSettei : Template
+    {
+        private IContainer components = null;
+        private ColumnHeaderSection columnHeaderSection1;
+        private ColumnHeaderCell columnHeaderCell0;
+        private RowHeaderCell rowHeaderCell1;
+        private ColumnHeaderCell columnHeaderCell1;
+        private ComboBoxCell comboBoxCellPoint;
+        private ColumnHeaderCell columnHeaderCell2;
+        private GcTextBoxCell gcTextBoxCellKName1;
+        private GcTextBoxCell gcTextBoxCellKName2;
+        private GcTextBoxCell gcTextBoxCellKName3;
+        private GcTextBoxCell gcTextBoxCellKName4;
+        private GcTextBoxCell gcTextBoxCellKName5;
+        private GcTextBoxCell gcTextBoxCellKName6;
+        private GcTextBoxCell gcTextBoxCellKName7;
+        private ColumnHeaderCell columnHeaderCell3;
+        private ComboBoxCell comboBoxCellColor;
+        private ColumnHeaderCell columnHeaderCell4;
+        private ComboBoxCell comboBoxCellKako;
+        private ColumnHeaderCell columnHeaderCell5;
+        private CheckBoxCell checkBoxCellKaiPage;
+        private ColumnHeaderCell columnHeaderCell6;
+        private CheckBoxCell checkBoxCellHiInsatsu;
+
+        /// <summary>
+        /// コンストラクタ
+        /// </summary>
+        public tplMasPrintSettei()
+        {
+            this.InitializeComponent();
+        }
+
+        /// <summary>
+        /// 使用中のリソースをすべて解放します。
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && this.components != null)
+            {
+                this.components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            Border border1 = new Border();
+            border1.Outline = new Line(LineStyle.Thin, Color.FromArgb(179, 179, 179));
+            CellStyle cellStyle1 = new CellStyle();
+            CellStyle cellStyle2 = new CellStyle();
+            CellStyle cellStyle3 = new CellStyle();
+            CellStyle cellStyle4 = new CellStyle();
+            CellStyle cellStyle5 = new CellStyle();
+            CellStyle cellStyle6 = new CellStyle();
+            CellStyle cellStyle7 = new CellStyle();
+            CellStyle cellStyle8 = new CellStyle();
+            CellStyle cellStyle9 = new CellStyle();
+            CellStyle cellStyle10 = new CellStyle();
+            CellStyle cellStyle11 = new CellStyle();
+            CellStyle cellStyle12 = new CellStyle();
+            CellStyle cellStyle13 = new CellStyle();
+            CellStyle cellStyle14 = new CellStyle();
+            CellStyle cellStyle15 = new CellStyle();
+            CellStyle cellStyle16 = new CellStyle();
+            CellStyle cellStyle17 = new CellStyle();
+            CellStyle cellStyle18 = new CellStyle();
+            CellStyle cellStyle19 = new CellStyle();
+            CellStyle cellStyle20 = new CellStyle();
+            cellStyle1.BackColor = Color.FromArgb(242, 242, 242);
+            cellStyle1.Border = border1;
+            cellStyle1.Font = new Font("メイリオ", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            cellStyle1.TextAlign = MultiRowContentAlignment.MiddleCenter;
+            cellStyle2.BackColor = Color.FromArgb(242, 242, 242);
+            cellStyle2.Border = border1;
+            cellStyle2.Font = new Font("メイリオ", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            cellStyle2.TextAlign = MultiRowContentAlignment.MiddleCenter;
+            cellStyle3.BackColor = Color.FromArgb(242, 242, 242);
+            cellStyle3.Border = border1;
+            cellStyle3.Font = new Font("メイリオ", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            cellStyle3.TextAlign = MultiRowContentAlignment.MiddleCenter;
+            cellStyle4.Border = border1;
+            cellStyle4.Font = new Font("メイリオ", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            cellStyle4.TextAlign = MultiRowContentAlignment.MiddleCenter;
+            cellStyle5.BackColor = Color.FromArgb(242, 242, 242);
+            cellStyle5.Border = border1;
+            cellStyle5.Font = new Font("メイリオ", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            cellStyle5.TextAlign = MultiRowContentAlignment.MiddleCenter;
+            cellStyle6.Border = border1;
+            cellStyle6.Font = new Font("メイリオ", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            cellStyle6.TextAlign = MultiRowContentAlignment.MiddleLeft;
+            cellStyle7.Border = border1;
+            cellStyle7.Font = new Font("メイリオ", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            cellStyle7.TextAlign = MultiRowContentAlignment.MiddleLeft;
+            cellStyle8.Border = border1;
+            cellStyle8.Font = new Font("メイリオ", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            cellStyle8.TextAlign = MultiRowContentAlignment.MiddleLeft;
+            cellStyle9.Border = border1;
+            cellStyle9.Font = new Font("メイリオ", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            cellStyle9.TextAlign = MultiRowContentAlignment.MiddleLeft;
+            cellStyle10.Border = border1;
+            cellStyle10.Font = new Font("メイリオ", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            cellStyle10.TextAlign = MultiRowContentAlignment.MiddleLeft;
+            cellStyle11.Border = border1;
+            cellStyle11.Font = new Font("メイリオ", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            cellStyle11.TextAlign = MultiRowContentAlignment.MiddleLeft;
+            cellStyle12.Border = border1;
+            cellStyle12.Font = new Font("メイリオ", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            cellStyle12.TextAlign = MultiRowContentAlignment.MiddleLeft;
+            cellStyle13.BackColor = Color.FromArgb(242, 242, 242);
+            cellStyle13.Border = border1;
+            cellStyle13.Font = new Font("メイリオ", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            cellStyle13.TextAlign = MultiRowContentAlignment.MiddleCenter;
+            cellStyle14.Border = border1;
+            cellStyle14.Font = new Font("メイリオ", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            cellStyle14.TextAlign = MultiRowContentAlignment.MiddleCenter;
+            cellStyle15.BackColor = Color.FromArgb(242, 242, 242);
+            cellStyle15.Border = border1;
+            cellStyle15.Font = new Font("メイリオ", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            cellStyle15.TextAlign = MultiRowContentAlignment.MiddleCenter;
+            cellStyle16.Border = border1;
+            cellStyle16.Font = new Font("メイリオ", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            cellStyle16.TextAlign = MultiRowContentAlignment.MiddleCenter;
+            cellStyle17.BackColor = Color.FromArgb(242, 242, 242);
+            cellStyle17.Border = border1;
+            cellStyle17.Font = new Font("メイリオ", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            cellStyle17.TextAlign = MultiRowContentAlignment.MiddleCenter;
+            cellStyle18.Border = border1;
+            cellStyle18.Font = new Font("メイリオ", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            cellStyle18.TextAlign = MultiRowContentAlignment.MiddleCenter;
+            cellStyle19.BackColor = Color.FromArgb(242, 242, 242);
+            cellStyle19.Border = border1;
+            cellStyle19.Font = new Font("メイリオ", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            cellStyle19.TextAlign = MultiRowContentAlignment.MiddleCenter;
+            cellStyle20.Border = border1;
+            cellStyle20.Font = new Font("メイリオ", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            cellStyle20.TextAlign = MultiRowContentAlignment.MiddleCenter;
+            this.columnHeaderSection1 = new ColumnHeaderSection();
+            this.columnHeaderCell0 = new ColumnHeaderCell();
+            this.rowHeaderCell1 = new RowHeaderCell();
+            this.columnHeaderCell1 = new ColumnHeaderCell();
+            this.comboBoxCellPoint = new ComboBoxCell();
+            this.columnHeaderCell2 = new ColumnHeaderCell();
+            this.gcTextBoxCellKName1 = new GcTextBoxCell();
+            this.gcTextBoxCellKName2 = new GcTextBoxCell();
+            this.gcTextBoxCellKName3 = new GcTextBoxCell();
+            this.gcTextBoxCellKName4 = new GcTextBoxCell();
+            this.gcTextBoxCellKName5 = new GcTextBoxCell();
+            this.gcTextBoxCellKName6 = new GcTextBoxCell();
+            this.gcTextBoxCellKName7 = new GcTextBoxCell();
+            this.columnHeaderCell3 = new ColumnHeaderCell();
+            this.comboBoxCellColor = new ComboBoxCell();
+            this.columnHeaderCell4 = new ColumnHeaderCell();
+            this.comboBoxCellKako = new ComboBoxCell();
+            this.columnHeaderCell5 = new ColumnHeaderCell();
+            this.checkBoxCellKaiPage = new CheckBoxCell();
+            this.columnHeaderCell6 = new ColumnHeaderCell();
+            this.checkBoxCellHiInsatsu = new CheckBoxCell();
+            this.Row.Cells.Add(this.rowHeaderCell1);
+            this.Row.Cells.Add(this.comboBoxCellPoint);
+            this.Row.Cells.Add(this.gcTextBoxCellKName1);
+            this.Row.Cells.Add(this.gcTextBoxCellKName2);
+            this.Row.Cells.Add(this.gcTextBoxCellKName3);
+            this.Row.Cells.Add(this.gcTextBoxCellKName4);
+            this.Row.Cells.Add(this.gcTextBoxCellKName5);
+            this.Row.Cells.Add(this.gcTextBoxCellKName6);
+            this.Row.Cells.Add(this.gcTextBoxCellKName7);
+            this.Row.Cells.Add(this.comboBoxCellColor);
+            this.Row.Cells.Add(this.comboBoxCellKako);
+            this.Row.Cells.Add(this.checkBoxCellKaiPage);
+            this.Row.Cells.Add(this.checkBoxCellHiInsatsu);
+            this.Row.Height = 21;
+            this.Row.Width = 628;
+            this.columnHeaderSection1.Cells.Add(this.columnHeaderCell0);
+            this.columnHeaderSection1.Cells.Add(this.columnHeaderCell1);
+            this.columnHeaderSection1.Cells.Add(this.columnHeaderCell2);
+            this.columnHeaderSection1.Cells.Add(this.columnHeaderCell3);
+            this.columnHeaderSection1.Cells.Add(this.columnHeaderCell4);
+            this.columnHeaderSection1.Cells.Add(this.columnHeaderCell5);
+            this.columnHeaderSection1.Cells.Add(this.columnHeaderCell6);
+            this.columnHeaderSection1.Height = 23;
+            this.columnHeaderSection1.Name = "columnHeaderSection1";
+            this.columnHeaderSection1.Width = 628;
+            this.columnHeaderCell0.Location = new Point(0, 0);
+            this.columnHeaderCell0.Name = "columnHeaderCell0";
+            this.columnHeaderCell0.Size = new Size(24, 23);
+            this.columnHeaderCell0.Style = cellStyle1;
+            this.columnHeaderCell0.SelectionMode = MultiRowSelectionMode.Disabled;
+            this.columnHeaderCell0.Value = "";
+            this.columnHeaderCell0.TabIndex = 0;
+            this.rowHeaderCell1.Location = new Point(0, 0);
+            this.rowHeaderCell1.Name = "rowHeaderCell1";
+            this.rowHeaderCell1.Size = new Size(24, 21);
+            this.rowHeaderCell1.Style = cellStyle2;
+            this.rowHeaderCell1.ShowIndicator = false;
+            this.rowHeaderCell1.TabIndex = 1;
+            this.columnHeaderCell1.Location = new Point(24, 0);
+            this.columnHeaderCell1.Name = "columnHeaderCell1";
+            this.columnHeaderCell1.Size = new Size(50, 23);
+            this.columnHeaderCell1.Style = cellStyle3;
+            this.columnHeaderCell1.SelectionMode = MultiRowSelectionMode.Disabled;
+            this.columnHeaderCell1.Value = "項目";
+            this.columnHeaderCell1.TabIndex = 2;
+            this.comboBoxCellPoint.Location = new Point(24, 0);
+            this.comboBoxCellPoint.Name = "comboBoxCellPoint";
+            this.comboBoxCellPoint.Size = new Size(50, 21);
+            this.comboBoxCellPoint.Style = cellStyle4;
+            this.comboBoxCellPoint.DataField = "項目";
+            this.comboBoxCellPoint.DropDownStyle = MultiRowComboBoxStyle.DropDownList;
+            this.comboBoxCellPoint.ShowDropDownButton = CellButtonVisibility.ShowForCurrentCell;
+            this.comboBoxCellPoint.TabIndex = 3;
+            this.columnHeaderCell2.Location = new Point(74, 0);
+            this.columnHeaderCell2.Name = "columnHeaderCell2";
+            this.columnHeaderCell2.Size = new Size(360, 23);
+            this.columnHeaderCell2.Style = cellStyle5;
+            this.columnHeaderCell2.SelectionMode = MultiRowSelectionMode.Disabled;
+            this.columnHeaderCell2.Value = "科目名";
+            this.columnHeaderCell2.TabIndex = 4;
+            this.gcTextBoxCellKName1.Location = new Point(74, 0);
+            this.gcTextBoxCellKName1.Name = "gcTextBoxCellKName1";
+            this.gcTextBoxCellKName1.Size = new Size(360, 21);
+            this.gcTextBoxCellKName1.Style = cellStyle6;
+            this.gcTextBoxCellKName1.DataField = "科目名1";
+            this.gcTextBoxCellKName1.MaxLength = 50;
+            this.gcTextBoxCellKName1.TabIndex = 5;
+            this.gcTextBoxCellKName2.Location = new Point(90, 0);
+            this.gcTextBoxCellKName2.Name = "gcTextBoxCellKName2";
+            this.gcTextBoxCellKName2.Size = new Size(344, 21);
+            this.gcTextBoxCellKName2.Style = cellStyle7;
+            this.gcTextBoxCellKName2.DataField = "科目名2";
+            this.gcTextBoxCellKName2.MaxLength = 50;
+            this.gcTextBoxCellKName2.TabIndex = 6;
+            this.gcTextBoxCellKName3.Location = new Point(106, 0);
+            this.gcTextBoxCellKName3.Name = "gcTextBoxCellKName3";
+            this.gcTextBoxCellKName3.Size = new Size(328, 21);
+            this.gcTextBoxCellKName3.Style = cellStyle8;
+            this.gcTextBoxCellKName3.DataField = "科目名3";
+            this.gcTextBoxCellKName3.MaxLength = 50;
+            this.gcTextBoxCellKName3.TabIndex = 7;
+            this.gcTextBoxCellKName4.Location = new Point(122, 0);
+            this.gcTextBoxCellKName4.Name = "gcTextBoxCellKName4";
+            this.gcTextBoxCellKName4.Size = new Size(312, 21);
+            this.gcTextBoxCellKName4.Style = cellStyle9;
+            this.gcTextBoxCellKName4.DataField = "科目名4";
+            this.gcTextBoxCellKName4.MaxLength = 50;
+            this.gcTextBoxCellKName4.TabIndex = 8;
+            this.gcTextBoxCellKName5.Location = new Point(138, 0);
+            this.gcTextBoxCellKName5.Name = "gcTextBoxCellKName5";
+            this.gcTextBoxCellKName5.Size = new Size(296, 21);
+            this.gcTextBoxCellKName5.Style = cellStyle10;
+            this.gcTextBoxCellKName5.DataField = "科目名5";
+            this.gcTextBoxCellKName5.MaxLength = 50;
+            this.gcTextBoxCellKName5.TabIndex = 9;
+            this.gcTextBoxCellKName6.Location = new Point(154, 0);
+            this.gcTextBoxCellKName6.Name = "gcTextBoxCellKName6";
+            this.gcTextBoxCellKName6.Size = new Size(280, 21);
+            this.gcTextBoxCellKName6.Style = cellStyle11;
+            this.gcTextBoxCellKName6.DataField = "科目名6";
+            this.gcTextBoxCellKName6.MaxLength = 50;
+            this.gcTextBoxCellKName6.TabIndex = 10;
+            this.gcTextBoxCellKName7.Location = new Point(170, 0);
+            this.gcTextBoxCellKName7.Name = "gcTextBoxCellKName7";
+            this.gcTextBoxCellKName7.Size = new Size(264, 21);
+            this.gcTextBoxCellKName7.Style = cellStyle12;
+            this.gcTextBoxCellKName7.DataField = "科目名7";
+            this.gcTextBoxCellKName7.MaxLength = 50;
+            this.gcTextBoxCellKName7.TabIndex = 11;
+            this.columnHeaderCell3.Location = new Point(434, 0);
+            this.columnHeaderCell3.Name = "columnHeaderCell3";
+            this.columnHeaderCell3.Size = new Size(50, 23);
+            this.columnHeaderCell3.Style = cellStyle13;
+            this.columnHeaderCell3.SelectionMode = MultiRowSelectionMode.Disabled;
+            this.columnHeaderCell3.Value = "色";
+            this.columnHeaderCell3.TabIndex = 12;
+            this.comboBoxCellColor.Location = new Point(434, 0);
+            this.comboBoxCellColor.Name = "comboBoxCellColor";
+            this.comboBoxCellColor.Size = new Size(50, 21);
+            this.comboBoxCellColor.Style = cellStyle14;
+            this.comboBoxCellColor.DataField = "色";
+            this.comboBoxCellColor.DropDownStyle = MultiRowComboBoxStyle.DropDownList;
+            this.comboBoxCellColor.ShowDropDownButton = CellButtonVisibility.ShowForCurrentCell;
+            this.comboBoxCellColor.TabIndex = 13;
+            this.columnHeaderCell4.Location = new Point(484, 0);
+            this.columnHeaderCell4.Name = "columnHeaderCell4";
+            this.columnHeaderCell4.Size = new Size(50, 23);
+            this.columnHeaderCell4.Style = cellStyle15;
+            this.columnHeaderCell4.SelectionMode = MultiRowSelectionMode.Disabled;
+            this.columnHeaderCell4.Value = "罫線";
+            this.columnHeaderCell4.TabIndex = 14;
+            this.comboBoxCellKako.Location = new Point(484, 0);
+            this.comboBoxCellKako.Name = "comboBoxCellKako";
+            this.comboBoxCellKako.Size = new Size(50, 21);
+            this.comboBoxCellKako.Style = cellStyle16;
+            this.comboBoxCellKako.DataField = "罫線";
+            this.comboBoxCellKako.DropDownStyle = MultiRowComboBoxStyle.DropDownList;
+            this.comboBoxCellKako.ShowDropDownButton = CellButtonVisibility.ShowForCurrentCell;
+            this.comboBoxCellKako.TabIndex = 15;
+            this.columnHeaderCell5.Location = new Point(534, 0);
+            this.columnHeaderCell5.Name = "columnHeaderCell5";
+            this.columnHeaderCell5.Size = new Size(44, 23);
+            this.columnHeaderCell5.Style = cellStyle17;
+            this.columnHeaderCell5.SelectionMode = MultiRowSelectionMode.Disabled;
+            this.columnHeaderCell5.Value = "改頁";
+            this.columnHeaderCell5.TabIndex = 16;
+            this.checkBoxCellKaiPage.Location = new Point(534, 0);
+            this.checkBoxCellKaiPage.Name = "checkBoxCellKaiPage";
+            this.checkBoxCellKaiPage.Size = new Size(44, 21);
+            this.checkBoxCellKaiPage.Style = cellStyle18;
+            this.checkBoxCellKaiPage.DataField = "改頁";
+            this.checkBoxCellKaiPage.TabIndex = 17;
+            this.columnHeaderCell6.Location = new Point(578, 0);
+            this.columnHeaderCell6.Name = "columnHeaderCell6";
+            this.columnHeaderCell6.Size = new Size(50, 23);
+            this.columnHeaderCell6.Style = cellStyle19;
+            this.columnHeaderCell6.SelectionMode = MultiRowSelectionMode.Disabled;
+            this.columnHeaderCell6.Value = "非印刷";
+            this.columnHeaderCell6.TabIndex = 18;
+            this.checkBoxCellHiInsatsu.Location = new Point(578, 0);
+            this.checkBoxCellHiInsatsu.Name = "checkBoxCellHiInsatsu";
+            this.checkBoxCellHiInsatsu.Size = new Size(50, 21);
+            this.checkBoxCellHiInsatsu.Style = cellStyle20;
+            this.checkBoxCellHiInsatsu.DataField = "非印刷";
+            this.checkBoxCellHiInsatsu.TabIndex = 19;
+            this.ColumnHeaders.AddRange(new ColumnHeaderSection[] {
+            this.columnHeaderSection1});
+            this.Height = 44;
+            this.Width = 628;
+        }
+    }
+}

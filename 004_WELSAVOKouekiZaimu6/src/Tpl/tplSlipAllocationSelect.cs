@@ -1,0 +1,262 @@
+using GrapeCity.Win.MultiRow;
+using GrapeCity.Win.MultiRow.InputMan;
+using System.ComponentModel;
+using System.Drawing;
+
+namespace WELSAVO.KouekiZaimu6.Tpl
+{
+    /// <summary>
+    /// 配分処理の対象月の選択一覧
+    /// </summary>
+    [ToolboxItem(true)]
+    public sealed class tplSlipAllocationSelect : Template
+    {
+        private IContainer components = null;
+        private ColumnHeaderSection columnHeaderSection1;
+        private ColumnHeaderCell columnHeaderCell0;
+        private RowHeaderCell rowHeaderCell1;
+        private ColumnHeaderCell columnHeaderCell1;
+        private CheckBoxCell checkBoxCellSelect;
+        private ColumnHeaderCell columnHeaderCell2;
+        private LabelCell labelCellMonth;
+        private ColumnHeaderCell columnHeaderCell3;
+        private GcDateTimeCell gcDateCellStartDate;
+        private ColumnHeaderCell columnHeaderCell4;
+        private GcDateTimeCell gcDateCellEndDate;
+        private ColumnHeaderCell columnHeaderCell5;
+        private ComboBoxCell comboBoxCellState;
+        private LabelCell labelCellCalcID;
+        private LabelCell labelCellSegID;
+
+        /// <summary>
+        /// コンストラクタ
+        /// </summary>
+        public tplSlipAllocationSelect()
+        {
+            this.InitializeComponent();
+        }
+
+        /// <summary>
+        /// 使用中のリソースをすべて解放します。
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && this.components != null)
+            {
+                this.components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            Border border1 = new Border();
+            border1.Outline = new Line(LineStyle.Thin, Color.FromArgb(179, 179, 179));
+            CellStyle cellStyle1 = new CellStyle();
+            CellStyle cellStyle2 = new CellStyle();
+            CellStyle cellStyle3 = new CellStyle();
+            CellStyle cellStyle4 = new CellStyle();
+            CellStyle cellStyle5 = new CellStyle();
+            CellStyle cellStyle6 = new CellStyle();
+            CellStyle cellStyle7 = new CellStyle();
+            CellStyle cellStyle8 = new CellStyle();
+            CellStyle cellStyle9 = new CellStyle();
+            CellStyle cellStyle10 = new CellStyle();
+            CellStyle cellStyle11 = new CellStyle();
+            CellStyle cellStyle12 = new CellStyle();
+            CellStyle cellStyle13 = new CellStyle();
+            CellStyle cellStyle14 = new CellStyle();
+            cellStyle1.BackColor = Color.FromArgb(242, 242, 242);
+            cellStyle1.Border = border1;
+            cellStyle1.Font = new Font("メイリオ", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            cellStyle1.TextAlign = MultiRowContentAlignment.MiddleCenter;
+            cellStyle2.BackColor = Color.FromArgb(242, 242, 242);
+            cellStyle2.Border = border1;
+            cellStyle2.Font = new Font("メイリオ", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            cellStyle2.TextAlign = MultiRowContentAlignment.MiddleCenter;
+            cellStyle3.BackColor = Color.FromArgb(242, 242, 242);
+            cellStyle3.Border = border1;
+            cellStyle3.Font = new Font("メイリオ", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            cellStyle3.TextAlign = MultiRowContentAlignment.MiddleCenter;
+            cellStyle4.Border = border1;
+            cellStyle4.Font = new Font("メイリオ", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            cellStyle4.TextAlign = MultiRowContentAlignment.MiddleCenter;
+            cellStyle5.BackColor = Color.FromArgb(242, 242, 242);
+            cellStyle5.Border = border1;
+            cellStyle5.Font = new Font("メイリオ", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            cellStyle5.TextAlign = MultiRowContentAlignment.MiddleCenter;
+            cellStyle6.Border = border1;
+            cellStyle6.Font = new Font("メイリオ", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            cellStyle6.TextAlign = MultiRowContentAlignment.MiddleCenter;
+            cellStyle7.BackColor = Color.FromArgb(242, 242, 242);
+            cellStyle7.Border = border1;
+            cellStyle7.Font = new Font("メイリオ", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            cellStyle7.TextAlign = MultiRowContentAlignment.MiddleCenter;
+            cellStyle8.Border = border1;
+            cellStyle8.Font = new Font("メイリオ", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            cellStyle8.TextAlign = MultiRowContentAlignment.MiddleLeft;
+            cellStyle9.BackColor = Color.FromArgb(242, 242, 242);
+            cellStyle9.Border = border1;
+            cellStyle9.Font = new Font("メイリオ", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            cellStyle9.TextAlign = MultiRowContentAlignment.MiddleCenter;
+            cellStyle10.Border = border1;
+            cellStyle10.Font = new Font("メイリオ", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            cellStyle10.TextAlign = MultiRowContentAlignment.MiddleLeft;
+            cellStyle11.BackColor = Color.FromArgb(242, 242, 242);
+            cellStyle11.Border = border1;
+            cellStyle11.Font = new Font("メイリオ", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            cellStyle11.TextAlign = MultiRowContentAlignment.MiddleCenter;
+            cellStyle12.Border = border1;
+            cellStyle12.Font = new Font("メイリオ", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            cellStyle12.TextAlign = MultiRowContentAlignment.MiddleCenter;
+            cellStyle13.Border = border1;
+            cellStyle13.Font = new Font("メイリオ", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            cellStyle13.TextAlign = MultiRowContentAlignment.MiddleLeft;
+            cellStyle14.Border = border1;
+            cellStyle14.Font = new Font("メイリオ", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            cellStyle14.TextAlign = MultiRowContentAlignment.MiddleLeft;
+            this.columnHeaderSection1 = new ColumnHeaderSection();
+            this.columnHeaderCell0 = new ColumnHeaderCell();
+            this.rowHeaderCell1 = new RowHeaderCell();
+            this.columnHeaderCell1 = new ColumnHeaderCell();
+            this.checkBoxCellSelect = new CheckBoxCell();
+            this.columnHeaderCell2 = new ColumnHeaderCell();
+            this.labelCellMonth = new LabelCell();
+            this.columnHeaderCell3 = new ColumnHeaderCell();
+            this.gcDateCellStartDate = new GcDateTimeCell();
+            this.columnHeaderCell4 = new ColumnHeaderCell();
+            this.gcDateCellEndDate = new GcDateTimeCell();
+            this.columnHeaderCell5 = new ColumnHeaderCell();
+            this.comboBoxCellState = new ComboBoxCell();
+            this.labelCellCalcID = new LabelCell();
+            this.labelCellSegID = new LabelCell();
+            this.Row.Cells.Add(this.rowHeaderCell1);
+            this.Row.Cells.Add(this.checkBoxCellSelect);
+            this.Row.Cells.Add(this.labelCellMonth);
+            this.Row.Cells.Add(this.gcDateCellStartDate);
+            this.Row.Cells.Add(this.gcDateCellEndDate);
+            this.Row.Cells.Add(this.comboBoxCellState);
+            this.Row.Cells.Add(this.labelCellCalcID);
+            this.Row.Cells.Add(this.labelCellSegID);
+            this.Row.Height = 21;
+            this.Row.Width = 524;
+            this.columnHeaderSection1.Cells.Add(this.columnHeaderCell0);
+            this.columnHeaderSection1.Cells.Add(this.columnHeaderCell1);
+            this.columnHeaderSection1.Cells.Add(this.columnHeaderCell2);
+            this.columnHeaderSection1.Cells.Add(this.columnHeaderCell3);
+            this.columnHeaderSection1.Cells.Add(this.columnHeaderCell4);
+            this.columnHeaderSection1.Cells.Add(this.columnHeaderCell5);
+            this.columnHeaderSection1.Height = 23;
+            this.columnHeaderSection1.Name = "columnHeaderSection1";
+            this.columnHeaderSection1.Width = 524;
+            this.columnHeaderCell0.Location = new Point(0, 0);
+            this.columnHeaderCell0.Name = "columnHeaderCell0";
+            this.columnHeaderCell0.Size = new Size(24, 23);
+            this.columnHeaderCell0.Style = cellStyle1;
+            this.columnHeaderCell0.SelectionMode = MultiRowSelectionMode.Disabled;
+            this.columnHeaderCell0.Value = "";
+            this.columnHeaderCell0.TabIndex = 0;
+            this.rowHeaderCell1.Location = new Point(0, 0);
+            this.rowHeaderCell1.Name = "rowHeaderCell1";
+            this.rowHeaderCell1.Size = new Size(24, 21);
+            this.rowHeaderCell1.Style = cellStyle2;
+            this.rowHeaderCell1.ShowIndicator = false;
+            this.rowHeaderCell1.TabIndex = 1;
+            this.columnHeaderCell1.Location = new Point(24, 0);
+            this.columnHeaderCell1.Name = "columnHeaderCell1";
+            this.columnHeaderCell1.Size = new Size(40, 23);
+            this.columnHeaderCell1.Style = cellStyle3;
+            this.columnHeaderCell1.SelectionMode = MultiRowSelectionMode.Disabled;
+            this.columnHeaderCell1.Value = "選択";
+            this.columnHeaderCell1.TabIndex = 2;
+            this.checkBoxCellSelect.Location = new Point(24, 0);
+            this.checkBoxCellSelect.Name = "checkBoxCellSelect";
+            this.checkBoxCellSelect.Size = new Size(40, 21);
+            this.checkBoxCellSelect.Style = cellStyle4;
+            this.checkBoxCellSelect.TabIndex = 3;
+            this.columnHeaderCell2.Location = new Point(64, 0);
+            this.columnHeaderCell2.Name = "columnHeaderCell2";
+            this.columnHeaderCell2.Size = new Size(80, 23);
+            this.columnHeaderCell2.Style = cellStyle5;
+            this.columnHeaderCell2.SelectionMode = MultiRowSelectionMode.Disabled;
+            this.columnHeaderCell2.Value = "月";
+            this.columnHeaderCell2.TabIndex = 4;
+            this.labelCellMonth.Location = new Point(64, 0);
+            this.labelCellMonth.Name = "labelCellMonth";
+            this.labelCellMonth.Size = new Size(80, 21);
+            this.labelCellMonth.Style = cellStyle6;
+            this.labelCellMonth.DataField = "Month";
+            this.labelCellMonth.Selectable = false;
+            this.labelCellMonth.TabIndex = 5;
+            this.columnHeaderCell3.Location = new Point(144, 0);
+            this.columnHeaderCell3.Name = "columnHeaderCell3";
+            this.columnHeaderCell3.Size = new Size(140, 23);
+            this.columnHeaderCell3.Style = cellStyle7;
+            this.columnHeaderCell3.SelectionMode = MultiRowSelectionMode.Disabled;
+            this.columnHeaderCell3.Value = "開始日";
+            this.columnHeaderCell3.TabIndex = 6;
+            this.gcDateCellStartDate.Location = new Point(144, 0);
+            this.gcDateCellStartDate.Name = "gcDateCellStartDate";
+            this.gcDateCellStartDate.Size = new Size(140, 21);
+            this.gcDateCellStartDate.Style = cellStyle8;
+            this.gcDateCellStartDate.DataField = "StartDate";
+            this.gcDateCellStartDate.Fields.AddRange("yyyy/MM/dd");
+            this.gcDateCellStartDate.ReadOnly = true;
+            this.gcDateCellStartDate.Selectable = false;
+            this.gcDateCellStartDate.TabIndex = 7;
+            this.columnHeaderCell4.Location = new Point(284, 0);
+            this.columnHeaderCell4.Name = "columnHeaderCell4";
+            this.columnHeaderCell4.Size = new Size(140, 23);
+            this.columnHeaderCell4.Style = cellStyle9;
+            this.columnHeaderCell4.SelectionMode = MultiRowSelectionMode.Disabled;
+            this.columnHeaderCell4.Value = "終了日";
+            this.columnHeaderCell4.TabIndex = 8;
+            this.gcDateCellEndDate.Location = new Point(284, 0);
+            this.gcDateCellEndDate.Name = "gcDateCellEndDate";
+            this.gcDateCellEndDate.Size = new Size(140, 21);
+            this.gcDateCellEndDate.Style = cellStyle10;
+            this.gcDateCellEndDate.DataField = "EndDate";
+            this.gcDateCellEndDate.Fields.AddRange("yyyy/MM/dd");
+            this.gcDateCellEndDate.ReadOnly = true;
+            this.gcDateCellEndDate.Selectable = false;
+            this.gcDateCellEndDate.TabIndex = 9;
+            this.columnHeaderCell5.Location = new Point(424, 0);
+            this.columnHeaderCell5.Name = "columnHeaderCell5";
+            this.columnHeaderCell5.Size = new Size(100, 23);
+            this.columnHeaderCell5.Style = cellStyle11;
+            this.columnHeaderCell5.SelectionMode = MultiRowSelectionMode.Disabled;
+            this.columnHeaderCell5.Value = "状態";
+            this.columnHeaderCell5.TabIndex = 10;
+            this.comboBoxCellState.Location = new Point(424, 0);
+            this.comboBoxCellState.Name = "comboBoxCellState";
+            this.comboBoxCellState.Size = new Size(100, 21);
+            this.comboBoxCellState.Style = cellStyle12;
+            this.comboBoxCellState.DataField = "AllocationState";
+            this.comboBoxCellState.DropDownStyle = MultiRowComboBoxStyle.DropDownList;
+            this.comboBoxCellState.ShowDropDownButton = CellButtonVisibility.ShowForCurrentCell;
+            this.comboBoxCellState.ReadOnly = true;
+            this.comboBoxCellState.Selectable = false;
+            this.comboBoxCellState.TabIndex = 11;
+            this.labelCellCalcID.Location = new Point(0, 0);
+            this.labelCellCalcID.Name = "labelCellCalcID";
+            this.labelCellCalcID.Size = new Size(80, 21);
+            this.labelCellCalcID.Style = cellStyle13;
+            this.labelCellCalcID.DataField = "CalcID";
+            this.labelCellCalcID.Selectable = false;
+            this.labelCellCalcID.Visible = false;
+            this.labelCellCalcID.TabIndex = 12;
+            this.labelCellSegID.Location = new Point(0, 0);
+            this.labelCellSegID.Name = "labelCellSegID";
+            this.labelCellSegID.Size = new Size(80, 21);
+            this.labelCellSegID.Style = cellStyle14;
+            this.labelCellSegID.DataField = "SegID";
+            this.labelCellSegID.Selectable = false;
+            this.labelCellSegID.Visible = false;
+            this.labelCellSegID.TabIndex = 13;
+            this.ColumnHeaders.AddRange(new ColumnHeaderSection[] {
+            this.columnHeaderSection1});
+            this.Height = 44;
+            this.Width = 524;
+        }
+    }
+}

@@ -55,6 +55,7 @@ namespace WELSAVO.KouekiZaimu6
             if (!e.IsSuccess)
             {
                 // 中止・失敗はプログラムを終了する
+                this.Enabled = true;
                 this.BeginInvoke(new Action(this.Close));
                 return;
             }

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using System.Runtime.InteropServices;
 using System.IO;
 using System.Transactions;
-using WELSAVO.KouekiZaimu6.Work;
 using System.Globalization;
 
 namespace WELSAVO.KouekiZaimu6.Common
@@ -61,10 +60,12 @@ namespace WELSAVO.KouekiZaimu6.Common
 
             // All names are locked in one transaction: if any name is already held, none of the
             // earlier inserts in this call are kept.
+            using (System.Data.SqlClient.SqlConnection cn = new System.Data.SqlClient.SqlConnection(Configuration.GetConnectionString()))
             using (TransactionScope tscObj = new TransactionScope())
             {
                 try
                 {
+                    cn.Open();
                     for (int iLoop = strSyoriName.GetLowerBound(0); iLoop <= strSyoriName.GetUpperBound(0); iLoop++)
                     {
                         string sql = string.Empty;
@@ -82,7 +83,7 @@ namespace WELSAVO.KouekiZaimu6.Common
                         string syoriName = (strSyoriName[iLoop] ?? string.Empty).Replace("'", "''");
                         // The message names ProcName, not the item that was busy, so with several
                         // names the user sees the screen name.
-                        if (DB.ManipulationOfDB.executeUpdateQuery(string.Format(sql, syoriName)) < 1)
+                        if (new System.Data.SqlClient.SqlCommand(string.Format(sql, syoriName), cn).ExecuteNonQuery() < 1)
                         {
                             throw new Exception(string.Format("[{0}] 現在他で使用中です\r\n", ProcName)
                                 + "この処理を同時に実行する事はできません");
@@ -251,7 +252,7 @@ namespace WELSAVO.KouekiZaimu6.Common
         public static string GenerateWhereJigyoKbn(SegType Seg, int inId)
         {
             // An id of 0 means no filter, whatever the segment type.
-            if (inId == 0 || Seg == SegType.JigyoAll)
+            if (inId == 0 || Seg == SegType.Non)
                 return string.Format("事業区分ID IN (SELECT ID FROM M事業区分)");
 
             switch (Seg)
@@ -663,7 +664,7 @@ namespace WELSAVO.KouekiZaimu6.Common
         /// </summary>
         /// <param name="dte"></param>
         /// <returns></returns>
-        public static string FormatJapaneseCalendar(DateTime dte)
+        public static string FormatJapaneseCalendar(this DateTime dte)
         {
             //日本語カルチャー情報
             var culInfo = new CultureInfo("ja-JP", true)

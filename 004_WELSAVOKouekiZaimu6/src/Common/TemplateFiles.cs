@@ -20,12 +20,12 @@ namespace WELSAVO.KouekiZaimu6.Common
 		private DsTemplateFiles dsTemplateFiles = new DsTemplateFiles();
 
         /// <summary>テンプレートファイルテーブルのTableAdapter</summary>
-        private DsTemplateFilesTableAdapters.TemplateFilesTableAdapter templateFilesTableAdapter =
-            new DsTemplateFilesTableAdapters.TemplateFilesTableAdapter();
+        private Data.DsTemplateFilesTableAdapters.TemplateFilesTableAdapter templateFilesTableAdapter =
+            new Data.DsTemplateFilesTableAdapters.TemplateFilesTableAdapter();
 
         /// <summary>テンプレートファイル詳細テーブルのTableAdapter</summary>
-        private DsTemplateFilesTableAdapters.TemplateFilesDetailsTableAdapter templateFilesDetailsTableAdapter =
-            new DsTemplateFilesTableAdapters.TemplateFilesDetailsTableAdapter();
+        private Data.DsTemplateFilesTableAdapters.TemplateFilesDetailsTableAdapter templateFilesDetailsTableAdapter =
+            new Data.DsTemplateFilesTableAdapters.TemplateFilesDetailsTableAdapter();
 
         #endregion
 
@@ -190,12 +190,12 @@ namespace WELSAVO.KouekiZaimu6.Common
                     r = dsTemplateFiles.TemplateFilesDetails.Select("", "", DataViewRowState.ModifiedCurrent);
                     if (r.Length > 0) templateFilesDetailsTableAdapter.Update(r);
 
-                    templateFilesDetailsTableAdapter.Connection.Close();
 
                     // Complete is called only after every Update succeeded; leaving the using
                     // block without it rolls back.
                     tsc.Complete();
                 }
+                templateFilesDetailsTableAdapter.Connection.Close();
             }
             catch (Exception ex)
             {

@@ -88,7 +88,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
             {
                 zKamokuFirstChar.Add(zItem.Key);
             }
-            using (var zKamoku = new DsKamokuTableAdapters.usp_KamokuInputSelectTableAdapter())
+            using (var zKamoku = new Data.DsKamokuTableAdapters.usp_KamokuInputSelectTableAdapter())
             {
                 // This is loaded once per screen open for Configuration.Year. Account changes made
                 // elsewhere while the screen is open are not seen.
@@ -150,10 +150,10 @@ namespace WELSAVO.KouekiZaimu6.DBMent
                     var rw = dsKamoku.MKamokuCFSettei.Select("", "", DataViewRowState.ModifiedCurrent);
                     if (rw.Length > 0) { mKamokuCFSetteiTableAdapter.Update(rw); }
 
-                    mKamokuCFSetteiTableAdapter.Connection.Close();
                     // Without Complete, disposing the scope rolls back every row written above.
                     tScope.Complete();
                 }
+                mKamokuCFSetteiTableAdapter.Connection.Close();
             }
             catch (Exception ex)
             {

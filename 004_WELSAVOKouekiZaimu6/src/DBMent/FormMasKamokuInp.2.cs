@@ -6,13 +6,10 @@ using System.Text;
 using WELSAVO.KouekiZaimu6.Ctl;
 using WELSAVO.KouekiZaimu6.Data;
 using WELSAVO.KouekiZaimu6.DB;
-using WELSAVO.KouekiZaimu6.DBMent.DBUtl;
-using WELSAVO.KouekiZaimu6.PlusPak;
 using WELSAVO.KouekiZaimu6.UIBaseFormAcademicFee;
 using WELSAVO.DB;
 using GrapeCity.Win.Editors;
 using GrapeCity.Win.MultiRow;
-using GrapeCity.Win.PlusPak;
 
 namespace WELSAVO.KouekiZaimu6.DBMent
 {

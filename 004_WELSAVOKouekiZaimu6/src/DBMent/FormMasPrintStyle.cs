@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using WELSAVO.KouekiZaimu6.Common;
 using WELSAVO.KouekiZaimu6.Ctl;
 using WELSAVO.KouekiZaimu6.Data;
-using WELSAVO.KouekiZaimu6.DLL;
 using WELSAVO.KouekiZaimu6.Fkey;
 using WELSAVO.KouekiZaimu6.UIBaseForm;
 using GrapeCity.Win.MultiRow;
@@ -262,13 +261,13 @@ namespace WELSAVO.KouekiZaimu6.DBMent
                     {
                         intUpdCnt = qMasPrintTemplateTableAdapter.Update(dataRows);
                     }
-                    qMasPrintTemplateTableAdapter.Connection.Close();
 
                     // Leaving the using block without Complete rolls the update back. Complete
                     // must come after Update and stay the last step inside the scope.
                     txn.Complete();
 
                 }
+                qMasPrintTemplateTableAdapter.Connection.Close();
 
                 return intUpdCnt;
 

@@ -2,15 +2,14 @@ namespace WELSAVO.KouekiZaimu6.Settlement
 {
     using WELSAVO.KouekiZaimu6.Common;
     using WELSAVO.KouekiZaimu6.Ctl;
-    using WELSAVO.KouekiZaimu6.Data.DsCalc;
-    using WELSAVO.KouekiZaimu6.Data.DsTaxDeclarationDoc;
+    using static WELSAVO.KouekiZaimu6.Data.DsCalc;
+    using static WELSAVO.KouekiZaimu6.Data.DsTaxDeclarationDoc;
     using WELSAVO.KouekiZaimu6.Data.DsTaxDeclarationDocTableAdapters;
     using WELSAVO.KouekiZaimu6.DB;
     using WELSAVO.KouekiZaimu6.Report.ARpt;
     using WELSAVO.KouekiZaimu6.UIBaseForm;
     using WELSAVO.KouekiZaimu6.UIBaseFormAcademicFee;
     using GrapeCity.ActiveReports;
-    using GrapeCity.ActiveReports.Export.Pdf;
     using System;
     using System.ComponentModel;
     using System.Data;

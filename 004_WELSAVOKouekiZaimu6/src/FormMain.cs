@@ -6,6 +6,12 @@ using WELSAVO.KouekiZaimu6.Common;
 using WELSAVO.KouekiZaimu6.Data;
 using WELSAVO.KouekiZaimu6.Data.DsCorpTableAdapters;
 using WELSAVO.KouekiZaimu6.Data.DsWELSAVO_SYS_CFGTableAdapters;
+using WELSAVO.KouekiZaimu6.DBMent;
+using WELSAVO.KouekiZaimu6.DBOperation;
+using WELSAVO.KouekiZaimu6.MentZandaka;
+using WELSAVO.KouekiZaimu6.NextYear;
+using WELSAVO.KouekiZaimu6.Settlement;
+using WELSAVO.KouekiZaimu6.TaxDeclarationDoc;
 
 namespace WELSAVO.KouekiZaimu6
 {
@@ -19,6 +25,16 @@ namespace WELSAVO.KouekiZaimu6
         /// </summary>
         private static readonly Dictionary<string, Func<Form>> screens = new Dictionary<string, Func<Form>>
         {
+            { ConstSystem.c_MONTHLYBUDGET_UTIWAKE_PRINT, () => new FormPrintMonthlyBudgetBreakdown() },
+            { ConstSystem.c_MENT_HOJYO_ZAN_START, () => new FormHojyoStartBalance(ConstSystem.c_MENT_HOJYO_ZAN_START) },
+            { ConstSystem.c_MENT_CORP, () => new FormMasCorp(ConstSystem.c_MENT_CORP) },
+            { ConstSystem.c_MENT_SEG, () => new FormMasSeg() },
+            { ConstSystem.c_TAX_INP, () => new FormTaxInp() },
+            { ConstSystem.c_ADJUST_TAX_INP, () => new FormAdjustTaxInp() },
+            { ConstSystem.MENU_NEXTCREATE_DISCARD, () => { using (var discard = new DiscardNextYear()) discard.Execute(); return null; } },
+            { ConstSystem.c_DB_BACKUP, () => new FormDBBackUp() },
+            { ConstSystem.c_USEFLG_DELETE, () => new FormUseFlgDelete(ConstSystem.c_USEFLG_DELETE, FormUseFlgDelete.FncType.UseFlgDelete) },
+            { ConstSystem.c_RECALC_FLG_ON, () => new FormUseFlgDelete(ConstSystem.c_RECALC_FLG_ON, FormUseFlgDelete.FncType.RecalcFlgOn) },
             { ConstSystem.c_SETTING_DATABASE, () => new FormDBSettings(false) },
         };
 

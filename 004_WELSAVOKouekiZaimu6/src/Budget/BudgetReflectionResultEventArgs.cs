@@ -1,0 +1,30 @@
+using System;
+
+namespace WELSAVO.KouekiZaimu6.Budget
+{
+    /// <summary>
+    /// 予算反映ダイアログの結果
+    /// </summary>
+    public class BudgetReflectionResultEventArgs : EventArgs
+    {
+        /// <summary>
+        /// 金額1を反映
+        /// </summary>
+        public bool check1;
+
+        /// <summary>
+        /// 金額2を反映
+        /// </summary>
+        public bool check2;
+
+        /// <summary>
+        /// 備考を反映
+        /// </summary>
+        public bool check3;
+
+        /// <summary>
+        /// 反映の向き
+        /// </summary>
+        public copyDirectionType copyDirection;
+    }
+}

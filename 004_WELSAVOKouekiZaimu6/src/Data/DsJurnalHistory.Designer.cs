@@ -331,8 +331,8 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Col("id", typeof(long));
                 this.Col("EditBeforeAfter", typeof(int));
                 this.Col("Seq", typeof(int));
-                this.Col("DrItemCD", typeof(string));
-                this.Col("CrItemCD", typeof(string));
+                this.Col("DrItemCD", typeof(int));
+                this.Col("CrItemCD", typeof(int));
                 this.Col("DrItemName", typeof(string));
                 this.Col("CrItemName", typeof(string));
                 this.Col("DrHojyoCD", typeof(int));
@@ -398,7 +398,7 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Rows.Add(row);
             }
 
-            public J仕訳BodyHistoryRow AddJ仕訳BodyHistoryRow(int HistoryID, long id, int EditBeforeAfter, int Seq, string DrItemCD, string CrItemCD, string DrItemName, string CrItemName, int DrHojyoCD, int CrHojyoCD, string DrHojyoName, string CrHojyoName, int 借消費税ID, int 貸消費税ID, string 借消費税名, string 貸消費税名, int DrInvoiceSegType, int CrInvoiceSegType, string DrInvoiceSegName, string CrInvoiceSegName, int DrPayeeCD, int CrPayeeCD, string DrPayeeNMS, string CrPayeeNMS, string 借取引先名, string 貸取引先名, decimal 借金額, decimal 貸金額, string 摘要1, string 摘要2) {
+            public J仕訳BodyHistoryRow AddJ仕訳BodyHistoryRow(int HistoryID, long id, int EditBeforeAfter, int Seq, int DrItemCD, int CrItemCD, string DrItemName, string CrItemName, int DrHojyoCD, int CrHojyoCD, string DrHojyoName, string CrHojyoName, int 借消費税ID, int 貸消費税ID, string 借消費税名, string 貸消費税名, int DrInvoiceSegType, int CrInvoiceSegType, string DrInvoiceSegName, string CrInvoiceSegName, int DrPayeeCD, int CrPayeeCD, string DrPayeeNMS, string CrPayeeNMS, string 借取引先名, string 貸取引先名, decimal 借金額, decimal 貸金額, string 摘要1, string 摘要2) {
                 J仕訳BodyHistoryRow rowJ仕訳BodyHistoryRow = ((J仕訳BodyHistoryRow)(this.NewRow()));
                 rowJ仕訳BodyHistoryRow["HistoryID"] = HistoryID;
                 rowJ仕訳BodyHistoryRow["id"] = id;
@@ -455,8 +455,8 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public long id { get { return this.Get<long>("id"); } set { this["id"] = value; } }
             public int EditBeforeAfter { get { return this.Get<int>("EditBeforeAfter"); } set { this["EditBeforeAfter"] = value; } }
             public int Seq { get { return this.Get<int>("Seq"); } set { this["Seq"] = value; } }
-            public string DrItemCD { get { return this.Get<string>("DrItemCD"); } set { this["DrItemCD"] = value; } }
-            public string CrItemCD { get { return this.Get<string>("CrItemCD"); } set { this["CrItemCD"] = value; } }
+            public int DrItemCD { get { return this.Get<int>("DrItemCD"); } set { this["DrItemCD"] = value; } }
+            public int CrItemCD { get { return this.Get<int>("CrItemCD"); } set { this["CrItemCD"] = value; } }
             public string DrItemName { get { return this.Get<string>("DrItemName"); } set { this["DrItemName"] = value; } }
             public string CrItemName { get { return this.Get<string>("CrItemName"); } set { this["CrItemName"] = value; } }
             public int DrHojyoCD { get { return this.Get<int>("DrHojyoCD"); } set { this["DrHojyoCD"] = value; } }
@@ -559,7 +559,7 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Col("id", typeof(long));
                 this.Col("JournalID", typeof(long));
                 this.Col("EditBeforeAfter", typeof(int));
-                this.Col("FileNo", typeof(int));
+                this.Col("FileNo", typeof(short));
                 this.Col("EditNo", typeof(int));
                 this.Col("BranchNo", typeof(int));
                 this.Col("FileID", typeof(int));
@@ -607,7 +607,7 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public long id { get { return this.Get<long>("id"); } set { this["id"] = value; } }
             public long JournalID { get { return this.Get<long>("JournalID"); } set { this["JournalID"] = value; } }
             public int EditBeforeAfter { get { return this.Get<int>("EditBeforeAfter"); } set { this["EditBeforeAfter"] = value; } }
-            public int FileNo { get { return this.Get<int>("FileNo"); } set { this["FileNo"] = value; } }
+            public short FileNo { get { return this.Get<short>("FileNo"); } set { this["FileNo"] = value; } }
             public int EditNo { get { return this.Get<int>("EditNo"); } set { this["EditNo"] = value; } }
             public int BranchNo { get { return this.Get<int>("BranchNo"); } set { this["BranchNo"] = value; } }
             public int FileID { get { return this.Get<int>("FileID"); } set { this["FileID"] = value; } }

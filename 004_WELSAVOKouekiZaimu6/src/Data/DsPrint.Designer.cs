@@ -138,7 +138,7 @@ namespace WELSAVO.KouekiZaimu6.Data {
             }
 
             protected override void InitClass() {
-                this.Col("科目ID", typeof(int));
+                this.Col("科目ID", typeof(string));
                 this.Col("名称", typeof(string));
                 this.Col("StartBalance", typeof(decimal));
                 this.Col("Increment", typeof(decimal));
@@ -176,7 +176,7 @@ namespace WELSAVO.KouekiZaimu6.Data {
             internal FuzokuMeisaiDetailsDataRow(global::System.Data.DataRowBuilder rb) : base(rb) {
             }
 
-            public int 科目ID { get { return this.Get<int>("科目ID"); } set { this["科目ID"] = value; } }
+            public string 科目ID { get { return this.Get<string>("科目ID"); } set { this["科目ID"] = value; } }
             public string 名称 { get { return this.Get<string>("名称"); } set { this["名称"] = value; } }
             public decimal StartBalance { get { return this.Get<decimal>("StartBalance"); } set { this["StartBalance"] = value; } }
             public decimal Increment { get { return this.Get<decimal>("Increment"); } set { this["Increment"] = value; } }
@@ -198,7 +198,7 @@ namespace WELSAVO.KouekiZaimu6.Data {
             protected override void InitClass() {
                 this.Col("ItemID", typeof(int));
                 this.Col("罫線", typeof(string));
-                this.Col("金額Null", typeof(bool));
+                this.Col("金額Null", typeof(int));
                 this.Col("AmountInside", typeof(decimal));
                 this.Col("AmountTotal", typeof(decimal));
                 this.Col("KamokuName1", typeof(string));
@@ -262,7 +262,7 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public int ItemID { get { return this.Get<int>("ItemID"); } set { this["ItemID"] = value; } }
             public string 罫線 { get { return this.Get<string>("罫線"); } set { this["罫線"] = value; } }
-            public bool 金額Null { get { return this.Get<bool>("金額Null"); } set { this["金額Null"] = value; } }
+            public int 金額Null { get { return this.Get<int>("金額Null"); } set { this["金額Null"] = value; } }
             public decimal AmountInside { get { return this.Get<decimal>("AmountInside"); } set { this["AmountInside"] = value; } }
             public decimal AmountTotal { get { return this.Get<decimal>("AmountTotal"); } set { this["AmountTotal"] = value; } }
             public string KamokuName1 { get { return this.Get<string>("KamokuName1"); } set { this["KamokuName1"] = value; } }
@@ -712,7 +712,7 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             protected override void InitClass() {
                 this.Col("ItemID", typeof(int));
-                this.Col("科目ID", typeof(int));
+                this.Col("科目ID", typeof(string));
                 this.Col("科目性質ID", typeof(byte));
                 this.Col("科目名", typeof(string));
                 this.Col("Money1", typeof(decimal));
@@ -758,7 +758,7 @@ namespace WELSAVO.KouekiZaimu6.Data {
             }
 
             public int ItemID { get { return this.Get<int>("ItemID"); } set { this["ItemID"] = value; } }
-            public int 科目ID { get { return this.Get<int>("科目ID"); } set { this["科目ID"] = value; } }
+            public string 科目ID { get { return this.Get<string>("科目ID"); } set { this["科目ID"] = value; } }
             public byte 科目性質ID { get { return this.Get<byte>("科目性質ID"); } set { this["科目性質ID"] = value; } }
             public string 科目名 { get { return this.Get<string>("科目名"); } set { this["科目名"] = value; } }
             public decimal Money1 { get { return this.Get<decimal>("Money1"); } set { this["Money1"] = value; } }
@@ -796,7 +796,7 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             protected override void InitClass() {
                 this.Col("Sort", typeof(int));
-                this.Col("Group1", typeof(int));
+                this.Col("Group1", typeof(string));
                 this.Col("ItemID", typeof(int));
                 this.Col("科目ID", typeof(string));
                 this.Col("科目性質ID", typeof(byte));
@@ -908,7 +908,7 @@ namespace WELSAVO.KouekiZaimu6.Data {
             }
 
             public int Sort { get { return this.Get<int>("Sort"); } set { this["Sort"] = value; } }
-            public int Group1 { get { return this.Get<int>("Group1"); } set { this["Group1"] = value; } }
+            public string Group1 { get { return this.Get<string>("Group1"); } set { this["Group1"] = value; } }
             public int ItemID { get { return this.Get<int>("ItemID"); } set { this["ItemID"] = value; } }
             public string 科目ID { get { return this.Get<string>("科目ID"); } set { this["科目ID"] = value; } }
             public byte 科目性質ID { get { return this.Get<byte>("科目性質ID"); } set { this["科目性質ID"] = value; } }
@@ -1042,7 +1042,7 @@ namespace WELSAVO.KouekiZaimu6.Data {
             }
 
             protected override void InitClass() {
-                this.Col("Group1", typeof(int));
+                this.Col("Group1", typeof(string));
                 this.Col("ItemID", typeof(int));
                 this.Col("HojyoID", typeof(int));
                 this.Col("科目名", typeof(string));
@@ -1096,7 +1096,7 @@ namespace WELSAVO.KouekiZaimu6.Data {
             internal usp_MonthlyHojyoRow(global::System.Data.DataRowBuilder rb) : base(rb) {
             }
 
-            public int Group1 { get { return this.Get<int>("Group1"); } set { this["Group1"] = value; } }
+            public string Group1 { get { return this.Get<string>("Group1"); } set { this["Group1"] = value; } }
             public int ItemID { get { return this.Get<int>("ItemID"); } set { this["ItemID"] = value; } }
             public int HojyoID { get { return this.Get<int>("HojyoID"); } set { this["HojyoID"] = value; } }
             public string 科目名 { get { return this.Get<string>("科目名"); } set { this["科目名"] = value; } }
@@ -1980,7 +1980,7 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Col("KamokuName10", typeof(string));
                 this.Col("AmountInside", typeof(decimal));
                 this.Col("AmountTotal", typeof(decimal));
-                this.Col("金額Null", typeof(bool));
+                this.Col("金額Null", typeof(int));
                 this.Col("Money1", typeof(decimal));
                 this.Col("Money2", typeof(decimal));
                 this.Col("Money3", typeof(decimal));
@@ -2052,7 +2052,7 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public string KamokuName10 { get { return this.Get<string>("KamokuName10"); } set { this["KamokuName10"] = value; } }
             public decimal AmountInside { get { return this.Get<decimal>("AmountInside"); } set { this["AmountInside"] = value; } }
             public decimal AmountTotal { get { return this.Get<decimal>("AmountTotal"); } set { this["AmountTotal"] = value; } }
-            public bool 金額Null { get { return this.Get<bool>("金額Null"); } set { this["金額Null"] = value; } }
+            public int 金額Null { get { return this.Get<int>("金額Null"); } set { this["金額Null"] = value; } }
             public decimal Money1 { get { return this.Get<decimal>("Money1"); } set { this["Money1"] = value; } }
             public decimal Money2 { get { return this.Get<decimal>("Money2"); } set { this["Money2"] = value; } }
             public decimal Money3 { get { return this.Get<decimal>("Money3"); } set { this["Money3"] = value; } }
@@ -3435,7 +3435,7 @@ namespace WELSAVO.KouekiZaimu6.Data {
             protected override void InitClass() {
                 this.Col("Group1", typeof(string));
                 this.Col("Sort", typeof(int));
-                this.Col("No", typeof(string));
+                this.Col("No", typeof(int));
                 this.Col("Dr科目名2", typeof(string));
                 this.Col("Cr科目名2", typeof(string));
                 this.Col("ItemID", typeof(int));
@@ -3513,7 +3513,7 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public string Group1 { get { return this.Get<string>("Group1"); } set { this["Group1"] = value; } }
             public int Sort { get { return this.Get<int>("Sort"); } set { this["Sort"] = value; } }
-            public string No { get { return this.Get<string>("No"); } set { this["No"] = value; } }
+            public int No { get { return this.Get<int>("No"); } set { this["No"] = value; } }
             public string Dr科目名2 { get { return this.Get<string>("Dr科目名2"); } set { this["Dr科目名2"] = value; } }
             public string Cr科目名2 { get { return this.Get<string>("Cr科目名2"); } set { this["Cr科目名2"] = value; } }
             public int ItemID { get { return this.Get<int>("ItemID"); } set { this["ItemID"] = value; } }

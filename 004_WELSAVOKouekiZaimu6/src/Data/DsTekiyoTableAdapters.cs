@@ -8,6 +8,7 @@ namespace WELSAVO.KouekiZaimu6.Data.DsTekiyoTableAdapters {
     public partial class M摘要TableAdapter : global::WELSAVO.KouekiZaimu6.Data.DsTableAdapterBase {
 
         public M摘要TableAdapter() : base("M摘要",
+                @"SELECT * FROM M摘要 ORDER BY Seq, よみ",
                 @"SELECT * FROM M摘要 WHERE 事業区分ID = @SegID ORDER BY Seq, よみ",
                 @"SELECT * FROM M摘要 WHERE 事業区分ID = 0 OR 事業区分ID = @SegID ORDER BY Seq, よみ") {
         }
@@ -18,12 +19,16 @@ namespace WELSAVO.KouekiZaimu6.Data.DsTekiyoTableAdapters {
             adapter.DeleteCommand = this.SourceCommand(@"DELETE FROM M摘要 WHERE ID = @Original_ID");
         }
 
+        public virtual int Fill(DsTekiyo.M摘要DataTable dataTable) {
+            return this.FillBy(0, dataTable);
+        }
+
         public virtual int FillBySegID(DsTekiyo.M摘要DataTable dataTable, int SegID) {
-            return this.FillBy(0, dataTable, SegID);
+            return this.FillBy(1, dataTable, SegID);
         }
 
         public virtual int FillByAllAndSeg(DsTekiyo.M摘要DataTable dataTable, int SegID) {
-            return this.FillBy(1, dataTable, SegID);
+            return this.FillBy(2, dataTable, SegID);
         }
     }
 }

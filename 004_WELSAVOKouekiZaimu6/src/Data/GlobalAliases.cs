@@ -21,3 +21,5 @@ global using DsZaimuQueriesTableAdapters = WELSAVO.KouekiZaimu6.Data.DsZaimuQuer
 global using DsZaimuViewTableAdapters = WELSAVO.KouekiZaimu6.Data.DsZaimuViewTableAdapters;
 global using DsZeiTableAdapters = WELSAVO.KouekiZaimu6.Data.DsZeiTableAdapters;
 global using DsCorpTableAdapters = WELSAVO.KouekiZaimu6.Data.DsCorpTableAdapters;
+global using DsOperationLogTableAdapters = WELSAVO.KouekiZaimu6.Data.DsOperationLogTableAdapters;
+global using DsWELSAVO_SYS_CFGTableAdapters = WELSAVO.KouekiZaimu6.Data.DsWELSAVO_SYS_CFGTableAdapters;

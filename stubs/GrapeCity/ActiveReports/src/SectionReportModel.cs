@@ -258,6 +258,7 @@ namespace GrapeCity.ActiveReports.SectionReportModel
         internal override void Render(List<DrawOp> ops, Graphics g, SectionReport report, float sectionHeight)
         {
             RenderText(ops, report, Text, CssFont(report, font), Color.Empty, Color.Empty, null, MultiLine || Angle != 0, Height, 0);
+            if (Angle != 0 && ops.Count > 0 && ops[ops.Count - 1].Kind == DrawKind.Text) ops[ops.Count - 1].Angle = Angle;
         }
     }
 
@@ -312,16 +313,13 @@ namespace GrapeCity.ActiveReports.SectionReportModel
         }
     }
 
-    /// <summary>セクションをまたぐ縦線（ここでは置かれたセクションの高さいっぱいに引く）</summary>
+    /// <summary>グループヘッダから対のグループフッタ（Bottom の位置）まで引く縦線。線は割り付けの側で引く</summary>
     public class CrossSectionLine : ARControl
     {
         public float Bottom { get; set; }
         public float LineWeight { get; set; } = 1f;
 
-        internal override void Render(List<DrawOp> ops, Graphics g, SectionReport report, float sectionHeight)
-        {
-            ops.Add(new DrawOp { Kind = DrawKind.Line, P1 = new PointF(Left, Top), P2 = new PointF(Left, sectionHeight), Width = LineWeight });
-        }
+        internal override void Render(List<DrawOp> ops, Graphics g, SectionReport report, float sectionHeight) { }
     }
 
     /// <summary>図形（矩形）</summary>

@@ -41,7 +41,8 @@ namespace SqlServerStandIn.Engine
         readonly Dictionary<string, Dictionary<string, (string Name, TType Type)>> tempCols = new Dictionary<string, Dictionary<string, (string, TType)>>();
         readonly Scope root = new Scope();
 
-        public long TransactionId => TranCount > 0 ? conn.ProcessID * 1000L + 1 : 0;
+        long tranId;
+        public long TransactionId => TranCount > 0 ? tranId : 0;
 
         public Session(TsqlEngine e, string db, string user, string host) { eng = e; User = user; HostName = host ?? Environment.MachineName; Open(db); }
 
@@ -115,7 +116,7 @@ namespace SqlServerStandIn.Engine
         public void RollbackTransaction() => Exec(() => Rollback());
         void Exec(Action a) { try { a(); } catch (NpgsqlException e) { throw Map(e); } }
 
-        void Begin() { if (TranCount == 0) Pg("BEGIN"); TranCount++; }
+        void Begin() { if (TranCount == 0) { Pg("BEGIN"); tranId = conn.ProcessID * 100000L + ++spSeq; } TranCount++; }
         void Commit()
         {
             if (TranCount == 0) throw new TsqlError(3902, "The COMMIT TRANSACTION request has no corresponding BEGIN TRANSACTION.");
@@ -139,7 +140,17 @@ namespace SqlServerStandIn.Engine
                     "23505" => 2627, "23503" => 547, "23502" => 515, "42P01" => 208, "42703" => 207, "22P02" => 245, "22001" => 8152, "22012" => 8134,
                     "40P01" => 1205, "42P07" => 2714, "42701" => 2705, "42710" => 2714, "42883" => 195, "42601" => 102, "22003" => 8115, "22008" => 242, "57014" => 3617, _ => 50000
                 };
-                return new TsqlError(n, p.MessageText + (p.Detail != null ? " " + p.Detail : ""));
+                string m = p.SqlState switch
+                {
+                    "42P01" => System.Text.RegularExpressions.Regex.Replace(p.MessageText, "^relation \"(.*)\" does not exist$", "Invalid object name '$1'."),
+                    "42703" => System.Text.RegularExpressions.Regex.Replace(p.MessageText, "^column \"?(.*?)\"? does not exist$", "Invalid column name '$1'."),
+                    "23505" => $"Violation of PRIMARY KEY constraint '{p.ConstraintName}'. Cannot insert duplicate key in object 'dbo.{p.TableName}'.",
+                    "23502" => $"Cannot insert the value NULL into column '{p.ColumnName}', table 'dbo.{p.TableName}'; column does not allow nulls.",
+                    "23503" => $"The statement conflicted with the FOREIGN KEY constraint \"{p.ConstraintName}\". The conflict occurred in table \"dbo.{p.TableName}\".",
+                    "22012" => "Divide by zero error encountered.",
+                    _ => p.MessageText
+                };
+                return new TsqlError(n, m);
             }
             return new TsqlError(ex is FormatException ? 245 : 50000, ex.Message);
         }
@@ -155,7 +166,7 @@ namespace SqlServerStandIn.Engine
         {
             if (cancel) throw new TsqlError(3617, "Operation cancelled by user.");
             cur = sc;
-            try { return RunInner(st, sc, src); }
+            try { var f = RunInner(st, sc, src); if (st.Kind != "BLOCK" && st.Kind != "IF" && st.Kind != "WHILE" && st.Kind != "TRY") LastError = 0; return f; }
             catch (NpgsqlException e) { var x = Map(e); x.Line = st.Line; x.Proc = sc.Proc; LastError = x.Number; if (Debug) Console.Error.WriteLine($"[{sc.Proc}:{st.Line}] {x.Message}\n{lastSql}"); throw x; }
             catch (TsqlError e) { if (e.Line == 0) e.Line = st.Line; e.Proc ??= sc.Proc; LastError = e.Number; throw; }
             catch (Exception e) when (e is FormatException || e is InvalidCastException || e is OverflowException || e is ArgumentException || e is IndexOutOfRangeException || e is NullReferenceException || e is InvalidOperationException)
@@ -278,7 +289,7 @@ namespace SqlServerStandIn.Engine
             if (o == "NOCOUNT") noCount = on;
             else if (o == "IDENTITY_INSERT" || o == "ANSI_NULLS" || o == "QUOTED_IDENTIFIER" || o == "XACT_ABORT" || o == "ANSI_WARNINGS" || o == "ARITHABORT"
                 || o == "DATEFORMAT" || o == "LANGUAGE" || o == "TRANSACTION" || o == "ANSI_PADDING" || o == "CONCAT_NULL_YIELDS_NULL" || o == "LOCK_TIMEOUT"
-                || o == "DEADLOCK_PRIORITY" || o == "TEXTSIZE" || o == "ROWCOUNT" && t[st.A + 1].V == "0" || o == "NUMERIC_ROUNDABORT" || o == "ANSI_NULL_DFLT_ON" || o == "IMPLICIT_TRANSACTIONS" && !on) return;
+                || o == "DEADLOCK_PRIORITY" || o == "TEXTSIZE" || o == "NO_BROWSETABLE" || o == "FMTONLY" && !on || o == "CURSOR_CLOSE_ON_COMMIT" || o == "ANSI_DEFAULTS" || o == "ROWCOUNT" && t[st.A + 1].V == "0" || o == "NUMERIC_ROUNDABORT" || o == "ANSI_NULL_DFLT_ON" || o == "IMPLICIT_TRANSACTIONS" && !on) return;
             else throw new TsqlError(102, $"SET {o} is not supported.");
         }
 
@@ -321,9 +332,32 @@ namespace SqlServerStandIn.Engine
         // ---------------------------------------------------------------- expressions
         bool Truth(Scope sc, Stmt st)
         {
+            var k = st.Toks;
+            if (st.Count == 3 && k[st.A + 1].K == TK.Op && Simple(sc, k[st.A], out var l) && Simple(sc, k[st.A + 2], out var r))
+            {
+                if (l == null || r == null) return false;
+                int c = l.Value.CompareTo(r.Value);
+                switch (k[st.A + 1].V) { case "=": return c == 0; case "<>": case "!=": return c != 0; case "<": return c < 0; case ">": return c > 0; case "<=": return c <= 0; case ">=": return c >= 0; }
+            }
             var tx = new Tx(this, sc, st.Toks);
             string e = tx.Range(st.A, st.B);
             return Convert.ToInt32(Scalar($"SELECT CASE WHEN {e} THEN 1 ELSE 0 END", tx.Ps)) == 1;
+        }
+
+        /// <summary>A number that needs no round trip: a numeric literal, variable or @@ value (null = NULL).</summary>
+        bool Simple(Scope sc, Tok x, out decimal? v)
+        {
+            v = null; object o;
+            if (x.K == TK.Num && !x.V.StartsWith("0x")) o = decimal.Parse(x.V, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture);
+            else if (x.K == TK.Var) o = x.V.ToLowerInvariant() switch
+            {
+                "@@fetch_status" => FetchStatus, "@@rowcount" => RowCount, "@@error" => LastError, "@@trancount" => TranCount,
+                _ => sc.Get(x.V) is Var vr && vr.Table == null && !vr.Type.IsString && vr.Type.Name != "date" && !vr.Type.Name.Contains("time") ? vr.Value : (object)"x"
+            };
+            else return false;
+            if (o is DBNull) return true;
+            if (o is string) return false;
+            v = Convert.ToDecimal(o); return true;
         }
 
         public object EvalRange(Scope sc, List<Tok> t, int a, int b)
@@ -394,8 +428,10 @@ namespace SqlServerStandIn.Engine
                 case "DELETE": Delete(sc, st); return;
                 case "MERGE":
                     {
-                        var tx = new Tx(this, sc, t); var sql = tx.Range(st.A, st.B).Replace(" BY TARGET", "");
-                        Affected(NonQuery(sql, tx.Ps)); return;
+                        var tx = new Tx(this, sc, t); var sql = tx.Range(st.A, st.B).Replace(" BY \"target\"", "");
+                        int k = st.A + 1; if (t[k].Kw("INTO")) k++;
+                        string name = TableName(t, ref k);
+                        Dml(sc, sql, tx.Ps, name, Target(sc, name), "MERGE"); return;
                     }
                 case "TRUNCATE": { var tx = new Tx(this, sc, t); NonQuery(tx.Range(st.A, st.B), tx.Ps); return; }
                 case "CREATE": case "ALTER": case "DROP": Ddl(sc, st); return;
@@ -551,6 +587,8 @@ namespace SqlServerStandIn.Engine
         string Target(Scope sc, string n) => n.StartsWith("@") ? (sc.Get(n)?.Table ?? throw new TsqlError(1087, $"Must declare the table variable \"{n}\"."))
             : n.StartsWith("#") ? (sc.Temp(n) ?? throw new TsqlError(208, $"Invalid object name '{n}'.")) : Tx.Q(n);
 
+        string Aliased(Scope sc, string n) { string tg = Target(sc, n); return tg == Tx.Q(n) ? tg : tg + " AS " + Tx.Q(n); }
+
         void Insert(Scope sc, Stmt st)
         {
             var t = st.Toks; int i = st.A + 1;
@@ -574,6 +612,10 @@ namespace SqlServerStandIn.Engine
             }
             string sql = $"INSERT INTO {target} {cols} {tx.Range(i, st.B)}";
             Dml(sc, sql, tx.Ps, name, target, "INSERT");
+            // explicit values for an IDENTITY column (SET IDENTITY_INSERT ON) move the seed past them, as SQL Server does
+            if (!name.StartsWith("#") && !name.StartsWith("@") && IdentityOf(target) is string idc && cols.Contains(idc))
+                Scalar($"SELECT setval(q.s, q.m) FROM (SELECT pg_get_serial_sequence($1, $2) AS s, max({idc}) AS m FROM {target}) q WHERE q.m IS NOT NULL AND q.m > COALESCE(pg_sequence_last_value(q.s::regclass), 0)",
+                    new List<NpgsqlParameter> { new NpgsqlParameter { Value = target }, new NpgsqlParameter { Value = idc.Trim('"').Replace("\"\"", "\"") } });
         }
 
         void Update(Scope sc, Stmt st)
@@ -600,12 +642,12 @@ namespace SqlServerStandIn.Engine
             string whereSql = where > 0 ? tx.Range(where + 1, st.B) : null;
             if (from < 0)
             {
-                Dml(sc, $"UPDATE {Target(sc, name)} SET {string.Join(",", sets)}{(whereSql != null ? " WHERE " + whereSql : "")}", tx.Ps, name, Target(sc, name), "UPDATE");
+                Dml(sc, $"UPDATE {Aliased(sc, name)} SET {string.Join(",", sets)}{(whereSql != null ? " WHERE " + whereSql : "")}", tx.Ps, name, Target(sc, name), "UPDATE");
                 return;
             }
             var (table, alias) = ResolveAlias(sc, t, from + 1, where > 0 ? where : st.B, name);
             string fromSql = tx.Range(from + 1, where > 0 ? where : st.B);
-            if (alias == null) { Dml(sc, $"UPDATE {Target(sc, name)} SET {string.Join(",", sets)} FROM {fromSql}{(whereSql != null ? " WHERE " + whereSql : "")}", tx.Ps, name, Target(sc, name), "UPDATE"); return; }
+            if (alias == null) { Dml(sc, $"UPDATE {Aliased(sc, name)} SET {string.Join(",", sets)} FROM {fromSql}{(whereSql != null ? " WHERE " + whereSql : "")}", tx.Ps, name, Target(sc, name), "UPDATE"); return; }
             // the T-SQL FROM clause keeps its own scoping inside a sub-select that names the target rows and the new values
             var setCols = tx.Split(set, setEnd).Select(p => { int a = p.a; while (t[a + 1].Op(".")) a += 2; return tx.Range(a, a + 1); }).ToList();
             var setVals = tx.Split(set, setEnd).Select(p => { int a = p.a; while (t[a + 1].Op(".")) a += 2; return tx.Range(a + 2, p.b); }).ToList();
@@ -648,14 +690,14 @@ namespace SqlServerStandIn.Engine
             if (!t[i].Kw("FROM"))
             {
                 if (i < (where > 0 ? where : st.B)) throw new TsqlError(102, $"Incorrect syntax near '{t[i].V}'.");
-                Dml(sc, $"DELETE FROM {Target(sc, name)}{(whereSql != null ? " WHERE " + whereSql : "")}", tx.Ps, name, Target(sc, name), "DELETE");
+                Dml(sc, $"DELETE FROM {Aliased(sc, name)}{(whereSql != null ? " WHERE " + whereSql : "")}", tx.Ps, name, Target(sc, name), "DELETE");
                 return;
             }
             int from = i + 1, fromEnd = where > 0 ? where : st.B;
             var (table, alias) = ResolveAlias(sc, t, from, fromEnd, name);
             string fromSql = tx.Range(from, fromEnd);
             string sql = alias == null
-                ? $"DELETE FROM {Target(sc, name)} USING {fromSql}{(whereSql != null ? " WHERE " + whereSql : "")}"
+                ? $"DELETE FROM {Aliased(sc, name)} USING {fromSql}{(whereSql != null ? " WHERE " + whereSql : "")}"
                 : $"DELETE FROM {Target(sc, table)} AS _d USING (SELECT {alias}.ctid AS _rid FROM {fromSql}{(whereSql != null ? " WHERE " + whereSql : "")}) AS _s WHERE _d.ctid = _s._rid";
             Dml(sc, sql, tx.Ps, table, Target(sc, table), "DELETE");
         }
@@ -886,7 +928,7 @@ namespace SqlServerStandIn.Engine
         List<ObjDef> TriggersOf(string table, string op)
         {
             string f = Tx.PgName(table);
-            lock (cat) return cat.Objs.Values.Where(o => o.Type == "TR" && o.Parent == f && TriggerEvents(o).Contains(op)).ToList();
+            lock (cat) return cat.Objs.Values.Where(o => o.Type == "TR" && o.Parent == f && (op == "MERGE" || TriggerEvents(o).Contains(op))).ToList();
         }
 
         static HashSet<string> TriggerEvents(ObjDef o)

@@ -263,8 +263,43 @@ namespace GrapeCity.Win.MultiRow
         public object DataSource { get => dataSource; set { dataSource = value; Rebind(); } }
         public string DataMember { get => dataMember; set { dataMember = value; Rebind(); } }
 
+        CurrencyManager manager;
+        bool syncing;
+
+        /// <summary>現在の行とデータ側の位置（BindingSource.Current）を合わせる</summary>
+        void SyncPosition()
+        {
+            if (syncing || manager == null || curRow < 0 || curRow >= manager.Count || manager.Position == curRow) return;
+            syncing = true;
+            try { manager.Position = curRow; } finally { syncing = false; }
+        }
+
+        void ManagerPositionChanged(object sender, EventArgs e)
+        {
+            if (syncing || manager == null || manager.Position < 0 || manager.Position == curRow || manager.Position >= Rows.Count) return;
+            syncing = true;
+            try { MoveTo(manager.Position, curCell >= 0 ? curCell : FirstCell(manager.Position), false); } finally { syncing = false; }
+        }
+
+        CurrencyManager FindManager()
+        {
+            if (dataSource is BindingSource bs) return bs.CurrencyManager;
+            if (dataSource == null || BindingContext == null) return null;
+            try { return BindingContext[dataSource, dataMember ?? ""] as CurrencyManager; } catch (ArgumentException) { return null; }
+        }
+
+        protected override void OnBindingContextChanged(EventArgs e) { base.OnBindingContextChanged(e); HookManager(); }
+
+        void HookManager()
+        {
+            if (manager != null) manager.PositionChanged -= ManagerPositionChanged;
+            manager = FindManager();
+            if (manager != null) manager.PositionChanged += ManagerPositionChanged;
+        }
+
         void Rebind()
         {
+            HookManager();
             if (boundList is IBindingList old) old.ListChanged -= ListChanged;
             boundList = dataSource == null ? null : ListBindingHelper.GetList(dataSource, dataMember) as IList;
             if (boundList is IBindingList bl) bl.ListChanged += ListChanged;
@@ -275,6 +310,17 @@ namespace GrapeCity.Win.MultiRow
         void ListChanged(object sender, ListChangedEventArgs e)
         {
             if (e.ListChangedType == ListChangedType.ItemChanged && e.NewIndex >= 0 && e.NewIndex < Rows.Count) { Invalidate(); return; }
+            // 末尾への追加（Fill など）は行を足すだけにする
+            if (e.ListChangedType == ListChangedType.ItemAdded && template != null && e.NewIndex == Rows.Count && boundList.Count == Rows.Count + 1)
+            {
+                var r = NewRow();
+                r.DataBoundItem = boundList[e.NewIndex];
+                r.index = e.NewIndex;
+                Rows.list.Add(r);
+                UpdateScroll();
+                Invalidate();
+                return;
+            }
             Reload();
         }
 
@@ -282,7 +328,8 @@ namespace GrapeCity.Win.MultiRow
         {
             if (template == null || boundList == null) return;
             if (editor != null && editor.Visible && !committing && !EndEdit()) CancelEdit();
-            var old = Rows.list.ToDictionary(r => r.DataBoundItem ?? new object());
+            var old = new Dictionary<object, Row>();
+            foreach (var r in Rows.list) if (r.DataBoundItem != null) old[r.DataBoundItem] = r;
             Rows.list.Clear();
             foreach (var item in boundList)
             {
@@ -627,6 +674,7 @@ namespace GrapeCity.Win.MultiRow
             if (!EndEdit()) return false;
             if (!MultiSelect || !user) foreach (var r in Rows.list) if (r.Selected) r.Selected = false;
             curRow = row; curCell = cell;
+            SyncPosition();
             ScrollTo(row, false);
             Invalidate();
             CurrentCellChanged?.Invoke(this, EventArgs.Empty);

@@ -103,10 +103,13 @@ namespace GrapeCity.Win.MultiRow
     /// <summary>セルの書式（未設定は Color.Empty / null / NotSet で、上位の既定値を使う）</summary>
     public class CellStyle : ICloneable
     {
-        public object Clone() { var c = (CellStyle)MemberwiseClone(); c.Border = (BorderBase)Border?.Clone(); return c; }
-        public Color BackColor { get; set; }
-        public Color ForeColor { get; set; }
-        public Font Font { get; set; }
+        internal Action Changed;
+        Color back, fore;
+        Font font;
+        public object Clone() { var c = (CellStyle)MemberwiseClone(); c.Changed = null; c.Border = (BorderBase)Border?.Clone(); return c; }
+        public Color BackColor { get => back; set { back = value; Changed?.Invoke(); } }
+        public Color ForeColor { get => fore; set { fore = value; Changed?.Invoke(); } }
+        public Font Font { get => font; set { font = value; Changed?.Invoke(); } }
         public BorderBase Border { get; set; }
         public MultiRowContentAlignment TextAlign { get; set; }
         public Padding Padding { get; set; }
@@ -207,13 +210,15 @@ namespace GrapeCity.Win.MultiRow
         internal int Left => Location.X;
         internal int Right => Location.X + Size.Width;
         internal int Bottom => Location.Y + Size.Height;
-        public CellStyle Style { get => style; set { style = value ?? new CellStyle(); Grid?.Invalidate(); } }
+        public CellStyle Style { get { style.Changed = Repaint; return style; } set { style = value ?? new CellStyle(); Grid?.Invalidate(); } }
+        void Repaint() => Grid?.Invalidate();
         public int TabIndex { get; set; }
         public bool TabStop { get; set; } = true;
-        public bool ReadOnly { get; set; }
-        public bool Selectable { get; set; } = true;
-        public bool Visible { get; set; } = true;
-        public bool Enabled { get; set; } = true;
+        bool readOnly, selectable = true, visible = true, enabled = true;
+        public bool ReadOnly { get => readOnly; set { readOnly = value; Repaint(); } }
+        public bool Selectable { get => selectable; set { selectable = value; Repaint(); } }
+        public bool Visible { get => visible; set { visible = value; Repaint(); } }
+        public bool Enabled { get => enabled; set { enabled = value; Repaint(); } }
         public object Tag { get; set; }
         public string DataField { get; set; }
         public string ErrorText { get; set; }
@@ -309,6 +314,14 @@ namespace GrapeCity.Win.MultiRow
         {
             if (v != null || string.IsNullOrEmpty(ValueFormat) || RowIndex < 0) return base.GetFormattedText(v);
             return ValueFormat.Replace("%1%", (RowIndex + 1).ToString());
+        }
+        internal override void Paint(Graphics g, Rectangle r, CellStyle st, Color fore, Font font)
+        {
+            base.Paint(g, r, st, fore, font);
+            // 現在の行に印を付ける
+            if (!ShowIndicator || !(owner is Row row) || Grid?.CurrentRow != row) return;
+            int y = r.Y + r.Height / 2;
+            g.FillPolygon(Brushes.Black, new[] { new Point(r.X + 3, y - 4), new Point(r.X + 7, y), new Point(r.X + 3, y + 4) });
         }
     }
     public class CornerHeaderCell : HeaderCell { }
@@ -472,7 +485,8 @@ namespace GrapeCity.Win.MultiRow
         public bool ReadOnly { get; set; }
         public bool Selectable { get; set; } = true;
         public int Index => index;
-        public Color BackColor { get; set; }
+        Color backColor;
+        public Color BackColor { get => backColor; set { backColor = value; grid?.Invalidate(); } }
         public CellStyle DefaultCellStyle { get; set; }
         public Cell this[int cellIndex] => Cells[cellIndex];
         public Cell this[string cellName] => Cells[cellName];
@@ -481,6 +495,7 @@ namespace GrapeCity.Win.MultiRow
         {
             var s = new T { height = height, Width = Width, Name = Name, Visible = Visible, ReadOnly = ReadOnly, Selectable = Selectable, BackColor = BackColor, DefaultCellStyle = DefaultCellStyle };
             foreach (var c in Cells) s.Cells.Add((Cell)c.Clone());
+            if (this is ColumnHeaderSection from && s is ColumnHeaderSection to) to.Printable = from.Printable;
             return s;
         }
     }

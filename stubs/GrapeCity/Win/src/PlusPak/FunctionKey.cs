@@ -8,7 +8,8 @@ using System.Windows.Forms;
 
 namespace GrapeCity.Win.Bars
 {
-    public enum CombinationKeyDisplayMode { Default, Text, Manual, CtrlToC }
+    /// <summary>1 は名前のない値</summary>
+    public enum CombinationKeyDisplayMode { Default = 0, Text = 2, Manual = 3, CtrlToC = 4 }
 
     /// <summary>ファンクションキーのボタン</summary>
     public class FunctionKeyButton : ToolStripButton
@@ -81,6 +82,10 @@ namespace GrapeCity.Win.Bars
 
         void Raise(FunctionKeyButton b, Keys key)
         {
+            // 表の編集中の値は処理の前に確定しておく
+            Control focused = hooked;
+            while (focused is ContainerControl cc && cc.ActiveControl != null) focused = cc.ActiveControl;
+            for (var c = focused; c != null; c = c.Parent) if (c is GrapeCity.Win.MultiRow.GcMultiRow g) { g.EndEdit(); break; }
             FunctionKeyClick?.Invoke(this, new FunctionKeyClickEventArgs(b, key));
             FunctionKeyDown?.Invoke(this, new KeyEventArgs(key));
         }

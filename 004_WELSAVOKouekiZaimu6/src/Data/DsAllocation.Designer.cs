@@ -16,7 +16,7 @@ namespace WELSAVO.KouekiZaimu6.Data {
             this.Tables.Add(new MAllocationPttnHeadDataTable());
             this.Tables.Add(new usp_AllocationStateEverySegDataTable());
             this.Tables.Add(new usp_EstimatedAllocationSlipNumDataTable());
-            this.Relations.Add(new global::System.Data.DataRelation("MAllocationHead_MAllocationBody", new global::System.Data.DataColumn[] { this.MAllocationHead.SettingIDColumn }, new global::System.Data.DataColumn[] { this.MAllocationBody.SettingIDColumn }, false));
+            this.Relations.Add(new global::System.Data.DataRelation("MAllocationHead_MAllocationBody", new global::System.Data.DataColumn[] { this.MAllocationHead.Columns["SettingID"] }, new global::System.Data.DataColumn[] { this.MAllocationBody.Columns["SettingID"] }, false));
         }
 
         protected DsAllocation(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) {
@@ -65,9 +65,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Key("CalcID", "SegID");
             }
 
-            public global::System.Data.DataColumn CalcIDColumn { get { return this.Columns["CalcID"]; } }
-            public global::System.Data.DataColumn SegIDColumn { get { return this.Columns["SegID"]; } }
-            public global::System.Data.DataColumn ins_dateColumn { get { return this.Columns["ins_date"]; } }
 
             public JAllocationManageRow NewJAllocationManageRow() {
                 return ((JAllocationManageRow)(this.NewRow()));
@@ -84,10 +81,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 rowJAllocationManageRow["ins_date"] = ins_date;
                 this.Rows.Add(rowJAllocationManageRow);
                 return rowJAllocationManageRow;
-            }
-
-            public void RemoveJAllocationManageRow(JAllocationManageRow row) {
-                this.Rows.Remove(row);
             }
 
             public JAllocationManageRow FindByCalcIDSegID(int CalcID, int SegID) {
@@ -135,13 +128,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Key("SettingID");
             }
 
-            public global::System.Data.DataColumn SettingIDColumn { get { return this.Columns["SettingID"]; } }
-            public global::System.Data.DataColumn SegIDColumn { get { return this.Columns["SegID"]; } }
-            public global::System.Data.DataColumn ItemIDColumn { get { return this.Columns["ItemID"]; } }
-            public global::System.Data.DataColumn KamokuNameColumn { get { return this.Columns["KamokuName"]; } }
-            public global::System.Data.DataColumn HojyoIDColumn { get { return this.Columns["HojyoID"]; } }
-            public global::System.Data.DataColumn HojyoCDColumn { get { return this.Columns["HojyoCD"]; } }
-            public global::System.Data.DataColumn HojyoNameColumn { get { return this.Columns["HojyoName"]; } }
 
             public MAllocationHeadRow NewMAllocationHeadRow() {
                 return ((MAllocationHeadRow)(this.NewRow()));
@@ -149,14 +135,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void AddMAllocationHeadRow(MAllocationHeadRow row) {
                 this.Rows.Add(row);
-            }
-
-            public void RemoveMAllocationHeadRow(MAllocationHeadRow row) {
-                this.Rows.Remove(row);
-            }
-
-            public MAllocationHeadRow FindBySettingID(int SettingID) {
-                return this.FindRow(SettingID);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
@@ -179,10 +157,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public int HojyoID { get { return this.Get<int>("HojyoID"); } set { this["HojyoID"] = value; } }
             public int HojyoCD { get { return this.Get<int>("HojyoCD"); } set { this["HojyoCD"] = value; } }
             public string HojyoName { get { return this.Get<string>("HojyoName"); } set { this["HojyoName"] = value; } }
-            public bool IsHojyoCDNull() { return this.IsNull("HojyoCD"); }
-            public void SetHojyoCDNull() { this.SetNull("HojyoCD"); }
-            public bool IsHojyoNameNull() { return this.IsNull("HojyoName"); }
-            public void SetHojyoNameNull() { this.SetNull("HojyoName"); }
 
             public MAllocationBodyRow[] GetMAllocationBodyRows() {
                 return this.Children<MAllocationBodyRow>("MAllocationHead_MAllocationBody");
@@ -214,16 +188,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Col("RoundUp", typeof(bool));
             }
 
-            public global::System.Data.DataColumn SettingIDColumn { get { return this.Columns["SettingID"]; } }
-            public global::System.Data.DataColumn AllocationSegIDColumn { get { return this.Columns["AllocationSegID"]; } }
-            public global::System.Data.DataColumn AllocationItemIDColumn { get { return this.Columns["AllocationItemID"]; } }
-            public global::System.Data.DataColumn InputIDColumn { get { return this.Columns["InputID"]; } }
-            public global::System.Data.DataColumn AllocationKamokuNameColumn { get { return this.Columns["AllocationKamokuName"]; } }
-            public global::System.Data.DataColumn AllocationHojyoIDColumn { get { return this.Columns["AllocationHojyoID"]; } }
-            public global::System.Data.DataColumn HojyoCDColumn { get { return this.Columns["HojyoCD"]; } }
-            public global::System.Data.DataColumn AllocationHojyoNameColumn { get { return this.Columns["AllocationHojyoName"]; } }
-            public global::System.Data.DataColumn AllocationColumn { get { return this.Columns["Allocation"]; } }
-            public global::System.Data.DataColumn RoundUpColumn { get { return this.Columns["RoundUp"]; } }
 
             public MAllocationBodyRow NewMAllocationBodyRow() {
                 return ((MAllocationBodyRow)(this.NewRow()));
@@ -231,10 +195,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void AddMAllocationBodyRow(MAllocationBodyRow row) {
                 this.Rows.Add(row);
-            }
-
-            public void RemoveMAllocationBodyRow(MAllocationBodyRow row) {
-                this.Rows.Remove(row);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
@@ -254,18 +214,11 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public int AllocationSegID { get { return this.Get<int>("AllocationSegID"); } set { this["AllocationSegID"] = value; } }
             public int AllocationItemID { get { return this.Get<int>("AllocationItemID"); } set { this["AllocationItemID"] = value; } }
             public int InputID { get { return this.Get<int>("InputID"); } set { this["InputID"] = value; } }
-            public string AllocationKamokuName { get { return this.Get<string>("AllocationKamokuName"); } set { this["AllocationKamokuName"] = value; } }
             public int AllocationHojyoID { get { return this.Get<int>("AllocationHojyoID"); } set { this["AllocationHojyoID"] = value; } }
             public int HojyoCD { get { return this.Get<int>("HojyoCD"); } set { this["HojyoCD"] = value; } }
-            public string AllocationHojyoName { get { return this.Get<string>("AllocationHojyoName"); } set { this["AllocationHojyoName"] = value; } }
             public decimal Allocation { get { return this.Get<decimal>("Allocation"); } set { this["Allocation"] = value; } }
             public bool RoundUp { get { return this.Get<bool>("RoundUp"); } set { this["RoundUp"] = value; } }
-            public bool IsInputIDNull() { return this.IsNull("InputID"); }
-            public void SetInputIDNull() { this.SetNull("InputID"); }
             public bool IsAllocationHojyoIDNull() { return this.IsNull("AllocationHojyoID"); }
-            public void SetAllocationHojyoIDNull() { this.SetNull("AllocationHojyoID"); }
-            public bool IsAllocationHojyoNameNull() { return this.IsNull("AllocationHojyoName"); }
-            public void SetAllocationHojyoNameNull() { this.SetNull("AllocationHojyoName"); }
 
             public MAllocationHeadRow MAllocationHeadRow {
                 get { return ((MAllocationHeadRow)(this.GetParentRow(this.Table.ParentRelations["MAllocationHead_MAllocationBody"]))); }
@@ -291,8 +244,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Key("ID");
             }
 
-            public global::System.Data.DataColumn IDColumn { get { return this.Columns["ID"]; } }
-            public global::System.Data.DataColumn PttnNameColumn { get { return this.Columns["PttnName"]; } }
 
             public MAllocationPttnHeadRow NewMAllocationPttnHeadRow() {
                 return ((MAllocationPttnHeadRow)(this.NewRow()));
@@ -300,10 +251,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void AddMAllocationPttnHeadRow(MAllocationPttnHeadRow row) {
                 this.Rows.Add(row);
-            }
-
-            public void RemoveMAllocationPttnHeadRow(MAllocationPttnHeadRow row) {
-                this.Rows.Remove(row);
             }
 
             public MAllocationPttnHeadRow FindByID(int ID) {
@@ -324,7 +271,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
             }
 
             public int ID { get { return this.Get<int>("ID"); } set { this["ID"] = value; } }
-            public string PttnName { get { return this.Get<string>("PttnName"); } set { this["PttnName"] = value; } }
         }
 
         /// <summary>
@@ -344,8 +290,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Col("AllocationState", typeof(int));
             }
 
-            public global::System.Data.DataColumn SegIDColumn { get { return this.Columns["SegID"]; } }
-            public global::System.Data.DataColumn AllocationStateColumn { get { return this.Columns["AllocationState"]; } }
 
             public usp_AllocationStateEverySegRow Newusp_AllocationStateEverySegRow() {
                 return ((usp_AllocationStateEverySegRow)(this.NewRow()));
@@ -353,10 +297,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void Addusp_AllocationStateEverySegRow(usp_AllocationStateEverySegRow row) {
                 this.Rows.Add(row);
-            }
-
-            public void Removeusp_AllocationStateEverySegRow(usp_AllocationStateEverySegRow row) {
-                this.Rows.Remove(row);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
@@ -394,9 +334,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Col("SlipCnt", typeof(int));
             }
 
-            public global::System.Data.DataColumn CalcIDColumn { get { return this.Columns["CalcID"]; } }
-            public global::System.Data.DataColumn SegIDColumn { get { return this.Columns["SegID"]; } }
-            public global::System.Data.DataColumn SlipCntColumn { get { return this.Columns["SlipCnt"]; } }
 
             public usp_EstimatedAllocationSlipNumRow Newusp_EstimatedAllocationSlipNumRow() {
                 return ((usp_EstimatedAllocationSlipNumRow)(this.NewRow()));
@@ -404,10 +341,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void Addusp_EstimatedAllocationSlipNumRow(usp_EstimatedAllocationSlipNumRow row) {
                 this.Rows.Add(row);
-            }
-
-            public void Removeusp_EstimatedAllocationSlipNumRow(usp_EstimatedAllocationSlipNumRow row) {
-                this.Rows.Remove(row);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {

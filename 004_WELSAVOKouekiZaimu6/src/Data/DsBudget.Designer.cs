@@ -81,11 +81,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Key("ReportType", "Year", "SegType", "SegID");
             }
 
-            public global::System.Data.DataColumn ReportTypeColumn { get { return this.Columns["ReportType"]; } }
-            public global::System.Data.DataColumn YearColumn { get { return this.Columns["Year"]; } }
-            public global::System.Data.DataColumn SegTypeColumn { get { return this.Columns["SegType"]; } }
-            public global::System.Data.DataColumn SegIDColumn { get { return this.Columns["SegID"]; } }
-            public global::System.Data.DataColumn Content_textColumn { get { return this.Columns["Content_text"]; } }
 
             public BCyuukiRow NewBCyuukiRow() {
                 return ((BCyuukiRow)(this.NewRow()));
@@ -93,14 +88,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void AddBCyuukiRow(BCyuukiRow row) {
                 this.Rows.Add(row);
-            }
-
-            public void RemoveBCyuukiRow(BCyuukiRow row) {
-                this.Rows.Remove(row);
-            }
-
-            public BCyuukiRow FindByReportTypeYearSegTypeSegID(int ReportType, short Year, byte SegType, int SegID) {
-                return this.FindRow(ReportType, Year, SegType, SegID);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
@@ -116,13 +103,11 @@ namespace WELSAVO.KouekiZaimu6.Data {
             internal BCyuukiRow(global::System.Data.DataRowBuilder rb) : base(rb) {
             }
 
-            public int ReportType { get { return this.Get<int>("ReportType"); } set { this["ReportType"] = value; } }
             public short Year { get { return this.Get<short>("Year"); } set { this["Year"] = value; } }
             public byte SegType { get { return this.Get<byte>("SegType"); } set { this["SegType"] = value; } }
             public int SegID { get { return this.Get<int>("SegID"); } set { this["SegID"] = value; } }
             public string Content_text { get { return this.Get<string>("Content_text"); } set { this["Content_text"] = value; } }
             public bool IsContent_textNull() { return this.IsNull("Content_text"); }
-            public void SetContent_textNull() { this.SetNull("Content_text"); }
         }
 
         /// <summary>
@@ -147,12 +132,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Key("BudGetID");
             }
 
-            public global::System.Data.DataColumn BudGetIDColumn { get { return this.Columns["BudGetID"]; } }
-            public global::System.Data.DataColumn YearColumn { get { return this.Columns["Year"]; } }
-            public global::System.Data.DataColumn BudGetTypeColumn { get { return this.Columns["BudGetType"]; } }
-            public global::System.Data.DataColumn 名称Column { get { return this.Columns["名称"]; } }
-            public global::System.Data.DataColumn 日付Column { get { return this.Columns["日付"]; } }
-            public global::System.Data.DataColumn 修正中Column { get { return this.Columns["修正中"]; } }
 
             public B予算Row NewB予算Row() {
                 return ((B予算Row)(this.NewRow()));
@@ -160,14 +139,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void AddB予算Row(B予算Row row) {
                 this.Rows.Add(row);
-            }
-
-            public void RemoveB予算Row(B予算Row row) {
-                this.Rows.Remove(row);
-            }
-
-            public B予算Row FindByBudGetID(int BudGetID) {
-                return this.FindRow(BudGetID);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
@@ -190,9 +161,7 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public global::System.DateTime 日付 { get { return this.Get<global::System.DateTime>("日付"); } set { this["日付"] = value; } }
             public bool 修正中 { get { return this.Get<bool>("修正中"); } set { this["修正中"] = value; } }
             public bool Is名称Null() { return this.IsNull("名称"); }
-            public void Set名称Null() { this.SetNull("名称"); }
             public bool Is日付Null() { return this.IsNull("日付"); }
-            public void Set日付Null() { this.SetNull("日付"); }
         }
 
         /// <summary>
@@ -213,8 +182,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Key("事業区分ID", "Year");
             }
 
-            public global::System.Data.DataColumn 事業区分IDColumn { get { return this.Columns["事業区分ID"]; } }
-            public global::System.Data.DataColumn YearColumn { get { return this.Columns["Year"]; } }
 
             public B予算修正Row NewB予算修正Row() {
                 return ((B予算修正Row)(this.NewRow()));
@@ -222,14 +189,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void AddB予算修正Row(B予算修正Row row) {
                 this.Rows.Add(row);
-            }
-
-            public void RemoveB予算修正Row(B予算修正Row row) {
-                this.Rows.Remove(row);
-            }
-
-            public B予算修正Row FindBy事業区分IDYear(int 事業区分ID, short Year) {
-                return this.FindRow(事業区分ID, Year);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
@@ -266,8 +225,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Col("事業区分ID", typeof(int));
             }
 
-            public global::System.Data.DataColumn BudGetIDColumn { get { return this.Columns["BudGetID"]; } }
-            public global::System.Data.DataColumn 事業区分IDColumn { get { return this.Columns["事業区分ID"]; } }
 
             public B予算変更Row NewB予算変更Row() {
                 return ((B予算変更Row)(this.NewRow()));
@@ -283,10 +240,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 rowB予算変更Row["事業区分ID"] = 事業区分ID;
                 this.Rows.Add(rowB予算変更Row);
                 return rowB予算変更Row;
-            }
-
-            public void RemoveB予算変更Row(B予算変更Row row) {
-                this.Rows.Remove(row);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
@@ -328,13 +281,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Col("備考2", typeof(string));
             }
 
-            public global::System.Data.DataColumn BudGetIDColumn { get { return this.Columns["BudGetID"]; } }
-            public global::System.Data.DataColumn 事業区分IDColumn { get { return this.Columns["事業区分ID"]; } }
-            public global::System.Data.DataColumn ItemIDColumn { get { return this.Columns["ItemID"]; } }
-            public global::System.Data.DataColumn InsiderColumn { get { return this.Columns["Insider"]; } }
-            public global::System.Data.DataColumn 予算Column { get { return this.Columns["予算"]; } }
-            public global::System.Data.DataColumn 備考1Column { get { return this.Columns["備考1"]; } }
-            public global::System.Data.DataColumn 備考2Column { get { return this.Columns["備考2"]; } }
 
             public B事業区分予算明細Row NewB事業区分予算明細Row() {
                 return ((B事業区分予算明細Row)(this.NewRow()));
@@ -342,10 +288,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void AddB事業区分予算明細Row(B事業区分予算明細Row row) {
                 this.Rows.Add(row);
-            }
-
-            public void RemoveB事業区分予算明細Row(B事業区分予算明細Row row) {
-                this.Rows.Remove(row);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
@@ -369,9 +311,7 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public string 備考1 { get { return this.Get<string>("備考1"); } set { this["備考1"] = value; } }
             public string 備考2 { get { return this.Get<string>("備考2"); } set { this["備考2"] = value; } }
             public bool Is備考1Null() { return this.IsNull("備考1"); }
-            public void Set備考1Null() { this.SetNull("備考1"); }
             public bool Is備考2Null() { return this.IsNull("備考2"); }
-            public void Set備考2Null() { this.SetNull("備考2"); }
         }
 
         /// <summary>
@@ -394,11 +334,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Col("修正中", typeof(bool));
             }
 
-            public global::System.Data.DataColumn BudGetIDColumn { get { return this.Columns["BudGetID"]; } }
-            public global::System.Data.DataColumn 事業区分IDColumn { get { return this.Columns["事業区分ID"]; } }
-            public global::System.Data.DataColumn BudGetTypeColumn { get { return this.Columns["BudGetType"]; } }
-            public global::System.Data.DataColumn 注記Column { get { return this.Columns["注記"]; } }
-            public global::System.Data.DataColumn 修正中Column { get { return this.Columns["修正中"]; } }
 
             public B事業区分予算管理Row NewB事業区分予算管理Row() {
                 return ((B事業区分予算管理Row)(this.NewRow()));
@@ -406,10 +341,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void AddB事業区分予算管理Row(B事業区分予算管理Row row) {
                 this.Rows.Add(row);
-            }
-
-            public void RemoveB事業区分予算管理Row(B事業区分予算管理Row row) {
-                this.Rows.Remove(row);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
@@ -431,7 +362,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public string 注記 { get { return this.Get<string>("注記"); } set { this["注記"] = value; } }
             public bool 修正中 { get { return this.Get<bool>("修正中"); } set { this["修正中"] = value; } }
             public bool Is注記Null() { return this.IsNull("注記"); }
-            public void Set注記Null() { this.SetNull("注記"); }
         }
 
         /// <summary>
@@ -456,13 +386,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Col("RelationMinus", typeof(int));
             }
 
-            public global::System.Data.DataColumn ItemIDColumn { get { return this.Columns["ItemID"]; } }
-            public global::System.Data.DataColumn Mny1Column { get { return this.Columns["Mny1"]; } }
-            public global::System.Data.DataColumn Mny2Column { get { return this.Columns["Mny2"]; } }
-            public global::System.Data.DataColumn Biko1Column { get { return this.Columns["Biko1"]; } }
-            public global::System.Data.DataColumn Biko2Column { get { return this.Columns["Biko2"]; } }
-            public global::System.Data.DataColumn RelationColumn { get { return this.Columns["Relation"]; } }
-            public global::System.Data.DataColumn RelationMinusColumn { get { return this.Columns["RelationMinus"]; } }
 
             public WBudgetInpPLRow NewWBudgetInpPLRow() {
                 return ((WBudgetInpPLRow)(this.NewRow()));
@@ -470,10 +393,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void AddWBudgetInpPLRow(WBudgetInpPLRow row) {
                 this.Rows.Add(row);
-            }
-
-            public void RemoveWBudgetInpPLRow(WBudgetInpPLRow row) {
-                this.Rows.Remove(row);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
@@ -497,13 +416,9 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public int Relation { get { return this.Get<int>("Relation"); } set { this["Relation"] = value; } }
             public int RelationMinus { get { return this.Get<int>("RelationMinus"); } set { this["RelationMinus"] = value; } }
             public bool IsMny1Null() { return this.IsNull("Mny1"); }
-            public void SetMny1Null() { this.SetNull("Mny1"); }
             public bool IsMny2Null() { return this.IsNull("Mny2"); }
-            public void SetMny2Null() { this.SetNull("Mny2"); }
             public bool IsBiko1Null() { return this.IsNull("Biko1"); }
-            public void SetBiko1Null() { this.SetNull("Biko1"); }
             public bool IsBiko2Null() { return this.IsNull("Biko2"); }
-            public void SetBiko2Null() { this.SetNull("Biko2"); }
         }
 
         /// <summary>
@@ -536,21 +451,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Col("CrCFItemID", typeof(int));
             }
 
-            public global::System.Data.DataColumn ItemIDColumn { get { return this.Columns["ItemID"]; } }
-            public global::System.Data.DataColumn 科目IDColumn { get { return this.Columns["科目ID"]; } }
-            public global::System.Data.DataColumn 入力IDColumn { get { return this.Columns["入力ID"]; } }
-            public global::System.Data.DataColumn 大中小細Column { get { return this.Columns["大中小細"]; } }
-            public global::System.Data.DataColumn 科目表示用Column { get { return this.Columns["科目表示用"]; } }
-            public global::System.Data.DataColumn 資負正収支Column { get { return this.Columns["資負正収支"]; } }
-            public global::System.Data.DataColumn 科目性質IDColumn { get { return this.Columns["科目性質ID"]; } }
-            public global::System.Data.DataColumn 予算1Column { get { return this.Columns["予算1"]; } }
-            public global::System.Data.DataColumn 予算2Column { get { return this.Columns["予算2"]; } }
-            public global::System.Data.DataColumn 予算3Column { get { return this.Columns["予算3"]; } }
-            public global::System.Data.DataColumn 備考1Column { get { return this.Columns["備考1"]; } }
-            public global::System.Data.DataColumn 備考2Column { get { return this.Columns["備考2"]; } }
-            public global::System.Data.DataColumn 集計先1Column { get { return this.Columns["集計先1"]; } }
-            public global::System.Data.DataColumn DrCFItemIDColumn { get { return this.Columns["DrCFItemID"]; } }
-            public global::System.Data.DataColumn CrCFItemIDColumn { get { return this.Columns["CrCFItemID"]; } }
 
             public usp_BudgetInpRow Newusp_BudgetInpRow() {
                 return ((usp_BudgetInpRow)(this.NewRow()));
@@ -558,10 +458,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void Addusp_BudgetInpRow(usp_BudgetInpRow row) {
                 this.Rows.Add(row);
-            }
-
-            public void Removeusp_BudgetInpRow(usp_BudgetInpRow row) {
-                this.Rows.Remove(row);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
@@ -586,30 +482,19 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public byte 科目性質ID { get { return this.Get<byte>("科目性質ID"); } set { this["科目性質ID"] = value; } }
             public decimal 予算1 { get { return this.Get<decimal>("予算1"); } set { this["予算1"] = value; } }
             public decimal 予算2 { get { return this.Get<decimal>("予算2"); } set { this["予算2"] = value; } }
-            public decimal 予算3 { get { return this.Get<decimal>("予算3"); } set { this["予算3"] = value; } }
             public string 備考1 { get { return this.Get<string>("備考1"); } set { this["備考1"] = value; } }
             public string 備考2 { get { return this.Get<string>("備考2"); } set { this["備考2"] = value; } }
             public int 集計先1 { get { return this.Get<int>("集計先1"); } set { this["集計先1"] = value; } }
             public int DrCFItemID { get { return this.Get<int>("DrCFItemID"); } set { this["DrCFItemID"] = value; } }
             public int CrCFItemID { get { return this.Get<int>("CrCFItemID"); } set { this["CrCFItemID"] = value; } }
             public bool Is入力IDNull() { return this.IsNull("入力ID"); }
-            public void Set入力IDNull() { this.SetNull("入力ID"); }
             public bool Is予算1Null() { return this.IsNull("予算1"); }
-            public void Set予算1Null() { this.SetNull("予算1"); }
             public bool Is予算2Null() { return this.IsNull("予算2"); }
-            public void Set予算2Null() { this.SetNull("予算2"); }
-            public bool Is予算3Null() { return this.IsNull("予算3"); }
-            public void Set予算3Null() { this.SetNull("予算3"); }
             public bool Is備考1Null() { return this.IsNull("備考1"); }
-            public void Set備考1Null() { this.SetNull("備考1"); }
             public bool Is備考2Null() { return this.IsNull("備考2"); }
-            public void Set備考2Null() { this.SetNull("備考2"); }
             public bool Is集計先1Null() { return this.IsNull("集計先1"); }
-            public void Set集計先1Null() { this.SetNull("集計先1"); }
             public bool IsDrCFItemIDNull() { return this.IsNull("DrCFItemID"); }
-            public void SetDrCFItemIDNull() { this.SetNull("DrCFItemID"); }
             public bool IsCrCFItemIDNull() { return this.IsNull("CrCFItemID"); }
-            public void SetCrCFItemIDNull() { this.SetNull("CrCFItemID"); }
         }
 
         /// <summary>
@@ -635,14 +520,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Col("予算", typeof(decimal));
             }
 
-            public global::System.Data.DataColumn ItemIDColumn { get { return this.Columns["ItemID"]; } }
-            public global::System.Data.DataColumn HojyoIDColumn { get { return this.Columns["HojyoID"]; } }
-            public global::System.Data.DataColumn 科目IDColumn { get { return this.Columns["科目ID"]; } }
-            public global::System.Data.DataColumn 入力IDColumn { get { return this.Columns["入力ID"]; } }
-            public global::System.Data.DataColumn HojyoCDColumn { get { return this.Columns["HojyoCD"]; } }
-            public global::System.Data.DataColumn 科目表示用Column { get { return this.Columns["科目表示用"]; } }
-            public global::System.Data.DataColumn 名称Column { get { return this.Columns["名称"]; } }
-            public global::System.Data.DataColumn 予算Column { get { return this.Columns["予算"]; } }
 
             public usp_GetHojyoBudgetRow Newusp_GetHojyoBudgetRow() {
                 return ((usp_GetHojyoBudgetRow)(this.NewRow()));
@@ -650,10 +527,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void Addusp_GetHojyoBudgetRow(usp_GetHojyoBudgetRow row) {
                 this.Rows.Add(row);
-            }
-
-            public void Removeusp_GetHojyoBudgetRow(usp_GetHojyoBudgetRow row) {
-                this.Rows.Remove(row);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
@@ -678,9 +551,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public string 名称 { get { return this.Get<string>("名称"); } set { this["名称"] = value; } }
             public decimal 予算 { get { return this.Get<decimal>("予算"); } set { this["予算"] = value; } }
             public bool Is入力IDNull() { return this.IsNull("入力ID"); }
-            public void Set入力IDNull() { this.SetNull("入力ID"); }
-            public bool Is予算Null() { return this.IsNull("予算"); }
-            public void Set予算Null() { this.SetNull("予算"); }
         }
     }
 }

@@ -43,13 +43,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Key("manage_no");
             }
 
-            public global::System.Data.DataColumn manage_noColumn { get { return this.Columns["manage_no"]; } }
-            public global::System.Data.DataColumn titleColumn { get { return this.Columns["title"]; } }
-            public global::System.Data.DataColumn contentsColumn { get { return this.Columns["contents"]; } }
-            public global::System.Data.DataColumn urlColumn { get { return this.Columns["url"]; } }
-            public global::System.Data.DataColumn dateColumn { get { return this.Columns["date"]; } }
-            public global::System.Data.DataColumn is_readColumn { get { return this.Columns["is_read"]; } }
-            public global::System.Data.DataColumn hideColumn { get { return this.Columns["hide"]; } }
 
             public NoticeRow NewNoticeRow() {
                 return ((NoticeRow)(this.NewRow()));
@@ -57,14 +50,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void AddNoticeRow(NoticeRow row) {
                 this.Rows.Add(row);
-            }
-
-            public void RemoveNoticeRow(NoticeRow row) {
-                this.Rows.Remove(row);
-            }
-
-            public NoticeRow FindBymanage_no(int manage_no) {
-                return this.FindRow(manage_no);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
@@ -83,18 +68,8 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public int manage_no { get { return this.Get<int>("manage_no"); } set { this["manage_no"] = value; } }
             public string title { get { return this.Get<string>("title"); } set { this["title"] = value; } }
             public string contents { get { return this.Get<string>("contents"); } set { this["contents"] = value; } }
-            public string url { get { return this.Get<string>("url"); } set { this["url"] = value; } }
-            public global::System.DateTime date { get { return this.Get<global::System.DateTime>("date"); } set { this["date"] = value; } }
             public string is_read { get { return this.Get<string>("is_read"); } set { this["is_read"] = value; } }
             public bool hide { get { return this.Get<bool>("hide"); } set { this["hide"] = value; } }
-            public bool IstitleNull() { return this.IsNull("title"); }
-            public void SettitleNull() { this.SetNull("title"); }
-            public bool IscontentsNull() { return this.IsNull("contents"); }
-            public void SetcontentsNull() { this.SetNull("contents"); }
-            public bool IsurlNull() { return this.IsNull("url"); }
-            public void SeturlNull() { this.SetNull("url"); }
-            public bool IsdateNull() { return this.IsNull("date"); }
-            public void SetdateNull() { this.SetNull("date"); }
         }
     }
 }

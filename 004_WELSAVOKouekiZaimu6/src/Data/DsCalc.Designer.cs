@@ -48,13 +48,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Key("ID");
             }
 
-            public global::System.Data.DataColumn IDColumn { get { return this.Columns["ID"]; } }
-            public global::System.Data.DataColumn YearColumn { get { return this.Columns["Year"]; } }
-            public global::System.Data.DataColumn TermTypeColumn { get { return this.Columns["TermType"]; } }
-            public global::System.Data.DataColumn TermNameColumn { get { return this.Columns["TermName"]; } }
-            public global::System.Data.DataColumn StartDateColumn { get { return this.Columns["StartDate"]; } }
-            public global::System.Data.DataColumn EndDateColumn { get { return this.Columns["EndDate"]; } }
-            public global::System.Data.DataColumn 確定Column { get { return this.Columns["確定"]; } }
 
             public M集計期間Row NewM集計期間Row() {
                 return ((M集計期間Row)(this.NewRow()));
@@ -62,10 +55,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void AddM集計期間Row(M集計期間Row row) {
                 this.Rows.Add(row);
-            }
-
-            public void RemoveM集計期間Row(M集計期間Row row) {
-                this.Rows.Remove(row);
             }
 
             public M集計期間Row FindByID(int ID) {
@@ -126,11 +115,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Col("貸方計", typeof(decimal));
             }
 
-            public global::System.Data.DataColumn 集計IDColumn { get { return this.Columns["集計ID"]; } }
-            public global::System.Data.DataColumn 事業区分IDColumn { get { return this.Columns["事業区分ID"]; } }
-            public global::System.Data.DataColumn ItemIDColumn { get { return this.Columns["ItemID"]; } }
-            public global::System.Data.DataColumn 借方計Column { get { return this.Columns["借方計"]; } }
-            public global::System.Data.DataColumn 貸方計Column { get { return this.Columns["貸方計"]; } }
 
             public S科目集計KRow NewS科目集計KRow() {
                 return ((S科目集計KRow)(this.NewRow()));
@@ -138,10 +122,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void AddS科目集計KRow(S科目集計KRow row) {
                 this.Rows.Add(row);
-            }
-
-            public void RemoveS科目集計KRow(S科目集計KRow row) {
-                this.Rows.Remove(row);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {

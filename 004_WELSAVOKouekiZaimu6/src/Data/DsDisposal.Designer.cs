@@ -38,8 +38,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Key("処理名");
             }
 
-            public global::System.Data.DataColumn 処理名Column { get { return this.Columns["処理名"]; } }
-            public global::System.Data.DataColumn 日時Column { get { return this.Columns["日時"]; } }
 
             public S処理中Row NewS処理中Row() {
                 return ((S処理中Row)(this.NewRow()));
@@ -47,14 +45,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void AddS処理中Row(S処理中Row row) {
                 this.Rows.Add(row);
-            }
-
-            public void RemoveS処理中Row(S処理中Row row) {
-                this.Rows.Remove(row);
-            }
-
-            public S処理中Row FindBy処理名(string 処理名) {
-                return this.FindRow(処理名);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
@@ -71,7 +61,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
             }
 
             public string 処理名 { get { return this.Get<string>("処理名"); } set { this["処理名"] = value; } }
-            public global::System.DateTime 日時 { get { return this.Get<global::System.DateTime>("日時"); } set { this["日時"] = value; } }
         }
     }
 }

@@ -14,9 +14,9 @@ namespace WELSAVO.KouekiZaimu6.Data {
             this.Tables.Add(new J仕訳HeadHistoryDataTable());
             this.Tables.Add(new J仕訳BodyHistoryDataTable());
             this.Tables.Add(new JournalFileDetailHistoryDataTable());
-            this.Relations.Add(new global::System.Data.DataRelation("J仕訳HistoryManager_J仕訳HeadHistory", new global::System.Data.DataColumn[] { this.J仕訳HistoryManager.HistoryIDColumn }, new global::System.Data.DataColumn[] { this.J仕訳HeadHistory.HistoryIDColumn }, false));
-            this.Relations.Add(new global::System.Data.DataRelation("J仕訳HistoryManager_J仕訳BodyHistory", new global::System.Data.DataColumn[] { this.J仕訳HistoryManager.HistoryIDColumn }, new global::System.Data.DataColumn[] { this.J仕訳BodyHistory.HistoryIDColumn }, false));
-            this.Relations.Add(new global::System.Data.DataRelation("J仕訳HistoryManager_JournalFileDetailHistory", new global::System.Data.DataColumn[] { this.J仕訳HistoryManager.HistoryIDColumn }, new global::System.Data.DataColumn[] { this.JournalFileDetailHistory.HistoryIDColumn }, false));
+            this.Relations.Add(new global::System.Data.DataRelation("J仕訳HistoryManager_J仕訳HeadHistory", new global::System.Data.DataColumn[] { this.J仕訳HistoryManager.Columns["HistoryID"] }, new global::System.Data.DataColumn[] { this.J仕訳HeadHistory.Columns["HistoryID"] }, false));
+            this.Relations.Add(new global::System.Data.DataRelation("J仕訳HistoryManager_J仕訳BodyHistory", new global::System.Data.DataColumn[] { this.J仕訳HistoryManager.Columns["HistoryID"] }, new global::System.Data.DataColumn[] { this.J仕訳BodyHistory.Columns["HistoryID"] }, false));
+            this.Relations.Add(new global::System.Data.DataRelation("J仕訳HistoryManager_JournalFileDetailHistory", new global::System.Data.DataColumn[] { this.J仕訳HistoryManager.Columns["HistoryID"] }, new global::System.Data.DataColumn[] { this.JournalFileDetailHistory.Columns["HistoryID"] }, false));
         }
 
         protected DsJurnalHistory(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) {
@@ -63,14 +63,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Key("HistoryID");
             }
 
-            public global::System.Data.DataColumn HistoryIDColumn { get { return this.Columns["HistoryID"]; } }
-            public global::System.Data.DataColumn idColumn { get { return this.Columns["id"]; } }
-            public global::System.Data.DataColumn EditStateColumn { get { return this.Columns["EditState"]; } }
-            public global::System.Data.DataColumn 事業区分IDColumn { get { return this.Columns["事業区分ID"]; } }
-            public global::System.Data.DataColumn 伝票番号Column { get { return this.Columns["伝票番号"]; } }
-            public global::System.Data.DataColumn 伝票日付Column { get { return this.Columns["伝票日付"]; } }
-            public global::System.Data.DataColumn ins_dateColumn { get { return this.Columns["ins_date"]; } }
-            public global::System.Data.DataColumn ins_LoginUserIDColumn { get { return this.Columns["ins_LoginUserID"]; } }
             public global::System.Data.DataColumn UserNameColumn { get { return this.Columns["UserName"]; } }
 
             public J仕訳HistoryManagerRow NewJ仕訳HistoryManagerRow() {
@@ -79,14 +71,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void AddJ仕訳HistoryManagerRow(J仕訳HistoryManagerRow row) {
                 this.Rows.Add(row);
-            }
-
-            public void RemoveJ仕訳HistoryManagerRow(J仕訳HistoryManagerRow row) {
-                this.Rows.Remove(row);
-            }
-
-            public J仕訳HistoryManagerRow FindByHistoryID(int HistoryID) {
-                return this.FindRow(HistoryID);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
@@ -113,14 +97,7 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public string UserName { get { return this.Get<string>("UserName"); } set { this["UserName"] = value; } }
             public bool Is伝票番号Null() { return this.IsNull("伝票番号"); }
             public void Set伝票番号Null() { this.SetNull("伝票番号"); }
-            public bool Is伝票日付Null() { return this.IsNull("伝票日付"); }
-            public void Set伝票日付Null() { this.SetNull("伝票日付"); }
             public bool Isins_dateNull() { return this.IsNull("ins_date"); }
-            public void Setins_dateNull() { this.SetNull("ins_date"); }
-            public bool Isins_LoginUserIDNull() { return this.IsNull("ins_LoginUserID"); }
-            public void Setins_LoginUserIDNull() { this.SetNull("ins_LoginUserID"); }
-            public bool IsUserNameNull() { return this.IsNull("UserName"); }
-            public void SetUserNameNull() { this.SetNull("UserName"); }
 
             public J仕訳HeadHistoryRow[] GetJ仕訳HeadHistoryRows() {
                 return this.Children<J仕訳HeadHistoryRow>("J仕訳HistoryManager_J仕訳HeadHistory");
@@ -179,35 +156,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Col("After_upd_date", typeof(global::System.DateTime));
             }
 
-            public global::System.Data.DataColumn HistoryIDColumn { get { return this.Columns["HistoryID"]; } }
-            public global::System.Data.DataColumn idColumn { get { return this.Columns["id"]; } }
-            public global::System.Data.DataColumn EditBeforeAfterColumn { get { return this.Columns["EditBeforeAfter"]; } }
-            public global::System.Data.DataColumn Before_事業区分CDColumn { get { return this.Columns["Before_事業区分CD"]; } }
-            public global::System.Data.DataColumn After_事業区分CDColumn { get { return this.Columns["After_事業区分CD"]; } }
-            public global::System.Data.DataColumn Before_事業区分名Column { get { return this.Columns["Before_事業区分名"]; } }
-            public global::System.Data.DataColumn After_事業区分名Column { get { return this.Columns["After_事業区分名"]; } }
-            public global::System.Data.DataColumn Before_検索番号Column { get { return this.Columns["Before_検索番号"]; } }
-            public global::System.Data.DataColumn After_検索番号Column { get { return this.Columns["After_検索番号"]; } }
-            public global::System.Data.DataColumn Before_伝票番号Column { get { return this.Columns["Before_伝票番号"]; } }
-            public global::System.Data.DataColumn After_伝票番号Column { get { return this.Columns["After_伝票番号"]; } }
-            public global::System.Data.DataColumn Before_証憑番号Column { get { return this.Columns["Before_証憑番号"]; } }
-            public global::System.Data.DataColumn After_証憑番号Column { get { return this.Columns["After_証憑番号"]; } }
-            public global::System.Data.DataColumn Before_仮登録Column { get { return this.Columns["Before_仮登録"]; } }
-            public global::System.Data.DataColumn After_仮登録Column { get { return this.Columns["After_仮登録"]; } }
-            public global::System.Data.DataColumn Before_仮登録NameColumn { get { return this.Columns["Before_仮登録Name"]; } }
-            public global::System.Data.DataColumn After_仮登録NameColumn { get { return this.Columns["After_仮登録Name"]; } }
-            public global::System.Data.DataColumn Before_資金収支手入力Column { get { return this.Columns["Before_資金収支手入力"]; } }
-            public global::System.Data.DataColumn After_資金収支手入力Column { get { return this.Columns["After_資金収支手入力"]; } }
-            public global::System.Data.DataColumn Before_YMDDSPColumn { get { return this.Columns["Before_YMDDSP"]; } }
-            public global::System.Data.DataColumn After_YMDDSPColumn { get { return this.Columns["After_YMDDSP"]; } }
-            public global::System.Data.DataColumn Before_SettlementColumn { get { return this.Columns["Before_Settlement"]; } }
-            public global::System.Data.DataColumn After_SettlementColumn { get { return this.Columns["After_Settlement"]; } }
-            public global::System.Data.DataColumn Before_upd_LoginUserIDColumn { get { return this.Columns["Before_upd_LoginUserID"]; } }
-            public global::System.Data.DataColumn After_upd_LoginUserIDColumn { get { return this.Columns["After_upd_LoginUserID"]; } }
-            public global::System.Data.DataColumn Before_upd_UserNameColumn { get { return this.Columns["Before_upd_UserName"]; } }
-            public global::System.Data.DataColumn After_upd_UserNameColumn { get { return this.Columns["After_upd_UserName"]; } }
-            public global::System.Data.DataColumn Before_upd_dateColumn { get { return this.Columns["Before_upd_date"]; } }
-            public global::System.Data.DataColumn After_upd_dateColumn { get { return this.Columns["After_upd_date"]; } }
 
             public J仕訳HeadHistoryRow NewJ仕訳HeadHistoryRow() {
                 return ((J仕訳HeadHistoryRow)(this.NewRow()));
@@ -215,10 +163,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void AddJ仕訳HeadHistoryRow(J仕訳HeadHistoryRow row) {
                 this.Rows.Add(row);
-            }
-
-            public void RemoveJ仕訳HeadHistoryRow(J仕訳HeadHistoryRow row) {
-                this.Rows.Remove(row);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
@@ -247,8 +191,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public int After_伝票番号 { get { return this.Get<int>("After_伝票番号"); } set { this["After_伝票番号"] = value; } }
             public string Before_証憑番号 { get { return this.Get<string>("Before_証憑番号"); } set { this["Before_証憑番号"] = value; } }
             public string After_証憑番号 { get { return this.Get<string>("After_証憑番号"); } set { this["After_証憑番号"] = value; } }
-            public byte Before_仮登録 { get { return this.Get<byte>("Before_仮登録"); } set { this["Before_仮登録"] = value; } }
-            public byte After_仮登録 { get { return this.Get<byte>("After_仮登録"); } set { this["After_仮登録"] = value; } }
             public string Before_仮登録Name { get { return this.Get<string>("Before_仮登録Name"); } set { this["Before_仮登録Name"] = value; } }
             public string After_仮登録Name { get { return this.Get<string>("After_仮登録Name"); } set { this["After_仮登録Name"] = value; } }
             public string Before_資金収支手入力 { get { return this.Get<string>("Before_資金収支手入力"); } set { this["Before_資金収支手入力"] = value; } }
@@ -257,56 +199,32 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public string After_YMDDSP { get { return this.Get<string>("After_YMDDSP"); } set { this["After_YMDDSP"] = value; } }
             public string Before_Settlement { get { return this.Get<string>("Before_Settlement"); } set { this["Before_Settlement"] = value; } }
             public string After_Settlement { get { return this.Get<string>("After_Settlement"); } set { this["After_Settlement"] = value; } }
-            public int Before_upd_LoginUserID { get { return this.Get<int>("Before_upd_LoginUserID"); } set { this["Before_upd_LoginUserID"] = value; } }
-            public int After_upd_LoginUserID { get { return this.Get<int>("After_upd_LoginUserID"); } set { this["After_upd_LoginUserID"] = value; } }
             public string Before_upd_UserName { get { return this.Get<string>("Before_upd_UserName"); } set { this["Before_upd_UserName"] = value; } }
             public string After_upd_UserName { get { return this.Get<string>("After_upd_UserName"); } set { this["After_upd_UserName"] = value; } }
             public global::System.DateTime Before_upd_date { get { return this.Get<global::System.DateTime>("Before_upd_date"); } set { this["Before_upd_date"] = value; } }
             public global::System.DateTime After_upd_date { get { return this.Get<global::System.DateTime>("After_upd_date"); } set { this["After_upd_date"] = value; } }
             public bool IsBefore_事業区分CDNull() { return this.IsNull("Before_事業区分CD"); }
-            public void SetBefore_事業区分CDNull() { this.SetNull("Before_事業区分CD"); }
             public bool IsAfter_事業区分CDNull() { return this.IsNull("After_事業区分CD"); }
-            public void SetAfter_事業区分CDNull() { this.SetNull("After_事業区分CD"); }
             public bool IsBefore_事業区分名Null() { return this.IsNull("Before_事業区分名"); }
-            public void SetBefore_事業区分名Null() { this.SetNull("Before_事業区分名"); }
             public bool IsAfter_事業区分名Null() { return this.IsNull("After_事業区分名"); }
-            public void SetAfter_事業区分名Null() { this.SetNull("After_事業区分名"); }
             public bool IsBefore_検索番号Null() { return this.IsNull("Before_検索番号"); }
-            public void SetBefore_検索番号Null() { this.SetNull("Before_検索番号"); }
             public bool IsAfter_検索番号Null() { return this.IsNull("After_検索番号"); }
-            public void SetAfter_検索番号Null() { this.SetNull("After_検索番号"); }
             public bool IsBefore_伝票番号Null() { return this.IsNull("Before_伝票番号"); }
-            public void SetBefore_伝票番号Null() { this.SetNull("Before_伝票番号"); }
             public bool IsAfter_伝票番号Null() { return this.IsNull("After_伝票番号"); }
-            public void SetAfter_伝票番号Null() { this.SetNull("After_伝票番号"); }
             public bool IsBefore_証憑番号Null() { return this.IsNull("Before_証憑番号"); }
-            public void SetBefore_証憑番号Null() { this.SetNull("Before_証憑番号"); }
             public bool IsAfter_証憑番号Null() { return this.IsNull("After_証憑番号"); }
-            public void SetAfter_証憑番号Null() { this.SetNull("After_証憑番号"); }
             public bool IsBefore_仮登録Null() { return this.IsNull("Before_仮登録"); }
-            public void SetBefore_仮登録Null() { this.SetNull("Before_仮登録"); }
             public bool IsAfter_仮登録Null() { return this.IsNull("After_仮登録"); }
-            public void SetAfter_仮登録Null() { this.SetNull("After_仮登録"); }
             public bool IsBefore_資金収支手入力Null() { return this.IsNull("Before_資金収支手入力"); }
-            public void SetBefore_資金収支手入力Null() { this.SetNull("Before_資金収支手入力"); }
             public bool IsAfter_資金収支手入力Null() { return this.IsNull("After_資金収支手入力"); }
-            public void SetAfter_資金収支手入力Null() { this.SetNull("After_資金収支手入力"); }
             public bool IsBefore_YMDDSPNull() { return this.IsNull("Before_YMDDSP"); }
-            public void SetBefore_YMDDSPNull() { this.SetNull("Before_YMDDSP"); }
             public bool IsAfter_YMDDSPNull() { return this.IsNull("After_YMDDSP"); }
-            public void SetAfter_YMDDSPNull() { this.SetNull("After_YMDDSP"); }
             public bool IsBefore_SettlementNull() { return this.IsNull("Before_Settlement"); }
-            public void SetBefore_SettlementNull() { this.SetNull("Before_Settlement"); }
             public bool IsAfter_SettlementNull() { return this.IsNull("After_Settlement"); }
-            public void SetAfter_SettlementNull() { this.SetNull("After_Settlement"); }
             public bool IsBefore_upd_LoginUserIDNull() { return this.IsNull("Before_upd_LoginUserID"); }
-            public void SetBefore_upd_LoginUserIDNull() { this.SetNull("Before_upd_LoginUserID"); }
             public bool IsAfter_upd_LoginUserIDNull() { return this.IsNull("After_upd_LoginUserID"); }
-            public void SetAfter_upd_LoginUserIDNull() { this.SetNull("After_upd_LoginUserID"); }
             public bool IsBefore_upd_dateNull() { return this.IsNull("Before_upd_date"); }
-            public void SetBefore_upd_dateNull() { this.SetNull("Before_upd_date"); }
             public bool IsAfter_upd_dateNull() { return this.IsNull("After_upd_date"); }
-            public void SetAfter_upd_dateNull() { this.SetNull("After_upd_date"); }
 
             public J仕訳HistoryManagerRow J仕訳HistoryManagerRow {
                 get { return ((J仕訳HistoryManagerRow)(this.GetParentRow(this.Table.ParentRelations["J仕訳HistoryManager_J仕訳HeadHistory"]))); }
@@ -359,36 +277,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Col("摘要2", typeof(string));
             }
 
-            public global::System.Data.DataColumn HistoryIDColumn { get { return this.Columns["HistoryID"]; } }
-            public global::System.Data.DataColumn idColumn { get { return this.Columns["id"]; } }
-            public global::System.Data.DataColumn EditBeforeAfterColumn { get { return this.Columns["EditBeforeAfter"]; } }
-            public global::System.Data.DataColumn SeqColumn { get { return this.Columns["Seq"]; } }
-            public global::System.Data.DataColumn DrItemCDColumn { get { return this.Columns["DrItemCD"]; } }
-            public global::System.Data.DataColumn CrItemCDColumn { get { return this.Columns["CrItemCD"]; } }
-            public global::System.Data.DataColumn DrItemNameColumn { get { return this.Columns["DrItemName"]; } }
-            public global::System.Data.DataColumn CrItemNameColumn { get { return this.Columns["CrItemName"]; } }
-            public global::System.Data.DataColumn DrHojyoCDColumn { get { return this.Columns["DrHojyoCD"]; } }
-            public global::System.Data.DataColumn CrHojyoCDColumn { get { return this.Columns["CrHojyoCD"]; } }
-            public global::System.Data.DataColumn DrHojyoNameColumn { get { return this.Columns["DrHojyoName"]; } }
-            public global::System.Data.DataColumn CrHojyoNameColumn { get { return this.Columns["CrHojyoName"]; } }
-            public global::System.Data.DataColumn 借消費税IDColumn { get { return this.Columns["借消費税ID"]; } }
-            public global::System.Data.DataColumn 貸消費税IDColumn { get { return this.Columns["貸消費税ID"]; } }
-            public global::System.Data.DataColumn 借消費税名Column { get { return this.Columns["借消費税名"]; } }
-            public global::System.Data.DataColumn 貸消費税名Column { get { return this.Columns["貸消費税名"]; } }
-            public global::System.Data.DataColumn DrInvoiceSegTypeColumn { get { return this.Columns["DrInvoiceSegType"]; } }
-            public global::System.Data.DataColumn CrInvoiceSegTypeColumn { get { return this.Columns["CrInvoiceSegType"]; } }
-            public global::System.Data.DataColumn DrInvoiceSegNameColumn { get { return this.Columns["DrInvoiceSegName"]; } }
-            public global::System.Data.DataColumn CrInvoiceSegNameColumn { get { return this.Columns["CrInvoiceSegName"]; } }
-            public global::System.Data.DataColumn DrPayeeCDColumn { get { return this.Columns["DrPayeeCD"]; } }
-            public global::System.Data.DataColumn CrPayeeCDColumn { get { return this.Columns["CrPayeeCD"]; } }
-            public global::System.Data.DataColumn DrPayeeNMSColumn { get { return this.Columns["DrPayeeNMS"]; } }
-            public global::System.Data.DataColumn CrPayeeNMSColumn { get { return this.Columns["CrPayeeNMS"]; } }
-            public global::System.Data.DataColumn 借取引先名Column { get { return this.Columns["借取引先名"]; } }
-            public global::System.Data.DataColumn 貸取引先名Column { get { return this.Columns["貸取引先名"]; } }
-            public global::System.Data.DataColumn 借金額Column { get { return this.Columns["借金額"]; } }
-            public global::System.Data.DataColumn 貸金額Column { get { return this.Columns["貸金額"]; } }
-            public global::System.Data.DataColumn 摘要1Column { get { return this.Columns["摘要1"]; } }
-            public global::System.Data.DataColumn 摘要2Column { get { return this.Columns["摘要2"]; } }
 
             public J仕訳BodyHistoryRow NewJ仕訳BodyHistoryRow() {
                 return ((J仕訳BodyHistoryRow)(this.NewRow()));
@@ -432,10 +320,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 rowJ仕訳BodyHistoryRow["摘要2"] = 摘要2;
                 this.Rows.Add(rowJ仕訳BodyHistoryRow);
                 return rowJ仕訳BodyHistoryRow;
-            }
-
-            public void RemoveJ仕訳BodyHistoryRow(J仕訳BodyHistoryRow row) {
-                this.Rows.Remove(row);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
@@ -482,59 +366,32 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public string 摘要1 { get { return this.Get<string>("摘要1"); } set { this["摘要1"] = value; } }
             public string 摘要2 { get { return this.Get<string>("摘要2"); } set { this["摘要2"] = value; } }
             public bool IsSeqNull() { return this.IsNull("Seq"); }
-            public void SetSeqNull() { this.SetNull("Seq"); }
             public bool IsDrItemCDNull() { return this.IsNull("DrItemCD"); }
-            public void SetDrItemCDNull() { this.SetNull("DrItemCD"); }
             public bool IsCrItemCDNull() { return this.IsNull("CrItemCD"); }
-            public void SetCrItemCDNull() { this.SetNull("CrItemCD"); }
             public bool IsDrItemNameNull() { return this.IsNull("DrItemName"); }
-            public void SetDrItemNameNull() { this.SetNull("DrItemName"); }
             public bool IsCrItemNameNull() { return this.IsNull("CrItemName"); }
-            public void SetCrItemNameNull() { this.SetNull("CrItemName"); }
             public bool IsDrHojyoCDNull() { return this.IsNull("DrHojyoCD"); }
-            public void SetDrHojyoCDNull() { this.SetNull("DrHojyoCD"); }
             public bool IsCrHojyoCDNull() { return this.IsNull("CrHojyoCD"); }
-            public void SetCrHojyoCDNull() { this.SetNull("CrHojyoCD"); }
             public bool IsDrHojyoNameNull() { return this.IsNull("DrHojyoName"); }
-            public void SetDrHojyoNameNull() { this.SetNull("DrHojyoName"); }
             public bool IsCrHojyoNameNull() { return this.IsNull("CrHojyoName"); }
-            public void SetCrHojyoNameNull() { this.SetNull("CrHojyoName"); }
             public bool Is借消費税IDNull() { return this.IsNull("借消費税ID"); }
-            public void Set借消費税IDNull() { this.SetNull("借消費税ID"); }
             public bool Is貸消費税IDNull() { return this.IsNull("貸消費税ID"); }
-            public void Set貸消費税IDNull() { this.SetNull("貸消費税ID"); }
             public bool Is借消費税名Null() { return this.IsNull("借消費税名"); }
-            public void Set借消費税名Null() { this.SetNull("借消費税名"); }
             public bool Is貸消費税名Null() { return this.IsNull("貸消費税名"); }
-            public void Set貸消費税名Null() { this.SetNull("貸消費税名"); }
             public bool IsDrInvoiceSegTypeNull() { return this.IsNull("DrInvoiceSegType"); }
-            public void SetDrInvoiceSegTypeNull() { this.SetNull("DrInvoiceSegType"); }
             public bool IsCrInvoiceSegTypeNull() { return this.IsNull("CrInvoiceSegType"); }
-            public void SetCrInvoiceSegTypeNull() { this.SetNull("CrInvoiceSegType"); }
             public bool IsDrInvoiceSegNameNull() { return this.IsNull("DrInvoiceSegName"); }
-            public void SetDrInvoiceSegNameNull() { this.SetNull("DrInvoiceSegName"); }
             public bool IsCrInvoiceSegNameNull() { return this.IsNull("CrInvoiceSegName"); }
-            public void SetCrInvoiceSegNameNull() { this.SetNull("CrInvoiceSegName"); }
             public bool IsDrPayeeCDNull() { return this.IsNull("DrPayeeCD"); }
-            public void SetDrPayeeCDNull() { this.SetNull("DrPayeeCD"); }
             public bool IsCrPayeeCDNull() { return this.IsNull("CrPayeeCD"); }
-            public void SetCrPayeeCDNull() { this.SetNull("CrPayeeCD"); }
             public bool IsDrPayeeNMSNull() { return this.IsNull("DrPayeeNMS"); }
-            public void SetDrPayeeNMSNull() { this.SetNull("DrPayeeNMS"); }
             public bool IsCrPayeeNMSNull() { return this.IsNull("CrPayeeNMS"); }
-            public void SetCrPayeeNMSNull() { this.SetNull("CrPayeeNMS"); }
             public bool Is借取引先名Null() { return this.IsNull("借取引先名"); }
-            public void Set借取引先名Null() { this.SetNull("借取引先名"); }
             public bool Is貸取引先名Null() { return this.IsNull("貸取引先名"); }
-            public void Set貸取引先名Null() { this.SetNull("貸取引先名"); }
             public bool Is借金額Null() { return this.IsNull("借金額"); }
-            public void Set借金額Null() { this.SetNull("借金額"); }
             public bool Is貸金額Null() { return this.IsNull("貸金額"); }
-            public void Set貸金額Null() { this.SetNull("貸金額"); }
             public bool Is摘要1Null() { return this.IsNull("摘要1"); }
-            public void Set摘要1Null() { this.SetNull("摘要1"); }
             public bool Is摘要2Null() { return this.IsNull("摘要2"); }
-            public void Set摘要2Null() { this.SetNull("摘要2"); }
 
             public J仕訳HistoryManagerRow J仕訳HistoryManagerRow {
                 get { return ((J仕訳HistoryManagerRow)(this.GetParentRow(this.Table.ParentRelations["J仕訳HistoryManager_J仕訳BodyHistory"]))); }
@@ -567,16 +424,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Col("FileData", typeof(byte[]));
             }
 
-            public global::System.Data.DataColumn HistoryIDColumn { get { return this.Columns["HistoryID"]; } }
-            public global::System.Data.DataColumn idColumn { get { return this.Columns["id"]; } }
-            public global::System.Data.DataColumn JournalIDColumn { get { return this.Columns["JournalID"]; } }
-            public global::System.Data.DataColumn EditBeforeAfterColumn { get { return this.Columns["EditBeforeAfter"]; } }
-            public global::System.Data.DataColumn FileNoColumn { get { return this.Columns["FileNo"]; } }
-            public global::System.Data.DataColumn EditNoColumn { get { return this.Columns["EditNo"]; } }
-            public global::System.Data.DataColumn BranchNoColumn { get { return this.Columns["BranchNo"]; } }
-            public global::System.Data.DataColumn FileIDColumn { get { return this.Columns["FileID"]; } }
-            public global::System.Data.DataColumn FileNameColumn { get { return this.Columns["FileName"]; } }
-            public global::System.Data.DataColumn FileDataColumn { get { return this.Columns["FileData"]; } }
 
             public JournalFileDetailHistoryRow NewJournalFileDetailHistoryRow() {
                 return ((JournalFileDetailHistoryRow)(this.NewRow()));
@@ -584,10 +431,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void AddJournalFileDetailHistoryRow(JournalFileDetailHistoryRow row) {
                 this.Rows.Add(row);
-            }
-
-            public void RemoveJournalFileDetailHistoryRow(JournalFileDetailHistoryRow row) {
-                this.Rows.Remove(row);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
@@ -614,13 +457,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public string FileName { get { return this.Get<string>("FileName"); } set { this["FileName"] = value; } }
             public byte[] FileData { get { return this.Get<byte[]>("FileData"); } set { this["FileData"] = value; } }
             public bool IsFileNoNull() { return this.IsNull("FileNo"); }
-            public void SetFileNoNull() { this.SetNull("FileNo"); }
-            public bool IsFileIDNull() { return this.IsNull("FileID"); }
-            public void SetFileIDNull() { this.SetNull("FileID"); }
-            public bool IsFileNameNull() { return this.IsNull("FileName"); }
-            public void SetFileNameNull() { this.SetNull("FileName"); }
-            public bool IsFileDataNull() { return this.IsNull("FileData"); }
-            public void SetFileDataNull() { this.SetNull("FileData"); }
 
             public J仕訳HistoryManagerRow J仕訳HistoryManagerRow {
                 get { return ((J仕訳HistoryManagerRow)(this.GetParentRow(this.Table.ParentRelations["J仕訳HistoryManager_JournalFileDetailHistory"]))); }

@@ -76,26 +76,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Key("ItemID");
             }
 
-            public global::System.Data.DataColumn ItemIDColumn { get { return this.Columns["ItemID"]; } }
-            public global::System.Data.DataColumn 科目IDColumn { get { return this.Columns["科目ID"]; } }
-            public global::System.Data.DataColumn YearColumn { get { return this.Columns["Year"]; } }
-            public global::System.Data.DataColumn 入力IDColumn { get { return this.Columns["入力ID"]; } }
-            public global::System.Data.DataColumn 名称Column { get { return this.Columns["名称"]; } }
-            public global::System.Data.DataColumn 略称Column { get { return this.Columns["略称"]; } }
-            public global::System.Data.DataColumn 科目表示用Column { get { return this.Columns["科目表示用"]; } }
-            public global::System.Data.DataColumn 大中小細Column { get { return this.Columns["大中小細"]; } }
-            public global::System.Data.DataColumn 科目性質IDColumn { get { return this.Columns["科目性質ID"]; } }
-            public global::System.Data.DataColumn 資負正収支Column { get { return this.Columns["資負正収支"]; } }
-            public global::System.Data.DataColumn CalcUpItemIDColumn { get { return this.Columns["CalcUpItemID"]; } }
-            public global::System.Data.DataColumn システムColumn { get { return this.Columns["システム"]; } }
-            public global::System.Data.DataColumn 資金収支Column { get { return this.Columns["資金収支"]; } }
-            public global::System.Data.DataColumn 総勘定Column { get { return this.Columns["総勘定"]; } }
-            public global::System.Data.DataColumn 資金Column { get { return this.Columns["資金"]; } }
-            public global::System.Data.DataColumn SortColumn { get { return this.Columns["Sort"]; } }
-            public global::System.Data.DataColumn 補助FLGColumn { get { return this.Columns["補助FLG"]; } }
-            public global::System.Data.DataColumn DrCFItemIDColumn { get { return this.Columns["DrCFItemID"]; } }
-            public global::System.Data.DataColumn CrCFItemIDColumn { get { return this.Columns["CrCFItemID"]; } }
-            public global::System.Data.DataColumn DspOffColumn { get { return this.Columns["DspOff"]; } }
 
             public M科目Row NewM科目Row() {
                 return ((M科目Row)(this.NewRow()));
@@ -103,14 +83,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void AddM科目Row(M科目Row row) {
                 this.Rows.Add(row);
-            }
-
-            public void RemoveM科目Row(M科目Row row) {
-                this.Rows.Remove(row);
-            }
-
-            public M科目Row FindByItemID(int ItemID) {
-                return this.FindRow(ItemID);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
@@ -140,24 +112,16 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public bool システム { get { return this.Get<bool>("システム"); } set { this["システム"] = value; } }
             public bool 資金収支 { get { return this.Get<bool>("資金収支"); } set { this["資金収支"] = value; } }
             public bool 総勘定 { get { return this.Get<bool>("総勘定"); } set { this["総勘定"] = value; } }
-            public bool 資金 { get { return this.Get<bool>("資金"); } set { this["資金"] = value; } }
             public int Sort { get { return this.Get<int>("Sort"); } set { this["Sort"] = value; } }
             public bool 補助FLG { get { return this.Get<bool>("補助FLG"); } set { this["補助FLG"] = value; } }
             public int DrCFItemID { get { return this.Get<int>("DrCFItemID"); } set { this["DrCFItemID"] = value; } }
             public int CrCFItemID { get { return this.Get<int>("CrCFItemID"); } set { this["CrCFItemID"] = value; } }
             public bool DspOff { get { return this.Get<bool>("DspOff"); } set { this["DspOff"] = value; } }
             public bool Is入力IDNull() { return this.IsNull("入力ID"); }
-            public void Set入力IDNull() { this.SetNull("入力ID"); }
-            public bool Is略称Null() { return this.IsNull("略称"); }
-            public void Set略称Null() { this.SetNull("略称"); }
             public bool Is科目表示用Null() { return this.IsNull("科目表示用"); }
-            public void Set科目表示用Null() { this.SetNull("科目表示用"); }
             public bool IsCalcUpItemIDNull() { return this.IsNull("CalcUpItemID"); }
-            public void SetCalcUpItemIDNull() { this.SetNull("CalcUpItemID"); }
             public bool IsDrCFItemIDNull() { return this.IsNull("DrCFItemID"); }
-            public void SetDrCFItemIDNull() { this.SetNull("DrCFItemID"); }
             public bool IsCrCFItemIDNull() { return this.IsNull("CrCFItemID"); }
-            public void SetCrCFItemIDNull() { this.SetNull("CrCFItemID"); }
         }
 
         /// <summary>
@@ -181,11 +145,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Key("HojyoID");
             }
 
-            public global::System.Data.DataColumn HojyoIDColumn { get { return this.Columns["HojyoID"]; } }
-            public global::System.Data.DataColumn ItemIDColumn { get { return this.Columns["ItemID"]; } }
-            public global::System.Data.DataColumn HojyoCDColumn { get { return this.Columns["HojyoCD"]; } }
-            public global::System.Data.DataColumn 名称Column { get { return this.Columns["名称"]; } }
-            public global::System.Data.DataColumn 略称Column { get { return this.Columns["略称"]; } }
 
             public M補助Row NewM補助Row() {
                 return ((M補助Row)(this.NewRow()));
@@ -193,14 +152,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void AddM補助Row(M補助Row row) {
                 this.Rows.Add(row);
-            }
-
-            public void RemoveM補助Row(M補助Row row) {
-                this.Rows.Remove(row);
-            }
-
-            public M補助Row FindByHojyoID(int HojyoID) {
-                return this.FindRow(HojyoID);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
@@ -242,9 +193,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Key("事業区分ID", "ItemID");
             }
 
-            public global::System.Data.DataColumn 事業区分IDColumn { get { return this.Columns["事業区分ID"]; } }
-            public global::System.Data.DataColumn ItemIDColumn { get { return this.Columns["ItemID"]; } }
-            public global::System.Data.DataColumn UsedSWColumn { get { return this.Columns["UsedSW"]; } }
 
             public M事業区分別科目Row NewM事業区分別科目Row() {
                 return ((M事業区分別科目Row)(this.NewRow()));
@@ -252,14 +200,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void AddM事業区分別科目Row(M事業区分別科目Row row) {
                 this.Rows.Add(row);
-            }
-
-            public void RemoveM事業区分別科目Row(M事業区分別科目Row row) {
-                this.Rows.Remove(row);
-            }
-
-            public M事業区分別科目Row FindBy事業区分IDItemID(int 事業区分ID, int ItemID) {
-                return this.FindRow(事業区分ID, ItemID);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
@@ -305,15 +245,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Key("ItemID");
             }
 
-            public global::System.Data.DataColumn ItemIDColumn { get { return this.Columns["ItemID"]; } }
-            public global::System.Data.DataColumn 科目IDColumn { get { return this.Columns["科目ID"]; } }
-            public global::System.Data.DataColumn 入力IDColumn { get { return this.Columns["入力ID"]; } }
-            public global::System.Data.DataColumn 名称Column { get { return this.Columns["名称"]; } }
-            public global::System.Data.DataColumn 科目表示用Column { get { return this.Columns["科目表示用"]; } }
-            public global::System.Data.DataColumn 大中小細Column { get { return this.Columns["大中小細"]; } }
-            public global::System.Data.DataColumn 資金収支Column { get { return this.Columns["資金収支"]; } }
-            public global::System.Data.DataColumn DrCFItemIDColumn { get { return this.Columns["DrCFItemID"]; } }
-            public global::System.Data.DataColumn CrCFItemIDColumn { get { return this.Columns["CrCFItemID"]; } }
 
             public MKamokuCFSetteiRow NewMKamokuCFSetteiRow() {
                 return ((MKamokuCFSetteiRow)(this.NewRow()));
@@ -321,14 +252,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void AddMKamokuCFSetteiRow(MKamokuCFSetteiRow row) {
                 this.Rows.Add(row);
-            }
-
-            public void RemoveMKamokuCFSetteiRow(MKamokuCFSetteiRow row) {
-                this.Rows.Remove(row);
-            }
-
-            public MKamokuCFSetteiRow FindByItemID(int ItemID) {
-                return this.FindRow(ItemID);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
@@ -354,13 +277,9 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public int DrCFItemID { get { return this.Get<int>("DrCFItemID"); } set { this["DrCFItemID"] = value; } }
             public int CrCFItemID { get { return this.Get<int>("CrCFItemID"); } set { this["CrCFItemID"] = value; } }
             public bool Is入力IDNull() { return this.IsNull("入力ID"); }
-            public void Set入力IDNull() { this.SetNull("入力ID"); }
             public bool Is科目表示用Null() { return this.IsNull("科目表示用"); }
-            public void Set科目表示用Null() { this.SetNull("科目表示用"); }
             public bool IsDrCFItemIDNull() { return this.IsNull("DrCFItemID"); }
-            public void SetDrCFItemIDNull() { this.SetNull("DrCFItemID"); }
             public bool IsCrCFItemIDNull() { return this.IsNull("CrCFItemID"); }
-            public void SetCrCFItemIDNull() { this.SetNull("CrCFItemID"); }
         }
 
         /// <summary>
@@ -401,29 +320,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Col("CrCFItemID", typeof(int));
             }
 
-            public global::System.Data.DataColumn SegIDColumn { get { return this.Columns["SegID"]; } }
-            public global::System.Data.DataColumn ItemIDColumn { get { return this.Columns["ItemID"]; } }
-            public global::System.Data.DataColumn 資負正収支Column { get { return this.Columns["資負正収支"]; } }
-            public global::System.Data.DataColumn 科目IDColumn { get { return this.Columns["科目ID"]; } }
-            public global::System.Data.DataColumn 入力IDColumn { get { return this.Columns["入力ID"]; } }
-            public global::System.Data.DataColumn 大中小細Column { get { return this.Columns["大中小細"]; } }
-            public global::System.Data.DataColumn 名称Column { get { return this.Columns["名称"]; } }
-            public global::System.Data.DataColumn 略称Column { get { return this.Columns["略称"]; } }
-            public global::System.Data.DataColumn 科目表示用Column { get { return this.Columns["科目表示用"]; } }
-            public global::System.Data.DataColumn CalcUpItemIDColumn { get { return this.Columns["CalcUpItemID"]; } }
-            public global::System.Data.DataColumn 資金Column { get { return this.Columns["資金"]; } }
-            public global::System.Data.DataColumn 総勘定Column { get { return this.Columns["総勘定"]; } }
-            public global::System.Data.DataColumn 資金収支Column { get { return this.Columns["資金収支"]; } }
-            public global::System.Data.DataColumn 科目性質IDColumn { get { return this.Columns["科目性質ID"]; } }
-            public global::System.Data.DataColumn 借一括Column { get { return this.Columns["借一括"]; } }
-            public global::System.Data.DataColumn 借簡易Column { get { return this.Columns["借簡易"]; } }
-            public global::System.Data.DataColumn 借個別Column { get { return this.Columns["借個別"]; } }
-            public global::System.Data.DataColumn 貸一括Column { get { return this.Columns["貸一括"]; } }
-            public global::System.Data.DataColumn 貸簡易Column { get { return this.Columns["貸簡易"]; } }
-            public global::System.Data.DataColumn 貸個別Column { get { return this.Columns["貸個別"]; } }
-            public global::System.Data.DataColumn 補助FLGColumn { get { return this.Columns["補助FLG"]; } }
-            public global::System.Data.DataColumn DrCFItemIDColumn { get { return this.Columns["DrCFItemID"]; } }
-            public global::System.Data.DataColumn CrCFItemIDColumn { get { return this.Columns["CrCFItemID"]; } }
 
             public usp_KamokuInputSelectRow Newusp_KamokuInputSelectRow() {
                 return ((usp_KamokuInputSelectRow)(this.NewRow()));
@@ -431,10 +327,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void Addusp_KamokuInputSelectRow(usp_KamokuInputSelectRow row) {
                 this.Rows.Add(row);
-            }
-
-            public void Removeusp_KamokuInputSelectRow(usp_KamokuInputSelectRow row) {
-                this.Rows.Remove(row);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
@@ -460,27 +352,16 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public string 略称 { get { return this.Get<string>("略称"); } set { this["略称"] = value; } }
             public string 科目表示用 { get { return this.Get<string>("科目表示用"); } set { this["科目表示用"] = value; } }
             public int CalcUpItemID { get { return this.Get<int>("CalcUpItemID"); } set { this["CalcUpItemID"] = value; } }
-            public bool 資金 { get { return this.Get<bool>("資金"); } set { this["資金"] = value; } }
             public bool 総勘定 { get { return this.Get<bool>("総勘定"); } set { this["総勘定"] = value; } }
             public bool 資金収支 { get { return this.Get<bool>("資金収支"); } set { this["資金収支"] = value; } }
             public byte 科目性質ID { get { return this.Get<byte>("科目性質ID"); } set { this["科目性質ID"] = value; } }
-            public int 借一括 { get { return this.Get<int>("借一括"); } set { this["借一括"] = value; } }
-            public int 借簡易 { get { return this.Get<int>("借簡易"); } set { this["借簡易"] = value; } }
-            public int 借個別 { get { return this.Get<int>("借個別"); } set { this["借個別"] = value; } }
-            public int 貸一括 { get { return this.Get<int>("貸一括"); } set { this["貸一括"] = value; } }
-            public int 貸簡易 { get { return this.Get<int>("貸簡易"); } set { this["貸簡易"] = value; } }
-            public int 貸個別 { get { return this.Get<int>("貸個別"); } set { this["貸個別"] = value; } }
             public bool 補助FLG { get { return this.Get<bool>("補助FLG"); } set { this["補助FLG"] = value; } }
             public int DrCFItemID { get { return this.Get<int>("DrCFItemID"); } set { this["DrCFItemID"] = value; } }
             public int CrCFItemID { get { return this.Get<int>("CrCFItemID"); } set { this["CrCFItemID"] = value; } }
             public bool IsSegIDNull() { return this.IsNull("SegID"); }
-            public void SetSegIDNull() { this.SetNull("SegID"); }
             public bool Is入力IDNull() { return this.IsNull("入力ID"); }
-            public void Set入力IDNull() { this.SetNull("入力ID"); }
             public bool IsDrCFItemIDNull() { return this.IsNull("DrCFItemID"); }
-            public void SetDrCFItemIDNull() { this.SetNull("DrCFItemID"); }
             public bool IsCrCFItemIDNull() { return this.IsNull("CrCFItemID"); }
-            public void SetCrCFItemIDNull() { this.SetNull("CrCFItemID"); }
         }
     }
 }

@@ -58,13 +58,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Key("集計ID", "事業区分ID");
             }
 
-            public global::System.Data.DataColumn 集計IDColumn { get { return this.Columns["集計ID"]; } }
-            public global::System.Data.DataColumn 事業区分IDColumn { get { return this.Columns["事業区分ID"]; } }
-            public global::System.Data.DataColumn 略称Column { get { return this.Columns["略称"]; } }
-            public global::System.Data.DataColumn MonthColumn { get { return this.Columns["Month"]; } }
-            public global::System.Data.DataColumn StartDateColumn { get { return this.Columns["StartDate"]; } }
-            public global::System.Data.DataColumn EndDateColumn { get { return this.Columns["EndDate"]; } }
-            public global::System.Data.DataColumn IsLockedColumn { get { return this.Columns["IsLocked"]; } }
 
             public LockMonthRow NewLockMonthRow() {
                 return ((LockMonthRow)(this.NewRow()));
@@ -72,14 +65,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void AddLockMonthRow(LockMonthRow row) {
                 this.Rows.Add(row);
-            }
-
-            public void RemoveLockMonthRow(LockMonthRow row) {
-                this.Rows.Remove(row);
-            }
-
-            public LockMonthRow FindBy集計ID事業区分ID(int 集計ID, int 事業区分ID) {
-                return this.FindRow(集計ID, 事業区分ID);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
@@ -124,10 +109,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Key("Year", "事業区分ID");
             }
 
-            public global::System.Data.DataColumn YearColumn { get { return this.Columns["Year"]; } }
-            public global::System.Data.DataColumn 事業区分IDColumn { get { return this.Columns["事業区分ID"]; } }
-            public global::System.Data.DataColumn 略称Column { get { return this.Columns["略称"]; } }
-            public global::System.Data.DataColumn IsLockedColumn { get { return this.Columns["IsLocked"]; } }
 
             public LockYearRow NewLockYearRow() {
                 return ((LockYearRow)(this.NewRow()));
@@ -135,14 +116,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void AddLockYearRow(LockYearRow row) {
                 this.Rows.Add(row);
-            }
-
-            public void RemoveLockYearRow(LockYearRow row) {
-                this.Rows.Remove(row);
-            }
-
-            public LockYearRow FindByYear事業区分ID(short Year, int 事業区分ID) {
-                return this.FindRow(Year, 事業区分ID);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
@@ -184,10 +157,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Key("Year", "事業区分ID");
             }
 
-            public global::System.Data.DataColumn YearColumn { get { return this.Columns["Year"]; } }
-            public global::System.Data.DataColumn 事業区分IDColumn { get { return this.Columns["事業区分ID"]; } }
-            public global::System.Data.DataColumn 略称Column { get { return this.Columns["略称"]; } }
-            public global::System.Data.DataColumn IsLockedColumn { get { return this.Columns["IsLocked"]; } }
 
             public LockBudGetRow NewLockBudGetRow() {
                 return ((LockBudGetRow)(this.NewRow()));
@@ -195,14 +164,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void AddLockBudGetRow(LockBudGetRow row) {
                 this.Rows.Add(row);
-            }
-
-            public void RemoveLockBudGetRow(LockBudGetRow row) {
-                this.Rows.Remove(row);
-            }
-
-            public LockBudGetRow FindByYear事業区分ID(short Year, int 事業区分ID) {
-                return this.FindRow(Year, 事業区分ID);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
@@ -242,8 +203,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Key("Year");
             }
 
-            public global::System.Data.DataColumn YearColumn { get { return this.Columns["Year"]; } }
-            public global::System.Data.DataColumn IsLockedColumn { get { return this.Columns["IsLocked"]; } }
 
             public LockYearALLRow NewLockYearALLRow() {
                 return ((LockYearALLRow)(this.NewRow()));
@@ -251,14 +210,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void AddLockYearALLRow(LockYearALLRow row) {
                 this.Rows.Add(row);
-            }
-
-            public void RemoveLockYearALLRow(LockYearALLRow row) {
-                this.Rows.Remove(row);
-            }
-
-            public LockYearALLRow FindByYear(short Year) {
-                return this.FindRow(Year);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {

@@ -84,10 +84,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Rows.Add(row);
             }
 
-            public void RemoveQCalcFormulaListRow(QCalcFormulaListRow row) {
-                this.Rows.Remove(row);
-            }
-
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new QCalcFormulaListRow(builder);
             }
@@ -125,10 +121,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void AddQKamokuSyousaiListRow(QKamokuSyousaiListRow row) {
                 this.Rows.Add(row);
-            }
-
-            public void RemoveQKamokuSyousaiListRow(QKamokuSyousaiListRow row) {
-                this.Rows.Remove(row);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
@@ -170,10 +162,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Rows.Add(row);
             }
 
-            public void RemoveKamokuCodeListRow(KamokuCodeListRow row) {
-                this.Rows.Remove(row);
-            }
-
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new KamokuCodeListRow(builder);
             }
@@ -211,10 +199,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void AddHojyoKamokuListRow(HojyoKamokuListRow row) {
                 this.Rows.Add(row);
-            }
-
-            public void RemoveHojyoKamokuListRow(HojyoKamokuListRow row) {
-                this.Rows.Remove(row);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
@@ -256,10 +240,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Rows.Add(row);
             }
 
-            public void RemoveKamokuSyuukeisakiListRow(KamokuSyuukeisakiListRow row) {
-                this.Rows.Remove(row);
-            }
-
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new KamokuSyuukeisakiListRow(builder);
             }
@@ -297,10 +277,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void AddQTekiyoListRow(QTekiyoListRow row) {
                 this.Rows.Add(row);
-            }
-
-            public void RemoveQTekiyoListRow(QTekiyoListRow row) {
-                this.Rows.Remove(row);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
@@ -342,10 +318,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Rows.Add(row);
             }
 
-            public void RemoveTeikeiListRow(TeikeiListRow row) {
-                this.Rows.Remove(row);
-            }
-
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new TeikeiListRow(builder);
             }
@@ -385,10 +357,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Rows.Add(row);
             }
 
-            public void RemoveQSyouhizeiList_SimpleRow(QSyouhizeiList_SimpleRow row) {
-                this.Rows.Remove(row);
-            }
-
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new QSyouhizeiList_SimpleRow(builder);
             }
@@ -426,10 +394,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void AddQSyouhizeiList_SumUpRow(QSyouhizeiList_SumUpRow row) {
                 this.Rows.Add(row);
-            }
-
-            public void RemoveQSyouhizeiList_SumUpRow(QSyouhizeiList_SumUpRow row) {
-                this.Rows.Remove(row);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {

@@ -145,11 +145,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Col("Decrease", typeof(decimal));
             }
 
-            public global::System.Data.DataColumn 科目IDColumn { get { return this.Columns["科目ID"]; } }
-            public global::System.Data.DataColumn 名称Column { get { return this.Columns["名称"]; } }
-            public global::System.Data.DataColumn StartBalanceColumn { get { return this.Columns["StartBalance"]; } }
-            public global::System.Data.DataColumn IncrementColumn { get { return this.Columns["Increment"]; } }
-            public global::System.Data.DataColumn DecreaseColumn { get { return this.Columns["Decrease"]; } }
 
             public FuzokuMeisaiDetailsDataRow NewFuzokuMeisaiDetailsDataRow() {
                 return ((FuzokuMeisaiDetailsDataRow)(this.NewRow()));
@@ -157,10 +152,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void AddFuzokuMeisaiDetailsDataRow(FuzokuMeisaiDetailsDataRow row) {
                 this.Rows.Add(row);
-            }
-
-            public void RemoveFuzokuMeisaiDetailsDataRow(FuzokuMeisaiDetailsDataRow row) {
-                this.Rows.Remove(row);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
@@ -216,24 +207,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Col("改頁", typeof(bool));
             }
 
-            public global::System.Data.DataColumn ItemIDColumn { get { return this.Columns["ItemID"]; } }
-            public global::System.Data.DataColumn 罫線Column { get { return this.Columns["罫線"]; } }
-            public global::System.Data.DataColumn 金額NullColumn { get { return this.Columns["金額Null"]; } }
-            public global::System.Data.DataColumn AmountInsideColumn { get { return this.Columns["AmountInside"]; } }
-            public global::System.Data.DataColumn AmountTotalColumn { get { return this.Columns["AmountTotal"]; } }
-            public global::System.Data.DataColumn KamokuName1Column { get { return this.Columns["KamokuName1"]; } }
-            public global::System.Data.DataColumn KamokuName2Column { get { return this.Columns["KamokuName2"]; } }
-            public global::System.Data.DataColumn KamokuName3Column { get { return this.Columns["KamokuName3"]; } }
-            public global::System.Data.DataColumn KamokuName4Column { get { return this.Columns["KamokuName4"]; } }
-            public global::System.Data.DataColumn KamokuName5Column { get { return this.Columns["KamokuName5"]; } }
-            public global::System.Data.DataColumn KamokuName6Column { get { return this.Columns["KamokuName6"]; } }
-            public global::System.Data.DataColumn KamokuName7Column { get { return this.Columns["KamokuName7"]; } }
-            public global::System.Data.DataColumn KamokuName8Column { get { return this.Columns["KamokuName8"]; } }
-            public global::System.Data.DataColumn KamokuName9Column { get { return this.Columns["KamokuName9"]; } }
-            public global::System.Data.DataColumn KamokuName10Column { get { return this.Columns["KamokuName10"]; } }
-            public global::System.Data.DataColumn KakoSColumn { get { return this.Columns["KakoS"]; } }
-            public global::System.Data.DataColumn KakoEColumn { get { return this.Columns["KakoE"]; } }
-            public global::System.Data.DataColumn 改頁Column { get { return this.Columns["改頁"]; } }
 
             public usp_BudgetBreakdownRow Newusp_BudgetBreakdownRow() {
                 return ((usp_BudgetBreakdownRow)(this.NewRow()));
@@ -241,10 +214,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void Addusp_BudgetBreakdownRow(usp_BudgetBreakdownRow row) {
                 this.Rows.Add(row);
-            }
-
-            public void Removeusp_BudgetBreakdownRow(usp_BudgetBreakdownRow row) {
-                this.Rows.Remove(row);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
@@ -279,39 +248,22 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public string KakoE { get { return this.Get<string>("KakoE"); } set { this["KakoE"] = value; } }
             public bool 改頁 { get { return this.Get<bool>("改頁"); } set { this["改頁"] = value; } }
             public bool IsItemIDNull() { return this.IsNull("ItemID"); }
-            public void SetItemIDNull() { this.SetNull("ItemID"); }
             public bool Is罫線Null() { return this.IsNull("罫線"); }
-            public void Set罫線Null() { this.SetNull("罫線"); }
             public bool IsAmountInsideNull() { return this.IsNull("AmountInside"); }
-            public void SetAmountInsideNull() { this.SetNull("AmountInside"); }
             public bool IsAmountTotalNull() { return this.IsNull("AmountTotal"); }
-            public void SetAmountTotalNull() { this.SetNull("AmountTotal"); }
             public bool IsKamokuName1Null() { return this.IsNull("KamokuName1"); }
-            public void SetKamokuName1Null() { this.SetNull("KamokuName1"); }
             public bool IsKamokuName2Null() { return this.IsNull("KamokuName2"); }
-            public void SetKamokuName2Null() { this.SetNull("KamokuName2"); }
             public bool IsKamokuName3Null() { return this.IsNull("KamokuName3"); }
-            public void SetKamokuName3Null() { this.SetNull("KamokuName3"); }
             public bool IsKamokuName4Null() { return this.IsNull("KamokuName4"); }
-            public void SetKamokuName4Null() { this.SetNull("KamokuName4"); }
             public bool IsKamokuName5Null() { return this.IsNull("KamokuName5"); }
-            public void SetKamokuName5Null() { this.SetNull("KamokuName5"); }
             public bool IsKamokuName6Null() { return this.IsNull("KamokuName6"); }
-            public void SetKamokuName6Null() { this.SetNull("KamokuName6"); }
             public bool IsKamokuName7Null() { return this.IsNull("KamokuName7"); }
-            public void SetKamokuName7Null() { this.SetNull("KamokuName7"); }
             public bool IsKamokuName8Null() { return this.IsNull("KamokuName8"); }
-            public void SetKamokuName8Null() { this.SetNull("KamokuName8"); }
             public bool IsKamokuName9Null() { return this.IsNull("KamokuName9"); }
-            public void SetKamokuName9Null() { this.SetNull("KamokuName9"); }
             public bool IsKamokuName10Null() { return this.IsNull("KamokuName10"); }
-            public void SetKamokuName10Null() { this.SetNull("KamokuName10"); }
             public bool IsKakoSNull() { return this.IsNull("KakoS"); }
-            public void SetKakoSNull() { this.SetNull("KakoS"); }
             public bool IsKakoENull() { return this.IsNull("KakoE"); }
-            public void SetKakoENull() { this.SetNull("KakoE"); }
             public bool Is改頁Null() { return this.IsNull("改頁"); }
-            public void Set改頁Null() { this.SetNull("改頁"); }
         }
 
         /// <summary>
@@ -335,12 +287,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Col("Amount", typeof(decimal));
             }
 
-            public global::System.Data.DataColumn idColumn { get { return this.Columns["id"]; } }
-            public global::System.Data.DataColumn SegIDColumn { get { return this.Columns["SegID"]; } }
-            public global::System.Data.DataColumn ItemIDColumn { get { return this.Columns["ItemID"]; } }
-            public global::System.Data.DataColumn KamokuIDColumn { get { return this.Columns["KamokuID"]; } }
-            public global::System.Data.DataColumn InsiderColumn { get { return this.Columns["Insider"]; } }
-            public global::System.Data.DataColumn AmountColumn { get { return this.Columns["Amount"]; } }
 
             public usp_BudgetBreakdownBaseDataDetailRow Newusp_BudgetBreakdownBaseDataDetailRow() {
                 return ((usp_BudgetBreakdownBaseDataDetailRow)(this.NewRow()));
@@ -348,10 +294,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void Addusp_BudgetBreakdownBaseDataDetailRow(usp_BudgetBreakdownBaseDataDetailRow row) {
                 this.Rows.Add(row);
-            }
-
-            public void Removeusp_BudgetBreakdownBaseDataDetailRow(usp_BudgetBreakdownBaseDataDetailRow row) {
-                this.Rows.Remove(row);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
@@ -374,7 +316,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public bool Insider { get { return this.Get<bool>("Insider"); } set { this["Insider"] = value; } }
             public decimal Amount { get { return this.Get<decimal>("Amount"); } set { this["Amount"] = value; } }
             public bool IsAmountNull() { return this.IsNull("Amount"); }
-            public void SetAmountNull() { this.SetNull("Amount"); }
         }
 
         /// <summary>
@@ -414,28 +355,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Col("科目名10", typeof(string));
             }
 
-            public global::System.Data.DataColumn ItemIDColumn { get { return this.Columns["ItemID"]; } }
-            public global::System.Data.DataColumn 科目名Column { get { return this.Columns["科目名"]; } }
-            public global::System.Data.DataColumn 大中小細Column { get { return this.Columns["大中小細"]; } }
-            public global::System.Data.DataColumn KakoSColumn { get { return this.Columns["KakoS"]; } }
-            public global::System.Data.DataColumn KakoEColumn { get { return this.Columns["KakoE"]; } }
-            public global::System.Data.DataColumn 罫線Column { get { return this.Columns["罫線"]; } }
-            public global::System.Data.DataColumn Money1Column { get { return this.Columns["Money1"]; } }
-            public global::System.Data.DataColumn Money2Column { get { return this.Columns["Money2"]; } }
-            public global::System.Data.DataColumn Money3Column { get { return this.Columns["Money3"]; } }
-            public global::System.Data.DataColumn 備考1Column { get { return this.Columns["備考1"]; } }
-            public global::System.Data.DataColumn 備考2Column { get { return this.Columns["備考2"]; } }
-            public global::System.Data.DataColumn 改頁Column { get { return this.Columns["改頁"]; } }
-            public global::System.Data.DataColumn 科目名1Column { get { return this.Columns["科目名1"]; } }
-            public global::System.Data.DataColumn 科目名2Column { get { return this.Columns["科目名2"]; } }
-            public global::System.Data.DataColumn 科目名3Column { get { return this.Columns["科目名3"]; } }
-            public global::System.Data.DataColumn 科目名4Column { get { return this.Columns["科目名4"]; } }
-            public global::System.Data.DataColumn 科目名5Column { get { return this.Columns["科目名5"]; } }
-            public global::System.Data.DataColumn 科目名6Column { get { return this.Columns["科目名6"]; } }
-            public global::System.Data.DataColumn 科目名7Column { get { return this.Columns["科目名7"]; } }
-            public global::System.Data.DataColumn 科目名8Column { get { return this.Columns["科目名8"]; } }
-            public global::System.Data.DataColumn 科目名9Column { get { return this.Columns["科目名9"]; } }
-            public global::System.Data.DataColumn 科目名10Column { get { return this.Columns["科目名10"]; } }
 
             public usp_BudgetPrintRow Newusp_BudgetPrintRow() {
                 return ((usp_BudgetPrintRow)(this.NewRow()));
@@ -443,10 +362,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void Addusp_BudgetPrintRow(usp_BudgetPrintRow row) {
                 this.Rows.Add(row);
-            }
-
-            public void Removeusp_BudgetPrintRow(usp_BudgetPrintRow row) {
-                this.Rows.Remove(row);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
@@ -485,47 +400,26 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public string 科目名9 { get { return this.Get<string>("科目名9"); } set { this["科目名9"] = value; } }
             public string 科目名10 { get { return this.Get<string>("科目名10"); } set { this["科目名10"] = value; } }
             public bool IsItemIDNull() { return this.IsNull("ItemID"); }
-            public void SetItemIDNull() { this.SetNull("ItemID"); }
             public bool Is科目名Null() { return this.IsNull("科目名"); }
-            public void Set科目名Null() { this.SetNull("科目名"); }
             public bool IsKakoSNull() { return this.IsNull("KakoS"); }
-            public void SetKakoSNull() { this.SetNull("KakoS"); }
             public bool IsKakoENull() { return this.IsNull("KakoE"); }
-            public void SetKakoENull() { this.SetNull("KakoE"); }
             public bool Is罫線Null() { return this.IsNull("罫線"); }
-            public void Set罫線Null() { this.SetNull("罫線"); }
             public bool IsMoney1Null() { return this.IsNull("Money1"); }
-            public void SetMoney1Null() { this.SetNull("Money1"); }
             public bool IsMoney2Null() { return this.IsNull("Money2"); }
-            public void SetMoney2Null() { this.SetNull("Money2"); }
             public bool IsMoney3Null() { return this.IsNull("Money3"); }
-            public void SetMoney3Null() { this.SetNull("Money3"); }
             public bool Is備考1Null() { return this.IsNull("備考1"); }
-            public void Set備考1Null() { this.SetNull("備考1"); }
             public bool Is備考2Null() { return this.IsNull("備考2"); }
-            public void Set備考2Null() { this.SetNull("備考2"); }
             public bool Is改頁Null() { return this.IsNull("改頁"); }
-            public void Set改頁Null() { this.SetNull("改頁"); }
             public bool Is科目名1Null() { return this.IsNull("科目名1"); }
-            public void Set科目名1Null() { this.SetNull("科目名1"); }
             public bool Is科目名2Null() { return this.IsNull("科目名2"); }
-            public void Set科目名2Null() { this.SetNull("科目名2"); }
             public bool Is科目名3Null() { return this.IsNull("科目名3"); }
-            public void Set科目名3Null() { this.SetNull("科目名3"); }
             public bool Is科目名4Null() { return this.IsNull("科目名4"); }
-            public void Set科目名4Null() { this.SetNull("科目名4"); }
             public bool Is科目名5Null() { return this.IsNull("科目名5"); }
-            public void Set科目名5Null() { this.SetNull("科目名5"); }
             public bool Is科目名6Null() { return this.IsNull("科目名6"); }
-            public void Set科目名6Null() { this.SetNull("科目名6"); }
             public bool Is科目名7Null() { return this.IsNull("科目名7"); }
-            public void Set科目名7Null() { this.SetNull("科目名7"); }
             public bool Is科目名8Null() { return this.IsNull("科目名8"); }
-            public void Set科目名8Null() { this.SetNull("科目名8"); }
             public bool Is科目名9Null() { return this.IsNull("科目名9"); }
-            public void Set科目名9Null() { this.SetNull("科目名9"); }
             public bool Is科目名10Null() { return this.IsNull("科目名10"); }
-            public void Set科目名10Null() { this.SetNull("科目名10"); }
         }
 
         /// <summary>
@@ -551,14 +445,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Col("Money4", typeof(decimal));
             }
 
-            public global::System.Data.DataColumn ItemIDColumn { get { return this.Columns["ItemID"]; } }
-            public global::System.Data.DataColumn HojyoIDColumn { get { return this.Columns["HojyoID"]; } }
-            public global::System.Data.DataColumn HojyoNameColumn { get { return this.Columns["HojyoName"]; } }
-            public global::System.Data.DataColumn ItemNameColumn { get { return this.Columns["ItemName"]; } }
-            public global::System.Data.DataColumn Money1Column { get { return this.Columns["Money1"]; } }
-            public global::System.Data.DataColumn Money2Column { get { return this.Columns["Money2"]; } }
-            public global::System.Data.DataColumn Money3Column { get { return this.Columns["Money3"]; } }
-            public global::System.Data.DataColumn Money4Column { get { return this.Columns["Money4"]; } }
 
             public usp_DaylyHojyoReportRow Newusp_DaylyHojyoReportRow() {
                 return ((usp_DaylyHojyoReportRow)(this.NewRow()));
@@ -566,10 +452,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void Addusp_DaylyHojyoReportRow(usp_DaylyHojyoReportRow row) {
                 this.Rows.Add(row);
-            }
-
-            public void Removeusp_DaylyHojyoReportRow(usp_DaylyHojyoReportRow row) {
-                this.Rows.Remove(row);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
@@ -624,20 +506,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Col("Money12", typeof(decimal));
             }
 
-            public global::System.Data.DataColumn ItemIDColumn { get { return this.Columns["ItemID"]; } }
-            public global::System.Data.DataColumn KamokuNameColumn { get { return this.Columns["KamokuName"]; } }
-            public global::System.Data.DataColumn Money1Column { get { return this.Columns["Money1"]; } }
-            public global::System.Data.DataColumn Money2Column { get { return this.Columns["Money2"]; } }
-            public global::System.Data.DataColumn Money3Column { get { return this.Columns["Money3"]; } }
-            public global::System.Data.DataColumn Money4Column { get { return this.Columns["Money4"]; } }
-            public global::System.Data.DataColumn Money5Column { get { return this.Columns["Money5"]; } }
-            public global::System.Data.DataColumn Money6Column { get { return this.Columns["Money6"]; } }
-            public global::System.Data.DataColumn Money7Column { get { return this.Columns["Money7"]; } }
-            public global::System.Data.DataColumn Money8Column { get { return this.Columns["Money8"]; } }
-            public global::System.Data.DataColumn Money9Column { get { return this.Columns["Money9"]; } }
-            public global::System.Data.DataColumn Money10Column { get { return this.Columns["Money10"]; } }
-            public global::System.Data.DataColumn Money11Column { get { return this.Columns["Money11"]; } }
-            public global::System.Data.DataColumn Money12Column { get { return this.Columns["Money12"]; } }
 
             public usp_DaylyReportRow Newusp_DaylyReportRow() {
                 return ((usp_DaylyReportRow)(this.NewRow()));
@@ -645,10 +513,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void Addusp_DaylyReportRow(usp_DaylyReportRow row) {
                 this.Rows.Add(row);
-            }
-
-            public void Removeusp_DaylyReportRow(usp_DaylyReportRow row) {
-                this.Rows.Remove(row);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
@@ -679,23 +543,12 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public decimal Money11 { get { return this.Get<decimal>("Money11"); } set { this["Money11"] = value; } }
             public decimal Money12 { get { return this.Get<decimal>("Money12"); } set { this["Money12"] = value; } }
             public bool IsItemIDNull() { return this.IsNull("ItemID"); }
-            public void SetItemIDNull() { this.SetNull("ItemID"); }
             public bool IsMoney5Null() { return this.IsNull("Money5"); }
-            public void SetMoney5Null() { this.SetNull("Money5"); }
             public bool IsMoney6Null() { return this.IsNull("Money6"); }
-            public void SetMoney6Null() { this.SetNull("Money6"); }
-            public bool IsMoney7Null() { return this.IsNull("Money7"); }
-            public void SetMoney7Null() { this.SetNull("Money7"); }
-            public bool IsMoney8Null() { return this.IsNull("Money8"); }
-            public void SetMoney8Null() { this.SetNull("Money8"); }
             public bool IsMoney9Null() { return this.IsNull("Money9"); }
-            public void SetMoney9Null() { this.SetNull("Money9"); }
             public bool IsMoney10Null() { return this.IsNull("Money10"); }
-            public void SetMoney10Null() { this.SetNull("Money10"); }
             public bool IsMoney11Null() { return this.IsNull("Money11"); }
-            public void SetMoney11Null() { this.SetNull("Money11"); }
             public bool IsMoney12Null() { return this.IsNull("Money12"); }
-            public void SetMoney12Null() { this.SetNull("Money12"); }
         }
 
         /// <summary>
@@ -722,15 +575,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Col("改頁", typeof(bool));
             }
 
-            public global::System.Data.DataColumn ItemIDColumn { get { return this.Columns["ItemID"]; } }
-            public global::System.Data.DataColumn 科目IDColumn { get { return this.Columns["科目ID"]; } }
-            public global::System.Data.DataColumn 科目性質IDColumn { get { return this.Columns["科目性質ID"]; } }
-            public global::System.Data.DataColumn 科目名Column { get { return this.Columns["科目名"]; } }
-            public global::System.Data.DataColumn Money1Column { get { return this.Columns["Money1"]; } }
-            public global::System.Data.DataColumn Money2Column { get { return this.Columns["Money2"]; } }
-            public global::System.Data.DataColumn Money3Column { get { return this.Columns["Money3"]; } }
-            public global::System.Data.DataColumn Money4Column { get { return this.Columns["Money4"]; } }
-            public global::System.Data.DataColumn 改頁Column { get { return this.Columns["改頁"]; } }
 
             public usp_MonthlyBSRow Newusp_MonthlyBSRow() {
                 return ((usp_MonthlyBSRow)(this.NewRow()));
@@ -738,10 +582,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void Addusp_MonthlyBSRow(usp_MonthlyBSRow row) {
                 this.Rows.Add(row);
-            }
-
-            public void Removeusp_MonthlyBSRow(usp_MonthlyBSRow row) {
-                this.Rows.Remove(row);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
@@ -767,19 +607,12 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public decimal Money4 { get { return this.Get<decimal>("Money4"); } set { this["Money4"] = value; } }
             public bool 改頁 { get { return this.Get<bool>("改頁"); } set { this["改頁"] = value; } }
             public bool IsItemIDNull() { return this.IsNull("ItemID"); }
-            public void SetItemIDNull() { this.SetNull("ItemID"); }
             public bool Is科目IDNull() { return this.IsNull("科目ID"); }
-            public void Set科目IDNull() { this.SetNull("科目ID"); }
             public bool Is科目性質IDNull() { return this.IsNull("科目性質ID"); }
-            public void Set科目性質IDNull() { this.SetNull("科目性質ID"); }
             public bool IsMoney1Null() { return this.IsNull("Money1"); }
-            public void SetMoney1Null() { this.SetNull("Money1"); }
             public bool IsMoney2Null() { return this.IsNull("Money2"); }
-            public void SetMoney2Null() { this.SetNull("Money2"); }
             public bool IsMoney3Null() { return this.IsNull("Money3"); }
-            public void SetMoney3Null() { this.SetNull("Money3"); }
             public bool IsMoney4Null() { return this.IsNull("Money4"); }
-            public void SetMoney4Null() { this.SetNull("Money4"); }
         }
 
         /// <summary>
@@ -839,48 +672,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Col("備考2", typeof(string));
             }
 
-            public global::System.Data.DataColumn SortColumn { get { return this.Columns["Sort"]; } }
-            public global::System.Data.DataColumn Group1Column { get { return this.Columns["Group1"]; } }
-            public global::System.Data.DataColumn ItemIDColumn { get { return this.Columns["ItemID"]; } }
-            public global::System.Data.DataColumn 科目IDColumn { get { return this.Columns["科目ID"]; } }
-            public global::System.Data.DataColumn 科目性質IDColumn { get { return this.Columns["科目性質ID"]; } }
-            public global::System.Data.DataColumn 金額置換Column { get { return this.Columns["金額置換"]; } }
-            public global::System.Data.DataColumn 金額置換_科目IDColumn { get { return this.Columns["金額置換_科目ID"]; } }
-            public global::System.Data.DataColumn KakoSColumn { get { return this.Columns["KakoS"]; } }
-            public global::System.Data.DataColumn KakoEColumn { get { return this.Columns["KakoE"]; } }
-            public global::System.Data.DataColumn 罫線Column { get { return this.Columns["罫線"]; } }
-            public global::System.Data.DataColumn 改頁Column { get { return this.Columns["改頁"]; } }
-            public global::System.Data.DataColumn 科目名Column { get { return this.Columns["科目名"]; } }
-            public global::System.Data.DataColumn 科目名1Column { get { return this.Columns["科目名1"]; } }
-            public global::System.Data.DataColumn 科目名2Column { get { return this.Columns["科目名2"]; } }
-            public global::System.Data.DataColumn 科目名3Column { get { return this.Columns["科目名3"]; } }
-            public global::System.Data.DataColumn 科目名4Column { get { return this.Columns["科目名4"]; } }
-            public global::System.Data.DataColumn 科目名5Column { get { return this.Columns["科目名5"]; } }
-            public global::System.Data.DataColumn 科目名6Column { get { return this.Columns["科目名6"]; } }
-            public global::System.Data.DataColumn 科目名7Column { get { return this.Columns["科目名7"]; } }
-            public global::System.Data.DataColumn 科目名8Column { get { return this.Columns["科目名8"]; } }
-            public global::System.Data.DataColumn 科目名9Column { get { return this.Columns["科目名9"]; } }
-            public global::System.Data.DataColumn 科目名10Column { get { return this.Columns["科目名10"]; } }
-            public global::System.Data.DataColumn Money1Column { get { return this.Columns["Money1"]; } }
-            public global::System.Data.DataColumn Money2Column { get { return this.Columns["Money2"]; } }
-            public global::System.Data.DataColumn Money3Column { get { return this.Columns["Money3"]; } }
-            public global::System.Data.DataColumn Money4Column { get { return this.Columns["Money4"]; } }
-            public global::System.Data.DataColumn m1Column { get { return this.Columns["m1"]; } }
-            public global::System.Data.DataColumn m2Column { get { return this.Columns["m2"]; } }
-            public global::System.Data.DataColumn m3Column { get { return this.Columns["m3"]; } }
-            public global::System.Data.DataColumn m4Column { get { return this.Columns["m4"]; } }
-            public global::System.Data.DataColumn m5Column { get { return this.Columns["m5"]; } }
-            public global::System.Data.DataColumn m6Column { get { return this.Columns["m6"]; } }
-            public global::System.Data.DataColumn m7Column { get { return this.Columns["m7"]; } }
-            public global::System.Data.DataColumn m8Column { get { return this.Columns["m8"]; } }
-            public global::System.Data.DataColumn m9Column { get { return this.Columns["m9"]; } }
-            public global::System.Data.DataColumn m10Column { get { return this.Columns["m10"]; } }
-            public global::System.Data.DataColumn m11Column { get { return this.Columns["m11"]; } }
-            public global::System.Data.DataColumn m12Column { get { return this.Columns["m12"]; } }
-            public global::System.Data.DataColumn m13Column { get { return this.Columns["m13"]; } }
-            public global::System.Data.DataColumn RituColumn { get { return this.Columns["Ritu"]; } }
-            public global::System.Data.DataColumn 備考1Column { get { return this.Columns["備考1"]; } }
-            public global::System.Data.DataColumn 備考2Column { get { return this.Columns["備考2"]; } }
 
             public usp_MonthlyCFRow Newusp_MonthlyCFRow() {
                 return ((usp_MonthlyCFRow)(this.NewRow()));
@@ -888,10 +679,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void Addusp_MonthlyCFRow(usp_MonthlyCFRow row) {
                 this.Rows.Add(row);
-            }
-
-            public void Removeusp_MonthlyCFRow(usp_MonthlyCFRow row) {
-                this.Rows.Remove(row);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
@@ -934,99 +721,41 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public decimal Money3 { get { return this.Get<decimal>("Money3"); } set { this["Money3"] = value; } }
             public decimal Money4 { get { return this.Get<decimal>("Money4"); } set { this["Money4"] = value; } }
             public string m1 { get { return this.Get<string>("m1"); } set { this["m1"] = value; } }
-            public string m2 { get { return this.Get<string>("m2"); } set { this["m2"] = value; } }
             public string m3 { get { return this.Get<string>("m3"); } set { this["m3"] = value; } }
-            public string m4 { get { return this.Get<string>("m4"); } set { this["m4"] = value; } }
-            public string m5 { get { return this.Get<string>("m5"); } set { this["m5"] = value; } }
-            public string m6 { get { return this.Get<string>("m6"); } set { this["m6"] = value; } }
-            public string m7 { get { return this.Get<string>("m7"); } set { this["m7"] = value; } }
-            public string m8 { get { return this.Get<string>("m8"); } set { this["m8"] = value; } }
-            public string m9 { get { return this.Get<string>("m9"); } set { this["m9"] = value; } }
-            public string m10 { get { return this.Get<string>("m10"); } set { this["m10"] = value; } }
-            public string m11 { get { return this.Get<string>("m11"); } set { this["m11"] = value; } }
             public decimal m12 { get { return this.Get<decimal>("m12"); } set { this["m12"] = value; } }
             public decimal m13 { get { return this.Get<decimal>("m13"); } set { this["m13"] = value; } }
             public decimal Ritu { get { return this.Get<decimal>("Ritu"); } set { this["Ritu"] = value; } }
             public string 備考1 { get { return this.Get<string>("備考1"); } set { this["備考1"] = value; } }
             public string 備考2 { get { return this.Get<string>("備考2"); } set { this["備考2"] = value; } }
             public bool IsItemIDNull() { return this.IsNull("ItemID"); }
-            public void SetItemIDNull() { this.SetNull("ItemID"); }
             public bool Is科目IDNull() { return this.IsNull("科目ID"); }
-            public void Set科目IDNull() { this.SetNull("科目ID"); }
             public bool Is科目性質IDNull() { return this.IsNull("科目性質ID"); }
-            public void Set科目性質IDNull() { this.SetNull("科目性質ID"); }
             public bool Is金額置換Null() { return this.IsNull("金額置換"); }
-            public void Set金額置換Null() { this.SetNull("金額置換"); }
             public bool Is金額置換_科目IDNull() { return this.IsNull("金額置換_科目ID"); }
-            public void Set金額置換_科目IDNull() { this.SetNull("金額置換_科目ID"); }
             public bool IsKakoSNull() { return this.IsNull("KakoS"); }
-            public void SetKakoSNull() { this.SetNull("KakoS"); }
             public bool IsKakoENull() { return this.IsNull("KakoE"); }
-            public void SetKakoENull() { this.SetNull("KakoE"); }
             public bool Is罫線Null() { return this.IsNull("罫線"); }
-            public void Set罫線Null() { this.SetNull("罫線"); }
             public bool Is改頁Null() { return this.IsNull("改頁"); }
-            public void Set改頁Null() { this.SetNull("改頁"); }
             public bool Is科目名1Null() { return this.IsNull("科目名1"); }
-            public void Set科目名1Null() { this.SetNull("科目名1"); }
             public bool Is科目名2Null() { return this.IsNull("科目名2"); }
-            public void Set科目名2Null() { this.SetNull("科目名2"); }
             public bool Is科目名3Null() { return this.IsNull("科目名3"); }
-            public void Set科目名3Null() { this.SetNull("科目名3"); }
             public bool Is科目名4Null() { return this.IsNull("科目名4"); }
-            public void Set科目名4Null() { this.SetNull("科目名4"); }
             public bool Is科目名5Null() { return this.IsNull("科目名5"); }
-            public void Set科目名5Null() { this.SetNull("科目名5"); }
             public bool Is科目名6Null() { return this.IsNull("科目名6"); }
-            public void Set科目名6Null() { this.SetNull("科目名6"); }
             public bool Is科目名7Null() { return this.IsNull("科目名7"); }
-            public void Set科目名7Null() { this.SetNull("科目名7"); }
             public bool Is科目名8Null() { return this.IsNull("科目名8"); }
-            public void Set科目名8Null() { this.SetNull("科目名8"); }
             public bool Is科目名9Null() { return this.IsNull("科目名9"); }
-            public void Set科目名9Null() { this.SetNull("科目名9"); }
             public bool Is科目名10Null() { return this.IsNull("科目名10"); }
-            public void Set科目名10Null() { this.SetNull("科目名10"); }
             public bool IsMoney1Null() { return this.IsNull("Money1"); }
-            public void SetMoney1Null() { this.SetNull("Money1"); }
             public bool IsMoney2Null() { return this.IsNull("Money2"); }
-            public void SetMoney2Null() { this.SetNull("Money2"); }
             public bool IsMoney3Null() { return this.IsNull("Money3"); }
-            public void SetMoney3Null() { this.SetNull("Money3"); }
             public bool IsMoney4Null() { return this.IsNull("Money4"); }
-            public void SetMoney4Null() { this.SetNull("Money4"); }
             public bool Ism1Null() { return this.IsNull("m1"); }
-            public void Setm1Null() { this.SetNull("m1"); }
-            public bool Ism2Null() { return this.IsNull("m2"); }
-            public void Setm2Null() { this.SetNull("m2"); }
-            public bool Ism3Null() { return this.IsNull("m3"); }
-            public void Setm3Null() { this.SetNull("m3"); }
-            public bool Ism4Null() { return this.IsNull("m4"); }
-            public void Setm4Null() { this.SetNull("m4"); }
-            public bool Ism5Null() { return this.IsNull("m5"); }
-            public void Setm5Null() { this.SetNull("m5"); }
-            public bool Ism6Null() { return this.IsNull("m6"); }
-            public void Setm6Null() { this.SetNull("m6"); }
-            public bool Ism7Null() { return this.IsNull("m7"); }
-            public void Setm7Null() { this.SetNull("m7"); }
-            public bool Ism8Null() { return this.IsNull("m8"); }
-            public void Setm8Null() { this.SetNull("m8"); }
-            public bool Ism9Null() { return this.IsNull("m9"); }
-            public void Setm9Null() { this.SetNull("m9"); }
-            public bool Ism10Null() { return this.IsNull("m10"); }
-            public void Setm10Null() { this.SetNull("m10"); }
-            public bool Ism11Null() { return this.IsNull("m11"); }
-            public void Setm11Null() { this.SetNull("m11"); }
             public bool Ism12Null() { return this.IsNull("m12"); }
-            public void Setm12Null() { this.SetNull("m12"); }
             public bool Ism13Null() { return this.IsNull("m13"); }
-            public void Setm13Null() { this.SetNull("m13"); }
             public bool IsRituNull() { return this.IsNull("Ritu"); }
-            public void SetRituNull() { this.SetNull("Ritu"); }
             public bool Is備考1Null() { return this.IsNull("備考1"); }
-            public void Set備考1Null() { this.SetNull("備考1"); }
             public bool Is備考2Null() { return this.IsNull("備考2"); }
-            public void Set備考2Null() { this.SetNull("備考2"); }
         }
 
         /// <summary>
@@ -1057,19 +786,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Col("改頁", typeof(bool));
             }
 
-            public global::System.Data.DataColumn Group1Column { get { return this.Columns["Group1"]; } }
-            public global::System.Data.DataColumn ItemIDColumn { get { return this.Columns["ItemID"]; } }
-            public global::System.Data.DataColumn HojyoIDColumn { get { return this.Columns["HojyoID"]; } }
-            public global::System.Data.DataColumn 科目名Column { get { return this.Columns["科目名"]; } }
-            public global::System.Data.DataColumn KakoSColumn { get { return this.Columns["KakoS"]; } }
-            public global::System.Data.DataColumn KakoEColumn { get { return this.Columns["KakoE"]; } }
-            public global::System.Data.DataColumn 罫線Column { get { return this.Columns["罫線"]; } }
-            public global::System.Data.DataColumn Money1Column { get { return this.Columns["Money1"]; } }
-            public global::System.Data.DataColumn Money2Column { get { return this.Columns["Money2"]; } }
-            public global::System.Data.DataColumn Money3Column { get { return this.Columns["Money3"]; } }
-            public global::System.Data.DataColumn Money4Column { get { return this.Columns["Money4"]; } }
-            public global::System.Data.DataColumn RituColumn { get { return this.Columns["Ritu"]; } }
-            public global::System.Data.DataColumn 改頁Column { get { return this.Columns["改頁"]; } }
 
             public usp_MonthlyHojyoRow Newusp_MonthlyHojyoRow() {
                 return ((usp_MonthlyHojyoRow)(this.NewRow()));
@@ -1077,10 +793,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void Addusp_MonthlyHojyoRow(usp_MonthlyHojyoRow row) {
                 this.Rows.Add(row);
-            }
-
-            public void Removeusp_MonthlyHojyoRow(usp_MonthlyHojyoRow row) {
-                this.Rows.Remove(row);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
@@ -1110,25 +822,15 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public decimal Ritu { get { return this.Get<decimal>("Ritu"); } set { this["Ritu"] = value; } }
             public bool 改頁 { get { return this.Get<bool>("改頁"); } set { this["改頁"] = value; } }
             public bool IsItemIDNull() { return this.IsNull("ItemID"); }
-            public void SetItemIDNull() { this.SetNull("ItemID"); }
             public bool IsHojyoIDNull() { return this.IsNull("HojyoID"); }
-            public void SetHojyoIDNull() { this.SetNull("HojyoID"); }
             public bool IsKakoSNull() { return this.IsNull("KakoS"); }
-            public void SetKakoSNull() { this.SetNull("KakoS"); }
             public bool IsKakoENull() { return this.IsNull("KakoE"); }
-            public void SetKakoENull() { this.SetNull("KakoE"); }
             public bool Is罫線Null() { return this.IsNull("罫線"); }
-            public void Set罫線Null() { this.SetNull("罫線"); }
             public bool IsMoney1Null() { return this.IsNull("Money1"); }
-            public void SetMoney1Null() { this.SetNull("Money1"); }
             public bool IsMoney2Null() { return this.IsNull("Money2"); }
-            public void SetMoney2Null() { this.SetNull("Money2"); }
             public bool IsMoney3Null() { return this.IsNull("Money3"); }
-            public void SetMoney3Null() { this.SetNull("Money3"); }
             public bool IsMoney4Null() { return this.IsNull("Money4"); }
-            public void SetMoney4Null() { this.SetNull("Money4"); }
             public bool IsRituNull() { return this.IsNull("Ritu"); }
-            public void SetRituNull() { this.SetNull("Ritu"); }
         }
 
         /// <summary>
@@ -1169,29 +871,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Col("AiteName", typeof(string));
             }
 
-            public global::System.Data.DataColumn ItemIDColumn { get { return this.Columns["ItemID"]; } }
-            public global::System.Data.DataColumn HojyoIDColumn { get { return this.Columns["HojyoID"]; } }
-            public global::System.Data.DataColumn 集計IDColumn { get { return this.Columns["集計ID"]; } }
-            public global::System.Data.DataColumn 取引先CDColumn { get { return this.Columns["取引先CD"]; } }
-            public global::System.Data.DataColumn SlipDateDspStyleColumn { get { return this.Columns["SlipDateDspStyle"]; } }
-            public global::System.Data.DataColumn 事業区分名Column { get { return this.Columns["事業区分名"]; } }
-            public global::System.Data.DataColumn 伝票番号Column { get { return this.Columns["伝票番号"]; } }
-            public global::System.Data.DataColumn 相手入力IDColumn { get { return this.Columns["相手入力ID"]; } }
-            public global::System.Data.DataColumn 相手科目表示用Column { get { return this.Columns["相手科目表示用"]; } }
-            public global::System.Data.DataColumn partnerHojyoCDColumn { get { return this.Columns["partnerHojyoCD"]; } }
-            public global::System.Data.DataColumn 相手補助略称Column { get { return this.Columns["相手補助略称"]; } }
-            public global::System.Data.DataColumn 借消費税略称Column { get { return this.Columns["借消費税略称"]; } }
-            public global::System.Data.DataColumn DrSymbolColumn { get { return this.Columns["DrSymbol"]; } }
-            public global::System.Data.DataColumn 貸消費税略称Column { get { return this.Columns["貸消費税略称"]; } }
-            public global::System.Data.DataColumn CrSymbolColumn { get { return this.Columns["CrSymbol"]; } }
-            public global::System.Data.DataColumn 借方Column { get { return this.Columns["借方"]; } }
-            public global::System.Data.DataColumn 貸方Column { get { return this.Columns["貸方"]; } }
-            public global::System.Data.DataColumn 残高Column { get { return this.Columns["残高"]; } }
-            public global::System.Data.DataColumn 摘要その他Column { get { return this.Columns["摘要その他"]; } }
-            public global::System.Data.DataColumn 摘要1Column { get { return this.Columns["摘要1"]; } }
-            public global::System.Data.DataColumn 摘要2Column { get { return this.Columns["摘要2"]; } }
-            public global::System.Data.DataColumn 取引先表示用Column { get { return this.Columns["取引先表示用"]; } }
-            public global::System.Data.DataColumn AiteNameColumn { get { return this.Columns["AiteName"]; } }
 
             public usp_MotoChoRow Newusp_MotoChoRow() {
                 return ((usp_MotoChoRow)(this.NewRow()));
@@ -1199,10 +878,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void Addusp_MotoChoRow(usp_MotoChoRow row) {
                 this.Rows.Add(row);
-            }
-
-            public void Removeusp_MotoChoRow(usp_MotoChoRow row) {
-                this.Rows.Remove(row);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
@@ -1242,45 +917,27 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public string 取引先表示用 { get { return this.Get<string>("取引先表示用"); } set { this["取引先表示用"] = value; } }
             public string AiteName { get { return this.Get<string>("AiteName"); } set { this["AiteName"] = value; } }
             public bool Is取引先CDNull() { return this.IsNull("取引先CD"); }
-            public void Set取引先CDNull() { this.SetNull("取引先CD"); }
             public bool IsSlipDateDspStyleNull() { return this.IsNull("SlipDateDspStyle"); }
             public void SetSlipDateDspStyleNull() { this.SetNull("SlipDateDspStyle"); }
             public bool Is事業区分名Null() { return this.IsNull("事業区分名"); }
-            public void Set事業区分名Null() { this.SetNull("事業区分名"); }
             public bool Is伝票番号Null() { return this.IsNull("伝票番号"); }
             public void Set伝票番号Null() { this.SetNull("伝票番号"); }
             public bool Is相手入力IDNull() { return this.IsNull("相手入力ID"); }
-            public void Set相手入力IDNull() { this.SetNull("相手入力ID"); }
             public bool Is相手科目表示用Null() { return this.IsNull("相手科目表示用"); }
-            public void Set相手科目表示用Null() { this.SetNull("相手科目表示用"); }
             public bool IspartnerHojyoCDNull() { return this.IsNull("partnerHojyoCD"); }
-            public void SetpartnerHojyoCDNull() { this.SetNull("partnerHojyoCD"); }
             public bool Is相手補助略称Null() { return this.IsNull("相手補助略称"); }
-            public void Set相手補助略称Null() { this.SetNull("相手補助略称"); }
             public bool Is借消費税略称Null() { return this.IsNull("借消費税略称"); }
-            public void Set借消費税略称Null() { this.SetNull("借消費税略称"); }
             public bool IsDrSymbolNull() { return this.IsNull("DrSymbol"); }
-            public void SetDrSymbolNull() { this.SetNull("DrSymbol"); }
             public bool Is貸消費税略称Null() { return this.IsNull("貸消費税略称"); }
-            public void Set貸消費税略称Null() { this.SetNull("貸消費税略称"); }
             public bool IsCrSymbolNull() { return this.IsNull("CrSymbol"); }
-            public void SetCrSymbolNull() { this.SetNull("CrSymbol"); }
             public bool Is借方Null() { return this.IsNull("借方"); }
-            public void Set借方Null() { this.SetNull("借方"); }
             public bool Is貸方Null() { return this.IsNull("貸方"); }
-            public void Set貸方Null() { this.SetNull("貸方"); }
             public bool Is残高Null() { return this.IsNull("残高"); }
-            public void Set残高Null() { this.SetNull("残高"); }
             public bool Is摘要その他Null() { return this.IsNull("摘要その他"); }
-            public void Set摘要その他Null() { this.SetNull("摘要その他"); }
             public bool Is摘要1Null() { return this.IsNull("摘要1"); }
-            public void Set摘要1Null() { this.SetNull("摘要1"); }
             public bool Is摘要2Null() { return this.IsNull("摘要2"); }
-            public void Set摘要2Null() { this.SetNull("摘要2"); }
             public bool Is取引先表示用Null() { return this.IsNull("取引先表示用"); }
-            public void Set取引先表示用Null() { this.SetNull("取引先表示用"); }
             public bool IsAiteNameNull() { return this.IsNull("AiteName"); }
-            public void SetAiteNameNull() { this.SetNull("AiteName"); }
         }
 
         /// <summary>
@@ -1319,27 +976,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Col("payeeNameShort", typeof(string));
             }
 
-            public global::System.Data.DataColumn baseItemIdColumn { get { return this.Columns["baseItemId"]; } }
-            public global::System.Data.DataColumn payeeCdColumn { get { return this.Columns["payeeCd"]; } }
-            public global::System.Data.DataColumn itemIdColumn { get { return this.Columns["itemId"]; } }
-            public global::System.Data.DataColumn slipDateDspStyleColumn { get { return this.Columns["slipDateDspStyle"]; } }
-            public global::System.Data.DataColumn termNameColumn { get { return this.Columns["termName"]; } }
-            public global::System.Data.DataColumn slipNoColumn { get { return this.Columns["slipNo"]; } }
-            public global::System.Data.DataColumn subSegNameColumn { get { return this.Columns["subSegName"]; } }
-            public global::System.Data.DataColumn aiteInpIdColumn { get { return this.Columns["aiteInpId"]; } }
-            public global::System.Data.DataColumn aiteKamokuDispNameColumn { get { return this.Columns["aiteKamokuDispName"]; } }
-            public global::System.Data.DataColumn aiteHojyoIDColumn { get { return this.Columns["aiteHojyoID"]; } }
-            public global::System.Data.DataColumn aiteHojyoCDColumn { get { return this.Columns["aiteHojyoCD"]; } }
-            public global::System.Data.DataColumn aiteHojyoNameColumn { get { return this.Columns["aiteHojyoName"]; } }
-            public global::System.Data.DataColumn taxShortNameColumn { get { return this.Columns["taxShortName"]; } }
-            public global::System.Data.DataColumn SymbolColumn { get { return this.Columns["Symbol"]; } }
-            public global::System.Data.DataColumn drAmoColumn { get { return this.Columns["drAmo"]; } }
-            public global::System.Data.DataColumn crAmoColumn { get { return this.Columns["crAmo"]; } }
-            public global::System.Data.DataColumn balanceColumn { get { return this.Columns["balance"]; } }
-            public global::System.Data.DataColumn remark3Column { get { return this.Columns["remark3"]; } }
-            public global::System.Data.DataColumn remark1Column { get { return this.Columns["remark1"]; } }
-            public global::System.Data.DataColumn remark2Column { get { return this.Columns["remark2"]; } }
-            public global::System.Data.DataColumn payeeNameShortColumn { get { return this.Columns["payeeNameShort"]; } }
 
             public usp_MotoChoBudgetRow Newusp_MotoChoBudgetRow() {
                 return ((usp_MotoChoBudgetRow)(this.NewRow()));
@@ -1347,10 +983,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void Addusp_MotoChoBudgetRow(usp_MotoChoBudgetRow row) {
                 this.Rows.Add(row);
-            }
-
-            public void Removeusp_MotoChoBudgetRow(usp_MotoChoBudgetRow row) {
-                this.Rows.Remove(row);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
@@ -1388,41 +1020,23 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public string remark2 { get { return this.Get<string>("remark2"); } set { this["remark2"] = value; } }
             public string payeeNameShort { get { return this.Get<string>("payeeNameShort"); } set { this["payeeNameShort"] = value; } }
             public bool IspayeeCdNull() { return this.IsNull("payeeCd"); }
-            public void SetpayeeCdNull() { this.SetNull("payeeCd"); }
             public bool IsslipDateDspStyleNull() { return this.IsNull("slipDateDspStyle"); }
-            public void SetslipDateDspStyleNull() { this.SetNull("slipDateDspStyle"); }
             public bool IstermNameNull() { return this.IsNull("termName"); }
-            public void SettermNameNull() { this.SetNull("termName"); }
             public bool IsslipNoNull() { return this.IsNull("slipNo"); }
-            public void SetslipNoNull() { this.SetNull("slipNo"); }
             public bool IssubSegNameNull() { return this.IsNull("subSegName"); }
-            public void SetsubSegNameNull() { this.SetNull("subSegName"); }
             public bool IsaiteInpIdNull() { return this.IsNull("aiteInpId"); }
-            public void SetaiteInpIdNull() { this.SetNull("aiteInpId"); }
             public bool IsaiteHojyoIDNull() { return this.IsNull("aiteHojyoID"); }
-            public void SetaiteHojyoIDNull() { this.SetNull("aiteHojyoID"); }
             public bool IsaiteHojyoCDNull() { return this.IsNull("aiteHojyoCD"); }
-            public void SetaiteHojyoCDNull() { this.SetNull("aiteHojyoCD"); }
             public bool IsaiteHojyoNameNull() { return this.IsNull("aiteHojyoName"); }
-            public void SetaiteHojyoNameNull() { this.SetNull("aiteHojyoName"); }
             public bool IstaxShortNameNull() { return this.IsNull("taxShortName"); }
-            public void SettaxShortNameNull() { this.SetNull("taxShortName"); }
             public bool IsSymbolNull() { return this.IsNull("Symbol"); }
-            public void SetSymbolNull() { this.SetNull("Symbol"); }
             public bool IsdrAmoNull() { return this.IsNull("drAmo"); }
-            public void SetdrAmoNull() { this.SetNull("drAmo"); }
             public bool IscrAmoNull() { return this.IsNull("crAmo"); }
-            public void SetcrAmoNull() { this.SetNull("crAmo"); }
             public bool IsbalanceNull() { return this.IsNull("balance"); }
-            public void SetbalanceNull() { this.SetNull("balance"); }
             public bool Isremark3Null() { return this.IsNull("remark3"); }
-            public void Setremark3Null() { this.SetNull("remark3"); }
             public bool Isremark1Null() { return this.IsNull("remark1"); }
-            public void Setremark1Null() { this.SetNull("remark1"); }
             public bool Isremark2Null() { return this.IsNull("remark2"); }
-            public void Setremark2Null() { this.SetNull("remark2"); }
             public bool IspayeeNameShortNull() { return this.IsNull("payeeNameShort"); }
-            public void SetpayeeNameShortNull() { this.SetNull("payeeNameShort"); }
         }
 
         /// <summary>
@@ -1461,27 +1075,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Col("payeeNameShort", typeof(string));
             }
 
-            public global::System.Data.DataColumn itemIdColumn { get { return this.Columns["itemId"]; } }
-            public global::System.Data.DataColumn hojyoIdColumn { get { return this.Columns["hojyoId"]; } }
-            public global::System.Data.DataColumn payeeCdColumn { get { return this.Columns["payeeCd"]; } }
-            public global::System.Data.DataColumn slipDateDspStyleColumn { get { return this.Columns["slipDateDspStyle"]; } }
-            public global::System.Data.DataColumn termNameColumn { get { return this.Columns["termName"]; } }
-            public global::System.Data.DataColumn slipNoColumn { get { return this.Columns["slipNo"]; } }
-            public global::System.Data.DataColumn subSegNameColumn { get { return this.Columns["subSegName"]; } }
-            public global::System.Data.DataColumn aiteInpIdColumn { get { return this.Columns["aiteInpId"]; } }
-            public global::System.Data.DataColumn aiteKamokuDispNameColumn { get { return this.Columns["aiteKamokuDispName"]; } }
-            public global::System.Data.DataColumn aiteHojyoIDColumn { get { return this.Columns["aiteHojyoID"]; } }
-            public global::System.Data.DataColumn aiteHojyoCDColumn { get { return this.Columns["aiteHojyoCD"]; } }
-            public global::System.Data.DataColumn aiteHojyoNameColumn { get { return this.Columns["aiteHojyoName"]; } }
-            public global::System.Data.DataColumn taxShortNameColumn { get { return this.Columns["taxShortName"]; } }
-            public global::System.Data.DataColumn SymbolColumn { get { return this.Columns["Symbol"]; } }
-            public global::System.Data.DataColumn drAmoColumn { get { return this.Columns["drAmo"]; } }
-            public global::System.Data.DataColumn crAmoColumn { get { return this.Columns["crAmo"]; } }
-            public global::System.Data.DataColumn balanceColumn { get { return this.Columns["balance"]; } }
-            public global::System.Data.DataColumn remark3Column { get { return this.Columns["remark3"]; } }
-            public global::System.Data.DataColumn remark1Column { get { return this.Columns["remark1"]; } }
-            public global::System.Data.DataColumn remark2Column { get { return this.Columns["remark2"]; } }
-            public global::System.Data.DataColumn payeeNameShortColumn { get { return this.Columns["payeeNameShort"]; } }
 
             public usp_MotoChoHojyoBudgetRow Newusp_MotoChoHojyoBudgetRow() {
                 return ((usp_MotoChoHojyoBudgetRow)(this.NewRow()));
@@ -1489,10 +1082,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void Addusp_MotoChoHojyoBudgetRow(usp_MotoChoHojyoBudgetRow row) {
                 this.Rows.Add(row);
-            }
-
-            public void Removeusp_MotoChoHojyoBudgetRow(usp_MotoChoHojyoBudgetRow row) {
-                this.Rows.Remove(row);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
@@ -1530,41 +1119,23 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public string remark2 { get { return this.Get<string>("remark2"); } set { this["remark2"] = value; } }
             public string payeeNameShort { get { return this.Get<string>("payeeNameShort"); } set { this["payeeNameShort"] = value; } }
             public bool IspayeeCdNull() { return this.IsNull("payeeCd"); }
-            public void SetpayeeCdNull() { this.SetNull("payeeCd"); }
             public bool IsslipDateDspStyleNull() { return this.IsNull("slipDateDspStyle"); }
-            public void SetslipDateDspStyleNull() { this.SetNull("slipDateDspStyle"); }
             public bool IstermNameNull() { return this.IsNull("termName"); }
-            public void SettermNameNull() { this.SetNull("termName"); }
             public bool IsslipNoNull() { return this.IsNull("slipNo"); }
-            public void SetslipNoNull() { this.SetNull("slipNo"); }
             public bool IssubSegNameNull() { return this.IsNull("subSegName"); }
-            public void SetsubSegNameNull() { this.SetNull("subSegName"); }
             public bool IsaiteInpIdNull() { return this.IsNull("aiteInpId"); }
-            public void SetaiteInpIdNull() { this.SetNull("aiteInpId"); }
             public bool IsaiteHojyoIDNull() { return this.IsNull("aiteHojyoID"); }
-            public void SetaiteHojyoIDNull() { this.SetNull("aiteHojyoID"); }
             public bool IsaiteHojyoCDNull() { return this.IsNull("aiteHojyoCD"); }
-            public void SetaiteHojyoCDNull() { this.SetNull("aiteHojyoCD"); }
             public bool IsaiteHojyoNameNull() { return this.IsNull("aiteHojyoName"); }
-            public void SetaiteHojyoNameNull() { this.SetNull("aiteHojyoName"); }
             public bool IstaxShortNameNull() { return this.IsNull("taxShortName"); }
-            public void SettaxShortNameNull() { this.SetNull("taxShortName"); }
             public bool IsSymbolNull() { return this.IsNull("Symbol"); }
-            public void SetSymbolNull() { this.SetNull("Symbol"); }
             public bool IsdrAmoNull() { return this.IsNull("drAmo"); }
-            public void SetdrAmoNull() { this.SetNull("drAmo"); }
             public bool IscrAmoNull() { return this.IsNull("crAmo"); }
-            public void SetcrAmoNull() { this.SetNull("crAmo"); }
             public bool IsbalanceNull() { return this.IsNull("balance"); }
-            public void SetbalanceNull() { this.SetNull("balance"); }
             public bool Isremark3Null() { return this.IsNull("remark3"); }
-            public void Setremark3Null() { this.SetNull("remark3"); }
             public bool Isremark1Null() { return this.IsNull("remark1"); }
-            public void Setremark1Null() { this.SetNull("remark1"); }
             public bool Isremark2Null() { return this.IsNull("remark2"); }
-            public void Setremark2Null() { this.SetNull("remark2"); }
             public bool IspayeeNameShortNull() { return this.IsNull("payeeNameShort"); }
-            public void SetpayeeNameShortNull() { this.SetNull("payeeNameShort"); }
         }
 
         /// <summary>
@@ -1601,25 +1172,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Col("payeeNameShort", typeof(string));
             }
 
-            public global::System.Data.DataColumn baseItemIdColumn { get { return this.Columns["baseItemId"]; } }
-            public global::System.Data.DataColumn payeeCdColumn { get { return this.Columns["payeeCd"]; } }
-            public global::System.Data.DataColumn itemIdColumn { get { return this.Columns["itemId"]; } }
-            public global::System.Data.DataColumn slipDateDspStyleColumn { get { return this.Columns["slipDateDspStyle"]; } }
-            public global::System.Data.DataColumn termNameColumn { get { return this.Columns["termName"]; } }
-            public global::System.Data.DataColumn subSegNameColumn { get { return this.Columns["subSegName"]; } }
-            public global::System.Data.DataColumn slipNoColumn { get { return this.Columns["slipNo"]; } }
-            public global::System.Data.DataColumn aiteInpIdColumn { get { return this.Columns["aiteInpId"]; } }
-            public global::System.Data.DataColumn aiteKamokuDispNameColumn { get { return this.Columns["aiteKamokuDispName"]; } }
-            public global::System.Data.DataColumn taxShortNameColumn { get { return this.Columns["taxShortName"]; } }
-            public global::System.Data.DataColumn SymbolColumn { get { return this.Columns["Symbol"]; } }
-            public global::System.Data.DataColumn taxOutAmoColumn { get { return this.Columns["taxOutAmo"]; } }
-            public global::System.Data.DataColumn taxAmoColumn { get { return this.Columns["taxAmo"]; } }
-            public global::System.Data.DataColumn totalColumn { get { return this.Columns["total"]; } }
-            public global::System.Data.DataColumn balanceColumn { get { return this.Columns["balance"]; } }
-            public global::System.Data.DataColumn remark1Column { get { return this.Columns["remark1"]; } }
-            public global::System.Data.DataColumn remark2Column { get { return this.Columns["remark2"]; } }
-            public global::System.Data.DataColumn remark3Column { get { return this.Columns["remark3"]; } }
-            public global::System.Data.DataColumn payeeNameShortColumn { get { return this.Columns["payeeNameShort"]; } }
 
             public usp_MotoChoItemTaxRow Newusp_MotoChoItemTaxRow() {
                 return ((usp_MotoChoItemTaxRow)(this.NewRow()));
@@ -1627,10 +1179,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void Addusp_MotoChoItemTaxRow(usp_MotoChoItemTaxRow row) {
                 this.Rows.Add(row);
-            }
-
-            public void Removeusp_MotoChoItemTaxRow(usp_MotoChoItemTaxRow row) {
-                this.Rows.Remove(row);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
@@ -1666,39 +1214,22 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public string remark3 { get { return this.Get<string>("remark3"); } set { this["remark3"] = value; } }
             public string payeeNameShort { get { return this.Get<string>("payeeNameShort"); } set { this["payeeNameShort"] = value; } }
             public bool IspayeeCdNull() { return this.IsNull("payeeCd"); }
-            public void SetpayeeCdNull() { this.SetNull("payeeCd"); }
             public bool IsslipDateDspStyleNull() { return this.IsNull("slipDateDspStyle"); }
-            public void SetslipDateDspStyleNull() { this.SetNull("slipDateDspStyle"); }
             public bool IstermNameNull() { return this.IsNull("termName"); }
-            public void SettermNameNull() { this.SetNull("termName"); }
             public bool IssubSegNameNull() { return this.IsNull("subSegName"); }
-            public void SetsubSegNameNull() { this.SetNull("subSegName"); }
             public bool IsslipNoNull() { return this.IsNull("slipNo"); }
-            public void SetslipNoNull() { this.SetNull("slipNo"); }
             public bool IsaiteInpIdNull() { return this.IsNull("aiteInpId"); }
-            public void SetaiteInpIdNull() { this.SetNull("aiteInpId"); }
             public bool IsaiteKamokuDispNameNull() { return this.IsNull("aiteKamokuDispName"); }
-            public void SetaiteKamokuDispNameNull() { this.SetNull("aiteKamokuDispName"); }
             public bool IstaxShortNameNull() { return this.IsNull("taxShortName"); }
-            public void SettaxShortNameNull() { this.SetNull("taxShortName"); }
             public bool IsSymbolNull() { return this.IsNull("Symbol"); }
-            public void SetSymbolNull() { this.SetNull("Symbol"); }
             public bool IstaxOutAmoNull() { return this.IsNull("taxOutAmo"); }
-            public void SettaxOutAmoNull() { this.SetNull("taxOutAmo"); }
             public bool IstaxAmoNull() { return this.IsNull("taxAmo"); }
-            public void SettaxAmoNull() { this.SetNull("taxAmo"); }
             public bool IstotalNull() { return this.IsNull("total"); }
-            public void SettotalNull() { this.SetNull("total"); }
             public bool IsbalanceNull() { return this.IsNull("balance"); }
-            public void SetbalanceNull() { this.SetNull("balance"); }
             public bool Isremark1Null() { return this.IsNull("remark1"); }
-            public void Setremark1Null() { this.SetNull("remark1"); }
             public bool Isremark2Null() { return this.IsNull("remark2"); }
-            public void Setremark2Null() { this.SetNull("remark2"); }
             public bool Isremark3Null() { return this.IsNull("remark3"); }
-            public void Setremark3Null() { this.SetNull("remark3"); }
             public bool IspayeeNameShortNull() { return this.IsNull("payeeNameShort"); }
-            public void SetpayeeNameShortNull() { this.SetNull("payeeNameShort"); }
         }
 
         /// <summary>
@@ -1732,22 +1263,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Col("remark3", typeof(string));
             }
 
-            public global::System.Data.DataColumn baseItemIdColumn { get { return this.Columns["baseItemId"]; } }
-            public global::System.Data.DataColumn slipDateDspStyleColumn { get { return this.Columns["slipDateDspStyle"]; } }
-            public global::System.Data.DataColumn termNameColumn { get { return this.Columns["termName"]; } }
-            public global::System.Data.DataColumn subSegNameColumn { get { return this.Columns["subSegName"]; } }
-            public global::System.Data.DataColumn slipNoColumn { get { return this.Columns["slipNo"]; } }
-            public global::System.Data.DataColumn aiteInpIdColumn { get { return this.Columns["aiteInpId"]; } }
-            public global::System.Data.DataColumn aiteKamokuDispNameColumn { get { return this.Columns["aiteKamokuDispName"]; } }
-            public global::System.Data.DataColumn taxShortNameColumn { get { return this.Columns["taxShortName"]; } }
-            public global::System.Data.DataColumn SymbolColumn { get { return this.Columns["Symbol"]; } }
-            public global::System.Data.DataColumn taxOutAmoColumn { get { return this.Columns["taxOutAmo"]; } }
-            public global::System.Data.DataColumn taxAmoColumn { get { return this.Columns["taxAmo"]; } }
-            public global::System.Data.DataColumn totalColumn { get { return this.Columns["total"]; } }
-            public global::System.Data.DataColumn balanceColumn { get { return this.Columns["balance"]; } }
-            public global::System.Data.DataColumn remark1Column { get { return this.Columns["remark1"]; } }
-            public global::System.Data.DataColumn remark2Column { get { return this.Columns["remark2"]; } }
-            public global::System.Data.DataColumn remark3Column { get { return this.Columns["remark3"]; } }
 
             public usp_MotoChoTaxRow Newusp_MotoChoTaxRow() {
                 return ((usp_MotoChoTaxRow)(this.NewRow()));
@@ -1755,10 +1270,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void Addusp_MotoChoTaxRow(usp_MotoChoTaxRow row) {
                 this.Rows.Add(row);
-            }
-
-            public void Removeusp_MotoChoTaxRow(usp_MotoChoTaxRow row) {
-                this.Rows.Remove(row);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
@@ -1791,35 +1302,20 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public string remark2 { get { return this.Get<string>("remark2"); } set { this["remark2"] = value; } }
             public string remark3 { get { return this.Get<string>("remark3"); } set { this["remark3"] = value; } }
             public bool IsslipDateDspStyleNull() { return this.IsNull("slipDateDspStyle"); }
-            public void SetslipDateDspStyleNull() { this.SetNull("slipDateDspStyle"); }
             public bool IstermNameNull() { return this.IsNull("termName"); }
-            public void SettermNameNull() { this.SetNull("termName"); }
             public bool IssubSegNameNull() { return this.IsNull("subSegName"); }
-            public void SetsubSegNameNull() { this.SetNull("subSegName"); }
             public bool IsslipNoNull() { return this.IsNull("slipNo"); }
-            public void SetslipNoNull() { this.SetNull("slipNo"); }
             public bool IsaiteInpIdNull() { return this.IsNull("aiteInpId"); }
-            public void SetaiteInpIdNull() { this.SetNull("aiteInpId"); }
             public bool IsaiteKamokuDispNameNull() { return this.IsNull("aiteKamokuDispName"); }
-            public void SetaiteKamokuDispNameNull() { this.SetNull("aiteKamokuDispName"); }
             public bool IstaxShortNameNull() { return this.IsNull("taxShortName"); }
-            public void SettaxShortNameNull() { this.SetNull("taxShortName"); }
             public bool IsSymbolNull() { return this.IsNull("Symbol"); }
-            public void SetSymbolNull() { this.SetNull("Symbol"); }
             public bool IstaxOutAmoNull() { return this.IsNull("taxOutAmo"); }
-            public void SettaxOutAmoNull() { this.SetNull("taxOutAmo"); }
             public bool IstaxAmoNull() { return this.IsNull("taxAmo"); }
-            public void SettaxAmoNull() { this.SetNull("taxAmo"); }
             public bool IstotalNull() { return this.IsNull("total"); }
-            public void SettotalNull() { this.SetNull("total"); }
             public bool IsbalanceNull() { return this.IsNull("balance"); }
-            public void SetbalanceNull() { this.SetNull("balance"); }
             public bool Isremark1Null() { return this.IsNull("remark1"); }
-            public void Setremark1Null() { this.SetNull("remark1"); }
             public bool Isremark2Null() { return this.IsNull("remark2"); }
-            public void Setremark2Null() { this.SetNull("remark2"); }
             public bool Isremark3Null() { return this.IsNull("remark3"); }
-            public void Setremark3Null() { this.SetNull("remark3"); }
         }
 
         /// <summary>
@@ -1854,23 +1350,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Col("科目名7", typeof(string));
             }
 
-            public global::System.Data.DataColumn ItemIDColumn { get { return this.Columns["ItemID"]; } }
-            public global::System.Data.DataColumn 科目IDColumn { get { return this.Columns["科目ID"]; } }
-            public global::System.Data.DataColumn 科目性質IDColumn { get { return this.Columns["科目性質ID"]; } }
-            public global::System.Data.DataColumn KakoSColumn { get { return this.Columns["KakoS"]; } }
-            public global::System.Data.DataColumn KakoEColumn { get { return this.Columns["KakoE"]; } }
-            public global::System.Data.DataColumn 罫線Column { get { return this.Columns["罫線"]; } }
-            public global::System.Data.DataColumn Money1Column { get { return this.Columns["Money1"]; } }
-            public global::System.Data.DataColumn Money2Column { get { return this.Columns["Money2"]; } }
-            public global::System.Data.DataColumn Money3Column { get { return this.Columns["Money3"]; } }
-            public global::System.Data.DataColumn 改頁Column { get { return this.Columns["改頁"]; } }
-            public global::System.Data.DataColumn 科目名1Column { get { return this.Columns["科目名1"]; } }
-            public global::System.Data.DataColumn 科目名2Column { get { return this.Columns["科目名2"]; } }
-            public global::System.Data.DataColumn 科目名3Column { get { return this.Columns["科目名3"]; } }
-            public global::System.Data.DataColumn 科目名4Column { get { return this.Columns["科目名4"]; } }
-            public global::System.Data.DataColumn 科目名5Column { get { return this.Columns["科目名5"]; } }
-            public global::System.Data.DataColumn 科目名6Column { get { return this.Columns["科目名6"]; } }
-            public global::System.Data.DataColumn 科目名7Column { get { return this.Columns["科目名7"]; } }
 
             public usp_SettlementBSRow Newusp_SettlementBSRow() {
                 return ((usp_SettlementBSRow)(this.NewRow()));
@@ -1878,10 +1357,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void Addusp_SettlementBSRow(usp_SettlementBSRow row) {
                 this.Rows.Add(row);
-            }
-
-            public void Removeusp_SettlementBSRow(usp_SettlementBSRow row) {
-                this.Rows.Remove(row);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
@@ -1915,39 +1390,22 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public string 科目名6 { get { return this.Get<string>("科目名6"); } set { this["科目名6"] = value; } }
             public string 科目名7 { get { return this.Get<string>("科目名7"); } set { this["科目名7"] = value; } }
             public bool IsItemIDNull() { return this.IsNull("ItemID"); }
-            public void SetItemIDNull() { this.SetNull("ItemID"); }
             public bool Is科目IDNull() { return this.IsNull("科目ID"); }
-            public void Set科目IDNull() { this.SetNull("科目ID"); }
             public bool Is科目性質IDNull() { return this.IsNull("科目性質ID"); }
-            public void Set科目性質IDNull() { this.SetNull("科目性質ID"); }
             public bool IsKakoSNull() { return this.IsNull("KakoS"); }
-            public void SetKakoSNull() { this.SetNull("KakoS"); }
             public bool IsKakoENull() { return this.IsNull("KakoE"); }
-            public void SetKakoENull() { this.SetNull("KakoE"); }
             public bool Is罫線Null() { return this.IsNull("罫線"); }
-            public void Set罫線Null() { this.SetNull("罫線"); }
             public bool IsMoney1Null() { return this.IsNull("Money1"); }
-            public void SetMoney1Null() { this.SetNull("Money1"); }
             public bool IsMoney2Null() { return this.IsNull("Money2"); }
-            public void SetMoney2Null() { this.SetNull("Money2"); }
             public bool IsMoney3Null() { return this.IsNull("Money3"); }
-            public void SetMoney3Null() { this.SetNull("Money3"); }
             public bool Is改頁Null() { return this.IsNull("改頁"); }
-            public void Set改頁Null() { this.SetNull("改頁"); }
             public bool Is科目名1Null() { return this.IsNull("科目名1"); }
-            public void Set科目名1Null() { this.SetNull("科目名1"); }
             public bool Is科目名2Null() { return this.IsNull("科目名2"); }
-            public void Set科目名2Null() { this.SetNull("科目名2"); }
             public bool Is科目名3Null() { return this.IsNull("科目名3"); }
-            public void Set科目名3Null() { this.SetNull("科目名3"); }
             public bool Is科目名4Null() { return this.IsNull("科目名4"); }
-            public void Set科目名4Null() { this.SetNull("科目名4"); }
             public bool Is科目名5Null() { return this.IsNull("科目名5"); }
-            public void Set科目名5Null() { this.SetNull("科目名5"); }
             public bool Is科目名6Null() { return this.IsNull("科目名6"); }
-            public void Set科目名6Null() { this.SetNull("科目名6"); }
             public bool Is科目名7Null() { return this.IsNull("科目名7"); }
-            public void Set科目名7Null() { this.SetNull("科目名7"); }
         }
 
         /// <summary>
@@ -1987,28 +1445,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Col("Money4", typeof(decimal));
             }
 
-            public global::System.Data.DataColumn ItemIDColumn { get { return this.Columns["ItemID"]; } }
-            public global::System.Data.DataColumn 罫線Column { get { return this.Columns["罫線"]; } }
-            public global::System.Data.DataColumn 改頁Column { get { return this.Columns["改頁"]; } }
-            public global::System.Data.DataColumn KakoSColumn { get { return this.Columns["KakoS"]; } }
-            public global::System.Data.DataColumn KakoEColumn { get { return this.Columns["KakoE"]; } }
-            public global::System.Data.DataColumn KamokuName1Column { get { return this.Columns["KamokuName1"]; } }
-            public global::System.Data.DataColumn KamokuName2Column { get { return this.Columns["KamokuName2"]; } }
-            public global::System.Data.DataColumn KamokuName3Column { get { return this.Columns["KamokuName3"]; } }
-            public global::System.Data.DataColumn KamokuName4Column { get { return this.Columns["KamokuName4"]; } }
-            public global::System.Data.DataColumn KamokuName5Column { get { return this.Columns["KamokuName5"]; } }
-            public global::System.Data.DataColumn KamokuName6Column { get { return this.Columns["KamokuName6"]; } }
-            public global::System.Data.DataColumn KamokuName7Column { get { return this.Columns["KamokuName7"]; } }
-            public global::System.Data.DataColumn KamokuName8Column { get { return this.Columns["KamokuName8"]; } }
-            public global::System.Data.DataColumn KamokuName9Column { get { return this.Columns["KamokuName9"]; } }
-            public global::System.Data.DataColumn KamokuName10Column { get { return this.Columns["KamokuName10"]; } }
-            public global::System.Data.DataColumn AmountInsideColumn { get { return this.Columns["AmountInside"]; } }
-            public global::System.Data.DataColumn AmountTotalColumn { get { return this.Columns["AmountTotal"]; } }
-            public global::System.Data.DataColumn 金額NullColumn { get { return this.Columns["金額Null"]; } }
-            public global::System.Data.DataColumn Money1Column { get { return this.Columns["Money1"]; } }
-            public global::System.Data.DataColumn Money2Column { get { return this.Columns["Money2"]; } }
-            public global::System.Data.DataColumn Money3Column { get { return this.Columns["Money3"]; } }
-            public global::System.Data.DataColumn Money4Column { get { return this.Columns["Money4"]; } }
 
             public usp_SettlementBreakdownRow Newusp_SettlementBreakdownRow() {
                 return ((usp_SettlementBreakdownRow)(this.NewRow()));
@@ -2016,10 +1452,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void Addusp_SettlementBreakdownRow(usp_SettlementBreakdownRow row) {
                 this.Rows.Add(row);
-            }
-
-            public void Removeusp_SettlementBreakdownRow(usp_SettlementBreakdownRow row) {
-                this.Rows.Remove(row);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
@@ -2058,47 +1490,26 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public decimal Money3 { get { return this.Get<decimal>("Money3"); } set { this["Money3"] = value; } }
             public decimal Money4 { get { return this.Get<decimal>("Money4"); } set { this["Money4"] = value; } }
             public bool IsItemIDNull() { return this.IsNull("ItemID"); }
-            public void SetItemIDNull() { this.SetNull("ItemID"); }
             public bool Is罫線Null() { return this.IsNull("罫線"); }
-            public void Set罫線Null() { this.SetNull("罫線"); }
             public bool Is改頁Null() { return this.IsNull("改頁"); }
-            public void Set改頁Null() { this.SetNull("改頁"); }
             public bool IsKakoSNull() { return this.IsNull("KakoS"); }
-            public void SetKakoSNull() { this.SetNull("KakoS"); }
             public bool IsKakoENull() { return this.IsNull("KakoE"); }
-            public void SetKakoENull() { this.SetNull("KakoE"); }
             public bool IsKamokuName1Null() { return this.IsNull("KamokuName1"); }
-            public void SetKamokuName1Null() { this.SetNull("KamokuName1"); }
             public bool IsKamokuName2Null() { return this.IsNull("KamokuName2"); }
-            public void SetKamokuName2Null() { this.SetNull("KamokuName2"); }
             public bool IsKamokuName3Null() { return this.IsNull("KamokuName3"); }
-            public void SetKamokuName3Null() { this.SetNull("KamokuName3"); }
             public bool IsKamokuName4Null() { return this.IsNull("KamokuName4"); }
-            public void SetKamokuName4Null() { this.SetNull("KamokuName4"); }
             public bool IsKamokuName5Null() { return this.IsNull("KamokuName5"); }
-            public void SetKamokuName5Null() { this.SetNull("KamokuName5"); }
             public bool IsKamokuName6Null() { return this.IsNull("KamokuName6"); }
-            public void SetKamokuName6Null() { this.SetNull("KamokuName6"); }
             public bool IsKamokuName7Null() { return this.IsNull("KamokuName7"); }
-            public void SetKamokuName7Null() { this.SetNull("KamokuName7"); }
             public bool IsKamokuName8Null() { return this.IsNull("KamokuName8"); }
-            public void SetKamokuName8Null() { this.SetNull("KamokuName8"); }
             public bool IsKamokuName9Null() { return this.IsNull("KamokuName9"); }
-            public void SetKamokuName9Null() { this.SetNull("KamokuName9"); }
             public bool IsKamokuName10Null() { return this.IsNull("KamokuName10"); }
-            public void SetKamokuName10Null() { this.SetNull("KamokuName10"); }
             public bool IsAmountInsideNull() { return this.IsNull("AmountInside"); }
-            public void SetAmountInsideNull() { this.SetNull("AmountInside"); }
             public bool IsAmountTotalNull() { return this.IsNull("AmountTotal"); }
-            public void SetAmountTotalNull() { this.SetNull("AmountTotal"); }
             public bool IsMoney1Null() { return this.IsNull("Money1"); }
-            public void SetMoney1Null() { this.SetNull("Money1"); }
             public bool IsMoney2Null() { return this.IsNull("Money2"); }
-            public void SetMoney2Null() { this.SetNull("Money2"); }
             public bool IsMoney3Null() { return this.IsNull("Money3"); }
-            public void SetMoney3Null() { this.SetNull("Money3"); }
             public bool IsMoney4Null() { return this.IsNull("Money4"); }
-            public void SetMoney4Null() { this.SetNull("Money4"); }
         }
 
         /// <summary>
@@ -2122,12 +1533,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Col("Amount", typeof(decimal));
             }
 
-            public global::System.Data.DataColumn idColumn { get { return this.Columns["id"]; } }
-            public global::System.Data.DataColumn SegIDColumn { get { return this.Columns["SegID"]; } }
-            public global::System.Data.DataColumn ItemIDColumn { get { return this.Columns["ItemID"]; } }
-            public global::System.Data.DataColumn KamokuIDColumn { get { return this.Columns["KamokuID"]; } }
-            public global::System.Data.DataColumn InsiderColumn { get { return this.Columns["Insider"]; } }
-            public global::System.Data.DataColumn AmountColumn { get { return this.Columns["Amount"]; } }
 
             public usp_SettlementBreakdownBaseDataDetailRow Newusp_SettlementBreakdownBaseDataDetailRow() {
                 return ((usp_SettlementBreakdownBaseDataDetailRow)(this.NewRow()));
@@ -2135,10 +1540,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void Addusp_SettlementBreakdownBaseDataDetailRow(usp_SettlementBreakdownBaseDataDetailRow row) {
                 this.Rows.Add(row);
-            }
-
-            public void Removeusp_SettlementBreakdownBaseDataDetailRow(usp_SettlementBreakdownBaseDataDetailRow row) {
-                this.Rows.Remove(row);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
@@ -2161,7 +1562,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public bool Insider { get { return this.Get<bool>("Insider"); } set { this["Insider"] = value; } }
             public decimal Amount { get { return this.Get<decimal>("Amount"); } set { this["Amount"] = value; } }
             public bool IsAmountNull() { return this.IsNull("Amount"); }
-            public void SetAmountNull() { this.SetNull("Amount"); }
         }
 
         /// <summary>
@@ -2209,36 +1609,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Col("摘要2", typeof(string));
             }
 
-            public global::System.Data.DataColumn idColumn { get { return this.Columns["id"]; } }
-            public global::System.Data.DataColumn 伝票日付Column { get { return this.Columns["伝票日付"]; } }
-            public global::System.Data.DataColumn 伝票番号Column { get { return this.Columns["伝票番号"]; } }
-            public global::System.Data.DataColumn SearchNoColumn { get { return this.Columns["SearchNo"]; } }
-            public global::System.Data.DataColumn 事業区分IDColumn { get { return this.Columns["事業区分ID"]; } }
-            public global::System.Data.DataColumn PrintDspNameColumn { get { return this.Columns["PrintDspName"]; } }
-            public global::System.Data.DataColumn 会計区分名称Column { get { return this.Columns["会計区分名称"]; } }
-            public global::System.Data.DataColumn 事業区分名称Column { get { return this.Columns["事業区分名称"]; } }
-            public global::System.Data.DataColumn DrItemIDColumn { get { return this.Columns["DrItemID"]; } }
-            public global::System.Data.DataColumn 借入力IDColumn { get { return this.Columns["借入力ID"]; } }
-            public global::System.Data.DataColumn 借科目名Column { get { return this.Columns["借科目名"]; } }
-            public global::System.Data.DataColumn DrHojyoCDColumn { get { return this.Columns["DrHojyoCD"]; } }
-            public global::System.Data.DataColumn 借補助名Column { get { return this.Columns["借補助名"]; } }
-            public global::System.Data.DataColumn 借金額Column { get { return this.Columns["借金額"]; } }
-            public global::System.Data.DataColumn 借消費税IDColumn { get { return this.Columns["借消費税ID"]; } }
-            public global::System.Data.DataColumn DrSymbolColumn { get { return this.Columns["DrSymbol"]; } }
-            public global::System.Data.DataColumn 借取引先CDColumn { get { return this.Columns["借取引先CD"]; } }
-            public global::System.Data.DataColumn 借取引先名Column { get { return this.Columns["借取引先名"]; } }
-            public global::System.Data.DataColumn CrItemIDColumn { get { return this.Columns["CrItemID"]; } }
-            public global::System.Data.DataColumn 貸入力IDColumn { get { return this.Columns["貸入力ID"]; } }
-            public global::System.Data.DataColumn 貸科目名Column { get { return this.Columns["貸科目名"]; } }
-            public global::System.Data.DataColumn CrHojyoCDColumn { get { return this.Columns["CrHojyoCD"]; } }
-            public global::System.Data.DataColumn 貸補助名Column { get { return this.Columns["貸補助名"]; } }
-            public global::System.Data.DataColumn 貸金額Column { get { return this.Columns["貸金額"]; } }
-            public global::System.Data.DataColumn 貸消費税IDColumn { get { return this.Columns["貸消費税ID"]; } }
-            public global::System.Data.DataColumn CrSymbolColumn { get { return this.Columns["CrSymbol"]; } }
-            public global::System.Data.DataColumn 貸取引先CDColumn { get { return this.Columns["貸取引先CD"]; } }
-            public global::System.Data.DataColumn 貸取引先名Column { get { return this.Columns["貸取引先名"]; } }
-            public global::System.Data.DataColumn 摘要1Column { get { return this.Columns["摘要1"]; } }
-            public global::System.Data.DataColumn 摘要2Column { get { return this.Columns["摘要2"]; } }
 
             public usp_SlipReportRow Newusp_SlipReportRow() {
                 return ((usp_SlipReportRow)(this.NewRow()));
@@ -2246,10 +1616,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void Addusp_SlipReportRow(usp_SlipReportRow row) {
                 this.Rows.Add(row);
-            }
-
-            public void Removeusp_SlipReportRow(usp_SlipReportRow row) {
-                this.Rows.Remove(row);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
@@ -2298,49 +1664,27 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public bool Is伝票番号Null() { return this.IsNull("伝票番号"); }
             public void Set伝票番号Null() { this.SetNull("伝票番号"); }
             public bool IsDrItemIDNull() { return this.IsNull("DrItemID"); }
-            public void SetDrItemIDNull() { this.SetNull("DrItemID"); }
             public bool Is借入力IDNull() { return this.IsNull("借入力ID"); }
-            public void Set借入力IDNull() { this.SetNull("借入力ID"); }
             public bool Is借科目名Null() { return this.IsNull("借科目名"); }
-            public void Set借科目名Null() { this.SetNull("借科目名"); }
             public bool IsDrHojyoCDNull() { return this.IsNull("DrHojyoCD"); }
-            public void SetDrHojyoCDNull() { this.SetNull("DrHojyoCD"); }
             public bool Is借補助名Null() { return this.IsNull("借補助名"); }
-            public void Set借補助名Null() { this.SetNull("借補助名"); }
             public bool Is借金額Null() { return this.IsNull("借金額"); }
-            public void Set借金額Null() { this.SetNull("借金額"); }
             public bool Is借消費税IDNull() { return this.IsNull("借消費税ID"); }
-            public void Set借消費税IDNull() { this.SetNull("借消費税ID"); }
             public bool IsDrSymbolNull() { return this.IsNull("DrSymbol"); }
-            public void SetDrSymbolNull() { this.SetNull("DrSymbol"); }
             public bool Is借取引先CDNull() { return this.IsNull("借取引先CD"); }
-            public void Set借取引先CDNull() { this.SetNull("借取引先CD"); }
             public bool Is借取引先名Null() { return this.IsNull("借取引先名"); }
-            public void Set借取引先名Null() { this.SetNull("借取引先名"); }
             public bool IsCrItemIDNull() { return this.IsNull("CrItemID"); }
-            public void SetCrItemIDNull() { this.SetNull("CrItemID"); }
             public bool Is貸入力IDNull() { return this.IsNull("貸入力ID"); }
-            public void Set貸入力IDNull() { this.SetNull("貸入力ID"); }
             public bool Is貸科目名Null() { return this.IsNull("貸科目名"); }
-            public void Set貸科目名Null() { this.SetNull("貸科目名"); }
             public bool IsCrHojyoCDNull() { return this.IsNull("CrHojyoCD"); }
-            public void SetCrHojyoCDNull() { this.SetNull("CrHojyoCD"); }
             public bool Is貸補助名Null() { return this.IsNull("貸補助名"); }
-            public void Set貸補助名Null() { this.SetNull("貸補助名"); }
             public bool Is貸金額Null() { return this.IsNull("貸金額"); }
-            public void Set貸金額Null() { this.SetNull("貸金額"); }
             public bool Is貸消費税IDNull() { return this.IsNull("貸消費税ID"); }
-            public void Set貸消費税IDNull() { this.SetNull("貸消費税ID"); }
             public bool IsCrSymbolNull() { return this.IsNull("CrSymbol"); }
-            public void SetCrSymbolNull() { this.SetNull("CrSymbol"); }
             public bool Is貸取引先CDNull() { return this.IsNull("貸取引先CD"); }
-            public void Set貸取引先CDNull() { this.SetNull("貸取引先CD"); }
             public bool Is貸取引先名Null() { return this.IsNull("貸取引先名"); }
-            public void Set貸取引先名Null() { this.SetNull("貸取引先名"); }
             public bool Is摘要1Null() { return this.IsNull("摘要1"); }
-            public void Set摘要1Null() { this.SetNull("摘要1"); }
             public bool Is摘要2Null() { return this.IsNull("摘要2"); }
-            public void Set摘要2Null() { this.SetNull("摘要2"); }
         }
 
         /// <summary>
@@ -2366,14 +1710,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Col("Money3", typeof(decimal));
             }
 
-            public global::System.Data.DataColumn ItemIDColumn { get { return this.Columns["ItemID"]; } }
-            public global::System.Data.DataColumn 科目IDColumn { get { return this.Columns["科目ID"]; } }
-            public global::System.Data.DataColumn 科目名Column { get { return this.Columns["科目名"]; } }
-            public global::System.Data.DataColumn HojyoIDColumn { get { return this.Columns["HojyoID"]; } }
-            public global::System.Data.DataColumn 消費税IDColumn { get { return this.Columns["消費税ID"]; } }
-            public global::System.Data.DataColumn Money1Column { get { return this.Columns["Money1"]; } }
-            public global::System.Data.DataColumn Money2Column { get { return this.Columns["Money2"]; } }
-            public global::System.Data.DataColumn Money3Column { get { return this.Columns["Money3"]; } }
 
             public usp_TaxDiffListRow Newusp_TaxDiffListRow() {
                 return ((usp_TaxDiffListRow)(this.NewRow()));
@@ -2381,10 +1717,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void Addusp_TaxDiffListRow(usp_TaxDiffListRow row) {
                 this.Rows.Add(row);
-            }
-
-            public void Removeusp_TaxDiffListRow(usp_TaxDiffListRow row) {
-                this.Rows.Remove(row);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
@@ -2590,171 +1922,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Col("Tax999", typeof(decimal));
             }
 
-            public global::System.Data.DataColumn ItemIDColumn { get { return this.Columns["ItemID"]; } }
-            public global::System.Data.DataColumn 大中小細Column { get { return this.Columns["大中小細"]; } }
-            public global::System.Data.DataColumn 資負正収支Column { get { return this.Columns["資負正収支"]; } }
-            public global::System.Data.DataColumn 科目表示用Column { get { return this.Columns["科目表示用"]; } }
-            public global::System.Data.DataColumn 決算額Column { get { return this.Columns["決算額"]; } }
-            public global::System.Data.DataColumn Tax0Column { get { return this.Columns["Tax0"]; } }
-            public global::System.Data.DataColumn Tax5Column { get { return this.Columns["Tax5"]; } }
-            public global::System.Data.DataColumn Tax6Column { get { return this.Columns["Tax6"]; } }
-            public global::System.Data.DataColumn Tax10Column { get { return this.Columns["Tax10"]; } }
-            public global::System.Data.DataColumn Tax11Column { get { return this.Columns["Tax11"]; } }
-            public global::System.Data.DataColumn Tax12Column { get { return this.Columns["Tax12"]; } }
-            public global::System.Data.DataColumn Tax13Column { get { return this.Columns["Tax13"]; } }
-            public global::System.Data.DataColumn Tax14Column { get { return this.Columns["Tax14"]; } }
-            public global::System.Data.DataColumn Tax15Column { get { return this.Columns["Tax15"]; } }
-            public global::System.Data.DataColumn Tax16Column { get { return this.Columns["Tax16"]; } }
-            public global::System.Data.DataColumn Tax17Column { get { return this.Columns["Tax17"]; } }
-            public global::System.Data.DataColumn Tax18Column { get { return this.Columns["Tax18"]; } }
-            public global::System.Data.DataColumn Tax19Column { get { return this.Columns["Tax19"]; } }
-            public global::System.Data.DataColumn Tax20Column { get { return this.Columns["Tax20"]; } }
-            public global::System.Data.DataColumn Tax21Column { get { return this.Columns["Tax21"]; } }
-            public global::System.Data.DataColumn Tax22Column { get { return this.Columns["Tax22"]; } }
-            public global::System.Data.DataColumn Tax23Column { get { return this.Columns["Tax23"]; } }
-            public global::System.Data.DataColumn Tax24Column { get { return this.Columns["Tax24"]; } }
-            public global::System.Data.DataColumn Tax25Column { get { return this.Columns["Tax25"]; } }
-            public global::System.Data.DataColumn Tax31Column { get { return this.Columns["Tax31"]; } }
-            public global::System.Data.DataColumn Tax32Column { get { return this.Columns["Tax32"]; } }
-            public global::System.Data.DataColumn Tax33Column { get { return this.Columns["Tax33"]; } }
-            public global::System.Data.DataColumn Tax34Column { get { return this.Columns["Tax34"]; } }
-            public global::System.Data.DataColumn Tax35Column { get { return this.Columns["Tax35"]; } }
-            public global::System.Data.DataColumn Tax36Column { get { return this.Columns["Tax36"]; } }
-            public global::System.Data.DataColumn Tax41Column { get { return this.Columns["Tax41"]; } }
-            public global::System.Data.DataColumn Tax42Column { get { return this.Columns["Tax42"]; } }
-            public global::System.Data.DataColumn Tax43Column { get { return this.Columns["Tax43"]; } }
-            public global::System.Data.DataColumn Tax44Column { get { return this.Columns["Tax44"]; } }
-            public global::System.Data.DataColumn Tax45Column { get { return this.Columns["Tax45"]; } }
-            public global::System.Data.DataColumn Tax46Column { get { return this.Columns["Tax46"]; } }
-            public global::System.Data.DataColumn Tax50Column { get { return this.Columns["Tax50"]; } }
-            public global::System.Data.DataColumn Tax50_1Column { get { return this.Columns["Tax50_1"]; } }
-            public global::System.Data.DataColumn Tax50_2Column { get { return this.Columns["Tax50_2"]; } }
-            public global::System.Data.DataColumn Tax50_11Column { get { return this.Columns["Tax50_11"]; } }
-            public global::System.Data.DataColumn Tax50_12Column { get { return this.Columns["Tax50_12"]; } }
-            public global::System.Data.DataColumn Tax51Column { get { return this.Columns["Tax51"]; } }
-            public global::System.Data.DataColumn Tax51_1Column { get { return this.Columns["Tax51_1"]; } }
-            public global::System.Data.DataColumn Tax51_2Column { get { return this.Columns["Tax51_2"]; } }
-            public global::System.Data.DataColumn Tax51_11Column { get { return this.Columns["Tax51_11"]; } }
-            public global::System.Data.DataColumn Tax51_12Column { get { return this.Columns["Tax51_12"]; } }
-            public global::System.Data.DataColumn Tax52Column { get { return this.Columns["Tax52"]; } }
-            public global::System.Data.DataColumn Tax52_1Column { get { return this.Columns["Tax52_1"]; } }
-            public global::System.Data.DataColumn Tax52_2Column { get { return this.Columns["Tax52_2"]; } }
-            public global::System.Data.DataColumn Tax52_11Column { get { return this.Columns["Tax52_11"]; } }
-            public global::System.Data.DataColumn Tax52_12Column { get { return this.Columns["Tax52_12"]; } }
-            public global::System.Data.DataColumn Tax53Column { get { return this.Columns["Tax53"]; } }
-            public global::System.Data.DataColumn Tax54Column { get { return this.Columns["Tax54"]; } }
-            public global::System.Data.DataColumn Tax55Column { get { return this.Columns["Tax55"]; } }
-            public global::System.Data.DataColumn Tax56Column { get { return this.Columns["Tax56"]; } }
-            public global::System.Data.DataColumn Tax57Column { get { return this.Columns["Tax57"]; } }
-            public global::System.Data.DataColumn Tax58Column { get { return this.Columns["Tax58"]; } }
-            public global::System.Data.DataColumn Tax61Column { get { return this.Columns["Tax61"]; } }
-            public global::System.Data.DataColumn Tax62Column { get { return this.Columns["Tax62"]; } }
-            public global::System.Data.DataColumn Tax63Column { get { return this.Columns["Tax63"]; } }
-            public global::System.Data.DataColumn Tax64Column { get { return this.Columns["Tax64"]; } }
-            public global::System.Data.DataColumn Tax65Column { get { return this.Columns["Tax65"]; } }
-            public global::System.Data.DataColumn Tax66Column { get { return this.Columns["Tax66"]; } }
-            public global::System.Data.DataColumn Tax71Column { get { return this.Columns["Tax71"]; } }
-            public global::System.Data.DataColumn Tax72Column { get { return this.Columns["Tax72"]; } }
-            public global::System.Data.DataColumn Tax73Column { get { return this.Columns["Tax73"]; } }
-            public global::System.Data.DataColumn Tax74Column { get { return this.Columns["Tax74"]; } }
-            public global::System.Data.DataColumn Tax75Column { get { return this.Columns["Tax75"]; } }
-            public global::System.Data.DataColumn Tax76Column { get { return this.Columns["Tax76"]; } }
-            public global::System.Data.DataColumn Tax80Column { get { return this.Columns["Tax80"]; } }
-            public global::System.Data.DataColumn Tax90Column { get { return this.Columns["Tax90"]; } }
-            public global::System.Data.DataColumn Tax90_1Column { get { return this.Columns["Tax90_1"]; } }
-            public global::System.Data.DataColumn Tax90_2Column { get { return this.Columns["Tax90_2"]; } }
-            public global::System.Data.DataColumn Tax90_11Column { get { return this.Columns["Tax90_11"]; } }
-            public global::System.Data.DataColumn Tax90_12Column { get { return this.Columns["Tax90_12"]; } }
-            public global::System.Data.DataColumn Tax91Column { get { return this.Columns["Tax91"]; } }
-            public global::System.Data.DataColumn Tax91_1Column { get { return this.Columns["Tax91_1"]; } }
-            public global::System.Data.DataColumn Tax91_2Column { get { return this.Columns["Tax91_2"]; } }
-            public global::System.Data.DataColumn Tax91_11Column { get { return this.Columns["Tax91_11"]; } }
-            public global::System.Data.DataColumn Tax91_12Column { get { return this.Columns["Tax91_12"]; } }
-            public global::System.Data.DataColumn Tax92Column { get { return this.Columns["Tax92"]; } }
-            public global::System.Data.DataColumn Tax92_1Column { get { return this.Columns["Tax92_1"]; } }
-            public global::System.Data.DataColumn Tax92_2Column { get { return this.Columns["Tax92_2"]; } }
-            public global::System.Data.DataColumn Tax92_11Column { get { return this.Columns["Tax92_11"]; } }
-            public global::System.Data.DataColumn Tax92_12Column { get { return this.Columns["Tax92_12"]; } }
-            public global::System.Data.DataColumn Tax93Column { get { return this.Columns["Tax93"]; } }
-            public global::System.Data.DataColumn Tax94Column { get { return this.Columns["Tax94"]; } }
-            public global::System.Data.DataColumn Tax95Column { get { return this.Columns["Tax95"]; } }
-            public global::System.Data.DataColumn Tax96Column { get { return this.Columns["Tax96"]; } }
-            public global::System.Data.DataColumn Tax97Column { get { return this.Columns["Tax97"]; } }
-            public global::System.Data.DataColumn Tax105Column { get { return this.Columns["Tax105"]; } }
-            public global::System.Data.DataColumn Tax106Column { get { return this.Columns["Tax106"]; } }
-            public global::System.Data.DataColumn Tax122Column { get { return this.Columns["Tax122"]; } }
-            public global::System.Data.DataColumn Tax123Column { get { return this.Columns["Tax123"]; } }
-            public global::System.Data.DataColumn Tax124Column { get { return this.Columns["Tax124"]; } }
-            public global::System.Data.DataColumn Tax161Column { get { return this.Columns["Tax161"]; } }
-            public global::System.Data.DataColumn Tax162Column { get { return this.Columns["Tax162"]; } }
-            public global::System.Data.DataColumn Tax163Column { get { return this.Columns["Tax163"]; } }
-            public global::System.Data.DataColumn Tax164Column { get { return this.Columns["Tax164"]; } }
-            public global::System.Data.DataColumn Tax165Column { get { return this.Columns["Tax165"]; } }
-            public global::System.Data.DataColumn Tax166Column { get { return this.Columns["Tax166"]; } }
-            public global::System.Data.DataColumn Tax171Column { get { return this.Columns["Tax171"]; } }
-            public global::System.Data.DataColumn Tax172Column { get { return this.Columns["Tax172"]; } }
-            public global::System.Data.DataColumn Tax173Column { get { return this.Columns["Tax173"]; } }
-            public global::System.Data.DataColumn Tax174Column { get { return this.Columns["Tax174"]; } }
-            public global::System.Data.DataColumn Tax175Column { get { return this.Columns["Tax175"]; } }
-            public global::System.Data.DataColumn Tax176Column { get { return this.Columns["Tax176"]; } }
-            public global::System.Data.DataColumn Tax190Column { get { return this.Columns["Tax190"]; } }
-            public global::System.Data.DataColumn Tax190_1Column { get { return this.Columns["Tax190_1"]; } }
-            public global::System.Data.DataColumn Tax190_2Column { get { return this.Columns["Tax190_2"]; } }
-            public global::System.Data.DataColumn Tax190_11Column { get { return this.Columns["Tax190_11"]; } }
-            public global::System.Data.DataColumn Tax190_12Column { get { return this.Columns["Tax190_12"]; } }
-            public global::System.Data.DataColumn Tax191Column { get { return this.Columns["Tax191"]; } }
-            public global::System.Data.DataColumn Tax191_1Column { get { return this.Columns["Tax191_1"]; } }
-            public global::System.Data.DataColumn Tax191_2Column { get { return this.Columns["Tax191_2"]; } }
-            public global::System.Data.DataColumn Tax191_11Column { get { return this.Columns["Tax191_11"]; } }
-            public global::System.Data.DataColumn Tax191_12Column { get { return this.Columns["Tax191_12"]; } }
-            public global::System.Data.DataColumn Tax192Column { get { return this.Columns["Tax192"]; } }
-            public global::System.Data.DataColumn Tax192_1Column { get { return this.Columns["Tax192_1"]; } }
-            public global::System.Data.DataColumn Tax192_2Column { get { return this.Columns["Tax192_2"]; } }
-            public global::System.Data.DataColumn Tax192_11Column { get { return this.Columns["Tax192_11"]; } }
-            public global::System.Data.DataColumn Tax192_12Column { get { return this.Columns["Tax192_12"]; } }
-            public global::System.Data.DataColumn Tax193Column { get { return this.Columns["Tax193"]; } }
-            public global::System.Data.DataColumn Tax194Column { get { return this.Columns["Tax194"]; } }
-            public global::System.Data.DataColumn Tax195Column { get { return this.Columns["Tax195"]; } }
-            public global::System.Data.DataColumn Tax196Column { get { return this.Columns["Tax196"]; } }
-            public global::System.Data.DataColumn Tax197Column { get { return this.Columns["Tax197"]; } }
-            public global::System.Data.DataColumn Tax205Column { get { return this.Columns["Tax205"]; } }
-            public global::System.Data.DataColumn Tax206Column { get { return this.Columns["Tax206"]; } }
-            public global::System.Data.DataColumn Tax222Column { get { return this.Columns["Tax222"]; } }
-            public global::System.Data.DataColumn Tax223Column { get { return this.Columns["Tax223"]; } }
-            public global::System.Data.DataColumn Tax224Column { get { return this.Columns["Tax224"]; } }
-            public global::System.Data.DataColumn Tax261Column { get { return this.Columns["Tax261"]; } }
-            public global::System.Data.DataColumn Tax262Column { get { return this.Columns["Tax262"]; } }
-            public global::System.Data.DataColumn Tax263Column { get { return this.Columns["Tax263"]; } }
-            public global::System.Data.DataColumn Tax264Column { get { return this.Columns["Tax264"]; } }
-            public global::System.Data.DataColumn Tax265Column { get { return this.Columns["Tax265"]; } }
-            public global::System.Data.DataColumn Tax266Column { get { return this.Columns["Tax266"]; } }
-            public global::System.Data.DataColumn Tax271Column { get { return this.Columns["Tax271"]; } }
-            public global::System.Data.DataColumn Tax272Column { get { return this.Columns["Tax272"]; } }
-            public global::System.Data.DataColumn Tax273Column { get { return this.Columns["Tax273"]; } }
-            public global::System.Data.DataColumn Tax274Column { get { return this.Columns["Tax274"]; } }
-            public global::System.Data.DataColumn Tax275Column { get { return this.Columns["Tax275"]; } }
-            public global::System.Data.DataColumn Tax276Column { get { return this.Columns["Tax276"]; } }
-            public global::System.Data.DataColumn Tax290Column { get { return this.Columns["Tax290"]; } }
-            public global::System.Data.DataColumn Tax290_1Column { get { return this.Columns["Tax290_1"]; } }
-            public global::System.Data.DataColumn Tax290_2Column { get { return this.Columns["Tax290_2"]; } }
-            public global::System.Data.DataColumn Tax290_11Column { get { return this.Columns["Tax290_11"]; } }
-            public global::System.Data.DataColumn Tax290_12Column { get { return this.Columns["Tax290_12"]; } }
-            public global::System.Data.DataColumn Tax291Column { get { return this.Columns["Tax291"]; } }
-            public global::System.Data.DataColumn Tax291_1Column { get { return this.Columns["Tax291_1"]; } }
-            public global::System.Data.DataColumn Tax291_2Column { get { return this.Columns["Tax291_2"]; } }
-            public global::System.Data.DataColumn Tax291_11Column { get { return this.Columns["Tax291_11"]; } }
-            public global::System.Data.DataColumn Tax291_12Column { get { return this.Columns["Tax291_12"]; } }
-            public global::System.Data.DataColumn Tax292Column { get { return this.Columns["Tax292"]; } }
-            public global::System.Data.DataColumn Tax292_1Column { get { return this.Columns["Tax292_1"]; } }
-            public global::System.Data.DataColumn Tax292_2Column { get { return this.Columns["Tax292_2"]; } }
-            public global::System.Data.DataColumn Tax292_11Column { get { return this.Columns["Tax292_11"]; } }
-            public global::System.Data.DataColumn Tax292_12Column { get { return this.Columns["Tax292_12"]; } }
-            public global::System.Data.DataColumn Tax293Column { get { return this.Columns["Tax293"]; } }
-            public global::System.Data.DataColumn Tax294Column { get { return this.Columns["Tax294"]; } }
-            public global::System.Data.DataColumn Tax295Column { get { return this.Columns["Tax295"]; } }
-            public global::System.Data.DataColumn Tax296Column { get { return this.Columns["Tax296"]; } }
-            public global::System.Data.DataColumn Tax297Column { get { return this.Columns["Tax297"]; } }
-            public global::System.Data.DataColumn Tax999Column { get { return this.Columns["Tax999"]; } }
 
             public usp_TaxSummaryReportRow Newusp_TaxSummaryReportRow() {
                 return ((usp_TaxSummaryReportRow)(this.NewRow()));
@@ -2762,10 +1929,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void Addusp_TaxSummaryReportRow(usp_TaxSummaryReportRow row) {
                 this.Rows.Add(row);
-            }
-
-            public void Removeusp_TaxSummaryReportRow(usp_TaxSummaryReportRow row) {
-                this.Rows.Remove(row);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
@@ -2947,329 +2110,167 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public decimal Tax297 { get { return this.Get<decimal>("Tax297"); } set { this["Tax297"] = value; } }
             public decimal Tax999 { get { return this.Get<decimal>("Tax999"); } set { this["Tax999"] = value; } }
             public bool Is科目表示用Null() { return this.IsNull("科目表示用"); }
-            public void Set科目表示用Null() { this.SetNull("科目表示用"); }
             public bool Is決算額Null() { return this.IsNull("決算額"); }
-            public void Set決算額Null() { this.SetNull("決算額"); }
             public bool IsTax0Null() { return this.IsNull("Tax0"); }
-            public void SetTax0Null() { this.SetNull("Tax0"); }
             public bool IsTax5Null() { return this.IsNull("Tax5"); }
-            public void SetTax5Null() { this.SetNull("Tax5"); }
             public bool IsTax6Null() { return this.IsNull("Tax6"); }
-            public void SetTax6Null() { this.SetNull("Tax6"); }
             public bool IsTax10Null() { return this.IsNull("Tax10"); }
-            public void SetTax10Null() { this.SetNull("Tax10"); }
             public bool IsTax11Null() { return this.IsNull("Tax11"); }
-            public void SetTax11Null() { this.SetNull("Tax11"); }
             public bool IsTax12Null() { return this.IsNull("Tax12"); }
-            public void SetTax12Null() { this.SetNull("Tax12"); }
             public bool IsTax13Null() { return this.IsNull("Tax13"); }
-            public void SetTax13Null() { this.SetNull("Tax13"); }
             public bool IsTax14Null() { return this.IsNull("Tax14"); }
-            public void SetTax14Null() { this.SetNull("Tax14"); }
             public bool IsTax15Null() { return this.IsNull("Tax15"); }
-            public void SetTax15Null() { this.SetNull("Tax15"); }
             public bool IsTax16Null() { return this.IsNull("Tax16"); }
-            public void SetTax16Null() { this.SetNull("Tax16"); }
             public bool IsTax17Null() { return this.IsNull("Tax17"); }
-            public void SetTax17Null() { this.SetNull("Tax17"); }
             public bool IsTax18Null() { return this.IsNull("Tax18"); }
-            public void SetTax18Null() { this.SetNull("Tax18"); }
             public bool IsTax19Null() { return this.IsNull("Tax19"); }
-            public void SetTax19Null() { this.SetNull("Tax19"); }
             public bool IsTax20Null() { return this.IsNull("Tax20"); }
-            public void SetTax20Null() { this.SetNull("Tax20"); }
             public bool IsTax21Null() { return this.IsNull("Tax21"); }
-            public void SetTax21Null() { this.SetNull("Tax21"); }
             public bool IsTax22Null() { return this.IsNull("Tax22"); }
-            public void SetTax22Null() { this.SetNull("Tax22"); }
             public bool IsTax23Null() { return this.IsNull("Tax23"); }
-            public void SetTax23Null() { this.SetNull("Tax23"); }
             public bool IsTax24Null() { return this.IsNull("Tax24"); }
-            public void SetTax24Null() { this.SetNull("Tax24"); }
             public bool IsTax25Null() { return this.IsNull("Tax25"); }
-            public void SetTax25Null() { this.SetNull("Tax25"); }
             public bool IsTax31Null() { return this.IsNull("Tax31"); }
-            public void SetTax31Null() { this.SetNull("Tax31"); }
             public bool IsTax32Null() { return this.IsNull("Tax32"); }
-            public void SetTax32Null() { this.SetNull("Tax32"); }
             public bool IsTax33Null() { return this.IsNull("Tax33"); }
-            public void SetTax33Null() { this.SetNull("Tax33"); }
             public bool IsTax34Null() { return this.IsNull("Tax34"); }
-            public void SetTax34Null() { this.SetNull("Tax34"); }
             public bool IsTax35Null() { return this.IsNull("Tax35"); }
-            public void SetTax35Null() { this.SetNull("Tax35"); }
             public bool IsTax36Null() { return this.IsNull("Tax36"); }
-            public void SetTax36Null() { this.SetNull("Tax36"); }
             public bool IsTax41Null() { return this.IsNull("Tax41"); }
-            public void SetTax41Null() { this.SetNull("Tax41"); }
             public bool IsTax42Null() { return this.IsNull("Tax42"); }
-            public void SetTax42Null() { this.SetNull("Tax42"); }
             public bool IsTax43Null() { return this.IsNull("Tax43"); }
-            public void SetTax43Null() { this.SetNull("Tax43"); }
             public bool IsTax44Null() { return this.IsNull("Tax44"); }
-            public void SetTax44Null() { this.SetNull("Tax44"); }
             public bool IsTax45Null() { return this.IsNull("Tax45"); }
-            public void SetTax45Null() { this.SetNull("Tax45"); }
             public bool IsTax46Null() { return this.IsNull("Tax46"); }
-            public void SetTax46Null() { this.SetNull("Tax46"); }
             public bool IsTax50Null() { return this.IsNull("Tax50"); }
-            public void SetTax50Null() { this.SetNull("Tax50"); }
             public bool IsTax50_1Null() { return this.IsNull("Tax50_1"); }
-            public void SetTax50_1Null() { this.SetNull("Tax50_1"); }
             public bool IsTax50_2Null() { return this.IsNull("Tax50_2"); }
-            public void SetTax50_2Null() { this.SetNull("Tax50_2"); }
             public bool IsTax50_11Null() { return this.IsNull("Tax50_11"); }
-            public void SetTax50_11Null() { this.SetNull("Tax50_11"); }
             public bool IsTax50_12Null() { return this.IsNull("Tax50_12"); }
-            public void SetTax50_12Null() { this.SetNull("Tax50_12"); }
             public bool IsTax51Null() { return this.IsNull("Tax51"); }
-            public void SetTax51Null() { this.SetNull("Tax51"); }
             public bool IsTax51_1Null() { return this.IsNull("Tax51_1"); }
-            public void SetTax51_1Null() { this.SetNull("Tax51_1"); }
             public bool IsTax51_2Null() { return this.IsNull("Tax51_2"); }
-            public void SetTax51_2Null() { this.SetNull("Tax51_2"); }
             public bool IsTax51_11Null() { return this.IsNull("Tax51_11"); }
-            public void SetTax51_11Null() { this.SetNull("Tax51_11"); }
             public bool IsTax51_12Null() { return this.IsNull("Tax51_12"); }
-            public void SetTax51_12Null() { this.SetNull("Tax51_12"); }
             public bool IsTax52Null() { return this.IsNull("Tax52"); }
-            public void SetTax52Null() { this.SetNull("Tax52"); }
             public bool IsTax52_1Null() { return this.IsNull("Tax52_1"); }
-            public void SetTax52_1Null() { this.SetNull("Tax52_1"); }
             public bool IsTax52_2Null() { return this.IsNull("Tax52_2"); }
-            public void SetTax52_2Null() { this.SetNull("Tax52_2"); }
             public bool IsTax52_11Null() { return this.IsNull("Tax52_11"); }
-            public void SetTax52_11Null() { this.SetNull("Tax52_11"); }
             public bool IsTax52_12Null() { return this.IsNull("Tax52_12"); }
-            public void SetTax52_12Null() { this.SetNull("Tax52_12"); }
             public bool IsTax53Null() { return this.IsNull("Tax53"); }
-            public void SetTax53Null() { this.SetNull("Tax53"); }
             public bool IsTax54Null() { return this.IsNull("Tax54"); }
-            public void SetTax54Null() { this.SetNull("Tax54"); }
             public bool IsTax55Null() { return this.IsNull("Tax55"); }
-            public void SetTax55Null() { this.SetNull("Tax55"); }
             public bool IsTax56Null() { return this.IsNull("Tax56"); }
-            public void SetTax56Null() { this.SetNull("Tax56"); }
             public bool IsTax57Null() { return this.IsNull("Tax57"); }
-            public void SetTax57Null() { this.SetNull("Tax57"); }
             public bool IsTax58Null() { return this.IsNull("Tax58"); }
-            public void SetTax58Null() { this.SetNull("Tax58"); }
             public bool IsTax61Null() { return this.IsNull("Tax61"); }
-            public void SetTax61Null() { this.SetNull("Tax61"); }
             public bool IsTax62Null() { return this.IsNull("Tax62"); }
-            public void SetTax62Null() { this.SetNull("Tax62"); }
             public bool IsTax63Null() { return this.IsNull("Tax63"); }
-            public void SetTax63Null() { this.SetNull("Tax63"); }
             public bool IsTax64Null() { return this.IsNull("Tax64"); }
-            public void SetTax64Null() { this.SetNull("Tax64"); }
             public bool IsTax65Null() { return this.IsNull("Tax65"); }
-            public void SetTax65Null() { this.SetNull("Tax65"); }
             public bool IsTax66Null() { return this.IsNull("Tax66"); }
-            public void SetTax66Null() { this.SetNull("Tax66"); }
             public bool IsTax71Null() { return this.IsNull("Tax71"); }
-            public void SetTax71Null() { this.SetNull("Tax71"); }
             public bool IsTax72Null() { return this.IsNull("Tax72"); }
-            public void SetTax72Null() { this.SetNull("Tax72"); }
             public bool IsTax73Null() { return this.IsNull("Tax73"); }
-            public void SetTax73Null() { this.SetNull("Tax73"); }
             public bool IsTax74Null() { return this.IsNull("Tax74"); }
-            public void SetTax74Null() { this.SetNull("Tax74"); }
             public bool IsTax75Null() { return this.IsNull("Tax75"); }
-            public void SetTax75Null() { this.SetNull("Tax75"); }
             public bool IsTax76Null() { return this.IsNull("Tax76"); }
-            public void SetTax76Null() { this.SetNull("Tax76"); }
             public bool IsTax80Null() { return this.IsNull("Tax80"); }
-            public void SetTax80Null() { this.SetNull("Tax80"); }
             public bool IsTax90Null() { return this.IsNull("Tax90"); }
-            public void SetTax90Null() { this.SetNull("Tax90"); }
             public bool IsTax90_1Null() { return this.IsNull("Tax90_1"); }
-            public void SetTax90_1Null() { this.SetNull("Tax90_1"); }
             public bool IsTax90_2Null() { return this.IsNull("Tax90_2"); }
-            public void SetTax90_2Null() { this.SetNull("Tax90_2"); }
             public bool IsTax90_11Null() { return this.IsNull("Tax90_11"); }
-            public void SetTax90_11Null() { this.SetNull("Tax90_11"); }
             public bool IsTax90_12Null() { return this.IsNull("Tax90_12"); }
-            public void SetTax90_12Null() { this.SetNull("Tax90_12"); }
             public bool IsTax91Null() { return this.IsNull("Tax91"); }
-            public void SetTax91Null() { this.SetNull("Tax91"); }
             public bool IsTax91_1Null() { return this.IsNull("Tax91_1"); }
-            public void SetTax91_1Null() { this.SetNull("Tax91_1"); }
             public bool IsTax91_2Null() { return this.IsNull("Tax91_2"); }
-            public void SetTax91_2Null() { this.SetNull("Tax91_2"); }
             public bool IsTax91_11Null() { return this.IsNull("Tax91_11"); }
-            public void SetTax91_11Null() { this.SetNull("Tax91_11"); }
             public bool IsTax91_12Null() { return this.IsNull("Tax91_12"); }
-            public void SetTax91_12Null() { this.SetNull("Tax91_12"); }
             public bool IsTax92Null() { return this.IsNull("Tax92"); }
-            public void SetTax92Null() { this.SetNull("Tax92"); }
             public bool IsTax92_1Null() { return this.IsNull("Tax92_1"); }
-            public void SetTax92_1Null() { this.SetNull("Tax92_1"); }
             public bool IsTax92_2Null() { return this.IsNull("Tax92_2"); }
-            public void SetTax92_2Null() { this.SetNull("Tax92_2"); }
             public bool IsTax92_11Null() { return this.IsNull("Tax92_11"); }
-            public void SetTax92_11Null() { this.SetNull("Tax92_11"); }
             public bool IsTax92_12Null() { return this.IsNull("Tax92_12"); }
-            public void SetTax92_12Null() { this.SetNull("Tax92_12"); }
             public bool IsTax93Null() { return this.IsNull("Tax93"); }
-            public void SetTax93Null() { this.SetNull("Tax93"); }
             public bool IsTax94Null() { return this.IsNull("Tax94"); }
-            public void SetTax94Null() { this.SetNull("Tax94"); }
             public bool IsTax95Null() { return this.IsNull("Tax95"); }
-            public void SetTax95Null() { this.SetNull("Tax95"); }
             public bool IsTax96Null() { return this.IsNull("Tax96"); }
-            public void SetTax96Null() { this.SetNull("Tax96"); }
             public bool IsTax97Null() { return this.IsNull("Tax97"); }
-            public void SetTax97Null() { this.SetNull("Tax97"); }
             public bool IsTax105Null() { return this.IsNull("Tax105"); }
-            public void SetTax105Null() { this.SetNull("Tax105"); }
             public bool IsTax106Null() { return this.IsNull("Tax106"); }
-            public void SetTax106Null() { this.SetNull("Tax106"); }
             public bool IsTax122Null() { return this.IsNull("Tax122"); }
-            public void SetTax122Null() { this.SetNull("Tax122"); }
             public bool IsTax123Null() { return this.IsNull("Tax123"); }
-            public void SetTax123Null() { this.SetNull("Tax123"); }
             public bool IsTax124Null() { return this.IsNull("Tax124"); }
-            public void SetTax124Null() { this.SetNull("Tax124"); }
             public bool IsTax161Null() { return this.IsNull("Tax161"); }
-            public void SetTax161Null() { this.SetNull("Tax161"); }
             public bool IsTax162Null() { return this.IsNull("Tax162"); }
-            public void SetTax162Null() { this.SetNull("Tax162"); }
             public bool IsTax163Null() { return this.IsNull("Tax163"); }
-            public void SetTax163Null() { this.SetNull("Tax163"); }
             public bool IsTax164Null() { return this.IsNull("Tax164"); }
-            public void SetTax164Null() { this.SetNull("Tax164"); }
             public bool IsTax165Null() { return this.IsNull("Tax165"); }
-            public void SetTax165Null() { this.SetNull("Tax165"); }
             public bool IsTax166Null() { return this.IsNull("Tax166"); }
-            public void SetTax166Null() { this.SetNull("Tax166"); }
             public bool IsTax171Null() { return this.IsNull("Tax171"); }
-            public void SetTax171Null() { this.SetNull("Tax171"); }
             public bool IsTax172Null() { return this.IsNull("Tax172"); }
-            public void SetTax172Null() { this.SetNull("Tax172"); }
             public bool IsTax173Null() { return this.IsNull("Tax173"); }
-            public void SetTax173Null() { this.SetNull("Tax173"); }
             public bool IsTax174Null() { return this.IsNull("Tax174"); }
-            public void SetTax174Null() { this.SetNull("Tax174"); }
             public bool IsTax175Null() { return this.IsNull("Tax175"); }
-            public void SetTax175Null() { this.SetNull("Tax175"); }
             public bool IsTax176Null() { return this.IsNull("Tax176"); }
-            public void SetTax176Null() { this.SetNull("Tax176"); }
             public bool IsTax190Null() { return this.IsNull("Tax190"); }
-            public void SetTax190Null() { this.SetNull("Tax190"); }
             public bool IsTax190_1Null() { return this.IsNull("Tax190_1"); }
-            public void SetTax190_1Null() { this.SetNull("Tax190_1"); }
             public bool IsTax190_2Null() { return this.IsNull("Tax190_2"); }
-            public void SetTax190_2Null() { this.SetNull("Tax190_2"); }
             public bool IsTax190_11Null() { return this.IsNull("Tax190_11"); }
-            public void SetTax190_11Null() { this.SetNull("Tax190_11"); }
             public bool IsTax190_12Null() { return this.IsNull("Tax190_12"); }
-            public void SetTax190_12Null() { this.SetNull("Tax190_12"); }
             public bool IsTax191Null() { return this.IsNull("Tax191"); }
-            public void SetTax191Null() { this.SetNull("Tax191"); }
             public bool IsTax191_1Null() { return this.IsNull("Tax191_1"); }
-            public void SetTax191_1Null() { this.SetNull("Tax191_1"); }
             public bool IsTax191_2Null() { return this.IsNull("Tax191_2"); }
-            public void SetTax191_2Null() { this.SetNull("Tax191_2"); }
             public bool IsTax191_11Null() { return this.IsNull("Tax191_11"); }
-            public void SetTax191_11Null() { this.SetNull("Tax191_11"); }
             public bool IsTax191_12Null() { return this.IsNull("Tax191_12"); }
-            public void SetTax191_12Null() { this.SetNull("Tax191_12"); }
             public bool IsTax192Null() { return this.IsNull("Tax192"); }
-            public void SetTax192Null() { this.SetNull("Tax192"); }
             public bool IsTax192_1Null() { return this.IsNull("Tax192_1"); }
-            public void SetTax192_1Null() { this.SetNull("Tax192_1"); }
             public bool IsTax192_2Null() { return this.IsNull("Tax192_2"); }
-            public void SetTax192_2Null() { this.SetNull("Tax192_2"); }
             public bool IsTax192_11Null() { return this.IsNull("Tax192_11"); }
-            public void SetTax192_11Null() { this.SetNull("Tax192_11"); }
             public bool IsTax192_12Null() { return this.IsNull("Tax192_12"); }
-            public void SetTax192_12Null() { this.SetNull("Tax192_12"); }
             public bool IsTax193Null() { return this.IsNull("Tax193"); }
-            public void SetTax193Null() { this.SetNull("Tax193"); }
             public bool IsTax194Null() { return this.IsNull("Tax194"); }
-            public void SetTax194Null() { this.SetNull("Tax194"); }
             public bool IsTax195Null() { return this.IsNull("Tax195"); }
-            public void SetTax195Null() { this.SetNull("Tax195"); }
             public bool IsTax196Null() { return this.IsNull("Tax196"); }
-            public void SetTax196Null() { this.SetNull("Tax196"); }
             public bool IsTax197Null() { return this.IsNull("Tax197"); }
-            public void SetTax197Null() { this.SetNull("Tax197"); }
             public bool IsTax205Null() { return this.IsNull("Tax205"); }
-            public void SetTax205Null() { this.SetNull("Tax205"); }
             public bool IsTax206Null() { return this.IsNull("Tax206"); }
-            public void SetTax206Null() { this.SetNull("Tax206"); }
             public bool IsTax222Null() { return this.IsNull("Tax222"); }
-            public void SetTax222Null() { this.SetNull("Tax222"); }
             public bool IsTax223Null() { return this.IsNull("Tax223"); }
-            public void SetTax223Null() { this.SetNull("Tax223"); }
             public bool IsTax224Null() { return this.IsNull("Tax224"); }
-            public void SetTax224Null() { this.SetNull("Tax224"); }
             public bool IsTax261Null() { return this.IsNull("Tax261"); }
-            public void SetTax261Null() { this.SetNull("Tax261"); }
             public bool IsTax262Null() { return this.IsNull("Tax262"); }
-            public void SetTax262Null() { this.SetNull("Tax262"); }
             public bool IsTax263Null() { return this.IsNull("Tax263"); }
-            public void SetTax263Null() { this.SetNull("Tax263"); }
             public bool IsTax264Null() { return this.IsNull("Tax264"); }
-            public void SetTax264Null() { this.SetNull("Tax264"); }
             public bool IsTax265Null() { return this.IsNull("Tax265"); }
-            public void SetTax265Null() { this.SetNull("Tax265"); }
             public bool IsTax266Null() { return this.IsNull("Tax266"); }
-            public void SetTax266Null() { this.SetNull("Tax266"); }
             public bool IsTax271Null() { return this.IsNull("Tax271"); }
-            public void SetTax271Null() { this.SetNull("Tax271"); }
             public bool IsTax272Null() { return this.IsNull("Tax272"); }
-            public void SetTax272Null() { this.SetNull("Tax272"); }
             public bool IsTax273Null() { return this.IsNull("Tax273"); }
-            public void SetTax273Null() { this.SetNull("Tax273"); }
             public bool IsTax274Null() { return this.IsNull("Tax274"); }
-            public void SetTax274Null() { this.SetNull("Tax274"); }
             public bool IsTax275Null() { return this.IsNull("Tax275"); }
-            public void SetTax275Null() { this.SetNull("Tax275"); }
             public bool IsTax276Null() { return this.IsNull("Tax276"); }
-            public void SetTax276Null() { this.SetNull("Tax276"); }
             public bool IsTax290Null() { return this.IsNull("Tax290"); }
-            public void SetTax290Null() { this.SetNull("Tax290"); }
             public bool IsTax290_1Null() { return this.IsNull("Tax290_1"); }
-            public void SetTax290_1Null() { this.SetNull("Tax290_1"); }
             public bool IsTax290_2Null() { return this.IsNull("Tax290_2"); }
-            public void SetTax290_2Null() { this.SetNull("Tax290_2"); }
             public bool IsTax290_11Null() { return this.IsNull("Tax290_11"); }
-            public void SetTax290_11Null() { this.SetNull("Tax290_11"); }
             public bool IsTax290_12Null() { return this.IsNull("Tax290_12"); }
-            public void SetTax290_12Null() { this.SetNull("Tax290_12"); }
             public bool IsTax291Null() { return this.IsNull("Tax291"); }
-            public void SetTax291Null() { this.SetNull("Tax291"); }
             public bool IsTax291_1Null() { return this.IsNull("Tax291_1"); }
-            public void SetTax291_1Null() { this.SetNull("Tax291_1"); }
             public bool IsTax291_2Null() { return this.IsNull("Tax291_2"); }
-            public void SetTax291_2Null() { this.SetNull("Tax291_2"); }
             public bool IsTax291_11Null() { return this.IsNull("Tax291_11"); }
-            public void SetTax291_11Null() { this.SetNull("Tax291_11"); }
             public bool IsTax291_12Null() { return this.IsNull("Tax291_12"); }
-            public void SetTax291_12Null() { this.SetNull("Tax291_12"); }
             public bool IsTax292Null() { return this.IsNull("Tax292"); }
-            public void SetTax292Null() { this.SetNull("Tax292"); }
             public bool IsTax292_1Null() { return this.IsNull("Tax292_1"); }
-            public void SetTax292_1Null() { this.SetNull("Tax292_1"); }
             public bool IsTax292_2Null() { return this.IsNull("Tax292_2"); }
-            public void SetTax292_2Null() { this.SetNull("Tax292_2"); }
             public bool IsTax292_11Null() { return this.IsNull("Tax292_11"); }
-            public void SetTax292_11Null() { this.SetNull("Tax292_11"); }
             public bool IsTax292_12Null() { return this.IsNull("Tax292_12"); }
-            public void SetTax292_12Null() { this.SetNull("Tax292_12"); }
             public bool IsTax293Null() { return this.IsNull("Tax293"); }
-            public void SetTax293Null() { this.SetNull("Tax293"); }
             public bool IsTax294Null() { return this.IsNull("Tax294"); }
-            public void SetTax294Null() { this.SetNull("Tax294"); }
             public bool IsTax295Null() { return this.IsNull("Tax295"); }
-            public void SetTax295Null() { this.SetNull("Tax295"); }
             public bool IsTax296Null() { return this.IsNull("Tax296"); }
-            public void SetTax296Null() { this.SetNull("Tax296"); }
             public bool IsTax297Null() { return this.IsNull("Tax297"); }
-            public void SetTax297Null() { this.SetNull("Tax297"); }
             public bool IsTax999Null() { return this.IsNull("Tax999"); }
-            public void SetTax999Null() { this.SetNull("Tax999"); }
         }
 
         /// <summary>
@@ -3312,31 +2313,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Col("MoneySum6", typeof(decimal));
             }
 
-            public global::System.Data.DataColumn Group1Column { get { return this.Columns["Group1"]; } }
-            public global::System.Data.DataColumn SortColumn { get { return this.Columns["Sort"]; } }
-            public global::System.Data.DataColumn Sort1Column { get { return this.Columns["Sort1"]; } }
-            public global::System.Data.DataColumn Sort2Column { get { return this.Columns["Sort2"]; } }
-            public global::System.Data.DataColumn Sort3Column { get { return this.Columns["Sort3"]; } }
-            public global::System.Data.DataColumn Sort4Column { get { return this.Columns["Sort4"]; } }
-            public global::System.Data.DataColumn Sort5Column { get { return this.Columns["Sort5"]; } }
-            public global::System.Data.DataColumn Sort6Column { get { return this.Columns["Sort6"]; } }
-            public global::System.Data.DataColumn ItemIDColumn { get { return this.Columns["ItemID"]; } }
-            public global::System.Data.DataColumn 補助IDColumn { get { return this.Columns["補助ID"]; } }
-            public global::System.Data.DataColumn 科目性質IDColumn { get { return this.Columns["科目性質ID"]; } }
-            public global::System.Data.DataColumn 科目名Column { get { return this.Columns["科目名"]; } }
-            public global::System.Data.DataColumn 科目名5Column { get { return this.Columns["科目名5"]; } }
-            public global::System.Data.DataColumn Money1Column { get { return this.Columns["Money1"]; } }
-            public global::System.Data.DataColumn Money2Column { get { return this.Columns["Money2"]; } }
-            public global::System.Data.DataColumn Money3Column { get { return this.Columns["Money3"]; } }
-            public global::System.Data.DataColumn Money4Column { get { return this.Columns["Money4"]; } }
-            public global::System.Data.DataColumn Money5Column { get { return this.Columns["Money5"]; } }
-            public global::System.Data.DataColumn Money6Column { get { return this.Columns["Money6"]; } }
-            public global::System.Data.DataColumn MoneySum1Column { get { return this.Columns["MoneySum1"]; } }
-            public global::System.Data.DataColumn MoneySum2Column { get { return this.Columns["MoneySum2"]; } }
-            public global::System.Data.DataColumn MoneySum3Column { get { return this.Columns["MoneySum3"]; } }
-            public global::System.Data.DataColumn MoneySum4Column { get { return this.Columns["MoneySum4"]; } }
-            public global::System.Data.DataColumn MoneySum5Column { get { return this.Columns["MoneySum5"]; } }
-            public global::System.Data.DataColumn MoneySum6Column { get { return this.Columns["MoneySum6"]; } }
 
             public usp_TotalBalanceSheetRow Newusp_TotalBalanceSheetRow() {
                 return ((usp_TotalBalanceSheetRow)(this.NewRow()));
@@ -3344,10 +2320,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void Addusp_TotalBalanceSheetRow(usp_TotalBalanceSheetRow row) {
                 this.Rows.Add(row);
-            }
-
-            public void Removeusp_TotalBalanceSheetRow(usp_TotalBalanceSheetRow row) {
-                this.Rows.Remove(row);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
@@ -3389,35 +2361,20 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public decimal MoneySum5 { get { return this.Get<decimal>("MoneySum5"); } set { this["MoneySum5"] = value; } }
             public decimal MoneySum6 { get { return this.Get<decimal>("MoneySum6"); } set { this["MoneySum6"] = value; } }
             public bool IsItemIDNull() { return this.IsNull("ItemID"); }
-            public void SetItemIDNull() { this.SetNull("ItemID"); }
             public bool Is補助IDNull() { return this.IsNull("補助ID"); }
-            public void Set補助IDNull() { this.SetNull("補助ID"); }
             public bool Is科目性質IDNull() { return this.IsNull("科目性質ID"); }
-            public void Set科目性質IDNull() { this.SetNull("科目性質ID"); }
             public bool IsMoney1Null() { return this.IsNull("Money1"); }
-            public void SetMoney1Null() { this.SetNull("Money1"); }
             public bool IsMoney2Null() { return this.IsNull("Money2"); }
-            public void SetMoney2Null() { this.SetNull("Money2"); }
             public bool IsMoney3Null() { return this.IsNull("Money3"); }
-            public void SetMoney3Null() { this.SetNull("Money3"); }
             public bool IsMoney4Null() { return this.IsNull("Money4"); }
-            public void SetMoney4Null() { this.SetNull("Money4"); }
             public bool IsMoney5Null() { return this.IsNull("Money5"); }
-            public void SetMoney5Null() { this.SetNull("Money5"); }
             public bool IsMoney6Null() { return this.IsNull("Money6"); }
-            public void SetMoney6Null() { this.SetNull("Money6"); }
             public bool IsMoneySum1Null() { return this.IsNull("MoneySum1"); }
-            public void SetMoneySum1Null() { this.SetNull("MoneySum1"); }
             public bool IsMoneySum2Null() { return this.IsNull("MoneySum2"); }
-            public void SetMoneySum2Null() { this.SetNull("MoneySum2"); }
             public bool IsMoneySum3Null() { return this.IsNull("MoneySum3"); }
-            public void SetMoneySum3Null() { this.SetNull("MoneySum3"); }
             public bool IsMoneySum4Null() { return this.IsNull("MoneySum4"); }
-            public void SetMoneySum4Null() { this.SetNull("MoneySum4"); }
             public bool IsMoneySum5Null() { return this.IsNull("MoneySum5"); }
-            public void SetMoneySum5Null() { this.SetNull("MoneySum5"); }
             public bool IsMoneySum6Null() { return this.IsNull("MoneySum6"); }
-            public void SetMoneySum6Null() { this.SetNull("MoneySum6"); }
         }
 
         /// <summary>
@@ -3460,31 +2417,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Col("MoneySum8", typeof(decimal));
             }
 
-            public global::System.Data.DataColumn Group1Column { get { return this.Columns["Group1"]; } }
-            public global::System.Data.DataColumn SortColumn { get { return this.Columns["Sort"]; } }
-            public global::System.Data.DataColumn NoColumn { get { return this.Columns["No"]; } }
-            public global::System.Data.DataColumn Dr科目名2Column { get { return this.Columns["Dr科目名2"]; } }
-            public global::System.Data.DataColumn Cr科目名2Column { get { return this.Columns["Cr科目名2"]; } }
-            public global::System.Data.DataColumn ItemIDColumn { get { return this.Columns["ItemID"]; } }
-            public global::System.Data.DataColumn 補助IDColumn { get { return this.Columns["補助ID"]; } }
-            public global::System.Data.DataColumn 科目性質IDColumn { get { return this.Columns["科目性質ID"]; } }
-            public global::System.Data.DataColumn 科目名Column { get { return this.Columns["科目名"]; } }
-            public global::System.Data.DataColumn Money1Column { get { return this.Columns["Money1"]; } }
-            public global::System.Data.DataColumn Money2Column { get { return this.Columns["Money2"]; } }
-            public global::System.Data.DataColumn Money3Column { get { return this.Columns["Money3"]; } }
-            public global::System.Data.DataColumn Money4Column { get { return this.Columns["Money4"]; } }
-            public global::System.Data.DataColumn Money5Column { get { return this.Columns["Money5"]; } }
-            public global::System.Data.DataColumn Money6Column { get { return this.Columns["Money6"]; } }
-            public global::System.Data.DataColumn Money7Column { get { return this.Columns["Money7"]; } }
-            public global::System.Data.DataColumn Money8Column { get { return this.Columns["Money8"]; } }
-            public global::System.Data.DataColumn MoneySum1Column { get { return this.Columns["MoneySum1"]; } }
-            public global::System.Data.DataColumn MoneySum2Column { get { return this.Columns["MoneySum2"]; } }
-            public global::System.Data.DataColumn MoneySum3Column { get { return this.Columns["MoneySum3"]; } }
-            public global::System.Data.DataColumn MoneySum4Column { get { return this.Columns["MoneySum4"]; } }
-            public global::System.Data.DataColumn MoneySum5Column { get { return this.Columns["MoneySum5"]; } }
-            public global::System.Data.DataColumn MoneySum6Column { get { return this.Columns["MoneySum6"]; } }
-            public global::System.Data.DataColumn MoneySum7Column { get { return this.Columns["MoneySum7"]; } }
-            public global::System.Data.DataColumn MoneySum8Column { get { return this.Columns["MoneySum8"]; } }
 
             public usp_TotalBalanceSheetRalvilorRow Newusp_TotalBalanceSheetRalvilorRow() {
                 return ((usp_TotalBalanceSheetRalvilorRow)(this.NewRow()));
@@ -3492,10 +2424,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void Addusp_TotalBalanceSheetRalvilorRow(usp_TotalBalanceSheetRalvilorRow row) {
                 this.Rows.Add(row);
-            }
-
-            public void Removeusp_TotalBalanceSheetRalvilorRow(usp_TotalBalanceSheetRalvilorRow row) {
-                this.Rows.Remove(row);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
@@ -3536,48 +2464,23 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public decimal MoneySum6 { get { return this.Get<decimal>("MoneySum6"); } set { this["MoneySum6"] = value; } }
             public decimal MoneySum7 { get { return this.Get<decimal>("MoneySum7"); } set { this["MoneySum7"] = value; } }
             public decimal MoneySum8 { get { return this.Get<decimal>("MoneySum8"); } set { this["MoneySum8"] = value; } }
-            public bool IsDr科目名2Null() { return this.IsNull("Dr科目名2"); }
-            public void SetDr科目名2Null() { this.SetNull("Dr科目名2"); }
-            public bool IsCr科目名2Null() { return this.IsNull("Cr科目名2"); }
-            public void SetCr科目名2Null() { this.SetNull("Cr科目名2"); }
             public bool IsItemIDNull() { return this.IsNull("ItemID"); }
-            public void SetItemIDNull() { this.SetNull("ItemID"); }
             public bool Is補助IDNull() { return this.IsNull("補助ID"); }
-            public void Set補助IDNull() { this.SetNull("補助ID"); }
             public bool Is科目性質IDNull() { return this.IsNull("科目性質ID"); }
-            public void Set科目性質IDNull() { this.SetNull("科目性質ID"); }
             public bool IsMoney1Null() { return this.IsNull("Money1"); }
-            public void SetMoney1Null() { this.SetNull("Money1"); }
             public bool IsMoney2Null() { return this.IsNull("Money2"); }
-            public void SetMoney2Null() { this.SetNull("Money2"); }
             public bool IsMoney3Null() { return this.IsNull("Money3"); }
-            public void SetMoney3Null() { this.SetNull("Money3"); }
             public bool IsMoney4Null() { return this.IsNull("Money4"); }
-            public void SetMoney4Null() { this.SetNull("Money4"); }
             public bool IsMoney5Null() { return this.IsNull("Money5"); }
-            public void SetMoney5Null() { this.SetNull("Money5"); }
             public bool IsMoney6Null() { return this.IsNull("Money6"); }
-            public void SetMoney6Null() { this.SetNull("Money6"); }
-            public bool IsMoney7Null() { return this.IsNull("Money7"); }
-            public void SetMoney7Null() { this.SetNull("Money7"); }
-            public bool IsMoney8Null() { return this.IsNull("Money8"); }
-            public void SetMoney8Null() { this.SetNull("Money8"); }
             public bool IsMoneySum1Null() { return this.IsNull("MoneySum1"); }
-            public void SetMoneySum1Null() { this.SetNull("MoneySum1"); }
             public bool IsMoneySum2Null() { return this.IsNull("MoneySum2"); }
-            public void SetMoneySum2Null() { this.SetNull("MoneySum2"); }
             public bool IsMoneySum3Null() { return this.IsNull("MoneySum3"); }
-            public void SetMoneySum3Null() { this.SetNull("MoneySum3"); }
             public bool IsMoneySum4Null() { return this.IsNull("MoneySum4"); }
-            public void SetMoneySum4Null() { this.SetNull("MoneySum4"); }
             public bool IsMoneySum5Null() { return this.IsNull("MoneySum5"); }
-            public void SetMoneySum5Null() { this.SetNull("MoneySum5"); }
             public bool IsMoneySum6Null() { return this.IsNull("MoneySum6"); }
-            public void SetMoneySum6Null() { this.SetNull("MoneySum6"); }
             public bool IsMoneySum7Null() { return this.IsNull("MoneySum7"); }
-            public void SetMoneySum7Null() { this.SetNull("MoneySum7"); }
             public bool IsMoneySum8Null() { return this.IsNull("MoneySum8"); }
-            public void SetMoneySum8Null() { this.SetNull("MoneySum8"); }
         }
     }
 }

@@ -15,9 +15,9 @@ namespace WELSAVO.KouekiZaimu6.Data {
             this.Tables.Add(new MSeg16YearDataTable());
             this.Tables.Add(new QMasSubSegDspDataTable());
             this.Tables.Add(new Q会計区分join事業グループDataTable());
-            this.Relations.Add(new global::System.Data.DataRelation("M会計区分_QMasSubSegDsp", new global::System.Data.DataColumn[] { this.M会計区分.IDColumn }, new global::System.Data.DataColumn[] { this.QMasSubSegDsp.会計区分IDColumn }, false));
-            this.Relations.Add(new global::System.Data.DataRelation("M事業グループ_QMasSubSegDsp", new global::System.Data.DataColumn[] { this.M事業グループ.IDColumn }, new global::System.Data.DataColumn[] { this.QMasSubSegDsp.GroupIDColumn }, false));
-            this.Relations.Add(new global::System.Data.DataRelation("MSeg16Year_QMasSubSegDsp", new global::System.Data.DataColumn[] { this.MSeg16Year.IDColumn }, new global::System.Data.DataColumn[] { this.QMasSubSegDsp.Seg16YearIDColumn }, false));
+            this.Relations.Add(new global::System.Data.DataRelation("M会計区分_QMasSubSegDsp", new global::System.Data.DataColumn[] { this.M会計区分.Columns["ID"] }, new global::System.Data.DataColumn[] { this.QMasSubSegDsp.Columns["会計区分ID"] }, false));
+            this.Relations.Add(new global::System.Data.DataRelation("M事業グループ_QMasSubSegDsp", new global::System.Data.DataColumn[] { this.M事業グループ.Columns["ID"] }, new global::System.Data.DataColumn[] { this.QMasSubSegDsp.Columns["GroupID"] }, false));
+            this.Relations.Add(new global::System.Data.DataRelation("MSeg16Year_QMasSubSegDsp", new global::System.Data.DataColumn[] { this.MSeg16Year.Columns["ID"] }, new global::System.Data.DataColumn[] { this.QMasSubSegDsp.Columns["Seg16YearID"] }, false));
         }
 
         protected DsSeg(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) {
@@ -68,15 +68,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Key("ID");
             }
 
-            public global::System.Data.DataColumn IDColumn { get { return this.Columns["ID"]; } }
-            public global::System.Data.DataColumn 名称Column { get { return this.Columns["名称"]; } }
-            public global::System.Data.DataColumn 略称Column { get { return this.Columns["略称"]; } }
-            public global::System.Data.DataColumn 修正中Column { get { return this.Columns["修正中"]; } }
-            public global::System.Data.DataColumn DspIDColumn { get { return this.Columns["DspID"]; } }
-            public global::System.Data.DataColumn DelColumn { get { return this.Columns["Del"]; } }
-            public global::System.Data.DataColumn SortColumn { get { return this.Columns["Sort"]; } }
-            public global::System.Data.DataColumn AllocationSegColumn { get { return this.Columns["AllocationSeg"]; } }
-            public global::System.Data.DataColumn SystemColumn { get { return this.Columns["System"]; } }
 
             public M会計区分Row NewM会計区分Row() {
                 return ((M会計区分Row)(this.NewRow()));
@@ -99,10 +90,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 rowM会計区分Row["System"] = System;
                 this.Rows.Add(rowM会計区分Row);
                 return rowM会計区分Row;
-            }
-
-            public void RemoveM会計区分Row(M会計区分Row row) {
-                this.Rows.Remove(row);
             }
 
             public M会計区分Row FindByID(int ID) {
@@ -131,10 +118,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public int Sort { get { return this.Get<int>("Sort"); } set { this["Sort"] = value; } }
             public bool AllocationSeg { get { return this.Get<bool>("AllocationSeg"); } set { this["AllocationSeg"] = value; } }
             public bool System { get { return this.Get<bool>("System"); } set { this["System"] = value; } }
-
-            public QMasSubSegDspRow[] GetQMasSubSegDspRows() {
-                return this.Children<QMasSubSegDspRow>("M会計区分_QMasSubSegDsp");
-            }
         }
 
         /// <summary>
@@ -160,13 +143,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Key("ID");
             }
 
-            public global::System.Data.DataColumn IDColumn { get { return this.Columns["ID"]; } }
-            public global::System.Data.DataColumn 名称Column { get { return this.Columns["名称"]; } }
-            public global::System.Data.DataColumn 略称Column { get { return this.Columns["略称"]; } }
-            public global::System.Data.DataColumn 修正中Column { get { return this.Columns["修正中"]; } }
-            public global::System.Data.DataColumn DspIDColumn { get { return this.Columns["DspID"]; } }
-            public global::System.Data.DataColumn DelColumn { get { return this.Columns["Del"]; } }
-            public global::System.Data.DataColumn SortColumn { get { return this.Columns["Sort"]; } }
 
             public M事業グループRow NewM事業グループRow() {
                 return ((M事業グループRow)(this.NewRow()));
@@ -187,10 +163,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 rowM事業グループRow["Sort"] = Sort;
                 this.Rows.Add(rowM事業グループRow);
                 return rowM事業グループRow;
-            }
-
-            public void RemoveM事業グループRow(M事業グループRow row) {
-                this.Rows.Remove(row);
             }
 
             public M事業グループRow FindByID(int ID) {
@@ -217,10 +189,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public int DspID { get { return this.Get<int>("DspID"); } set { this["DspID"] = value; } }
             public bool Del { get { return this.Get<bool>("Del"); } set { this["Del"] = value; } }
             public int Sort { get { return this.Get<int>("Sort"); } set { this["Sort"] = value; } }
-
-            public QMasSubSegDspRow[] GetQMasSubSegDspRows() {
-                return this.Children<QMasSubSegDspRow>("M事業グループ_QMasSubSegDsp");
-            }
         }
 
         /// <summary>
@@ -246,13 +214,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Key("ID");
             }
 
-            public global::System.Data.DataColumn IDColumn { get { return this.Columns["ID"]; } }
-            public global::System.Data.DataColumn 名称Column { get { return this.Columns["名称"]; } }
-            public global::System.Data.DataColumn 略称Column { get { return this.Columns["略称"]; } }
-            public global::System.Data.DataColumn 修正中Column { get { return this.Columns["修正中"]; } }
-            public global::System.Data.DataColumn DspIDColumn { get { return this.Columns["DspID"]; } }
-            public global::System.Data.DataColumn DelColumn { get { return this.Columns["Del"]; } }
-            public global::System.Data.DataColumn SortColumn { get { return this.Columns["Sort"]; } }
 
             public MSeg16YearRow NewMSeg16YearRow() {
                 return ((MSeg16YearRow)(this.NewRow()));
@@ -273,10 +234,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 rowMSeg16YearRow["Sort"] = Sort;
                 this.Rows.Add(rowMSeg16YearRow);
                 return rowMSeg16YearRow;
-            }
-
-            public void RemoveMSeg16YearRow(MSeg16YearRow row) {
-                this.Rows.Remove(row);
             }
 
             public MSeg16YearRow FindByID(int ID) {
@@ -303,10 +260,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public int DspID { get { return this.Get<int>("DspID"); } set { this["DspID"] = value; } }
             public bool Del { get { return this.Get<bool>("Del"); } set { this["Del"] = value; } }
             public int Sort { get { return this.Get<int>("Sort"); } set { this["Sort"] = value; } }
-
-            public QMasSubSegDspRow[] GetQMasSubSegDspRows() {
-                return this.Children<QMasSubSegDspRow>("MSeg16Year_QMasSubSegDsp");
-            }
         }
 
         /// <summary>
@@ -344,25 +297,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Key("ID");
             }
 
-            public global::System.Data.DataColumn IDColumn { get { return this.Columns["ID"]; } }
-            public global::System.Data.DataColumn 名称Column { get { return this.Columns["名称"]; } }
-            public global::System.Data.DataColumn 略称Column { get { return this.Columns["略称"]; } }
-            public global::System.Data.DataColumn 会計区分IDColumn { get { return this.Columns["会計区分ID"]; } }
-            public global::System.Data.DataColumn GroupIDColumn { get { return this.Columns["GroupID"]; } }
-            public global::System.Data.DataColumn AllocationSegColumn { get { return this.Columns["AllocationSeg"]; } }
-            public global::System.Data.DataColumn PrintDspNameColumn { get { return this.Columns["PrintDspName"]; } }
-            public global::System.Data.DataColumn DspIDColumn { get { return this.Columns["DspID"]; } }
-            public global::System.Data.DataColumn DelColumn { get { return this.Columns["Del"]; } }
-            public global::System.Data.DataColumn SortColumn { get { return this.Columns["Sort"]; } }
-            public global::System.Data.DataColumn JigyoOnceOnlyColumn { get { return this.Columns["JigyoOnceOnly"]; } }
-            public global::System.Data.DataColumn Seg16YearIDColumn { get { return this.Columns["Seg16YearID"]; } }
-            public global::System.Data.DataColumn 会計区分名Column { get { return this.Columns["会計区分名"]; } }
-            public global::System.Data.DataColumn グループ名Column { get { return this.Columns["グループ名"]; } }
-            public global::System.Data.DataColumn Seg16YearNameColumn { get { return this.Columns["Seg16YearName"]; } }
-            public global::System.Data.DataColumn 修正中Column { get { return this.Columns["修正中"]; } }
-            public global::System.Data.DataColumn SystemColumn { get { return this.Columns["System"]; } }
-            public global::System.Data.DataColumn 会計区分SortColumn { get { return this.Columns["会計区分Sort"]; } }
-            public global::System.Data.DataColumn DspNameColumn { get { return this.Columns["DspName"]; } }
 
             public QMasSubSegDspRow NewQMasSubSegDspRow() {
                 return ((QMasSubSegDspRow)(this.NewRow()));
@@ -370,10 +304,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void AddQMasSubSegDspRow(QMasSubSegDspRow row) {
                 this.Rows.Add(row);
-            }
-
-            public void RemoveQMasSubSegDspRow(QMasSubSegDspRow row) {
-                this.Rows.Remove(row);
             }
 
             public QMasSubSegDspRow FindByID(int ID) {
@@ -432,28 +362,13 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public int Seg16YearID { get { return this.Get<int>("Seg16YearID"); } set { this["Seg16YearID"] = value; } }
             public string 会計区分名 { get { return this.Get<string>("会計区分名"); } set { this["会計区分名"] = value; } }
             public string グループ名 { get { return this.Get<string>("グループ名"); } set { this["グループ名"] = value; } }
-            public string Seg16YearName { get { return this.Get<string>("Seg16YearName"); } set { this["Seg16YearName"] = value; } }
             public bool 修正中 { get { return this.Get<bool>("修正中"); } set { this["修正中"] = value; } }
             public bool System { get { return this.Get<bool>("System"); } set { this["System"] = value; } }
-            public int 会計区分Sort { get { return this.Get<int>("会計区分Sort"); } set { this["会計区分Sort"] = value; } }
             public string DspName { get { return this.Get<string>("DspName"); } set { this["DspName"] = value; } }
             public bool Is会計区分IDNull() { return this.IsNull("会計区分ID"); }
-            public void Set会計区分IDNull() { this.SetNull("会計区分ID"); }
             public bool IsGroupIDNull() { return this.IsNull("GroupID"); }
-            public void SetGroupIDNull() { this.SetNull("GroupID"); }
             public bool IsSeg16YearIDNull() { return this.IsNull("Seg16YearID"); }
-            public void SetSeg16YearIDNull() { this.SetNull("Seg16YearID"); }
             public bool Is会計区分名Null() { return this.IsNull("会計区分名"); }
-            public void Set会計区分名Null() { this.SetNull("会計区分名"); }
-            public bool Isグループ名Null() { return this.IsNull("グループ名"); }
-            public void Setグループ名Null() { this.SetNull("グループ名"); }
-            public bool IsSeg16YearNameNull() { return this.IsNull("Seg16YearName"); }
-            public void SetSeg16YearNameNull() { this.SetNull("Seg16YearName"); }
-
-            public M会計区分Row M会計区分Row {
-                get { return ((M会計区分Row)(this.GetParentRow(this.Table.ParentRelations["M会計区分_QMasSubSegDsp"]))); }
-                set { this.SetParentRow(value, this.Table.ParentRelations["M会計区分_QMasSubSegDsp"]); }
-            }
 
             public M事業グループRow M事業グループRow {
                 get { return ((M事業グループRow)(this.GetParentRow(this.Table.ParentRelations["M事業グループ_QMasSubSegDsp"]))); }
@@ -486,11 +401,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Col("GroupSort", typeof(int));
             }
 
-            public global::System.Data.DataColumn 会計区分IDColumn { get { return this.Columns["会計区分ID"]; } }
-            public global::System.Data.DataColumn GroupIDColumn { get { return this.Columns["GroupID"]; } }
-            public global::System.Data.DataColumn AllocationSegColumn { get { return this.Columns["AllocationSeg"]; } }
-            public global::System.Data.DataColumn GroupNameShortColumn { get { return this.Columns["GroupNameShort"]; } }
-            public global::System.Data.DataColumn GroupSortColumn { get { return this.Columns["GroupSort"]; } }
 
             public Q会計区分join事業グループRow NewQ会計区分join事業グループRow() {
                 return ((Q会計区分join事業グループRow)(this.NewRow()));
@@ -498,10 +408,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void AddQ会計区分join事業グループRow(Q会計区分join事業グループRow row) {
                 this.Rows.Add(row);
-            }
-
-            public void RemoveQ会計区分join事業グループRow(Q会計区分join事業グループRow row) {
-                this.Rows.Remove(row);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {

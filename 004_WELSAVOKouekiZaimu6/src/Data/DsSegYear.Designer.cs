@@ -42,12 +42,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Key("Year", "M事業区分_ID");
             }
 
-            public global::System.Data.DataColumn YearColumn { get { return this.Columns["Year"]; } }
-            public global::System.Data.DataColumn M事業区分_IDColumn { get { return this.Columns["M事業区分_ID"]; } }
-            public global::System.Data.DataColumn DspIDColumn { get { return this.Columns["DspID"]; } }
-            public global::System.Data.DataColumn 名称Column { get { return this.Columns["名称"]; } }
-            public global::System.Data.DataColumn 略称Column { get { return this.Columns["略称"]; } }
-            public global::System.Data.DataColumn UsedSWColumn { get { return this.Columns["UsedSW"]; } }
 
             public M事業区分YearRow NewM事業区分YearRow() {
                 return ((M事業区分YearRow)(this.NewRow()));
@@ -55,14 +49,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void AddM事業区分YearRow(M事業区分YearRow row) {
                 this.Rows.Add(row);
-            }
-
-            public void RemoveM事業区分YearRow(M事業区分YearRow row) {
-                this.Rows.Remove(row);
-            }
-
-            public M事業区分YearRow FindByYearM事業区分_ID(short Year, int M事業区分_ID) {
-                return this.FindRow(Year, M事業区分_ID);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {

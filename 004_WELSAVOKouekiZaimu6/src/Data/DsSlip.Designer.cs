@@ -24,11 +24,11 @@ namespace WELSAVO.KouekiZaimu6.Data {
             this.Tables.Add(new usp_SlipBodyKSelectDataTable());
             this.Tables.Add(new usp_SlipBodySSelectDataTable());
             this.Tables.Add(new usp_SlipSearchDataTable());
-            this.Relations.Add(new global::System.Data.DataRelation("FK_J仕訳Head_J仕訳BodyK", new global::System.Data.DataColumn[] { this.J仕訳Head.idColumn }, new global::System.Data.DataColumn[] { this.J仕訳BodyK.idColumn }, false));
-            this.Relations.Add(new global::System.Data.DataRelation("FK_J仕訳Head_J仕訳BodyS", new global::System.Data.DataColumn[] { this.J仕訳Head.idColumn }, new global::System.Data.DataColumn[] { this.J仕訳BodyS.idColumn }, false));
-            this.Relations.Add(new global::System.Data.DataRelation("usp_SlipHeadSelect_usp_SlipBodyKSelect", new global::System.Data.DataColumn[] { this.usp_SlipHeadSelect.idColumn }, new global::System.Data.DataColumn[] { this.usp_SlipBodyKSelect.idColumn }, false));
-            this.Relations.Add(new global::System.Data.DataRelation("usp_SlipHeadSelect_usp_SlipBodySSelect", new global::System.Data.DataColumn[] { this.usp_SlipHeadSelect.idColumn }, new global::System.Data.DataColumn[] { this.usp_SlipBodySSelect.idColumn }, false));
-            this.Relations.Add(new global::System.Data.DataRelation("usp_SlipHeadSelect_JournalFileDetail", new global::System.Data.DataColumn[] { this.usp_SlipHeadSelect.idColumn }, new global::System.Data.DataColumn[] { this.JournalFileDetail.idColumn }, false));
+            this.Relations.Add(new global::System.Data.DataRelation("FK_J仕訳Head_J仕訳BodyK", new global::System.Data.DataColumn[] { this.J仕訳Head.Columns["id"] }, new global::System.Data.DataColumn[] { this.J仕訳BodyK.Columns["id"] }, false));
+            this.Relations.Add(new global::System.Data.DataRelation("FK_J仕訳Head_J仕訳BodyS", new global::System.Data.DataColumn[] { this.J仕訳Head.Columns["id"] }, new global::System.Data.DataColumn[] { this.J仕訳BodyS.Columns["id"] }, false));
+            this.Relations.Add(new global::System.Data.DataRelation("usp_SlipHeadSelect_usp_SlipBodyKSelect", new global::System.Data.DataColumn[] { this.usp_SlipHeadSelect.Columns["id"] }, new global::System.Data.DataColumn[] { this.usp_SlipBodyKSelect.Columns["id"] }, false));
+            this.Relations.Add(new global::System.Data.DataRelation("usp_SlipHeadSelect_usp_SlipBodySSelect", new global::System.Data.DataColumn[] { this.usp_SlipHeadSelect.Columns["id"] }, new global::System.Data.DataColumn[] { this.usp_SlipBodySSelect.Columns["id"] }, false));
+            this.Relations.Add(new global::System.Data.DataRelation("usp_SlipHeadSelect_JournalFileDetail", new global::System.Data.DataColumn[] { this.usp_SlipHeadSelect.Columns["id"] }, new global::System.Data.DataColumn[] { this.JournalFileDetail.Columns["id"] }, false));
             this.J仕訳Head.ColumnChanging += new global::System.Data.DataColumnChangeEventHandler(this.J仕訳Head_ColumnChanging);
         }
 
@@ -163,48 +163,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Key("id");
             }
 
-            public global::System.Data.DataColumn idColumn { get { return this.Columns["id"]; } }
-            public global::System.Data.DataColumn 事業区分IDColumn { get { return this.Columns["事業区分ID"]; } }
-            public global::System.Data.DataColumn 伝票種類Column { get { return this.Columns["伝票種類"]; } }
-            public global::System.Data.DataColumn 伝票番号Column { get { return this.Columns["伝票番号"]; } }
-            public global::System.Data.DataColumn 証憑番号Column { get { return this.Columns["証憑番号"]; } }
-            public global::System.Data.DataColumn 伝票日付Column { get { return this.Columns["伝票日付"]; } }
-            public global::System.Data.DataColumn 集計IDColumn { get { return this.Columns["集計ID"]; } }
-            public global::System.Data.DataColumn 明細行数KColumn { get { return this.Columns["明細行数K"]; } }
-            public global::System.Data.DataColumn 明細行数SColumn { get { return this.Columns["明細行数S"]; } }
-            public global::System.Data.DataColumn 仮登録Column { get { return this.Columns["仮登録"]; } }
-            public global::System.Data.DataColumn 付箋Column { get { return this.Columns["付箋"]; } }
-            public global::System.Data.DataColumn 借方用相手事業区分IDColumn { get { return this.Columns["借方用相手事業区分ID"]; } }
-            public global::System.Data.DataColumn 貸方用相手事業区分IDColumn { get { return this.Columns["貸方用相手事業区分ID"]; } }
-            public global::System.Data.DataColumn 借方用相手科目Column { get { return this.Columns["借方用相手科目"]; } }
-            public global::System.Data.DataColumn 貸方用相手科目Column { get { return this.Columns["貸方用相手科目"]; } }
-            public global::System.Data.DataColumn 借方用相手補助Column { get { return this.Columns["借方用相手補助"]; } }
-            public global::System.Data.DataColumn 貸方用相手補助Column { get { return this.Columns["貸方用相手補助"]; } }
-            public global::System.Data.DataColumn 修正中Column { get { return this.Columns["修正中"]; } }
-            public global::System.Data.DataColumn 資金収支手入力Column { get { return this.Columns["資金収支手入力"]; } }
-            public global::System.Data.DataColumn 借方用相手事業区分IDSColumn { get { return this.Columns["借方用相手事業区分IDS"]; } }
-            public global::System.Data.DataColumn 貸方用相手事業区分IDSColumn { get { return this.Columns["貸方用相手事業区分IDS"]; } }
-            public global::System.Data.DataColumn 借方用相手科目SColumn { get { return this.Columns["借方用相手科目S"]; } }
-            public global::System.Data.DataColumn 貸方用相手科目SColumn { get { return this.Columns["貸方用相手科目S"]; } }
-            public global::System.Data.DataColumn 伺書連動FLGColumn { get { return this.Columns["伺書連動FLG"]; } }
-            public global::System.Data.DataColumn 確定Column { get { return this.Columns["確定"]; } }
-            public global::System.Data.DataColumn 摘要1Column { get { return this.Columns["摘要1"]; } }
-            public global::System.Data.DataColumn 摘要2Column { get { return this.Columns["摘要2"]; } }
-            public global::System.Data.DataColumn 借方用相手補助SColumn { get { return this.Columns["借方用相手補助S"]; } }
-            public global::System.Data.DataColumn 貸方用相手補助SColumn { get { return this.Columns["貸方用相手補助S"]; } }
-            public global::System.Data.DataColumn 枝番Column { get { return this.Columns["枝番"]; } }
-            public global::System.Data.DataColumn 按分Column { get { return this.Columns["按分"]; } }
-            public global::System.Data.DataColumn ImportIDColumn { get { return this.Columns["ImportID"]; } }
-            public global::System.Data.DataColumn WebOffColumn { get { return this.Columns["WebOff"]; } }
-            public global::System.Data.DataColumn Allocation_idColumn { get { return this.Columns["Allocation_id"]; } }
-            public global::System.Data.DataColumn ReverseSlipColumn { get { return this.Columns["ReverseSlip"]; } }
-            public global::System.Data.DataColumn AllocationSearchNoColumn { get { return this.Columns["AllocationSearchNo"]; } }
-            public global::System.Data.DataColumn JUkagai_IDColumn { get { return this.Columns["JUkagai_ID"]; } }
-            public global::System.Data.DataColumn SearchNoColumn { get { return this.Columns["SearchNo"]; } }
-            public global::System.Data.DataColumn UsedSWColumn { get { return this.Columns["UsedSW"]; } }
-            public global::System.Data.DataColumn ins_UserIDColumn { get { return this.Columns["ins_UserID"]; } }
-            public global::System.Data.DataColumn upd_UserIDColumn { get { return this.Columns["upd_UserID"]; } }
-            public global::System.Data.DataColumn upd_dateColumn { get { return this.Columns["upd_date"]; } }
 
             public J仕訳HeadRow NewJ仕訳HeadRow() {
                 return ((J仕訳HeadRow)(this.NewRow()));
@@ -212,14 +170,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void AddJ仕訳HeadRow(J仕訳HeadRow row) {
                 this.Rows.Add(row);
-            }
-
-            public void RemoveJ仕訳HeadRow(J仕訳HeadRow row) {
-                this.Rows.Remove(row);
-            }
-
-            public J仕訳HeadRow FindByid(long id) {
-                return this.FindRow(id);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
@@ -264,87 +214,33 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public string 摘要2 { get { return this.Get<string>("摘要2"); } set { this["摘要2"] = value; } }
             public int 借方用相手補助S { get { return this.Get<int>("借方用相手補助S"); } set { this["借方用相手補助S"] = value; } }
             public int 貸方用相手補助S { get { return this.Get<int>("貸方用相手補助S"); } set { this["貸方用相手補助S"] = value; } }
-            public int 枝番 { get { return this.Get<int>("枝番"); } set { this["枝番"] = value; } }
             public bool 按分 { get { return this.Get<bool>("按分"); } set { this["按分"] = value; } }
             public string ImportID { get { return this.Get<string>("ImportID"); } set { this["ImportID"] = value; } }
             public bool WebOff { get { return this.Get<bool>("WebOff"); } set { this["WebOff"] = value; } }
             public long Allocation_id { get { return this.Get<long>("Allocation_id"); } set { this["Allocation_id"] = value; } }
             public bool ReverseSlip { get { return this.Get<bool>("ReverseSlip"); } set { this["ReverseSlip"] = value; } }
-            public int AllocationSearchNo { get { return this.Get<int>("AllocationSearchNo"); } set { this["AllocationSearchNo"] = value; } }
             public int JUkagai_ID { get { return this.Get<int>("JUkagai_ID"); } set { this["JUkagai_ID"] = value; } }
             public int SearchNo { get { return this.Get<int>("SearchNo"); } set { this["SearchNo"] = value; } }
             public bool UsedSW { get { return this.Get<bool>("UsedSW"); } set { this["UsedSW"] = value; } }
             public int ins_UserID { get { return this.Get<int>("ins_UserID"); } set { this["ins_UserID"] = value; } }
             public int upd_UserID { get { return this.Get<int>("upd_UserID"); } set { this["upd_UserID"] = value; } }
             public global::System.DateTime upd_date { get { return this.Get<global::System.DateTime>("upd_date"); } set { this["upd_date"] = value; } }
-            public bool Is伝票種類Null() { return this.IsNull("伝票種類"); }
-            public void Set伝票種類Null() { this.SetNull("伝票種類"); }
             public bool Is伝票番号Null() { return this.IsNull("伝票番号"); }
             public void Set伝票番号Null() { this.SetNull("伝票番号"); }
             public bool Is証憑番号Null() { return this.IsNull("証憑番号"); }
-            public void Set証憑番号Null() { this.SetNull("証憑番号"); }
-            public bool Is伝票日付Null() { return this.IsNull("伝票日付"); }
-            public void Set伝票日付Null() { this.SetNull("伝票日付"); }
-            public bool Is集計IDNull() { return this.IsNull("集計ID"); }
-            public void Set集計IDNull() { this.SetNull("集計ID"); }
-            public bool Is明細行数KNull() { return this.IsNull("明細行数K"); }
-            public void Set明細行数KNull() { this.SetNull("明細行数K"); }
-            public bool Is明細行数SNull() { return this.IsNull("明細行数S"); }
-            public void Set明細行数SNull() { this.SetNull("明細行数S"); }
-            public bool Is付箋Null() { return this.IsNull("付箋"); }
-            public void Set付箋Null() { this.SetNull("付箋"); }
-            public bool Is借方用相手事業区分IDNull() { return this.IsNull("借方用相手事業区分ID"); }
-            public void Set借方用相手事業区分IDNull() { this.SetNull("借方用相手事業区分ID"); }
-            public bool Is貸方用相手事業区分IDNull() { return this.IsNull("貸方用相手事業区分ID"); }
-            public void Set貸方用相手事業区分IDNull() { this.SetNull("貸方用相手事業区分ID"); }
             public bool Is借方用相手科目Null() { return this.IsNull("借方用相手科目"); }
-            public void Set借方用相手科目Null() { this.SetNull("借方用相手科目"); }
             public bool Is貸方用相手科目Null() { return this.IsNull("貸方用相手科目"); }
-            public void Set貸方用相手科目Null() { this.SetNull("貸方用相手科目"); }
             public bool Is借方用相手補助Null() { return this.IsNull("借方用相手補助"); }
-            public void Set借方用相手補助Null() { this.SetNull("借方用相手補助"); }
             public bool Is貸方用相手補助Null() { return this.IsNull("貸方用相手補助"); }
-            public void Set貸方用相手補助Null() { this.SetNull("貸方用相手補助"); }
-            public bool Is借方用相手事業区分IDSNull() { return this.IsNull("借方用相手事業区分IDS"); }
-            public void Set借方用相手事業区分IDSNull() { this.SetNull("借方用相手事業区分IDS"); }
-            public bool Is貸方用相手事業区分IDSNull() { return this.IsNull("貸方用相手事業区分IDS"); }
-            public void Set貸方用相手事業区分IDSNull() { this.SetNull("貸方用相手事業区分IDS"); }
             public bool Is借方用相手科目SNull() { return this.IsNull("借方用相手科目S"); }
-            public void Set借方用相手科目SNull() { this.SetNull("借方用相手科目S"); }
             public bool Is貸方用相手科目SNull() { return this.IsNull("貸方用相手科目S"); }
-            public void Set貸方用相手科目SNull() { this.SetNull("貸方用相手科目S"); }
-            public bool Is伺書連動FLGNull() { return this.IsNull("伺書連動FLG"); }
-            public void Set伺書連動FLGNull() { this.SetNull("伺書連動FLG"); }
-            public bool Is確定Null() { return this.IsNull("確定"); }
-            public void Set確定Null() { this.SetNull("確定"); }
             public bool Is摘要1Null() { return this.IsNull("摘要1"); }
-            public void Set摘要1Null() { this.SetNull("摘要1"); }
             public bool Is摘要2Null() { return this.IsNull("摘要2"); }
-            public void Set摘要2Null() { this.SetNull("摘要2"); }
             public bool Is借方用相手補助SNull() { return this.IsNull("借方用相手補助S"); }
-            public void Set借方用相手補助SNull() { this.SetNull("借方用相手補助S"); }
             public bool Is貸方用相手補助SNull() { return this.IsNull("貸方用相手補助S"); }
-            public void Set貸方用相手補助SNull() { this.SetNull("貸方用相手補助S"); }
-            public bool Is枝番Null() { return this.IsNull("枝番"); }
-            public void Set枝番Null() { this.SetNull("枝番"); }
-            public bool Is按分Null() { return this.IsNull("按分"); }
-            public void Set按分Null() { this.SetNull("按分"); }
-            public bool IsImportIDNull() { return this.IsNull("ImportID"); }
-            public void SetImportIDNull() { this.SetNull("ImportID"); }
-            public bool IsAllocation_idNull() { return this.IsNull("Allocation_id"); }
-            public void SetAllocation_idNull() { this.SetNull("Allocation_id"); }
-            public bool IsAllocationSearchNoNull() { return this.IsNull("AllocationSearchNo"); }
-            public void SetAllocationSearchNoNull() { this.SetNull("AllocationSearchNo"); }
-            public bool IsJUkagai_IDNull() { return this.IsNull("JUkagai_ID"); }
-            public void SetJUkagai_IDNull() { this.SetNull("JUkagai_ID"); }
             public bool IsSearchNoNull() { return this.IsNull("SearchNo"); }
             public void SetSearchNoNull() { this.SetNull("SearchNo"); }
-            public bool Isins_UserIDNull() { return this.IsNull("ins_UserID"); }
-            public void Setins_UserIDNull() { this.SetNull("ins_UserID"); }
-            public bool Isupd_UserIDNull() { return this.IsNull("upd_UserID"); }
-            public void Setupd_UserIDNull() { this.SetNull("upd_UserID"); }
             public bool Isupd_dateNull() { return this.IsNull("upd_date"); }
-            public void Setupd_dateNull() { this.SetNull("upd_date"); }
 
             public J仕訳BodyKRow[] GetJ仕訳BodyKRows() {
                 return this.Children<J仕訳BodyKRow>("FK_J仕訳Head_J仕訳BodyK");
@@ -392,27 +288,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Key("id", "Seq");
             }
 
-            public global::System.Data.DataColumn idColumn { get { return this.Columns["id"]; } }
-            public global::System.Data.DataColumn SeqColumn { get { return this.Columns["Seq"]; } }
-            public global::System.Data.DataColumn DrItemIDColumn { get { return this.Columns["DrItemID"]; } }
-            public global::System.Data.DataColumn CrItemIDColumn { get { return this.Columns["CrItemID"]; } }
-            public global::System.Data.DataColumn DrHojyoIDColumn { get { return this.Columns["DrHojyoID"]; } }
-            public global::System.Data.DataColumn CrHojyoIDColumn { get { return this.Columns["CrHojyoID"]; } }
-            public global::System.Data.DataColumn 借事業区分IDColumn { get { return this.Columns["借事業区分ID"]; } }
-            public global::System.Data.DataColumn 貸事業区分IDColumn { get { return this.Columns["貸事業区分ID"]; } }
-            public global::System.Data.DataColumn 借消費税IDColumn { get { return this.Columns["借消費税ID"]; } }
-            public global::System.Data.DataColumn 貸消費税IDColumn { get { return this.Columns["貸消費税ID"]; } }
-            public global::System.Data.DataColumn DrInvoiceSegTypeColumn { get { return this.Columns["DrInvoiceSegType"]; } }
-            public global::System.Data.DataColumn CrInvoiceSegTypeColumn { get { return this.Columns["CrInvoiceSegType"]; } }
-            public global::System.Data.DataColumn 借取引先IDColumn { get { return this.Columns["借取引先ID"]; } }
-            public global::System.Data.DataColumn 貸取引先IDColumn { get { return this.Columns["貸取引先ID"]; } }
-            public global::System.Data.DataColumn 借取引先名Column { get { return this.Columns["借取引先名"]; } }
-            public global::System.Data.DataColumn 貸取引先名Column { get { return this.Columns["貸取引先名"]; } }
-            public global::System.Data.DataColumn 借金額Column { get { return this.Columns["借金額"]; } }
-            public global::System.Data.DataColumn 貸金額Column { get { return this.Columns["貸金額"]; } }
-            public global::System.Data.DataColumn 摘要1Column { get { return this.Columns["摘要1"]; } }
-            public global::System.Data.DataColumn 摘要2Column { get { return this.Columns["摘要2"]; } }
-            public global::System.Data.DataColumn baseIdColumn { get { return this.Columns["baseId"]; } }
 
             public J仕訳BodyKRow NewJ仕訳BodyKRow() {
                 return ((J仕訳BodyKRow)(this.NewRow()));
@@ -420,14 +295,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void AddJ仕訳BodyKRow(J仕訳BodyKRow row) {
                 this.Rows.Add(row);
-            }
-
-            public void RemoveJ仕訳BodyKRow(J仕訳BodyKRow row) {
-                this.Rows.Remove(row);
-            }
-
-            public J仕訳BodyKRow FindByidSeq(long id, int Seq) {
-                return this.FindRow(id, Seq);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
@@ -450,7 +317,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public int DrHojyoID { get { return this.Get<int>("DrHojyoID"); } set { this["DrHojyoID"] = value; } }
             public int CrHojyoID { get { return this.Get<int>("CrHojyoID"); } set { this["CrHojyoID"] = value; } }
             public int 借事業区分ID { get { return this.Get<int>("借事業区分ID"); } set { this["借事業区分ID"] = value; } }
-            public int 貸事業区分ID { get { return this.Get<int>("貸事業区分ID"); } set { this["貸事業区分ID"] = value; } }
             public int 借消費税ID { get { return this.Get<int>("借消費税ID"); } set { this["借消費税ID"] = value; } }
             public int 貸消費税ID { get { return this.Get<int>("貸消費税ID"); } set { this["貸消費税ID"] = value; } }
             public int DrInvoiceSegType { get { return this.Get<int>("DrInvoiceSegType"); } set { this["DrInvoiceSegType"] = value; } }
@@ -465,19 +331,14 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public string 摘要2 { get { return this.Get<string>("摘要2"); } set { this["摘要2"] = value; } }
             public long baseId { get { return this.Get<long>("baseId"); } set { this["baseId"] = value; } }
             public bool IsDrItemIDNull() { return this.IsNull("DrItemID"); }
-            public void SetDrItemIDNull() { this.SetNull("DrItemID"); }
             public bool IsCrItemIDNull() { return this.IsNull("CrItemID"); }
-            public void SetCrItemIDNull() { this.SetNull("CrItemID"); }
             public bool IsDrHojyoIDNull() { return this.IsNull("DrHojyoID"); }
             public void SetDrHojyoIDNull() { this.SetNull("DrHojyoID"); }
             public bool IsCrHojyoIDNull() { return this.IsNull("CrHojyoID"); }
             public void SetCrHojyoIDNull() { this.SetNull("CrHojyoID"); }
-            public bool Is借事業区分IDNull() { return this.IsNull("借事業区分ID"); }
             public void Set借事業区分IDNull() { this.SetNull("借事業区分ID"); }
-            public bool Is貸事業区分IDNull() { return this.IsNull("貸事業区分ID"); }
             public void Set貸事業区分IDNull() { this.SetNull("貸事業区分ID"); }
             public bool IsbaseIdNull() { return this.IsNull("baseId"); }
-            public void SetbaseIdNull() { this.SetNull("baseId"); }
 
             public J仕訳HeadRow J仕訳HeadRow {
                 get { return ((J仕訳HeadRow)(this.GetParentRow(this.Table.ParentRelations["FK_J仕訳Head_J仕訳BodyK"]))); }
@@ -514,19 +375,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Key("id", "Seq");
             }
 
-            public global::System.Data.DataColumn idColumn { get { return this.Columns["id"]; } }
-            public global::System.Data.DataColumn SeqColumn { get { return this.Columns["Seq"]; } }
-            public global::System.Data.DataColumn DrItemIDColumn { get { return this.Columns["DrItemID"]; } }
-            public global::System.Data.DataColumn CrItemIDColumn { get { return this.Columns["CrItemID"]; } }
-            public global::System.Data.DataColumn DrHojyoIDColumn { get { return this.Columns["DrHojyoID"]; } }
-            public global::System.Data.DataColumn CrHojyoIDColumn { get { return this.Columns["CrHojyoID"]; } }
-            public global::System.Data.DataColumn 借事業区分IDColumn { get { return this.Columns["借事業区分ID"]; } }
-            public global::System.Data.DataColumn 貸事業区分IDColumn { get { return this.Columns["貸事業区分ID"]; } }
-            public global::System.Data.DataColumn 借金額Column { get { return this.Columns["借金額"]; } }
-            public global::System.Data.DataColumn 貸金額Column { get { return this.Columns["貸金額"]; } }
-            public global::System.Data.DataColumn 摘要1Column { get { return this.Columns["摘要1"]; } }
-            public global::System.Data.DataColumn 摘要2Column { get { return this.Columns["摘要2"]; } }
-            public global::System.Data.DataColumn baseIdColumn { get { return this.Columns["baseId"]; } }
 
             public J仕訳BodySRow NewJ仕訳BodySRow() {
                 return ((J仕訳BodySRow)(this.NewRow()));
@@ -534,14 +382,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void AddJ仕訳BodySRow(J仕訳BodySRow row) {
                 this.Rows.Add(row);
-            }
-
-            public void RemoveJ仕訳BodySRow(J仕訳BodySRow row) {
-                this.Rows.Remove(row);
-            }
-
-            public J仕訳BodySRow FindByidSeq(long id, int Seq) {
-                return this.FindRow(id, Seq);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
@@ -564,28 +404,21 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public int DrHojyoID { get { return this.Get<int>("DrHojyoID"); } set { this["DrHojyoID"] = value; } }
             public int CrHojyoID { get { return this.Get<int>("CrHojyoID"); } set { this["CrHojyoID"] = value; } }
             public int 借事業区分ID { get { return this.Get<int>("借事業区分ID"); } set { this["借事業区分ID"] = value; } }
-            public int 貸事業区分ID { get { return this.Get<int>("貸事業区分ID"); } set { this["貸事業区分ID"] = value; } }
             public decimal 借金額 { get { return this.Get<decimal>("借金額"); } set { this["借金額"] = value; } }
             public decimal 貸金額 { get { return this.Get<decimal>("貸金額"); } set { this["貸金額"] = value; } }
             public string 摘要1 { get { return this.Get<string>("摘要1"); } set { this["摘要1"] = value; } }
             public string 摘要2 { get { return this.Get<string>("摘要2"); } set { this["摘要2"] = value; } }
             public long baseId { get { return this.Get<long>("baseId"); } set { this["baseId"] = value; } }
             public bool IsDrItemIDNull() { return this.IsNull("DrItemID"); }
-            public void SetDrItemIDNull() { this.SetNull("DrItemID"); }
             public bool IsCrItemIDNull() { return this.IsNull("CrItemID"); }
-            public void SetCrItemIDNull() { this.SetNull("CrItemID"); }
             public bool IsDrHojyoIDNull() { return this.IsNull("DrHojyoID"); }
             public void SetDrHojyoIDNull() { this.SetNull("DrHojyoID"); }
             public bool IsCrHojyoIDNull() { return this.IsNull("CrHojyoID"); }
             public void SetCrHojyoIDNull() { this.SetNull("CrHojyoID"); }
-            public bool Is借事業区分IDNull() { return this.IsNull("借事業区分ID"); }
             public void Set借事業区分IDNull() { this.SetNull("借事業区分ID"); }
-            public bool Is貸事業区分IDNull() { return this.IsNull("貸事業区分ID"); }
             public void Set貸事業区分IDNull() { this.SetNull("貸事業区分ID"); }
             public bool Is摘要1Null() { return this.IsNull("摘要1"); }
-            public void Set摘要1Null() { this.SetNull("摘要1"); }
             public bool IsbaseIdNull() { return this.IsNull("baseId"); }
-            public void SetbaseIdNull() { this.SetNull("baseId"); }
 
             public J仕訳HeadRow J仕訳HeadRow {
                 get { return ((J仕訳HeadRow)(this.GetParentRow(this.Table.ParentRelations["FK_J仕訳Head_J仕訳BodyS"]))); }
@@ -610,8 +443,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Col("集計ID", typeof(int));
             }
 
-            public global::System.Data.DataColumn 事業区分IDColumn { get { return this.Columns["事業区分ID"]; } }
-            public global::System.Data.DataColumn 集計IDColumn { get { return this.Columns["集計ID"]; } }
 
             public J仕訳変更Row NewJ仕訳変更Row() {
                 return ((J仕訳変更Row)(this.NewRow()));
@@ -619,10 +450,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void AddJ仕訳変更Row(J仕訳変更Row row) {
                 this.Rows.Add(row);
-            }
-
-            public void RemoveJ仕訳変更Row(J仕訳変更Row row) {
-                this.Rows.Remove(row);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
@@ -678,26 +505,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Key("FileID");
             }
 
-            public global::System.Data.DataColumn FileIDColumn { get { return this.Columns["FileID"]; } }
-            public global::System.Data.DataColumn YearColumn { get { return this.Columns["Year"]; } }
-            public global::System.Data.DataColumn KubunColumn { get { return this.Columns["Kubun"]; } }
-            public global::System.Data.DataColumn documentKindColumn { get { return this.Columns["documentKind"]; } }
-            public global::System.Data.DataColumn FileNameColumn { get { return this.Columns["FileName"]; } }
-            public global::System.Data.DataColumn FileSizeColumn { get { return this.Columns["FileSize"]; } }
-            public global::System.Data.DataColumn FileDataColumn { get { return this.Columns["FileData"]; } }
-            public global::System.Data.DataColumn PayeeIDColumn { get { return this.Columns["PayeeID"]; } }
-            public global::System.Data.DataColumn PayeeNameColumn { get { return this.Columns["PayeeName"]; } }
-            public global::System.Data.DataColumn InvoiceNoColumn { get { return this.Columns["InvoiceNo"]; } }
-            public global::System.Data.DataColumn TorihikiYMDColumn { get { return this.Columns["TorihikiYMD"]; } }
-            public global::System.Data.DataColumn JyuryoYMDColumn { get { return this.Columns["JyuryoYMD"]; } }
-            public global::System.Data.DataColumn MnyinputSWColumn { get { return this.Columns["MnyinputSW"]; } }
-            public global::System.Data.DataColumn Mny1Column { get { return this.Columns["Mny1"]; } }
-            public global::System.Data.DataColumn Mny2Column { get { return this.Columns["Mny2"]; } }
-            public global::System.Data.DataColumn Mny3Column { get { return this.Columns["Mny3"]; } }
-            public global::System.Data.DataColumn Mny4Column { get { return this.Columns["Mny4"]; } }
-            public global::System.Data.DataColumn Mny5Column { get { return this.Columns["Mny5"]; } }
-            public global::System.Data.DataColumn BikoColumn { get { return this.Columns["Biko"]; } }
-            public global::System.Data.DataColumn UserIDColumn { get { return this.Columns["UserID"]; } }
 
             public JournalFileRow NewJournalFileRow() {
                 return ((JournalFileRow)(this.NewRow()));
@@ -705,14 +512,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void AddJournalFileRow(JournalFileRow row) {
                 this.Rows.Add(row);
-            }
-
-            public void RemoveJournalFileRow(JournalFileRow row) {
-                this.Rows.Remove(row);
-            }
-
-            public JournalFileRow FindByFileID(int FileID) {
-                return this.FindRow(FileID);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
@@ -786,27 +585,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Col("id", typeof(long));
             }
 
-            public global::System.Data.DataColumn FileIDColumn { get { return this.Columns["FileID"]; } }
-            public global::System.Data.DataColumn FileNameColumn { get { return this.Columns["FileName"]; } }
-            public global::System.Data.DataColumn FileDataColumn { get { return this.Columns["FileData"]; } }
-            public global::System.Data.DataColumn FileSizeColumn { get { return this.Columns["FileSize"]; } }
-            public global::System.Data.DataColumn upload_LoginUserIDColumn { get { return this.Columns["upload_LoginUserID"]; } }
-            public global::System.Data.DataColumn upload_LoginUserNameColumn { get { return this.Columns["upload_LoginUserName"]; } }
-            public global::System.Data.DataColumn upload_dateDSPColumn { get { return this.Columns["upload_dateDSP"]; } }
-            public global::System.Data.DataColumn FacilitiesIDColumn { get { return this.Columns["FacilitiesID"]; } }
-            public global::System.Data.DataColumn YMDDspColumn { get { return this.Columns["YMDDsp"]; } }
-            public global::System.Data.DataColumn SlipIDColumn { get { return this.Columns["SlipID"]; } }
-            public global::System.Data.DataColumn FileNoColumn { get { return this.Columns["FileNo"]; } }
-            public global::System.Data.DataColumn EditNoColumn { get { return this.Columns["EditNo"]; } }
-            public global::System.Data.DataColumn SavecheckSWColumn { get { return this.Columns["SavecheckSW"]; } }
-            public global::System.Data.DataColumn KubunColumn { get { return this.Columns["Kubun"]; } }
-            public global::System.Data.DataColumn documentKindColumn { get { return this.Columns["documentKind"]; } }
-            public global::System.Data.DataColumn PayeeInpIDColumn { get { return this.Columns["PayeeInpID"]; } }
-            public global::System.Data.DataColumn PayeeNameColumn { get { return this.Columns["PayeeName"]; } }
-            public global::System.Data.DataColumn InvoiceNoColumn { get { return this.Columns["InvoiceNo"]; } }
-            public global::System.Data.DataColumn TorihikiYMDDspColumn { get { return this.Columns["TorihikiYMDDsp"]; } }
-            public global::System.Data.DataColumn JyuryoYMDDSPColumn { get { return this.Columns["JyuryoYMDDSP"]; } }
-            public global::System.Data.DataColumn idColumn { get { return this.Columns["id"]; } }
 
             public JournalFileAllListRow NewJournalFileAllListRow() {
                 return ((JournalFileAllListRow)(this.NewRow()));
@@ -814,10 +592,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void AddJournalFileAllListRow(JournalFileAllListRow row) {
                 this.Rows.Add(row);
-            }
-
-            public void RemoveJournalFileAllListRow(JournalFileAllListRow row) {
-                this.Rows.Remove(row);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
@@ -855,33 +629,19 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public string JyuryoYMDDSP { get { return this.Get<string>("JyuryoYMDDSP"); } set { this["JyuryoYMDDSP"] = value; } }
             public long id { get { return this.Get<long>("id"); } set { this["id"] = value; } }
             public bool IsFacilitiesIDNull() { return this.IsNull("FacilitiesID"); }
-            public void SetFacilitiesIDNull() { this.SetNull("FacilitiesID"); }
             public bool IsYMDDspNull() { return this.IsNull("YMDDsp"); }
-            public void SetYMDDspNull() { this.SetNull("YMDDsp"); }
             public bool IsSlipIDNull() { return this.IsNull("SlipID"); }
-            public void SetSlipIDNull() { this.SetNull("SlipID"); }
             public bool IsFileNoNull() { return this.IsNull("FileNo"); }
-            public void SetFileNoNull() { this.SetNull("FileNo"); }
             public bool IsEditNoNull() { return this.IsNull("EditNo"); }
-            public void SetEditNoNull() { this.SetNull("EditNo"); }
             public bool IsSavecheckSWNull() { return this.IsNull("SavecheckSW"); }
-            public void SetSavecheckSWNull() { this.SetNull("SavecheckSW"); }
             public bool IsKubunNull() { return this.IsNull("Kubun"); }
-            public void SetKubunNull() { this.SetNull("Kubun"); }
             public bool IsdocumentKindNull() { return this.IsNull("documentKind"); }
-            public void SetdocumentKindNull() { this.SetNull("documentKind"); }
             public bool IsPayeeInpIDNull() { return this.IsNull("PayeeInpID"); }
-            public void SetPayeeInpIDNull() { this.SetNull("PayeeInpID"); }
             public bool IsPayeeNameNull() { return this.IsNull("PayeeName"); }
-            public void SetPayeeNameNull() { this.SetNull("PayeeName"); }
             public bool IsInvoiceNoNull() { return this.IsNull("InvoiceNo"); }
-            public void SetInvoiceNoNull() { this.SetNull("InvoiceNo"); }
             public bool IsTorihikiYMDDspNull() { return this.IsNull("TorihikiYMDDsp"); }
-            public void SetTorihikiYMDDspNull() { this.SetNull("TorihikiYMDDsp"); }
             public bool IsJyuryoYMDDSPNull() { return this.IsNull("JyuryoYMDDSP"); }
-            public void SetJyuryoYMDDSPNull() { this.SetNull("JyuryoYMDDSP"); }
             public bool IsidNull() { return this.IsNull("id"); }
-            public void SetidNull() { this.SetNull("id"); }
         }
 
         /// <summary>
@@ -904,11 +664,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Col("FileSizeStr", typeof(string));
             }
 
-            public global::System.Data.DataColumn FileIDColumn { get { return this.Columns["FileID"]; } }
-            public global::System.Data.DataColumn FileNameColumn { get { return this.Columns["FileName"]; } }
-            public global::System.Data.DataColumn FileSizeColumn { get { return this.Columns["FileSize"]; } }
-            public global::System.Data.DataColumn FileDataColumn { get { return this.Columns["FileData"]; } }
-            public global::System.Data.DataColumn FileSizeStrColumn { get { return this.Columns["FileSizeStr"]; } }
 
             public JournalFileSearchRow NewJournalFileSearchRow() {
                 return ((JournalFileSearchRow)(this.NewRow()));
@@ -916,10 +671,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void AddJournalFileSearchRow(JournalFileSearchRow row) {
                 this.Rows.Add(row);
-            }
-
-            public void RemoveJournalFileSearchRow(JournalFileSearchRow row) {
-                this.Rows.Remove(row);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
@@ -958,7 +709,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Col("SumFileSize", typeof(float));
             }
 
-            public global::System.Data.DataColumn SumFileSizeColumn { get { return this.Columns["SumFileSize"]; } }
 
             public JournalFileSumByteRow NewJournalFileSumByteRow() {
                 return ((JournalFileSumByteRow)(this.NewRow()));
@@ -966,10 +716,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void AddJournalFileSumByteRow(JournalFileSumByteRow row) {
                 this.Rows.Add(row);
-            }
-
-            public void RemoveJournalFileSumByteRow(JournalFileSumByteRow row) {
-                this.Rows.Remove(row);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
@@ -987,7 +733,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public float SumFileSize { get { return this.Get<float>("SumFileSize"); } set { this["SumFileSize"] = value; } }
             public bool IsSumFileSizeNull() { return this.IsNull("SumFileSize"); }
-            public void SetSumFileSizeNull() { this.SetNull("SumFileSize"); }
         }
 
         /// <summary>
@@ -1043,44 +788,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Col("UsedSWDSP", typeof(string));
             }
 
-            public global::System.Data.DataColumn idColumn { get { return this.Columns["id"]; } }
-            public global::System.Data.DataColumn YearColumn { get { return this.Columns["Year"]; } }
-            public global::System.Data.DataColumn FileNoColumn { get { return this.Columns["FileNo"]; } }
-            public global::System.Data.DataColumn EditNoColumn { get { return this.Columns["EditNo"]; } }
-            public global::System.Data.DataColumn BranchNoColumn { get { return this.Columns["BranchNo"]; } }
-            public global::System.Data.DataColumn KubunColumn { get { return this.Columns["Kubun"]; } }
-            public global::System.Data.DataColumn documentKindColumn { get { return this.Columns["documentKind"]; } }
-            public global::System.Data.DataColumn FileIDColumn { get { return this.Columns["FileID"]; } }
-            public global::System.Data.DataColumn FileNameColumn { get { return this.Columns["FileName"]; } }
-            public global::System.Data.DataColumn FileSizeColumn { get { return this.Columns["FileSize"]; } }
-            public global::System.Data.DataColumn FileDataColumn { get { return this.Columns["FileData"]; } }
-            public global::System.Data.DataColumn upload_dateColumn { get { return this.Columns["upload_date"]; } }
-            public global::System.Data.DataColumn upload_dateDSPColumn { get { return this.Columns["upload_dateDSP"]; } }
-            public global::System.Data.DataColumn upload_LoginUserIDColumn { get { return this.Columns["upload_LoginUserID"]; } }
-            public global::System.Data.DataColumn upload_UserNameColumn { get { return this.Columns["upload_UserName"]; } }
-            public global::System.Data.DataColumn PayeeIDColumn { get { return this.Columns["PayeeID"]; } }
-            public global::System.Data.DataColumn PayeeNameColumn { get { return this.Columns["PayeeName"]; } }
-            public global::System.Data.DataColumn InvoiceNoColumn { get { return this.Columns["InvoiceNo"]; } }
-            public global::System.Data.DataColumn TorihikiYMDColumn { get { return this.Columns["TorihikiYMD"]; } }
-            public global::System.Data.DataColumn JyuryoYMDColumn { get { return this.Columns["JyuryoYMD"]; } }
-            public global::System.Data.DataColumn MnyinputSWColumn { get { return this.Columns["MnyinputSW"]; } }
-            public global::System.Data.DataColumn Mny1Column { get { return this.Columns["Mny1"]; } }
-            public global::System.Data.DataColumn Mny2Column { get { return this.Columns["Mny2"]; } }
-            public global::System.Data.DataColumn Mny3Column { get { return this.Columns["Mny3"]; } }
-            public global::System.Data.DataColumn Mny4Column { get { return this.Columns["Mny4"]; } }
-            public global::System.Data.DataColumn Mny5Column { get { return this.Columns["Mny5"]; } }
-            public global::System.Data.DataColumn BikoColumn { get { return this.Columns["Biko"]; } }
-            public global::System.Data.DataColumn HorizontalResolutionColumn { get { return this.Columns["HorizontalResolution"]; } }
-            public global::System.Data.DataColumn VerticalResolutionColumn { get { return this.Columns["VerticalResolution"]; } }
-            public global::System.Data.DataColumn pixelWidthColumn { get { return this.Columns["pixelWidth"]; } }
-            public global::System.Data.DataColumn pixelHeightColumn { get { return this.Columns["pixelHeight"]; } }
-            public global::System.Data.DataColumn KaityoColumn { get { return this.Columns["Kaityo"]; } }
-            public global::System.Data.DataColumn SizeColumn { get { return this.Columns["Size"]; } }
-            public global::System.Data.DataColumn SizeWideColumn { get { return this.Columns["SizeWide"]; } }
-            public global::System.Data.DataColumn SizeHeightColumn { get { return this.Columns["SizeHeight"]; } }
-            public global::System.Data.DataColumn SavecheckSWColumn { get { return this.Columns["SavecheckSW"]; } }
-            public global::System.Data.DataColumn UsedSWColumn { get { return this.Columns["UsedSW"]; } }
-            public global::System.Data.DataColumn UsedSWDSPColumn { get { return this.Columns["UsedSWDSP"]; } }
 
             public JournalFileDetailRow NewJournalFileDetailRow() {
                 return ((JournalFileDetailRow)(this.NewRow()));
@@ -1088,10 +795,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void AddJournalFileDetailRow(JournalFileDetailRow row) {
                 this.Rows.Add(row);
-            }
-
-            public void RemoveJournalFileDetailRow(JournalFileDetailRow row) {
-                this.Rows.Remove(row);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
@@ -1171,9 +874,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Key("ID");
             }
 
-            public global::System.Data.DataColumn IDColumn { get { return this.Columns["ID"]; } }
-            public global::System.Data.DataColumn AllocationSegColumn { get { return this.Columns["AllocationSeg"]; } }
-            public global::System.Data.DataColumn StartSlipNoColumn { get { return this.Columns["StartSlipNo"]; } }
 
             public usp_LastAllocationSlipNoEverySegIDRow Newusp_LastAllocationSlipNoEverySegIDRow() {
                 return ((usp_LastAllocationSlipNoEverySegIDRow)(this.NewRow()));
@@ -1181,10 +881,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void Addusp_LastAllocationSlipNoEverySegIDRow(usp_LastAllocationSlipNoEverySegIDRow row) {
                 this.Rows.Add(row);
-            }
-
-            public void Removeusp_LastAllocationSlipNoEverySegIDRow(usp_LastAllocationSlipNoEverySegIDRow row) {
-                this.Rows.Remove(row);
             }
 
             public usp_LastAllocationSlipNoEverySegIDRow FindByID(int ID) {
@@ -1208,7 +904,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public bool AllocationSeg { get { return this.Get<bool>("AllocationSeg"); } set { this["AllocationSeg"] = value; } }
             public int StartSlipNo { get { return this.Get<int>("StartSlipNo"); } set { this["StartSlipNo"] = value; } }
             public bool IsStartSlipNoNull() { return this.IsNull("StartSlipNo"); }
-            public void SetStartSlipNoNull() { this.SetNull("StartSlipNo"); }
         }
 
         /// <summary>
@@ -1241,20 +936,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Key("id");
             }
 
-            public global::System.Data.DataColumn idColumn { get { return this.Columns["id"]; } }
-            public global::System.Data.DataColumn 事業区分IDColumn { get { return this.Columns["事業区分ID"]; } }
-            public global::System.Data.DataColumn 伝票種類Column { get { return this.Columns["伝票種類"]; } }
-            public global::System.Data.DataColumn 伝票番号Column { get { return this.Columns["伝票番号"]; } }
-            public global::System.Data.DataColumn 証憑番号Column { get { return this.Columns["証憑番号"]; } }
-            public global::System.Data.DataColumn 伝票日付Column { get { return this.Columns["伝票日付"]; } }
-            public global::System.Data.DataColumn 集計IDColumn { get { return this.Columns["集計ID"]; } }
-            public global::System.Data.DataColumn 資金収支手入力Column { get { return this.Columns["資金収支手入力"]; } }
-            public global::System.Data.DataColumn 確定Column { get { return this.Columns["確定"]; } }
-            public global::System.Data.DataColumn 修正中Column { get { return this.Columns["修正中"]; } }
-            public global::System.Data.DataColumn 仮登録Column { get { return this.Columns["仮登録"]; } }
-            public global::System.Data.DataColumn 摘要1Column { get { return this.Columns["摘要1"]; } }
-            public global::System.Data.DataColumn 摘要2Column { get { return this.Columns["摘要2"]; } }
-            public global::System.Data.DataColumn SearchNoColumn { get { return this.Columns["SearchNo"]; } }
 
             public usp_SlipHeadSelectRow Newusp_SlipHeadSelectRow() {
                 return ((usp_SlipHeadSelectRow)(this.NewRow()));
@@ -1262,14 +943,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void Addusp_SlipHeadSelectRow(usp_SlipHeadSelectRow row) {
                 this.Rows.Add(row);
-            }
-
-            public void Removeusp_SlipHeadSelectRow(usp_SlipHeadSelectRow row) {
-                this.Rows.Remove(row);
-            }
-
-            public usp_SlipHeadSelectRow FindByid(long id) {
-                return this.FindRow(id);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
@@ -1302,13 +975,8 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public bool Is伝票番号Null() { return this.IsNull("伝票番号"); }
             public void Set伝票番号Null() { this.SetNull("伝票番号"); }
             public bool Is証憑番号Null() { return this.IsNull("証憑番号"); }
-            public void Set証憑番号Null() { this.SetNull("証憑番号"); }
-            public bool Is確定Null() { return this.IsNull("確定"); }
-            public void Set確定Null() { this.SetNull("確定"); }
             public bool Is摘要1Null() { return this.IsNull("摘要1"); }
-            public void Set摘要1Null() { this.SetNull("摘要1"); }
             public bool Is摘要2Null() { return this.IsNull("摘要2"); }
-            public void Set摘要2Null() { this.SetNull("摘要2"); }
             public bool IsSearchNoNull() { return this.IsNull("SearchNo"); }
             public void SetSearchNoNull() { this.SetNull("SearchNo"); }
 
@@ -1364,30 +1032,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Col("貸金額", typeof(decimal));
             }
 
-            public global::System.Data.DataColumn idColumn { get { return this.Columns["id"]; } }
-            public global::System.Data.DataColumn SeqColumn { get { return this.Columns["Seq"]; } }
-            public global::System.Data.DataColumn DrItemIDColumn { get { return this.Columns["DrItemID"]; } }
-            public global::System.Data.DataColumn CrItemIDColumn { get { return this.Columns["CrItemID"]; } }
-            public global::System.Data.DataColumn DrHojyoIDColumn { get { return this.Columns["DrHojyoID"]; } }
-            public global::System.Data.DataColumn CrHojyoIDColumn { get { return this.Columns["CrHojyoID"]; } }
-            public global::System.Data.DataColumn DrOuterIDColumn { get { return this.Columns["DrOuterID"]; } }
-            public global::System.Data.DataColumn CrOuterIDColumn { get { return this.Columns["CrOuterID"]; } }
-            public global::System.Data.DataColumn DrHojyoCDColumn { get { return this.Columns["DrHojyoCD"]; } }
-            public global::System.Data.DataColumn CrHojyoCDColumn { get { return this.Columns["CrHojyoCD"]; } }
-            public global::System.Data.DataColumn 借消費税IDColumn { get { return this.Columns["借消費税ID"]; } }
-            public global::System.Data.DataColumn 貸消費税IDColumn { get { return this.Columns["貸消費税ID"]; } }
-            public global::System.Data.DataColumn DrInvoiceSegTypeColumn { get { return this.Columns["DrInvoiceSegType"]; } }
-            public global::System.Data.DataColumn CrInvoiceSegTypeColumn { get { return this.Columns["CrInvoiceSegType"]; } }
-            public global::System.Data.DataColumn DrToriNMColumn { get { return this.Columns["DrToriNM"]; } }
-            public global::System.Data.DataColumn CrToriNMColumn { get { return this.Columns["CrToriNM"]; } }
-            public global::System.Data.DataColumn DrToriCDColumn { get { return this.Columns["DrToriCD"]; } }
-            public global::System.Data.DataColumn DrToriMasterNMColumn { get { return this.Columns["DrToriMasterNM"]; } }
-            public global::System.Data.DataColumn CrToriCDColumn { get { return this.Columns["CrToriCD"]; } }
-            public global::System.Data.DataColumn CrToriMasterNMColumn { get { return this.Columns["CrToriMasterNM"]; } }
-            public global::System.Data.DataColumn 摘要1Column { get { return this.Columns["摘要1"]; } }
-            public global::System.Data.DataColumn 摘要2Column { get { return this.Columns["摘要2"]; } }
-            public global::System.Data.DataColumn 借金額Column { get { return this.Columns["借金額"]; } }
-            public global::System.Data.DataColumn 貸金額Column { get { return this.Columns["貸金額"]; } }
 
             public usp_SlipBodyKSelectRow Newusp_SlipBodyKSelectRow() {
                 return ((usp_SlipBodyKSelectRow)(this.NewRow()));
@@ -1395,10 +1039,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void Addusp_SlipBodyKSelectRow(usp_SlipBodyKSelectRow row) {
                 this.Rows.Add(row);
-            }
-
-            public void Removeusp_SlipBodyKSelectRow(usp_SlipBodyKSelectRow row) {
-                this.Rows.Remove(row);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
@@ -1439,37 +1079,21 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public decimal 借金額 { get { return this.Get<decimal>("借金額"); } set { this["借金額"] = value; } }
             public decimal 貸金額 { get { return this.Get<decimal>("貸金額"); } set { this["貸金額"] = value; } }
             public bool IsDrOuterIDNull() { return this.IsNull("DrOuterID"); }
-            public void SetDrOuterIDNull() { this.SetNull("DrOuterID"); }
             public bool IsCrOuterIDNull() { return this.IsNull("CrOuterID"); }
-            public void SetCrOuterIDNull() { this.SetNull("CrOuterID"); }
             public bool IsDrHojyoCDNull() { return this.IsNull("DrHojyoCD"); }
-            public void SetDrHojyoCDNull() { this.SetNull("DrHojyoCD"); }
             public bool IsCrHojyoCDNull() { return this.IsNull("CrHojyoCD"); }
-            public void SetCrHojyoCDNull() { this.SetNull("CrHojyoCD"); }
             public bool Is借消費税IDNull() { return this.IsNull("借消費税ID"); }
-            public void Set借消費税IDNull() { this.SetNull("借消費税ID"); }
             public bool Is貸消費税IDNull() { return this.IsNull("貸消費税ID"); }
-            public void Set貸消費税IDNull() { this.SetNull("貸消費税ID"); }
             public bool IsDrInvoiceSegTypeNull() { return this.IsNull("DrInvoiceSegType"); }
-            public void SetDrInvoiceSegTypeNull() { this.SetNull("DrInvoiceSegType"); }
             public bool IsCrInvoiceSegTypeNull() { return this.IsNull("CrInvoiceSegType"); }
-            public void SetCrInvoiceSegTypeNull() { this.SetNull("CrInvoiceSegType"); }
             public bool IsDrToriNMNull() { return this.IsNull("DrToriNM"); }
-            public void SetDrToriNMNull() { this.SetNull("DrToriNM"); }
             public bool IsCrToriNMNull() { return this.IsNull("CrToriNM"); }
-            public void SetCrToriNMNull() { this.SetNull("CrToriNM"); }
             public bool IsDrToriCDNull() { return this.IsNull("DrToriCD"); }
-            public void SetDrToriCDNull() { this.SetNull("DrToriCD"); }
             public bool IsCrToriCDNull() { return this.IsNull("CrToriCD"); }
-            public void SetCrToriCDNull() { this.SetNull("CrToriCD"); }
             public bool Is摘要1Null() { return this.IsNull("摘要1"); }
-            public void Set摘要1Null() { this.SetNull("摘要1"); }
             public bool Is摘要2Null() { return this.IsNull("摘要2"); }
-            public void Set摘要2Null() { this.SetNull("摘要2"); }
             public bool Is借金額Null() { return this.IsNull("借金額"); }
-            public void Set借金額Null() { this.SetNull("借金額"); }
             public bool Is貸金額Null() { return this.IsNull("貸金額"); }
-            public void Set貸金額Null() { this.SetNull("貸金額"); }
 
             public usp_SlipHeadSelectRow usp_SlipHeadSelectRow {
                 get { return ((usp_SlipHeadSelectRow)(this.GetParentRow(this.Table.ParentRelations["usp_SlipHeadSelect_usp_SlipBodyKSelect"]))); }
@@ -1506,20 +1130,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Col("貸金額", typeof(decimal));
             }
 
-            public global::System.Data.DataColumn idColumn { get { return this.Columns["id"]; } }
-            public global::System.Data.DataColumn SeqColumn { get { return this.Columns["Seq"]; } }
-            public global::System.Data.DataColumn DrItemIDColumn { get { return this.Columns["DrItemID"]; } }
-            public global::System.Data.DataColumn CrItemIDColumn { get { return this.Columns["CrItemID"]; } }
-            public global::System.Data.DataColumn DrHojyoIDColumn { get { return this.Columns["DrHojyoID"]; } }
-            public global::System.Data.DataColumn CrHojyoIDColumn { get { return this.Columns["CrHojyoID"]; } }
-            public global::System.Data.DataColumn DrOuterIDColumn { get { return this.Columns["DrOuterID"]; } }
-            public global::System.Data.DataColumn CrOuterIDColumn { get { return this.Columns["CrOuterID"]; } }
-            public global::System.Data.DataColumn DrHojyoCDColumn { get { return this.Columns["DrHojyoCD"]; } }
-            public global::System.Data.DataColumn CrHojyoCDColumn { get { return this.Columns["CrHojyoCD"]; } }
-            public global::System.Data.DataColumn 摘要1Column { get { return this.Columns["摘要1"]; } }
-            public global::System.Data.DataColumn 摘要2Column { get { return this.Columns["摘要2"]; } }
-            public global::System.Data.DataColumn 借金額Column { get { return this.Columns["借金額"]; } }
-            public global::System.Data.DataColumn 貸金額Column { get { return this.Columns["貸金額"]; } }
 
             public usp_SlipBodySSelectRow Newusp_SlipBodySSelectRow() {
                 return ((usp_SlipBodySSelectRow)(this.NewRow()));
@@ -1527,10 +1137,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void Addusp_SlipBodySSelectRow(usp_SlipBodySSelectRow row) {
                 this.Rows.Add(row);
-            }
-
-            public void Removeusp_SlipBodySSelectRow(usp_SlipBodySSelectRow row) {
-                this.Rows.Remove(row);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
@@ -1561,21 +1167,13 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public decimal 借金額 { get { return this.Get<decimal>("借金額"); } set { this["借金額"] = value; } }
             public decimal 貸金額 { get { return this.Get<decimal>("貸金額"); } set { this["貸金額"] = value; } }
             public bool IsDrOuterIDNull() { return this.IsNull("DrOuterID"); }
-            public void SetDrOuterIDNull() { this.SetNull("DrOuterID"); }
             public bool IsCrOuterIDNull() { return this.IsNull("CrOuterID"); }
-            public void SetCrOuterIDNull() { this.SetNull("CrOuterID"); }
             public bool IsDrHojyoCDNull() { return this.IsNull("DrHojyoCD"); }
-            public void SetDrHojyoCDNull() { this.SetNull("DrHojyoCD"); }
             public bool IsCrHojyoCDNull() { return this.IsNull("CrHojyoCD"); }
-            public void SetCrHojyoCDNull() { this.SetNull("CrHojyoCD"); }
             public bool Is摘要1Null() { return this.IsNull("摘要1"); }
-            public void Set摘要1Null() { this.SetNull("摘要1"); }
             public bool Is摘要2Null() { return this.IsNull("摘要2"); }
-            public void Set摘要2Null() { this.SetNull("摘要2"); }
             public bool Is借金額Null() { return this.IsNull("借金額"); }
-            public void Set借金額Null() { this.SetNull("借金額"); }
             public bool Is貸金額Null() { return this.IsNull("貸金額"); }
-            public void Set貸金額Null() { this.SetNull("貸金額"); }
 
             public usp_SlipHeadSelectRow usp_SlipHeadSelectRow {
                 get { return ((usp_SlipHeadSelectRow)(this.GetParentRow(this.Table.ParentRelations["usp_SlipHeadSelect_usp_SlipBodySSelect"]))); }
@@ -1603,11 +1201,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Col("SearchNo", typeof(int));
             }
 
-            public global::System.Data.DataColumn idColumn { get { return this.Columns["id"]; } }
-            public global::System.Data.DataColumn SeqColumn { get { return this.Columns["Seq"]; } }
-            public global::System.Data.DataColumn 伝票番号Column { get { return this.Columns["伝票番号"]; } }
-            public global::System.Data.DataColumn SlipDateDspStyleColumn { get { return this.Columns["SlipDateDspStyle"]; } }
-            public global::System.Data.DataColumn SearchNoColumn { get { return this.Columns["SearchNo"]; } }
 
             public usp_SlipSearchRow Newusp_SlipSearchRow() {
                 return ((usp_SlipSearchRow)(this.NewRow()));
@@ -1615,10 +1208,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void Addusp_SlipSearchRow(usp_SlipSearchRow row) {
                 this.Rows.Add(row);
-            }
-
-            public void Removeusp_SlipSearchRow(usp_SlipSearchRow row) {
-                this.Rows.Remove(row);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {

@@ -65,10 +65,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Key("事業区分ID", "ItemID");
             }
 
-            public global::System.Data.DataColumn 事業区分IDColumn { get { return this.Columns["事業区分ID"]; } }
-            public global::System.Data.DataColumn ItemIDColumn { get { return this.Columns["ItemID"]; } }
-            public global::System.Data.DataColumn DrAmountColumn { get { return this.Columns["DrAmount"]; } }
-            public global::System.Data.DataColumn CrAmountColumn { get { return this.Columns["CrAmount"]; } }
 
             public KBeforeBalanceKRow NewKBeforeBalanceKRow() {
                 return ((KBeforeBalanceKRow)(this.NewRow()));
@@ -76,14 +72,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void AddKBeforeBalanceKRow(KBeforeBalanceKRow row) {
                 this.Rows.Add(row);
-            }
-
-            public void RemoveKBeforeBalanceKRow(KBeforeBalanceKRow row) {
-                this.Rows.Remove(row);
-            }
-
-            public KBeforeBalanceKRow FindBy事業区分IDItemID(int 事業区分ID, int ItemID) {
-                return this.FindRow(事業区分ID, ItemID);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
@@ -125,10 +113,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Key("事業区分ID", "ItemID");
             }
 
-            public global::System.Data.DataColumn 事業区分IDColumn { get { return this.Columns["事業区分ID"]; } }
-            public global::System.Data.DataColumn ItemIDColumn { get { return this.Columns["ItemID"]; } }
-            public global::System.Data.DataColumn DrAmountColumn { get { return this.Columns["DrAmount"]; } }
-            public global::System.Data.DataColumn CrAmountColumn { get { return this.Columns["CrAmount"]; } }
 
             public KStartBalanceKRow NewKStartBalanceKRow() {
                 return ((KStartBalanceKRow)(this.NewRow()));
@@ -136,14 +120,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void AddKStartBalanceKRow(KStartBalanceKRow row) {
                 this.Rows.Add(row);
-            }
-
-            public void RemoveKStartBalanceKRow(KStartBalanceKRow row) {
-                this.Rows.Remove(row);
-            }
-
-            public KStartBalanceKRow FindBy事業区分IDItemID(int 事業区分ID, int ItemID) {
-                return this.FindRow(事業区分ID, ItemID);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
@@ -185,10 +161,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Key("事業区分ID", "HojyoID");
             }
 
-            public global::System.Data.DataColumn 事業区分IDColumn { get { return this.Columns["事業区分ID"]; } }
-            public global::System.Data.DataColumn HojyoIDColumn { get { return this.Columns["HojyoID"]; } }
-            public global::System.Data.DataColumn DrAmountColumn { get { return this.Columns["DrAmount"]; } }
-            public global::System.Data.DataColumn CrAmountColumn { get { return this.Columns["CrAmount"]; } }
 
             public KStartBalanceHojyoKRow NewKStartBalanceHojyoKRow() {
                 return ((KStartBalanceHojyoKRow)(this.NewRow()));
@@ -196,14 +168,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void AddKStartBalanceHojyoKRow(KStartBalanceHojyoKRow row) {
                 this.Rows.Add(row);
-            }
-
-            public void RemoveKStartBalanceHojyoKRow(KStartBalanceHojyoKRow row) {
-                this.Rows.Remove(row);
-            }
-
-            public KStartBalanceHojyoKRow FindBy事業区分IDHojyoID(int 事業区分ID, int HojyoID) {
-                return this.FindRow(事業区分ID, HojyoID);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
@@ -249,10 +213,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Rows.Add(row);
             }
 
-            public void Removeusp_GetHojyoStartBalanceRow(usp_GetHojyoStartBalanceRow row) {
-                this.Rows.Remove(row);
-            }
-
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new usp_GetHojyoStartBalanceRow(builder);
             }
@@ -292,10 +252,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Rows.Add(row);
             }
 
-            public void Removeusp_GetKBeforeBalanceRow(usp_GetKBeforeBalanceRow row) {
-                this.Rows.Remove(row);
-            }
-
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new usp_GetKBeforeBalanceRow(builder);
             }
@@ -333,10 +289,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void Addusp_GetKStartBalanceRow(usp_GetKStartBalanceRow row) {
                 this.Rows.Add(row);
-            }
-
-            public void Removeusp_GetKStartBalanceRow(usp_GetKStartBalanceRow row) {
-                this.Rows.Remove(row);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {

@@ -14,7 +14,7 @@ namespace WELSAVO.KouekiZaimu6.Data {
             this.Tables.Add(new Q定型HeadDataTable());
             this.Tables.Add(new M定型BodyKDataTable());
             this.Tables.Add(new Q定型BodyKDataTable());
-            this.Relations.Add(new global::System.Data.DataRelation("Q定型Head_Q定型BodyK", new global::System.Data.DataColumn[] { this.Q定型Head.IDColumn }, new global::System.Data.DataColumn[] { this.Q定型BodyK.IDColumn }, false));
+            this.Relations.Add(new global::System.Data.DataRelation("Q定型Head_Q定型BodyK", new global::System.Data.DataColumn[] { this.Q定型Head.Columns["ID"] }, new global::System.Data.DataColumn[] { this.Q定型BodyK.Columns["ID"] }, false));
             this.Q定型Head.ColumnChanging += new global::System.Data.DataColumnChangeEventHandler(this.Q定型Head_ColumnChanging);
         }
 
@@ -79,20 +79,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Key("ID");
             }
 
-            public global::System.Data.DataColumn IDColumn { get { return this.Columns["ID"]; } }
-            public global::System.Data.DataColumn YearColumn { get { return this.Columns["Year"]; } }
-            public global::System.Data.DataColumn FixCDColumn { get { return this.Columns["FixCD"]; } }
-            public global::System.Data.DataColumn 事業区分IDColumn { get { return this.Columns["事業区分ID"]; } }
-            public global::System.Data.DataColumn よみColumn { get { return this.Columns["よみ"]; } }
-            public global::System.Data.DataColumn 名称Column { get { return this.Columns["名称"]; } }
-            public global::System.Data.DataColumn 日Column { get { return this.Columns["日"]; } }
-            public global::System.Data.DataColumn 伝票種類Column { get { return this.Columns["伝票種類"]; } }
-            public global::System.Data.DataColumn 修正中Column { get { return this.Columns["修正中"]; } }
-            public global::System.Data.DataColumn 摘要1Column { get { return this.Columns["摘要1"]; } }
-            public global::System.Data.DataColumn 摘要2Column { get { return this.Columns["摘要2"]; } }
-            public global::System.Data.DataColumn WebOffColumn { get { return this.Columns["WebOff"]; } }
-            public global::System.Data.DataColumn ins_UserIDColumn { get { return this.Columns["ins_UserID"]; } }
-            public global::System.Data.DataColumn upd_UserIDColumn { get { return this.Columns["upd_UserID"]; } }
 
             public M定型HeadRow NewM定型HeadRow() {
                 return ((M定型HeadRow)(this.NewRow()));
@@ -100,10 +86,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void AddM定型HeadRow(M定型HeadRow row) {
                 this.Rows.Add(row);
-            }
-
-            public void RemoveM定型HeadRow(M定型HeadRow row) {
-                this.Rows.Remove(row);
             }
 
             public M定型HeadRow FindByID(int ID) {
@@ -138,15 +120,9 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public int ins_UserID { get { return this.Get<int>("ins_UserID"); } set { this["ins_UserID"] = value; } }
             public int upd_UserID { get { return this.Get<int>("upd_UserID"); } set { this["upd_UserID"] = value; } }
             public bool Is事業区分IDNull() { return this.IsNull("事業区分ID"); }
-            public void Set事業区分IDNull() { this.SetNull("事業区分ID"); }
             public bool Is日Null() { return this.IsNull("日"); }
-            public void Set日Null() { this.SetNull("日"); }
             public bool Is摘要1Null() { return this.IsNull("摘要1"); }
-            public void Set摘要1Null() { this.SetNull("摘要1"); }
             public bool Is摘要2Null() { return this.IsNull("摘要2"); }
-            public void Set摘要2Null() { this.SetNull("摘要2"); }
-            public bool Isupd_UserIDNull() { return this.IsNull("upd_UserID"); }
-            public void Setupd_UserIDNull() { this.SetNull("upd_UserID"); }
         }
 
         /// <summary>
@@ -180,21 +156,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Key("ID");
             }
 
-            public global::System.Data.DataColumn IDColumn { get { return this.Columns["ID"]; } }
-            public global::System.Data.DataColumn YearColumn { get { return this.Columns["Year"]; } }
-            public global::System.Data.DataColumn FixCDColumn { get { return this.Columns["FixCD"]; } }
-            public global::System.Data.DataColumn 事業区分IDColumn { get { return this.Columns["事業区分ID"]; } }
-            public global::System.Data.DataColumn よみColumn { get { return this.Columns["よみ"]; } }
-            public global::System.Data.DataColumn 名称Column { get { return this.Columns["名称"]; } }
-            public global::System.Data.DataColumn 日Column { get { return this.Columns["日"]; } }
-            public global::System.Data.DataColumn 伝票種類Column { get { return this.Columns["伝票種類"]; } }
-            public global::System.Data.DataColumn 修正中Column { get { return this.Columns["修正中"]; } }
-            public global::System.Data.DataColumn 摘要1Column { get { return this.Columns["摘要1"]; } }
-            public global::System.Data.DataColumn 摘要2Column { get { return this.Columns["摘要2"]; } }
-            public global::System.Data.DataColumn WebOffColumn { get { return this.Columns["WebOff"]; } }
-            public global::System.Data.DataColumn ins_UserIDColumn { get { return this.Columns["ins_UserID"]; } }
-            public global::System.Data.DataColumn upd_UserIDColumn { get { return this.Columns["upd_UserID"]; } }
-            public global::System.Data.DataColumn 事業区分CDColumn { get { return this.Columns["事業区分CD"]; } }
 
             public Q定型HeadRow NewQ定型HeadRow() {
                 return ((Q定型HeadRow)(this.NewRow()));
@@ -202,10 +163,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void AddQ定型HeadRow(Q定型HeadRow row) {
                 this.Rows.Add(row);
-            }
-
-            public void RemoveQ定型HeadRow(Q定型HeadRow row) {
-                this.Rows.Remove(row);
             }
 
             public Q定型HeadRow FindByID(int ID) {
@@ -239,23 +196,10 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public bool WebOff { get { return this.Get<bool>("WebOff"); } set { this["WebOff"] = value; } }
             public int ins_UserID { get { return this.Get<int>("ins_UserID"); } set { this["ins_UserID"] = value; } }
             public int upd_UserID { get { return this.Get<int>("upd_UserID"); } set { this["upd_UserID"] = value; } }
-            public int 事業区分CD { get { return this.Get<int>("事業区分CD"); } set { this["事業区分CD"] = value; } }
             public bool Is事業区分IDNull() { return this.IsNull("事業区分ID"); }
-            public void Set事業区分IDNull() { this.SetNull("事業区分ID"); }
             public bool Is日Null() { return this.IsNull("日"); }
-            public void Set日Null() { this.SetNull("日"); }
             public bool Is摘要1Null() { return this.IsNull("摘要1"); }
-            public void Set摘要1Null() { this.SetNull("摘要1"); }
             public bool Is摘要2Null() { return this.IsNull("摘要2"); }
-            public void Set摘要2Null() { this.SetNull("摘要2"); }
-            public bool Isupd_UserIDNull() { return this.IsNull("upd_UserID"); }
-            public void Setupd_UserIDNull() { this.SetNull("upd_UserID"); }
-            public bool Is事業区分CDNull() { return this.IsNull("事業区分CD"); }
-            public void Set事業区分CDNull() { this.SetNull("事業区分CD"); }
-
-            public Q定型BodyKRow[] GetQ定型BodyKRows() {
-                return this.Children<Q定型BodyKRow>("Q定型Head_Q定型BodyK");
-            }
         }
 
         /// <summary>
@@ -292,24 +236,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Key("ID", "Seq");
             }
 
-            public global::System.Data.DataColumn IDColumn { get { return this.Columns["ID"]; } }
-            public global::System.Data.DataColumn SeqColumn { get { return this.Columns["Seq"]; } }
-            public global::System.Data.DataColumn DrItemIDColumn { get { return this.Columns["DrItemID"]; } }
-            public global::System.Data.DataColumn CrItemIDColumn { get { return this.Columns["CrItemID"]; } }
-            public global::System.Data.DataColumn DrHojyoIDColumn { get { return this.Columns["DrHojyoID"]; } }
-            public global::System.Data.DataColumn CrHojyoIDColumn { get { return this.Columns["CrHojyoID"]; } }
-            public global::System.Data.DataColumn 借消費税IDColumn { get { return this.Columns["借消費税ID"]; } }
-            public global::System.Data.DataColumn 貸消費税IDColumn { get { return this.Columns["貸消費税ID"]; } }
-            public global::System.Data.DataColumn DrInvoiceSegTypeColumn { get { return this.Columns["DrInvoiceSegType"]; } }
-            public global::System.Data.DataColumn CrInvoiceSegTypeColumn { get { return this.Columns["CrInvoiceSegType"]; } }
-            public global::System.Data.DataColumn 借取引先IDColumn { get { return this.Columns["借取引先ID"]; } }
-            public global::System.Data.DataColumn 貸取引先IDColumn { get { return this.Columns["貸取引先ID"]; } }
-            public global::System.Data.DataColumn 借取引先名Column { get { return this.Columns["借取引先名"]; } }
-            public global::System.Data.DataColumn 貸取引先名Column { get { return this.Columns["貸取引先名"]; } }
-            public global::System.Data.DataColumn 借金額Column { get { return this.Columns["借金額"]; } }
-            public global::System.Data.DataColumn 貸金額Column { get { return this.Columns["貸金額"]; } }
-            public global::System.Data.DataColumn 摘要1Column { get { return this.Columns["摘要1"]; } }
-            public global::System.Data.DataColumn 摘要2Column { get { return this.Columns["摘要2"]; } }
 
             public M定型BodyKRow NewM定型BodyKRow() {
                 return ((M定型BodyKRow)(this.NewRow()));
@@ -317,14 +243,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void AddM定型BodyKRow(M定型BodyKRow row) {
                 this.Rows.Add(row);
-            }
-
-            public void RemoveM定型BodyKRow(M定型BodyKRow row) {
-                this.Rows.Remove(row);
-            }
-
-            public M定型BodyKRow FindByIDSeq(int ID, int Seq) {
-                return this.FindRow(ID, Seq);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
@@ -359,33 +277,21 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public string 摘要1 { get { return this.Get<string>("摘要1"); } set { this["摘要1"] = value; } }
             public string 摘要2 { get { return this.Get<string>("摘要2"); } set { this["摘要2"] = value; } }
             public bool IsDrItemIDNull() { return this.IsNull("DrItemID"); }
-            public void SetDrItemIDNull() { this.SetNull("DrItemID"); }
             public bool IsCrItemIDNull() { return this.IsNull("CrItemID"); }
-            public void SetCrItemIDNull() { this.SetNull("CrItemID"); }
             public bool IsDrHojyoIDNull() { return this.IsNull("DrHojyoID"); }
             public void SetDrHojyoIDNull() { this.SetNull("DrHojyoID"); }
             public bool IsCrHojyoIDNull() { return this.IsNull("CrHojyoID"); }
             public void SetCrHojyoIDNull() { this.SetNull("CrHojyoID"); }
             public bool Is借消費税IDNull() { return this.IsNull("借消費税ID"); }
-            public void Set借消費税IDNull() { this.SetNull("借消費税ID"); }
             public bool Is貸消費税IDNull() { return this.IsNull("貸消費税ID"); }
-            public void Set貸消費税IDNull() { this.SetNull("貸消費税ID"); }
             public bool IsDrInvoiceSegTypeNull() { return this.IsNull("DrInvoiceSegType"); }
-            public void SetDrInvoiceSegTypeNull() { this.SetNull("DrInvoiceSegType"); }
             public bool IsCrInvoiceSegTypeNull() { return this.IsNull("CrInvoiceSegType"); }
-            public void SetCrInvoiceSegTypeNull() { this.SetNull("CrInvoiceSegType"); }
             public bool Is借取引先名Null() { return this.IsNull("借取引先名"); }
-            public void Set借取引先名Null() { this.SetNull("借取引先名"); }
             public bool Is貸取引先名Null() { return this.IsNull("貸取引先名"); }
-            public void Set貸取引先名Null() { this.SetNull("貸取引先名"); }
             public bool Is借金額Null() { return this.IsNull("借金額"); }
-            public void Set借金額Null() { this.SetNull("借金額"); }
             public bool Is貸金額Null() { return this.IsNull("貸金額"); }
-            public void Set貸金額Null() { this.SetNull("貸金額"); }
             public bool Is摘要1Null() { return this.IsNull("摘要1"); }
-            public void Set摘要1Null() { this.SetNull("摘要1"); }
             public bool Is摘要2Null() { return this.IsNull("摘要2"); }
-            public void Set摘要2Null() { this.SetNull("摘要2"); }
         }
 
         /// <summary>
@@ -430,32 +336,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Key("ID", "Seq");
             }
 
-            public global::System.Data.DataColumn IDColumn { get { return this.Columns["ID"]; } }
-            public global::System.Data.DataColumn SeqColumn { get { return this.Columns["Seq"]; } }
-            public global::System.Data.DataColumn DrItemIDColumn { get { return this.Columns["DrItemID"]; } }
-            public global::System.Data.DataColumn CrItemIDColumn { get { return this.Columns["CrItemID"]; } }
-            public global::System.Data.DataColumn DrHojyoIDColumn { get { return this.Columns["DrHojyoID"]; } }
-            public global::System.Data.DataColumn CrHojyoIDColumn { get { return this.Columns["CrHojyoID"]; } }
-            public global::System.Data.DataColumn 借消費税IDColumn { get { return this.Columns["借消費税ID"]; } }
-            public global::System.Data.DataColumn 貸消費税IDColumn { get { return this.Columns["貸消費税ID"]; } }
-            public global::System.Data.DataColumn DrInvoiceSegTypeColumn { get { return this.Columns["DrInvoiceSegType"]; } }
-            public global::System.Data.DataColumn CrInvoiceSegTypeColumn { get { return this.Columns["CrInvoiceSegType"]; } }
-            public global::System.Data.DataColumn 借取引先IDColumn { get { return this.Columns["借取引先ID"]; } }
-            public global::System.Data.DataColumn 貸取引先IDColumn { get { return this.Columns["貸取引先ID"]; } }
-            public global::System.Data.DataColumn 借取引先名Column { get { return this.Columns["借取引先名"]; } }
-            public global::System.Data.DataColumn 貸取引先名Column { get { return this.Columns["貸取引先名"]; } }
-            public global::System.Data.DataColumn 借金額Column { get { return this.Columns["借金額"]; } }
-            public global::System.Data.DataColumn 貸金額Column { get { return this.Columns["貸金額"]; } }
-            public global::System.Data.DataColumn 摘要1Column { get { return this.Columns["摘要1"]; } }
-            public global::System.Data.DataColumn 摘要2Column { get { return this.Columns["摘要2"]; } }
-            public global::System.Data.DataColumn 借入力IDColumn { get { return this.Columns["借入力ID"]; } }
-            public global::System.Data.DataColumn 貸入力IDColumn { get { return this.Columns["貸入力ID"]; } }
-            public global::System.Data.DataColumn DrHojyoCDColumn { get { return this.Columns["DrHojyoCD"]; } }
-            public global::System.Data.DataColumn CrHojyoCDColumn { get { return this.Columns["CrHojyoCD"]; } }
-            public global::System.Data.DataColumn DrToriCDColumn { get { return this.Columns["DrToriCD"]; } }
-            public global::System.Data.DataColumn DrToriMasterNMColumn { get { return this.Columns["DrToriMasterNM"]; } }
-            public global::System.Data.DataColumn CrToriCDColumn { get { return this.Columns["CrToriCD"]; } }
-            public global::System.Data.DataColumn CrToriMasterNMColumn { get { return this.Columns["CrToriMasterNM"]; } }
 
             public Q定型BodyKRow NewQ定型BodyKRow() {
                 return ((Q定型BodyKRow)(this.NewRow()));
@@ -463,14 +343,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void AddQ定型BodyKRow(Q定型BodyKRow row) {
                 this.Rows.Add(row);
-            }
-
-            public void RemoveQ定型BodyKRow(Q定型BodyKRow row) {
-                this.Rows.Remove(row);
-            }
-
-            public Q定型BodyKRow FindByIDSeq(int ID, int Seq) {
-                return this.FindRow(ID, Seq);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
@@ -513,45 +385,27 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public int CrToriCD { get { return this.Get<int>("CrToriCD"); } set { this["CrToriCD"] = value; } }
             public string CrToriMasterNM { get { return this.Get<string>("CrToriMasterNM"); } set { this["CrToriMasterNM"] = value; } }
             public bool IsDrItemIDNull() { return this.IsNull("DrItemID"); }
-            public void SetDrItemIDNull() { this.SetNull("DrItemID"); }
             public bool IsCrItemIDNull() { return this.IsNull("CrItemID"); }
-            public void SetCrItemIDNull() { this.SetNull("CrItemID"); }
             public bool IsDrHojyoIDNull() { return this.IsNull("DrHojyoID"); }
             public void SetDrHojyoIDNull() { this.SetNull("DrHojyoID"); }
             public bool IsCrHojyoIDNull() { return this.IsNull("CrHojyoID"); }
             public void SetCrHojyoIDNull() { this.SetNull("CrHojyoID"); }
             public bool Is借消費税IDNull() { return this.IsNull("借消費税ID"); }
-            public void Set借消費税IDNull() { this.SetNull("借消費税ID"); }
             public bool Is貸消費税IDNull() { return this.IsNull("貸消費税ID"); }
-            public void Set貸消費税IDNull() { this.SetNull("貸消費税ID"); }
             public bool IsDrInvoiceSegTypeNull() { return this.IsNull("DrInvoiceSegType"); }
-            public void SetDrInvoiceSegTypeNull() { this.SetNull("DrInvoiceSegType"); }
             public bool IsCrInvoiceSegTypeNull() { return this.IsNull("CrInvoiceSegType"); }
-            public void SetCrInvoiceSegTypeNull() { this.SetNull("CrInvoiceSegType"); }
             public bool Is借取引先名Null() { return this.IsNull("借取引先名"); }
-            public void Set借取引先名Null() { this.SetNull("借取引先名"); }
             public bool Is貸取引先名Null() { return this.IsNull("貸取引先名"); }
-            public void Set貸取引先名Null() { this.SetNull("貸取引先名"); }
             public bool Is借金額Null() { return this.IsNull("借金額"); }
-            public void Set借金額Null() { this.SetNull("借金額"); }
             public bool Is貸金額Null() { return this.IsNull("貸金額"); }
-            public void Set貸金額Null() { this.SetNull("貸金額"); }
             public bool Is摘要1Null() { return this.IsNull("摘要1"); }
-            public void Set摘要1Null() { this.SetNull("摘要1"); }
             public bool Is摘要2Null() { return this.IsNull("摘要2"); }
-            public void Set摘要2Null() { this.SetNull("摘要2"); }
             public bool Is借入力IDNull() { return this.IsNull("借入力ID"); }
-            public void Set借入力IDNull() { this.SetNull("借入力ID"); }
             public bool Is貸入力IDNull() { return this.IsNull("貸入力ID"); }
-            public void Set貸入力IDNull() { this.SetNull("貸入力ID"); }
             public bool IsDrHojyoCDNull() { return this.IsNull("DrHojyoCD"); }
-            public void SetDrHojyoCDNull() { this.SetNull("DrHojyoCD"); }
             public bool IsCrHojyoCDNull() { return this.IsNull("CrHojyoCD"); }
-            public void SetCrHojyoCDNull() { this.SetNull("CrHojyoCD"); }
             public bool IsDrToriCDNull() { return this.IsNull("DrToriCD"); }
-            public void SetDrToriCDNull() { this.SetNull("DrToriCD"); }
             public bool IsCrToriCDNull() { return this.IsNull("CrToriCD"); }
-            public void SetCrToriCDNull() { this.SetNull("CrToriCD"); }
 
             public Q定型HeadRow Q定型HeadRow {
                 get { return ((Q定型HeadRow)(this.GetParentRow(this.Table.ParentRelations["Q定型Head_Q定型BodyK"]))); }

@@ -43,13 +43,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Key("ID");
             }
 
-            public global::System.Data.DataColumn IDColumn { get { return this.Columns["ID"]; } }
-            public global::System.Data.DataColumn 事業区分IDColumn { get { return this.Columns["事業区分ID"]; } }
-            public global::System.Data.DataColumn 摘要1Column { get { return this.Columns["摘要1"]; } }
-            public global::System.Data.DataColumn 摘要2Column { get { return this.Columns["摘要2"]; } }
-            public global::System.Data.DataColumn よみColumn { get { return this.Columns["よみ"]; } }
-            public global::System.Data.DataColumn SeqColumn { get { return this.Columns["Seq"]; } }
-            public global::System.Data.DataColumn 修正中Column { get { return this.Columns["修正中"]; } }
 
             public M摘要Row NewM摘要Row() {
                 return ((M摘要Row)(this.NewRow()));
@@ -57,10 +50,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void AddM摘要Row(M摘要Row row) {
                 this.Rows.Add(row);
-            }
-
-            public void RemoveM摘要Row(M摘要Row row) {
-                this.Rows.Remove(row);
             }
 
             public M摘要Row FindByID(int ID) {

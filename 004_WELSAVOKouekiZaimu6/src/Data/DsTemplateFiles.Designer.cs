@@ -12,7 +12,7 @@ namespace WELSAVO.KouekiZaimu6.Data {
             this.DataSetName = "DsTemplateFiles";
             this.Tables.Add(new TemplateFilesDataTable());
             this.Tables.Add(new TemplateFilesDetailsDataTable());
-            this.Relations.Add(new global::System.Data.DataRelation("TemplateFiles_TemplateFilesDetails", new global::System.Data.DataColumn[] { this.TemplateFiles.idColumn }, new global::System.Data.DataColumn[] { this.TemplateFilesDetails.idColumn }, false));
+            this.Relations.Add(new global::System.Data.DataRelation("TemplateFiles_TemplateFilesDetails", new global::System.Data.DataColumn[] { this.TemplateFiles.Columns["id"] }, new global::System.Data.DataColumn[] { this.TemplateFilesDetails.Columns["id"] }, false));
         }
 
         protected DsTemplateFiles(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) {
@@ -48,12 +48,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Key("id");
             }
 
-            public global::System.Data.DataColumn idColumn { get { return this.Columns["id"]; } }
-            public global::System.Data.DataColumn client_nameColumn { get { return this.Columns["client_name"]; } }
-            public global::System.Data.DataColumn ins_dateColumn { get { return this.Columns["ins_date"]; } }
-            public global::System.Data.DataColumn memoColumn { get { return this.Columns["memo"]; } }
-            public global::System.Data.DataColumn upd_dateColumn { get { return this.Columns["upd_date"]; } }
-            public global::System.Data.DataColumn UserIDColumn { get { return this.Columns["UserID"]; } }
 
             public TemplateFilesRow NewTemplateFilesRow() {
                 return ((TemplateFilesRow)(this.NewRow()));
@@ -61,14 +55,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void AddTemplateFilesRow(TemplateFilesRow row) {
                 this.Rows.Add(row);
-            }
-
-            public void RemoveTemplateFilesRow(TemplateFilesRow row) {
-                this.Rows.Remove(row);
-            }
-
-            public TemplateFilesRow FindByid(int id) {
-                return this.FindRow(id);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
@@ -90,20 +76,9 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public string memo { get { return this.Get<string>("memo"); } set { this["memo"] = value; } }
             public global::System.DateTime upd_date { get { return this.Get<global::System.DateTime>("upd_date"); } set { this["upd_date"] = value; } }
             public int UserID { get { return this.Get<int>("UserID"); } set { this["UserID"] = value; } }
-            public bool Isclient_nameNull() { return this.IsNull("client_name"); }
-            public void Setclient_nameNull() { this.SetNull("client_name"); }
             public bool Isins_dateNull() { return this.IsNull("ins_date"); }
-            public void Setins_dateNull() { this.SetNull("ins_date"); }
-            public bool IsmemoNull() { return this.IsNull("memo"); }
-            public void SetmemoNull() { this.SetNull("memo"); }
             public bool Isupd_dateNull() { return this.IsNull("upd_date"); }
-            public void Setupd_dateNull() { this.SetNull("upd_date"); }
-            public bool IsUserIDNull() { return this.IsNull("UserID"); }
             public void SetUserIDNull() { this.SetNull("UserID"); }
-
-            public TemplateFilesDetailsRow[] GetTemplateFilesDetailsRows() {
-                return this.Children<TemplateFilesDetailsRow>("TemplateFiles_TemplateFilesDetails");
-            }
         }
 
         /// <summary>
@@ -126,10 +101,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Key("id", "file_name");
             }
 
-            public global::System.Data.DataColumn file_nameColumn { get { return this.Columns["file_name"]; } }
-            public global::System.Data.DataColumn idColumn { get { return this.Columns["id"]; } }
-            public global::System.Data.DataColumn file_update_dateColumn { get { return this.Columns["file_update_date"]; } }
-            public global::System.Data.DataColumn image_dataColumn { get { return this.Columns["image_data"]; } }
 
             public TemplateFilesDetailsRow NewTemplateFilesDetailsRow() {
                 return ((TemplateFilesDetailsRow)(this.NewRow()));
@@ -137,14 +108,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void AddTemplateFilesDetailsRow(TemplateFilesDetailsRow row) {
                 this.Rows.Add(row);
-            }
-
-            public void RemoveTemplateFilesDetailsRow(TemplateFilesDetailsRow row) {
-                this.Rows.Remove(row);
-            }
-
-            public TemplateFilesDetailsRow FindByidfile_name(int id, string file_name) {
-                return this.FindRow(id, file_name);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
@@ -164,10 +127,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public int id { get { return this.Get<int>("id"); } set { this["id"] = value; } }
             public global::System.DateTime file_update_date { get { return this.Get<global::System.DateTime>("file_update_date"); } set { this["file_update_date"] = value; } }
             public byte[] image_data { get { return this.Get<byte[]>("image_data"); } set { this["image_data"] = value; } }
-            public bool Isfile_update_dateNull() { return this.IsNull("file_update_date"); }
-            public void Setfile_update_dateNull() { this.SetNull("file_update_date"); }
-            public bool Isimage_dataNull() { return this.IsNull("image_data"); }
-            public void Setimage_dataNull() { this.SetNull("image_data"); }
 
             public TemplateFilesRow TemplateFilesRow {
                 get { return ((TemplateFilesRow)(this.GetParentRow(this.Table.ParentRelations["TemplateFiles_TemplateFilesDetails"]))); }

@@ -45,15 +45,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Key("ID");
             }
 
-            public global::System.Data.DataColumn IDColumn { get { return this.Columns["ID"]; } }
-            public global::System.Data.DataColumn YearColumn { get { return this.Columns["Year"]; } }
-            public global::System.Data.DataColumn CDColumn { get { return this.Columns["CD"]; } }
-            public global::System.Data.DataColumn NameColumn { get { return this.Columns["Name"]; } }
-            public global::System.Data.DataColumn NameShortColumn { get { return this.Columns["NameShort"]; } }
-            public global::System.Data.DataColumn InvoiceNoColumn { get { return this.Columns["InvoiceNo"]; } }
-            public global::System.Data.DataColumn InvoiceSegTypeColumn { get { return this.Columns["InvoiceSegType"]; } }
-            public global::System.Data.DataColumn UsedSWColumn { get { return this.Columns["UsedSW"]; } }
-            public global::System.Data.DataColumn SeqColumn { get { return this.Columns["Seq"]; } }
 
             public M取引先Row NewM取引先Row() {
                 return ((M取引先Row)(this.NewRow()));
@@ -61,10 +52,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void AddM取引先Row(M取引先Row row) {
                 this.Rows.Add(row);
-            }
-
-            public void RemoveM取引先Row(M取引先Row row) {
-                this.Rows.Remove(row);
             }
 
             public M取引先Row FindByID(int ID) {
@@ -94,9 +81,7 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public bool UsedSW { get { return this.Get<bool>("UsedSW"); } set { this["UsedSW"] = value; } }
             public int Seq { get { return this.Get<int>("Seq"); } set { this["Seq"] = value; } }
             public bool IsInvoiceNoNull() { return this.IsNull("InvoiceNo"); }
-            public void SetInvoiceNoNull() { this.SetNull("InvoiceNo"); }
             public bool IsInvoiceSegTypeNull() { return this.IsNull("InvoiceSegType"); }
-            public void SetInvoiceSegTypeNull() { this.SetNull("InvoiceSegType"); }
         }
     }
 }

@@ -57,22 +57,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Key("ID");
             }
 
-            public global::System.Data.DataColumn IDColumn { get { return this.Columns["ID"]; } }
-            public global::System.Data.DataColumn 名称Column { get { return this.Columns["名称"]; } }
-            public global::System.Data.DataColumn 略称Column { get { return this.Columns["略称"]; } }
-            public global::System.Data.DataColumn 課税Column { get { return this.Columns["課税"]; } }
-            public global::System.Data.DataColumn 一括Column { get { return this.Columns["一括"]; } }
-            public global::System.Data.DataColumn 個別Column { get { return this.Columns["個別"]; } }
-            public global::System.Data.DataColumn 簡易Column { get { return this.Columns["簡易"]; } }
-            public global::System.Data.DataColumn 一括名称Column { get { return this.Columns["一括名称"]; } }
-            public global::System.Data.DataColumn 一括略称Column { get { return this.Columns["一括略称"]; } }
-            public global::System.Data.DataColumn 個別名称Column { get { return this.Columns["個別名称"]; } }
-            public global::System.Data.DataColumn 個別略称Column { get { return this.Columns["個別略称"]; } }
-            public global::System.Data.DataColumn 簡易名称Column { get { return this.Columns["簡易名称"]; } }
-            public global::System.Data.DataColumn 簡易略称Column { get { return this.Columns["簡易略称"]; } }
-            public global::System.Data.DataColumn TaxRateColumn { get { return this.Columns["TaxRate"]; } }
-            public global::System.Data.DataColumn IsInvoiceColumn { get { return this.Columns["IsInvoice"]; } }
-            public global::System.Data.DataColumn TaxInpSeqColumn { get { return this.Columns["TaxInpSeq"]; } }
 
             public M消費税Row NewM消費税Row() {
                 return ((M消費税Row)(this.NewRow()));
@@ -80,10 +64,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void AddM消費税Row(M消費税Row row) {
                 this.Rows.Add(row);
-            }
-
-            public void RemoveM消費税Row(M消費税Row row) {
-                this.Rows.Remove(row);
             }
 
             public M消費税Row FindByID(int ID) {
@@ -109,7 +89,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public bool 課税 { get { return this.Get<bool>("課税"); } set { this["課税"] = value; } }
             public bool 一括 { get { return this.Get<bool>("一括"); } set { this["一括"] = value; } }
             public bool 個別 { get { return this.Get<bool>("個別"); } set { this["個別"] = value; } }
-            public bool 簡易 { get { return this.Get<bool>("簡易"); } set { this["簡易"] = value; } }
             public string 一括名称 { get { return this.Get<string>("一括名称"); } set { this["一括名称"] = value; } }
             public string 一括略称 { get { return this.Get<string>("一括略称"); } set { this["一括略称"] = value; } }
             public string 個別名称 { get { return this.Get<string>("個別名称"); } set { this["個別名称"] = value; } }
@@ -142,11 +121,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Key("InvoiceSegType");
             }
 
-            public global::System.Data.DataColumn InvoiceSegTypeColumn { get { return this.Columns["InvoiceSegType"]; } }
-            public global::System.Data.DataColumn InvoiceSegNameColumn { get { return this.Columns["InvoiceSegName"]; } }
-            public global::System.Data.DataColumn InvoiceSegNameShortColumn { get { return this.Columns["InvoiceSegNameShort"]; } }
-            public global::System.Data.DataColumn SymbolColumn { get { return this.Columns["Symbol"]; } }
-            public global::System.Data.DataColumn UsedSWColumn { get { return this.Columns["UsedSW"]; } }
 
             public M請求書区分Row NewM請求書区分Row() {
                 return ((M請求書区分Row)(this.NewRow()));
@@ -154,14 +128,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void AddM請求書区分Row(M請求書区分Row row) {
                 this.Rows.Add(row);
-            }
-
-            public void RemoveM請求書区分Row(M請求書区分Row row) {
-                this.Rows.Remove(row);
-            }
-
-            public M請求書区分Row FindByInvoiceSegType(int InvoiceSegType) {
-                return this.FindRow(InvoiceSegType);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {

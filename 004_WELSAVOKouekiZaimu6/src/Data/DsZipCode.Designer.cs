@@ -43,13 +43,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Key("ZipCode");
             }
 
-            public global::System.Data.DataColumn ZipCodeColumn { get { return this.Columns["ZipCode"]; } }
-            public global::System.Data.DataColumn Prefecture_KanaColumn { get { return this.Columns["Prefecture_Kana"]; } }
-            public global::System.Data.DataColumn City_KanaColumn { get { return this.Columns["City_Kana"]; } }
-            public global::System.Data.DataColumn Town_KanaColumn { get { return this.Columns["Town_Kana"]; } }
-            public global::System.Data.DataColumn PrefectureColumn { get { return this.Columns["Prefecture"]; } }
-            public global::System.Data.DataColumn CityColumn { get { return this.Columns["City"]; } }
-            public global::System.Data.DataColumn TownColumn { get { return this.Columns["Town"]; } }
 
             public ZipCodeTableRow NewZipCodeTableRow() {
                 return ((ZipCodeTableRow)(this.NewRow()));
@@ -57,10 +50,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public void AddZipCodeTableRow(ZipCodeTableRow row) {
                 this.Rows.Add(row);
-            }
-
-            public void RemoveZipCodeTableRow(ZipCodeTableRow row) {
-                this.Rows.Remove(row);
             }
 
             public ZipCodeTableRow FindByZipCode(string ZipCode) {

@@ -750,8 +750,8 @@ namespace WELSAVO.KouekiZaimu6.Data {
             protected override void InitClass() {
                 this.Col("id", typeof(long));
                 this.Col("Year", typeof(short));
-                this.Col("FileNo", typeof(int));
-                this.Col("EditNo", typeof(int));
+                this.Col("FileNo", typeof(short));
+                this.Col("EditNo", typeof(short));
                 this.Col("BranchNo", typeof(int));
                 this.Col("Kubun", typeof(short));
                 this.Col("documentKind", typeof(short));
@@ -775,17 +775,17 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Col("Mny4", typeof(decimal));
                 this.Col("Mny5", typeof(decimal));
                 this.Col("Biko", typeof(string));
-                this.Col("HorizontalResolution", typeof(float));
-                this.Col("VerticalResolution", typeof(float));
+                this.Col("HorizontalResolution", typeof(int));
+                this.Col("VerticalResolution", typeof(int));
                 this.Col("pixelWidth", typeof(int));
                 this.Col("pixelHeight", typeof(int));
-                this.Col("Kaityo", typeof(bool));
-                this.Col("Size", typeof(long));
+                this.Col("Kaityo", typeof(short));
+                this.Col("Size", typeof(short));
                 this.Col("SizeWide", typeof(int));
                 this.Col("SizeHeight", typeof(int));
-                this.Col("SavecheckSW", typeof(bool));
+                this.Col("SavecheckSW", typeof(short));
                 this.Col("UsedSW", typeof(bool));
-                this.Col("UsedSWDSP", typeof(string));
+                this.Col("UsedSWDSP", typeof(int));
             }
 
 
@@ -812,8 +812,8 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             public long id { get { return this.Get<long>("id"); } set { this["id"] = value; } }
             public short Year { get { return this.Get<short>("Year"); } set { this["Year"] = value; } }
-            public int FileNo { get { return this.Get<int>("FileNo"); } set { this["FileNo"] = value; } }
-            public int EditNo { get { return this.Get<int>("EditNo"); } set { this["EditNo"] = value; } }
+            public short FileNo { get { return this.Get<short>("FileNo"); } set { this["FileNo"] = value; } }
+            public short EditNo { get { return this.Get<short>("EditNo"); } set { this["EditNo"] = value; } }
             public int BranchNo { get { return this.Get<int>("BranchNo"); } set { this["BranchNo"] = value; } }
             public short Kubun { get { return this.Get<short>("Kubun"); } set { this["Kubun"] = value; } }
             public short documentKind { get { return this.Get<short>("documentKind"); } set { this["documentKind"] = value; } }
@@ -837,17 +837,17 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public decimal Mny4 { get { return this.Get<decimal>("Mny4"); } set { this["Mny4"] = value; } }
             public decimal Mny5 { get { return this.Get<decimal>("Mny5"); } set { this["Mny5"] = value; } }
             public string Biko { get { return this.Get<string>("Biko"); } set { this["Biko"] = value; } }
-            public float HorizontalResolution { get { return this.Get<float>("HorizontalResolution"); } set { this["HorizontalResolution"] = value; } }
-            public float VerticalResolution { get { return this.Get<float>("VerticalResolution"); } set { this["VerticalResolution"] = value; } }
+            public int HorizontalResolution { get { return this.Get<int>("HorizontalResolution"); } set { this["HorizontalResolution"] = value; } }
+            public int VerticalResolution { get { return this.Get<int>("VerticalResolution"); } set { this["VerticalResolution"] = value; } }
             public int pixelWidth { get { return this.Get<int>("pixelWidth"); } set { this["pixelWidth"] = value; } }
             public int pixelHeight { get { return this.Get<int>("pixelHeight"); } set { this["pixelHeight"] = value; } }
-            public bool Kaityo { get { return this.Get<bool>("Kaityo"); } set { this["Kaityo"] = value; } }
-            public long Size { get { return this.Get<long>("Size"); } set { this["Size"] = value; } }
+            public short Kaityo { get { return this.Get<short>("Kaityo"); } set { this["Kaityo"] = value; } }
+            public short Size { get { return this.Get<short>("Size"); } set { this["Size"] = value; } }
             public int SizeWide { get { return this.Get<int>("SizeWide"); } set { this["SizeWide"] = value; } }
             public int SizeHeight { get { return this.Get<int>("SizeHeight"); } set { this["SizeHeight"] = value; } }
-            public bool SavecheckSW { get { return this.Get<bool>("SavecheckSW"); } set { this["SavecheckSW"] = value; } }
+            public short SavecheckSW { get { return this.Get<short>("SavecheckSW"); } set { this["SavecheckSW"] = value; } }
             public bool UsedSW { get { return this.Get<bool>("UsedSW"); } set { this["UsedSW"] = value; } }
-            public string UsedSWDSP { get { return this.Get<string>("UsedSWDSP"); } set { this["UsedSWDSP"] = value; } }
+            public int UsedSWDSP { get { return this.Get<int>("UsedSWDSP"); } set { this["UsedSWDSP"] = value; } }
 
             public usp_SlipHeadSelectRow usp_SlipHeadSelectRow {
                 get { return ((usp_SlipHeadSelectRow)(this.GetParentRow(this.Table.ParentRelations["usp_SlipHeadSelect_JournalFileDetail"]))); }

@@ -179,6 +179,70 @@ namespace WELSAVO.KouekiZaimu6.Data.DsSlipTableAdapters {
     }
 
     /// <summary>
+    /// usp_SlipHeadSelect の読み書き
+    /// </summary>
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    public partial class usp_SlipHeadSelectTableAdapter : global::WELSAVO.KouekiZaimu6.Data.DsTableAdapterBase {
+
+        public usp_SlipHeadSelectTableAdapter() : base("usp_SlipHeadSelect",
+                @"usp_SlipHeadSelectByYear @Year") {
+        }
+
+        public virtual int FillByYear(DsSlip.usp_SlipHeadSelectDataTable dataTable, short Year) {
+            return this.FillBy(0, dataTable, Year);
+        }
+    }
+
+    /// <summary>
+    /// usp_SlipBodyKSelect の読み書き
+    /// </summary>
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    public partial class usp_SlipBodyKSelectTableAdapter : global::WELSAVO.KouekiZaimu6.Data.DsTableAdapterBase {
+
+        public usp_SlipBodyKSelectTableAdapter() : base("usp_SlipBodyKSelect",
+                @"SELECT b.id, b.Seq, b.DrItemID, b.DrHojyoID, b.CrItemID, b.CrHojyoID, b.摘要1, b.摘要2, b.借取引先ID, b.貸取引先ID, b.借取引先名 AS DrToriNM, b.貸取引先名 AS CrToriNM, b.借消費税ID, b.貸消費税ID, b.DrInvoiceSegType, b.CrInvoiceSegType, b.借金額, b.貸金額, dr.入力ID AS DrOuterID, cr.入力ID AS CrOuterID, dh.HojyoCD AS DrHojyoCD, ch.HojyoCD AS CrHojyoCD, dt.CD AS DrToriCD, dt.Name AS DrToriMasterNM, ct.CD AS CrToriCD, ct.Name AS CrToriMasterNM FROM J仕訳BodyK b INNER JOIN J仕訳Head h ON b.id = h.id LEFT OUTER JOIN M科目 dr ON b.DrItemID = dr.ItemID LEFT OUTER JOIN M科目 cr ON b.CrItemID = cr.ItemID LEFT OUTER JOIN M補助 dh ON b.DrHojyoID = dh.HojyoID LEFT OUTER JOIN M補助 ch ON b.CrHojyoID = ch.HojyoID LEFT OUTER JOIN M取引先 dt ON b.借取引先ID = dt.ID LEFT OUTER JOIN M取引先 ct ON b.貸取引先ID = ct.ID WHERE h.集計ID IN (SELECT ID FROM M集計期間 WHERE [Year] = @Year) AND h.UsedSW = 1 ORDER BY b.id, b.Seq") {
+        }
+
+        public virtual int FillByYear(DsSlip.usp_SlipBodyKSelectDataTable dataTable, short Year) {
+            return this.FillBy(0, dataTable, Year);
+        }
+    }
+
+    /// <summary>
+    /// usp_SlipBodySSelect の読み書き
+    /// </summary>
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    public partial class usp_SlipBodySSelectTableAdapter : global::WELSAVO.KouekiZaimu6.Data.DsTableAdapterBase {
+
+        public usp_SlipBodySSelectTableAdapter() : base("usp_SlipBodySSelect",
+                @"SELECT b.id, b.Seq, b.DrItemID, b.DrHojyoID, b.CrItemID, b.CrHojyoID, b.摘要1, b.摘要2, b.借金額, b.貸金額, dr.入力ID AS DrOuterID, cr.入力ID AS CrOuterID, dh.HojyoCD AS DrHojyoCD, ch.HojyoCD AS CrHojyoCD FROM J仕訳BodyS b INNER JOIN J仕訳Head h ON b.id = h.id LEFT OUTER JOIN M科目 dr ON b.DrItemID = dr.ItemID LEFT OUTER JOIN M科目 cr ON b.CrItemID = cr.ItemID LEFT OUTER JOIN M補助 dh ON b.DrHojyoID = dh.HojyoID LEFT OUTER JOIN M補助 ch ON b.CrHojyoID = ch.HojyoID WHERE h.集計ID IN (SELECT ID FROM M集計期間 WHERE [Year] = @Year) AND h.UsedSW = 1 ORDER BY b.id, b.Seq") {
+        }
+
+        public virtual int FillByYear(DsSlip.usp_SlipBodySSelectDataTable dataTable, short Year) {
+            return this.FillBy(0, dataTable, Year);
+        }
+    }
+
+    /// <summary>
+    /// JournalFileDetail の読み書き
+    /// </summary>
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    public partial class JournalFileDetailTableAdapter : global::WELSAVO.KouekiZaimu6.Data.DsTableAdapterBase {
+
+        public JournalFileDetailTableAdapter() : base("JournalFileDetail",
+                @"SELECT d.id, f.[Year], d.FileNo, d.EditNo, d.BranchNo, d.Kubun, d.documentKind, d.FileID, f.FileName, f.FileSize, f.FileData, f.upload_date, CONVERT(nvarchar(16), f.upload_date, 120) AS upload_dateDSP, f.upload_LoginUserID, u.UserName AS upload_UserName, d.PayeeID, d.PayeeName, d.InvoiceNo, d.TorihikiYMD, d.JyuryoYMD, d.MnyinputSW, d.Mny1, d.Mny2, d.Mny3, d.Mny4, d.Mny5, d.Biko, d.HorizontalResolution, d.VerticalResolution, d.pixelWidth, d.pixelHeight, d.Kaityo, d.Size, d.SizeWide, d.SizeHeight, d.SavecheckSW, d.UsedSW, CASE WHEN d.UsedSW = 1 THEN 1 ELSE 0 END AS UsedSWDSP FROM JournalFileDetail d INNER JOIN JournalFile f ON f.FileID = d.FileID LEFT OUTER JOIN LoginUser u ON u.UserID = f.upload_LoginUserID WHERE f.[Year] = @Year ORDER BY d.id, d.FileNo, d.EditNo, d.BranchNo") {
+        }
+
+        public virtual int FillByYear(DsSlip.JournalFileDetailDataTable dataTable, short Year) {
+            return this.FillBy(0, dataTable, Year);
+        }
+    }
+
+    /// <summary>
     /// 仕訳ヘッダーの読み書き
     /// </summary>
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]

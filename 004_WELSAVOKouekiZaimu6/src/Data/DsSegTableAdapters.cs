@@ -133,9 +133,9 @@ namespace WELSAVO.KouekiZaimu6.Data.DsSegTableAdapters {
     public partial class QMasSubSegDspTableAdapter : global::WELSAVO.KouekiZaimu6.Data.DsTableAdapterBase {
 
         public QMasSubSegDspTableAdapter() : base("QMasSubSegDsp",
-                @"SELECT * FROM QMasSubSegDsp ORDER BY Sort, DspID",
-                @"SELECT * FROM QMasSubSegDsp WHERE Del = 0 ORDER BY Sort, DspID",
-                @"SELECT * FROM QMasSubSegDsp WHERE ID IN (SELECT M事業区分_ID FROM M事業区分Year WHERE Year = @Year AND UsedSW = 1) ORDER BY Sort, DspID",
+                @"SELECT q.ID, q.DspID, q.名称, q.略称, q.DspName, q.会計区分ID, q.GroupID, q.Seg16YearID, q.Sort, q.Del, q.修正中, q.PrintDspName, q.System, q.AllocationSeg, q.JigyoOnceOnly, q.StartDate, q.EndDate, k.略称 AS 会計区分名, k.Sort AS 会計区分Sort, g.名称 AS グループ名, y.名称 AS Seg16YearName FROM QMasSubSegDsp q LEFT OUTER JOIN M会計区分 k ON k.ID = q.会計区分ID LEFT OUTER JOIN M事業グループ g ON g.ID = q.GroupID LEFT OUTER JOIN MSeg16Year y ON y.ID = q.Seg16YearID ORDER BY q.Sort, q.DspID",
+                @"SELECT q.ID, q.DspID, q.名称, q.略称, q.DspName, q.会計区分ID, q.GroupID, q.Seg16YearID, q.Sort, q.Del, q.修正中, q.PrintDspName, q.System, q.AllocationSeg, q.JigyoOnceOnly, q.StartDate, q.EndDate, k.略称 AS 会計区分名, k.Sort AS 会計区分Sort, g.名称 AS グループ名, y.名称 AS Seg16YearName FROM QMasSubSegDsp q LEFT OUTER JOIN M会計区分 k ON k.ID = q.会計区分ID LEFT OUTER JOIN M事業グループ g ON g.ID = q.GroupID LEFT OUTER JOIN MSeg16Year y ON y.ID = q.Seg16YearID WHERE q.Del = 0 ORDER BY q.Sort, q.DspID",
+                @"SELECT q.ID, q.DspID, q.名称, q.略称, q.DspName, q.会計区分ID, q.GroupID, q.Seg16YearID, q.Sort, q.Del, q.修正中, q.PrintDspName, q.System, q.AllocationSeg, q.JigyoOnceOnly, q.StartDate, q.EndDate, k.略称 AS 会計区分名, k.Sort AS 会計区分Sort, g.名称 AS グループ名, y.名称 AS Seg16YearName FROM QMasSubSegDsp q LEFT OUTER JOIN M会計区分 k ON k.ID = q.会計区分ID LEFT OUTER JOIN M事業グループ g ON g.ID = q.GroupID LEFT OUTER JOIN MSeg16Year y ON y.ID = q.Seg16YearID WHERE q.ID IN (SELECT M事業区分_ID FROM M事業区分Year WHERE [Year] = @Year AND UsedSW = 1) ORDER BY q.Sort, q.DspID",
                 @"SELECT MIN(x.ID) FROM (SELECT 1 AS ID WHERE NOT EXISTS (SELECT * FROM M事業区分 WHERE ID = 1) UNION SELECT a.ID + 1 FROM M事業区分 a WHERE NOT EXISTS (SELECT * FROM M事業区分 b WHERE b.ID = a.ID + 1)) x",
                 @"SELECT COUNT(*) FROM M事業区分 WHERE GroupID = @GroupID",
                 @"SELECT COUNT(*) FROM M事業区分 WHERE Seg16YearID = @Seg16YearID") {

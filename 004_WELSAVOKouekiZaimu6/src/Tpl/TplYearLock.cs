@@ -1,0 +1,128 @@
+using GrapeCity.Win.MultiRow;
+using System.ComponentModel;
+using System.Drawing;
+
+namespace WELSAVO.KouekiZaimu6.Tpl
+{
+    /// <summary>
+    /// 年度ロックの一覧
+    /// </summary>
+    [ToolboxItem(true)]
+    public sealed class TplYearLock : Template
+    {
+        private IContainer components = null;
+        private ColumnHeaderSection columnHeaderSection1;
+        private ColumnHeaderCell columnHeaderCell0;
+        private ColumnHeaderCell columnHeaderCell1;
+        private ColumnHeaderCell columnHeaderCell2;
+        private RowHeaderCell rowHeaderCell1;
+        private TextBoxCell textBoxCellName;
+        private CheckBoxCell checkBoxCellIsLocked;
+
+        /// <summary>
+        /// コンストラクタ
+        /// </summary>
+        public TplYearLock()
+        {
+            this.InitializeComponent();
+        }
+
+        /// <summary>
+        /// 使用中のリソースをすべて解放します。
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && this.components != null)
+            {
+                this.components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            CellStyle cellStyle1 = new CellStyle();
+            CellStyle cellStyle2 = new CellStyle();
+            CellStyle cellStyle3 = new CellStyle();
+            CellStyle cellStyle4 = new CellStyle();
+            CellStyle cellStyle5 = new CellStyle();
+            CellStyle cellStyle6 = new CellStyle();
+            Border border1 = new Border();
+            border1.Outline = new Line(LineStyle.Thin, Color.FromArgb(179, 179, 179));
+            this.columnHeaderSection1 = new ColumnHeaderSection();
+            this.columnHeaderCell0 = new ColumnHeaderCell();
+            this.columnHeaderCell1 = new ColumnHeaderCell();
+            this.columnHeaderCell2 = new ColumnHeaderCell();
+            this.rowHeaderCell1 = new RowHeaderCell();
+            this.textBoxCellName = new TextBoxCell();
+            this.checkBoxCellIsLocked = new CheckBoxCell();
+            this.Row.Cells.Add(this.rowHeaderCell1);
+            this.Row.Cells.Add(this.textBoxCellName);
+            this.Row.Cells.Add(this.checkBoxCellIsLocked);
+            this.Row.Height = 21;
+            this.Row.Width = 284;
+            this.columnHeaderSection1.Cells.Add(this.columnHeaderCell0);
+            this.columnHeaderSection1.Cells.Add(this.columnHeaderCell1);
+            this.columnHeaderSection1.Cells.Add(this.columnHeaderCell2);
+            this.columnHeaderSection1.Height = 23;
+            this.columnHeaderSection1.Name = "columnHeaderSection1";
+            this.columnHeaderSection1.Width = 284;
+            this.columnHeaderCell0.Location = new System.Drawing.Point(0, 0);
+            this.columnHeaderCell0.Name = "columnHeaderCell0";
+            this.columnHeaderCell0.Size = new System.Drawing.Size(24, 23);
+            cellStyle1.BackColor = Color.FromArgb(242, 242, 242);
+            cellStyle1.Border = border1;
+            cellStyle1.Font = new Font("メイリオ", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            this.columnHeaderCell0.Style = cellStyle1;
+            this.columnHeaderCell0.Value = "";
+            this.columnHeaderCell0.TabIndex = 0;
+            this.columnHeaderCell1.Location = new System.Drawing.Point(24, 0);
+            this.columnHeaderCell1.Name = "columnHeaderCell1";
+            this.columnHeaderCell1.Size = new System.Drawing.Size(200, 23);
+            cellStyle2.BackColor = Color.FromArgb(242, 242, 242);
+            cellStyle2.Border = border1;
+            cellStyle2.Font = new Font("メイリオ", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            this.columnHeaderCell1.Style = cellStyle2;
+            this.columnHeaderCell1.Value = "区分";
+            this.columnHeaderCell1.TabIndex = 1;
+            this.columnHeaderCell2.Location = new System.Drawing.Point(224, 0);
+            this.columnHeaderCell2.Name = "columnHeaderCell2";
+            this.columnHeaderCell2.Size = new System.Drawing.Size(60, 23);
+            cellStyle3.BackColor = Color.FromArgb(242, 242, 242);
+            cellStyle3.Border = border1;
+            cellStyle3.Font = new Font("メイリオ", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            this.columnHeaderCell2.Style = cellStyle3;
+            this.columnHeaderCell2.Value = "ロック";
+            this.columnHeaderCell2.TabIndex = 2;
+            this.rowHeaderCell1.Location = new System.Drawing.Point(0, 0);
+            this.rowHeaderCell1.Name = "rowHeaderCell1";
+            this.rowHeaderCell1.Size = new System.Drawing.Size(24, 21);
+            cellStyle4.Border = border1;
+            cellStyle4.Font = new Font("メイリオ", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            this.rowHeaderCell1.Style = cellStyle4;
+            this.rowHeaderCell1.ShowIndicator = false;
+            this.rowHeaderCell1.TabIndex = 3;
+            this.textBoxCellName.Location = new System.Drawing.Point(24, 0);
+            this.textBoxCellName.Name = "textBoxCellName";
+            this.textBoxCellName.Size = new System.Drawing.Size(200, 21);
+            cellStyle5.Border = border1;
+            cellStyle5.Font = new Font("メイリオ", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            this.textBoxCellName.Style = cellStyle5;
+            this.textBoxCellName.DataField = "略称";
+            this.textBoxCellName.ReadOnly = true;
+            this.textBoxCellName.TabIndex = 4;
+            this.checkBoxCellIsLocked.Location = new System.Drawing.Point(224, 0);
+            this.checkBoxCellIsLocked.Name = "checkBoxCellIsLocked";
+            this.checkBoxCellIsLocked.Size = new System.Drawing.Size(60, 21);
+            cellStyle6.Border = border1;
+            cellStyle6.Font = new Font("メイリオ", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            this.checkBoxCellIsLocked.Style = cellStyle6;
+            this.checkBoxCellIsLocked.DataField = "IsLocked";
+            this.checkBoxCellIsLocked.TabIndex = 5;
+            this.ColumnHeaders.AddRange(new ColumnHeaderSection[] {
+            this.columnHeaderSection1});
+            this.Height = 44;
+            this.Width = 284;
+        }
+    }
+}

@@ -804,7 +804,7 @@ namespace WELSAVO.KouekiZaimu6.Common
         /// </summary>
         /// <param name="inColor"></param>
         /// <returns></returns>
-        public static Color ConvertColorFromVB6Color(int inColor)
+        public static Color ConvertColorFromVB6Color(this int inColor)
         {
             //VB6では、RGB値をBGRにしてるので
             return ColorTranslator.FromOle(inColor); //⇒VB6互換の(OLE=Component Objct Mode)でのBGR値

@@ -12,17 +12,14 @@ namespace WELSAVO.KouekiZaimu6.Ctl {
     public partial class UcPayeeNameEdit : UserControl, ISupportInitialize {
         public delegate void PreviewKeyDownEventHandler(object sender, PreviewKeyDownEventArgs e);
 
+        /// <summary>
+        /// 取引先の入力コード（未入力は0）
+        /// </summary>
         [Browsable(false)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public int? InpID {
+        public int InpID {
             get {
-                if (gcNumItemCD.Value != null) {
-                    return (int)WELSAVO.DB.Nz.Replace(gcNumItemCD.Value, 0).ToInt32();
-                }
-                return null;
-            }
-            set {
-                gcNumItemCD.Value = value;
+                return WELSAVO.DB.Nz.Replace(gcNumItemCD.Value, 0).ToInt32();
             }
         }
 
@@ -33,8 +30,8 @@ namespace WELSAVO.KouekiZaimu6.Ctl {
             get {
                 try {
                     int ret = 0;
-                    if (InpID != null) {
-                        int cd = (int)InpID;
+                    if (gcNumItemCD.Value != null) {
+                        int cd = InpID;
                         ret = dsTorihikisaki.M取引先.Where(x => x.CD == cd).First().ID;
                     }
                     return ret;

@@ -55,8 +55,8 @@ namespace WELSAVO.KouekiZaimu6.DBMent
 
                 //科目で、資金収支とひとつの科目で使われているか。
 
-                if (kamokuType == (byte)ZaimuCommon.KamokuType.KijyunHimoku ||
-                        kamokuType == (byte)ZaimuCommon.KamokuType.SngikouKamoku)
+                if (kamokuType == (byte)KamokuType.Syuueki ||
+                        kamokuType == (byte)KamokuType.Hiyou)
                 {
                     bool used;
                     // A linked cash-flow item is taken into account only when the debit and credit

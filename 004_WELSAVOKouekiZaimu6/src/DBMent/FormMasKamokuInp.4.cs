@@ -122,7 +122,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
 				// The parent becomes an input account. It takes over the 入力ID and 補助FLG of the
 				// account being deleted, so it stands where that account stood in the hierarchy.
 				listSql.Add(
-					$"UPDATE M科目 SET 科目性質ID = {(byte)KamokuSeishitsuId.Input}, 入力ID = {targetParentItemId}, 補助FLG = {(targetParentHojyouFlg? 1 : 0)} WHERE ItemID = {parentItemId}");
+					$"UPDATE M科目 SET 科目性質ID = {(byte)KamokuSeisituType.Jituzai}, 入力ID = {targetParentItemId}, 補助FLG = {(targetParentHojyouFlg? 1 : 0)} WHERE ItemID = {parentItemId}");
 
 				//↑で変更した入力科目にメイン科目を変更
 				listSql.AddRange(this.KamokuChange(targetItemId, parentItemId));

@@ -1,0 +1,346 @@
+using GrapeCity.Win.MultiRow;
+using System.ComponentModel;
+using System.Drawing;
+
+namespace WELSAVO.KouekiZaimu6.Tpl
+{
+    /// <summary>
+    /// 消費税元帳の一覧
+    /// </summary>
+    [ToolboxItem(true)]
+    public sealed class TplMotoChoTax : Template
+    {
+        private IContainer components = null;
+        private ColumnHeaderSection columnHeaderSection1;
+        private ColumnHeaderCell columnHeaderCell0;
+        private ColumnHeaderCell columnHeaderCell1;
+        private ColumnHeaderCell columnHeaderCell2;
+        private ColumnHeaderCell columnHeaderCell3;
+        private ColumnHeaderCell columnHeaderCell4;
+        private ColumnHeaderCell columnHeaderCell5;
+        private ColumnHeaderCell columnHeaderCell6;
+        private ColumnHeaderCell columnHeaderCell7;
+        private ColumnHeaderCell columnHeaderCell8;
+        private ColumnHeaderCell columnHeaderCell9;
+        private ColumnHeaderCell columnHeaderCell10;
+        private RowHeaderCell rowHeaderCell1;
+        private TextBoxCell textBoxCellDate;
+        private ComboBoxCell comboBoxCellSubSeg;
+        private TextBoxCell textBoxCellSlipNo;
+        private TextBoxCell textBoxCellAite;
+        private TextBoxCell textBoxCellTax;
+        private TextBoxCell textBoxCellTaxOut;
+        private TextBoxCell textBoxCellTaxAmo;
+        private TextBoxCell textBoxCellTotal;
+        private TextBoxCell textBoxCellBalance;
+        private TextBoxCell textBoxCellRemark;
+
+        /// <summary>
+        /// コンストラクタ
+        /// </summary>
+        public TplMotoChoTax()
+        {
+            this.InitializeComponent();
+        }
+
+        /// <summary>
+        /// 使用中のリソースをすべて解放します。
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && this.components != null)
+            {
+                this.components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            CellStyle cellStyle1 = new CellStyle();
+            CellStyle cellStyle2 = new CellStyle();
+            CellStyle cellStyle3 = new CellStyle();
+            CellStyle cellStyle4 = new CellStyle();
+            CellStyle cellStyle5 = new CellStyle();
+            CellStyle cellStyle6 = new CellStyle();
+            CellStyle cellStyle7 = new CellStyle();
+            CellStyle cellStyle8 = new CellStyle();
+            CellStyle cellStyle9 = new CellStyle();
+            CellStyle cellStyle10 = new CellStyle();
+            CellStyle cellStyle11 = new CellStyle();
+            CellStyle cellStyle12 = new CellStyle();
+            CellStyle cellStyle13 = new CellStyle();
+            CellStyle cellStyle14 = new CellStyle();
+            CellStyle cellStyle15 = new CellStyle();
+            CellStyle cellStyle16 = new CellStyle();
+            CellStyle cellStyle17 = new CellStyle();
+            CellStyle cellStyle18 = new CellStyle();
+            CellStyle cellStyle19 = new CellStyle();
+            CellStyle cellStyle20 = new CellStyle();
+            CellStyle cellStyle21 = new CellStyle();
+            CellStyle cellStyle22 = new CellStyle();
+            Border border1 = new Border();
+            border1.Outline = new Line(LineStyle.Thin, Color.FromArgb(179, 179, 179));
+            this.columnHeaderSection1 = new ColumnHeaderSection();
+            this.columnHeaderCell0 = new ColumnHeaderCell();
+            this.columnHeaderCell1 = new ColumnHeaderCell();
+            this.columnHeaderCell2 = new ColumnHeaderCell();
+            this.columnHeaderCell3 = new ColumnHeaderCell();
+            this.columnHeaderCell4 = new ColumnHeaderCell();
+            this.columnHeaderCell5 = new ColumnHeaderCell();
+            this.columnHeaderCell6 = new ColumnHeaderCell();
+            this.columnHeaderCell7 = new ColumnHeaderCell();
+            this.columnHeaderCell8 = new ColumnHeaderCell();
+            this.columnHeaderCell9 = new ColumnHeaderCell();
+            this.columnHeaderCell10 = new ColumnHeaderCell();
+            this.rowHeaderCell1 = new RowHeaderCell();
+            this.textBoxCellDate = new TextBoxCell();
+            this.comboBoxCellSubSeg = new ComboBoxCell();
+            this.textBoxCellSlipNo = new TextBoxCell();
+            this.textBoxCellAite = new TextBoxCell();
+            this.textBoxCellTax = new TextBoxCell();
+            this.textBoxCellTaxOut = new TextBoxCell();
+            this.textBoxCellTaxAmo = new TextBoxCell();
+            this.textBoxCellTotal = new TextBoxCell();
+            this.textBoxCellBalance = new TextBoxCell();
+            this.textBoxCellRemark = new TextBoxCell();
+            this.Row.Cells.Add(this.rowHeaderCell1);
+            this.Row.Cells.Add(this.textBoxCellDate);
+            this.Row.Cells.Add(this.comboBoxCellSubSeg);
+            this.Row.Cells.Add(this.textBoxCellSlipNo);
+            this.Row.Cells.Add(this.textBoxCellAite);
+            this.Row.Cells.Add(this.textBoxCellTax);
+            this.Row.Cells.Add(this.textBoxCellTaxOut);
+            this.Row.Cells.Add(this.textBoxCellTaxAmo);
+            this.Row.Cells.Add(this.textBoxCellTotal);
+            this.Row.Cells.Add(this.textBoxCellBalance);
+            this.Row.Cells.Add(this.textBoxCellRemark);
+            this.Row.Height = 21;
+            this.Row.Width = 1234;
+            this.columnHeaderSection1.Cells.Add(this.columnHeaderCell0);
+            this.columnHeaderSection1.Cells.Add(this.columnHeaderCell1);
+            this.columnHeaderSection1.Cells.Add(this.columnHeaderCell2);
+            this.columnHeaderSection1.Cells.Add(this.columnHeaderCell3);
+            this.columnHeaderSection1.Cells.Add(this.columnHeaderCell4);
+            this.columnHeaderSection1.Cells.Add(this.columnHeaderCell5);
+            this.columnHeaderSection1.Cells.Add(this.columnHeaderCell6);
+            this.columnHeaderSection1.Cells.Add(this.columnHeaderCell7);
+            this.columnHeaderSection1.Cells.Add(this.columnHeaderCell8);
+            this.columnHeaderSection1.Cells.Add(this.columnHeaderCell9);
+            this.columnHeaderSection1.Cells.Add(this.columnHeaderCell10);
+            this.columnHeaderSection1.Height = 23;
+            this.columnHeaderSection1.Name = "columnHeaderSection1";
+            this.columnHeaderSection1.Width = 1234;
+            this.columnHeaderCell0.Location = new System.Drawing.Point(0, 0);
+            this.columnHeaderCell0.Name = "columnHeaderCell0";
+            this.columnHeaderCell0.Size = new System.Drawing.Size(24, 23);
+            cellStyle1.BackColor = Color.FromArgb(242, 242, 242);
+            cellStyle1.Border = border1;
+            cellStyle1.Font = new Font("メイリオ", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            this.columnHeaderCell0.Style = cellStyle1;
+            this.columnHeaderCell0.Value = "";
+            this.columnHeaderCell0.TabIndex = 0;
+            this.columnHeaderCell1.Location = new System.Drawing.Point(24, 0);
+            this.columnHeaderCell1.Name = "columnHeaderCell1";
+            this.columnHeaderCell1.Size = new System.Drawing.Size(90, 23);
+            cellStyle2.BackColor = Color.FromArgb(242, 242, 242);
+            cellStyle2.Border = border1;
+            cellStyle2.Font = new Font("メイリオ", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            this.columnHeaderCell1.Style = cellStyle2;
+            this.columnHeaderCell1.Value = "日付";
+            this.columnHeaderCell1.TabIndex = 1;
+            this.columnHeaderCell2.Location = new System.Drawing.Point(114, 0);
+            this.columnHeaderCell2.Name = "columnHeaderCell2";
+            this.columnHeaderCell2.Size = new System.Drawing.Size(120, 23);
+            cellStyle3.BackColor = Color.FromArgb(242, 242, 242);
+            cellStyle3.Border = border1;
+            cellStyle3.Font = new Font("メイリオ", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            this.columnHeaderCell2.Style = cellStyle3;
+            this.columnHeaderCell2.Value = "事業区分";
+            this.columnHeaderCell2.TabIndex = 2;
+            this.columnHeaderCell3.Location = new System.Drawing.Point(234, 0);
+            this.columnHeaderCell3.Name = "columnHeaderCell3";
+            this.columnHeaderCell3.Size = new System.Drawing.Size(70, 23);
+            cellStyle4.BackColor = Color.FromArgb(242, 242, 242);
+            cellStyle4.Border = border1;
+            cellStyle4.Font = new Font("メイリオ", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            this.columnHeaderCell3.Style = cellStyle4;
+            this.columnHeaderCell3.Value = "伝票番号";
+            this.columnHeaderCell3.TabIndex = 3;
+            this.columnHeaderCell4.Location = new System.Drawing.Point(304, 0);
+            this.columnHeaderCell4.Name = "columnHeaderCell4";
+            this.columnHeaderCell4.Size = new System.Drawing.Size(170, 23);
+            cellStyle5.BackColor = Color.FromArgb(242, 242, 242);
+            cellStyle5.Border = border1;
+            cellStyle5.Font = new Font("メイリオ", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            this.columnHeaderCell4.Style = cellStyle5;
+            this.columnHeaderCell4.Value = "相手科目";
+            this.columnHeaderCell4.TabIndex = 4;
+            this.columnHeaderCell5.Location = new System.Drawing.Point(474, 0);
+            this.columnHeaderCell5.Name = "columnHeaderCell5";
+            this.columnHeaderCell5.Size = new System.Drawing.Size(100, 23);
+            cellStyle6.BackColor = Color.FromArgb(242, 242, 242);
+            cellStyle6.Border = border1;
+            cellStyle6.Font = new Font("メイリオ", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            this.columnHeaderCell5.Style = cellStyle6;
+            this.columnHeaderCell5.Value = "税区分";
+            this.columnHeaderCell5.TabIndex = 5;
+            this.columnHeaderCell6.Location = new System.Drawing.Point(574, 0);
+            this.columnHeaderCell6.Name = "columnHeaderCell6";
+            this.columnHeaderCell6.Size = new System.Drawing.Size(110, 23);
+            cellStyle7.BackColor = Color.FromArgb(242, 242, 242);
+            cellStyle7.Border = border1;
+            cellStyle7.Font = new Font("メイリオ", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            this.columnHeaderCell6.Style = cellStyle7;
+            this.columnHeaderCell6.Value = "税抜金額";
+            this.columnHeaderCell6.TabIndex = 6;
+            this.columnHeaderCell7.Location = new System.Drawing.Point(684, 0);
+            this.columnHeaderCell7.Name = "columnHeaderCell7";
+            this.columnHeaderCell7.Size = new System.Drawing.Size(100, 23);
+            cellStyle8.BackColor = Color.FromArgb(242, 242, 242);
+            cellStyle8.Border = border1;
+            cellStyle8.Font = new Font("メイリオ", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            this.columnHeaderCell7.Style = cellStyle8;
+            this.columnHeaderCell7.Value = "消費税額";
+            this.columnHeaderCell7.TabIndex = 7;
+            this.columnHeaderCell8.Location = new System.Drawing.Point(784, 0);
+            this.columnHeaderCell8.Name = "columnHeaderCell8";
+            this.columnHeaderCell8.Size = new System.Drawing.Size(110, 23);
+            cellStyle9.BackColor = Color.FromArgb(242, 242, 242);
+            cellStyle9.Border = border1;
+            cellStyle9.Font = new Font("メイリオ", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            this.columnHeaderCell8.Style = cellStyle9;
+            this.columnHeaderCell8.Value = "税込金額";
+            this.columnHeaderCell8.TabIndex = 8;
+            this.columnHeaderCell9.Location = new System.Drawing.Point(894, 0);
+            this.columnHeaderCell9.Name = "columnHeaderCell9";
+            this.columnHeaderCell9.Size = new System.Drawing.Size(120, 23);
+            cellStyle10.BackColor = Color.FromArgb(242, 242, 242);
+            cellStyle10.Border = border1;
+            cellStyle10.Font = new Font("メイリオ", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            this.columnHeaderCell9.Style = cellStyle10;
+            this.columnHeaderCell9.Value = "残高";
+            this.columnHeaderCell9.TabIndex = 9;
+            this.columnHeaderCell10.Location = new System.Drawing.Point(1014, 0);
+            this.columnHeaderCell10.Name = "columnHeaderCell10";
+            this.columnHeaderCell10.Size = new System.Drawing.Size(220, 23);
+            cellStyle11.BackColor = Color.FromArgb(242, 242, 242);
+            cellStyle11.Border = border1;
+            cellStyle11.Font = new Font("メイリオ", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            this.columnHeaderCell10.Style = cellStyle11;
+            this.columnHeaderCell10.Value = "摘要";
+            this.columnHeaderCell10.TabIndex = 10;
+            this.rowHeaderCell1.Location = new System.Drawing.Point(0, 0);
+            this.rowHeaderCell1.Name = "rowHeaderCell1";
+            this.rowHeaderCell1.Size = new System.Drawing.Size(24, 21);
+            cellStyle12.Border = border1;
+            cellStyle12.Font = new Font("メイリオ", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            this.rowHeaderCell1.Style = cellStyle12;
+            this.rowHeaderCell1.ShowIndicator = false;
+            this.rowHeaderCell1.TabIndex = 11;
+            this.textBoxCellDate.Location = new System.Drawing.Point(24, 0);
+            this.textBoxCellDate.Name = "textBoxCellDate";
+            this.textBoxCellDate.Size = new System.Drawing.Size(90, 21);
+            cellStyle13.Border = border1;
+            cellStyle13.Font = new Font("メイリオ", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            this.textBoxCellDate.Style = cellStyle13;
+            this.textBoxCellDate.DataField = "slipDateDspStyle";
+            this.textBoxCellDate.ReadOnly = true;
+            this.textBoxCellDate.TabIndex = 12;
+            this.comboBoxCellSubSeg.Location = new System.Drawing.Point(114, 0);
+            this.comboBoxCellSubSeg.Name = "comboBoxCellSubSeg";
+            this.comboBoxCellSubSeg.Size = new System.Drawing.Size(120, 21);
+            cellStyle14.Border = border1;
+            cellStyle14.Font = new Font("メイリオ", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            this.comboBoxCellSubSeg.Style = cellStyle14;
+            this.comboBoxCellSubSeg.DataField = "subSegName";
+            this.comboBoxCellSubSeg.ReadOnly = true;
+            this.comboBoxCellSubSeg.TabIndex = 13;
+            this.textBoxCellSlipNo.Location = new System.Drawing.Point(234, 0);
+            this.textBoxCellSlipNo.Name = "textBoxCellSlipNo";
+            this.textBoxCellSlipNo.Size = new System.Drawing.Size(70, 21);
+            cellStyle15.Border = border1;
+            cellStyle15.Font = new Font("メイリオ", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            cellStyle15.TextAlign = MultiRowContentAlignment.MiddleRight;
+            this.textBoxCellSlipNo.Style = cellStyle15;
+            this.textBoxCellSlipNo.DataField = "slipNo";
+            this.textBoxCellSlipNo.ReadOnly = true;
+            this.textBoxCellSlipNo.TabIndex = 14;
+            this.textBoxCellAite.Location = new System.Drawing.Point(304, 0);
+            this.textBoxCellAite.Name = "textBoxCellAite";
+            this.textBoxCellAite.Size = new System.Drawing.Size(170, 21);
+            cellStyle16.Border = border1;
+            cellStyle16.Font = new Font("メイリオ", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            this.textBoxCellAite.Style = cellStyle16;
+            this.textBoxCellAite.DataField = "aiteKamokuDispName";
+            this.textBoxCellAite.ReadOnly = true;
+            this.textBoxCellAite.TabIndex = 15;
+            this.textBoxCellTax.Location = new System.Drawing.Point(474, 0);
+            this.textBoxCellTax.Name = "textBoxCellTax";
+            this.textBoxCellTax.Size = new System.Drawing.Size(100, 21);
+            cellStyle17.Border = border1;
+            cellStyle17.Font = new Font("メイリオ", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            this.textBoxCellTax.Style = cellStyle17;
+            this.textBoxCellTax.DataField = "taxShortName";
+            this.textBoxCellTax.ReadOnly = true;
+            this.textBoxCellTax.TabIndex = 16;
+            this.textBoxCellTaxOut.Location = new System.Drawing.Point(574, 0);
+            this.textBoxCellTaxOut.Name = "textBoxCellTaxOut";
+            this.textBoxCellTaxOut.Size = new System.Drawing.Size(110, 21);
+            cellStyle18.Border = border1;
+            cellStyle18.Font = new Font("メイリオ", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            cellStyle18.TextAlign = MultiRowContentAlignment.MiddleRight;
+            cellStyle18.Format = "#,##0";
+            this.textBoxCellTaxOut.Style = cellStyle18;
+            this.textBoxCellTaxOut.DataField = "taxOutAmo";
+            this.textBoxCellTaxOut.ReadOnly = true;
+            this.textBoxCellTaxOut.TabIndex = 17;
+            this.textBoxCellTaxAmo.Location = new System.Drawing.Point(684, 0);
+            this.textBoxCellTaxAmo.Name = "textBoxCellTaxAmo";
+            this.textBoxCellTaxAmo.Size = new System.Drawing.Size(100, 21);
+            cellStyle19.Border = border1;
+            cellStyle19.Font = new Font("メイリオ", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            cellStyle19.TextAlign = MultiRowContentAlignment.MiddleRight;
+            cellStyle19.Format = "#,##0";
+            this.textBoxCellTaxAmo.Style = cellStyle19;
+            this.textBoxCellTaxAmo.DataField = "taxAmo";
+            this.textBoxCellTaxAmo.ReadOnly = true;
+            this.textBoxCellTaxAmo.TabIndex = 18;
+            this.textBoxCellTotal.Location = new System.Drawing.Point(784, 0);
+            this.textBoxCellTotal.Name = "textBoxCellTotal";
+            this.textBoxCellTotal.Size = new System.Drawing.Size(110, 21);
+            cellStyle20.Border = border1;
+            cellStyle20.Font = new Font("メイリオ", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            cellStyle20.TextAlign = MultiRowContentAlignment.MiddleRight;
+            cellStyle20.Format = "#,##0";
+            this.textBoxCellTotal.Style = cellStyle20;
+            this.textBoxCellTotal.DataField = "total";
+            this.textBoxCellTotal.ReadOnly = true;
+            this.textBoxCellTotal.TabIndex = 19;
+            this.textBoxCellBalance.Location = new System.Drawing.Point(894, 0);
+            this.textBoxCellBalance.Name = "textBoxCellBalance";
+            this.textBoxCellBalance.Size = new System.Drawing.Size(120, 21);
+            cellStyle21.Border = border1;
+            cellStyle21.Font = new Font("メイリオ", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            cellStyle21.TextAlign = MultiRowContentAlignment.MiddleRight;
+            cellStyle21.Format = "#,##0";
+            this.textBoxCellBalance.Style = cellStyle21;
+            this.textBoxCellBalance.DataField = "balance";
+            this.textBoxCellBalance.ReadOnly = true;
+            this.textBoxCellBalance.TabIndex = 20;
+            this.textBoxCellRemark.Location = new System.Drawing.Point(1014, 0);
+            this.textBoxCellRemark.Name = "textBoxCellRemark";
+            this.textBoxCellRemark.Size = new System.Drawing.Size(220, 21);
+            cellStyle22.Border = border1;
+            cellStyle22.Font = new Font("メイリオ", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            this.textBoxCellRemark.Style = cellStyle22;
+            this.textBoxCellRemark.DataField = "remark1";
+            this.textBoxCellRemark.ReadOnly = true;
+            this.textBoxCellRemark.TabIndex = 21;
+            this.ColumnHeaders.AddRange(new ColumnHeaderSection[] {
+            this.columnHeaderSection1});
+            this.Height = 44;
+            this.Width = 1234;
+        }
+    }
+}

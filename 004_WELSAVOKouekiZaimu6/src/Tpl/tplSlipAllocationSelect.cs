@@ -1,0 +1,154 @@
+using GrapeCity.Win.MultiRow;
+using System.ComponentModel;
+using System.Drawing;
+
+namespace WELSAVO.KouekiZaimu6.Tpl
+{
+    /// <summary>
+    /// 配賦の対象月の選択
+    /// </summary>
+    [ToolboxItem(true)]
+    public sealed class tplSlipAllocationSelect : Template
+    {
+        private IContainer components = null;
+        private ColumnHeaderSection columnHeaderSection1;
+        private ColumnHeaderCell columnHeaderCell0;
+        private ColumnHeaderCell columnHeaderCell1;
+        private ColumnHeaderCell columnHeaderCell2;
+        private ColumnHeaderCell columnHeaderCell3;
+        private RowHeaderCell rowHeaderCell1;
+        private CheckBoxCell checkBoxCellSelect;
+        private TextBoxCell textBoxCellTermName;
+        private TextBoxCell textBoxCellState;
+
+        /// <summary>
+        /// コンストラクタ
+        /// </summary>
+        public tplSlipAllocationSelect()
+        {
+            this.InitializeComponent();
+        }
+
+        /// <summary>
+        /// 使用中のリソースをすべて解放します。
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && this.components != null)
+            {
+                this.components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            CellStyle cellStyle1 = new CellStyle();
+            CellStyle cellStyle2 = new CellStyle();
+            CellStyle cellStyle3 = new CellStyle();
+            CellStyle cellStyle4 = new CellStyle();
+            CellStyle cellStyle5 = new CellStyle();
+            CellStyle cellStyle6 = new CellStyle();
+            CellStyle cellStyle7 = new CellStyle();
+            CellStyle cellStyle8 = new CellStyle();
+            Border border1 = new Border();
+            border1.Outline = new Line(LineStyle.Thin, Color.FromArgb(179, 179, 179));
+            this.columnHeaderSection1 = new ColumnHeaderSection();
+            this.columnHeaderCell0 = new ColumnHeaderCell();
+            this.columnHeaderCell1 = new ColumnHeaderCell();
+            this.columnHeaderCell2 = new ColumnHeaderCell();
+            this.columnHeaderCell3 = new ColumnHeaderCell();
+            this.rowHeaderCell1 = new RowHeaderCell();
+            this.checkBoxCellSelect = new CheckBoxCell();
+            this.textBoxCellTermName = new TextBoxCell();
+            this.textBoxCellState = new TextBoxCell();
+            this.Row.Cells.Add(this.rowHeaderCell1);
+            this.Row.Cells.Add(this.checkBoxCellSelect);
+            this.Row.Cells.Add(this.textBoxCellTermName);
+            this.Row.Cells.Add(this.textBoxCellState);
+            this.Row.Height = 21;
+            this.Row.Width = 344;
+            this.columnHeaderSection1.Cells.Add(this.columnHeaderCell0);
+            this.columnHeaderSection1.Cells.Add(this.columnHeaderCell1);
+            this.columnHeaderSection1.Cells.Add(this.columnHeaderCell2);
+            this.columnHeaderSection1.Cells.Add(this.columnHeaderCell3);
+            this.columnHeaderSection1.Height = 23;
+            this.columnHeaderSection1.Name = "columnHeaderSection1";
+            this.columnHeaderSection1.Width = 344;
+            this.columnHeaderCell0.Location = new System.Drawing.Point(0, 0);
+            this.columnHeaderCell0.Name = "columnHeaderCell0";
+            this.columnHeaderCell0.Size = new System.Drawing.Size(24, 23);
+            cellStyle1.BackColor = Color.FromArgb(242, 242, 242);
+            cellStyle1.Border = border1;
+            cellStyle1.Font = new Font("メイリオ", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            this.columnHeaderCell0.Style = cellStyle1;
+            this.columnHeaderCell0.Value = "";
+            this.columnHeaderCell0.TabIndex = 0;
+            this.columnHeaderCell1.Location = new System.Drawing.Point(24, 0);
+            this.columnHeaderCell1.Name = "columnHeaderCell1";
+            this.columnHeaderCell1.Size = new System.Drawing.Size(40, 23);
+            cellStyle2.BackColor = Color.FromArgb(242, 242, 242);
+            cellStyle2.Border = border1;
+            cellStyle2.Font = new Font("メイリオ", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            this.columnHeaderCell1.Style = cellStyle2;
+            this.columnHeaderCell1.Value = "選択";
+            this.columnHeaderCell1.TabIndex = 1;
+            this.columnHeaderCell2.Location = new System.Drawing.Point(64, 0);
+            this.columnHeaderCell2.Name = "columnHeaderCell2";
+            this.columnHeaderCell2.Size = new System.Drawing.Size(160, 23);
+            cellStyle3.BackColor = Color.FromArgb(242, 242, 242);
+            cellStyle3.Border = border1;
+            cellStyle3.Font = new Font("メイリオ", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            this.columnHeaderCell2.Style = cellStyle3;
+            this.columnHeaderCell2.Value = "期間";
+            this.columnHeaderCell2.TabIndex = 2;
+            this.columnHeaderCell3.Location = new System.Drawing.Point(224, 0);
+            this.columnHeaderCell3.Name = "columnHeaderCell3";
+            this.columnHeaderCell3.Size = new System.Drawing.Size(120, 23);
+            cellStyle4.BackColor = Color.FromArgb(242, 242, 242);
+            cellStyle4.Border = border1;
+            cellStyle4.Font = new Font("メイリオ", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            this.columnHeaderCell3.Style = cellStyle4;
+            this.columnHeaderCell3.Value = "状態";
+            this.columnHeaderCell3.TabIndex = 3;
+            this.rowHeaderCell1.Location = new System.Drawing.Point(0, 0);
+            this.rowHeaderCell1.Name = "rowHeaderCell1";
+            this.rowHeaderCell1.Size = new System.Drawing.Size(24, 21);
+            cellStyle5.Border = border1;
+            cellStyle5.Font = new Font("メイリオ", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            this.rowHeaderCell1.Style = cellStyle5;
+            this.rowHeaderCell1.ShowIndicator = false;
+            this.rowHeaderCell1.TabIndex = 4;
+            this.checkBoxCellSelect.Location = new System.Drawing.Point(24, 0);
+            this.checkBoxCellSelect.Name = "checkBoxCellSelect";
+            this.checkBoxCellSelect.Size = new System.Drawing.Size(40, 21);
+            cellStyle6.Border = border1;
+            cellStyle6.Font = new Font("メイリオ", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            this.checkBoxCellSelect.Style = cellStyle6;
+            this.checkBoxCellSelect.DataField = "選択";
+            this.checkBoxCellSelect.TabIndex = 5;
+            this.textBoxCellTermName.Location = new System.Drawing.Point(64, 0);
+            this.textBoxCellTermName.Name = "textBoxCellTermName";
+            this.textBoxCellTermName.Size = new System.Drawing.Size(160, 21);
+            cellStyle7.Border = border1;
+            cellStyle7.Font = new Font("メイリオ", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            this.textBoxCellTermName.Style = cellStyle7;
+            this.textBoxCellTermName.DataField = "TermName";
+            this.textBoxCellTermName.ReadOnly = true;
+            this.textBoxCellTermName.TabIndex = 6;
+            this.textBoxCellState.Location = new System.Drawing.Point(224, 0);
+            this.textBoxCellState.Name = "textBoxCellState";
+            this.textBoxCellState.Size = new System.Drawing.Size(120, 21);
+            cellStyle8.Border = border1;
+            cellStyle8.Font = new Font("メイリオ", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            this.textBoxCellState.Style = cellStyle8;
+            this.textBoxCellState.DataField = "AllocationState";
+            this.textBoxCellState.ReadOnly = true;
+            this.textBoxCellState.TabIndex = 7;
+            this.ColumnHeaders.AddRange(new ColumnHeaderSection[] {
+            this.columnHeaderSection1});
+            this.Height = 44;
+            this.Width = 344;
+        }
+    }
+}

@@ -66,6 +66,19 @@ namespace WELSAVO.KouekiZaimu6.DBMent
             if (row != null)
             {
                 _isSystem = row.システム;
+                if (_moveMode != MoveModeType.New)
+                {
+                    // 修正時は登録済みの内容を表示
+                    this.gcTextName.Text = ColumnText(row, "名称");
+                    this.gcTextShortName.Text = ColumnText(row, "略称");
+                    this.gcTextDisplayName.Text = ColumnText(row, "科目表示用");
+                    if (row.Table.Columns.Contains("入力ID") && !row.Is入力IDNull())
+                    {
+                        this.gcNumInpID.Value = row.入力ID;
+                    }
+                    this.checkBoxHojyoFlg.Checked = row.補助FLG;
+                    this.checkBoxSikin.Checked = row.資金収支;
+                }
             }
             _isParentKamoku = 0 < this.parentItemId;
             this.gcTextKamokuID.Text = this.kamokuId;
@@ -102,6 +115,14 @@ namespace WELSAVO.KouekiZaimu6.DBMent
                     Close();
                     break;
             }
+        }
+
+        /// <summary>
+        /// 列の文字列（列がない・nullは空文字）
+        /// </summary>
+        private static string ColumnText(System.Data.DataRow row, string column)
+        {
+            return row.Table.Columns.Contains(column) && !row.IsNull(column) ? Convert.ToString(row[column]) : string.Empty;
         }
 
         /// <summary>

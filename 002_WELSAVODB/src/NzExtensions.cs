@@ -14,6 +14,14 @@ namespace WELSAVO.DB
         }
 
         /// <summary>
+        /// null を置換した値
+        /// </summary>
+        public static DBDataValue NullReplace(this object objectValue, object replaceValue)
+        {
+            return Nz.NullReplace(objectValue, replaceValue);
+        }
+
+        /// <summary>
         /// 値を Decimal に変換
         /// </summary>
         public static decimal ToDecimal(this object objectValue)

@@ -505,7 +505,7 @@ namespace WELSAVO.KouekiZaimu6.Common
                 return DefDate;
             }
         }
-        public static decimal SetRounding(decimal amount, RoundType roundType, short digit = 0)
+        public static decimal SetRounding(this decimal amount, RoundType roundType, short digit = 0)
         {
             var ret = amount;
 

@@ -378,6 +378,12 @@ namespace WELSAVO.KouekiZaimu6.Tpl
             cellStyle25.Format = "#,##0";
             this.summaryCell9.Style = cellStyle25;
             this.summaryCell9.TabIndex = 24;
+            this.summaryCell2.Calculation = new MathStatistics() { CellName = "gcNumCellUri10" };
+            this.summaryCell3.Calculation = new MathStatistics() { CellName = "gcNumCellUri8" };
+            this.summaryCell4.Calculation = new MathStatistics() { CellName = "gcNumCellUriLight8" };
+            this.summaryCell5.Calculation = new MathStatistics() { CellName = "gcNumCellKyo10" };
+            this.summaryCell6.Calculation = new MathStatistics() { CellName = "gcNumCellKyo8" };
+            this.summaryCell9.Calculation = new MathStatistics() { CellName = "gcNumCellKyoLight8" };
             this.ColumnHeaders.AddRange(new ColumnHeaderSection[] {
             this.columnHeaderSection1});
             this.ColumnFooters.AddRange(new ColumnFooterSection[] {

@@ -507,7 +507,7 @@ namespace WELSAVO.KouekiZaimu6.Common
                 return DefDate;
             }
         }
-        public static decimal SetRounding(decimal amount, RoundType roundType, short digit = 0)
+        public static decimal SetRounding(this decimal amount, RoundType roundType, short digit = 0)
         {
             var ret = amount;
 
@@ -806,7 +806,7 @@ namespace WELSAVO.KouekiZaimu6.Common
         /// </summary>
         /// <param name="inColor"></param>
         /// <returns></returns>
-        public static Color ConvertColorFromVB6Color(int inColor)
+        public static Color ConvertColorFromVB6Color(this int inColor)
         {
             //VB6では、RGB値をBGRにしてるので
             return ColorTranslator.FromOle(inColor); //⇒VB6互換の(OLE=Component Objct Mode)でのBGR値

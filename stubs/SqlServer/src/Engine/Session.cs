@@ -333,6 +333,13 @@ namespace SqlServerStandIn.Engine
         bool Truth(Scope sc, Stmt st)
         {
             var k = st.Toks;
+            if (st.Count == 3 && k[st.A + 1].K == TK.Op && Str(sc, k[st.A], out var ls) && Str(sc, k[st.A + 2], out var rs))
+            {
+                if (ls == null || rs == null) return false;
+                int c = System.Globalization.CultureInfo.InvariantCulture.CompareInfo.Compare(ls.TrimEnd(' '), rs.TrimEnd(' '),
+                    System.Globalization.CompareOptions.IgnoreCase | System.Globalization.CompareOptions.IgnoreWidth | System.Globalization.CompareOptions.IgnoreKanaType);
+                switch (k[st.A + 1].V) { case "=": return c == 0; case "<>": case "!=": return c != 0; case "<": return c < 0; case ">": return c > 0; case "<=": return c <= 0; case ">=": return c >= 0; }
+            }
             if (st.Count == 3 && k[st.A + 1].K == TK.Op && Simple(sc, k[st.A], out var l) && Simple(sc, k[st.A + 2], out var r))
             {
                 if (l == null || r == null) return false;
@@ -342,6 +349,15 @@ namespace SqlServerStandIn.Engine
             var tx = new Tx(this, sc, st.Toks);
             string e = tx.Range(st.A, st.B);
             return Convert.ToInt32(Scalar($"SELECT CASE WHEN {e} THEN 1 ELSE 0 END", tx.Ps)) == 1;
+        }
+
+        /// <summary>A string literal or string variable (null = NULL).</summary>
+        bool Str(Scope sc, Tok x, out string v)
+        {
+            v = null;
+            if (x.K == TK.Str) { v = x.V; return true; }
+            if (x.K == TK.Var && !x.V.StartsWith("@@") && sc.Get(x.V) is Var vr && vr.Table == null && vr.Type.IsString) { v = vr.Value as string; return true; }
+            return false;
         }
 
         /// <summary>A number that needs no round trip: a numeric literal, variable or @@ value (null = NULL).</summary>

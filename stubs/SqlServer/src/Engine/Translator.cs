@@ -223,7 +223,10 @@ namespace SqlServerStandIn.Engine
             string Dt(int n) { var s = A(n); return args[n].b - args[n].a == 1 && t[args[n].a].K == TK.Str ? s + "::timestamp" : s; }
             switch (u)
             {
-                case "ISNULL": return $"COALESCE({A(0)}, {A(1)})";
+                case "ISNULL":
+                    if (args[0].b - args[0].a == 1 && t[args[0].a].K == TK.Var && Sc?.Get(t[args[0].a].V) is Var iv && iv.Table == null && !iv.Type.IsString
+                        && args[1].b - args[1].a == 1 && t[args[1].a].K == TK.Str) return $"COALESCE({A(0)}, {P(iv.Type.Convert(t[args[1].a].V), iv.Type)})";
+                    return $"COALESCE({A(0)}, {A(1)})";
                 case "LEN": return $"length(rtrim(({A(0)})::text))";
                 case "DATALENGTH": return $"octet_length(({A(0)})::text)";
                 case "SUBSTRING": return $"substr(({A(0)})::text, {A(1)}, {A(2)})";

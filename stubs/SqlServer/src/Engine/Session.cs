@@ -550,7 +550,7 @@ namespace SqlServerStandIn.Engine
             return v;
         }
 
-        readonly Dictionary<uint, Dictionary<int, (string Col, string Rel, bool Temp, bool Ident)>> attrs = new Dictionary<uint, Dictionary<int, (string, string, bool, bool)>>();
+        readonly Dictionary<uint, Dictionary<int, (string Col, string Rel, bool Temp, bool Ident, bool NotNull)>> attrs = new Dictionary<uint, Dictionary<int, (string, string, bool, bool, bool)>>();
 
         List<ColumnInfo> Columns(List<(string Name, uint Oid, int Att, string Type, int? Size)> meta, Dictionary<string, string> names)
         {
@@ -562,17 +562,17 @@ namespace SqlServerStandIn.Engine
                 {
                     if (!attrs.TryGetValue(s.Oid, out var at) || !at.ContainsKey(s.Att))
                     {
-                        attrs[s.Oid] = at = new Dictionary<int, (string, string, bool, bool)>();
-                        using var cmd = new NpgsqlCommand("SELECT a.attnum, a.attname, c.relname, n.nspname LIKE 'pg_temp%', a.attidentity <> '' FROM pg_attribute a JOIN pg_class c ON c.oid = a.attrelid JOIN pg_namespace n ON n.oid = c.relnamespace WHERE a.attrelid = $1 AND a.attnum > 0", conn);
+                        attrs[s.Oid] = at = new Dictionary<int, (string, string, bool, bool, bool)>();
+                        using var cmd = new NpgsqlCommand("SELECT a.attnum, a.attname, c.relname, n.nspname LIKE 'pg_temp%', a.attidentity <> '', a.attnotnull FROM pg_attribute a JOIN pg_class c ON c.oid = a.attrelid JOIN pg_namespace n ON n.oid = c.relnamespace WHERE a.attrelid = $1 AND a.attnum > 0", conn);
                         cmd.Parameters.AddWithValue(NpgsqlTypes.NpgsqlDbType.Oid, s.Oid);
                         using var r = cmd.ExecuteReader();
-                        while (r.Read()) at[r.GetInt16(0)] = (r.GetString(1), r.GetString(2), r.GetBoolean(3), r.GetBoolean(4));
+                        while (r.Read()) at[r.GetInt16(0)] = (r.GetString(1), r.GetString(2), r.GetBoolean(3), r.GetBoolean(4), r.GetBoolean(5));
                     }
                     if (at.TryGetValue(s.Att, out var a))
                     {
                         var cols = a.Temp ? (tempCols.TryGetValue(a.Rel, out var tc) ? tc : null) : cat.Cols.TryGetValue(a.Rel, out var pc) ? pc : null;
                         if (cols != null && cols.TryGetValue(a.Col, out var c))
-                        { ci = c.Type.Info(pgName == a.Col ? c.Name : names.TryGetValue(pgName, out var nm) ? nm : pgName); ci.IsIdentity = a.Ident; }
+                        { ci = c.Type.Info(pgName == a.Col ? c.Name : names.TryGetValue(pgName, out var nm) ? nm : pgName); ci.IsIdentity = a.Ident; ci.Nullable = !a.NotNull; }
                     }
                 }
                 if (ci == null)

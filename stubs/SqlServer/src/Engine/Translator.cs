@@ -240,9 +240,9 @@ namespace SqlServerStandIn.Engine
                 case "STR": return $"lpad(round(({A(0)})::numeric, {(args.Count > 2 ? A(2) : "0")})::text, {(args.Count > 1 ? A(1) : "10")})";
                 case "REPLICATE": return $"repeat(({A(0)})::text, {A(1)})";
                 case "REPLACE": return $"replace(({A(0)})::text COLLATE \"C\", ({A(1)})::text COLLATE \"C\", ({A(2)})::text COLLATE \"C\")";
-                case "GETDATE": case "CURRENT_TIMESTAMP": return "LOCALTIMESTAMP(3)";
-                case "SYSDATETIME": return "LOCALTIMESTAMP";
-                case "SYSUTCDATETIME": case "GETUTCDATE": return "(now() AT TIME ZONE 'UTC')";
+                case "GETDATE": case "CURRENT_TIMESTAMP": return "clock_timestamp()::timestamp(3)";
+                case "SYSDATETIME": return "clock_timestamp()::timestamp";
+                case "SYSUTCDATETIME": case "GETUTCDATE": return "(clock_timestamp() AT TIME ZONE 'UTC')";
                 case "DATEADD": return $"tsql_dateadd('{Part(t[args[0].a])}', {A(1)}, {Dt(2)})";
                 case "DATEDIFF": return $"tsql_datediff('{Part(t[args[0].a])}', {Dt(1)}, {Dt(2)})";
                 case "DATEPART": return $"tsql_datepart('{Part(t[args[0].a])}', {Dt(1)})";

@@ -728,6 +728,20 @@ namespace SqlServerStandIn.Engine
                 Pg($"DROP TABLE IF EXISTS pg_temp.\"inserted\"; DROP TABLE IF EXISTS pg_temp.\"deleted\"; CREATE TEMP TABLE \"inserted\" (LIKE {target}); CREATE TEMP TABLE \"deleted\" (LIKE {target})");
             }
             long n;
+            try { n = DmlRun(sc, sql, ps, name, target, op); }
+            catch when (triggers != null && triggers.Count > 0)
+            {
+                try { Pg("DROP TABLE IF EXISTS pg_temp.\"inserted\"; DROP TABLE IF EXISTS pg_temp.\"deleted\""); } catch (PostgresException) { }
+                throw;
+            }
+            Affected(n);
+            if (triggers != null && triggers.Count > 0) FireTriggers(sc, triggers, target);
+            RowCount = n;
+        }
+
+        long DmlRun(Scope sc, string sql, List<NpgsqlParameter> ps, string name, string target, string op)
+        {
+            long n;
             if (op == "INSERT" && !name.StartsWith("#") && !name.StartsWith("@") && IdentityOf(target) is string idc)
             {
                 object last = null; long cnt = 0;
@@ -735,9 +749,7 @@ namespace SqlServerStandIn.Engine
                 n = cnt; if (last != null && !(last is DBNull)) { Identity = Convert.ToDecimal(last); sc.ScopeIdentity = Identity; }
             }
             else n = NonQuery(sql, ps);
-            Affected(n);
-            if (triggers != null && triggers.Count > 0) FireTriggers(sc, triggers, target);
-            RowCount = n;
+            return n;
         }
 
         string IdentityOf(string target)

@@ -11,7 +11,7 @@ namespace SqlServerStandIn.Engine
 
     sealed class Scope
     {
-        public Scope Parent; public int TriggerLevel; public TsqlError Err; public object Ret; public string Proc; public object ScopeIdentity = DBNull.Value;
+        public Scope Parent, TempHome; public int TriggerLevel; public TsqlError Err; public object Ret; public string Proc; public object ScopeIdentity = DBNull.Value;
         public readonly Dictionary<string, Var> Vars = new Dictionary<string, Var>();
         public readonly Dictionary<string, string> Temps = new Dictionary<string, string>();
         public Var Get(string n) => Vars.TryGetValue(Lexer.Fold(n), out var v) ? v : null;
@@ -63,7 +63,7 @@ namespace SqlServerStandIn.Engine
             {
                 var toks = Lexer.Lex(sql);
                 var stmts = Parser.ParseBatch(toks);
-                var sc = new Scope { Parent = root };
+                var sc = new Scope { Parent = root, TempHome = root };
                 try { RunList(stmts, sc, sql); } finally { DropTemps(sc); }
             });
         }
@@ -1085,6 +1085,7 @@ CREATE TRIGGER tsql_capture_d AFTER DELETE ON {target} REFERENCING OLD TABLE AS 
 
         string NewTemp(Scope sc, string name)
         {
+            sc = sc.TempHome ?? sc;
             string f = Lexer.Fold(name);
             if (sc.Temp(name) != null && sc.Temps.ContainsKey(f)) throw new TsqlError(2714, $"There is already an object named '{name}' in the database.");
             string pg = sc.Temp(name) == null ? Tx.Q(name) : $"\"{Tx.PgName(name)}_{++tempSeq}\"";

@@ -76,6 +76,7 @@ namespace SqlServerStandIn.Engine
                 switch (x.K)
                 {
                     case TK.Str:
+                        if (prev != null && prev.Kw("AS")) { sb.Append(' ').Append(Q(x.V)); Names[Lexer.Fold(x.V)] = x.V; continue; }
                         sb.Append(' ').Append(Lit(x.V));
                         if (i + 1 < b && t[i + 1].Op("+") || prev != null && prev.Op("+")) sb.Append("::text");
                         continue;

@@ -136,7 +136,7 @@ CREATE FUNCTION tsql_capture() RETURNS trigger LANGUAGE plpgsql AS $$ BEGIN
 ";
     }
 
-    sealed class ObjDef { public string Name, Type, Parent, Def; public object Parsed; public string ViewSql; }
+    sealed class ObjDef { public string Name, Type, Parent, Def; public object Parsed; public string ViewSql; public Dictionary<string, string> ViewNames; }
 
     /// <summary>What the program created in one database: objects with their T-SQL text, tables' declared column types.</summary>
     sealed class Catalog

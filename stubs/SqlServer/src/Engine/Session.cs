@@ -577,7 +577,7 @@ namespace SqlServerStandIn.Engine
                 }
                 if (ci == null)
                 {
-                    string nm = names.TryGetValue(pgName, out var n2) ? n2 : pgName == "?column?" ? "" : pgName;
+                    string nm = names.TryGetValue(pgName, out var n2) ? n2 : "";
                     var ty = s.Type switch
                     {
                         "integer" => TType.Int, "smallint" => new TType { Name = "smallint" }, "bigint" => TType.BigInt, "numeric" => TType.Money,
@@ -935,6 +935,8 @@ namespace SqlServerStandIn.Engine
             return (pd.Returns.Convert(sc.Ret), pd.Returns);
         }
 
+        public Dictionary<string, string> ViewNames(string name) => cat.Get(name, "V")?.ViewNames ?? new Dictionary<string, string>();
+
         public string View(string name)
         {
             var o = cat.Get(name, "V");
@@ -947,8 +949,10 @@ namespace SqlServerStandIn.Engine
             if (t[i].Op("(")) { int e = new Tx(this, null, t).Close(i); cols = string.Join(", ", t.Skip(i + 1).Take(e - i - 1).Where(x => x.IsName).Select(x => Tx.Q(x.V))); i = e + 1; }
             while (!t[i].Kw("AS")) i++;
             int end = t.Count - 1; while (end > i && t[end - 1].Op(";")) end--;
-            string sql = new Tx(this, null, t).Range(i + 1, end);
+            var vtx = new Tx(this, null, t);
+            string sql = vtx.Range(i + 1, end);
             if (cols != null) sql = $"SELECT * FROM ({sql}) AS _v({cols})";
+            o.ViewNames = vtx.Names;
             return o.ViewSql = sql;
         }
 

@@ -153,6 +153,7 @@ namespace SqlServerStandIn.Engine
                     if (n.StartsWith("#")) throw new TsqlError(208, $"Invalid object name '{n}'.", x.Line);
                     if (tablePos && S.View(n) is string vsql)
                     {
+                        foreach (var kv in S.ViewNames(n)) Names.TryAdd(kv.Key, kv.Value);
                         sb.Append(" (").Append(vsql).Append(')');
                         var nx = t[i + 1];
                         if (i + 1 >= b || !(nx.Kw("AS") || nx.K == TK.QIdent || nx.K == TK.Ident && !Kw.Contains(nx.V) && !nx.Kw("WITH"))) sb.Append(" AS ").Append(Q(n));

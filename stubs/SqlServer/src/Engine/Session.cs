@@ -143,7 +143,7 @@ namespace SqlServerStandIn.Engine
                 string m = p.SqlState switch
                 {
                     "42P01" => System.Text.RegularExpressions.Regex.Replace(p.MessageText, "^relation \"(.*)\" does not exist$", "Invalid object name '$1'."),
-                    "42703" => System.Text.RegularExpressions.Regex.Replace(p.MessageText, "^column \"?(.*?)\"? does not exist$", "Invalid column name '$1'."),
+                    "42703" => System.Text.RegularExpressions.Regex.Replace(p.MessageText, "^column \"?(.*?)\"?( of relation \".*\")? does not exist$", "Invalid column name '$1'."),
                     "23505" => $"Violation of PRIMARY KEY constraint '{p.ConstraintName}'. Cannot insert duplicate key in object 'dbo.{p.TableName}'.",
                     "23502" => $"Cannot insert the value NULL into column '{p.ColumnName}', table 'dbo.{p.TableName}'; column does not allow nulls.",
                     "23503" => $"The statement conflicted with the FOREIGN KEY constraint \"{p.ConstraintName}\". The conflict occurred in table \"dbo.{p.TableName}\".",

@@ -878,6 +878,9 @@ namespace SqlServerStandIn.Engine
             var o = cat.Get(name, "P") ?? throw new TsqlError(2812, $"Could not find stored procedure '{name}'.");
             var pd = Parse(o);
             var sc = new Scope { Parent = caller, Proc = o.Name, TriggerLevel = caller.TriggerLevel };
+            foreach (var a in args.Where(a => (a.Name ?? "") != ""))
+                if (!pd.Params.Any(p => Lexer.Fold(p.Name) == Lexer.Fold(a.Name))) throw new TsqlError(8145, $"{a.Name} is not a parameter for procedure {o.Name}.");
+            if (args.Count > pd.Params.Count) throw new TsqlError(8144, $"Procedure or function {o.Name} has too many arguments specified.");
             for (int k = 0; k < pd.Params.Count; k++)
             {
                 var p = pd.Params[k];

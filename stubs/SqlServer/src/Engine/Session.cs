@@ -570,9 +570,9 @@ namespace SqlServerStandIn.Engine
                     }
                     if (at.TryGetValue(s.Att, out var a))
                     {
-                        var cols = a.Temp ? (tempCols.TryGetValue(a.Rel, out var tc) ? tc : null) : cat.Cols.TryGetValue(a.Rel, out var pc) ? pc : null;
-                        if (cols != null && cols.TryGetValue(a.Col, out var c))
-                        { ci = c.Type.Info(pgName == a.Col ? c.Name : names.TryGetValue(pgName, out var nm) ? nm : pgName); ci.IsIdentity = a.Ident; ci.Nullable = !a.NotNull; }
+                        (string Name, TType Type) c = default; bool found;
+                        lock (cat) found = (a.Temp ? (tempCols.TryGetValue(a.Rel, out var tc) ? tc : null) : cat.Cols.TryGetValue(a.Rel, out var pc) ? pc : null)?.TryGetValue(a.Col, out c) == true;
+                        if (found) { ci = c.Type.Info(pgName == a.Col ? c.Name : names.TryGetValue(pgName, out var nm) ? nm : pgName); ci.IsIdentity = a.Ident; ci.Nullable = !a.NotNull; }
                     }
                 }
                 if (ci == null)

@@ -27,7 +27,7 @@ namespace SqlServerStandIn.Engine
 
     sealed class Cursor { public Stmt Query; public List<object[]> Rows; public int Pos; }
 
-    sealed class ProcDef { public List<(string Name, TType Type, List<Tok> Def, bool Out)> Params = new List<(string, TType, List<Tok>, bool)>(); public List<Stmt> Body; public TType Returns; }
+    sealed class ProcDef { public List<(string Name, TType Type, List<Tok> Def, bool Out)> Params = new List<(string, TType, List<Tok>, bool)>(); public List<Stmt> Body; public TType Returns; public List<Tok> Toks; public int A, B; }
 
     sealed class Session : ISession
     {
@@ -869,6 +869,14 @@ namespace SqlServerStandIn.Engine
             if (t[i].Kw("RETURNS")) { i++; pd.Returns = TType.Parse(t, ref i); }
             while (!t[i].Kw("AS")) { if (t[i].K == TK.End) throw new TsqlError(102, "Incorrect syntax near the end of the batch."); i++; }
             i++;
+            if (pd.Returns?.TableType == "table")
+            {
+                if (!t[i].Kw("RETURN")) throw new TsqlError(102, "Only inline table-valued functions are supported.", t[i].Line);
+                int a = i + 1, b = t.Count - 1; while (b > a && t[b - 1].Op(";")) b--;
+                if (t[a].Op("(") && new Tx(this, null, t).Close(a) == b - 1) { a++; b--; }
+                pd.Toks = t; pd.A = a; pd.B = b; pd.Body = new List<Stmt>();
+                o.Parsed = pd; return pd;
+            }
             pd.Body = Parser.ParseBatch(t, i);
             o.Parsed = pd; return pd;
         }
@@ -928,6 +936,16 @@ namespace SqlServerStandIn.Engine
         sealed class Missing { public static readonly Missing Value = new Missing(); }
 
         public ObjDef Function(string name) => cat.Get(name, "FN");
+
+        /// <summary>An inline table-valued function: the scope holding its arguments and its query's tokens.</summary>
+        public (Scope, List<Tok>, int, int) InlineTable(ObjDef o, List<object> vals)
+        {
+            var pd = Parse(o);
+            if (pd.Toks == null) return (null, null, 0, 0);
+            var sc = new Scope { Parent = cur, Proc = o.Name, TriggerLevel = cur?.TriggerLevel ?? 0 };
+            for (int k = 0; k < pd.Params.Count; k++) sc.Vars[Lexer.Fold(pd.Params[k].Name)] = new Var { Type = pd.Params[k].Type, Value = pd.Params[k].Type.Convert(k < vals.Count ? vals[k] : DBNull.Value) };
+            return (sc, pd.Toks, pd.A, pd.B);
+        }
 
         public (object, TType) CallFunction(ObjDef o, List<object> vals)
         {

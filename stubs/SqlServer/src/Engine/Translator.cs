@@ -15,7 +15,7 @@ namespace SqlServerStandIn.Engine
         public readonly Dictionary<string, string> Names = new Dictionary<string, string>();
         readonly Dictionary<Var, string> vars = new Dictionary<Var, string>();
 
-        public Tx(Session s, Scope sc, List<Tok> toks) { S = s; Sc = sc; t = toks; }
+        public Tx(Session s, Scope sc, List<Tok> toks, Tx shared = null) { S = s; Sc = sc; t = toks; if (shared != null) Ps = shared.Ps; }
 
         static readonly HashSet<string> Kw = new HashSet<string>(StringComparer.OrdinalIgnoreCase) {
             "SELECT","FROM","WHERE","AND","OR","NOT","NULL","IS","IN","EXISTS","BETWEEN","LIKE","ESCAPE","CASE","WHEN","THEN","ELSE","END","AS",
@@ -305,6 +305,12 @@ namespace SqlServerStandIn.Engine
             {
                 var vals = new List<object>();
                 for (int n = 0; n < args.Count; n++) vals.Add(S.EvalRange(Sc, t, args[n].a, args[n].b));
+                if (S.InlineTable(fn, vals) is var (fsc, ft, fa, fb) && ft != null)
+                {
+                    var ftx = new Tx(S, fsc, ft, this); string q = ftx.Range(fa, fb);
+                    var nx = t[close + 1];
+                    return "(" + q + ")" + (nx.Kw("AS") || nx.K == TK.QIdent || nx.K == TK.Ident && !Kw.Contains(nx.V) && !nx.Kw("WITH") ? "" : " AS " + Q(name));
+                }
                 var (val, ty) = S.CallFunction(fn, vals);
                 return P(val, ty);
             }

@@ -50,6 +50,7 @@ namespace SqlServerStandIn.Engine
         {
             var c = new NpgsqlConnection(eng.ConnString(eng.Resolve(db) ?? TsqlEngine.PgDb(db))); c.Open();
             using (var cmd = new NpgsqlCommand("SET DateStyle = 'ISO, YMD'; SET client_min_messages = warning", c)) cmd.ExecuteNonQuery();
+            try { using var tz = new NpgsqlCommand($"SET TimeZone = '{TimeZoneInfo.Local.Id.Replace("'", "")}'", c); tz.ExecuteNonQuery(); } catch (PostgresException) { }
             conn?.Dispose(); conn = c; Database = db; cat = eng.CatalogOf(db, c);
         }
 

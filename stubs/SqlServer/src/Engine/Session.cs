@@ -1191,10 +1191,10 @@ CREATE TRIGGER tsql_capture_d AFTER DELETE ON {target} REFERENCING OLD TABLE AS 
                 }
                 if (t[a].Kw("CHECK") && t[i].Op("(")) { int c = tx.Close(i); sb.Append(" (").Append(tx.Range(i + 1, c)).Append(')'); i = c; continue; }
                 if (t[i].Kw("NOT") && t[i + 1].Kw("FOR") && t[i + 2].Kw("REPLICATION")) { i += 2; continue; }
+                if (t[i].IsName && t[i + 1].Op(".")) { i++; continue; } // schema prefix
                 sb.Append(tx.Range(i, i + 1));
-                if (t[i].IsName && t[i + 1].Op(".")) i += 2 - 1; // dbo.X handled by Range over one token: skip schema
             }
-            return sb.ToString().Replace("\"dbo\" .", "");
+            return sb.ToString();
         }
 
         void AlterTable(Scope sc, Stmt st, Tx tx, int i)

@@ -416,6 +416,7 @@ namespace SqlServerStandIn.Engine
                 if (u == "WITH" && (Peek().Op("(") || Peek().Kw("CHECK") || Peek().Kw("NOCHECK") || i > 0 && first != "WITH")) continue;
                 if (u == "IF" && (prev.Kw("TABLE") || prev.Kw("PROCEDURE") || prev.Kw("VIEW") || prev.Kw("FUNCTION") || prev.Kw("TRIGGER") || prev.Kw("INDEX") || prev.Kw("TYPE"))) continue;
                 if (u == "SET" && first == "ALTER" && prev.IsName && (Peek().Kw("DEFAULT") || Peek().Kw("NOT"))) continue;
+                if (u == "SET" && (first == "ALTER" || first == "CREATE") && (prev.Kw("DELETE") || prev.Kw("UPDATE"))) continue;
                 if ((u == "DROP" || u == "SET") && first == "ALTER" && prev.K == TK.QIdent == false && (Peek().Kw("NOT") || Peek().Kw("DEFAULT"))) continue;
                 return i;
             }

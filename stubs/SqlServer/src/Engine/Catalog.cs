@@ -73,9 +73,9 @@ CREATE OPERATOR + (LEFTARG = text, RIGHTARG = text, FUNCTION = textcat);
 DO $$ DECLARE s text; t text; o text; n int := 0; BEGIN
   FOREACH s IN ARRAY ARRAY['text', 'varchar'] LOOP FOREACH t IN ARRAY ARRAY['date', 'timestamp', 'integer', 'smallint', 'numeric', 'bigint'] LOOP
     EXECUTE format('CREATE CAST (%s AS %s) WITH INOUT AS ASSIGNMENT', s, t); END LOOP; END LOOP;
-  FOREACH t IN ARRAY ARRAY['integer', 'numeric'] LOOP FOREACH o IN ARRAY ARRAY['=', '<>', '<', '>', '<=', '>='] LOOP n := n + 1;
-    EXECUTE format('CREATE FUNCTION tsql_cmp%s_a(text, %s) RETURNS boolean IMMUTABLE LANGUAGE sql AS ''SELECT $1::numeric %s $2''', n, t, o);
-    EXECUTE format('CREATE FUNCTION tsql_cmp%s_b(%s, text) RETURNS boolean IMMUTABLE LANGUAGE sql AS ''SELECT $1 %s $2::numeric''', n, t, o);
+  FOREACH t IN ARRAY ARRAY['integer', 'numeric', 'date', 'timestamp'] LOOP FOREACH o IN ARRAY ARRAY['=', '<>', '<', '>', '<=', '>='] LOOP n := n + 1;
+    EXECUTE format('CREATE FUNCTION tsql_cmp%s_a(text, %s) RETURNS boolean IMMUTABLE LANGUAGE sql AS ''SELECT $1::%s %s $2''', n, t, CASE WHEN t = 'integer' THEN 'numeric' ELSE t END, o);
+    EXECUTE format('CREATE FUNCTION tsql_cmp%s_b(%s, text) RETURNS boolean IMMUTABLE LANGUAGE sql AS ''SELECT $1 %s $2::%s''', n, t, o, CASE WHEN t = 'integer' THEN 'numeric' ELSE t END);
     EXECUTE format('CREATE OPERATOR %s (LEFTARG = text, RIGHTARG = %s, FUNCTION = tsql_cmp%s_a)', o, t, n);
     EXECUTE format('CREATE OPERATOR %s (LEFTARG = %s, RIGHTARG = text, FUNCTION = tsql_cmp%s_b)', o, t, n); END LOOP; END LOOP; END $$;
 CREATE FUNCTION tsql_objname(n text) RETURNS text IMMUTABLE LANGUAGE sql AS $$ SELECT lower(normalize(regexp_replace(replace(replace(n, '[', ''), ']', ''), '^.*\.', ''), NFKC)) $$;

@@ -44,11 +44,13 @@ namespace SqlServerStandIn.Engine
         {
             lock (catalogs)
             {
-                if (!catalogs.TryGetValue(PgDb(db), out var c))
+                // a database dropped and created again (a fresh test database) gets a new oid and a fresh catalog
+                uint oid; using (var q = new NpgsqlCommand("SELECT oid FROM pg_database WHERE datname = current_database()", conn)) oid = (uint)q.ExecuteScalar();
+                if (!catalogs.TryGetValue(PgDb(db), out var c) || c.DbOid != oid)
                 {
                     using (var chk = new NpgsqlCommand("SELECT to_regclass('_tsql_obj') IS NULL", conn))
                         if ((bool)chk.ExecuteScalar()) using (var b = new NpgsqlCommand(Bootstrap, conn)) b.ExecuteNonQuery();
-                    c = new Catalog(); c.Load(conn); catalogs[PgDb(db)] = c;
+                    c = new Catalog { DbOid = oid }; c.Load(conn); catalogs[PgDb(db)] = c;
                 }
                 return c;
             }
@@ -141,6 +143,7 @@ CREATE FUNCTION tsql_capture() RETURNS trigger LANGUAGE plpgsql AS $$ BEGIN
     /// <summary>What the program created in one database: objects with their T-SQL text, tables' declared column types.</summary>
     sealed class Catalog
     {
+        public uint DbOid;
         public readonly Dictionary<string, ObjDef> Objs = new Dictionary<string, ObjDef>();
         public readonly Dictionary<string, Dictionary<string, (string Name, TType Type)>> Cols = new Dictionary<string, Dictionary<string, (string, TType)>>();
 

@@ -48,8 +48,18 @@ namespace SqlServerStandIn.Engine
 
         void Open(string db)
         {
-            var c = new NpgsqlConnection(eng.ConnString(eng.Resolve(db) ?? TsqlEngine.PgDb(db))); c.Open();
-            using (var cmd = new NpgsqlCommand("SET DateStyle = 'ISO, YMD'; SET client_min_messages = warning", c)) cmd.ExecuteNonQuery();
+            NpgsqlConnection c = null;
+            for (int attempt = 0; ; attempt++)
+            {
+                c = new NpgsqlConnection(eng.ConnString(eng.Resolve(db) ?? TsqlEngine.PgDb(db)));
+                try
+                {
+                    c.Open();
+                    using (var cmd = new NpgsqlCommand("SET DateStyle = 'ISO, YMD'; SET client_min_messages = warning", c)) cmd.ExecuteNonQuery();
+                    break;
+                }
+                catch (NpgsqlException) when (attempt == 0) { NpgsqlConnection.ClearPool(c); c.Dispose(); } // pooled connections of a dropped database
+            }
             try { using var tz = new NpgsqlCommand($"SET TimeZone = '{TimeZoneInfo.Local.Id.Replace("'", "")}'", c); tz.ExecuteNonQuery(); } catch (PostgresException) { }
             conn?.Dispose(); conn = c; Database = db; cat = eng.CatalogOf(db, c);
         }

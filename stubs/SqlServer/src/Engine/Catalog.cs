@@ -44,11 +44,13 @@ namespace SqlServerStandIn.Engine
         {
             lock (catalogs)
             {
-                if (!catalogs.TryGetValue(PgDb(db), out var c))
+                // a database dropped and created again (a fresh test database) gets a new oid and a fresh catalog
+                uint oid; using (var q = new NpgsqlCommand("SELECT oid FROM pg_database WHERE datname = current_database()", conn)) oid = (uint)q.ExecuteScalar();
+                if (!catalogs.TryGetValue(PgDb(db), out var c) || c.DbOid != oid)
                 {
                     using (var chk = new NpgsqlCommand("SELECT to_regclass('_tsql_obj') IS NULL", conn))
                         if ((bool)chk.ExecuteScalar()) using (var b = new NpgsqlCommand(Bootstrap, conn)) b.ExecuteNonQuery();
-                    c = new Catalog(); c.Load(conn); catalogs[PgDb(db)] = c;
+                    c = new Catalog { DbOid = oid }; c.Load(conn); catalogs[PgDb(db)] = c;
                 }
                 return c;
             }
@@ -73,9 +75,9 @@ CREATE OPERATOR + (LEFTARG = text, RIGHTARG = text, FUNCTION = textcat);
 DO $$ DECLARE s text; t text; o text; n int := 0; BEGIN
   FOREACH s IN ARRAY ARRAY['text', 'varchar'] LOOP FOREACH t IN ARRAY ARRAY['date', 'timestamp', 'integer', 'smallint', 'numeric', 'bigint'] LOOP
     EXECUTE format('CREATE CAST (%s AS %s) WITH INOUT AS ASSIGNMENT', s, t); END LOOP; END LOOP;
-  FOREACH t IN ARRAY ARRAY['integer', 'numeric'] LOOP FOREACH o IN ARRAY ARRAY['=', '<>', '<', '>', '<=', '>='] LOOP n := n + 1;
-    EXECUTE format('CREATE FUNCTION tsql_cmp%s_a(text, %s) RETURNS boolean IMMUTABLE LANGUAGE sql AS ''SELECT $1::numeric %s $2''', n, t, o);
-    EXECUTE format('CREATE FUNCTION tsql_cmp%s_b(%s, text) RETURNS boolean IMMUTABLE LANGUAGE sql AS ''SELECT $1 %s $2::numeric''', n, t, o);
+  FOREACH t IN ARRAY ARRAY['integer', 'numeric', 'date', 'timestamp'] LOOP FOREACH o IN ARRAY ARRAY['=', '<>', '<', '>', '<=', '>='] LOOP n := n + 1;
+    EXECUTE format('CREATE FUNCTION tsql_cmp%s_a(text, %s) RETURNS boolean IMMUTABLE LANGUAGE sql AS ''SELECT $1::%s %s $2''', n, t, CASE WHEN t = 'integer' THEN 'numeric' ELSE t END, o);
+    EXECUTE format('CREATE FUNCTION tsql_cmp%s_b(%s, text) RETURNS boolean IMMUTABLE LANGUAGE sql AS ''SELECT $1 %s $2::%s''', n, t, o, CASE WHEN t = 'integer' THEN 'numeric' ELSE t END);
     EXECUTE format('CREATE OPERATOR %s (LEFTARG = text, RIGHTARG = %s, FUNCTION = tsql_cmp%s_a)', o, t, n);
     EXECUTE format('CREATE OPERATOR %s (LEFTARG = %s, RIGHTARG = text, FUNCTION = tsql_cmp%s_b)', o, t, n); END LOOP; END LOOP; END $$;
 CREATE FUNCTION tsql_objname(n text) RETURNS text IMMUTABLE LANGUAGE sql AS $$ SELECT lower(normalize(regexp_replace(replace(replace(n, '[', ''), ']', ''), '^.*\.', ''), NFKC)) $$;
@@ -136,11 +138,12 @@ CREATE FUNCTION tsql_capture() RETURNS trigger LANGUAGE plpgsql AS $$ BEGIN
 ";
     }
 
-    sealed class ObjDef { public string Name, Type, Parent, Def; public object Parsed; public string ViewSql; }
+    sealed class ObjDef { public string Name, Type, Parent, Def; public object Parsed; public string ViewSql; public Dictionary<string, string> ViewNames; }
 
     /// <summary>What the program created in one database: objects with their T-SQL text, tables' declared column types.</summary>
     sealed class Catalog
     {
+        public uint DbOid;
         public readonly Dictionary<string, ObjDef> Objs = new Dictionary<string, ObjDef>();
         public readonly Dictionary<string, Dictionary<string, (string Name, TType Type)>> Cols = new Dictionary<string, Dictionary<string, (string, TType)>>();
 

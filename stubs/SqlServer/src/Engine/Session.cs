@@ -11,7 +11,7 @@ namespace SqlServerStandIn.Engine
 
     sealed class Scope
     {
-        public Scope Parent; public int TriggerLevel; public TsqlError Err; public object Ret; public string Proc; public object ScopeIdentity = DBNull.Value;
+        public Scope Parent, TempHome; public int TriggerLevel; public TsqlError Err; public object Ret; public string Proc; public object ScopeIdentity = DBNull.Value;
         public readonly Dictionary<string, Var> Vars = new Dictionary<string, Var>();
         public readonly Dictionary<string, string> Temps = new Dictionary<string, string>();
         public Var Get(string n) => Vars.TryGetValue(Lexer.Fold(n), out var v) ? v : null;
@@ -27,7 +27,7 @@ namespace SqlServerStandIn.Engine
 
     sealed class Cursor { public Stmt Query; public List<object[]> Rows; public int Pos; }
 
-    sealed class ProcDef { public List<(string Name, TType Type, List<Tok> Def, bool Out)> Params = new List<(string, TType, List<Tok>, bool)>(); public List<Stmt> Body; public TType Returns; }
+    sealed class ProcDef { public List<(string Name, TType Type, List<Tok> Def, bool Out)> Params = new List<(string, TType, List<Tok>, bool)>(); public List<Stmt> Body; public TType Returns; public List<Tok> Toks; public int A, B; }
 
     sealed class Session : ISession
     {
@@ -48,8 +48,19 @@ namespace SqlServerStandIn.Engine
 
         void Open(string db)
         {
-            var c = new NpgsqlConnection(eng.ConnString(eng.Resolve(db) ?? TsqlEngine.PgDb(db))); c.Open();
-            using (var cmd = new NpgsqlCommand("SET DateStyle = 'ISO, YMD'; SET client_min_messages = warning", c)) cmd.ExecuteNonQuery();
+            NpgsqlConnection c = null;
+            for (int attempt = 0; ; attempt++)
+            {
+                c = new NpgsqlConnection(eng.ConnString(eng.Resolve(db) ?? TsqlEngine.PgDb(db)));
+                try
+                {
+                    c.Open();
+                    using (var cmd = new NpgsqlCommand("SET DateStyle = 'ISO, YMD'; SET client_min_messages = warning", c)) cmd.ExecuteNonQuery();
+                    break;
+                }
+                catch (NpgsqlException) when (attempt == 0) { NpgsqlConnection.ClearPool(c); c.Dispose(); } // pooled connections of a dropped database
+            }
+            try { using var tz = new NpgsqlCommand($"SET TimeZone = '{TimeZoneInfo.Local.Id.Replace("'", "")}'", c); tz.ExecuteNonQuery(); } catch (PostgresException) { }
             conn?.Dispose(); conn = c; Database = db; cat = eng.CatalogOf(db, c);
         }
 
@@ -63,7 +74,7 @@ namespace SqlServerStandIn.Engine
             {
                 var toks = Lexer.Lex(sql);
                 var stmts = Parser.ParseBatch(toks);
-                var sc = new Scope { Parent = root };
+                var sc = new Scope { Parent = root, TempHome = root };
                 try { RunList(stmts, sc, sql); } finally { DropTemps(sc); }
             });
         }
@@ -143,7 +154,7 @@ namespace SqlServerStandIn.Engine
                 string m = p.SqlState switch
                 {
                     "42P01" => System.Text.RegularExpressions.Regex.Replace(p.MessageText, "^relation \"(.*)\" does not exist$", "Invalid object name '$1'."),
-                    "42703" => System.Text.RegularExpressions.Regex.Replace(p.MessageText, "^column \"?(.*?)\"? does not exist$", "Invalid column name '$1'."),
+                    "42703" => System.Text.RegularExpressions.Regex.Replace(p.MessageText, "^column \"?(.*?)\"?( of relation \".*\")? does not exist$", "Invalid column name '$1'."),
                     "23505" => $"Violation of PRIMARY KEY constraint '{p.ConstraintName}'. Cannot insert duplicate key in object 'dbo.{p.TableName}'.",
                     "23502" => $"Cannot insert the value NULL into column '{p.ColumnName}', table 'dbo.{p.TableName}'; column does not allow nulls.",
                     "23503" => $"The statement conflicted with the FOREIGN KEY constraint \"{p.ConstraintName}\". The conflict occurred in table \"dbo.{p.TableName}\".",
@@ -333,6 +344,13 @@ namespace SqlServerStandIn.Engine
         bool Truth(Scope sc, Stmt st)
         {
             var k = st.Toks;
+            if (st.Count == 3 && k[st.A + 1].K == TK.Op && Str(sc, k[st.A], out var ls) && Str(sc, k[st.A + 2], out var rs))
+            {
+                if (ls == null || rs == null) return false;
+                int c = System.Globalization.CultureInfo.InvariantCulture.CompareInfo.Compare(ls.TrimEnd(' '), rs.TrimEnd(' '),
+                    System.Globalization.CompareOptions.IgnoreCase | System.Globalization.CompareOptions.IgnoreWidth | System.Globalization.CompareOptions.IgnoreKanaType);
+                switch (k[st.A + 1].V) { case "=": return c == 0; case "<>": case "!=": return c != 0; case "<": return c < 0; case ">": return c > 0; case "<=": return c <= 0; case ">=": return c >= 0; }
+            }
             if (st.Count == 3 && k[st.A + 1].K == TK.Op && Simple(sc, k[st.A], out var l) && Simple(sc, k[st.A + 2], out var r))
             {
                 if (l == null || r == null) return false;
@@ -342,6 +360,15 @@ namespace SqlServerStandIn.Engine
             var tx = new Tx(this, sc, st.Toks);
             string e = tx.Range(st.A, st.B);
             return Convert.ToInt32(Scalar($"SELECT CASE WHEN {e} THEN 1 ELSE 0 END", tx.Ps)) == 1;
+        }
+
+        /// <summary>A string literal or string variable (null = NULL).</summary>
+        bool Str(Scope sc, Tok x, out string v)
+        {
+            v = null;
+            if (x.K == TK.Str) { v = x.V; return true; }
+            if (x.K == TK.Var && !x.V.StartsWith("@@") && sc.Get(x.V) is Var vr && vr.Table == null && vr.Type.IsString) { v = vr.Value as string; return true; }
+            return false;
         }
 
         /// <summary>A number that needs no round trip: a numeric literal, variable or @@ value (null = NULL).</summary>
@@ -534,7 +561,7 @@ namespace SqlServerStandIn.Engine
             return v;
         }
 
-        readonly Dictionary<uint, Dictionary<int, (string Col, string Rel, bool Temp, bool Ident)>> attrs = new Dictionary<uint, Dictionary<int, (string, string, bool, bool)>>();
+        readonly Dictionary<uint, Dictionary<int, (string Col, string Rel, bool Temp, bool Ident, bool NotNull)>> attrs = new Dictionary<uint, Dictionary<int, (string, string, bool, bool, bool)>>();
 
         List<ColumnInfo> Columns(List<(string Name, uint Oid, int Att, string Type, int? Size)> meta, Dictionary<string, string> names)
         {
@@ -546,22 +573,22 @@ namespace SqlServerStandIn.Engine
                 {
                     if (!attrs.TryGetValue(s.Oid, out var at) || !at.ContainsKey(s.Att))
                     {
-                        attrs[s.Oid] = at = new Dictionary<int, (string, string, bool, bool)>();
-                        using var cmd = new NpgsqlCommand("SELECT a.attnum, a.attname, c.relname, n.nspname LIKE 'pg_temp%', a.attidentity <> '' FROM pg_attribute a JOIN pg_class c ON c.oid = a.attrelid JOIN pg_namespace n ON n.oid = c.relnamespace WHERE a.attrelid = $1 AND a.attnum > 0", conn);
+                        attrs[s.Oid] = at = new Dictionary<int, (string, string, bool, bool, bool)>();
+                        using var cmd = new NpgsqlCommand("SELECT a.attnum, a.attname, c.relname, n.nspname LIKE 'pg_temp%', a.attidentity <> '', a.attnotnull FROM pg_attribute a JOIN pg_class c ON c.oid = a.attrelid JOIN pg_namespace n ON n.oid = c.relnamespace WHERE a.attrelid = $1 AND a.attnum > 0", conn);
                         cmd.Parameters.AddWithValue(NpgsqlTypes.NpgsqlDbType.Oid, s.Oid);
                         using var r = cmd.ExecuteReader();
-                        while (r.Read()) at[r.GetInt16(0)] = (r.GetString(1), r.GetString(2), r.GetBoolean(3), r.GetBoolean(4));
+                        while (r.Read()) at[r.GetInt16(0)] = (r.GetString(1), r.GetString(2), r.GetBoolean(3), r.GetBoolean(4), r.GetBoolean(5));
                     }
                     if (at.TryGetValue(s.Att, out var a))
                     {
-                        var cols = a.Temp ? (tempCols.TryGetValue(a.Rel, out var tc) ? tc : null) : cat.Cols.TryGetValue(a.Rel, out var pc) ? pc : null;
-                        if (cols != null && cols.TryGetValue(a.Col, out var c))
-                        { ci = c.Type.Info(pgName == a.Col ? c.Name : names.TryGetValue(pgName, out var nm) ? nm : pgName); ci.IsIdentity = a.Ident; }
+                        (string Name, TType Type) c = default; bool found;
+                        lock (cat) found = (a.Temp ? (tempCols.TryGetValue(a.Rel, out var tc) ? tc : null) : cat.Cols.TryGetValue(a.Rel, out var pc) ? pc : null)?.TryGetValue(a.Col, out c) == true;
+                        if (found) { ci = c.Type.Info(pgName == a.Col ? c.Name : names.TryGetValue(pgName, out var nm) ? nm : pgName); ci.IsIdentity = a.Ident; ci.Nullable = !a.NotNull; }
                     }
                 }
                 if (ci == null)
                 {
-                    string nm = names.TryGetValue(pgName, out var n2) ? n2 : pgName == "?column?" ? "" : pgName;
+                    string nm = names.TryGetValue(pgName, out var n2) ? n2 : "";
                     var ty = s.Type switch
                     {
                         "integer" => TType.Int, "smallint" => new TType { Name = "smallint" }, "bigint" => TType.BigInt, "numeric" => TType.Money,
@@ -712,6 +739,20 @@ namespace SqlServerStandIn.Engine
                 Pg($"DROP TABLE IF EXISTS pg_temp.\"inserted\"; DROP TABLE IF EXISTS pg_temp.\"deleted\"; CREATE TEMP TABLE \"inserted\" (LIKE {target}); CREATE TEMP TABLE \"deleted\" (LIKE {target})");
             }
             long n;
+            try { n = DmlRun(sc, sql, ps, name, target, op); }
+            catch when (triggers != null && triggers.Count > 0)
+            {
+                try { Pg("DROP TABLE IF EXISTS pg_temp.\"inserted\"; DROP TABLE IF EXISTS pg_temp.\"deleted\""); } catch (PostgresException) { }
+                throw;
+            }
+            Affected(n);
+            if (triggers != null && triggers.Count > 0) FireTriggers(sc, triggers, target);
+            RowCount = n;
+        }
+
+        long DmlRun(Scope sc, string sql, List<NpgsqlParameter> ps, string name, string target, string op)
+        {
+            long n;
             if (op == "INSERT" && !name.StartsWith("#") && !name.StartsWith("@") && IdentityOf(target) is string idc)
             {
                 object last = null; long cnt = 0;
@@ -719,9 +760,7 @@ namespace SqlServerStandIn.Engine
                 n = cnt; if (last != null && !(last is DBNull)) { Identity = Convert.ToDecimal(last); sc.ScopeIdentity = Identity; }
             }
             else n = NonQuery(sql, ps);
-            Affected(n);
-            if (triggers != null && triggers.Count > 0) FireTriggers(sc, triggers, target);
-            RowCount = n;
+            return n;
         }
 
         string IdentityOf(string target)
@@ -841,6 +880,14 @@ namespace SqlServerStandIn.Engine
             if (t[i].Kw("RETURNS")) { i++; pd.Returns = TType.Parse(t, ref i); }
             while (!t[i].Kw("AS")) { if (t[i].K == TK.End) throw new TsqlError(102, "Incorrect syntax near the end of the batch."); i++; }
             i++;
+            if (pd.Returns?.TableType == "table")
+            {
+                if (!t[i].Kw("RETURN")) throw new TsqlError(102, "Only inline table-valued functions are supported.", t[i].Line);
+                int a = i + 1, b = t.Count - 1; while (b > a && t[b - 1].Op(";")) b--;
+                if (t[a].Op("(") && new Tx(this, null, t).Close(a) == b - 1) { a++; b--; }
+                pd.Toks = t; pd.A = a; pd.B = b; pd.Body = new List<Stmt>();
+                o.Parsed = pd; return pd;
+            }
             pd.Body = Parser.ParseBatch(t, i);
             o.Parsed = pd; return pd;
         }
@@ -850,6 +897,9 @@ namespace SqlServerStandIn.Engine
             var o = cat.Get(name, "P") ?? throw new TsqlError(2812, $"Could not find stored procedure '{name}'.");
             var pd = Parse(o);
             var sc = new Scope { Parent = caller, Proc = o.Name, TriggerLevel = caller.TriggerLevel };
+            foreach (var a in args.Where(a => (a.Name ?? "") != ""))
+                if (!pd.Params.Any(p => Lexer.Fold(p.Name) == Lexer.Fold(a.Name))) throw new TsqlError(8145, $"{a.Name} is not a parameter for procedure {o.Name}.");
+            if (args.Count > pd.Params.Count) throw new TsqlError(8144, $"Procedure or function {o.Name} has too many arguments specified.");
             for (int k = 0; k < pd.Params.Count; k++)
             {
                 var p = pd.Params[k];
@@ -898,6 +948,16 @@ namespace SqlServerStandIn.Engine
 
         public ObjDef Function(string name) => cat.Get(name, "FN");
 
+        /// <summary>An inline table-valued function: the scope holding its arguments and its query's tokens.</summary>
+        public (Scope, List<Tok>, int, int) InlineTable(ObjDef o, List<object> vals)
+        {
+            var pd = Parse(o);
+            if (pd.Toks == null) return (null, null, 0, 0);
+            var sc = new Scope { Parent = cur, Proc = o.Name, TriggerLevel = cur?.TriggerLevel ?? 0 };
+            for (int k = 0; k < pd.Params.Count; k++) sc.Vars[Lexer.Fold(pd.Params[k].Name)] = new Var { Type = pd.Params[k].Type, Value = pd.Params[k].Type.Convert(k < vals.Count ? vals[k] : DBNull.Value) };
+            return (sc, pd.Toks, pd.A, pd.B);
+        }
+
         public (object, TType) CallFunction(ObjDef o, List<object> vals)
         {
             var pd = Parse(o); var caller = cur;
@@ -906,6 +966,8 @@ namespace SqlServerStandIn.Engine
             try { RunList(pd.Body, sc, o.Def); } finally { cur = caller; }
             return (pd.Returns.Convert(sc.Ret), pd.Returns);
         }
+
+        public Dictionary<string, string> ViewNames(string name) => cat.Get(name, "V")?.ViewNames ?? new Dictionary<string, string>();
 
         public string View(string name)
         {
@@ -919,8 +981,10 @@ namespace SqlServerStandIn.Engine
             if (t[i].Op("(")) { int e = new Tx(this, null, t).Close(i); cols = string.Join(", ", t.Skip(i + 1).Take(e - i - 1).Where(x => x.IsName).Select(x => Tx.Q(x.V))); i = e + 1; }
             while (!t[i].Kw("AS")) i++;
             int end = t.Count - 1; while (end > i && t[end - 1].Op(";")) end--;
-            string sql = new Tx(this, null, t).Range(i + 1, end);
+            var vtx = new Tx(this, null, t);
+            string sql = vtx.Range(i + 1, end);
             if (cols != null) sql = $"SELECT * FROM ({sql}) AS _v({cols})";
+            o.ViewNames = vtx.Names;
             return o.ViewSql = sql;
         }
 
@@ -1057,6 +1121,7 @@ CREATE TRIGGER tsql_capture_d AFTER DELETE ON {target} REFERENCING OLD TABLE AS 
 
         string NewTemp(Scope sc, string name)
         {
+            sc = sc.TempHome ?? sc;
             string f = Lexer.Fold(name);
             if (sc.Temp(name) != null && sc.Temps.ContainsKey(f)) throw new TsqlError(2714, $"There is already an object named '{name}' in the database.");
             string pg = sc.Temp(name) == null ? Tx.Q(name) : $"\"{Tx.PgName(name)}_{++tempSeq}\"";
@@ -1136,10 +1201,10 @@ CREATE TRIGGER tsql_capture_d AFTER DELETE ON {target} REFERENCING OLD TABLE AS 
                 }
                 if (t[a].Kw("CHECK") && t[i].Op("(")) { int c = tx.Close(i); sb.Append(" (").Append(tx.Range(i + 1, c)).Append(')'); i = c; continue; }
                 if (t[i].Kw("NOT") && t[i + 1].Kw("FOR") && t[i + 2].Kw("REPLICATION")) { i += 2; continue; }
+                if (t[i].IsName && t[i + 1].Op(".")) { i++; continue; } // schema prefix
                 sb.Append(tx.Range(i, i + 1));
-                if (t[i].IsName && t[i + 1].Op(".")) i += 2 - 1; // dbo.X handled by Range over one token: skip schema
             }
-            return sb.ToString().Replace("\"dbo\" .", "");
+            return sb.ToString();
         }
 
         void AlterTable(Scope sc, Stmt st, Tx tx, int i)

@@ -15,7 +15,7 @@ namespace SqlServerStandIn.Engine
         public readonly Dictionary<string, string> Names = new Dictionary<string, string>();
         readonly Dictionary<Var, string> vars = new Dictionary<Var, string>();
 
-        public Tx(Session s, Scope sc, List<Tok> toks) { S = s; Sc = sc; t = toks; }
+        public Tx(Session s, Scope sc, List<Tok> toks, Tx shared = null) { S = s; Sc = sc; t = toks; if (shared != null) Ps = shared.Ps; }
 
         static readonly HashSet<string> Kw = new HashSet<string>(StringComparer.OrdinalIgnoreCase) {
             "SELECT","FROM","WHERE","AND","OR","NOT","NULL","IS","IN","EXISTS","BETWEEN","LIKE","ESCAPE","CASE","WHEN","THEN","ELSE","END","AS",
@@ -76,6 +76,7 @@ namespace SqlServerStandIn.Engine
                 switch (x.K)
                 {
                     case TK.Str:
+                        if (prev != null && prev.Kw("AS")) { sb.Append(' ').Append(Q(x.V)); Names[Lexer.Fold(x.V)] = x.V; continue; }
                         sb.Append(' ').Append(Lit(x.V));
                         if (i + 1 < b && t[i + 1].Op("+") || prev != null && prev.Op("+")) sb.Append("::text");
                         continue;
@@ -152,6 +153,7 @@ namespace SqlServerStandIn.Engine
                     if (n.StartsWith("#")) throw new TsqlError(208, $"Invalid object name '{n}'.", x.Line);
                     if (tablePos && S.View(n) is string vsql)
                     {
+                        foreach (var kv in S.ViewNames(n)) Names.TryAdd(kv.Key, kv.Value);
                         sb.Append(" (").Append(vsql).Append(')');
                         var nx = t[i + 1];
                         if (i + 1 >= b || !(nx.Kw("AS") || nx.K == TK.QIdent || nx.K == TK.Ident && !Kw.Contains(nx.V) && !nx.Kw("WITH"))) sb.Append(" AS ").Append(Q(n));
@@ -223,7 +225,10 @@ namespace SqlServerStandIn.Engine
             string Dt(int n) { var s = A(n); return args[n].b - args[n].a == 1 && t[args[n].a].K == TK.Str ? s + "::timestamp" : s; }
             switch (u)
             {
-                case "ISNULL": return $"COALESCE({A(0)}, {A(1)})";
+                case "ISNULL":
+                    if (args[0].b - args[0].a == 1 && t[args[0].a].K == TK.Var && Sc?.Get(t[args[0].a].V) is Var iv && iv.Table == null && !iv.Type.IsString
+                        && args[1].b - args[1].a == 1 && t[args[1].a].K == TK.Str) return $"COALESCE({A(0)}, {P(iv.Type.Convert(t[args[1].a].V), iv.Type)})";
+                    return $"COALESCE({A(0)}, {A(1)})";
                 case "LEN": return $"length(rtrim(({A(0)})::text))";
                 case "DATALENGTH": return $"octet_length(({A(0)})::text)";
                 case "SUBSTRING": return $"substr(({A(0)})::text, {A(1)}, {A(2)})";
@@ -237,9 +242,9 @@ namespace SqlServerStandIn.Engine
                 case "STR": return $"lpad(round(({A(0)})::numeric, {(args.Count > 2 ? A(2) : "0")})::text, {(args.Count > 1 ? A(1) : "10")})";
                 case "REPLICATE": return $"repeat(({A(0)})::text, {A(1)})";
                 case "REPLACE": return $"replace(({A(0)})::text COLLATE \"C\", ({A(1)})::text COLLATE \"C\", ({A(2)})::text COLLATE \"C\")";
-                case "GETDATE": case "CURRENT_TIMESTAMP": return "LOCALTIMESTAMP(3)";
-                case "SYSDATETIME": return "LOCALTIMESTAMP";
-                case "SYSUTCDATETIME": case "GETUTCDATE": return "(now() AT TIME ZONE 'UTC')";
+                case "GETDATE": case "CURRENT_TIMESTAMP": return "clock_timestamp()::timestamp(3)";
+                case "SYSDATETIME": return "clock_timestamp()::timestamp";
+                case "SYSUTCDATETIME": case "GETUTCDATE": return "(clock_timestamp() AT TIME ZONE 'UTC')";
                 case "DATEADD": return $"tsql_dateadd('{Part(t[args[0].a])}', {A(1)}, {Dt(2)})";
                 case "DATEDIFF": return $"tsql_datediff('{Part(t[args[0].a])}', {Dt(1)}, {Dt(2)})";
                 case "DATEPART": return $"tsql_datepart('{Part(t[args[0].a])}', {Dt(1)})";
@@ -300,6 +305,12 @@ namespace SqlServerStandIn.Engine
             {
                 var vals = new List<object>();
                 for (int n = 0; n < args.Count; n++) vals.Add(S.EvalRange(Sc, t, args[n].a, args[n].b));
+                if (S.InlineTable(fn, vals) is var (fsc, ft, fa, fb) && ft != null)
+                {
+                    var ftx = new Tx(S, fsc, ft, this); string q = ftx.Range(fa, fb);
+                    var nx = t[close + 1];
+                    return "(" + q + ")" + (nx.Kw("AS") || nx.K == TK.QIdent || nx.K == TK.Ident && !Kw.Contains(nx.V) && !nx.Kw("WITH") ? "" : " AS " + Q(name));
+                }
                 var (val, ty) = S.CallFunction(fn, vals);
                 return P(val, ty);
             }

@@ -1,7 +1,7 @@
 #!/usr/bin/env bash
 # Builds everything from a clean checkout and runs the tests (under Xvfb).
 set -euo pipefail
-FRESH_TEST_DB=kz11_test
+FRESH_TEST_DB=${KZ_TEST_DB:-kz11_test}
 source "$(dirname "$0")/setup.sh"
 dotnet build tests/WELSAVO.KouekiZaimu6.Tests/WELSAVO.KouekiZaimu6.Tests.csproj -v q -nologo
 # The runner sits beside the tests, so that the program finds its files beside "the exe"

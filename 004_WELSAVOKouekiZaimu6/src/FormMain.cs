@@ -25,14 +25,25 @@ namespace WELSAVO.KouekiZaimu6
         /// </summary>
         private static readonly Dictionary<string, Func<Form>> screens = new Dictionary<string, Func<Form>>
         {
+            // 仕訳・日計
+
+            // 元帳・月次
+
+            // 予算・配分
             { ConstSystem.c_MONTHLYBUDGET_UTIWAKE_PRINT, () => new FormPrintMonthlyBudgetBreakdown() },
+
+            // 決算・消費税
+            { ConstSystem.c_TAX_INP, () => new FormTaxInp() },
+            { ConstSystem.c_TOKU, () => new FormToku() },
+            { ConstSystem.c_ADJUST_TAX_INP, () => new FormAdjustTaxInp() },
+
+            // マスタ・残高
             { ConstSystem.c_MENT_HOJYO_ZAN_START, () => new FormHojyoStartBalance(ConstSystem.c_MENT_HOJYO_ZAN_START) },
             { ConstSystem.c_MENT_CORP, () => new FormMasCorp(ConstSystem.c_MENT_CORP) },
             { ConstSystem.c_MENT_SEG, () => new FormMasSeg() },
             { ConstSystem.c_MENT_PRINTSTYLE, () => new FormMasPrintStyle(ConstSystem.c_MENT_PRINTSTYLE) },
-            { ConstSystem.c_TAX_INP, () => new FormTaxInp() },
-            { ConstSystem.c_TOKU, () => new FormToku() },
-            { ConstSystem.c_ADJUST_TAX_INP, () => new FormAdjustTaxInp() },
+
+            // 年度更新・システム
             { ConstSystem.MENU_NEXTCREATE_DISCARD, () => { using (var discard = new DiscardNextYear()) discard.Execute(); return null; } },
             { ConstSystem.c_DB_BACKUP, () => new FormDBBackUp() },
             { ConstSystem.MENU_RESTORE_TEMPLATE_FILES, () => new FormBackUpTemplateFiles(Configuration.LoginUserID.GetValueOrDefault(), FormBackUpTemplateFiles.Env.local) },

@@ -11,7 +11,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
     /// </summary>
     public sealed class ProgramDatabase
     {
-        public const string DataBaseName = "kz11_test";
+        public static readonly string DataBaseName = Environment.GetEnvironmentVariable("KZ_TEST_DB") ?? "kz11_test";
 
         public ProgramDatabase()
         {

@@ -29,7 +29,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
             this.gcTextBoxName = new GrapeCity.Win.Editors.GcTextBox(this.components);
             this.gcTextBoxNameShort = new GrapeCity.Win.Editors.GcTextBox(this.components);
             this.gcTextBoxInvoiceNo = new GrapeCity.Win.Editors.GcTextBox(this.components);
-            this.ucInvoiceSeg1 = new WELSAVO.KouekiZaimu6.Ctl.UcInvoiceSeg();
+            this.comboBoxInvoiceSeg = new System.Windows.Forms.ComboBox();
             this.labelInvoiceSeg = new System.Windows.Forms.Label();
             this.checkBoxUsedSW = new System.Windows.Forms.CheckBox();
             this.tplMasPayee1 = new WELSAVO.KouekiZaimu6.Tpl.TplMasPayee();
@@ -57,7 +57,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
             this.gcContainer.Controls.Add(this.gcTextBoxNameShort);
             this.gcContainer.Controls.Add(this.gcTextBoxInvoiceNo);
             this.gcContainer.Controls.Add(this.labelInvoiceSeg);
-            this.gcContainer.Controls.Add(this.ucInvoiceSeg1);
+            this.gcContainer.Controls.Add(this.comboBoxInvoiceSeg);
             this.gcContainer.Controls.Add(this.checkBoxUsedSW);
             this.gcContainer.Location = new System.Drawing.Point(12, 498);
             this.gcContainer.Size = new System.Drawing.Size(990, 149);
@@ -162,18 +162,17 @@ namespace WELSAVO.KouekiZaimu6.Dayly
             this.gcTextBoxInvoiceNo.Size = new System.Drawing.Size(140, 22);
             this.gcTextBoxInvoiceNo.TabIndex = 13;
             // 
-            // ucInvoiceSeg1
+            // comboBoxInvoiceSeg
             // 
-            this.ucInvoiceSeg1.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.ucInvoiceSeg1.Location = new System.Drawing.Point(520, 10);
-            this.ucInvoiceSeg1.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
-            this.ucInvoiceSeg1.Name = "ucInvoiceSeg1";
-            this.gcShortcut1.SetShortcuts(this.ucInvoiceSeg1, new GrapeCity.Win.Editors.ShortcutCollection(new System.Windows.Forms.Keys[] {
+            this.comboBoxInvoiceSeg.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxInvoiceSeg.Location = new System.Drawing.Point(520, 10);
+            this.comboBoxInvoiceSeg.Name = "comboBoxInvoiceSeg";
+            this.gcShortcut1.SetShortcuts(this.comboBoxInvoiceSeg, new GrapeCity.Win.Editors.ShortcutCollection(new System.Windows.Forms.Keys[] {
                 System.Windows.Forms.Keys.Return}, new object[] {
                 ((object)(this.gcShortcut1))}, new string[] {
                 "NextControl"}));
-            this.ucInvoiceSeg1.Size = new System.Drawing.Size(365, 25);
-            this.ucInvoiceSeg1.TabIndex = 14;
+            this.comboBoxInvoiceSeg.Size = new System.Drawing.Size(250, 26);
+            this.comboBoxInvoiceSeg.TabIndex = 14;
             // 
             // labelInvoiceSeg
             // 
@@ -230,7 +229,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
         private GrapeCity.Win.Editors.GcTextBox gcTextBoxName;
         private GrapeCity.Win.Editors.GcTextBox gcTextBoxNameShort;
         private GrapeCity.Win.Editors.GcTextBox gcTextBoxInvoiceNo;
-        private Ctl.UcInvoiceSeg ucInvoiceSeg1;
+        private System.Windows.Forms.ComboBox comboBoxInvoiceSeg;
         private System.Windows.Forms.Label labelInvoiceSeg;
         private System.Windows.Forms.CheckBox checkBoxUsedSW;
         private Tpl.TplMasPayee tplMasPayee1;

@@ -42,6 +42,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
         protected override void InitializeForm()
         {
             this.ProcName = "取引先設定";
+            InitializeInvoiceSeg();
             Initialize();
             Fill();
             AlterMode(MoveModeType.Init);
@@ -57,6 +58,21 @@ namespace WELSAVO.KouekiZaimu6.Dayly
         }
 
         /// <summary>
+        /// 請求書区分コンボボックスの設定
+        /// </summary>
+        private void InitializeInvoiceSeg()
+        {
+            var invoiceSeg = new DsZei.M請求書区分DataTable();
+            using (var adapter = new Data.DsZeiTableAdapters.M請求書区分TableAdapter())
+            {
+                adapter.Fill(invoiceSeg);
+            }
+            comboBoxInvoiceSeg.DisplayMember = "InvoiceSegName";
+            comboBoxInvoiceSeg.ValueMember = "InvoiceSegType";
+            comboBoxInvoiceSeg.DataSource = new DataView(invoiceSeg, "UsedSW = true", "", DataViewRowState.CurrentRows);
+        }
+
+        /// <summary>
         /// 初期化処理
         /// </summary>
         private void Initialize()
@@ -65,7 +81,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
             gcTextBoxName.Text = "";
             gcTextBoxNameShort.Text = "";
             gcTextBoxInvoiceNo.Text = "";
-            ucInvoiceSeg1.InvoiceSegType = null;
+            comboBoxInvoiceSeg.SelectedIndex = comboBoxInvoiceSeg.Items.Count > 0 ? 0 : -1;
             checkBoxUsedSW.Checked = true;
             gcContainer.Enabled = false;
         }
@@ -189,7 +205,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
             row.Name = gcTextBoxName.Text;
             row.NameShort = gcTextBoxNameShort.Text;
             if (gcTextBoxInvoiceNo.Text == "") row.SetInvoiceNoNull(); else row.InvoiceNo = gcTextBoxInvoiceNo.Text;
-            if (ucInvoiceSeg1.InvoiceSegType == null) row.SetInvoiceSegTypeNull(); else row.InvoiceSegType = ucInvoiceSeg1.InvoiceSegType.Value;
+            if (comboBoxInvoiceSeg.SelectedValue == null) row.SetInvoiceSegTypeNull(); else row.InvoiceSegType = (int)comboBoxInvoiceSeg.SelectedValue;
             row.UsedSW = checkBoxUsedSW.Checked;
         }
 
@@ -224,7 +240,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
                     gcTextBoxName.Text = row.IsNull("Name") ? "" : row.Name;
                     gcTextBoxNameShort.Text = row.IsNull("NameShort") ? "" : row.NameShort;
                     gcTextBoxInvoiceNo.Text = row.IsInvoiceNoNull() ? "" : row.InvoiceNo;
-                    ucInvoiceSeg1.InvoiceSegType = row.IsInvoiceSegTypeNull() ? (int?)null : row.InvoiceSegType;
+                    if (row.IsInvoiceSegTypeNull()) comboBoxInvoiceSeg.SelectedIndex = comboBoxInvoiceSeg.Items.Count > 0 ? 0 : -1; else comboBoxInvoiceSeg.SelectedValue = row.InvoiceSegType;
                     checkBoxUsedSW.Checked = row.UsedSW;
                     gcTextBoxName.Focus();
                     break;

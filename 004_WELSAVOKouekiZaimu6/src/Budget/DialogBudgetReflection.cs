@@ -1,4 +1,3 @@
-using System;
 using WELSAVO.KouekiZaimu6.Common;
 using WELSAVO.KouekiZaimu6.UIBaseFormAcademicFee;
 

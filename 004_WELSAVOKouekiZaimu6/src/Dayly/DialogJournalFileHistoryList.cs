@@ -17,7 +17,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
         /// <summary>
         /// 仕訳ID
         /// </summary>
-        private readonly int _journalID;
+        private readonly long _journalID;
 
         /// <summary>
         /// ファイルNO
@@ -71,7 +71,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
 
         /// <param name="journalID">仕訳ID</param>
         /// <param name="fileNo">ファイルNO</param>
-        public DialogJournalFileHistoryList(int journalID, short fileNo)
+        public DialogJournalFileHistoryList(long journalID, short fileNo)
         {
             InitializeComponent();
             _journalID = journalID;
@@ -108,7 +108,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
             using (var cn = new SqlConnection(Configuration.GetConnectionString()))
             using (var cmd = new SqlCommand(SQL_HISTORY, cn))
             {
-                cmd.Parameters.Add("@JournalID", SqlDbType.Int).Value = _journalID;
+                cmd.Parameters.Add("@JournalID", SqlDbType.BigInt).Value = _journalID;
                 cmd.Parameters.Add("@FileNo", SqlDbType.Int).Value = _fileNo;
                 using (var da = new SqlDataAdapter(cmd))
                 {

@@ -26,6 +26,14 @@ namespace WELSAVO.KouekiZaimu6
         private static readonly Dictionary<string, Func<Form>> screens = new Dictionary<string, Func<Form>>
         {
             // 仕訳・日計
+            { ConstSystem.c_SLIP_INP, () => new Dayly.FormSlipInpNormal2() },
+            { ConstSystem.c_SLIP_SEARCH, () => new Dayly.FormSlipSearch() },
+            { ConstSystem.c_SLIP_HOSTORY, () => new Dayly.FormSlipHistory() },
+            { ConstSystem.c_SLIP_PRINT, () => new Dayly.FormSlipPrint() },
+            { ConstSystem.c_SLIP_REPORT, () => new Dayly.FormSlipReport2() },
+            { ConstSystem.c_DAYLY_REPORT, () => new Dayly.FormDaylyReport() },
+            { ConstSystem.c_DAILY_UPLOAD_FILELIST, () => new Dayly.FormJournalFileAllList() },
+            { ConstSystem.c_DAILY_FILE_BULK_UPLOAD, () => new Dayly.FormBulkUpload() },
 
             // 元帳・月次
 

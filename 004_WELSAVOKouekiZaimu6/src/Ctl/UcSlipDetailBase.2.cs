@@ -7,6 +7,7 @@ using GrapeCity.Win.MultiRow;
 using GrapeCity.Win.Editors.Fields;
 using GrapeCity.Win.MultiRow.InputMan;
 using WELSAVO.KouekiZaimu6.Data;
+using WELSAVO.DB;
 using WELSAVO.KouekiZaimu6.Report;
 using WELSAVO.KouekiZaimu6.Dayly;
 

@@ -9,6 +9,7 @@ using GrapeCity.Win.MultiRow;
 using WELSAVO.KouekiZaimu6.Properties;
 using WELSAVO.KouekiZaimu6.Common;
 using WELSAVO.KouekiZaimu6.Data;
+using WELSAVO.DB;
 
 namespace WELSAVO.KouekiZaimu6.Ctl
 {

@@ -257,7 +257,7 @@ namespace WELSAVO.KouekiZaimu6.Data.DsSlipTableAdapters {
         
         private bool _clearBeforeFill = true;
         
-        private global::System.Data.SqlClient.SqlDataAdapter Adapter {
+        protected internal global::System.Data.SqlClient.SqlDataAdapter Adapter {
             get {
                 if ((this._adapter == null)) {
                     this.InitAdapter();

@@ -54,6 +54,10 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Rows.Add(row);
             }
 
+            public void RemoveM取引先Row(M取引先Row row) {
+                this.Rows.Remove(row);
+            }
+
             public M取引先Row FindByID(int ID) {
                 return this.FindRow(ID);
             }
@@ -82,6 +86,8 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public int Seq { get { return this.Get<int>("Seq"); } set { this["Seq"] = value; } }
             public bool IsInvoiceNoNull() { return this.IsNull("InvoiceNo"); }
             public bool IsInvoiceSegTypeNull() { return this.IsNull("InvoiceSegType"); }
+            public void SetInvoiceNoNull() { this["InvoiceNo"] = global::System.Convert.DBNull; }
+            public void SetInvoiceSegTypeNull() { this["InvoiceSegType"] = global::System.Convert.DBNull; }
         }
     }
 }

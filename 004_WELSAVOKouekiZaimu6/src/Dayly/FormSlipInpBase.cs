@@ -495,6 +495,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
                     head["仮登録"] = 0;
                     head["修正中"] = false;
                     head["WebOff"] = false;
+                    head["伺書連動FLG"] = false;
                     if (Configuration.LoginUserID.HasValue) head.ins_UserID = (int)Configuration.LoginUserID.Value;
                 }
                 else
@@ -539,7 +540,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
                     ds.J仕訳BodyS.AddJ仕訳BodySRow(body);
                 }
 
-                taHead.Adapter.InsertCommand.UpdatedRowSource = UpdateRowSource.OutputParameters;
+                taHead.Adapter.InsertCommand.UpdatedRowSource = UpdateRowSource.FirstReturnedRecord;
                 DataRow[] rows = ds.J仕訳BodyK.Select(string.Empty, string.Empty, DataViewRowState.Deleted);
                 if (0 < rows.Length) taK.Update(rows);
                 rows = ds.J仕訳BodyS.Select(string.Empty, string.Empty, DataViewRowState.Deleted);

@@ -58,25 +58,62 @@ namespace WELSAVO.KouekiZaimu6.Tests
         private static int Count(string sql) => Convert.ToInt32(ProgramDatabase.Scalar(sql));
 
         [Fact]
-        public void 仕訳入力で二行の仕訳を登録し削除する()
+        public void 仕訳入力で二行の仕訳を登録_修正_削除する()
         {
+            string tag = DateTime.Now.ToString("HHmmssfff");
             using (var dialogs = new DialogWatcher())
             using (var form = new FormSlipInpNormal2())
             {
-                string trace = null;
-                AppDomain.CurrentDomain.FirstChanceException += (o, ev) => { if (trace == null && ev.Exception is InvalidOperationException) trace = ev.Exception.Message + Environment.StackTrace; };
                 form.Show();
                 Application.DoEvents();
                 Key(form, "新規入力");
                 Field<UcDate_MD>(form, "ucDate_MD1").YMD = new DateTime(2025, 5, 10);
                 var detail = Field<UcSlipDetailNomal>(form, "ucSlipDetail");
-                Line(detail, 0, "301", "402", 1100, "テスト備品");
-                Line(detail, 1, "103", "402", 500, "テスト立替");
+                Line(detail, 0, "301", "402", 1100, "備品" + tag);
+                Line(detail, 1, "103", "402", 500, "立替" + tag);
                 Key(form, "登　録");
-                Assert.True(dialogs.Messages.Count == 0, string.Join(" | ", dialogs.Messages) + trace);
-                Assert.Equal(2, Count("SELECT COUNT(*) FROM J仕訳BodyK b JOIN J仕訳Head h ON h.id = b.id WHERE h.UsedSW = 1 AND b.摘要1 LIKE N'テスト%'"));
-                Assert.Equal(1600, Count("SELECT SUM(b.借金額) FROM J仕訳BodyK b JOIN J仕訳Head h ON h.id = b.id WHERE h.UsedSW = 1 AND b.摘要1 LIKE N'テスト%'"));
-                Assert.Empty(dialogs.Messages);
+                Assert.True(dialogs.Messages.Count == 0, string.Join(" | ", dialogs.Messages));
+                Assert.Equal(2, Count("SELECT COUNT(*) FROM J仕訳BodyK b JOIN J仕訳Head h ON h.id = b.id WHERE h.UsedSW = 1 AND b.摘要1 LIKE N'%" + tag + "'"));
+                Assert.Equal(1600, Count("SELECT SUM(b.借金額) FROM J仕訳BodyK b JOIN J仕訳Head h ON h.id = b.id WHERE h.UsedSW = 1 AND b.摘要1 LIKE N'%" + tag + "'"));
+                long id = Convert.ToInt64(ProgramDatabase.Scalar("SELECT MAX(b.id) FROM J仕訳BodyK b WHERE b.摘要1 = N'備品" + tag + "'"));
+
+                // 前へで登録した仕訳を表示する
+                Key(form, "前　へ");
+                Assert.Equal(id, Convert.ToInt64(Field<int>(form, "_id")));
+
+                // 修正した金額で登録し直す
+                Key(form, "修　正");
+                detail.gcMultiRowFurikae.SetValue(0, "gcNumCellKariMoney", 1200m);
+                detail.gcMultiRowFurikae.SetValue(0, "gcNumCellKasiMoney", 1200m);
+                Application.DoEvents();
+                Key(form, "登　録");
+                Assert.True(dialogs.Messages.Count == 0, string.Join(" | ", dialogs.Messages));
+                Assert.Equal(1700, Count("SELECT SUM(借金額) FROM J仕訳BodyK WHERE id = " + id));
+
+                // 削除は確認の上、使用フラグを降ろす
+                Key(form, "削　除");
+                Assert.Equal(0, Count("SELECT COUNT(*) FROM J仕訳Head WHERE UsedSW = 1 AND id = " + id));
+            }
+        }
+
+        [Fact]
+        public void 貸借の合わない仕訳は登録しない()
+        {
+            string tag = DateTime.Now.ToString("HHmmssfff");
+            using (var dialogs = new DialogWatcher())
+            using (var form = new FormSlipInpNormal2())
+            {
+                form.Show();
+                Application.DoEvents();
+                Key(form, "新規入力");
+                Field<UcDate_MD>(form, "ucDate_MD1").YMD = new DateTime(2025, 6, 1);
+                var detail = Field<UcSlipDetailNomal>(form, "ucSlipDetail");
+                Line(detail, 0, "301", "402", 1000, "不一致" + tag);
+                detail.gcMultiRowFurikae.SetValue(0, "gcNumCellKasiMoney", 900m);
+                Application.DoEvents();
+                Key(form, "登　録");
+                Assert.Contains("振替仕訳の貸借が一致しません。", dialogs.Messages);
+                Assert.Equal(0, Count("SELECT COUNT(*) FROM J仕訳BodyK WHERE 摘要1 = N'不一致" + tag + "'"));
             }
         }
     }

@@ -334,7 +334,7 @@ SELECT id, 事業区分ID, 伝票種類, 伝票番号, 証憑番号, 伝票日�
                 @"SELECT id, 事業区分ID, 伝票種類, 伝票番号, 証憑番号, 伝票日付, 集計ID, 明細行数K, 明細行数S, 仮登録, 付箋, 借方用相手事業区分ID, 貸方用相手事業区分ID, 借方用相手科目, 貸方用相手科目, 借方用相手補助, 貸方用相手補助, 修正中, 資金収支手入力, 借方用相手事業区分IDS, 貸方用相手事業区分IDS, 借方用相手科目S, 貸方用相手科目S, 伺書連動FLG, 確定, 摘要1, 摘要2, 借方用相手補助S, 貸方用相手補助S, 枝番, 按分, ImportID, WebOff, Allocation_id, ReverseSlip, AllocationSearchNo, JUkagai_ID, SearchNo, UsedSW, ins_UserID, upd_UserID, upd_date FROM J仕訳Head",
                 @"SELECT id, 事業区分ID, 伝票種類, 伝票番号, 証憑番号, 伝票日付, 集計ID, 明細行数K, 明細行数S, 仮登録, 付箋, 借方用相手事業区分ID, 貸方用相手事業区分ID, 借方用相手科目, 貸方用相手科目, 借方用相手補助, 貸方用相手補助, 修正中, 資金収支手入力, 借方用相手事業区分IDS, 貸方用相手事業区分IDS, 借方用相手科目S, 貸方用相手科目S, 伺書連動FLG, 確定, 摘要1, 摘要2, 借方用相手補助S, 貸方用相手補助S, 枝番, 按分, ImportID, WebOff, Allocation_id, ReverseSlip, AllocationSearchNo, JUkagai_ID, SearchNo, UsedSW, ins_UserID, upd_UserID, upd_date FROM J仕訳Head WHERE 集計ID BETWEEN @StartCalcID AND @EndCalcID AND UsedSW = 1 ORDER BY 事業区分ID, 伝票日付, 伝票番号",
                 @"SELECT id, 事業区分ID, 伝票種類, 伝票番号, 証憑番号, 伝票日付, 集計ID, 明細行数K, 明細行数S, 仮登録, 付箋, 借方用相手事業区分ID, 貸方用相手事業区分ID, 借方用相手科目, 貸方用相手科目, 借方用相手補助, 貸方用相手補助, 修正中, 資金収支手入力, 借方用相手事業区分IDS, 貸方用相手事業区分IDS, 借方用相手科目S, 貸方用相手科目S, 伺書連動FLG, 確定, 摘要1, 摘要2, 借方用相手補助S, 貸方用相手補助S, 枝番, 按分, ImportID, WebOff, Allocation_id, ReverseSlip, AllocationSearchNo, JUkagai_ID, SearchNo, UsedSW, ins_UserID, upd_UserID, upd_date FROM J仕訳Head WHERE 集計ID BETWEEN @StartCalcID AND @EndCalcID AND UsedSW = 1 AND 事業区分ID = @SegID ORDER BY 事業区分ID, 伝票日付, 伝票番号",
-                "usp_SlipHeadSelectByYear",
+                @"SELECT id, 事業区分ID, 伝票種類, 伝票番号, 証憑番号, 伝票日付, 集計ID, 明細行数K, 明細行数S, 仮登録, 付箋, 借方用相手事業区分ID, 貸方用相手事業区分ID, 借方用相手科目, 貸方用相手科目, 借方用相手補助, 貸方用相手補助, 修正中, 資金収支手入力, 借方用相手事業区分IDS, 貸方用相手事業区分IDS, 借方用相手科目S, 貸方用相手科目S, 伺書連動FLG, 確定, 摘要1, 摘要2, 借方用相手補助S, 貸方用相手補助S, 枝番, 按分, ImportID, WebOff, Allocation_id, ReverseSlip, AllocationSearchNo, JUkagai_ID, SearchNo, UsedSW, ins_UserID, upd_UserID, upd_date FROM J仕訳Head WHERE 集計ID IN (SELECT ID FROM M集計期間 WHERE [Year] = @Year) AND UsedSW = 1",
                 "usp_SlipHeadSelect",
                 @"SELECT id, 事業区分ID, 伝票種類, 伝票番号, 証憑番号, 伝票日付, 集計ID, 明細行数K, 明細行数S, 仮登録, 付箋, 借方用相手事業区分ID, 貸方用相手事業区分ID, 借方用相手科目, 貸方用相手科目, 借方用相手補助, 貸方用相手補助, 修正中, 資金収支手入力, 借方用相手事業区分IDS, 貸方用相手事業区分IDS, 借方用相手科目S, 貸方用相手科目S, 伺書連動FLG, 確定, 摘要1, 摘要2, 借方用相手補助S, 貸方用相手補助S, 枝番, 按分, ImportID, WebOff, Allocation_id, ReverseSlip, AllocationSearchNo, JUkagai_ID, SearchNo, UsedSW, ins_UserID, upd_UserID, upd_date FROM J仕訳Head WHERE id = @id",
                 @"SELECT COUNT(*) FROM J仕訳Head WHERE 集計ID IN (SELECT ID FROM M集計期間 WHERE [Year] = @Year) AND UsedSW = 1",
@@ -353,7 +353,7 @@ SELECT id, 事業区分ID, 伝票種類, 伝票番号, 証憑番号, 伝票日�
                     }
                 }
             }
-            this._commandCollection[3].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Year", global::System.Data.SqlDbType.SmallInt));
+            this._commandCollection[3].Parameters["@Year"].SqlDbType = global::System.Data.SqlDbType.SmallInt;
         }
         
         private int FillBy(int index, DsSlip.J仕訳HeadDataTable dataTable, params object[] values) {

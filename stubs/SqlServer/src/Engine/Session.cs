@@ -55,7 +55,7 @@ namespace SqlServerStandIn.Engine
                 try
                 {
                     c.Open();
-                    using (var cmd = new NpgsqlCommand("SET DateStyle = 'ISO, YMD'; SET client_min_messages = warning", c)) cmd.ExecuteNonQuery();
+                    using (var cmd = new NpgsqlCommand("SET DateStyle = 'ISO, MDY'; SET client_min_messages = warning", c)) cmd.ExecuteNonQuery();
                     break;
                 }
                 catch (NpgsqlException) when (attempt == 0) { NpgsqlConnection.ClearPool(c); c.Dispose(); } // pooled connections of a dropped database

@@ -50,6 +50,7 @@ namespace SqlServerStandIn.Engine
                 "time" => NpgsqlDbType.Time,
                 _ => NpgsqlDbType.Text
             };
+            if (p.Value is DBNull && p.NpgsqlDbType == NpgsqlDbType.Text) p.NpgsqlDbType = NpgsqlDbType.Unknown; // an untyped NULL converts to the column it meets, as in SQL Server
             if (p.Value is DateTime d && d.Kind == DateTimeKind.Utc) p.Value = DateTime.SpecifyKind(d, DateTimeKind.Unspecified);
             if (!(p.Value is DBNull))
                 p.Value = p.NpgsqlDbType switch

@@ -262,7 +262,7 @@ namespace SqlServerStandIn.Tds
                 case SqlType.DateTime:
                 {
                     int days = Int(), ticks = Int();
-                    return new DateTime(1900, 1, 1).AddDays(days).AddTicks((long)Math.Round(ticks * (TimeSpan.TicksPerSecond / 300.0)));
+                    return new DateTime(1900, 1, 1).AddDays(days).AddMilliseconds(Math.Round(ticks * 1000.0 / 300.0));
                 }
             }
             throw new NotSupportedException(type.ToString());

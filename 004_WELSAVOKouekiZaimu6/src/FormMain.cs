@@ -28,6 +28,8 @@ namespace WELSAVO.KouekiZaimu6
             // 仕訳・日計
 
             // 元帳・月次
+            { ConstSystem.c_MOTOCHO_RPT, () => new MotoCho.FormMotoChoPrint() },
+            { ConstSystem.c_TAX_DIFF_LIST, () => new Monthly.FormTaxDiffList() },
 
             // 予算・配分
             { ConstSystem.c_MONTHLYBUDGET_UTIWAKE_PRINT, () => new FormPrintMonthlyBudgetBreakdown() },

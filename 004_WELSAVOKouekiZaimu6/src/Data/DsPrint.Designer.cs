@@ -654,17 +654,17 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Col("Money2", typeof(decimal));
                 this.Col("Money3", typeof(decimal));
                 this.Col("Money4", typeof(decimal));
-                this.Col("m1", typeof(string));
-                this.Col("m2", typeof(string));
-                this.Col("m3", typeof(string));
-                this.Col("m4", typeof(string));
-                this.Col("m5", typeof(string));
-                this.Col("m6", typeof(string));
-                this.Col("m7", typeof(string));
-                this.Col("m8", typeof(string));
-                this.Col("m9", typeof(string));
-                this.Col("m10", typeof(string));
-                this.Col("m11", typeof(string));
+                this.Col("m1", typeof(decimal));
+                this.Col("m2", typeof(decimal));
+                this.Col("m3", typeof(decimal));
+                this.Col("m4", typeof(decimal));
+                this.Col("m5", typeof(decimal));
+                this.Col("m6", typeof(decimal));
+                this.Col("m7", typeof(decimal));
+                this.Col("m8", typeof(decimal));
+                this.Col("m9", typeof(decimal));
+                this.Col("m10", typeof(decimal));
+                this.Col("m11", typeof(decimal));
                 this.Col("m12", typeof(decimal));
                 this.Col("m13", typeof(decimal));
                 this.Col("Ritu", typeof(decimal));
@@ -720,8 +720,8 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public decimal Money2 { get { return this.Get<decimal>("Money2"); } set { this["Money2"] = value; } }
             public decimal Money3 { get { return this.Get<decimal>("Money3"); } set { this["Money3"] = value; } }
             public decimal Money4 { get { return this.Get<decimal>("Money4"); } set { this["Money4"] = value; } }
-            public string m1 { get { return this.Get<string>("m1"); } set { this["m1"] = value; } }
-            public string m3 { get { return this.Get<string>("m3"); } set { this["m3"] = value; } }
+            public decimal m1 { get { return this.Get<decimal>("m1"); } set { this["m1"] = value; } }
+            public decimal m3 { get { return this.Get<decimal>("m3"); } set { this["m3"] = value; } }
             public decimal m12 { get { return this.Get<decimal>("m12"); } set { this["m12"] = value; } }
             public decimal m13 { get { return this.Get<decimal>("m13"); } set { this["m13"] = value; } }
             public decimal Ritu { get { return this.Get<decimal>("Ritu"); } set { this["Ritu"] = value; } }

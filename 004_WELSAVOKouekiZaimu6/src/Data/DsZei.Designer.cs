@@ -130,6 +130,13 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Rows.Add(row);
             }
 
+            public M請求書区分Row AddM請求書区分Row(int InvoiceSegType, string InvoiceSegName, string InvoiceSegNameShort, string Symbol, bool UsedSW) {
+                M請求書区分Row row = this.NewM請求書区分Row();
+                row.ItemArray = new object[] { InvoiceSegType, InvoiceSegName, InvoiceSegNameShort, Symbol, UsedSW };
+                this.Rows.Add(row);
+                return row;
+            }
+
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new M請求書区分Row(builder);
             }

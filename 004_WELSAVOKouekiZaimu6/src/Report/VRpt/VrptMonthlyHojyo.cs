@@ -158,7 +158,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt {
                         setHeader();
 
                         var oldGroup1 = String.Empty;
-                        foreach (var r in DataSource) {
+                        foreach (System.Data.DataRowView r in DataSource) {
 
                             // プログレスバー処理
                             frm.PerformStep();

@@ -115,7 +115,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt {
                         int pageMaxNum = 0;
                         int pageNum = 0;
 
-                        foreach (var r in DataSource) {
+                        foreach (System.Data.DataRowView r in DataSource) {
 
                             // プログレスバー処理
                             frm.PerformStep();

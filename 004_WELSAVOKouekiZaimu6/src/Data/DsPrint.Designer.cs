@@ -1700,14 +1700,14 @@ namespace WELSAVO.KouekiZaimu6.Data {
             }
 
             protected override void InitClass() {
-                this.Col("ItemID", typeof(int));
-                this.Col("科目ID", typeof(string));
-                this.Col("科目名", typeof(string));
-                this.Col("HojyoID", typeof(int));
-                this.Col("消費税ID", typeof(int));
-                this.Col("Money1", typeof(decimal));
-                this.Col("Money2", typeof(decimal));
-                this.Col("Money3", typeof(decimal));
+                this.Col("集計ID", typeof(int));
+                this.Col("MonthTitle", typeof(string));
+                this.Col("MonthTotal1", typeof(decimal));
+                this.Col("MonthTotal2", typeof(decimal));
+                this.Col("MonthTotal3", typeof(decimal));
+                this.Col("Cumulative1", typeof(decimal));
+                this.Col("Cumulative2", typeof(decimal));
+                this.Col("Cumulative3", typeof(decimal));
             }
 
 
@@ -1732,14 +1732,14 @@ namespace WELSAVO.KouekiZaimu6.Data {
             internal usp_TaxDiffListRow(global::System.Data.DataRowBuilder rb) : base(rb) {
             }
 
-            public int ItemID { get { return this.Get<int>("ItemID"); } set { this["ItemID"] = value; } }
-            public string 科目ID { get { return this.Get<string>("科目ID"); } set { this["科目ID"] = value; } }
-            public string 科目名 { get { return this.Get<string>("科目名"); } set { this["科目名"] = value; } }
-            public int HojyoID { get { return this.Get<int>("HojyoID"); } set { this["HojyoID"] = value; } }
-            public int 消費税ID { get { return this.Get<int>("消費税ID"); } set { this["消費税ID"] = value; } }
-            public decimal Money1 { get { return this.Get<decimal>("Money1"); } set { this["Money1"] = value; } }
-            public decimal Money2 { get { return this.Get<decimal>("Money2"); } set { this["Money2"] = value; } }
-            public decimal Money3 { get { return this.Get<decimal>("Money3"); } set { this["Money3"] = value; } }
+            public int 集計ID { get { return this.Get<int>("集計ID"); } set { this["集計ID"] = value; } }
+            public string MonthTitle { get { return this.Get<string>("MonthTitle"); } set { this["MonthTitle"] = value; } }
+            public decimal MonthTotal1 { get { return this.Get<decimal>("MonthTotal1"); } set { this["MonthTotal1"] = value; } }
+            public decimal MonthTotal2 { get { return this.Get<decimal>("MonthTotal2"); } set { this["MonthTotal2"] = value; } }
+            public decimal MonthTotal3 { get { return this.Get<decimal>("MonthTotal3"); } set { this["MonthTotal3"] = value; } }
+            public decimal Cumulative1 { get { return this.Get<decimal>("Cumulative1"); } set { this["Cumulative1"] = value; } }
+            public decimal Cumulative2 { get { return this.Get<decimal>("Cumulative2"); } set { this["Cumulative2"] = value; } }
+            public decimal Cumulative3 { get { return this.Get<decimal>("Cumulative3"); } set { this["Cumulative3"] = value; } }
         }
 
         /// <summary>

@@ -533,10 +533,10 @@ namespace SqlServerStandIn.Engine
 
         void Stream(string sql, List<NpgsqlParameter> ps, Dictionary<string, string> names, IResultSink to)
         {
-            var rows = new List<object[]>(); var meta = new List<(string Name, uint Oid, int Att, string Type, int? Size)>();
+            var rows = new List<object[]>(); var meta = new List<(string Name, uint Oid, int Att, string Type, int? Size, int? Prec, int? Scale)>();
             Reader(sql, ps, r =>
             {
-                foreach (var c in r.GetColumnSchema()) meta.Add((c.ColumnName, c.TableOID, c.ColumnAttributeNumber ?? 0, c.DataTypeName, c.ColumnSize));
+                foreach (var c in r.GetColumnSchema()) meta.Add((c.ColumnName, c.TableOID, c.ColumnAttributeNumber ?? 0, c.DataTypeName, c.ColumnSize, c.NumericPrecision, c.NumericScale));
                 while (r.Read()) { var row = new object[r.FieldCount]; r.GetValues(row); rows.Add(row); }
             });
             var cols = Columns(meta, names);
@@ -563,7 +563,7 @@ namespace SqlServerStandIn.Engine
 
         readonly Dictionary<uint, Dictionary<int, (string Col, string Rel, bool Temp, bool Ident, bool NotNull)>> attrs = new Dictionary<uint, Dictionary<int, (string, string, bool, bool, bool)>>();
 
-        List<ColumnInfo> Columns(List<(string Name, uint Oid, int Att, string Type, int? Size)> meta, Dictionary<string, string> names)
+        List<ColumnInfo> Columns(List<(string Name, uint Oid, int Att, string Type, int? Size, int? Prec, int? Scale)> meta, Dictionary<string, string> names)
         {
             var res = new List<ColumnInfo>();
             foreach (var s in meta)
@@ -591,7 +591,8 @@ namespace SqlServerStandIn.Engine
                     string nm = names.TryGetValue(pgName, out var n2) ? n2 : "";
                     var ty = s.Type switch
                     {
-                        "integer" => TType.Int, "smallint" => new TType { Name = "smallint" }, "bigint" => TType.BigInt, "numeric" => TType.Money,
+                        "integer" => TType.Int, "smallint" => new TType { Name = "smallint" }, "bigint" => TType.BigInt,
+                        "numeric" => s.Prec > 0 ? new TType { Name = "numeric", Prec = s.Prec.Value, Scale = s.Scale ?? 0 } : TType.Money,
                         "double precision" => new TType { Name = "float" }, "real" => new TType { Name = "real" }, "boolean" => TType.Bit,
                         "date" => new TType { Name = "date" }, "timestamp without time zone" => TType.DateTime, "timestamp with time zone" => TType.DateTime,
                         "bytea" => new TType { Name = "varbinary", Len = -1 }, "uuid" => new TType { Name = "uniqueidentifier" }, "time without time zone" => new TType { Name = "time" },
@@ -753,7 +754,7 @@ namespace SqlServerStandIn.Engine
         long DmlRun(Scope sc, string sql, List<NpgsqlParameter> ps, string name, string target, string op)
         {
             long n;
-            if (op == "INSERT" && !name.StartsWith("#") && !name.StartsWith("@") && IdentityOf(target) is string idc)
+            if (op == "INSERT" && !name.StartsWith("@") && IdentityOf(target) is string idc)
             {
                 object last = null; long cnt = 0;
                 Reader(sql + " RETURNING " + idc, ps, r => { while (r.Read()) { last = r.GetValue(0); cnt++; } });
@@ -767,7 +768,9 @@ namespace SqlServerStandIn.Engine
         {
             if (identityCols.TryGetValue(target, out var c)) return c;
             var r = Scalar($"SELECT quote_ident(attname) FROM pg_attribute WHERE attrelid = to_regclass($1) AND attidentity <> ''", new List<NpgsqlParameter> { new NpgsqlParameter { Value = target } });
-            return identityCols[target] = r is DBNull ? null : (string)r;
+            string col = r is DBNull ? null : (string)r;
+            if (!target.Contains('#')) identityCols[target] = col; // #temp tables of the same name come and go
+            return col;
         }
 
         // ---------------------------------------------------------------- EXEC

@@ -118,7 +118,8 @@ namespace SqlServerStandIn.Engine
         public string Name; public int Len, Prec, Scale; public string TableType;
         public static readonly TType Int = new TType { Name = "int" }, NVarMax = new TType { Name = "nvarchar", Len = -1 },
             Money = new TType { Name = "money" }, DateTime = new TType { Name = "datetime" }, BigInt = new TType { Name = "bigint" },
-            Numeric = new TType { Name = "numeric", Prec = 38, Scale = 4 }, Bit = new TType { Name = "bit" };
+            Numeric = new TType { Name = "numeric", Prec = 38, Scale = 4 }, Bit = new TType { Name = "bit" },
+            Identity = new TType { Name = "numeric", Prec = 38, Scale = 0 };
 
         public bool IsString => Name.Contains("char") || Name == "text" || Name == "ntext" || Name == "sysname";
         public override string ToString() => Len != 0 && Name.Contains("char") || Name.Contains("binary") ? $"{Name}({(Len < 0 ? "max" : Len.ToString())})"

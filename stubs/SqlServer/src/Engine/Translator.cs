@@ -59,7 +59,7 @@ namespace SqlServerStandIn.Engine
                     _ => p.Value
                 };
             Ps.Add(p);
-            string cast = ty.Name switch { "money" => "::numeric(19,4)", "bit" or "tinyint" or "smallint" => "::smallint", "int" => "::int", _ => "" };
+            string cast = ty.Name switch { "money" => "::numeric(19,4)", "decimal" or "numeric" when ty != TType.Numeric => $"::numeric({ty.Prec},{ty.Scale})", "bit" or "tinyint" or "smallint" => "::smallint", "int" => "::int", _ => "" };
             return "$" + Ps.Count + cast;
         }
 
@@ -117,6 +117,7 @@ namespace SqlServerStandIn.Engine
                     limits[depth] = lim; continue;
                 }
                 if (x.Kw("COLLATE")) { sb.Append(" COLLATE tsql_ci"); i++; continue; }
+                if (Frame(i)) { sb.Append(' ').Append(x.V.ToUpperInvariant()); continue; }
                 if (x.Kw("WITH") && t[i + 1].Op("(")) { i = Close(i + 1); continue; } // table hints
                 if (x.Kw("NOLOCK") || x.Kw("ROWLOCK")) continue;
                 // dotted name
@@ -169,6 +170,18 @@ namespace SqlServerStandIn.Engine
             return sb.ToString();
         }
 
+        /// <summary>A word of a window frame (ROWS BETWEEN UNBOUNDED PRECEDING AND CURRENT ROW).</summary>
+        bool Frame(int i)
+        {
+            var x = t[i]; if (x.K != TK.Ident) return false;
+            var p = i > 0 ? t[i - 1] : null; var n = t[i + 1];
+            if (x.Kw("ROWS") || x.Kw("RANGE")) return n.Kw("UNBOUNDED") || n.Kw("BETWEEN") || n.Kw("CURRENT") || n.K == TK.Num && t[i + 2].Kw("PRECEDING");
+            if (x.Kw("UNBOUNDED") || x.Kw("CURRENT")) return p != null && (p.Kw("ROWS") || p.Kw("RANGE") || p.Kw("BETWEEN") || p.Kw("AND"));
+            if (x.Kw("PRECEDING") || x.Kw("FOLLOWING")) return p != null && (p.Kw("UNBOUNDED") || p.K == TK.Num);
+            if (x.Kw("ROW")) return p != null && p.Kw("CURRENT");
+            return false;
+        }
+
         public int Close(int open)
         {
             int d = 0;
@@ -202,7 +215,7 @@ namespace SqlServerStandIn.Engine
                 case "@@rowcount": return P(S.RowCount, TType.Int);
                 case "@@error": return P(S.LastError, TType.Int);
                 case "@@fetch_status": return P(S.FetchStatus, TType.Int);
-                case "@@identity": return P(S.Identity, TType.Numeric);
+                case "@@identity": return P(S.Identity, TType.Identity);
                 case "@@spid": return "pg_backend_pid()";
                 case "@@trancount": return P(S.TranCount, TType.Int);
                 case "@@servername": return "'SQLSTANDIN'";
@@ -285,7 +298,7 @@ namespace SqlServerStandIn.Engine
                 case "DB_NAME": return Lit(S.Database);
                 case "HOST_NAME": return Lit(S.HostName);
                 case "SUSER_SNAME": case "SUSER_NAME": case "USER_NAME": return Lit(S.User);
-                case "SCOPE_IDENTITY": return P(S.ScopeIdentity, TType.Numeric);
+                case "SCOPE_IDENTITY": return P(S.ScopeIdentity, TType.Identity);
                 case "IDENT_CURRENT": return $"tsql_ident_current({A(0)})";
                 case "TRIGGER_NESTLEVEL": return P(Sc.TriggerLevel, TType.Int);
                 case "XACT_STATE": return P(S.TranCount > 0 ? 1 : 0, TType.Int);

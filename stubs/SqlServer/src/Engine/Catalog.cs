@@ -37,7 +37,7 @@ namespace SqlServerStandIn.Engine
                 cmd.ExecuteNonQuery();
             }
             using var d = new NpgsqlConnection(ConnString(PgDb(db))); d.Open();
-            using var b = new NpgsqlCommand(Bootstrap, d); b.ExecuteNonQuery();
+            using var b = new NpgsqlCommand(Bootstrap + Aggregates, d); b.ExecuteNonQuery();
         }
 
         internal Catalog CatalogOf(string db, NpgsqlConnection conn)
@@ -50,6 +50,8 @@ namespace SqlServerStandIn.Engine
                 {
                     using (var chk = new NpgsqlCommand("SELECT to_regclass('_tsql_obj') IS NULL", conn))
                         if ((bool)chk.ExecuteScalar()) using (var b = new NpgsqlCommand(Bootstrap, conn)) b.ExecuteNonQuery();
+                    using (var chk = new NpgsqlCommand("SELECT to_regprocedure('tsql_sum(integer)') IS NULL", conn))
+                        if ((bool)chk.ExecuteScalar()) using (var b = new NpgsqlCommand(Aggregates, conn)) b.ExecuteNonQuery();
                     c = new Catalog { DbOid = oid }; c.Load(conn); catalogs[PgDb(db)] = c;
                 }
                 return c;
@@ -66,6 +68,17 @@ namespace SqlServerStandIn.Engine
             }
             return new Session(this, database, user, hostName);
         }
+
+        /// <summary>SUM with SQL Server's result types (int for int, smallint, tinyint and bit; bigint for bigint).</summary>
+        const string Aggregates = @"
+CREATE OR REPLACE FUNCTION tsql_sum_s(s int, v smallint) RETURNS int IMMUTABLE LANGUAGE sql AS $$ SELECT CASE WHEN v IS NULL THEN s ELSE COALESCE(s, 0) + v END $$;
+CREATE OR REPLACE AGGREGATE tsql_sum(integer) (SFUNC = int4pl, STYPE = integer);
+CREATE OR REPLACE AGGREGATE tsql_sum(smallint) (SFUNC = tsql_sum_s, STYPE = integer);
+CREATE OR REPLACE AGGREGATE tsql_sum(bigint) (SFUNC = int8pl, STYPE = bigint);
+CREATE OR REPLACE AGGREGATE tsql_sum(numeric) (SFUNC = numeric_add, STYPE = numeric);
+CREATE OR REPLACE AGGREGATE tsql_sum(double precision) (SFUNC = float8pl, STYPE = double precision);
+CREATE OR REPLACE AGGREGATE tsql_sum(real) (SFUNC = float4pl, STYPE = real);
+";
 
         const string Bootstrap = @"
 CREATE COLLATION IF NOT EXISTS tsql_ci (provider = icu, locale = 'und-u-ks-level2', deterministic = false);

@@ -529,9 +529,9 @@ namespace SqlServerStandIn.Engine
             Query(sc, st, new Tx(this, sc, t));
         }
 
-        void Query(Scope sc, Stmt st, Tx tx) => Stream(tx.Range(st.A, st.B), tx.Ps, tx.Names, sink);
+        void Query(Scope sc, Stmt st, Tx tx) => Stream(tx.Range(st.A, st.B), tx.Ps, tx.Names, sink, tx.Types);
 
-        void Stream(string sql, List<NpgsqlParameter> ps, Dictionary<string, string> names, IResultSink to)
+        void Stream(string sql, List<NpgsqlParameter> ps, Dictionary<string, string> names, IResultSink to, Dictionary<string, TType> types = null)
         {
             var rows = new List<object[]>(); var meta = new List<(string Name, uint Oid, int Att, string Type, int? Size, int? Prec, int? Scale)>();
             Reader(sql, ps, r =>
@@ -539,7 +539,7 @@ namespace SqlServerStandIn.Engine
                 foreach (var c in r.GetColumnSchema()) meta.Add((c.ColumnName, c.TableOID, c.ColumnAttributeNumber ?? 0, c.DataTypeName, c.ColumnSize, c.NumericPrecision, c.NumericScale));
                 while (r.Read()) { var row = new object[r.FieldCount]; r.GetValues(row); rows.Add(row); }
             });
-            var cols = Columns(meta, names);
+            var cols = Columns(meta, names, types);
             to.BeginResult(cols);
             foreach (var row in rows) { for (int k = 0; k < row.Length; k++) row[k] = Out(row[k], cols[k]); to.Row(row); }
             to.EndResult(rows.Count);
@@ -563,7 +563,7 @@ namespace SqlServerStandIn.Engine
 
         readonly Dictionary<uint, Dictionary<int, (string Col, string Rel, bool Temp, bool Ident, bool NotNull)>> attrs = new Dictionary<uint, Dictionary<int, (string, string, bool, bool, bool)>>();
 
-        List<ColumnInfo> Columns(List<(string Name, uint Oid, int Att, string Type, int? Size, int? Prec, int? Scale)> meta, Dictionary<string, string> names)
+        List<ColumnInfo> Columns(List<(string Name, uint Oid, int Att, string Type, int? Size, int? Prec, int? Scale)> meta, Dictionary<string, string> names, Dictionary<string, TType> types = null)
         {
             var res = new List<ColumnInfo>();
             foreach (var s in meta)
@@ -598,11 +598,18 @@ namespace SqlServerStandIn.Engine
                         "bytea" => new TType { Name = "varbinary", Len = -1 }, "uuid" => new TType { Name = "uniqueidentifier" }, "time without time zone" => new TType { Name = "time" },
                         _ => new TType { Name = "nvarchar", Len = s.Size > 0 && s.Size < 4000 ? s.Size.Value : -1 }
                     };
+                    if (types != null && types.TryGetValue(pgName, out var ct) && (ct.Pg() == "smallint" && s.Type == "smallint" || ct.Name.Contains("money") && s.Type == "numeric")) ty = ct;
                     ci = ty.Info(nm);
                 }
                 res.Add(ci);
             }
             return res;
+        }
+
+        /// <summary>The declared types of the tables' columns of this (folded) name.</summary>
+        public List<TType> ColumnTypes(string col)
+        {
+            lock (cat) return cat.Cols.Values.Where(d => d.ContainsKey(col)).Select(d => d[col].Type).ToList();
         }
 
         string TableName(List<Tok> t, ref int i)

@@ -13,6 +13,8 @@ namespace SqlServerStandIn.Engine
         readonly Session S; readonly Scope Sc; readonly List<Tok> t;
         public readonly List<NpgsqlParameter> Ps = new List<NpgsqlParameter>();
         public readonly Dictionary<string, string> Names = new Dictionary<string, string>();
+        /// <summary>The T-SQL types of result columns named after a CAST or CONVERT (bit, tinyint, money are kept in wider PostgreSQL types).</summary>
+        public readonly Dictionary<string, TType> Types = new Dictionary<string, TType>();
         readonly Dictionary<Var, string> vars = new Dictionary<Var, string>();
 
         public Tx(Session s, Scope sc, List<Tok> toks, Tx shared = null) { S = s; Sc = sc; t = toks; if (shared != null) Ps = shared.Ps; }
@@ -170,6 +172,25 @@ namespace SqlServerStandIn.Engine
             return sb.ToString();
         }
 
+        /// <summary>Notes the type of a CAST/CONVERT that a result column is named after.</summary>
+        void Typed(int close, TType ty)
+        {
+            var n = t[close + 1]; if (n.Kw("AS")) n = t[close + 2];
+            if (n.K == TK.QIdent || n.K == TK.Str || n.K == TK.Ident && !Kw.Contains(n.V)) Types[Lexer.Fold(n.V)] = ty;
+        }
+
+        /// <summary>[a,b) translated; a money value turned into a string has two decimals, as SQL Server writes it.</summary>
+        string Money(int a, int b, TType to)
+        {
+            string s = Range(a, b);
+            if (!to.IsString) return s;
+            string col = t[b - 1].IsName && (b - a == 1 || b - a == 3 && t[a + 1].Op(".")) ? Tx.PgName(t[b - 1].V) : null;
+            bool money = b - a == 1 && t[a].K == TK.Var && Sc?.Get(t[a].V) is Var v && v.Table == null && v.Type.Name.Contains("money")
+                || col != null && S.ColumnTypes(col) is var tys && tys.Count > 0 && tys.All(x => x.Name.Contains("money"))
+                || t[a].Kw("CAST") && t[a + 1].Op("(") && Close(a + 1) == b - 1 && t[b - 2].Kw("money") && t[b - 3].Kw("AS");
+            return money ? $"round({s}, 2)" : s;
+        }
+
         /// <summary>A word of a window frame (ROWS BETWEEN UNBOUNDED PRECEDING AND CURRENT ROW).</summary>
         bool Frame(int i)
         {
@@ -267,11 +288,13 @@ namespace SqlServerStandIn.Engine
                     {
                         int asI = args[0].b - 1; while (!t[asI].Kw("AS")) asI--;
                         int ti = asI + 1; var ty = TType.Parse(t, ref ti); if (ty.IsString && !t[asI + 2].Op("(")) ty.Len = 30;
-                        return $"CAST({Range(args[0].a, asI)} AS {ty.Pg()})";
+                        Typed(close, ty);
+                        return $"CAST({Money(args[0].a, asI, ty)} AS {ty.Pg()})";
                     }
                 case "CONVERT":
                     {
-                        int ti = args[0].a; var ty = TType.Parse(t, ref ti); string v = A(1); if (ty.IsString && !t[args[0].a + 1].Op("(")) ty.Len = 30;
+                        int ti = args[0].a; var ty = TType.Parse(t, ref ti); string v = args.Count > 2 ? A(1) : Money(args[1].a, args[1].b, ty); if (ty.IsString && !t[args[0].a + 1].Op("(")) ty.Len = 30;
+                        Typed(close, ty);
                         if (args.Count > 2 && ty.IsString)
                         {
                             string fmt = A(2).Trim() switch { "111" => "YYYY/MM/DD", "112" => "YYYYMMDD", "120" => "YYYY-MM-DD HH24:MI:SS", "121" => "YYYY-MM-DD HH24:MI:SS.MS", "23" => "YYYY-MM-DD", "108" => "HH24:MI:SS", "11" => "YY/MM/DD", "102" => "YYYY.MM.DD", "101" => "MM/DD/YYYY", "103" => "DD/MM/YYYY", _ => null };
@@ -293,6 +316,7 @@ namespace SqlServerStandIn.Engine
                 case "ROUND": return args.Count > 2 ? $"CASE WHEN {A(2)} = 0 THEN round(({A(0)})::numeric, {A(1)}) ELSE trunc(({A(0)})::numeric, {A(1)}) END" : $"round(({A(0)})::numeric, {A(1)})";
                 case "CEILING": return $"ceil({A(0)})";
                 case "COUNT": return $"CAST(count({Range(open + 1, close)}) AS int)";
+                case "SUM": return $"tsql_sum({Range(open + 1, close)})";
                 case "COUNT_BIG": return $"count({Range(open + 1, close)})";
                 case "OBJECT_ID": return args.Count > 1 ? $"object_id({A(0)}, {A(1)})" : $"object_id({A(0)})";
                 case "DB_NAME": return Lit(S.Database);

@@ -424,6 +424,7 @@ namespace SqlServerStandIn.Engine
                 foreach (var p in ps) cmd.Parameters.Add(p);
                 running = cmd;
                 using (var r = cmd.ExecuteReader()) { read(r); while (r.NextResult()) { } RowCount = r.RecordsAffected >= 0 && r.FieldCount == 0 ? r.RecordsAffected : RowCount; }
+                cmd.Parameters.Clear(); // the same values may serve a second statement
                 if (sp) Pg("RELEASE SAVEPOINT s" + spSeq--);
             }
             catch (Exception) when (sp && conn.FullState == System.Data.ConnectionState.Open)
@@ -520,11 +521,23 @@ namespace SqlServerStandIn.Engine
             int into = -1; { int d = 0; for (int k = st.A; k < st.B; k++) { if (t[k].Op("(")) d++; else if (t[k].Op(")")) d--; else if (d == 0 && t[k].Kw("INTO")) { into = k; break; } else if (d == 0 && t[k].Kw("FROM")) break; } }
             if (into > 0)
             {
-                var tx = new Tx(this, sc, t); string name = t[into + 1].V; int after = into + 2;
+                string name = t[into + 1].V; int after = into + 2;
                 while (t[after].Op(".")) { name = t[after + 1].V; after += 2; }
-                string target = name.StartsWith("#") ? NewTemp(sc, name) : Tx.Q(name);
-                string sql = $"CREATE {(name.StartsWith("#") ? "TEMP " : "")}TABLE {target} AS {tx.Range(st.A, into)} {tx.Range(after, st.B)}";
-                Affected(NonQuery(sql, tx.Ps)); return;
+                bool temp = name.StartsWith("#");
+                if (!temp && cat.Get(name) != null) throw new TsqlError(2714, $"There is already an object named '{name}' in the database.");
+                var qt = t.Take(into).Concat(t.Skip(after)).ToList(); var tx = new Tx(this, sc, qt); // the query without its INTO clause
+                string q = tx.Range(st.A, st.B - (after - into));
+                // the new table's columns keep the names and T-SQL types of the query's columns
+                var meta = new List<(string Name, uint Oid, int Att, string Type, int? Size, int? Prec, int? Scale)>();
+                Reader($"SELECT * FROM ({q}) AS _q LIMIT 0", tx.Ps, r => { foreach (var c in r.GetColumnSchema()) meta.Add((c.ColumnName, c.TableOID, c.ColumnAttributeNumber ?? 0, c.DataTypeName, c.ColumnSize, c.NumericPrecision, c.NumericScale)); });
+                var cols = Columns(meta, tx.Names, tx.Types);
+                string target = temp ? NewTemp(sc, name) : Tx.Q(name);
+                Affected(NonQuery($"CREATE {(temp ? "TEMP " : "")}TABLE {target} AS {q}", tx.Ps));
+                var d = new Dictionary<string, (string, TType)>();
+                for (int k = 0; k < cols.Count; k++) d[meta[k].Name] = (cols[k].Name != "" ? cols[k].Name : meta[k].Name, ToTType(cols[k]));
+                if (temp) tempCols[target.Trim('"')] = d;
+                else { cat.Put(conn, name, "U", null, null); foreach (var (n, ty) in d.Values) cat.PutCol(conn, name, n, ty); }
+                return;
             }
             Query(sc, st, new Tx(this, sc, t));
         }
@@ -796,6 +809,8 @@ namespace SqlServerStandIn.Engine
 
         static TType ToTType(ColumnInfo c) => c.Type switch
         {
+            SqlType.Decimal => new TType { Name = "numeric", Prec = c.Precision > 0 ? c.Precision : 38, Scale = c.Scale }, SqlType.Money => new TType { Name = "money" },
+            SqlType.Char or SqlType.VarChar or SqlType.NChar or SqlType.NVarChar when c.Length != 0 => new TType { Name = c.Type.ToString().ToLowerInvariant(), Len = c.Length },
             SqlType.Bit => TType.Bit, SqlType.TinyInt => new TType { Name = "tinyint" }, SqlType.SmallInt => new TType { Name = "smallint" }, SqlType.Int => TType.Int,
             SqlType.BigInt => TType.BigInt, SqlType.Money or SqlType.SmallMoney or SqlType.Decimal => TType.Numeric, SqlType.Float => new TType { Name = "float" },
             SqlType.Real => new TType { Name = "real" }, SqlType.Date => new TType { Name = "date" }, SqlType.DateTime or SqlType.SmallDateTime or SqlType.DateTime2 => TType.DateTime,

@@ -132,7 +132,9 @@ namespace SqlServerStandIn.Engine
                 }
                 i = k - 1;
                 if (parts.Count > 1 && (parts[0].Equals("dbo", StringComparison.OrdinalIgnoreCase) || parts[0] == "") && parts.Count == 2) parts.RemoveAt(0);
-                if (parts.Count == 3 && parts[1] == "") parts.RemoveRange(0, 2);
+                if (parts.Count >= 3 && parts[0].Equals("dbo", StringComparison.OrdinalIgnoreCase)) parts.RemoveAt(0); // dbo.table.column
+                else if (parts.Count == 4 && parts[1].Equals("dbo", StringComparison.OrdinalIgnoreCase)) parts.RemoveRange(0, 2); // db.dbo.table.column
+                else if (parts.Count == 3 && parts[1] == "") parts.RemoveRange(0, 2);
                 else if (parts.Count == 3 && parts[1].Equals("dbo", StringComparison.OrdinalIgnoreCase)) parts.RemoveRange(0, 2);
                 if (k < b && t[k].Op("(") && t[i].K == TK.Ident)
                 {

@@ -1263,7 +1263,7 @@ CREATE TRIGGER tsql_capture_d AFTER DELETE ON {target} REFERENCING OLD TABLE AS 
                         string col = t[i].V; i++; var ty = TType.Parse(t, ref i);
                         bool notNull = t[i].Kw("NOT");
                         NonQuery($"ALTER TABLE {pg} ALTER COLUMN {Tx.Q(col)} TYPE {ty.Pg(true)}, ALTER COLUMN {Tx.Q(col)} {(notNull ? "SET" : "DROP")} NOT NULL", tx.Ps);
-                        if (!temp) cat.PutCol(conn, name, col, ty);
+                        if (!temp) { lock (cat) if (cat.Cols.TryGetValue(Tx.PgName(name), out var cs) && cs.TryGetValue(Tx.PgName(col), out var was)) col = was.Name; cat.PutCol(conn, name, col, ty); } // the column keeps its declared spelling
                         return;
                     }
                 case "DROP":

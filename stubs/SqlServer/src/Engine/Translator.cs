@@ -86,7 +86,10 @@ namespace SqlServerStandIn.Engine
                         if (x.V.StartsWith("0x", StringComparison.OrdinalIgnoreCase)) sb.Append(" '\\x").Append(x.V.Substring(2)).Append("'::bytea");
                         else sb.Append(' ').Append(x.V);
                         continue;
-                    case TK.Var: sb.Append(' ').Append(Var(x)); continue;
+                    case TK.Var:
+                        sb.Append(' ').Append(Var(x));
+                        if ((prev == null || prev.Op(",") || prev.Kw("SELECT") || prev.Kw("DISTINCT")) && Sc?.Get(x.V) is Var tv && tv.Table == null) Typed(i, tv.Type);
+                        continue;
                     case TK.Op:
                         if (x.V == "(") { depth++; sb.Append('('); }
                         else if (x.V == ")")

@@ -1254,7 +1254,7 @@ CREATE TRIGGER tsql_capture_d AFTER DELETE ON {target} REFERENCING OLD TABLE AS 
                         var types = new List<(string, TType)>();
                         string def = ColumnOrConstraint(sc, tx, t, a, b, name, temp, types);
                         NonQuery($"ALTER TABLE {pg} ADD {(types.Count > 0 ? "COLUMN " : "")}{def}", tx.Ps);
-                        foreach (var (n, ty) in types) if (!temp) cat.PutCol(conn, name, n, ty);
+                        foreach (var (n, ty) in types) if (!temp) cat.PutCol(conn, name, n, ty); else if (tempCols.TryGetValue(pg.Trim('"'), out var tc)) tc[Tx.PgName(n)] = (n, ty);
                     }
                     return;
                 case "ALTER":
@@ -1263,6 +1263,7 @@ CREATE TRIGGER tsql_capture_d AFTER DELETE ON {target} REFERENCING OLD TABLE AS 
                         string col = t[i].V; i++; var ty = TType.Parse(t, ref i);
                         bool notNull = t[i].Kw("NOT");
                         NonQuery($"ALTER TABLE {pg} ALTER COLUMN {Tx.Q(col)} TYPE {ty.Pg(true)}, ALTER COLUMN {Tx.Q(col)} {(notNull ? "SET" : "DROP")} NOT NULL", tx.Ps);
+                        if (temp && tempCols.TryGetValue(pg.Trim('"'), out var tcs)) tcs[Tx.PgName(col)] = (tcs.TryGetValue(Tx.PgName(col), out var tw) ? tw.Name : col, ty);
                         if (!temp) { lock (cat) if (cat.Cols.TryGetValue(Tx.PgName(name), out var cs) && cs.TryGetValue(Tx.PgName(col), out var was)) col = was.Name; cat.PutCol(conn, name, col, ty); } // the column keeps its declared spelling
                         return;
                     }
@@ -1272,7 +1273,7 @@ CREATE TRIGGER tsql_capture_d AFTER DELETE ON {target} REFERENCING OLD TABLE AS 
                         int k = a; bool isCol = t[k].Kw("COLUMN"); if (t[k].Kw("COLUMN") || t[k].Kw("CONSTRAINT")) k++;
                         if (t[k].Kw("IF") && t[k + 1].Kw("EXISTS")) k += 2;
                         string n = t[k].V;
-                        if (isCol) { NonQuery($"ALTER TABLE {pg} DROP COLUMN {Tx.Q(n)}", tx.Ps); if (!temp) cat.DropCol(conn, name, n); continue; }
+                        if (isCol) { NonQuery($"ALTER TABLE {pg} DROP COLUMN {Tx.Q(n)}", tx.Ps); if (!temp) cat.DropCol(conn, name, n); else if (tempCols.TryGetValue(pg.Trim('"'), out var tcd)) tcd.Remove(Tx.PgName(n)); continue; }
                         ObjDef df; lock (cat) cat.Objs.TryGetValue("D:" + Tx.PgName(n), out df);
                         if (df != null) { NonQuery($"ALTER TABLE {pg} ALTER COLUMN \"{df.Def}\" DROP DEFAULT", tx.Ps); cat.Remove(conn, n, "D"); }
                         else NonQuery($"ALTER TABLE {pg} DROP CONSTRAINT {Tx.Q(n)}", tx.Ps);

@@ -109,7 +109,13 @@ namespace SqlServerStandIn.Engine
                     if (u == "FROM") inFrom.Add(depth);
                     else if (u == "WHERE" || u == "GROUP" || u == "ORDER" || u == "HAVING" || u == "UNION" || u == "SET" || u == "ON") inFrom.Remove(depth);
                     if (u == "UNION" && limits.Remove(depth, out var l2)) sb.Append(" LIMIT ").Append(l2);
-                    if (u == "LIKE" || u == "NOT" && i + 1 < b && t[i + 1].Kw("LIKE")) { sb.Append(u == "NOT" ? " COLLATE \"C\" NOT ILIKE" : " COLLATE \"C\" ILIKE"); if (u == "NOT") i++; continue; }
+                    if (u == "LIKE" || u == "NOT" && i + 1 < b && t[i + 1].Kw("LIKE"))
+                    {
+                        int pi = u == "NOT" ? i + 2 : i + 1;
+                        if (t[pi].K == TK.Str && t[pi].V.Contains('[') && !(pi + 1 < b && t[pi + 1].Kw("ESCAPE"))) // [..] wildcards: a regular expression
+                        { sb.Append(u == "NOT" ? " COLLATE \"C\" !~* " : " COLLATE \"C\" ~* ").Append(Lit(LikeRegex(t[pi].V))); i = pi; continue; }
+                        sb.Append(u == "NOT" ? " COLLATE \"C\" NOT ILIKE" : " COLLATE \"C\" ILIKE"); if (u == "NOT") i++; continue;
+                    }
                     sb.Append(' ').Append(u);
                     continue;
                 }
@@ -175,6 +181,26 @@ namespace SqlServerStandIn.Engine
             }
             if (limits.Remove(0, out var l0)) sb.Append(" LIMIT ").Append(l0);
             return sb.ToString();
+        }
+
+        /// <summary>A T-SQL LIKE pattern with [..] wildcards as an anchored regular expression.</summary>
+        static string LikeRegex(string p)
+        {
+            var sb = new StringBuilder("^");
+            for (int k = 0; k < p.Length; k++)
+            {
+                char c = p[k];
+                if (c == '%') sb.Append(".*");
+                else if (c == '_') sb.Append('.');
+                else if (c == '[' && p.IndexOf(']', k + 1) is int e && e > k)
+                {
+                    string cls = p.Substring(k + 1, e - k - 1); k = e;
+                    sb.Append('[').Append(cls.Replace("\\", "\\\\").Replace("[", "\\[")).Append(']');
+                }
+                else if ("\\.^$|?*+()[]{}".IndexOf(c) >= 0) sb.Append('\\').Append(c);
+                else sb.Append(c);
+            }
+            return sb.Append('$').ToString();
         }
 
         /// <summary>Notes the type of a CAST/CONVERT that a result column is named after.</summary>

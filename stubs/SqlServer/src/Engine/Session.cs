@@ -424,6 +424,7 @@ namespace SqlServerStandIn.Engine
                 foreach (var p in ps) cmd.Parameters.Add(p);
                 running = cmd;
                 using (var r = cmd.ExecuteReader()) { read(r); while (r.NextResult()) { } RowCount = r.RecordsAffected >= 0 && r.FieldCount == 0 ? r.RecordsAffected : RowCount; }
+                cmd.Parameters.Clear(); // the same values may serve a second statement
                 if (sp) Pg("RELEASE SAVEPOINT s" + spSeq--);
             }
             catch (Exception) when (sp && conn.FullState == System.Data.ConnectionState.Open)
@@ -520,26 +521,38 @@ namespace SqlServerStandIn.Engine
             int into = -1; { int d = 0; for (int k = st.A; k < st.B; k++) { if (t[k].Op("(")) d++; else if (t[k].Op(")")) d--; else if (d == 0 && t[k].Kw("INTO")) { into = k; break; } else if (d == 0 && t[k].Kw("FROM")) break; } }
             if (into > 0)
             {
-                var tx = new Tx(this, sc, t); string name = t[into + 1].V; int after = into + 2;
+                string name = t[into + 1].V; int after = into + 2;
                 while (t[after].Op(".")) { name = t[after + 1].V; after += 2; }
-                string target = name.StartsWith("#") ? NewTemp(sc, name) : Tx.Q(name);
-                string sql = $"CREATE {(name.StartsWith("#") ? "TEMP " : "")}TABLE {target} AS {tx.Range(st.A, into)} {tx.Range(after, st.B)}";
-                Affected(NonQuery(sql, tx.Ps)); return;
+                bool temp = name.StartsWith("#");
+                if (!temp && cat.Get(name) != null) throw new TsqlError(2714, $"There is already an object named '{name}' in the database.");
+                var qt = t.Take(into).Concat(t.Skip(after)).ToList(); var tx = new Tx(this, sc, qt); // the query without its INTO clause
+                string q = tx.Range(st.A, st.B - (after - into));
+                // the new table's columns keep the names and T-SQL types of the query's columns
+                var meta = new List<(string Name, uint Oid, int Att, string Type, int? Size, int? Prec, int? Scale)>();
+                Reader($"SELECT * FROM ({q}) AS _q LIMIT 0", tx.Ps, r => { foreach (var c in r.GetColumnSchema()) meta.Add((c.ColumnName, c.TableOID, c.ColumnAttributeNumber ?? 0, c.DataTypeName, c.ColumnSize, c.NumericPrecision, c.NumericScale)); });
+                var cols = Columns(meta, tx.Names, tx.Types);
+                string target = temp ? NewTemp(sc, name) : Tx.Q(name);
+                Affected(NonQuery($"CREATE {(temp ? "TEMP " : "")}TABLE {target} AS {q}", tx.Ps));
+                var d = new Dictionary<string, (string, TType)>();
+                for (int k = 0; k < cols.Count; k++) d[meta[k].Name] = (cols[k].Name != "" ? cols[k].Name : meta[k].Name, ToTType(cols[k]));
+                if (temp) tempCols[target.Trim('"')] = d;
+                else { cat.Put(conn, name, "U", null, null); foreach (var (n, ty) in d.Values) cat.PutCol(conn, name, n, ty); }
+                return;
             }
             Query(sc, st, new Tx(this, sc, t));
         }
 
-        void Query(Scope sc, Stmt st, Tx tx) => Stream(tx.Range(st.A, st.B), tx.Ps, tx.Names, sink);
+        void Query(Scope sc, Stmt st, Tx tx) => Stream(tx.Range(st.A, st.B), tx.Ps, tx.Names, sink, tx.Types);
 
-        void Stream(string sql, List<NpgsqlParameter> ps, Dictionary<string, string> names, IResultSink to)
+        void Stream(string sql, List<NpgsqlParameter> ps, Dictionary<string, string> names, IResultSink to, Dictionary<string, TType> types = null)
         {
-            var rows = new List<object[]>(); var meta = new List<(string Name, uint Oid, int Att, string Type, int? Size)>();
+            var rows = new List<object[]>(); var meta = new List<(string Name, uint Oid, int Att, string Type, int? Size, int? Prec, int? Scale)>();
             Reader(sql, ps, r =>
             {
-                foreach (var c in r.GetColumnSchema()) meta.Add((c.ColumnName, c.TableOID, c.ColumnAttributeNumber ?? 0, c.DataTypeName, c.ColumnSize));
+                foreach (var c in r.GetColumnSchema()) meta.Add((c.ColumnName, c.TableOID, c.ColumnAttributeNumber ?? 0, c.DataTypeName, c.ColumnSize, c.NumericPrecision, c.NumericScale));
                 while (r.Read()) { var row = new object[r.FieldCount]; r.GetValues(row); rows.Add(row); }
             });
-            var cols = Columns(meta, names);
+            var cols = Columns(meta, names, types);
             to.BeginResult(cols);
             foreach (var row in rows) { for (int k = 0; k < row.Length; k++) row[k] = Out(row[k], cols[k]); to.Row(row); }
             to.EndResult(rows.Count);
@@ -563,7 +576,7 @@ namespace SqlServerStandIn.Engine
 
         readonly Dictionary<uint, Dictionary<int, (string Col, string Rel, bool Temp, bool Ident, bool NotNull)>> attrs = new Dictionary<uint, Dictionary<int, (string, string, bool, bool, bool)>>();
 
-        List<ColumnInfo> Columns(List<(string Name, uint Oid, int Att, string Type, int? Size)> meta, Dictionary<string, string> names)
+        List<ColumnInfo> Columns(List<(string Name, uint Oid, int Att, string Type, int? Size, int? Prec, int? Scale)> meta, Dictionary<string, string> names, Dictionary<string, TType> types = null)
         {
             var res = new List<ColumnInfo>();
             foreach (var s in meta)
@@ -591,17 +604,25 @@ namespace SqlServerStandIn.Engine
                     string nm = names.TryGetValue(pgName, out var n2) ? n2 : "";
                     var ty = s.Type switch
                     {
-                        "integer" => TType.Int, "smallint" => new TType { Name = "smallint" }, "bigint" => TType.BigInt, "numeric" => TType.Money,
+                        "integer" => TType.Int, "smallint" => new TType { Name = "smallint" }, "bigint" => TType.BigInt,
+                        "numeric" => s.Prec > 0 ? new TType { Name = "numeric", Prec = s.Prec.Value, Scale = s.Scale ?? 0 } : TType.Money,
                         "double precision" => new TType { Name = "float" }, "real" => new TType { Name = "real" }, "boolean" => TType.Bit,
                         "date" => new TType { Name = "date" }, "timestamp without time zone" => TType.DateTime, "timestamp with time zone" => TType.DateTime,
                         "bytea" => new TType { Name = "varbinary", Len = -1 }, "uuid" => new TType { Name = "uniqueidentifier" }, "time without time zone" => new TType { Name = "time" },
                         _ => new TType { Name = "nvarchar", Len = s.Size > 0 && s.Size < 4000 ? s.Size.Value : -1 }
                     };
+                    if (types != null && types.TryGetValue(pgName, out var ct) && (ct.Pg() == "smallint" && s.Type == "smallint" || ct.Name.Contains("money") && s.Type == "numeric")) ty = ct;
                     ci = ty.Info(nm);
                 }
                 res.Add(ci);
             }
             return res;
+        }
+
+        /// <summary>The declared types of the tables' columns of this (folded) name.</summary>
+        public List<TType> ColumnTypes(string col)
+        {
+            lock (cat) return cat.Cols.Values.Where(d => d.ContainsKey(col)).Select(d => d[col].Type).ToList();
         }
 
         string TableName(List<Tok> t, ref int i)
@@ -753,7 +774,7 @@ namespace SqlServerStandIn.Engine
         long DmlRun(Scope sc, string sql, List<NpgsqlParameter> ps, string name, string target, string op)
         {
             long n;
-            if (op == "INSERT" && !name.StartsWith("#") && !name.StartsWith("@") && IdentityOf(target) is string idc)
+            if (op == "INSERT" && !name.StartsWith("@") && IdentityOf(target) is string idc)
             {
                 object last = null; long cnt = 0;
                 Reader(sql + " RETURNING " + idc, ps, r => { while (r.Read()) { last = r.GetValue(0); cnt++; } });
@@ -767,7 +788,9 @@ namespace SqlServerStandIn.Engine
         {
             if (identityCols.TryGetValue(target, out var c)) return c;
             var r = Scalar($"SELECT quote_ident(attname) FROM pg_attribute WHERE attrelid = to_regclass($1) AND attidentity <> ''", new List<NpgsqlParameter> { new NpgsqlParameter { Value = target } });
-            return identityCols[target] = r is DBNull ? null : (string)r;
+            string col = r is DBNull ? null : (string)r;
+            if (!target.Contains('#')) identityCols[target] = col; // #temp tables of the same name come and go
+            return col;
         }
 
         // ---------------------------------------------------------------- EXEC
@@ -786,6 +809,8 @@ namespace SqlServerStandIn.Engine
 
         static TType ToTType(ColumnInfo c) => c.Type switch
         {
+            SqlType.Decimal => new TType { Name = "numeric", Prec = c.Precision > 0 ? c.Precision : 38, Scale = c.Scale }, SqlType.Money => new TType { Name = "money" },
+            SqlType.Char or SqlType.VarChar or SqlType.NChar or SqlType.NVarChar when c.Length != 0 => new TType { Name = c.Type.ToString().ToLowerInvariant(), Len = c.Length },
             SqlType.Bit => TType.Bit, SqlType.TinyInt => new TType { Name = "tinyint" }, SqlType.SmallInt => new TType { Name = "smallint" }, SqlType.Int => TType.Int,
             SqlType.BigInt => TType.BigInt, SqlType.Money or SqlType.SmallMoney or SqlType.Decimal => TType.Numeric, SqlType.Float => new TType { Name = "float" },
             SqlType.Real => new TType { Name = "real" }, SqlType.Date => new TType { Name = "date" }, SqlType.DateTime or SqlType.SmallDateTime or SqlType.DateTime2 => TType.DateTime,
@@ -1229,7 +1254,7 @@ CREATE TRIGGER tsql_capture_d AFTER DELETE ON {target} REFERENCING OLD TABLE AS 
                         var types = new List<(string, TType)>();
                         string def = ColumnOrConstraint(sc, tx, t, a, b, name, temp, types);
                         NonQuery($"ALTER TABLE {pg} ADD {(types.Count > 0 ? "COLUMN " : "")}{def}", tx.Ps);
-                        foreach (var (n, ty) in types) if (!temp) cat.PutCol(conn, name, n, ty);
+                        foreach (var (n, ty) in types) if (!temp) cat.PutCol(conn, name, n, ty); else if (tempCols.TryGetValue(pg.Trim('"'), out var tc)) tc[Tx.PgName(n)] = (n, ty);
                     }
                     return;
                 case "ALTER":
@@ -1238,7 +1263,8 @@ CREATE TRIGGER tsql_capture_d AFTER DELETE ON {target} REFERENCING OLD TABLE AS 
                         string col = t[i].V; i++; var ty = TType.Parse(t, ref i);
                         bool notNull = t[i].Kw("NOT");
                         NonQuery($"ALTER TABLE {pg} ALTER COLUMN {Tx.Q(col)} TYPE {ty.Pg(true)}, ALTER COLUMN {Tx.Q(col)} {(notNull ? "SET" : "DROP")} NOT NULL", tx.Ps);
-                        if (!temp) cat.PutCol(conn, name, col, ty);
+                        if (temp && tempCols.TryGetValue(pg.Trim('"'), out var tcs)) tcs[Tx.PgName(col)] = (tcs.TryGetValue(Tx.PgName(col), out var tw) ? tw.Name : col, ty);
+                        if (!temp) { lock (cat) if (cat.Cols.TryGetValue(Tx.PgName(name), out var cs) && cs.TryGetValue(Tx.PgName(col), out var was)) col = was.Name; cat.PutCol(conn, name, col, ty); } // the column keeps its declared spelling
                         return;
                     }
                 case "DROP":
@@ -1247,7 +1273,7 @@ CREATE TRIGGER tsql_capture_d AFTER DELETE ON {target} REFERENCING OLD TABLE AS 
                         int k = a; bool isCol = t[k].Kw("COLUMN"); if (t[k].Kw("COLUMN") || t[k].Kw("CONSTRAINT")) k++;
                         if (t[k].Kw("IF") && t[k + 1].Kw("EXISTS")) k += 2;
                         string n = t[k].V;
-                        if (isCol) { NonQuery($"ALTER TABLE {pg} DROP COLUMN {Tx.Q(n)}", tx.Ps); if (!temp) cat.DropCol(conn, name, n); continue; }
+                        if (isCol) { NonQuery($"ALTER TABLE {pg} DROP COLUMN {Tx.Q(n)}", tx.Ps); if (!temp) cat.DropCol(conn, name, n); else if (tempCols.TryGetValue(pg.Trim('"'), out var tcd)) tcd.Remove(Tx.PgName(n)); continue; }
                         ObjDef df; lock (cat) cat.Objs.TryGetValue("D:" + Tx.PgName(n), out df);
                         if (df != null) { NonQuery($"ALTER TABLE {pg} ALTER COLUMN \"{df.Def}\" DROP DEFAULT", tx.Ps); cat.Remove(conn, n, "D"); }
                         else NonQuery($"ALTER TABLE {pg} DROP CONSTRAINT {Tx.Q(n)}", tx.Ps);

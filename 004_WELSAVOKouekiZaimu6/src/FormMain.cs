@@ -36,6 +36,8 @@ namespace WELSAVO.KouekiZaimu6
             { ConstSystem.c_DAILY_FILE_BULK_UPLOAD, () => new Dayly.FormBulkUpload() },
 
             // 元帳・月次
+            { ConstSystem.c_MOTOCHO_RPT, () => new MotoCho.FormMotoChoPrint() },
+            { ConstSystem.c_TAX_DIFF_LIST, () => new Monthly.FormTaxDiffList() },
 
             // 予算・配分
             { ConstSystem.c_MONTHLYBUDGET_UTIWAKE_PRINT, () => new FormPrintMonthlyBudgetBreakdown() },

@@ -67,7 +67,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 form.Show();
                 Application.DoEvents();
                 Key(form, "新規入力");
-                Field<UcDate_MD>(form, "ucDate_MD1").YMD = new DateTime(2025, 5, 10);
+                Field<UcDate_MD>(form, "ucDate_MD1").YMD = new DateTime(2026, 3, 31);
                 var detail = Field<UcSlipDetailNomal>(form, "ucSlipDetail");
                 Line(detail, 0, "301", "402", 1100, "備品" + tag);
                 Line(detail, 1, "103", "402", 500, "立替" + tag);

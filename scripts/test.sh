@@ -2,6 +2,8 @@
 # Builds everything from a clean checkout and runs the tests (under Xvfb).
 set -euo pipefail
 FRESH_TEST_DB=${KZ_TEST_DB:-kz11_test}
+# The user settings of the test runs, apart from anyone else's
+export XDG_DATA_HOME="$(cd "$(dirname "$0")/.." && pwd)/.work/xdg"
 source "$(dirname "$0")/setup.sh"
 dotnet build tests/WELSAVO.KouekiZaimu6.Tests/WELSAVO.KouekiZaimu6.Tests.csproj -v q -nologo
 # The runner sits beside the tests, so that the program finds its files beside "the exe"

@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using WELSAVO.KouekiZaimu6.Allocation;
+using WELSAVO.KouekiZaimu6.Budget;
 using WELSAVO.KouekiZaimu6.Common;
 using WELSAVO.KouekiZaimu6.Data;
 using WELSAVO.KouekiZaimu6.Data.DsCorpTableAdapters;
@@ -30,7 +32,14 @@ namespace WELSAVO.KouekiZaimu6
             // 元帳・月次
 
             // 予算・配分
+            { ConstSystem.c_MENT_BUDGET, () => new FormMasBudget() },
+            { ConstSystem.c_BUDGET_INP, () => new FormBudgetInp() },
+            { ConstSystem.c_HOJYO_BUDGET_INP, () => new FormHojyoBudGetInp(ConstSystem.c_HOJYO_BUDGET_INP) },
+            { ConstSystem.c_BUDGET_PRINT, () => new FormBudgetPrint() },
+            { ConstSystem.c_BUDGETBREAKDOWN_REPORT, () => new FormPrintBudgetBreakdown() },
             { ConstSystem.c_MONTHLYBUDGET_UTIWAKE_PRINT, () => new FormPrintMonthlyBudgetBreakdown() },
+            { ConstSystem.c_ALLOCATION_EXEC, () => new FormAllocation(ConstSystem.c_ALLOCATION_EXEC) },
+            { ConstSystem.c_ALLOCATION_DELETE, () => new FormAllocationDelete(ConstSystem.c_ALLOCATION_DELETE) },
 
             // 決算・消費税
             { ConstSystem.c_TAX_INP, () => new FormTaxInp() },

@@ -10,6 +10,7 @@ using WELSAVO.KouekiZaimu6.Common;
 using WELSAVO.KouekiZaimu6.Tpl;
 using WELSAVO.KouekiZaimu6.Data;
 using WELSAVO.KouekiZaimu6.Data.DsAllocationTableAdapters;
+using WELSAVO.DB;
 
 namespace WELSAVO.KouekiZaimu6.Allocation
 {

@@ -1,4 +1,5 @@
 using GrapeCity.Win.MultiRow;
+using GrapeCity.Win.MultiRow.InputMan;
 using System.ComponentModel;
 using System.Drawing;
 
@@ -19,7 +20,7 @@ namespace WELSAVO.KouekiZaimu6.Tpl
         private RowHeaderCell rowHeaderCell1;
         private TextBoxCell textBoxCellID;
         private TextBoxCell textBoxCellName;
-        private TextBoxCell textBoxCellDate;
+        private GcDateTimeCell gcDateCellBudgetDate;
 
         /// <summary>
         /// コンストラクタ
@@ -61,11 +62,11 @@ namespace WELSAVO.KouekiZaimu6.Tpl
             this.rowHeaderCell1 = new RowHeaderCell();
             this.textBoxCellID = new TextBoxCell();
             this.textBoxCellName = new TextBoxCell();
-            this.textBoxCellDate = new TextBoxCell();
+            this.gcDateCellBudgetDate = new GcDateTimeCell();
             this.Row.Cells.Add(this.rowHeaderCell1);
             this.Row.Cells.Add(this.textBoxCellID);
             this.Row.Cells.Add(this.textBoxCellName);
-            this.Row.Cells.Add(this.textBoxCellDate);
+            this.Row.Cells.Add(this.gcDateCellBudgetDate);
             this.Row.Height = 21;
             this.Row.Width = 424;
             this.columnHeaderSection1.Cells.Add(this.columnHeaderCell0);
@@ -123,14 +124,12 @@ namespace WELSAVO.KouekiZaimu6.Tpl
             cellStyle7.Border = border1;
             this.textBoxCellName.Style = cellStyle7;
             this.textBoxCellName.DataField = "名称";
-            this.textBoxCellName.ReadOnly = true;
-            this.textBoxCellDate.Location = new System.Drawing.Point(324, 0);
-            this.textBoxCellDate.Name = "textBoxCellDate";
-            this.textBoxCellDate.Size = new System.Drawing.Size(100, 21);
+            this.gcDateCellBudgetDate.Location = new System.Drawing.Point(324, 0);
+            this.gcDateCellBudgetDate.Name = "gcDateCellBudgetDate";
+            this.gcDateCellBudgetDate.Size = new System.Drawing.Size(100, 21);
             cellStyle8.Border = border1;
-            this.textBoxCellDate.Style = cellStyle8;
-            this.textBoxCellDate.DataField = "日付";
-            this.textBoxCellDate.ReadOnly = true;
+            this.gcDateCellBudgetDate.Style = cellStyle8;
+            this.gcDateCellBudgetDate.DataField = "日付";
             this.ColumnHeaders.AddRange(new ColumnHeaderSection[] {
             this.columnHeaderSection1});
             this.Height = 44;

@@ -1,0 +1,82 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Windows.Forms;
+using WELSAVO.KouekiZaimu6.Common;
+using Xunit;
+
+namespace WELSAVO.KouekiZaimu6.Tests
+{
+    /// <summary>Budget and allocation: the screens opened from the main menu's map and their jobs.</summary>
+    [Collection("program")]
+    public class BudgetTests
+    {
+        private readonly ProgramDatabase _db;
+
+        public BudgetTests(ProgramDatabase db)
+        {
+            _db = db;
+            Configuration.LoginUserID = 1;
+            Configuration.AuthorityLevel = 9;
+            // ログオン後に FormMain が読む法人設定
+            using (var adp = new Data.DsCorpTableAdapters.M法人設定TableAdapter())
+            {
+                var dt = new Data.DsCorp.M法人設定DataTable();
+                adp.Fill(dt);
+                Configuration.RowMHoujin = dt[0];
+            }
+        }
+
+        private static Form OpenFromMenu(string menuName)
+        {
+            var screens = (Dictionary<string, Func<Form>>)typeof(FormMain)
+                .GetField("screens", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            var form = screens[menuName]();
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        private static void Press(Form form, string procedureName)
+        {
+            form.GetType().GetMethod("ActionFnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(form, new object[] { procedureName });
+            Application.DoEvents();
+        }
+
+        [Theory]
+        [InlineData(ConstSystem.c_MENT_BUDGET)]
+        [InlineData(ConstSystem.c_BUDGET_INP)]
+        [InlineData(ConstSystem.c_HOJYO_BUDGET_INP)]
+        [InlineData(ConstSystem.c_BUDGET_PRINT)]
+        [InlineData(ConstSystem.c_BUDGETBREAKDOWN_REPORT)]
+        [InlineData(ConstSystem.c_MONTHLYBUDGET_UTIWAKE_PRINT)]
+        [InlineData(ConstSystem.c_ALLOCATION_EXEC)]
+        [InlineData(ConstSystem.c_ALLOCATION_DELETE)]
+        public void メニューから画面が開く(string menuName)
+        {
+            using (var dialogs = new DialogWatcher())
+            {
+                var form = OpenFromMenu(menuName);
+                Assert.True(form.Visible, string.Join("\n", dialogs.Messages));
+                form.Close();
+                form.Dispose();
+                Assert.Empty(dialogs.Messages);
+            }
+        }
+
+        [Fact]
+        public void 予算区分設定で名称を登録する()
+        {
+            using (var dialogs = new DialogWatcher())
+            {
+                var form = OpenFromMenu(ConstSystem.c_MENT_BUDGET);
+                var ds = (Data.DsBudget)form.GetType().GetField("dsBudget", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                ds.B予算[0]["名称"] = "補正予算";
+                Press(form, "登 録");
+                Assert.True(form.IsDisposed || !form.Visible, string.Join("\n", dialogs.Messages));
+                Assert.Equal("補正予算", ProgramDatabase.Scalar("SELECT 名称 FROM B予算 WHERE BudGetType = 0"));
+            }
+        }
+    }
+}

@@ -51,8 +51,6 @@ namespace WELSAVO.KouekiZaimu6.Tests
         [InlineData(ConstSystem.c_BUDGET_PRINT)]
         [InlineData(ConstSystem.c_BUDGETBREAKDOWN_REPORT)]
         [InlineData(ConstSystem.c_MONTHLYBUDGET_UTIWAKE_PRINT)]
-        [InlineData(ConstSystem.c_ALLOCATION_EXEC)]
-        [InlineData(ConstSystem.c_ALLOCATION_DELETE)]
         public void メニューから画面が開く(string menuName)
         {
             using (var dialogs = new DialogWatcher())
@@ -62,6 +60,20 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 form.Close();
                 form.Dispose();
                 Assert.Empty(dialogs.Messages);
+            }
+        }
+
+        [Theory]
+        [InlineData(ConstSystem.c_ALLOCATION_EXEC, "実行可能なデータは存在しません。")]
+        [InlineData(ConstSystem.c_ALLOCATION_DELETE, "取消可能なデータは存在しません。")]
+        public void 配分する伝票がなければ配分画面は閉じる(string menuName, string message)
+        {
+            using (var dialogs = new DialogWatcher())
+            {
+                var form = OpenFromMenu(menuName);
+                Assert.False(form.Visible);
+                Assert.Equal(new[] { message }, dialogs.Messages);
+                form.Dispose();
             }
         }
 

@@ -1764,12 +1764,16 @@ CREATE PROCEDURE [dbo].[usp_AllocationStateEverySeg]
     @Year smallint
 AS
     SET NOCOUNT ON
-    SELECT s.ID AS SegID,
-        ISNULL((SELECT MAX(j.CalcID) FROM JAllocationManage j
-                WHERE j.SegID = s.ID AND j.CalcID IN (SELECT ID FROM M集計期間 WHERE [Year] = @Year)), 0) AS AllocationState
+    -- 0:伝票なし 1:未実行 2:実行済
+    SELECT c.ID AS CalcID, c.TermName AS [Month], c.StartDate, c.EndDate, s.ID AS SegID,
+        CASE WHEN EXISTS (SELECT * FROM JAllocationManage j WHERE j.CalcID = c.ID AND j.SegID = s.ID) THEN 2
+             WHEN EXISTS (SELECT * FROM J仕訳Head h WHERE h.集計ID = c.ID AND h.事業区分ID = s.ID AND h.UsedSW = 1 AND h.按分 = 0) THEN 1
+             ELSE 0 END AS AllocationState
     FROM M事業区分 s
     INNER JOIN M事業区分Year y ON y.M事業区分_ID = s.ID AND y.[Year] = @Year
+    INNER JOIN M集計期間 c ON c.[Year] = @Year
     WHERE s.AllocationSeg = 1
+    ORDER BY s.ID, c.StartDate, c.ID
 GO
 
 -- 配分区分の期間ごとの配分対象伝票数

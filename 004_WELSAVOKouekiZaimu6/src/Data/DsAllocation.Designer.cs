@@ -286,6 +286,10 @@ namespace WELSAVO.KouekiZaimu6.Data {
             }
 
             protected override void InitClass() {
+                this.Col("CalcID", typeof(int));
+                this.Col("Month", typeof(string));
+                this.Col("StartDate", typeof(global::System.DateTime));
+                this.Col("EndDate", typeof(global::System.DateTime));
                 this.Col("SegID", typeof(int));
                 this.Col("AllocationState", typeof(int));
             }

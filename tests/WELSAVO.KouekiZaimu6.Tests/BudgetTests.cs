@@ -37,6 +37,11 @@ namespace WELSAVO.KouekiZaimu6.Tests
             return form;
         }
 
+        private static T Field<T>(Form form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        }
+
         private static void Press(Form form, string procedureName)
         {
             form.GetType().GetMethod("ActionFnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic)
@@ -88,6 +93,30 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 Press(form, "登 録");
                 Assert.True(form.IsDisposed || !form.Visible, string.Join("\n", dialogs.Messages));
                 Assert.Equal("補正予算", ProgramDatabase.Scalar("SELECT 名称 FROM B予算 WHERE BudGetType = 0"));
+            }
+        }
+    
+        [Fact]
+        public void 予算入力で事業区分の予算を登録する()
+        {
+            using (var dialogs = new DialogWatcher())
+            {
+                var form = OpenFromMenu(ConstSystem.c_BUDGET_INP);
+                Field<Ctl.UcSubSeg>(form, "ucSeg1").SegCD = 2;
+                Press(form, "表 示");
+                var grid = Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRowPL");
+                int row = -1;
+                for (int i = 0; i < grid.RowCount; i++)
+                {
+                    if ((grid[i, "labelCellKamokuID"].Value as string) == "E1010") row = i;
+                }
+                Assert.True(row >= 0, string.Join("\n", dialogs.Messages));
+                grid[row, "gcNumCellMoney1"].Value = 345000m;
+                Press(form, "登 録");
+                form.Close();
+                form.Dispose();
+                Assert.Equal(345000m, Convert.ToDecimal(ProgramDatabase.Scalar(
+                    "SELECT SUM(d.予算) FROM B事業区分予算明細 d INNER JOIN M科目 m ON m.ItemID = d.ItemID WHERE d.事業区分ID = 2 AND m.科目ID = N'E1010'")));
             }
         }
     }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using WELSAVO.KouekiZaimu6.Common;
@@ -117,6 +118,32 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 form.Dispose();
                 Assert.Equal(345000m, Convert.ToDecimal(ProgramDatabase.Scalar(
                     "SELECT SUM(d.予算) FROM B事業区分予算明細 d INNER JOIN M科目 m ON m.ItemID = d.ItemID WHERE d.事業区分ID = 2 AND m.科目ID = N'E1010'")));
+            }
+        }
+    
+        [Fact]
+        public void 予算書のプレビューに予算額が出る()
+        {
+            using (var dialogs = new DialogWatcher())
+            {
+                var form = OpenFromMenu(ConstSystem.c_BUDGET_PRINT);
+                // 損益予算書 (公1 の当初予算 会費収益 600,000 円 = 600 千円)
+                Field<ComboBox>(form, "ucComboBudgetReport").SelectedIndex = 1;
+                var generate = form.GetType().GetMethod("GetReport", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
+                var report = generate.GetType().GetMethod("GetReport").Invoke(generate, null);
+                Assert.NotNull(report);
+                var type = report.GetType();
+                while (type.GetMethod("CreateDocument", BindingFlags.Instance | BindingFlags.NonPublic) == null) type = type.BaseType;
+                var doc = (JalvoRia.VBReport.Document)type.GetMethod("CreateDocument", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(report, null);
+                var path = System.IO.Path.GetTempFileName() + ".xlsx";
+                doc.SaveAs(path);
+                using (var book = new ClosedXML.Excel.XLWorkbook(path))
+                {
+                    Assert.Contains(book.Worksheets, ws => ws.CellsUsed().Any(c => c.Value.ToString() == "600"));
+                }
+                form.Close();
+                form.Dispose();
+                Assert.Empty(dialogs.Messages);
             }
         }
     }

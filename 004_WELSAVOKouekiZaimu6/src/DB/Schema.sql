@@ -2398,16 +2398,17 @@ CREATE PROCEDURE [dbo].[usp_BudgetPrint]
         (SELECT TOP 1 b.備考1 FROM B事業区分予算明細 b WHERE b.BudGetID = @BudgetID3 AND b.ItemID = l.ItemID AND b.事業区分ID IN (SELECT val FROM @SubSegIDList) ORDER BY b.事業区分ID) AS 備考1,
         (SELECT TOP 1 b.備考2 FROM B事業区分予算明細 b WHERE b.BudGetID = @BudgetID3 AND b.ItemID = l.ItemID AND b.事業区分ID IN (SELECT val FROM @SubSegIDList) ORDER BY b.事業区分ID) AS 備考2,
         l.改頁, l.科目名1, l.科目名2, l.科目名3, l.科目名4, l.科目名5, l.科目名6, l.科目名7,
-        CAST(NULL AS nvarchar(50)) AS 科目名8, CAST(NULL AS nvarchar(50)) AS 科目名9, CAST(NULL AS nvarchar(50)) AS 科目名10
+        CAST(NULL AS nvarchar(50)) AS 科目名8, CAST(NULL AS nvarchar(50)) AS 科目名9, CAST(NULL AS nvarchar(50)) AS 科目名10,
+        l.AddNo, l.Sort, l.Sort1, 0 AS Sort2, 0 AS Sort3, 0 AS Sort4, 0 AS Sort5, 0 AS Sort6
     FROM (
-        SELECT CAST(p.Group1 AS nvarchar(3)) AS Group1, p.Sort, CAST(N'' AS nvarchar(30)) AS Sort2, p.改頁,
+        SELECT CAST(p.Group1 AS nvarchar(3)) AS Group1, p.Sort, CAST(N'' AS nvarchar(30)) AS Sort2, 0 AS Sort1, p.AddNo, p.改頁,
             p.金額置換 AS ItemID, m.科目ID, m.科目性質ID, 9 AS 大中小細, p.罫線, p.科目名1 AS 科目名,
             p.科目名1, p.科目名2, p.科目名3, p.科目名4, p.科目名5, p.科目名6, p.科目名7
         FROM P印刷 p
         LEFT OUTER JOIN M科目 m ON p.金額置換 = m.ItemID
         WHERE p.[Year] = @Year AND p.帳票 = @ReportType AND p.非印刷 = 0 AND p.科目置換 IS NULL
         UNION ALL
-        SELECT CAST(p.Group1 AS nvarchar(3)), p.Sort, CAST(m.科目ID AS nvarchar(30)), p.改頁,
+        SELECT CAST(p.Group1 AS nvarchar(3)), p.Sort, CAST(m.科目ID AS nvarchar(30)), m.Sort, p.AddNo, p.改頁,
             m.ItemID, m.科目ID, m.科目性質ID, m.大中小細, p.罫線, m.名称,
             CASE WHEN m.大中小細 = 1 THEN m.名称 END, CASE WHEN m.大中小細 = 2 THEN m.名称 END,
             CASE WHEN m.大中小細 = 3 THEN m.名称 END, CASE WHEN m.大中小細 = 4 THEN m.名称 END, NULL, NULL, NULL

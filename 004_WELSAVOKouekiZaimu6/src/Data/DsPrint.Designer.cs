@@ -353,6 +353,14 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Col("科目名8", typeof(string));
                 this.Col("科目名9", typeof(string));
                 this.Col("科目名10", typeof(string));
+                this.Col("AddNo", typeof(int));
+                this.Col("Sort", typeof(int));
+                this.Col("Sort1", typeof(int));
+                this.Col("Sort2", typeof(int));
+                this.Col("Sort3", typeof(int));
+                this.Col("Sort4", typeof(int));
+                this.Col("Sort5", typeof(int));
+                this.Col("Sort6", typeof(int));
             }
 
 

@@ -146,5 +146,23 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 Assert.Empty(dialogs.Messages);
             }
         }
+    
+        [Fact]
+        public void 予算入力の計は収益と費用の科目を合計する()
+        {
+            using (var dialogs = new DialogWatcher())
+            {
+                // 公1 の当初予算: 会費収益 600,000、消耗品費 120,000、通信運搬費 240,000
+                var form = OpenFromMenu(ConstSystem.c_BUDGET_INP);
+                Field<Ctl.UcSubSeg>(form, "ucSeg1").SegCD = 1;
+                Press(form, "表 示");
+                var footer = Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRowPL").ColumnFooters[0];
+                Assert.Equal(600000m, Convert.ToDecimal(footer.Cells["summaryCellProfit1"].Value));
+                Assert.Equal(360000m, Convert.ToDecimal(footer.Cells["summaryCellCost1"].Value));
+                Assert.Equal(240000m, Convert.ToDecimal(footer.Cells["summaryCellBalance1"].Value));
+                form.Close();
+                form.Dispose();
+            }
+        }
     }
 }

@@ -13,6 +13,8 @@ namespace SqlServerStandIn.Engine
         readonly Session S; readonly Scope Sc; readonly List<Tok> t;
         public readonly List<NpgsqlParameter> Ps = new List<NpgsqlParameter>();
         public readonly Dictionary<string, string> Names = new Dictionary<string, string>();
+        /// <summary>The T-SQL types of result columns named after a CAST or CONVERT (bit, tinyint, money are kept in wider PostgreSQL types).</summary>
+        public readonly Dictionary<string, TType> Types = new Dictionary<string, TType>();
         readonly Dictionary<Var, string> vars = new Dictionary<Var, string>();
 
         public Tx(Session s, Scope sc, List<Tok> toks, Tx shared = null) { S = s; Sc = sc; t = toks; if (shared != null) Ps = shared.Ps; }
@@ -59,7 +61,7 @@ namespace SqlServerStandIn.Engine
                     _ => p.Value
                 };
             Ps.Add(p);
-            string cast = ty.Name switch { "money" => "::numeric(19,4)", "bit" or "tinyint" or "smallint" => "::smallint", "int" => "::int", _ => "" };
+            string cast = ty.Name switch { "money" => "::numeric(19,4)", "decimal" or "numeric" when ty != TType.Numeric => $"::numeric({ty.Prec},{ty.Scale})", "bit" or "tinyint" or "smallint" => "::smallint", "int" => "::int", _ => "" };
             return "$" + Ps.Count + cast;
         }
 
@@ -84,7 +86,10 @@ namespace SqlServerStandIn.Engine
                         if (x.V.StartsWith("0x", StringComparison.OrdinalIgnoreCase)) sb.Append(" '\\x").Append(x.V.Substring(2)).Append("'::bytea");
                         else sb.Append(' ').Append(x.V);
                         continue;
-                    case TK.Var: sb.Append(' ').Append(Var(x)); continue;
+                    case TK.Var:
+                        sb.Append(' ').Append(Var(x));
+                        if ((prev == null || prev.Op(",") || prev.Kw("SELECT") || prev.Kw("DISTINCT")) && Sc?.Get(x.V) is Var tv && tv.Table == null) Typed(i, tv.Type);
+                        continue;
                     case TK.Op:
                         if (x.V == "(") { depth++; sb.Append('('); }
                         else if (x.V == ")")
@@ -104,7 +109,13 @@ namespace SqlServerStandIn.Engine
                     if (u == "FROM") inFrom.Add(depth);
                     else if (u == "WHERE" || u == "GROUP" || u == "ORDER" || u == "HAVING" || u == "UNION" || u == "SET" || u == "ON") inFrom.Remove(depth);
                     if (u == "UNION" && limits.Remove(depth, out var l2)) sb.Append(" LIMIT ").Append(l2);
-                    if (u == "LIKE" || u == "NOT" && i + 1 < b && t[i + 1].Kw("LIKE")) { sb.Append(u == "NOT" ? " COLLATE \"C\" NOT ILIKE" : " COLLATE \"C\" ILIKE"); if (u == "NOT") i++; continue; }
+                    if (u == "LIKE" || u == "NOT" && i + 1 < b && t[i + 1].Kw("LIKE"))
+                    {
+                        int pi = u == "NOT" ? i + 2 : i + 1;
+                        if (t[pi].K == TK.Str && t[pi].V.Contains('[') && !(pi + 1 < b && t[pi + 1].Kw("ESCAPE"))) // [..] wildcards: a regular expression
+                        { sb.Append(u == "NOT" ? " COLLATE \"C\" !~* " : " COLLATE \"C\" ~* ").Append(Lit(LikeRegex(t[pi].V))); i = pi; continue; }
+                        sb.Append(u == "NOT" ? " COLLATE \"C\" NOT ILIKE" : " COLLATE \"C\" ILIKE"); if (u == "NOT") i++; continue;
+                    }
                     sb.Append(' ').Append(u);
                     continue;
                 }
@@ -117,6 +128,7 @@ namespace SqlServerStandIn.Engine
                     limits[depth] = lim; continue;
                 }
                 if (x.Kw("COLLATE")) { sb.Append(" COLLATE tsql_ci"); i++; continue; }
+                if (Frame(i)) { sb.Append(' ').Append(x.V.ToUpperInvariant()); continue; }
                 if (x.Kw("WITH") && t[i + 1].Op("(")) { i = Close(i + 1); continue; } // table hints
                 if (x.Kw("NOLOCK") || x.Kw("ROWLOCK")) continue;
                 // dotted name
@@ -129,7 +141,9 @@ namespace SqlServerStandIn.Engine
                 }
                 i = k - 1;
                 if (parts.Count > 1 && (parts[0].Equals("dbo", StringComparison.OrdinalIgnoreCase) || parts[0] == "") && parts.Count == 2) parts.RemoveAt(0);
-                if (parts.Count == 3 && parts[1] == "") parts.RemoveRange(0, 2);
+                if (parts.Count >= 3 && parts[0].Equals("dbo", StringComparison.OrdinalIgnoreCase)) parts.RemoveAt(0); // dbo.table.column
+                else if (parts.Count == 4 && parts[1].Equals("dbo", StringComparison.OrdinalIgnoreCase)) parts.RemoveRange(0, 2); // db.dbo.table.column
+                else if (parts.Count == 3 && parts[1] == "") parts.RemoveRange(0, 2);
                 else if (parts.Count == 3 && parts[1].Equals("dbo", StringComparison.OrdinalIgnoreCase)) parts.RemoveRange(0, 2);
                 if (k < b && t[k].Op("(") && t[i].K == TK.Ident)
                 {
@@ -169,6 +183,57 @@ namespace SqlServerStandIn.Engine
             return sb.ToString();
         }
 
+        /// <summary>A T-SQL LIKE pattern with [..] wildcards as an anchored regular expression.</summary>
+        static string LikeRegex(string p)
+        {
+            var sb = new StringBuilder("^");
+            for (int k = 0; k < p.Length; k++)
+            {
+                char c = p[k];
+                if (c == '%') sb.Append(".*");
+                else if (c == '_') sb.Append('.');
+                else if (c == '[' && p.IndexOf(']', k + 1) is int e && e > k)
+                {
+                    string cls = p.Substring(k + 1, e - k - 1); k = e;
+                    sb.Append('[').Append(cls.Replace("\\", "\\\\").Replace("[", "\\[")).Append(']');
+                }
+                else if ("\\.^$|?*+()[]{}".IndexOf(c) >= 0) sb.Append('\\').Append(c);
+                else sb.Append(c);
+            }
+            return sb.Append('$').ToString();
+        }
+
+        /// <summary>Notes the type of a CAST/CONVERT that a result column is named after.</summary>
+        void Typed(int close, TType ty)
+        {
+            var n = t[close + 1]; if (n.Kw("AS")) n = t[close + 2];
+            if (n.K == TK.QIdent || n.K == TK.Str || n.K == TK.Ident && !Kw.Contains(n.V)) Types[Lexer.Fold(n.V)] = ty;
+        }
+
+        /// <summary>[a,b) translated; a money value turned into a string has two decimals, as SQL Server writes it.</summary>
+        string Money(int a, int b, TType to)
+        {
+            string s = Range(a, b);
+            if (!to.IsString) return s;
+            string col = t[b - 1].IsName && (b - a == 1 || b - a == 3 && t[a + 1].Op(".")) ? Tx.PgName(t[b - 1].V) : null;
+            bool money = b - a == 1 && t[a].K == TK.Var && Sc?.Get(t[a].V) is Var v && v.Table == null && v.Type.Name.Contains("money")
+                || col != null && S.ColumnTypes(col) is var tys && tys.Count > 0 && tys.All(x => x.Name.Contains("money"))
+                || t[a].Kw("CAST") && t[a + 1].Op("(") && Close(a + 1) == b - 1 && t[b - 2].Kw("money") && t[b - 3].Kw("AS");
+            return money ? $"round({s}, 2)" : s;
+        }
+
+        /// <summary>A word of a window frame (ROWS BETWEEN UNBOUNDED PRECEDING AND CURRENT ROW).</summary>
+        bool Frame(int i)
+        {
+            var x = t[i]; if (x.K != TK.Ident) return false;
+            var p = i > 0 ? t[i - 1] : null; var n = t[i + 1];
+            if (x.Kw("ROWS") || x.Kw("RANGE")) return n.Kw("UNBOUNDED") || n.Kw("BETWEEN") || n.Kw("CURRENT") || n.K == TK.Num && t[i + 2].Kw("PRECEDING");
+            if (x.Kw("UNBOUNDED") || x.Kw("CURRENT")) return p != null && (p.Kw("ROWS") || p.Kw("RANGE") || p.Kw("BETWEEN") || p.Kw("AND"));
+            if (x.Kw("PRECEDING") || x.Kw("FOLLOWING")) return p != null && (p.Kw("UNBOUNDED") || p.K == TK.Num);
+            if (x.Kw("ROW")) return p != null && p.Kw("CURRENT");
+            return false;
+        }
+
         public int Close(int open)
         {
             int d = 0;
@@ -202,7 +267,7 @@ namespace SqlServerStandIn.Engine
                 case "@@rowcount": return P(S.RowCount, TType.Int);
                 case "@@error": return P(S.LastError, TType.Int);
                 case "@@fetch_status": return P(S.FetchStatus, TType.Int);
-                case "@@identity": return P(S.Identity, TType.Numeric);
+                case "@@identity": return P(S.Identity, TType.Identity);
                 case "@@spid": return "pg_backend_pid()";
                 case "@@trancount": return P(S.TranCount, TType.Int);
                 case "@@servername": return "'SQLSTANDIN'";
@@ -254,11 +319,13 @@ namespace SqlServerStandIn.Engine
                     {
                         int asI = args[0].b - 1; while (!t[asI].Kw("AS")) asI--;
                         int ti = asI + 1; var ty = TType.Parse(t, ref ti); if (ty.IsString && !t[asI + 2].Op("(")) ty.Len = 30;
-                        return $"CAST({Range(args[0].a, asI)} AS {ty.Pg()})";
+                        Typed(close, ty);
+                        return $"CAST({Money(args[0].a, asI, ty)} AS {ty.Pg()})";
                     }
                 case "CONVERT":
                     {
-                        int ti = args[0].a; var ty = TType.Parse(t, ref ti); string v = A(1); if (ty.IsString && !t[args[0].a + 1].Op("(")) ty.Len = 30;
+                        int ti = args[0].a; var ty = TType.Parse(t, ref ti); string v = args.Count > 2 ? A(1) : Money(args[1].a, args[1].b, ty); if (ty.IsString && !t[args[0].a + 1].Op("(")) ty.Len = 30;
+                        Typed(close, ty);
                         if (args.Count > 2 && ty.IsString)
                         {
                             string fmt = A(2).Trim() switch { "111" => "YYYY/MM/DD", "112" => "YYYYMMDD", "120" => "YYYY-MM-DD HH24:MI:SS", "121" => "YYYY-MM-DD HH24:MI:SS.MS", "23" => "YYYY-MM-DD", "108" => "HH24:MI:SS", "11" => "YY/MM/DD", "102" => "YYYY.MM.DD", "101" => "MM/DD/YYYY", "103" => "DD/MM/YYYY", _ => null };
@@ -280,12 +347,13 @@ namespace SqlServerStandIn.Engine
                 case "ROUND": return args.Count > 2 ? $"CASE WHEN {A(2)} = 0 THEN round(({A(0)})::numeric, {A(1)}) ELSE trunc(({A(0)})::numeric, {A(1)}) END" : $"round(({A(0)})::numeric, {A(1)})";
                 case "CEILING": return $"ceil({A(0)})";
                 case "COUNT": return $"CAST(count({Range(open + 1, close)}) AS int)";
+                case "SUM": return $"tsql_sum({Range(open + 1, close)})";
                 case "COUNT_BIG": return $"count({Range(open + 1, close)})";
                 case "OBJECT_ID": return args.Count > 1 ? $"object_id({A(0)}, {A(1)})" : $"object_id({A(0)})";
                 case "DB_NAME": return Lit(S.Database);
                 case "HOST_NAME": return Lit(S.HostName);
                 case "SUSER_SNAME": case "SUSER_NAME": case "USER_NAME": return Lit(S.User);
-                case "SCOPE_IDENTITY": return P(S.ScopeIdentity, TType.Numeric);
+                case "SCOPE_IDENTITY": return P(S.ScopeIdentity, TType.Identity);
                 case "IDENT_CURRENT": return $"tsql_ident_current({A(0)})";
                 case "TRIGGER_NESTLEVEL": return P(Sc.TriggerLevel, TType.Int);
                 case "XACT_STATE": return P(S.TranCount > 0 ? 1 : 0, TType.Int);

@@ -164,5 +164,34 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 form.Dispose();
             }
         }
+    
+        [Fact]
+        public void 共通の伝票がある月は配分処理で選べる()
+        {
+            // 共通 (3) の 4 月に給料手当の伝票
+            ProgramDatabase.Scalar(@"
+INSERT INTO J仕訳Head (事業区分ID, 集計ID, 伝票日付, 伝票番号, 仮登録)
+SELECT 3, ID, '2025-04-25', 99901, 0 FROM M集計期間 WHERE [Year] = 2025 AND StartDate = '2025-04-01'
+INSERT INTO J仕訳BodyK (id, Seq, DrItemID, CrItemID, 借金額, 貸金額)
+SELECT MAX(h.id), 1, (SELECT ItemID FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'F1010'), (SELECT ItemID FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'A1020'), 100001, 100001
+FROM J仕訳Head h WHERE h.伝票番号 = 99901");
+            try
+            {
+                using (var dialogs = new DialogWatcher())
+                {
+                    var form = OpenFromMenu(ConstSystem.c_ALLOCATION_EXEC);
+                    Assert.True(form.Visible, string.Join("\n", dialogs.Messages));
+                    var ds = Field<Data.DsAllocation>(form, "dsAllocation");
+                    Assert.Contains(ds.usp_AllocationStateEverySeg, x => x.SegID == 3 && x.AllocationState == 1);
+                    form.Close();
+                    form.Dispose();
+                    Assert.Empty(dialogs.Messages);
+                }
+            }
+            finally
+            {
+                ProgramDatabase.Scalar("DELETE FROM J仕訳BodyK WHERE id IN (SELECT id FROM J仕訳Head WHERE 伝票番号 = 99901) DELETE FROM J仕訳Head WHERE 伝票番号 = 99901");
+            }
+        }
     }
 }

@@ -1764,12 +1764,16 @@ CREATE PROCEDURE [dbo].[usp_AllocationStateEverySeg]
     @Year smallint
 AS
     SET NOCOUNT ON
-    SELECT s.ID AS SegID,
-        ISNULL((SELECT MAX(j.CalcID) FROM JAllocationManage j
-                WHERE j.SegID = s.ID AND j.CalcID IN (SELECT ID FROM M集計期間 WHERE [Year] = @Year)), 0) AS AllocationState
+    -- 0:伝票なし 1:未実行 2:実行済
+    SELECT c.ID AS CalcID, c.TermName AS [Month], c.StartDate, c.EndDate, s.ID AS SegID,
+        CASE WHEN EXISTS (SELECT * FROM JAllocationManage j WHERE j.CalcID = c.ID AND j.SegID = s.ID) THEN 2
+             WHEN EXISTS (SELECT * FROM J仕訳Head h WHERE h.集計ID = c.ID AND h.事業区分ID = s.ID AND h.UsedSW = 1 AND h.按分 = 0) THEN 1
+             ELSE 0 END AS AllocationState
     FROM M事業区分 s
     INNER JOIN M事業区分Year y ON y.M事業区分_ID = s.ID AND y.[Year] = @Year
+    INNER JOIN M集計期間 c ON c.[Year] = @Year
     WHERE s.AllocationSeg = 1
+    ORDER BY s.ID, c.StartDate, c.ID
 GO
 
 -- 配分区分の期間ごとの配分対象伝票数
@@ -2213,7 +2217,17 @@ CREATE PROCEDURE [dbo].[usp_BudgetInp]
     DECLARE @Year smallint
     SELECT @Year = [Year] FROM B予算 WHERE BudGetID = @BudgetID3
     SELECT m.ItemID, m.科目ID, m.入力ID, m.科目表示用, m.大中小細, m.資負正収支, m.科目性質ID, m.DrCFItemID, m.CrCFItemID,
-        m.CalcUpItemID AS 集計先1, b1.予算 AS 予算1, b2.予算 AS 予算2, b3.予算 AS 予算3, b3.備考1, b3.備考2,
+        m.CalcUpItemID AS 集計先1,
+        CASE WHEN m.科目性質ID = 1 THEN (SELECT SUM(c.予算) FROM B事業区分予算明細 c INNER JOIN M科目 cm ON c.ItemID = cm.ItemID
+            WHERE c.BudGetID = @BudgetID1 AND c.事業区分ID = @SegID AND c.Insider = 0 AND cm.[Year] = @Year AND cm.科目性質ID = 2
+                AND LEFT(cm.科目ID, LEN(m.科目ID)) = m.科目ID) ELSE b1.予算 END AS 予算1,
+        CASE WHEN m.科目性質ID = 1 THEN (SELECT SUM(c.予算) FROM B事業区分予算明細 c INNER JOIN M科目 cm ON c.ItemID = cm.ItemID
+            WHERE c.BudGetID = @BudgetID2 AND c.事業区分ID = @SegID AND c.Insider = 0 AND cm.[Year] = @Year AND cm.科目性質ID = 2
+                AND LEFT(cm.科目ID, LEN(m.科目ID)) = m.科目ID) ELSE b2.予算 END AS 予算2,
+        CASE WHEN m.科目性質ID = 1 THEN (SELECT SUM(c.予算) FROM B事業区分予算明細 c INNER JOIN M科目 cm ON c.ItemID = cm.ItemID
+            WHERE c.BudGetID = @BudgetID3 AND c.事業区分ID = @SegID AND c.Insider = 0 AND cm.[Year] = @Year AND cm.科目性質ID = 2
+                AND LEFT(cm.科目ID, LEN(m.科目ID)) = m.科目ID) ELSE b3.予算 END AS 予算3,
+        b3.備考1, b3.備考2,
         m.Sort AS Seq, 0 AS Sort1, 0 AS Sort2, 0 AS Sort3, 0 AS Sort4, 0 AS Sort5, 0 AS Sort6
     FROM M科目 m
     LEFT OUTER JOIN B事業区分予算明細 b1 ON b1.BudGetID = @BudgetID1 AND b1.事業区分ID = @SegID AND b1.ItemID = m.ItemID AND b1.Insider = 0
@@ -2394,16 +2408,17 @@ CREATE PROCEDURE [dbo].[usp_BudgetPrint]
         (SELECT TOP 1 b.備考1 FROM B事業区分予算明細 b WHERE b.BudGetID = @BudgetID3 AND b.ItemID = l.ItemID AND b.事業区分ID IN (SELECT val FROM @SubSegIDList) ORDER BY b.事業区分ID) AS 備考1,
         (SELECT TOP 1 b.備考2 FROM B事業区分予算明細 b WHERE b.BudGetID = @BudgetID3 AND b.ItemID = l.ItemID AND b.事業区分ID IN (SELECT val FROM @SubSegIDList) ORDER BY b.事業区分ID) AS 備考2,
         l.改頁, l.科目名1, l.科目名2, l.科目名3, l.科目名4, l.科目名5, l.科目名6, l.科目名7,
-        CAST(NULL AS nvarchar(50)) AS 科目名8, CAST(NULL AS nvarchar(50)) AS 科目名9, CAST(NULL AS nvarchar(50)) AS 科目名10
+        CAST(NULL AS nvarchar(50)) AS 科目名8, CAST(NULL AS nvarchar(50)) AS 科目名9, CAST(NULL AS nvarchar(50)) AS 科目名10,
+        l.AddNo, l.Sort, l.Sort1, 0 AS Sort2, 0 AS Sort3, 0 AS Sort4, 0 AS Sort5, 0 AS Sort6
     FROM (
-        SELECT CAST(p.Group1 AS nvarchar(3)) AS Group1, p.Sort, CAST(N'' AS nvarchar(30)) AS Sort2, p.改頁,
+        SELECT CAST(p.Group1 AS nvarchar(3)) AS Group1, p.Sort, CAST(N'' AS nvarchar(30)) AS Sort2, 0 AS Sort1, p.AddNo, p.改頁,
             p.金額置換 AS ItemID, m.科目ID, m.科目性質ID, 9 AS 大中小細, p.罫線, p.科目名1 AS 科目名,
             p.科目名1, p.科目名2, p.科目名3, p.科目名4, p.科目名5, p.科目名6, p.科目名7
         FROM P印刷 p
         LEFT OUTER JOIN M科目 m ON p.金額置換 = m.ItemID
         WHERE p.[Year] = @Year AND p.帳票 = @ReportType AND p.非印刷 = 0 AND p.科目置換 IS NULL
         UNION ALL
-        SELECT CAST(p.Group1 AS nvarchar(3)), p.Sort, CAST(m.科目ID AS nvarchar(30)), p.改頁,
+        SELECT CAST(p.Group1 AS nvarchar(3)), p.Sort, CAST(m.科目ID AS nvarchar(30)), m.Sort, p.AddNo, p.改頁,
             m.ItemID, m.科目ID, m.科目性質ID, m.大中小細, p.罫線, m.名称,
             CASE WHEN m.大中小細 = 1 THEN m.名称 END, CASE WHEN m.大中小細 = 2 THEN m.名称 END,
             CASE WHEN m.大中小細 = 3 THEN m.名称 END, CASE WHEN m.大中小細 = 4 THEN m.名称 END, NULL, NULL, NULL

@@ -36,6 +36,15 @@ namespace WELSAVO.KouekiZaimu6
             { ConstSystem.c_TAX_INP, () => new FormTaxInp() },
             { ConstSystem.c_TOKU, () => new FormToku() },
             { ConstSystem.c_ADJUST_TAX_INP, () => new FormAdjustTaxInp() },
+            { ConstSystem.c_SETTLEMENT_REPORT, () => new FormPrintSettlement() },
+            { ConstSystem.c_SETTLEMENTBREAKDOWN_REPORT, () => new FormPrintSettlementBreakdown() },
+            { ConstSystem.c_MONTHLY_UTIWAKE_PRINT, () => new FormPrintMonthlyBreakdown() },
+            { ConstSystem.c_ZAISAN, () => new FormCreateSettlementFile(FormCreateSettlementFile.FinancialReportType.Zaisan) },
+            { ConstSystem.c_MEISAI, () => new FormCreateSettlementFile(FormCreateSettlementFile.FinancialReportType.Meisai) },
+            { ConstSystem.c_CYUUKI, () => new FormCreateSettlementFile(FormCreateSettlementFile.FinancialReportType.Cyuuki) },
+            { ConstSystem.c_TAX_ITEM_SUMMARY, () => new FormTaxItemSummary() },
+            { ConstSystem.c_TAX_INTERLOCKING, () => new FormTaxInterlocking() },
+            { ConstSystem.c_KANNIDATAINPUT, () => new FormKannidatainput() },
 
             // マスタ・残高
             { ConstSystem.c_MENT_HOJYO_ZAN_START, () => new FormHojyoStartBalance(ConstSystem.c_MENT_HOJYO_ZAN_START) },

@@ -235,7 +235,7 @@ namespace WELSAVO.KouekiZaimu6.Data.DsPrintTableAdapters {
                 @"usp_SettlementBS @KamokuSize @IsNaibuSousai @PrintKamoku @MoneyPrint @ReportType @StartCalcID @EndCalcID @PrevCalcID @SubSegIDList:intValueList @showPrevYearMoney @Sai @IsK @IsAllTotal @IsBSDetailInp @IsDebug") {
         }
 
-        public virtual int Fill(DsPrint.usp_SettlementBSDataTable dataTable, int KamokuSize, bool IsNaibuSousai, int PrintKamoku, bool MoneyPrint, int ReportType, int StartCalcID, int EndCalcID, int PrevCalcID, global::System.Data.DataTable SubSegIDList, bool showPrevYearMoney, int Sai, bool IsK, bool IsAllTotal, bool IsBSDetailInp, bool IsDebug) {
+        public virtual int Fill(DsPrint.usp_SettlementBSDataTable dataTable, int? KamokuSize, bool? IsNaibuSousai, int? PrintKamoku, bool? MoneyPrint, int? ReportType, int? StartCalcID, int? EndCalcID, int? PrevCalcID, global::System.Data.DataTable SubSegIDList, bool? showPrevYearMoney, int? Sai, bool? IsK, bool? IsAllTotal, bool? IsBSDetailInp, bool? IsDebug) {
             return this.FillBy(0, dataTable, KamokuSize, IsNaibuSousai, PrintKamoku, MoneyPrint, ReportType, StartCalcID, EndCalcID, PrevCalcID, SubSegIDList, showPrevYearMoney, Sai, IsK, IsAllTotal, IsBSDetailInp, IsDebug);
         }
     }

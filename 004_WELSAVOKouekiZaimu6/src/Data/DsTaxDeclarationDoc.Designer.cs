@@ -133,6 +133,10 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Rows.Add(row);
             }
 
+            public M消費税基礎Row FindByYear(short Year) {
+                return this.FindRow(Year);
+            }
+
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new M消費税基礎Row(builder);
             }

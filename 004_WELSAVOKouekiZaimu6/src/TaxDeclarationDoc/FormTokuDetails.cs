@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using GrapeCity.Win.MultiRow;
 using GrapeCity.Win.Editors;
 
+using WELSAVO.DB;
 using WELSAVO.KouekiZaimu6.Common;
 using WELSAVO.KouekiZaimu6.Ctl;
 using WELSAVO.KouekiZaimu6.Data;

@@ -9,7 +9,7 @@ using ClosedXML.Excel;
 
 namespace JalvoRia.VBReport
 {
-    public enum BorderStyle { None, Thin, LineStyle1, LineStyle6, DOUBLE, Dashed, Double, FINE, Hair, thin }
+    public enum BorderStyle { None, Thin, LineStyle1, LineStyle6, DOUBLE, Dashed, Double, FINE, Hair, thin, 細線, 二重線 }
     public enum HorizontalAlignment { General, Left, Right, CenterContinuous, CenterAcrossSelection, Center, distributedCenter }
     public enum ReportFrame { None }
     public enum VarInsertMode { All, InsideFromRight, FunctionCompatible, ExcelFormat, plusPlus, UpDown, Safety, NotInsert, Inherite, Check, Horizontal, NO_INSERT_COL_ROW, NearToRight, Off, OnlyOneCell, Parent, PutDefault, Row, 文字列置換 }
@@ -112,6 +112,7 @@ namespace JalvoRia.VBReport
                 case BorderStyle.Hair: return XLBorderStyleValues.Hair;
                 case BorderStyle.FINE: return XLBorderStyleValues.Dotted;
                 case BorderStyle.Double:
+                case BorderStyle.二重線:
                 case BorderStyle.DOUBLE: return XLBorderStyleValues.Double;
                 case BorderStyle.Dashed: return XLBorderStyleValues.Dashed;
                 case BorderStyle.LineStyle6: return XLBorderStyleValues.Medium;

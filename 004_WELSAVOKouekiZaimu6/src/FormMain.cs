@@ -45,6 +45,7 @@ namespace WELSAVO.KouekiZaimu6
             { ConstSystem.c_TAX_ITEM_SUMMARY, () => new FormTaxItemSummary() },
             { ConstSystem.c_TAX_INTERLOCKING, () => new FormTaxInterlocking() },
             { ConstSystem.c_KANNIDATAINPUT, () => new FormKannidatainput() },
+            { ConstSystem.c_DECLARATION_BASE_DATA, () => new FormDeclarationBaseData() },
 
             // マスタ・残高
             { ConstSystem.c_MENT_HOJYO_ZAN_START, () => new FormHojyoStartBalance(ConstSystem.c_MENT_HOJYO_ZAN_START) },

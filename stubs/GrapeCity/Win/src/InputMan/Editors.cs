@@ -160,7 +160,7 @@ namespace GrapeCity.Win.Editors
         protected override void OnEnter(EventArgs e)
         {
             base.OnEnter(e);
-            if (HighlightText) BeginInvoke((MethodInvoker)(() => { if (!IsDisposed) SelectAll(); }));
+            if (HighlightText && IsHandleCreated) BeginInvoke((MethodInvoker)(() => { if (!IsDisposed) SelectAll(); }));
         }
 
         protected override void OnEnabledChanged(EventArgs e)

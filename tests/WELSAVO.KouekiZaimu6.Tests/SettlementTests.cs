@@ -84,7 +84,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
             Assert.Equal(0, Convert.ToInt32(ProgramDatabase.Scalar(
                 "SELECT 税計算方法売上2 FROM M消費税基礎 WHERE Year = " + Configuration.Year)));
         }
-        /// <summary>A slip buying fixtures for 11,000 (課税仕入10%, invoice type 0) and 2,200 (invoice type 1), paid in cash, in April.</summary>
+        /// <summary>A slip buying supplies (消耗品費) for 11,000 (課税仕入10%, invoice type 0) and 2,200 (invoice type 1), paid in cash, in April.</summary>
         private static void 課税仕入の伝票を入れる()
         {
             ProgramDatabase.Scalar(
@@ -93,12 +93,26 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 "INSERT INTO J仕訳BodyK (id, Seq, DrItemID, 借消費税ID, DrInvoiceSegType, 借金額, CrItemID, 貸消費税ID, CrInvoiceSegType, 貸金額) " +
                 "SELECT h.id, s.Seq, d.ItemID, 293, s.Inv, s.Mny, c.ItemID, 0, 0, s.Mny FROM J仕訳Head h " +
                 "CROSS JOIN (SELECT 1 AS Seq, 0 AS Inv, 11000 AS Mny UNION ALL SELECT 2, 1, 2200) s " +
-                "INNER JOIN M科目 d ON d.Year = 2025 AND d.科目ID = N'A3010' INNER JOIN M科目 c ON c.Year = 2025 AND c.科目ID = N'A1010' " +
+                "INNER JOIN M科目 d ON d.Year = 2025 AND d.科目ID = N'F1020' INNER JOIN M科目 c ON c.Year = 2025 AND c.科目ID = N'A1010' " +
                 "WHERE h.伝票番号 = 9901");
         }
 
-        private static void 伝票を消す() =>
+        private static void 伝票を消す()
+        {
             ProgramDatabase.Scalar("DELETE FROM J仕訳BodyK WHERE id IN (SELECT id FROM J仕訳Head WHERE 伝票番号 = 9901); DELETE FROM J仕訳Head WHERE 伝票番号 = 9901");
+            集計する();
+        }
+
+        /// <summary>What saving a slip leaves behind: the changed period and segment marked, then the year totalled.</summary>
+        private static void 集計する()
+        {
+            ProgramDatabase.Scalar("INSERT INTO J仕訳変更 (集計ID, 事業区分ID) SELECT ID, 1 FROM M集計期間 WHERE Year = 2025 AND TermName = N'4月'");
+            using (var ta = new Data.DsZaimuQueriesTableAdapters.QueriesTableAdapter())
+            {
+                int? ret = null;
+                ta.usp_Addup(ref ret, Configuration.Year);
+            }
+        }
 
         [Fact]
         public void 消費税連動で伝票の課税仕入が消費税データになる()
@@ -155,6 +169,38 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 FnKey(form, "正味財産明細入力");
                 Assert.Contains("正味財産明細入力は、事業区分毎に入力して下さい。", dialogs.Messages);
             }
+        }
+        [Fact]
+        public void 正味財産増減計算書内訳表をExcelに書き出す()
+        {
+            Assert.True(_db.Connected);
+            var path = Path.Combine(Path.GetTempPath(), "kz11_breakdown_" + Guid.NewGuid().ToString("N") + ".xlsx");
+            課税仕入の伝票を入れる();
+            集計する();
+            try
+            {
+                using (var dialogs = new DialogWatcher())
+                using (var form = new FormPrintSettlementBreakdown())
+                {
+                    form.Show();
+                    Application.DoEvents();
+                    Field<ComboBox>(form, "ucComboSettlementBreakdownReport").SelectedValue = (int)Common.PrintSettlementBreakdownReport.PL;
+                    Application.DoEvents();
+                    // F7 Excel出力 with the file chosen in its save dialog.
+                    var gen = form.GetType().GetMethod("GetReport2", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
+                    var rpt = gen.GetType().GetMethod("GetReport").Invoke(gen, null);
+                    Assert.NotNull(rpt);
+                    rpt.GetType().GetMethod("ExportExcel", new[] { typeof(string), typeof(bool) }).Invoke(rpt, new object[] { path, false });
+                    Assert.Empty(dialogs.Messages);
+                }
+                using (var zip = ZipFile.OpenRead(path))
+                {
+                    var text = string.Concat(zip.Entries.Where(e => e.FullName.StartsWith("xl/"))
+                        .Select(e => new StreamReader(e.Open()).ReadToEnd()));
+                    Assert.Contains("13200", text);
+                }
+            }
+            finally { 伝票を消す(); File.Delete(path); }
         }
     }
 }

@@ -1426,6 +1426,7 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Col("改頁", typeof(bool));
                 this.Col("KakoS", typeof(string));
                 this.Col("KakoE", typeof(string));
+                this.Col("KamokuName0", typeof(string));
                 this.Col("KamokuName1", typeof(string));
                 this.Col("KamokuName2", typeof(string));
                 this.Col("KamokuName3", typeof(string));

@@ -120,6 +120,8 @@ namespace WELSAVO.KouekiZaimu6.Tests
             Assert.True(_db.Connected);
             ProgramDatabase.Scalar("DELETE FROM M消費税基礎 WHERE Year = 2025; " +
                 "INSERT INTO M消費税基礎 (Year, 課税別, 控除別, 税計算方法売上1, 税計算方法売上2, 税計算方法仕入1, 税計算方法仕入2) VALUES (2025, 1, 1, 0, 0, 0, 0)");
+            // Slips saved by the program carry tax ID 0 (対象外) on untaxed lines; other tests' slips may leave it null.
+            ProgramDatabase.Scalar("UPDATE J仕訳BodyK SET 借消費税ID = ISNULL(借消費税ID, 0), 貸消費税ID = ISNULL(貸消費税ID, 0)");
             課税仕入の伝票を入れる();
             try
             {

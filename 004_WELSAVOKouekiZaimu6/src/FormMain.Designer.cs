@@ -35,6 +35,8 @@ namespace WELSAVO.KouekiZaimu6
             this.tabControlMenu = new System.Windows.Forms.TabControl();
             this.panelCommands = new System.Windows.Forms.Panel();
             this.buttonEnd = new System.Windows.Forms.Button();
+            this.buttonNotice = new System.Windows.Forms.Button();
+            this.buttonPrevID = new System.Windows.Forms.Button();
             this.panelInfo.SuspendLayout();
             this.panelCommands.SuspendLayout();
             this.SuspendLayout();
@@ -83,6 +85,8 @@ namespace WELSAVO.KouekiZaimu6
             // panelCommands
             // 
             this.panelCommands.Controls.Add(this.buttonEnd);
+            this.panelCommands.Controls.Add(this.buttonNotice);
+            this.panelCommands.Controls.Add(this.buttonPrevID);
             this.panelCommands.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.panelCommands.Location = new System.Drawing.Point(0, 417);
             this.panelCommands.Name = "panelCommands";
@@ -99,6 +103,26 @@ namespace WELSAVO.KouekiZaimu6
             this.buttonEnd.Text = "終了";
             this.buttonEnd.UseVisualStyleBackColor = true;
             this.buttonEnd.Click += new System.EventHandler(this.buttonEnd_Click);
+            // 
+            // buttonNotice
+            // 
+            this.buttonNotice.Location = new System.Drawing.Point(12, 8);
+            this.buttonNotice.Name = "buttonNotice";
+            this.buttonNotice.Size = new System.Drawing.Size(94, 27);
+            this.buttonNotice.TabIndex = 1;
+            this.buttonNotice.Text = "お知らせ";
+            this.buttonNotice.UseVisualStyleBackColor = true;
+            this.buttonNotice.Click += new System.EventHandler(this.buttonNotice_Click);
+            // 
+            // buttonPrevID
+            // 
+            this.buttonPrevID.Location = new System.Drawing.Point(112, 8);
+            this.buttonPrevID.Name = "buttonPrevID";
+            this.buttonPrevID.Size = new System.Drawing.Size(120, 27);
+            this.buttonPrevID.TabIndex = 2;
+            this.buttonPrevID.Text = "前年度ID設定";
+            this.buttonPrevID.UseVisualStyleBackColor = true;
+            this.buttonPrevID.Click += new System.EventHandler(this.buttonPrevID_Click);
             // 
             // FormMain
             // 
@@ -128,5 +152,7 @@ namespace WELSAVO.KouekiZaimu6
         private System.Windows.Forms.TabControl tabControlMenu;
         private System.Windows.Forms.Panel panelCommands;
         private System.Windows.Forms.Button buttonEnd;
+        private System.Windows.Forms.Button buttonNotice;
+        private System.Windows.Forms.Button buttonPrevID;
     }
 }

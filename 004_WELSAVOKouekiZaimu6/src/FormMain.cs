@@ -44,6 +44,8 @@ namespace WELSAVO.KouekiZaimu6
             { ConstSystem.c_MENT_PRINTSTYLE, () => new FormMasPrintStyle(ConstSystem.c_MENT_PRINTSTYLE) },
 
             // 年度更新・システム
+            { ConstSystem.c_CREATE_NEXT_YEAR, () => new FormCreateNextYear(CreateNextType.NextCreate) },
+            { ConstSystem.c_RECOPY_NEXT_YEAR, () => new FormCreateNextYear(CreateNextType.ReCreate) },
             { ConstSystem.MENU_NEXTCREATE_DISCARD, () => { using (var discard = new DiscardNextYear()) discard.Execute(); return null; } },
             { ConstSystem.c_DB_BACKUP, () => new FormDBBackUp() },
             { ConstSystem.MENU_RESTORE_TEMPLATE_FILES, () => new FormBackUpTemplateFiles(Configuration.LoginUserID.GetValueOrDefault(), FormBackUpTemplateFiles.Env.local) },
@@ -219,6 +221,29 @@ namespace WELSAVO.KouekiZaimu6
         private void buttonEnd_Click(object sender, EventArgs e)
         {
             this.Close();
+        }
+
+        /// <summary>
+        /// お知らせを表示する
+        /// </summary>
+        private void buttonNotice_Click(object sender, EventArgs e)
+        {
+            using (var form = new Notice.FormNoticeFromXML())
+            {
+                form.ShowDialog(this);
+            }
+        }
+
+        /// <summary>
+        /// 年度ごとの前年度IDを設定する
+        /// </summary>
+        private void buttonPrevID_Click(object sender, EventArgs e)
+        {
+            using (var form = new FormPrevIDSettei())
+            {
+                form.ShowDialog(this);
+            }
+            this.RefreshInfo();
         }
     }
 }

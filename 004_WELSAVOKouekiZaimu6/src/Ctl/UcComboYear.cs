@@ -85,7 +85,7 @@ namespace WELSAVO.KouekiZaimu6.Ctl
         {
             var dt = new DataTable();
 
-            dt.Columns.Add("ID", typeof(int));
+            dt.Columns.Add("ID", typeof(short));
             dt.Columns.Add("Name", typeof(string));
 
             var items = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<int, string>>();

@@ -55,6 +55,16 @@ namespace WELSAVO.KouekiZaimu6.Ctl
         protected override void OnCreateControl()
         {
             base.OnCreateControl();
+            // 画面に載る前に結び付けた一覧が空のままの場合(Mono)、結び直す
+            if (DataSource != null && Items.Count == 0)
+            {
+                object source = DataSource;
+                string display = DisplayMember, member = ValueMember;
+                DataSource = null;
+                DataSource = source;
+                DisplayMember = display;
+                ValueMember = member;
+            }
             if (!UseIniFile)
             {
                 return;

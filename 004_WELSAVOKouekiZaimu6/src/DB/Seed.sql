@@ -124,6 +124,7 @@ INSERT INTO M科目 ([Year], 科目ID, 入力ID, 大中小細, 名称, 略称, �
 (2025, N'F1020', 702, 3, N'消耗品費', N'消耗品費', N'消耗品費', 2, 6, 1, 612, 0, 0, 1, 1, 0, 0, 293, 293, 293, 0, 0, 0),
 (2025, N'F1030', 703, 3, N'通信運搬費', N'通信運搬費', N'通信運搬費', 2, 6, 1, 613, 0, 0, 1, 1, 0, 0, 293, 293, 293, 0, 0, 0),
 (2025, N'Z10', NULL, 1, N'当期経常増減額', N'当期経常増減額', N'当期経常増減額', 1, 9, -1, 900, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
+(2025, N'Z20', NULL, 1, N'前期繰越収支差額', N'前期繰越差額', N'前期繰越収支差額', 1, 9, -1, 920, 0, 0, 0, 1, 0, 1, 0, 0, 0, 0, 0, 0),
 (2025, N'Z30', NULL, 1, N'負債及び正味財産合計', N'負債及び正味合計', N'負債及び正味財産合計', 1, 9, -1, 930, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
 (2025, N'Z999999999999', NULL, 1, N'諸口', N'諸口', N'諸口', 3, 9, 1, 999, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0)
 GO
@@ -220,4 +221,10 @@ INSERT INTO B事業区分予算明細 (BudGetID, 事業区分ID, ItemID, 予算,
 SELECT b.BudGetID, 1, m.ItemID, CASE m.科目ID WHEN N'E1010' THEN 600000 WHEN N'F1020' THEN 120000 ELSE 240000 END, 0
 FROM B予算 b, M科目 m
 WHERE b.[Year] = 2025 AND m.[Year] = 2025 AND m.科目ID IN (N'E1010', N'F1020', N'F1030')
+GO
+-- 前年度予算 (BudGetType -1): 次年度作成で選んだ予算が入る
+INSERT INTO B予算 ([Year], 名称, 日付, BudGetType, 修正中) VALUES (2025, N'前年度予算', NULL, -1, 0)
+GO
+INSERT INTO B事業区分予算管理 (BudGetID, 事業区分ID, BudGetType, 修正中)
+SELECT b.BudGetID, s.ID, b.BudGetType, 0 FROM B予算 b, M事業区分 s WHERE b.[Year] = 2025 AND b.BudGetType = -1
 GO

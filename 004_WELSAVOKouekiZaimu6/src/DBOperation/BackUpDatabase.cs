@@ -38,7 +38,8 @@ namespace WELSAVO.KouekiZaimu6.DBOperation
                     MessageDialog.ShowError(strError);
                     return false;
                 }
-
+                // サーバーは共有フォルダに書き出す
+                strBackupPath = Properties.Settings.Default.PublicFolder + FncZ.ExtractFileName(sTargetFilePath);
             }
 
             // データベースのバックアップを行う。

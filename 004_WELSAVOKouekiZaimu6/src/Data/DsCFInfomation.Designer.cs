@@ -40,6 +40,9 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Col("date", typeof(global::System.DateTime));
                 this.Col("is_read", typeof(string));
                 this.Col("hide", typeof(bool));
+                this.Col("id", typeof(int));
+                this.Col("occurrence_date", typeof(global::System.DateTime));
+                this.Col("occurrence_content", typeof(string));
                 this.Key("manage_no");
             }
 

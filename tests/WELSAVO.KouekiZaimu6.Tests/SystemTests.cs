@@ -1,0 +1,283 @@
+using System;
+using System.Data.SqlClient;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using WELSAVO.KouekiZaimu6.Common;
+using WELSAVO.KouekiZaimu6.DBMent;
+using WELSAVO.KouekiZaimu6.DBOperation;
+using WELSAVO.KouekiZaimu6.NextYear;
+using Xunit;
+
+namespace WELSAVO.KouekiZaimu6.Tests
+{
+    /// <summary>Year roll-over, backups, template files, flags (the system jobs), run as the menu opens them.</summary>
+    [Collection("program")]
+    public class SystemTests
+    {
+        private static readonly string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../.."));
+
+        public SystemTests(ProgramDatabase db)
+        {
+            Assert.True(db.Connected);
+            Configuration.Year = 2025;
+            Configuration.LoginUserID = 1;
+            // As Program.Main and FormMain set up the operation log
+            OperationLog.Initialize();
+            OperationLog._clientName = Environment.MachineName;
+            OperationLog._appName = "WELSAVO.KouekiZaimu6.exe";
+            OperationLog._loginUserId = 1;
+            using (var adp = new Data.DsCorpTableAdapters.M法人設定TableAdapter())
+            {
+                var dt = new Data.DsCorp.M法人設定DataTable();
+                adp.Fill(dt);
+                Configuration.RowMHoujin = dt.Count > 0 ? dt[0] : null;
+            }
+        }
+
+        private static int Exec(string sql, params object[] values)
+        {
+            using (var cn = new SqlConnection(Configuration.GetConnectionString()))
+            using (var cmd = new SqlCommand(sql, cn))
+            {
+                for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i]);
+                cn.Open();
+                return cmd.ExecuteNonQuery();
+            }
+        }
+
+        private static decimal Money(string sql, params object[] values)
+        {
+            using (var cn = new SqlConnection(Configuration.GetConnectionString()))
+            using (var cmd = new SqlCommand(sql, cn))
+            {
+                for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i]);
+                cn.Open();
+                var v = cmd.ExecuteScalar();
+                return v == null || v is DBNull ? 0m : Convert.ToDecimal(v);
+            }
+        }
+
+        /// <summary>A slip of 2025 (Dr 現金 / Cr 会費収益 in segment 1) entered as the slip screen leaves it.</summary>
+        private static void EnterSlip(decimal amount, string month)
+        {
+            Exec("INSERT INTO J仕訳Head (伝票日付, 伝票番号, 事業区分ID, 集計ID, 明細行数K, 明細行数S) " +
+                 "SELECT StartDate, 900, 1, ID, 1, 0 FROM M集計期間 WHERE [Year] = 2025 AND TermName = @p0", month);
+            Exec("INSERT INTO J仕訳BodyK (id, Seq, DrItemID, CrItemID, 借事業区分ID, 貸事業区分ID, 借金額, 貸金額, 借消費税ID, 貸消費税ID) " +
+                 "SELECT (SELECT MAX(id) FROM J仕訳Head), 1, " +
+                 "(SELECT ItemID FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'A1010'), (SELECT ItemID FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'E1010'), 1, 1, @p0, @p0, 0, 21", amount);
+            Exec("INSERT INTO J仕訳変更 (集計ID, 事業区分ID) SELECT ID, 1 FROM M集計期間 WHERE [Year] = 2025 AND TermName = @p0", month);
+        }
+
+        /// <summary>2026's opening balance of 現金 (segment 1).</summary>
+        private static decimal NextYearCash()
+        {
+            return Money("SELECT SUM(DrAmount - CrAmount) FROM KStartBalanceK k INNER JOIN M科目 m ON m.ItemID = k.ItemID WHERE m.[Year] = 2026 AND m.科目ID = N'A1010' AND k.事業区分ID = 1");
+        }
+
+        private static decimal CashTotal2025()
+        {
+            return Money("SELECT SUM(借金額) FROM J仕訳BodyK b INNER JOIN M科目 m ON m.ItemID = b.DrItemID WHERE m.[Year] = 2025 AND m.科目ID = N'A1010'");
+        }
+
+        private static bool NextYearExists()
+        {
+            return Money("SELECT COUNT(*) FROM DBInfo WHERE [Year] = 2026") > 0;
+        }
+
+        /// <summary>Opens the screen as the menu does, lets it load, and presses its function key.</summary>
+        private static void Press(Form form, string key)
+        {
+            form.Show();
+            Application.DoEvents();
+            var m = form.GetType().GetMethod("ActionFnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic)
+                ?? form.GetType().GetMethod("FKeyClicked", BindingFlags.Instance | BindingFlags.NonPublic);
+            m.Invoke(form, new object[] { key });
+            Application.DoEvents();
+        }
+
+        /// <summary>Creates 2026 through 次年度データ作成処理; the backup asked first goes to the given folder.</summary>
+        private static DialogWatcher CreateNextYear(string backupDir)
+        {
+            var s = Properties.Settings.Default;
+            s.SqlPackageInstallPath = Path.Combine(Root, "stubs/SqlPackage/bin/Debug/SqlPackage.exe");
+            s.BackUpAzureDataBasePath = Path.Combine(backupDir, "x.bacpac");
+            s.BackUpAzureDataBaseWorkPath = Path.Combine(backupDir, "work");
+            var dialogs = new DialogWatcher();
+            // The backup window opens modally: its 実行 is pressed once it is shown
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (o, e) =>
+            {
+                var backup = Application.OpenForms.OfType<FormBackUpAzureDataBase>().FirstOrDefault(f => f.Visible);
+                if (backup == null) return;
+                timer.Stop();
+                backup.GetType().GetMethod("ActionFnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(backup, new object[] { "実 行" });
+            };
+            timer.Start();
+            using (var form = new FormCreateNextYear(CreateNextType.NextCreate))
+            {
+                Press(form, "実 行");
+            }
+            timer.Dispose();
+            return dialogs;
+        }
+
+        private static void DiscardIfThere()
+        {
+            if (!NextYearExists()) return;
+            // The roll-over is cancelled from the new year
+            Configuration.Year = 2026;
+            using (var dialogs = new DialogWatcher())
+            using (var discard = new DiscardNextYear())
+            {
+                discard.Execute();
+                Assert.True(Configuration.Year == 2025, string.Join("\n", dialogs.Messages));
+            }
+        }
+
+        private static string TempDir()
+        {
+            var dir = Path.Combine(Path.GetTempPath(), "kz_a12_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            return dir;
+        }
+
+        [Fact]
+        public void 次年度データ作成で期末残高が開始残高になり科目が複写される()
+        {
+            DiscardIfThere();
+            EnterSlip(10000, "5月");
+            var dir = TempDir();
+            using (var dialogs = CreateNextYear(dir))
+            {
+                Assert.Contains("処理が終了しました。", dialogs.Messages);
+            }
+            Assert.True(NextYearExists());
+            Assert.Contains(Directory.GetFiles(dir, "*.bacpac"), f => new FileInfo(f).Length > 0);
+            Assert.Equal(Money("SELECT COUNT(*) FROM M科目 WHERE [Year] = 2025"), Money("SELECT COUNT(*) FROM M科目 WHERE [Year] = 2026"));
+            Assert.Equal(CashTotal2025(), NextYearCash());
+            // The chosen budget (当初予算) becomes the new year's 前年度予算
+            Assert.Equal(Money("SELECT SUM(予算) FROM B事業区分予算明細 d INNER JOIN B予算 b ON b.BudGetID = d.BudGetID WHERE b.[Year] = 2025 AND b.BudGetType = 0"),
+                Money("SELECT SUM(予算) FROM B事業区分予算明細 d INNER JOIN B予算 b ON b.BudGetID = d.BudGetID WHERE b.[Year] = 2026 AND b.BudGetType = -1"));
+
+            // A second creation is refused while a later year exists
+            using (var dialogs = new DialogWatcher())
+            using (var form = new FormCreateNextYear(CreateNextType.NextCreate))
+            {
+                form.Show();
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(500);
+                Assert.Contains("未来の年度が既に作成されているため実行できません。", dialogs.Messages);
+            }
+        }
+
+        [Fact]
+        public void 次年度繰越再設定で旧年度の変更が開始残高に反映される()
+        {
+            if (!NextYearExists()) CreateNextYear(TempDir()).Dispose();
+            EnterSlip(2500, "6月");
+            using (var dialogs = new DialogWatcher())
+            using (var form = new FormCreateNextYear(CreateNextType.ReCreate))
+            {
+                Press(form, "実 行");
+                Assert.Contains("処理が終了しました。", dialogs.Messages);
+            }
+            Assert.Equal(CashTotal2025(), NextYearCash());
+        }
+
+        [Fact]
+        public void 年次繰越の取消で次年度が削除される()
+        {
+            if (!NextYearExists()) CreateNextYear(TempDir()).Dispose();
+            // The roll-over is cancelled from the new year
+            Configuration.Year = 2026;
+            using (var dialogs = new DialogWatcher())
+            using (var discard = new DiscardNextYear())
+            {
+                discard.Execute();
+                Assert.Contains(dialogs.Messages, m => m.StartsWith("年次繰越を取消しました。"));
+            }
+            Assert.False(NextYearExists());
+            Assert.Equal(2025, Configuration.Year);
+            Assert.Equal(0m, Money("SELECT COUNT(*) FROM M科目 WHERE [Year] = 2026"));
+        }
+
+        [Fact]
+        public void データバックアップでフォルダにファイルができる()
+        {
+            var dir = TempDir();
+            Properties.Settings.Default.BackupPath = Path.Combine(dir, "kz.bak");
+            // 一時フォルダの設定 (the server is not this machine's name)
+            using (var dialogs = new DialogWatcher())
+            using (var pub = new FormDlgMentPubFolder())
+            {
+                pub.Show();
+                Application.DoEvents();
+                ((Control)pub.GetType().GetField("gcTextBoxPath", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(pub)).Text = TempDir();
+                pub.GetType().GetMethod("buttonSave_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(pub, new object[] { null, EventArgs.Empty });
+                Assert.Empty(dialogs.Messages);
+            }
+            using (var dialogs = new DialogWatcher())
+            using (var form = new FormDBBackUp())
+            {
+                Press(form, "実 行");
+                Assert.Contains("バックアップが終了しました。", dialogs.Messages);
+            }
+            Assert.True(new FileInfo(Path.Combine(dir, "kz.bak")).Length > 0);
+        }
+
+        [Fact]
+        public void 処理中FLG解除で残った修正中が外れる()
+        {
+            Exec("UPDATE M科目 SET 修正中 = 1 WHERE [Year] = 2025 AND 科目ID = N'A1020'");
+            using (var dialogs = new DialogWatcher())
+            using (var form = new FormUseFlgDelete(ConstSystem.c_USEFLG_DELETE, FormUseFlgDelete.FncType.UseFlgDelete))
+            {
+                Press(form, "実　行");
+                Assert.Contains(dialogs.Messages, m => m.Contains("M科目 1件解除"));
+            }
+            Assert.Equal(0m, Money("SELECT COUNT(*) FROM M科目 WHERE 修正中 = 1"));
+        }
+
+        [Fact]
+        public void 強制再計算処理で全期間に再計算FLGが立つ()
+        {
+            Exec("DELETE FROM J仕訳変更");
+            using (new DialogWatcher())
+            using (var form = new FormUseFlgDelete(ConstSystem.c_RECALC_FLG_ON, FormUseFlgDelete.FncType.RecalcFlgOn))
+            {
+                Press(form, "実　行");
+            }
+            Assert.Equal(Money("SELECT COUNT(*) FROM M集計期間 c, M事業区分Year s WHERE c.[Year] = 2025 AND s.[Year] = 2025 AND s.UsedSW = 1"),
+                Money("SELECT COUNT(*) FROM J仕訳変更"));
+        }
+
+        [Fact]
+        public void お知らせを全て既読にすると未読がなくなる()
+        {
+            var file = Path.Combine(Application.StartupPath, "KZInfomation.xml");
+            var shipped = File.ReadAllText(file);
+            try
+            {
+                File.WriteAllText(file, "<DsCFInfomation><Notice><manage_no>1</manage_no><id>1</id><occurrence_date>2025-04-01T00:00:00</occurrence_date>" +
+                    "<occurrence_content>年度更新のお知らせ</occurrence_content><url /><is_read>未</is_read><hide>false</hide></Notice></DsCFInfomation>");
+                using (new DialogWatcher())
+                using (var form = new Notice.FormNoticeFromXML())
+                {
+                    form.Show();
+                    Application.DoEvents();
+                    form.GetType().GetMethod("btnReadAll_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+                }
+                var ds = new Data.DsCFInfomation();
+                ds.ReadXml(file);
+                Assert.Equal(1, ds.Notice.Count);
+                Assert.Equal("", ds.Notice[0].is_read);
+            }
+            finally
+            {
+                File.WriteAllText(file, shipped);
+            }
+        }
+    }
+}

@@ -279,5 +279,43 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 File.WriteAllText(file, shipped);
             }
         }
+
+        [Fact]
+        public void テンプレートファイルを保存して復元し削除できる()
+        {
+            var before = Money("SELECT COUNT(*) FROM TemplateFiles");
+            var dir = TempDir();
+            // The user's own template beside the program (xls\Furikae.xlsx takes precedence over the built-in one)
+            var xls = Path.Combine(Application.StartupPath, "xls");
+            Directory.CreateDirectory(xls);
+            using (var source = typeof(Configuration).Assembly.GetManifestResourceStream("WELSAVO.KouekiZaimu6.Report.VRpt.Template.Furikae.xlsx"))
+            using (var target = File.Create(Path.Combine(xls, "Furikae.xlsx")))
+            {
+                source.CopyTo(target);
+            }
+            // A registered user stores the set
+            Exec("IF NOT EXISTS (SELECT * FROM LoginUser) INSERT INTO LoginUser (AuthorityLevel, LoginID, LoginPassword, UserName) VALUES (9, @p0, @p0, @p1)", "kanri", "管理者");
+            int userId = (int)Money("SELECT MIN(UserID) FROM LoginUser");
+            using (var dialogs = new DialogWatcher())
+            using (var form = new FormBackUpTemplateFiles(userId, FormBackUpTemplateFiles.Env.local))
+            {
+                form.Show();
+                Application.DoEvents();
+                Func<string, Control> control = name => (Control)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                Action<string> click = name => form.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+                control("gcTextBox1").Text = "年度末";
+                click("btnBackUpNew_Click");
+                Assert.True(before + 1 == Money("SELECT COUNT(*) FROM TemplateFiles"), string.Join("\n", dialogs.Messages));
+
+                control("gcTextBoxPath").Text = dir;
+                click("buttonExecRestore_Click");
+                Assert.Equal(new FileInfo(Path.Combine(xls, "Furikae.xlsx")).Length, new FileInfo(Path.Combine(dir, "Furikae.xlsx")).Length);
+
+                click("delete_Click");
+                Assert.Equal(before, Money("SELECT COUNT(*) FROM TemplateFiles"));
+                Assert.Equal(3, dialogs.Messages.Count(m => m == "処理終了。"));
+            }
+            Directory.Delete(xls, true);
+        }
     }
 }

@@ -12,7 +12,7 @@ namespace WELSAVO.KouekiZaimu6.Data {
             this.DataSetName = "DsTemplateFiles";
             this.Tables.Add(new TemplateFilesDataTable());
             this.Tables.Add(new TemplateFilesDetailsDataTable());
-            this.Relations.Add(new global::System.Data.DataRelation("TemplateFiles_TemplateFilesDetails", new global::System.Data.DataColumn[] { this.TemplateFiles.Columns["id"] }, new global::System.Data.DataColumn[] { this.TemplateFilesDetails.Columns["id"] }, false));
+            this.Relations.Add(new global::System.Data.DataRelation("TemplateFiles_TemplateFilesDetails", new global::System.Data.DataColumn[] { this.TemplateFiles.Columns["id"] }, new global::System.Data.DataColumn[] { this.TemplateFilesDetails.Columns["id"] }, true));
         }
 
         protected DsTemplateFiles(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) {

@@ -76,9 +76,11 @@ namespace WELSAVO.KouekiZaimu6.Tests
             return Money("SELECT SUM(DrAmount - CrAmount) FROM KStartBalanceK k INNER JOIN M科目 m ON m.ItemID = k.ItemID WHERE m.[Year] = 2026 AND m.科目ID = N'A1010' AND k.事業区分ID = 1");
         }
 
+        /// <summary>2025's closing balance of 現金 (segment 1) from the totals the program keeps.</summary>
         private static decimal CashTotal2025()
         {
-            return Money("SELECT SUM(借金額) FROM J仕訳BodyK b INNER JOIN M科目 m ON m.ItemID = b.DrItemID WHERE m.[Year] = 2025 AND m.科目ID = N'A1010'");
+            return Money("SELECT SUM(s.借方計 - s.貸方計) FROM S科目集計K s INNER JOIN M科目 m ON m.ItemID = s.ItemID INNER JOIN M集計期間 c ON c.ID = s.集計ID " +
+                "WHERE m.[Year] = 2025 AND m.科目ID = N'A1010' AND s.事業区分ID = 1 AND s.Insider = 0 AND c.TermType IN (0, 2, 5)");
         }
 
         private static bool NextYearExists()

@@ -65,6 +65,7 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Col("Sort", typeof(int));
                 this.Col("AllocationSeg", typeof(bool));
                 this.Col("System", typeof(bool));
+                this.Col("JigyoOnceOnly", typeof(bool));
                 this.Key("ID");
             }
 
@@ -118,6 +119,7 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public int Sort { get { return this.Get<int>("Sort"); } set { this["Sort"] = value; } }
             public bool AllocationSeg { get { return this.Get<bool>("AllocationSeg"); } set { this["AllocationSeg"] = value; } }
             public bool System { get { return this.Get<bool>("System"); } set { this["System"] = value; } }
+            public bool JigyoOnceOnly { get { return this.Get<bool>("JigyoOnceOnly"); } set { this["JigyoOnceOnly"] = value; } }
         }
 
         /// <summary>

@@ -337,6 +337,10 @@ namespace WELSAVO.KouekiZaimu6.Data.DsWELSAVO_SYS_CFGTableAdapters {
             return returnValue;
         }
         
+        public virtual int Update(global::System.Data.DataRow dataRow) {
+            return this.Adapter.Update(new global::System.Data.DataRow[] { dataRow });
+        }
+        
         public virtual int Update(global::System.Data.DataRow[] dataRows) {
             return this.Adapter.Update(dataRows);
         }

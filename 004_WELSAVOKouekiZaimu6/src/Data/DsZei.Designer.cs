@@ -130,6 +130,17 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Rows.Add(row);
             }
 
+            public M請求書区分Row AddM請求書区分Row(int InvoiceSegType, string InvoiceSegName, string InvoiceSegNameShort, string Symbol, bool UsedSW) {
+                M請求書区分Row rowM請求書区分Row = ((M請求書区分Row)(this.NewRow()));
+                rowM請求書区分Row["InvoiceSegType"] = InvoiceSegType;
+                rowM請求書区分Row["InvoiceSegName"] = InvoiceSegName;
+                rowM請求書区分Row["InvoiceSegNameShort"] = InvoiceSegNameShort;
+                rowM請求書区分Row["Symbol"] = Symbol;
+                rowM請求書区分Row["UsedSW"] = UsedSW;
+                this.Rows.Add(rowM請求書区分Row);
+                return rowM請求書区分Row;
+            }
+
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new M請求書区分Row(builder);
             }

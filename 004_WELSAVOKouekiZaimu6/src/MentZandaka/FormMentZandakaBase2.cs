@@ -12,6 +12,7 @@ using WELSAVO.KouekiZaimu6.Data;
 using WELSAVO.KouekiZaimu6.Data.DsKamokuTableAdapters;
 using WELSAVO.KouekiZaimu6.Data.DsCalcTableAdapters;
 using WELSAVO.KouekiZaimu6.DB;
+using WELSAVO.DB;
 
 namespace WELSAVO.KouekiZaimu6.MentZandaka
 {

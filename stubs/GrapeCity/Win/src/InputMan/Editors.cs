@@ -542,7 +542,7 @@ namespace GrapeCity.Win.Editors
             return -1;
         }
     }
-    public class GcComboBox_DropDown { public bool AllowResize { get; set; } }
+    public class GcComboBox_DropDown { public bool AllowResize { get; set; } public int Width { get; set; } }
     public class GcComboBox_ListHeaderPane { public int Height { get; set; } = 20; }
 
     /// <summary>複数列のドロップダウンを持つコンボ（列は ListColumns、値は ValueSubItemIndex の列）</summary>
@@ -682,7 +682,7 @@ namespace GrapeCity.Win.Editors
             foreach (var c in cols) lv.Columns.Add(c.Header.Text ?? c.Name, c.Width);
             foreach (var it in Items)
                 lv.Items.Add(new ListViewItem(cols.Select(c => Convert.ToString(it.SubItems[ListColumns.IndexOf(c)].Value)).ToArray()));
-            lv.Size = new Size(Math.Max(Width, cols.Sum(c => c.Width) + 24), Math.Min(300, 24 + Math.Max(1, Items.Count) * (Font.Height + 4)));
+            lv.Size = new Size(Math.Max(Math.Max(Width, DropDown.Width), cols.Sum(c => c.Width) + 24), Math.Min(300, 24 + Math.Max(1, Items.Count) * (Font.Height + 4)));
             if (selectedIndex >= 0) { lv.Items[selectedIndex].Selected = true; lv.Items[selectedIndex].Focused = true; }
             var dd = new ToolStripDropDown { Padding = Padding.Empty };
             dd.Items.Add(new ToolStripControlHost(lv) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false, Size = lv.Size });

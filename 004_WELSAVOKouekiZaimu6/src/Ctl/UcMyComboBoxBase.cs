@@ -27,6 +27,34 @@ namespace WELSAVO.KouekiZaimu6.Ctl
         public string IniFileKeyName { get; set; }
 
         /// <summary>
+        /// コンストラクタ
+        /// </summary>
+        public UcMyComboBoxBase()
+        {
+            DataBindings.CollectionChanged += DataBindings_CollectionChanged;
+        }
+
+        /// <summary>
+        /// 選択値のバインドは、列の値を一覧の値の型にして選ぶ（bit 列と 1/0 の一覧など）
+        /// </summary>
+        private void DataBindings_CollectionChanged(object sender, CollectionChangeEventArgs e)
+        {
+            var binding = e.Element as Binding;
+            if (e.Action != CollectionChangeAction.Add || binding == null || binding.PropertyName != "SelectedValue")
+            {
+                return;
+            }
+            binding.Format += (s, args) =>
+            {
+                object item = Items.Count == 0 || string.IsNullOrEmpty(ValueMember) ? null : FilterItemOnProperty(Items[0], ValueMember);
+                if (item != null && args.Value is IConvertible && args.Value.GetType() != item.GetType())
+                {
+                    args.Value = Convert.ChangeType(args.Value, item.GetType());
+                }
+            };
+        }
+
+        /// <summary>
         /// 初期化処理
         /// </summary>
         protected virtual void InitializeControl()

@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using WELSAVO.KouekiZaimu6.Allocation;
+using WELSAVO.KouekiZaimu6.Budget;
 using WELSAVO.KouekiZaimu6.Common;
 using WELSAVO.KouekiZaimu6.Data;
 using WELSAVO.KouekiZaimu6.Data.DsCorpTableAdapters;
@@ -26,11 +28,28 @@ namespace WELSAVO.KouekiZaimu6
         private static readonly Dictionary<string, Func<Form>> screens = new Dictionary<string, Func<Form>>
         {
             // 仕訳・日計
+            { ConstSystem.c_SLIP_INP, () => new Dayly.FormSlipInpNormal2() },
+            { ConstSystem.c_SLIP_SEARCH, () => new Dayly.FormSlipSearch() },
+            { ConstSystem.c_SLIP_HOSTORY, () => new Dayly.FormSlipHistory() },
+            { ConstSystem.c_SLIP_PRINT, () => new Dayly.FormSlipPrint() },
+            { ConstSystem.c_SLIP_REPORT, () => new Dayly.FormSlipReport2() },
+            { ConstSystem.c_DAYLY_REPORT, () => new Dayly.FormDaylyReport() },
+            { ConstSystem.c_DAILY_UPLOAD_FILELIST, () => new Dayly.FormJournalFileAllList() },
+            { ConstSystem.c_DAILY_FILE_BULK_UPLOAD, () => new Dayly.FormBulkUpload() },
 
             // 元帳・月次
+            { ConstSystem.c_MOTOCHO_RPT, () => new MotoCho.FormMotoChoPrint() },
+            { ConstSystem.c_TAX_DIFF_LIST, () => new Monthly.FormTaxDiffList() },
 
             // 予算・配分
+            { ConstSystem.c_MENT_BUDGET, () => new FormMasBudget() },
+            { ConstSystem.c_BUDGET_INP, () => new FormBudgetInp() },
+            { ConstSystem.c_HOJYO_BUDGET_INP, () => new FormHojyoBudGetInp(ConstSystem.c_HOJYO_BUDGET_INP) },
+            { ConstSystem.c_BUDGET_PRINT, () => new FormBudgetPrint() },
+            { ConstSystem.c_BUDGETBREAKDOWN_REPORT, () => new FormPrintBudgetBreakdown() },
             { ConstSystem.c_MONTHLYBUDGET_UTIWAKE_PRINT, () => new FormPrintMonthlyBudgetBreakdown() },
+            { ConstSystem.c_ALLOCATION_EXEC, () => new FormAllocation(ConstSystem.c_ALLOCATION_EXEC) },
+            { ConstSystem.c_ALLOCATION_DELETE, () => new FormAllocationDelete(ConstSystem.c_ALLOCATION_DELETE) },
 
             // 決算・消費税
             { ConstSystem.c_TAX_INP, () => new FormTaxInp() },

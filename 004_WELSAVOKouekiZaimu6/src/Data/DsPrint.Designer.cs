@@ -353,6 +353,14 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Col("科目名8", typeof(string));
                 this.Col("科目名9", typeof(string));
                 this.Col("科目名10", typeof(string));
+                this.Col("AddNo", typeof(int));
+                this.Col("Sort", typeof(int));
+                this.Col("Sort1", typeof(int));
+                this.Col("Sort2", typeof(int));
+                this.Col("Sort3", typeof(int));
+                this.Col("Sort4", typeof(int));
+                this.Col("Sort5", typeof(int));
+                this.Col("Sort6", typeof(int));
             }
 
 
@@ -654,17 +662,17 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Col("Money2", typeof(decimal));
                 this.Col("Money3", typeof(decimal));
                 this.Col("Money4", typeof(decimal));
-                this.Col("m1", typeof(string));
-                this.Col("m2", typeof(string));
-                this.Col("m3", typeof(string));
-                this.Col("m4", typeof(string));
-                this.Col("m5", typeof(string));
-                this.Col("m6", typeof(string));
-                this.Col("m7", typeof(string));
-                this.Col("m8", typeof(string));
-                this.Col("m9", typeof(string));
-                this.Col("m10", typeof(string));
-                this.Col("m11", typeof(string));
+                this.Col("m1", typeof(decimal));
+                this.Col("m2", typeof(decimal));
+                this.Col("m3", typeof(decimal));
+                this.Col("m4", typeof(decimal));
+                this.Col("m5", typeof(decimal));
+                this.Col("m6", typeof(decimal));
+                this.Col("m7", typeof(decimal));
+                this.Col("m8", typeof(decimal));
+                this.Col("m9", typeof(decimal));
+                this.Col("m10", typeof(decimal));
+                this.Col("m11", typeof(decimal));
                 this.Col("m12", typeof(decimal));
                 this.Col("m13", typeof(decimal));
                 this.Col("Ritu", typeof(decimal));
@@ -720,8 +728,8 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public decimal Money2 { get { return this.Get<decimal>("Money2"); } set { this["Money2"] = value; } }
             public decimal Money3 { get { return this.Get<decimal>("Money3"); } set { this["Money3"] = value; } }
             public decimal Money4 { get { return this.Get<decimal>("Money4"); } set { this["Money4"] = value; } }
-            public string m1 { get { return this.Get<string>("m1"); } set { this["m1"] = value; } }
-            public string m3 { get { return this.Get<string>("m3"); } set { this["m3"] = value; } }
+            public decimal m1 { get { return this.Get<decimal>("m1"); } set { this["m1"] = value; } }
+            public decimal m3 { get { return this.Get<decimal>("m3"); } set { this["m3"] = value; } }
             public decimal m12 { get { return this.Get<decimal>("m12"); } set { this["m12"] = value; } }
             public decimal m13 { get { return this.Get<decimal>("m13"); } set { this["m13"] = value; } }
             public decimal Ritu { get { return this.Get<decimal>("Ritu"); } set { this["Ritu"] = value; } }
@@ -1700,14 +1708,14 @@ namespace WELSAVO.KouekiZaimu6.Data {
             }
 
             protected override void InitClass() {
-                this.Col("ItemID", typeof(int));
-                this.Col("科目ID", typeof(string));
-                this.Col("科目名", typeof(string));
-                this.Col("HojyoID", typeof(int));
-                this.Col("消費税ID", typeof(int));
-                this.Col("Money1", typeof(decimal));
-                this.Col("Money2", typeof(decimal));
-                this.Col("Money3", typeof(decimal));
+                this.Col("集計ID", typeof(int));
+                this.Col("MonthTitle", typeof(string));
+                this.Col("MonthTotal1", typeof(decimal));
+                this.Col("MonthTotal2", typeof(decimal));
+                this.Col("MonthTotal3", typeof(decimal));
+                this.Col("Cumulative1", typeof(decimal));
+                this.Col("Cumulative2", typeof(decimal));
+                this.Col("Cumulative3", typeof(decimal));
             }
 
 
@@ -1732,14 +1740,14 @@ namespace WELSAVO.KouekiZaimu6.Data {
             internal usp_TaxDiffListRow(global::System.Data.DataRowBuilder rb) : base(rb) {
             }
 
-            public int ItemID { get { return this.Get<int>("ItemID"); } set { this["ItemID"] = value; } }
-            public string 科目ID { get { return this.Get<string>("科目ID"); } set { this["科目ID"] = value; } }
-            public string 科目名 { get { return this.Get<string>("科目名"); } set { this["科目名"] = value; } }
-            public int HojyoID { get { return this.Get<int>("HojyoID"); } set { this["HojyoID"] = value; } }
-            public int 消費税ID { get { return this.Get<int>("消費税ID"); } set { this["消費税ID"] = value; } }
-            public decimal Money1 { get { return this.Get<decimal>("Money1"); } set { this["Money1"] = value; } }
-            public decimal Money2 { get { return this.Get<decimal>("Money2"); } set { this["Money2"] = value; } }
-            public decimal Money3 { get { return this.Get<decimal>("Money3"); } set { this["Money3"] = value; } }
+            public int 集計ID { get { return this.Get<int>("集計ID"); } set { this["集計ID"] = value; } }
+            public string MonthTitle { get { return this.Get<string>("MonthTitle"); } set { this["MonthTitle"] = value; } }
+            public decimal MonthTotal1 { get { return this.Get<decimal>("MonthTotal1"); } set { this["MonthTotal1"] = value; } }
+            public decimal MonthTotal2 { get { return this.Get<decimal>("MonthTotal2"); } set { this["MonthTotal2"] = value; } }
+            public decimal MonthTotal3 { get { return this.Get<decimal>("MonthTotal3"); } set { this["MonthTotal3"] = value; } }
+            public decimal Cumulative1 { get { return this.Get<decimal>("Cumulative1"); } set { this["Cumulative1"] = value; } }
+            public decimal Cumulative2 { get { return this.Get<decimal>("Cumulative2"); } set { this["Cumulative2"] = value; } }
+            public decimal Cumulative3 { get { return this.Get<decimal>("Cumulative3"); } set { this["Cumulative3"] = value; } }
         }
 
         /// <summary>

@@ -1,0 +1,120 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using WELSAVO.KouekiZaimu6.Ctl;
+using WELSAVO.KouekiZaimu6.Dayly;
+using Xunit;
+
+namespace WELSAVO.KouekiZaimu6.Tests
+{
+    /// <summary>Journal slips: entry, search, history, day books and evidence files, as the menu opens them.</summary>
+    [Collection("program")]
+    public class SlipTests
+    {
+        private readonly ProgramDatabase _db;
+
+        public SlipTests(ProgramDatabase db)
+        {
+            _db = db;
+            Configuration.Year = 2025;
+            Configuration.LoginUserID = 1;
+            Configuration.AuthorityLevel = 99;
+            using (var adp = new Data.DsCorpTableAdapters.M法人設定TableAdapter())
+            {
+                var dt = new Data.DsCorp.M法人設定DataTable();
+                adp.Fill(dt);
+                Configuration.RowMHoujin = dt.First();
+            }
+        }
+
+        private static T Field<T>(object o, string name)
+        {
+            for (var t = o.GetType(); t != null; t = t.BaseType)
+            {
+                var f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (f != null) return (T)f.GetValue(o);
+            }
+            throw new MissingFieldException(name);
+        }
+
+        private static void Key(Form form, string caption)
+        {
+            form.GetType().GetMethod("FKeyClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { caption });
+            Application.DoEvents();
+        }
+
+        private static void Line(UcSlipDetailNomal detail, int row, string dr, string cr, decimal money, string remark)
+        {
+            var g = detail.gcMultiRowFurikae;
+            g.SetValue(row, "gcTextCellKariKamoku", dr);
+            g.SetValue(row, "gcTextCellKasiKamoku", cr);
+            g.SetValue(row, "gcNumCellKariMoney", money);
+            g.SetValue(row, "gcNumCellKasiMoney", money);
+            g.SetValue(row, "gcTextCellTekiyo1", remark);
+            Application.DoEvents();
+        }
+
+        private static int Count(string sql) => Convert.ToInt32(ProgramDatabase.Scalar(sql));
+
+        [Fact]
+        public void 仕訳入力で二行の仕訳を登録_修正_削除する()
+        {
+            string tag = DateTime.Now.ToString("HHmmssfff");
+            using (var dialogs = new DialogWatcher())
+            using (var form = new FormSlipInpNormal2())
+            {
+                form.Show();
+                Application.DoEvents();
+                Key(form, "新規入力");
+                Field<UcDate_MD>(form, "ucDate_MD1").YMD = new DateTime(2026, 3, 31);
+                var detail = Field<UcSlipDetailNomal>(form, "ucSlipDetail");
+                Line(detail, 0, "301", "402", 1100, "備品" + tag);
+                Line(detail, 1, "103", "402", 500, "立替" + tag);
+                Key(form, "登　録");
+                Assert.True(dialogs.Messages.Count == 0, string.Join(" | ", dialogs.Messages));
+                Assert.Equal(2, Count("SELECT COUNT(*) FROM J仕訳BodyK b JOIN J仕訳Head h ON h.id = b.id WHERE h.UsedSW = 1 AND b.摘要1 LIKE N'%" + tag + "'"));
+                Assert.Equal(1600, Count("SELECT SUM(b.借金額) FROM J仕訳BodyK b JOIN J仕訳Head h ON h.id = b.id WHERE h.UsedSW = 1 AND b.摘要1 LIKE N'%" + tag + "'"));
+                long id = Convert.ToInt64(ProgramDatabase.Scalar("SELECT MAX(b.id) FROM J仕訳BodyK b WHERE b.摘要1 = N'備品" + tag + "'"));
+
+                // 前へで登録した仕訳を表示する
+                Key(form, "前　へ");
+                Assert.Equal(id, Convert.ToInt64(Field<int>(form, "_id")));
+
+                // 修正した金額で登録し直す
+                Key(form, "修　正");
+                detail.gcMultiRowFurikae.SetValue(0, "gcNumCellKariMoney", 1200m);
+                detail.gcMultiRowFurikae.SetValue(0, "gcNumCellKasiMoney", 1200m);
+                Application.DoEvents();
+                Key(form, "登　録");
+                Assert.True(dialogs.Messages.Count == 0, string.Join(" | ", dialogs.Messages));
+                Assert.Equal(1700, Count("SELECT SUM(借金額) FROM J仕訳BodyK WHERE id = " + id));
+
+                // 削除は確認の上、使用フラグを降ろす
+                Key(form, "削　除");
+                Assert.Equal(0, Count("SELECT COUNT(*) FROM J仕訳Head WHERE UsedSW = 1 AND id = " + id));
+            }
+        }
+
+        [Fact]
+        public void 貸借の合わない仕訳は登録しない()
+        {
+            string tag = DateTime.Now.ToString("HHmmssfff");
+            using (var dialogs = new DialogWatcher())
+            using (var form = new FormSlipInpNormal2())
+            {
+                form.Show();
+                Application.DoEvents();
+                Key(form, "新規入力");
+                Field<UcDate_MD>(form, "ucDate_MD1").YMD = new DateTime(2025, 6, 1);
+                var detail = Field<UcSlipDetailNomal>(form, "ucSlipDetail");
+                Line(detail, 0, "301", "402", 1000, "不一致" + tag);
+                detail.gcMultiRowFurikae.SetValue(0, "gcNumCellKasiMoney", 900m);
+                Application.DoEvents();
+                Key(form, "登　録");
+                Assert.Contains("振替仕訳の貸借が一致しません。", dialogs.Messages);
+                Assert.Equal(0, Count("SELECT COUNT(*) FROM J仕訳BodyK WHERE 摘要1 = N'不一致" + tag + "'"));
+            }
+        }
+    }
+}

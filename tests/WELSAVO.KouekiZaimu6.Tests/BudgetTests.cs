@@ -90,7 +90,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
             {
                 var form = OpenFromMenu(ConstSystem.c_MENT_BUDGET);
                 var ds = (Data.DsBudget)form.GetType().GetField("dsBudget", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-                ds.B予算[0]["名称"] = "補正予算";
+                ds.B予算.Select("BudGetType = 0")[0]["名称"] = "補正予算";
                 Press(form, "登 録");
                 Assert.True(form.IsDisposed || !form.Visible, string.Join("\n", dialogs.Messages));
                 Assert.Equal("補正予算", ProgramDatabase.Scalar("SELECT 名称 FROM B予算 WHERE BudGetType = 0"));
@@ -104,6 +104,9 @@ namespace WELSAVO.KouekiZaimu6.Tests
             {
                 var form = OpenFromMenu(ConstSystem.c_BUDGET_INP);
                 Field<Ctl.UcSubSeg>(form, "ucSeg1").SegCD = 2;
+                // 1列目は前年度予算が初期値: 当初予算を選ぶ
+                var budget1 = Field<Ctl.UcComboBudget>(form, "ucComboBudget1");
+                budget1.SelectedIndex = budget1.Items.Count - 1;
                 Press(form, "表 示");
                 var grid = Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRowPL");
                 int row = -1;
@@ -155,6 +158,9 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 // 公1 の当初予算: 会費収益 600,000、消耗品費 120,000、通信運搬費 240,000
                 var form = OpenFromMenu(ConstSystem.c_BUDGET_INP);
                 Field<Ctl.UcSubSeg>(form, "ucSeg1").SegCD = 1;
+                // 1列目は前年度予算が初期値: 当初予算を選ぶ
+                var budget1 = Field<Ctl.UcComboBudget>(form, "ucComboBudget1");
+                budget1.SelectedIndex = budget1.Items.Count - 1;
                 Press(form, "表 示");
                 var footer = Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRowPL").ColumnFooters[0];
                 Assert.Equal(600000m, Convert.ToDecimal(footer.Cells["summaryCellProfit1"].Value));

@@ -31,8 +31,8 @@ namespace WELSAVO.KouekiZaimu6.Data.DsBudgetTableAdapters {
 
         public B予算TableAdapter() : base("B予算",
                 @"SELECT * FROM B予算 WHERE [Year] = @Year ORDER BY BudGetType, BudGetID",
-                @"SELECT * FROM B予算 WHERE [Year] = @Year AND BudGetID IN (SELECT BudGetID FROM B事業区分予算管理) ORDER BY BudGetType, BudGetID",
-                @"SELECT * FROM B予算 WHERE ([Year] = @Year AND BudGetID IN (SELECT BudGetID FROM B事業区分予算管理)) OR ([Year] = @Year - 1 AND BudGetType = 1) ORDER BY [Year] DESC, BudGetType, BudGetID") {
+                @"SELECT * FROM B予算 WHERE [Year] = @Year AND BudGetType <> -1 AND BudGetID IN (SELECT BudGetID FROM B事業区分予算管理) ORDER BY BudGetType, BudGetID",
+                @"SELECT * FROM B予算 WHERE [Year] = @Year AND BudGetID IN (SELECT BudGetID FROM B事業区分予算管理) ORDER BY BudGetType, BudGetID") {
         }
 
         protected override void InitAdapter(global::System.Data.SqlClient.SqlDataAdapter adapter) {

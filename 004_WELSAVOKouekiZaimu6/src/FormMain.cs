@@ -38,6 +38,14 @@ namespace WELSAVO.KouekiZaimu6
             { ConstSystem.c_DAILY_FILE_BULK_UPLOAD, () => new Dayly.FormBulkUpload() },
 
             // 元帳・月次
+            { ConstSystem.c_MONTHLY_RPT, () => new Monthly.FormMonthly() },
+            { ConstSystem.c_MONTHLY_HAYASHI_RPT, () => new Monthly.FormMonthly(CustomModeType.Ralvilor) },
+            { ConstSystem.c_MOTOCHO_A_DSP, () => new MotoCho.FormMotoCho2(PrintMotoChoReport.AKaikei) },
+            { ConstSystem.c_MOTOCHO_B_DSP, () => new MotoCho.FormMotoCho2(PrintMotoChoReport.BKaikei) },
+            { ConstSystem.c_MOTOCHO_ITEMTAX_DSP, () => new MotoCho.FormMotoCho2(PrintMotoChoReport.ItemTax) },
+            { ConstSystem.c_MOTOCHO_TAX_DSP, () => new MotoCho.FormMotoCho2(PrintMotoChoReport.Tax) },
+            { ConstSystem.c_MOTOCHO_BUDGET_PL_DSP, () => new MotoCho.FormMotoCho2(PrintMotoChoReport.BudgetPL) },
+            { ConstSystem.c_MOTOCHO_BUDGET_CF_DSP, () => new MotoCho.FormMotoCho2(PrintMotoChoReport.BudgetCF) },
             { ConstSystem.c_MOTOCHO_RPT, () => new MotoCho.FormMotoChoPrint() },
             { ConstSystem.c_TAX_DIFF_LIST, () => new Monthly.FormTaxDiffList() },
 

@@ -89,10 +89,14 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 Key(form, "登　録");
                 Assert.True(dialogs.Messages.Count == 0, string.Join(" | ", dialogs.Messages));
                 Assert.Equal(1700, Count("SELECT SUM(借金額) FROM J仕訳BodyK WHERE id = " + id));
+                // 修正の履歴 (修正前・修正後のヘッダ) が残る
+                Assert.Equal(1, Count("SELECT COUNT(*) FROM J仕訳HistoryManager WHERE EditState = 2 AND id = " + id));
+                Assert.Equal(2, Count("SELECT COUNT(*) FROM J仕訳HeadHistory h JOIN J仕訳HistoryManager m ON m.HistoryID = h.HistoryID WHERE m.EditState = 2 AND m.id = " + id));
 
                 // 削除は確認の上、使用フラグを降ろす
                 Key(form, "削　除");
                 Assert.Equal(0, Count("SELECT COUNT(*) FROM J仕訳Head WHERE UsedSW = 1 AND id = " + id));
+                Assert.Equal(1, Count("SELECT COUNT(*) FROM J仕訳HistoryManager WHERE EditState = 3 AND id = " + id));
             }
         }
 

@@ -97,6 +97,38 @@ namespace WELSAVO.KouekiZaimu6.Tests
         }
 
         [Fact]
+        public void 取引先設定で取引先を追加_修正_削除する()
+        {
+            string tag = DateTime.Now.ToString("HHmmssfff");
+            using (var dialogs = new DialogWatcher())
+            using (var form = new FormMasPayee())
+            {
+                form.Show();
+                Application.DoEvents();
+                Key(form, "追　加");
+                Field<Control>(form, "gcTextBoxName").Text = "取引先" + tag;
+                Key(form, "追加登録");
+                Assert.True(dialogs.Messages.All(m => m.EndsWith("宜しいですか？")), string.Join(" | ", dialogs.Messages));
+                int id = Count("SELECT MAX(ID) FROM M取引先 WHERE [Year] = 2025 AND Name = N'取引先" + tag + "'");
+                Assert.True(id > 0);
+
+                // 一覧で選んだ取引先の名称を直す
+                var bs = Field<BindingSource>(form, "bindingSource");
+                bs.Position = bs.Find("ID", id);
+                Key(form, "修　正");
+                Field<Control>(form, "gcTextBoxName").Text = "変更" + tag;
+                Key(form, "登　録");
+                Assert.Equal(1, Count("SELECT COUNT(*) FROM M取引先 WHERE ID = " + id + " AND Name = N'変更" + tag + "'"));
+
+                // 使われていない取引先は削除できる
+                bs.Position = bs.Find("ID", id);
+                Key(form, "削　除");
+                Assert.True(dialogs.Messages.All(m => m.EndsWith("宜しいですか？")), string.Join(" | ", dialogs.Messages));
+                Assert.Equal(0, Count("SELECT COUNT(*) FROM M取引先 WHERE ID = " + id));
+            }
+        }
+
+        [Fact]
         public void 貸借の合わない仕訳は登録しない()
         {
             string tag = DateTime.Now.ToString("HHmmssfff");

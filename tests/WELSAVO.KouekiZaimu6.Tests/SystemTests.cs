@@ -206,6 +206,31 @@ namespace WELSAVO.KouekiZaimu6.Tests
         }
 
         [Fact]
+        public void 前年度ID設定で選んだIDが保存される()
+        {
+            int prev = (int)Money("SELECT ID FROM DBInfo WHERE [Year] = (SELECT MIN([Year]) FROM DBInfo)");
+            try
+            {
+                using (var dialogs = new DialogWatcher())
+                using (var form = new FormPrevIDSettei())
+                {
+                    form.Show();
+                    Application.DoEvents();
+                    var grid = (GrapeCity.Win.MultiRow.GcMultiRow)form.GetType().GetField("gcMultiRowFurikae", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                    int row = Enumerable.Range(0, grid.RowCount).First(i => Convert.ToInt32(grid.GetValue(i, "gcNumCellYear")) == 2025);
+                    grid.SetValue(row, "comboBoxCellPrevID", prev);
+                    Press(form, "登 録");
+                    Assert.True(dialogs.Messages.SequenceEqual(new[] { "登録します" }), string.Join("\n", dialogs.Messages));
+                }
+                Assert.Equal(prev, Money("SELECT PrevID FROM DBInfo WHERE [Year] = 2025"));
+            }
+            finally
+            {
+                Exec("UPDATE DBInfo SET PrevID = NULL WHERE [Year] = 2025");
+            }
+        }
+
+        [Fact]
         public void データバックアップでフォルダにファイルができる()
         {
             var dir = TempDir();

@@ -33,7 +33,7 @@ namespace WELSAVO.KouekiZaimu6.Data {
             }
 
             protected override void InitClass() {
-                this.Col("ID", typeof(int), false);
+                this.Identity("ID", typeof(int));
                 this.Col("Year", typeof(short));
                 this.Col("CD", typeof(int));
                 this.Col("Name", typeof(string));

@@ -11,6 +11,12 @@ namespace WELSAVO.KouekiZaimu6.Data.DsTorihikisakiTableAdapters {
                 @"SELECT * FROM M取引先 WHERE Year = @Year ORDER BY CD") {
         }
 
+        protected override void InitAdapter(global::System.Data.SqlClient.SqlDataAdapter adapter) {
+            adapter.InsertCommand = this.SourceCommand(@"INSERT INTO [M取引先] ([Year], [CD], [Name], [NameShort], [InvoiceNo], [InvoiceSegType], [UsedSW]) VALUES (@Year, @CD, @Name, @NameShort, @InvoiceNo, @InvoiceSegType, @UsedSW); SELECT * FROM [M取引先] WHERE [ID] = SCOPE_IDENTITY()");
+            adapter.UpdateCommand = this.SourceCommand(@"UPDATE [M取引先] SET [Year] = @Year, [CD] = @CD, [Name] = @Name, [NameShort] = @NameShort, [InvoiceNo] = @InvoiceNo, [InvoiceSegType] = @InvoiceSegType, [UsedSW] = @UsedSW WHERE [ID] = @Original_ID");
+            adapter.DeleteCommand = this.SourceCommand(@"DELETE FROM [M取引先] WHERE [ID] = @Original_ID");
+        }
+
         public virtual int FillByYear(DsTorihikisaki.M取引先DataTable dataTable, short Year) {
             return this.FillBy(0, dataTable, Year);
         }

@@ -644,6 +644,10 @@ namespace WELSAVO.KouekiZaimu6.Data {
             
             private global::System.Data.DataColumn columnEndDate;
             
+            private global::System.Data.DataColumn columnID;
+            
+            private global::System.Data.DataColumn columnPrevID;
+            
             public DBInfoDataTable() {
                 this.TableName = "DBInfo";
                 this.BeginInit();
@@ -666,6 +670,18 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public global::System.Data.DataColumn EndDateColumn {
                 get {
                     return this.columnEndDate;
+                }
+            }
+            
+            public global::System.Data.DataColumn IDColumn {
+                get {
+                    return this.columnID;
+                }
+            }
+            
+            public global::System.Data.DataColumn PrevIDColumn {
+                get {
+                    return this.columnPrevID;
                 }
             }
             
@@ -708,6 +724,8 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.columnYear = base.Columns["Year"];
                 this.columnStartDate = base.Columns["StartDate"];
                 this.columnEndDate = base.Columns["EndDate"];
+                this.columnID = base.Columns["ID"];
+                this.columnPrevID = base.Columns["PrevID"];
             }
             
             private void InitClass() {
@@ -717,11 +735,19 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 base.Columns.Add(this.columnStartDate);
                 this.columnEndDate = new global::System.Data.DataColumn("EndDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnEndDate);
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID);
+                this.columnPrevID = new global::System.Data.DataColumn("PrevID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPrevID);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                         this.columnYear}, true));
                 this.columnYear.AllowDBNull = false;
                 this.columnStartDate.AllowDBNull = false;
                 this.columnEndDate.AllowDBNull = false;
+                this.columnID.AutoIncrement = true;
+                this.columnID.AutoIncrementSeed = -1;
+                this.columnID.AutoIncrementStep = -1;
+                this.columnID.AllowDBNull = false;
             }
             
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
@@ -770,6 +796,35 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 set {
                     this[this.tableDBInfo.EndDateColumn] = value;
                 }
+            }
+            
+            public int ID {
+                get {
+                    return ((int)(this[this.tableDBInfo.IDColumn]));
+                }
+                set {
+                    this[this.tableDBInfo.IDColumn] = value;
+                }
+            }
+            
+            public int PrevID {
+                get {
+                    if (this.IsPrevIDNull()) {
+                        throw new global::System.Data.StrongTypingException("テーブル 'DBInfo' にある列 'PrevID' の値は DBNull です。", null);
+                    }
+                    return ((int)(this[this.tableDBInfo.PrevIDColumn]));
+                }
+                set {
+                    this[this.tableDBInfo.PrevIDColumn] = value;
+                }
+            }
+            
+            public bool IsPrevIDNull() {
+                return this.IsNull(this.tableDBInfo.PrevIDColumn);
+            }
+            
+            public void SetPrevIDNull() {
+                this[this.tableDBInfo.PrevIDColumn] = global::System.Convert.DBNull;
             }
             
         }

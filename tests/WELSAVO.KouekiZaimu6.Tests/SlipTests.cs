@@ -92,6 +92,22 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 // 修正の履歴 (修正前・修正後のヘッダ) が残る
                 Assert.Equal(1, Count("SELECT COUNT(*) FROM J仕訳HistoryManager WHERE EditState = 2 AND id = " + id));
                 Assert.Equal(2, Count("SELECT COUNT(*) FROM J仕訳HeadHistory h JOIN J仕訳HistoryManager m ON m.HistoryID = h.HistoryID WHERE m.EditState = 2 AND m.id = " + id));
+                // 仕訳修正履歴で伝票日付の範囲を選んで検索すると、修正の履歴が一覧に出る
+                var screens = (System.Collections.Generic.Dictionary<string, Func<Form>>)typeof(FormMain)
+                    .GetField("screens", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+                using (var history = screens[Common.ConstSystem.c_SLIP_HOSTORY]())
+                {
+                    history.Show();
+                    Application.DoEvents();
+                    var cond = Field<UcSlipHistory>(history, "ucSlipHistory");
+                    cond.SlipDateS = new DateTime(2026, 3, 1);
+                    cond.SlipDateE = new DateTime(2026, 3, 31);
+                    Key(history, "検  索");
+                    Assert.True(dialogs.Messages.Count == 0, string.Join(" | ", dialogs.Messages));
+                    var ds = Field<Data.DsJurnalHistory>(history, "dsJurnalHistory");
+                    Assert.Single(ds.J仕訳HistoryManager.Where(r => r.id == id && r.EditState == 2));
+                    Assert.Equal(2, ds.J仕訳HeadHistory.Count(r => r.id == id));
+                }
 
                 // 削除は確認の上、使用フラグを降ろす
                 Key(form, "削　除");

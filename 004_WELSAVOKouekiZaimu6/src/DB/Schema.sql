@@ -2700,7 +2700,9 @@ CREATE PROCEDURE [dbo].[J仕訳HistoryManagerSELECTByPrintConditionInfo]
             OR ((@KessanS = 1 OR @KessanE = 1) AND NOT (@KessanS = 1 AND @KessanE = 1)
                 AND (hm.伝票日付 BETWEEN ISNULL(@StartDate, '1900-01-01') AND ISNULL(@EndDate, '9999-12-31') OR hm.集計ID = @AddUpTermID))
             OR (ISNULL(@KessanS, 0) = 0 AND ISNULL(@KessanE, 0) = 0
-                AND hm.伝票日付 BETWEEN ISNULL(@StartDate, '1900-01-01') AND ISNULL(@EndDate, '9999-12-31') AND hm.集計ID < @AddUpTermID))
+                AND hm.伝票日付 BETWEEN ISNULL(@StartDate, '1900-01-01') AND ISNULL(@EndDate, '9999-12-31') AND hm.集計ID < @AddUpTermID)
+            OR (@KessanS < 0 AND @KessanE < 0
+                AND hm.伝票日付 BETWEEN ISNULL(@StartDate, '1900-01-01') AND ISNULL(@EndDate, '9999-12-31')))
         AND (ISNULL(@ins_LoginUserID, 0) <= 0 OR hm.ins_LoginUserID = @ins_LoginUserID)
         AND (@ins_date1 IS NULL OR @ins_date1 <= hm.ins_date)
         AND (@ins_date2 IS NULL OR hm.ins_date < DATEADD(day, 1, @ins_date2))
@@ -2733,7 +2735,9 @@ CREATE PROCEDURE [dbo].[J仕訳HeadHistorySELECTByPrintConditionInfo]
             OR ((@KessanS = 1 OR @KessanE = 1) AND NOT (@KessanS = 1 AND @KessanE = 1)
                 AND (hm.伝票日付 BETWEEN ISNULL(@StartDate, '1900-01-01') AND ISNULL(@EndDate, '9999-12-31') OR hm.集計ID = @AddUpTermID))
             OR (ISNULL(@KessanS, 0) = 0 AND ISNULL(@KessanE, 0) = 0
-                AND hm.伝票日付 BETWEEN ISNULL(@StartDate, '1900-01-01') AND ISNULL(@EndDate, '9999-12-31') AND hm.集計ID < @AddUpTermID))
+                AND hm.伝票日付 BETWEEN ISNULL(@StartDate, '1900-01-01') AND ISNULL(@EndDate, '9999-12-31') AND hm.集計ID < @AddUpTermID)
+            OR (@KessanS < 0 AND @KessanE < 0
+                AND hm.伝票日付 BETWEEN ISNULL(@StartDate, '1900-01-01') AND ISNULL(@EndDate, '9999-12-31')))
         AND (ISNULL(@ins_LoginUserID, 0) <= 0 OR hm.ins_LoginUserID = @ins_LoginUserID)
         AND (@ins_date1 IS NULL OR @ins_date1 <= hm.ins_date)
         AND (@ins_date2 IS NULL OR hm.ins_date < DATEADD(day, 1, @ins_date2)))
@@ -2768,7 +2772,9 @@ CREATE PROCEDURE [dbo].[J仕訳BodyHistorySELECTByPrintConditionInfo]
             OR ((@KessanS = 1 OR @KessanE = 1) AND NOT (@KessanS = 1 AND @KessanE = 1)
                 AND (hm.伝票日付 BETWEEN ISNULL(@StartDate, '1900-01-01') AND ISNULL(@EndDate, '9999-12-31') OR hm.集計ID = @AddUpTermID))
             OR (ISNULL(@KessanS, 0) = 0 AND ISNULL(@KessanE, 0) = 0
-                AND hm.伝票日付 BETWEEN ISNULL(@StartDate, '1900-01-01') AND ISNULL(@EndDate, '9999-12-31') AND hm.集計ID < @AddUpTermID))
+                AND hm.伝票日付 BETWEEN ISNULL(@StartDate, '1900-01-01') AND ISNULL(@EndDate, '9999-12-31') AND hm.集計ID < @AddUpTermID)
+            OR (@KessanS < 0 AND @KessanE < 0
+                AND hm.伝票日付 BETWEEN ISNULL(@StartDate, '1900-01-01') AND ISNULL(@EndDate, '9999-12-31')))
         AND (ISNULL(@ins_LoginUserID, 0) <= 0 OR hm.ins_LoginUserID = @ins_LoginUserID)
         AND (@ins_date1 IS NULL OR @ins_date1 <= hm.ins_date)
         AND (@ins_date2 IS NULL OR hm.ins_date < DATEADD(day, 1, @ins_date2))

@@ -2705,6 +2705,7 @@ CREATE PROCEDURE [dbo].[J仕訳HistoryManagerSELECTByPrintConditionInfo]
                 AND hm.伝票日付 BETWEEN ISNULL(@StartDate, '1900-01-01') AND ISNULL(@EndDate, '9999-12-31')))
         AND (ISNULL(@ins_LoginUserID, 0) <= 0 OR hm.ins_LoginUserID = @ins_LoginUserID)
         AND (@ins_date1 IS NULL OR @ins_date1 <= hm.ins_date)
+        AND hm.EditState IN (2, 3)
         AND (@ins_date2 IS NULL OR hm.ins_date < DATEADD(day, 1, @ins_date2))
     ORDER BY hm.事業区分ID, hm.伝票日付, hm.伝票番号, hm.HistoryID
 GO
@@ -2740,6 +2741,7 @@ CREATE PROCEDURE [dbo].[J仕訳HeadHistorySELECTByPrintConditionInfo]
                 AND hm.伝票日付 BETWEEN ISNULL(@StartDate, '1900-01-01') AND ISNULL(@EndDate, '9999-12-31')))
         AND (ISNULL(@ins_LoginUserID, 0) <= 0 OR hm.ins_LoginUserID = @ins_LoginUserID)
         AND (@ins_date1 IS NULL OR @ins_date1 <= hm.ins_date)
+        AND hm.EditState IN (2, 3)
         AND (@ins_date2 IS NULL OR hm.ins_date < DATEADD(day, 1, @ins_date2)))
     ORDER BY HistoryID, EditBeforeAfter
 GO
@@ -2777,6 +2779,7 @@ CREATE PROCEDURE [dbo].[J仕訳BodyHistorySELECTByPrintConditionInfo]
                 AND hm.伝票日付 BETWEEN ISNULL(@StartDate, '1900-01-01') AND ISNULL(@EndDate, '9999-12-31')))
         AND (ISNULL(@ins_LoginUserID, 0) <= 0 OR hm.ins_LoginUserID = @ins_LoginUserID)
         AND (@ins_date1 IS NULL OR @ins_date1 <= hm.ins_date)
+        AND hm.EditState IN (2, 3)
         AND (@ins_date2 IS NULL OR hm.ins_date < DATEADD(day, 1, @ins_date2))
     IF @Kaikeikbn = 9
         SELECT b.HistoryID, b.id, b.EditBeforeAfter, b.Seq, b.DrItemCD, b.CrItemCD, b.DrItemName, b.CrItemName,
@@ -2978,4 +2981,118 @@ CREATE PROCEDURE [dbo].[usp_TotalBalanceSheetRalvilor]
     FROM (SELECT * FROM #Line WHERE Side = 1) AS d
     FULL OUTER JOIN (SELECT * FROM #Line WHERE Side = 2) AS c ON d.Sort = c.Sort AND d.No = c.No
     ORDER BY ISNULL(d.Sort, c.Sort), ISNULL(d.No, c.No)
+GO
+
+-- 仕訳の登録: 履歴の起点 (EditNo 0, EditState 1) と登録後のヘッダを記録
+CREATE TRIGGER [dbo].[tr_J仕訳HeadInsert] ON [dbo].[J仕訳Head]
+    AFTER INSERT
+AS
+    declare @ClientName as nvarchar(max) = ''
+    SELECT @ClientName = HOST_NAME()
+    declare @GlobalIPAddress as nvarchar(max) = ''
+    SELECT @GlobalIPAddress = client_net_address
+    FROM sys.dm_exec_connections
+    WHERE session_id = @@SPID
+
+    INSERT INTO J仕訳HistoryManager(id, 事業区分ID, 事業区分名, 伝票番号, 伝票日付, EditNo, EditState, ClientName, GlobalIPAddress,
+        ins_date, ins_LoginUserID, 仮登録, 集計ID, SearchNo, Upd_method)
+    SELECT inserted.id, inserted.事業区分ID, M事業区分.名称, inserted.伝票番号, inserted.伝票日付, 0, 1, @ClientName, @GlobalIPAddress,
+        SYSUTCDATETIME(), inserted.ins_UserID, inserted.仮登録, inserted.集計ID, inserted.SearchNo, 'tr_J仕訳HeadInsert'
+    FROM inserted
+    INNER JOIN M事業区分 ON inserted.事業区分ID = M事業区分.ID
+    WHERE inserted.UsedSW = 1
+
+    INSERT INTO J仕訳HeadHistory(
+        HistoryID, EditBeforeAfter, id, 事業区分CD, 事業区分名, 事業区分ID, 伝票種類, 伝票番号,
+        証憑番号, 伝票日付, 集計ID, 明細行数K, 明細行数S, 仮登録, 付箋, 借方用相手事業区分ID,
+        貸方用相手事業区分ID, 借方用相手科目, 貸方用相手科目, 借方用相手補助, 貸方用相手補助, 修正中, 資金収支手入力, 借方用相手事業区分IDS,
+        貸方用相手事業区分IDS, 借方用相手科目S, 貸方用相手科目S, 伺書連動FLG, 確定, 摘要1, 摘要2, 借方用相手補助S,
+        貸方用相手補助S, 按分, ImportID, Allocation_id, ReverseSlip, SearchNo, UsedSW, ins_UserID,
+        upd_UserID, ins_date, upd_date)
+    SELECT
+        m.HistoryID, 2, i.id, M事業区分.DspID, M事業区分.名称, i.事業区分ID, i.伝票種類, i.伝票番号,
+        i.証憑番号, i.伝票日付, i.集計ID, i.明細行数K, i.明細行数S, i.仮登録, i.付箋, i.借方用相手事業区分ID,
+        i.貸方用相手事業区分ID, i.借方用相手科目, i.貸方用相手科目, i.借方用相手補助, i.貸方用相手補助, i.修正中, i.資金収支手入力, i.借方用相手事業区分IDS,
+        i.貸方用相手事業区分IDS, i.借方用相手科目S, i.貸方用相手科目S, i.伺書連動FLG, i.確定, i.摘要1, i.摘要2, i.借方用相手補助S,
+        i.貸方用相手補助S, i.按分, i.ImportID, i.Allocation_id, i.ReverseSlip, i.SearchNo, i.UsedSW, i.ins_UserID,
+        i.upd_UserID, i.ins_date, i.upd_date
+    FROM inserted AS i
+    INNER JOIN J仕訳HistoryManager AS m ON i.id = m.id AND m.EditState = 1 AND m.Upd_method = 'tr_J仕訳HeadInsert'
+    INNER JOIN M事業区分 ON i.事業区分ID = M事業区分.ID
+GO
+
+-- 仕訳明細の登録・変更: その仕訳の最新の履歴に変更後 (EditBeforeAfter 2) の明細を記録し直す
+CREATE TRIGGER [dbo].[tr_J仕訳BodyK] ON [dbo].[J仕訳BodyK]
+    AFTER INSERT, UPDATE
+AS
+    declare @tax int
+    declare @tax_AllOrSingle int
+    select @tax = 消費税, @tax_AllOrSingle = 一括個別 from M法人設定
+
+    CREATE TABLE #JournalHistoryCurrent (HistoryID bigint, id bigint)
+    INSERT INTO #JournalHistoryCurrent (HistoryID, id)
+    SELECT MAX(J仕訳HistoryManager.HistoryID), J仕訳HistoryManager.id
+    FROM J仕訳HistoryManager
+    WHERE J仕訳HistoryManager.id IN (SELECT id FROM inserted)
+    GROUP BY J仕訳HistoryManager.id
+
+    DELETE FROM J仕訳BodyKHistory
+    WHERE EditBeforeAfter = 2 AND HistoryID IN (SELECT HistoryID FROM #JournalHistoryCurrent)
+
+    INSERT INTO J仕訳BodyKHistory(HistoryID, EditBeforeAfter, row_no, id, Seq,
+        DrItemID, DrItemCD, DrItemName, DrItemNameShort, DrItemNameDsp, DrHojyoID, DrHojyoCD, DrHojyoName, DrHojyoNameShort, 借金額,
+        CrItemID, CrItemCD, CrItemName, CrItemNameShort, CrItemNameDsp, CrHojyoID, CrHojyoCD, CrHojyoName, CrHojyoNameShort, 貸金額,
+        摘要1, 摘要2, 借取引先ID, 貸取引先ID, 借消費税ID, 借消費税名, 借消費税略称, 貸消費税ID, 貸消費税名, 貸消費税略称, 借取引先名, 貸取引先名,
+        DrInvoiceSegType, DrInvoiceSegName, DrInvoiceSegNameShort, CrInvoiceSegType, CrInvoiceSegName, CrInvoiceSegNameShort,
+        DrPayeeCD, CrPayeeCD, DrPayeeNM, CrPayeeNM, DrPayeeNMS, CrPayeeNMS)
+    SELECT c.HistoryID, 2, ROW_NUMBER() OVER(PARTITION BY c.HistoryID ORDER BY b.Seq ASC), b.id, b.Seq,
+        b.DrItemID, DrItem.入力ID, DrItem.名称, DrItem.略称, DrItem.科目表示用, b.DrHojyoID, DrHojyo.HojyoCD, DrHojyo.名称, DrHojyo.略称, b.借金額,
+        b.CrItemID, CrItem.入力ID, CrItem.名称, CrItem.略称, CrItem.科目表示用, b.CrHojyoID, CrHojyo.HojyoCD, CrHojyo.名称, CrHojyo.略称, b.貸金額,
+        b.摘要1, b.摘要2, b.借取引先ID, b.貸取引先ID,
+        b.借消費税ID, CASE WHEN 0 < ISNULL(b.借消費税ID, 0) THEN CASE WHEN @tax = 1 AND @tax_AllOrSingle = 1 THEN DrTax.一括名称 WHEN @tax = 1 AND @tax_AllOrSingle = 2 THEN DrTax.個別名称 WHEN @tax = 2 THEN DrTax.簡易名称 ELSE '' END ELSE '' END,
+        CASE WHEN 0 < ISNULL(b.借消費税ID, 0) THEN CASE WHEN @tax = 1 AND @tax_AllOrSingle = 1 THEN DrTax.一括略称 WHEN @tax = 1 AND @tax_AllOrSingle = 2 THEN DrTax.個別略称 WHEN @tax = 2 THEN DrTax.簡易略称 ELSE '' END ELSE '' END,
+        b.貸消費税ID, CASE WHEN 0 < ISNULL(b.貸消費税ID, 0) THEN CASE WHEN @tax = 1 AND @tax_AllOrSingle = 1 THEN CrTax.一括名称 WHEN @tax = 1 AND @tax_AllOrSingle = 2 THEN CrTax.個別名称 WHEN @tax = 2 THEN CrTax.簡易名称 ELSE '' END ELSE '' END,
+        CASE WHEN 0 < ISNULL(b.貸消費税ID, 0) THEN CASE WHEN @tax = 1 AND @tax_AllOrSingle = 1 THEN CrTax.一括略称 WHEN @tax = 1 AND @tax_AllOrSingle = 2 THEN CrTax.個別略称 WHEN @tax = 2 THEN CrTax.簡易略称 ELSE '' END ELSE '' END,
+        b.借取引先名, b.貸取引先名,
+        b.DrInvoiceSegType, DrInvoice.InvoiceSegName, DrInvoice.InvoiceSegNameShort, b.CrInvoiceSegType, CrInvoice.InvoiceSegName, CrInvoice.InvoiceSegNameShort,
+        DrPayee.CD, CrPayee.CD, DrPayee.Name, CrPayee.Name, DrPayee.NameShort, CrPayee.NameShort
+    FROM #JournalHistoryCurrent AS c
+    INNER JOIN J仕訳BodyK AS b ON c.id = b.id
+    LEFT JOIN M科目 AS DrItem ON b.DrItemID = DrItem.ItemID
+    LEFT JOIN M補助 AS DrHojyo ON b.DrHojyoID = DrHojyo.HojyoID
+    LEFT JOIN M消費税 AS DrTax ON b.借消費税ID = DrTax.ID
+    LEFT JOIN M取引先 AS DrPayee ON b.借取引先ID = DrPayee.ID
+    LEFT JOIN M請求書区分 AS DrInvoice ON b.DrInvoiceSegType = DrInvoice.InvoiceSegType
+    LEFT JOIN M科目 AS CrItem ON b.CrItemID = CrItem.ItemID
+    LEFT JOIN M補助 AS CrHojyo ON b.CrHojyoID = CrHojyo.HojyoID
+    LEFT JOIN M消費税 AS CrTax ON b.貸消費税ID = CrTax.ID
+    LEFT JOIN M取引先 AS CrPayee ON b.貸取引先ID = CrPayee.ID
+    LEFT JOIN M請求書区分 AS CrInvoice ON b.CrInvoiceSegType = CrInvoice.InvoiceSegType
+GO
+
+-- 資金収支の仕訳明細の登録・変更: その仕訳の最新の履歴に変更後の明細を記録し直す
+CREATE TRIGGER [dbo].[tr_J仕訳BodyS] ON [dbo].[J仕訳BodyS]
+    AFTER INSERT, UPDATE
+AS
+    CREATE TABLE #JournalHistoryCurrent (HistoryID bigint, id bigint)
+    INSERT INTO #JournalHistoryCurrent (HistoryID, id)
+    SELECT MAX(J仕訳HistoryManager.HistoryID), J仕訳HistoryManager.id
+    FROM J仕訳HistoryManager
+    WHERE J仕訳HistoryManager.id IN (SELECT id FROM inserted)
+    GROUP BY J仕訳HistoryManager.id
+
+    DELETE FROM J仕訳BodySHistory
+    WHERE EditBeforeAfter = 2 AND HistoryID IN (SELECT HistoryID FROM #JournalHistoryCurrent)
+
+    INSERT INTO J仕訳BodySHistory(HistoryID, EditBeforeAfter, row_no, id, Seq, DrItemID, DrItemCD, DrItemName, DrHojyoID, DrHojyoCD, DrHojyoName, 借金額,
+        CrItemID, CrItemCD, CrItemName, CrHojyoID, CrHojyoCD, CrHojyoName, 貸金額, 摘要1, 摘要2)
+    SELECT c.HistoryID, 2, ROW_NUMBER() OVER(PARTITION BY c.HistoryID ORDER BY b.Seq ASC), b.id, b.Seq,
+        b.DrItemID, DrItem.入力ID, DrItem.名称, b.DrHojyoID, DrHojyo.HojyoCD, DrHojyo.名称, b.借金額,
+        b.CrItemID, CrItem.入力ID, CrItem.名称, b.CrHojyoID, CrHojyo.HojyoCD, CrHojyo.名称, b.貸金額, b.摘要1, b.摘要2
+    FROM #JournalHistoryCurrent AS c
+    INNER JOIN J仕訳BodyS AS b ON c.id = b.id
+    LEFT JOIN M科目 AS DrItem ON b.DrItemID = DrItem.ItemID
+    LEFT JOIN M補助 AS DrHojyo ON b.DrHojyoID = DrHojyo.HojyoID
+    LEFT JOIN M科目 AS CrItem ON b.CrItemID = CrItem.ItemID
+    LEFT JOIN M補助 AS CrHojyo ON b.CrHojyoID = CrHojyo.HojyoID
 GO

@@ -15,10 +15,22 @@ command -v mono >/dev/null || need+=(mono-complete)
 command -v xvfb-run >/dev/null || need+=(xvfb xauth)
 [ -x /usr/lib/postgresql/$PGVER/bin/postgres ] || need+=(postgresql)
 fc-list 2>/dev/null | grep -qi ipa || need+=(fonts-ipafont)
+fc-list 2>/dev/null | grep -qi migmix || need+=(fonts-migmix)
 if [ ${#need[@]} -gt 0 ]; then
   apt-get update -q
   DEBIAN_FRONTEND=noninteractive apt-get install -y -q "${need[@]}"
 fi
+# メイリオ, the screens' font, drawn with MigMix: its line height is the one the forms' AutoScaleDimensions (7, 18) expect
+mkdir -p .work
+cat > .work/fonts.conf <<'EOF'
+<?xml version="1.0"?>
+<!DOCTYPE fontconfig SYSTEM "fonts.dtd">
+<fontconfig>
+  <include ignore_missing="yes">/etc/fonts/fonts.conf</include>
+  <alias binding="same"><family>メイリオ</family><prefer><family>MigMix 2P</family></prefer></alias>
+</fontconfig>
+EOF
+export FONTCONFIG_FILE="$ROOT/.work/fonts.conf"
 
 # PostgreSQL: the local cluster, with a password for the stand-in's TCP connection
 pg_ctlcluster $PGVER main start 2>/dev/null || true

@@ -16,6 +16,8 @@ command -v xvfb-run >/dev/null || need+=(xvfb xauth)
 [ -x /usr/lib/postgresql/$PGVER/bin/postgres ] || need+=(postgresql)
 fc-list 2>/dev/null | grep -qi ipa || need+=(fonts-ipafont)
 fc-list 2>/dev/null | grep -qi migmix || need+=(fonts-migmix)
+command -v cupsd >/dev/null || need+=(cups)
+[ -x /usr/lib/cups/backend/cups-pdf ] || need+=(printer-driver-cups-pdf)
 if [ ${#need[@]} -gt 0 ]; then
   apt-get update -q
   DEBIAN_FRONTEND=noninteractive apt-get install -y -q "${need[@]}"
@@ -36,6 +38,16 @@ export FONTCONFIG_FILE="$ROOT/.work/fonts.conf"
 pg_ctlcluster $PGVER main start 2>/dev/null || true
 for i in $(seq 1 30); do pg_isready -q -h 127.0.0.1 && break; sleep 1; done
 su postgres -c "psql -qc \"ALTER USER postgres PASSWORD 'postgres'\"" >/dev/null
+
+# Printing: CUPS with this checkout's PDF queue as the default printer; cups-pdf writes each job to .work/pdf
+cups_up() { LC_ALL=C lpstat -r 2>/dev/null | grep -qx "scheduler is running"; }
+cups_up || { mkdir -p /run/cups; cupsd; }
+for i in $(seq 1 30); do cups_up && break; sleep 0.5; done
+export PRINTER=PDF_$(basename "$ROOT" | tr -c 'A-Za-z0-9_\n' _)
+mkdir -p .work/pdf
+echo "Out $ROOT/.work/pdf" > /etc/cups/cups-pdf-$PRINTER.conf
+lpadmin -p "$PRINTER" -v "cups-pdf:/$PRINTER" -P /usr/share/ppd/cups-pdf/CUPS-PDF_opt.ppd -E 2> >(grep -v deprecated >&2)
+lpadmin -d "$PRINTER"
 
 dotnet build KouekiZaimu6.slnx -v q -nologo
 dotnet build stubs/SqlServer/SqlServerStandIn.csproj -v q -nologo

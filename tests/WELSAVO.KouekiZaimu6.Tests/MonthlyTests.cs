@@ -30,7 +30,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
             }
         }
 
-        private static Form Open(string menuName)
+        internal static Form Open(string menuName)
         {
             var map = (Dictionary<string, Func<Form>>)typeof(FormMain)
                 .GetField("screens", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
@@ -40,19 +40,19 @@ namespace WELSAVO.KouekiZaimu6.Tests
             return form;
         }
 
-        private static void Key(Form form, string caption)
+        internal static void Key(Form form, string caption)
         {
             form.GetType().GetMethod("ActionFnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { caption });
             Application.DoEvents();
         }
 
-        private static T Field<T>(Form form, string name)
+        internal static T Field<T>(Form form, string name)
         {
             return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
         }
 
         /// <summary>One slip line (借方 科目ID / 貸方 科目ID, 金額) on a date, in 事業区分 1; returns the slip id.</summary>
-        private static long Slip(string date, string dr, string cr, decimal amount, string tekiyo)
+        internal static long Slip(string date, string dr, string cr, decimal amount, string tekiyo)
         {
             const string sql =
                 "INSERT INTO J仕訳Head (伝票日付, 伝票番号, 事業区分ID, 集計ID, 摘要1, UsedSW, 仮登録, 明細行数K) " +

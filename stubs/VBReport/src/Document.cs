@@ -83,6 +83,8 @@ namespace JalvoRia.VBReport
         public PrintDocument CreatePrintDocument(string documentName)
         {
             PrintDocument pd = new PrintDocument { DocumentName = documentName ?? "" };
+            // Mono は用紙の向きを印刷開始時の既定の設定でしか変えない
+            if (sheets.Count > 0) pd.DefaultPageSettings.Landscape = sheets[0].PageSetup.PageOrientation == XLPageOrientation.Landscape;
             int index = 0;
             pd.BeginPrint += (s, e) => index = 0;
             pd.QueryPageSettings += (s, e) =>
@@ -94,8 +96,11 @@ namespace JalvoRia.VBReport
             {
                 if (index < sheets.Count)
                 {
-                    e.Graphics.PageUnit = GraphicsUnit.Display;
-                    DrawPage(e.Graphics, index, new RectangleF(-e.PageSettings.HardMarginX, -e.PageSettings.HardMarginY, e.PageBounds.Width, e.PageBounds.Height));
+                    // 1/100 インチ単位：Mono の印刷用 Graphics は文字を PageUnit でなくポイントで置くため、ポイントを 0.72 倍
+                    e.Graphics.PageUnit = GraphicsUnit.Point;
+                    e.Graphics.ScaleTransform(0.72f, 0.72f);
+                    Size paper = GetPaperSize(index);
+                    DrawPage(e.Graphics, index, new RectangleF(-e.PageSettings.HardMarginX, -e.PageSettings.HardMarginY, paper.Width, paper.Height));
                 }
                 index++;
                 e.HasMorePages = index < sheets.Count;
@@ -279,9 +284,9 @@ namespace JalvoRia.VBReport
                 using (Font f = new Font(FontFamily.GenericSerif, 9f))
                 {
                     RectangleF fr = new RectangleF(area.X, fy, area.Width, 20);
-                    g.DrawString(footer[0], f, Brushes.Black, fr, new StringFormat { Alignment = StringAlignment.Near });
-                    g.DrawString(footer[1], f, Brushes.Black, fr, new StringFormat { Alignment = StringAlignment.Center });
-                    g.DrawString(footer[2], f, Brushes.Black, fr, new StringFormat { Alignment = StringAlignment.Far });
+                    g.DrawString(footer[0], f, Brushes.Black, fr, new StringFormat(StringFormatFlags.NoClip) { Alignment = StringAlignment.Near });
+                    g.DrawString(footer[1], f, Brushes.Black, fr, new StringFormat(StringFormatFlags.NoClip) { Alignment = StringAlignment.Center });
+                    g.DrawString(footer[2], f, Brushes.Black, fr, new StringFormat(StringFormatFlags.NoClip) { Alignment = StringAlignment.Far });
                 }
             }
         }
@@ -324,6 +329,8 @@ namespace JalvoRia.VBReport
                 default: sf.LineAlignment = StringAlignment.Far; break;
             }
             if (!st.Alignment.WrapText) sf.FormatFlags |= StringFormatFlags.NoWrap;
+            // 枠で切ると Mono の印刷用 Graphics には何も描かれない
+            sf.FormatFlags |= StringFormatFlags.NoClip;
             // 右寄せ・中央揃えで隣のセルにはみ出すときは、文字の幅まで広げる
             using (Font font = MakeFont(st.Font.FontName, size, fs))
             using (Brush brush = new SolidBrush(ToColor(st.Font.FontColor, Color.Black)))

@@ -460,6 +460,8 @@ namespace GrapeCity.ActiveReports.Document
         public System.Drawing.Printing.PrintDocument CreatePrintDocument()
         {
             var pd = new System.Drawing.Printing.PrintDocument { DocumentName = Name ?? "" };
+            // Mono は用紙の向きを印刷開始時の既定の設定でしか変えない
+            if (Pages.Count > 0) pd.DefaultPageSettings.Landscape = Pages[0].Size.Width > Pages[0].Size.Height;
             int index = 0;
             pd.BeginPrint += (s, e) => index = 0;
             pd.QueryPageSettings += (s, e) =>
@@ -468,7 +470,9 @@ namespace GrapeCity.ActiveReports.Document
             };
             pd.PrintPage += (s, e) =>
             {
-                e.Graphics.PageUnit = GraphicsUnit.Display;
+                // 1/100 インチ単位：Mono の印刷用 Graphics は文字を PageUnit でなくポイントで置くため、ポイントを 0.72 倍
+                e.Graphics.PageUnit = GraphicsUnit.Point;
+                e.Graphics.ScaleTransform(0.72f, 0.72f);
                 Pages[index].Draw(e.Graphics, 100f, new PointF(-e.PageSettings.HardMarginX, -e.PageSettings.HardMarginY), index + 1, Pages.Count);
                 index++;
                 e.HasMorePages = index < Pages.Count;

@@ -165,6 +165,12 @@ namespace GrapeCity.Win.MultiRow
         void PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
         {
             var g = e.Graphics;
+            // プリンタへは 1/100 インチ単位：Mono の印刷用 Graphics は文字を PageUnit でなくポイントで置くため、ポイントを 0.72 倍
+            if (!((System.Drawing.Printing.PrintDocument)sender).PrintController.IsPreview)
+            {
+                g.PageUnit = GraphicsUnit.Point;
+                g.ScaleTransform(0.72f, 0.72f);
+            }
             var m = e.MarginBounds;
             float scale = ContentWidth > m.Width ? (float)m.Width / ContentWidth : 1f;
             var state = g.Save();
@@ -186,9 +192,8 @@ namespace GrapeCity.Win.MultiRow
                     var row = Rows[printRow];
                     if (!row.Visible) { printRow++; continue; }
                     if (y + RowHeight > limit - (printRow == Rows.Count - 1 ? footer : 0) && y > HeaderHeight) break;
-                    g.SetClip(new Rectangle(0, y, ContentWidth, RowHeight));
-                    foreach (var c in row.Cells) if (c.Visible) PaintCell(g, c, new Rectangle(c.Left, y + c.Top, c.Width, c.Height), false, false, printRow % 2 == 1);
-                    g.ResetClip();
+                    // 行の高さの外に置かれたセルは印刷しない（Mono の印刷用 Graphics は切り抜くと文字を描かない）
+                    foreach (var c in row.Cells) if (c.Visible && c.Top < RowHeight) PaintCell(g, c, new Rectangle(c.Left, y + c.Top, c.Width, c.Height), false, false, printRow % 2 == 1);
                     y += RowHeight;
                     printRow++;
                 }

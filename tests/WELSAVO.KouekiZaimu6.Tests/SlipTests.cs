@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -40,7 +41,9 @@ namespace WELSAVO.KouekiZaimu6.Tests
 
         private static void Key(Form form, string caption)
         {
-            form.GetType().GetMethod("FKeyClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { caption });
+            var m = form.GetType().GetMethod("FKeyClicked", BindingFlags.Instance | BindingFlags.NonPublic)
+                ?? form.GetType().GetMethod("ActionFnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic);
+            m.Invoke(form, new object[] { caption });
             Application.DoEvents();
         }
 
@@ -62,12 +65,8 @@ namespace WELSAVO.KouekiZaimu6.Tests
         {
             string tag = DateTime.Now.ToString("HHmmssfff");
             using (var dialogs = new DialogWatcher())
-            using (var form = new FormSlipInpNormal2())
+            using (var form = NewSlip(new DateTime(2026, 3, 31)))
             {
-                form.Show();
-                Application.DoEvents();
-                Key(form, "新規入力");
-                Field<UcDate_MD>(form, "ucDate_MD1").YMD = new DateTime(2026, 3, 31);
                 var detail = Field<UcSlipDetailNomal>(form, "ucSlipDetail");
                 Line(detail, 0, "301", "402", 1100, "備品" + tag);
                 Line(detail, 1, "103", "402", 500, "立替" + tag);
@@ -153,12 +152,8 @@ namespace WELSAVO.KouekiZaimu6.Tests
         {
             string tag = DateTime.Now.ToString("HHmmssfff");
             using (var dialogs = new DialogWatcher())
-            using (var form = new FormSlipInpNormal2())
+            using (var form = NewSlip(new DateTime(2025, 6, 1)))
             {
-                form.Show();
-                Application.DoEvents();
-                Key(form, "新規入力");
-                Field<UcDate_MD>(form, "ucDate_MD1").YMD = new DateTime(2025, 6, 1);
                 var detail = Field<UcSlipDetailNomal>(form, "ucSlipDetail");
                 Line(detail, 0, "301", "402", 1000, "不一致" + tag);
                 detail.gcMultiRowFurikae.SetValue(0, "gcNumCellKasiMoney", 900m);
@@ -166,6 +161,348 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 Key(form, "登　録");
                 Assert.Contains("振替仕訳の貸借が一致しません。", dialogs.Messages);
                 Assert.Equal(0, Count("SELECT COUNT(*) FROM J仕訳BodyK WHERE 摘要1 = N'不一致" + tag + "'"));
+            }
+        }
+
+        /// <summary>Runs the action on the modal form of type T that the code opens while the using block runs, then closes it; Dispose rethrows what the action threw.</summary>
+        private sealed class WhenShown<T> : IDisposable where T : Form
+        {
+            private readonly Timer _timer = new Timer { Interval = 200 };
+            private Exception _error;
+            private bool _shown;
+
+            public WhenShown(Action<T> act)
+            {
+                _timer.Tick += (s, e) =>
+                {
+                    var form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                    if (form == null) return;
+                    _timer.Stop();
+                    _shown = true;
+                    try { act(form); }
+                    catch (Exception ex) { _error = ex; }
+                    finally { if (!form.IsDisposed && form.Visible) form.Close(); }
+                };
+                _timer.Start();
+            }
+
+            public void Dispose()
+            {
+                _timer.Dispose();
+                if (_error != null) throw new Exception(typeof(T).Name, _error);
+                Assert.True(_shown, typeof(T).Name + " was not shown");
+            }
+        }
+
+        private static Form Open(string menuName)
+        {
+            var screens = (System.Collections.Generic.Dictionary<string, Func<Form>>)typeof(FormMain)
+                .GetField("screens", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            var form = screens[menuName]();
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        /// <summary>仕訳入力を開き、新規入力で伝票日付を入れる</summary>
+        private static FormSlipInpNormal2 NewSlip(DateTime date)
+        {
+            var form = new FormSlipInpNormal2();
+            form.Show();
+            Application.DoEvents();
+            Key(form, "新規入力");
+            Field<UcDate_MD>(form, "ucDate_MD1").YMD = date;
+            return form;
+        }
+
+        /// <summary>仕訳入力で二行の仕訳を登録し、その id を返す</summary>
+        private static long Enter(DialogWatcher dialogs, DateTime date, string tag)
+        {
+            using (var form = NewSlip(date))
+            {
+                var detail = Field<UcSlipDetailNomal>(form, "ucSlipDetail");
+                Line(detail, 0, "301", "402", 1100, "備品" + tag);
+                Line(detail, 1, "103", "402", 500, "立替" + tag);
+                Key(form, "登　録");
+                Assert.True(dialogs.Messages.Count == 0, string.Join(" | ", dialogs.Messages));
+                form.Close();
+            }
+            return Convert.ToInt64(ProgramDatabase.Scalar("SELECT MAX(id) FROM J仕訳BodyK WHERE 摘要1 = N'備品" + tag + "'"));
+        }
+
+        [Fact]
+        public void 仕訳検索で摘要から仕訳を探し_修正で開いて登録し直す()
+        {
+            string tag = DateTime.Now.ToString("HHmmssfff");
+            using (var dialogs = new DialogWatcher())
+            {
+                long id = Enter(dialogs, new DateTime(2025, 5, 20), tag);
+                using (var form = Open(Common.ConstSystem.c_SLIP_SEARCH))
+                {
+                    var cond = Field<UcSearchSlip>(form, "ucSearchSlip1");
+                    Field<CheckBox>(cond, "checkBoxRemark").Checked = true;
+                    Field<Control>(cond, "gcTextBoxTekiyo").Text = tag;
+                    Key(form, "伝票単位検索");
+                    Assert.True(dialogs.Messages.Count == 0, string.Join(" | ", dialogs.Messages));
+                    var grid = Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRow1");
+                    Assert.Equal(1, grid.RowCount);
+                    Assert.Equal(id, Convert.ToInt64(grid.Rows[0].Cells["gcNumCellid"].Value));
+
+                    // 修正で仕訳入力が開き、直した金額で登録すると一覧も検索し直される
+                    grid.CurrentCellPosition = new GrapeCity.Win.MultiRow.CellPosition(0, "gcNumCellid");
+                    using (new WhenShown<FormSlipInpNormal2>(slip =>
+                    {
+                        var detail = Field<UcSlipDetailNomal>(slip, "ucSlipDetail");
+                        Assert.Equal(1100m, Convert.ToDecimal(detail.gcMultiRowFurikae.GetValue(0, "gcNumCellKariMoney")));
+                        detail.gcMultiRowFurikae.SetValue(1, "gcNumCellKariMoney", 700m);
+                        detail.gcMultiRowFurikae.SetValue(1, "gcNumCellKasiMoney", 700m);
+                        Application.DoEvents();
+                        Key(slip, "登　録");
+                    }))
+                    {
+                        Key(form, "修　正");
+                    }
+                    Assert.True(dialogs.Messages.Count == 0, string.Join(" | ", dialogs.Messages));
+                    Assert.Equal(1800, Count("SELECT SUM(借金額) FROM J仕訳BodyK WHERE id = " + id));
+                    Assert.Equal(id, Convert.ToInt64(grid.Rows[0].Cells["gcNumCellid"].Value));
+                }
+            }
+        }
+
+        /// <summary>The texts the VBReport preview's pages show (the filled sheets' cells).</summary>
+        private static string[] SheetTexts(Report.VRpt.FormVBReportViewer viewer)
+        {
+            var doc = Field<JalvoRia.VBReport.ViewerControl>(viewer, "viewerControl1").Document;
+            return Field<System.Collections.Generic.List<ClosedXML.Excel.IXLWorksheet>>(doc, "sheets")
+                .SelectMany(ws => ws.CellsUsed()).Select(c => c.GetFormattedString()).ToArray();
+        }
+
+        /// <summary>The texts the ActiveReports preview's pages show (the laid-out pages' text).</summary>
+        private static string[] PageTexts(Report.ARpt.FormARptViewer viewer)
+        {
+            var ops = typeof(GrapeCity.ActiveReports.Document.Section.Page).GetProperty("Ops", BindingFlags.Instance | BindingFlags.NonPublic);
+            return viewer.rpt.Document.Pages.SelectMany(p => ((System.Collections.IEnumerable)ops.GetValue(p)).Cast<object>())
+                .Select(op => Field<string>(op, "Text")).Where(t => !string.IsNullOrEmpty(t)).ToArray();
+        }
+
+        /// <summary>Sets a print screen's date range (both days inside the month periods, no 決算 period).</summary>
+        private static void Dates(Form form, DateTime from, DateTime to)
+        {
+            Field<CheckBox>(form, "checkBoxKessan1S").Checked = false;
+            Field<CheckBox>(form, "checkBoxKessan1E").Checked = false;
+            Field<UcDate_MD>(form, "ucDate_MD1").YMD = from;
+            Field<UcDate_MD>(form, "ucDate_MD2").YMD = to;
+        }
+
+        [Fact]
+        public void 振替伝票印刷のプレビューに仕訳の金額が出る()
+        {
+            string tag = DateTime.Now.ToString("HHmmssfff");
+            using (var dialogs = new DialogWatcher())
+            {
+                long id = Enter(dialogs, new DateTime(2025, 8, 7), tag);
+                int no = Count("SELECT 伝票番号 FROM J仕訳Head WHERE id = " + id);
+                using (var form = Open(Common.ConstSystem.c_SLIP_PRINT))
+                {
+                    Dates(form, new DateTime(2025, 8, 7), new DateTime(2025, 8, 7));
+                    Field<GrapeCity.Win.Editors.GcNumber>(form, "gcNumberSlipNoS").Value = no;
+                    Field<GrapeCity.Win.Editors.GcNumber>(form, "gcNumberSlipNoE").Value = no;
+                    string[] texts = null;
+                    using (new WhenShown<Report.VRpt.FormVBReportViewer>(v => texts = SheetTexts(v)))
+                    {
+                        Key(form, "プレビュー");
+                    }
+                    Assert.True(dialogs.Messages.Count == 0, string.Join(" | ", dialogs.Messages));
+                    // 伝票番号で選んだ一枚: 二行の科目・金額・摘要と貸借の合計
+                    Assert.Contains(no.ToString(), texts);
+                    Assert.Contains("301　什器備品", texts);
+                    Assert.Contains("備品" + tag, texts);
+                    Assert.Contains("立替" + tag, texts);
+                    Assert.Equal(2, texts.Count(t => t == "1100"));
+                    Assert.Equal(2, texts.Count(t => t == "500"));
+                    Assert.Equal(2, texts.Count(t => t == "1600"));
+                }
+            }
+        }
+
+        [Fact]
+        public void 日記帳印刷のプレビューに仕訳の金額が出る()
+        {
+            string tag = DateTime.Now.ToString("HHmmssfff");
+            using (var dialogs = new DialogWatcher())
+            {
+                Enter(dialogs, new DateTime(2025, 9, 9), tag);
+                using (var form = Open(Common.ConstSystem.c_SLIP_REPORT))
+                {
+                    Dates(form, new DateTime(2025, 9, 9), new DateTime(2025, 9, 9));
+                    string[] texts = null;
+                    using (new WhenShown<Report.ARpt.FormARptViewer>(v => texts = PageTexts(v)))
+                    {
+                        Key(form, "プレビュー");
+                    }
+                    Assert.True(dialogs.Messages.Count == 0, string.Join(" | ", dialogs.Messages));
+                    // 仕訳日記帳: 各行の借方・貸方の科目と金額、摘要
+                    int line = Array.IndexOf(texts, "備品" + tag);
+                    Assert.True(line >= 0, string.Join(" / ", texts));
+                    Assert.Equal(new[] { "1,100", "預り金", "402", "1,100", "301", "什器備品" }, texts.Skip(line + 3).Take(6));
+                    line = Array.IndexOf(texts, "立替" + tag);
+                    Assert.Equal(new[] { "500", "預り金", "402", "500", "103", "未収金" }, texts.Skip(line + 1).Take(6));
+                }
+            }
+        }
+
+        /// <summary>消耗品費 / 普通預金 (みどり銀行) の一行の仕訳を、仕訳入力と同じ列の値で入れる</summary>
+        private static long BankSlip(DateTime date, decimal amount, string tekiyo)
+        {
+            const string sql =
+                "INSERT INTO J仕訳Head (伝票日付, 伝票番号, 伝票種類, 事業区分ID, 集計ID, SearchNo, UsedSW, 仮登録, 確定, 按分, ReverseSlip, 資金収支手入力, 明細行数K, 明細行数S) " +
+                "SELECT @d, (SELECT ISNULL(MAX(伝票番号), 0) + 1 FROM J仕訳Head WHERE 事業区分ID = 1), 3, 1, ID, (SELECT ISNULL(MAX(SearchNo), 0) + 1 FROM J仕訳Head WHERE 事業区分ID = 1), 1, 0, 0, 0, 0, 0, 1, 0 " +
+                "FROM M集計期間 WHERE TermType = 0 AND @d BETWEEN StartDate AND EndDate; " +
+                "DECLARE @id bigint = SCOPE_IDENTITY(); " +
+                "INSERT INTO J仕訳BodyK (id, Seq, DrItemID, CrItemID, CrHojyoID, 借金額, 貸金額, 借事業区分ID, 貸事業区分ID, 借消費税ID, 貸消費税ID, 摘要1, 摘要2) " +
+                "SELECT @id, 1, d.ItemID, c.ItemID, h.HojyoID, @a, @a, 1, 1, 0, 0, @t, N'' FROM M科目 d, M科目 c, M補助 h " +
+                "WHERE d.[Year] = 2025 AND d.科目ID = N'F1020' AND c.[Year] = 2025 AND c.科目ID = N'A1020' AND h.ItemID = c.ItemID AND h.HojyoCD = 1; " +
+                "SELECT @id";
+            using (var cn = new System.Data.SqlClient.SqlConnection(Configuration.GetConnectionString()))
+            using (var cmd = new System.Data.SqlClient.SqlCommand(sql, cn))
+            {
+                cmd.Parameters.AddWithValue("@d", date);
+                cmd.Parameters.AddWithValue("@a", amount);
+                cmd.Parameters.AddWithValue("@t", tekiyo);
+                cn.Open();
+                return Convert.ToInt64(cmd.ExecuteScalar());
+            }
+        }
+
+        [Fact]
+        public void 日計表印刷のプレビューに帳票の種類ごとの科目と当日の金額が出る()
+        {
+            string tag = DateTime.Now.ToString("HHmmssfff");
+            using (var dialogs = new DialogWatcher())
+            {
+                Enter(dialogs, new DateTime(2025, 10, 10), tag);
+                BankSlip(new DateTime(2025, 10, 10), 2000m, "振込" + tag);
+                using (var form = Open(Common.ConstSystem.c_DAYLY_REPORT))
+                {
+                    Dates(form, new DateTime(2025, 10, 10), new DateTime(2025, 10, 10));
+                    // 科目ごとに 前日残高 / 借方 / 貸方 / 残高 の並び: 当日の借方と貸方を見る
+                    Func<int, string[]> preview = kind =>
+                    {
+                        Field<ComboBox>(form, "comboBoxReportType").SelectedValue = kind;
+                        Application.DoEvents();
+                        string[] texts = null;
+                        using (new WhenShown<Report.VRpt.FormVBReportViewer>(v => texts = SheetTexts(v)))
+                        {
+                            Key(form, "プレビュー");
+                        }
+                        Assert.True(dialogs.Messages.Count == 0, string.Join(" | ", dialogs.Messages));
+                        return texts;
+                    };
+                    Func<string[], string, string[]> day = (texts, name) => texts.SkipWhile(t => t != name).Skip(2).Take(2).ToArray();
+                    // その日の仕訳 (この試験の二枚) の科目ごとの借方・貸方の合計
+                    Func<string, string[]> sums = kamoku => new[] { "借", "貸" }.Select(side => Count(
+                        "SELECT ISNULL(SUM(b." + side + "金額), 0) FROM J仕訳BodyK b JOIN J仕訳Head h ON h.id = b.id JOIN M科目 m ON m.ItemID = b." + (side == "借" ? "Dr" : "Cr") +
+                        "ItemID WHERE h.UsedSW = 1 AND h.伝票日付 = '2025-10-10' AND m.科目ID = N'" + kamoku + "'").ToString("N0")).ToArray();
+
+                    // 日計表: 全科目
+                    var all = preview((int)Common.DaylyReportType.type1);
+                    Assert.Equal(sums("A3010"), day(all, "    什器備品"));
+                    Assert.Equal(sums("B1020"), day(all, "    預り金"));
+                    Assert.Equal(sums("F1020"), day(all, "    消耗品費"));
+                    Assert.Equal(sums("A1020"), day(all, "    普通預金"));
+                    // 現預金日計表: 現金預金の科目だけ
+                    var cash = preview((int)Common.DaylyReportType.type2);
+                    Assert.Equal(sums("A1020"), day(cash, "    普通預金"));
+                    Assert.DoesNotContain("    什器備品", cash);
+                    // 補助科目日報: 補助を持つ科目と補助ごと
+                    var hojyo = preview((int)Common.DaylyReportType.type4);
+                    Assert.Equal(sums("A1020"), day(hojyo, "　みどり銀行 本店"));
+                    Assert.DoesNotContain("    消耗品費", hojyo);
+                }
+            }
+        }
+
+        [Fact]
+        public void 定型仕訳登録で保存し_定型仕訳検索で読み込んで置換文字を埋める()
+        {
+            string tag = DateTime.Now.ToString("HHmmssfff");
+            using (var dialogs = new DialogWatcher())
+            using (var form = NewSlip(new DateTime(2025, 11, 5)))
+            {
+                var detail = Field<UcSlipDetailNomal>(form, "ucSlipDetail");
+                Line(detail, 0, "301", "402", 1100, "備品" + tag + "月分");
+                Line(detail, 1, "103", "402", 500, "立替");
+
+                // F6 定型仕訳登録: 採番した ID と名称、金額も保存、摘要の月 (tag) を「_」に
+                int fixCd = 0;
+                using (new WhenShown<DBMent.DialogTeikeiSave>(d =>
+                {
+                    Field<Button>(d, "buttonAutoNo").PerformClick();
+                    fixCd = Convert.ToInt32(Field<GrapeCity.Win.Editors.GcNumber>(d, "gcNumberID").Value);
+                    Field<Control>(d, "gcTextBoxName").Text = "定型" + tag;
+                    Field<CheckBox>(d, "checkBoxRevising").Checked = true;
+                    Field<Control>(d, "gcTextBoxChangeString").Text = tag;
+                    Key(d, "実 行");
+                }))
+                {
+                    Key(form, "定型仕訳登録");
+                }
+                Assert.True(dialogs.Messages.Count == 0, string.Join(" | ", dialogs.Messages));
+                int id = Count("SELECT ID FROM M定型Head WHERE [Year] = 2025 AND FixCD = " + fixCd + " AND 名称 = N'定型" + tag + "' AND 日 = 5");
+                Assert.Equal(2, Count("SELECT COUNT(*) FROM M定型BodyK WHERE ID = " + id));
+                Assert.Equal(1100, Count("SELECT 借金額 FROM M定型BodyK WHERE ID = " + id + " AND 摘要1 = N'備品_月分'"));
+
+                // 定型仕訳検索で選ぶと、置換文字の入力を求められ、明細が埋まる
+                Key(form, "新規入力");
+                Field<UcDate_MD>(form, "ucDate_MD1").YMD = new DateTime(2025, 11, 20);
+                using (new WhenShown<FormDlgTeikeiRead2>(d =>
+                {
+                    Field<Control>(d, "gcTextBox1").Text = "十一";
+                    Key(d, "実 行");
+                }))
+                using (new WhenShown<Search.FormSearchFixSlip>(search =>
+                {
+                    var grid = Field<GrapeCity.Win.MultiRow.GcMultiRow>(search, "GcMultiRow");
+                    var row = grid.Rows.Cast<GrapeCity.Win.MultiRow.Row>().First(r => Convert.ToInt32(r.Cells[1].Value) == fixCd);
+                    grid.CurrentCellPosition = new GrapeCity.Win.MultiRow.CellPosition(row.Index, 1);
+                    search.GetType().GetMethod("GcMultiRow_KeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(search, new object[] { grid, new KeyPressEventArgs('\r') });
+                }))
+                {
+                    Field<Button>(form, "buttonSearchFixSlip").PerformClick();
+                }
+                Assert.Equal("備品十一月分", detail.gcMultiRowFurikae.GetValue(0, "gcTextCellTekiyo1"));
+                Assert.Equal(1100m, Convert.ToDecimal(detail.gcMultiRowFurikae.GetValue(0, "gcNumCellKariMoney")));
+                Assert.Equal("402", Convert.ToString(detail.gcMultiRowFurikae.GetValue(1, "gcTextCellKasiKamoku")));
+                // 日は定型の日 (5 日) になる
+                Assert.Equal(new DateTime(2025, 11, 5), Field<UcDate_MD>(form, "ucDate_MD1").YMD);
+            }
+        }
+
+        [Fact]
+        public void 明細の摘要登録で摘要マスタに加わる()
+        {
+            string tag = DateTime.Now.ToString("HHmmssfff");
+            using (var dialogs = new DialogWatcher())
+            using (var form = NewSlip(new DateTime(2025, 12, 1)))
+            {
+                var detail = Field<UcSlipDetailNomal>(form, "ucSlipDetail");
+                Line(detail, 0, "301", "402", 1100, "摘要" + tag);
+                detail.gcMultiRowFurikae.CurrentCellPosition = new GrapeCity.Win.MultiRow.CellPosition(0, "gcTextCellTekiyo1");
+                // 明細の F キー (F9-F12) のうち「摘要登録」を押す
+                var keys = Field<GrapeCity.Win.Bars.GcFunctionKey>(detail, "gcFunctionKey");
+                int index = Enumerable.Range(0, 4).First(i => keys.FunctionKeyButtons[i].Text == "摘要登録");
+                using (new WhenShown<DBMent.DialogTekiyoSave>(d =>
+                {
+                    Assert.Equal("摘要" + tag, Field<Control>(d, "gcTextBoxTekiyo1").Text);
+                    Field<Control>(d, "gcTextBoxYomi").Text = "てきよう";
+                    Key(d, "実 行");
+                }))
+                {
+                    detail.GetType().GetMethod("gcFunctionKey_FunctionKeyDown", BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Invoke(detail, new object[] { keys, new KeyEventArgs(Keys.F9 + index) });
+                }
+                Assert.True(dialogs.Messages.Count == 0, string.Join(" | ", dialogs.Messages));
+                Assert.Equal(1, Count("SELECT COUNT(*) FROM M摘要 WHERE 摘要1 = N'摘要" + tag + "' AND よみ = N'てきよう' AND 事業区分ID = 1"));
             }
         }
     }

@@ -2349,7 +2349,7 @@ CREATE PROCEDURE [dbo].[usp_DaylyHojyoReport]
             FROM J仕訳BodyS b INNER JOIN J仕訳Head h ON b.id = h.id
             WHERE h.集計ID = @CalcID AND h.UsedSW = 1 AND h.伝票日付 <= @EndDate AND 0 < ISNULL(b.CrHojyoID, 0) AND ISNULL(b.貸事業区分ID, h.事業区分ID) IN (SELECT val FROM @SubSegIDList)
         END
-    SELECT t.ItemID, t.HojyoID, ISNULL(h.名称, N'') AS HojyoName, m.科目表示用 AS ItemName,
+    SELECT t.ItemID, t.HojyoID, ISNULL(h.名称, N'') AS HojyoName, m.科目表示用 AS ItemName, m.科目ID AS ItemCD, ISNULL(h.HojyoCD, 0) AS HojyoCD,
         (t.BefDr - t.BefCr) * m.正残区分 AS Money1, t.Dr AS Money2, t.Cr AS Money3,
         (t.BefDr - t.BefCr + t.Dr - t.Cr) * m.正残区分 AS Money4
     FROM (

@@ -447,6 +447,8 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Col("HojyoID", typeof(int));
                 this.Col("HojyoName", typeof(string));
                 this.Col("ItemName", typeof(string));
+                this.Col("ItemCD", typeof(string));
+                this.Col("HojyoCD", typeof(int));
                 this.Col("Money1", typeof(decimal));
                 this.Col("Money2", typeof(decimal));
                 this.Col("Money3", typeof(decimal));

@@ -171,11 +171,11 @@ namespace WELSAVO.KouekiZaimu6.Tests
             private Exception _error;
             private bool _shown;
 
-            public WhenShown(Action<T> act)
+            public WhenShown(Action<T> act, string typeName = null)
             {
                 _timer.Tick += (s, e) =>
                 {
-                    var form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                    var form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && (typeName == null || f.GetType().Name == typeName));
                     if (form == null) return;
                     _timer.Stop();
                     _shown = true;
@@ -503,6 +503,149 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 }
                 Assert.True(dialogs.Messages.Count == 0, string.Join(" | ", dialogs.Messages));
                 Assert.Equal(1, Count("SELECT COUNT(*) FROM M摘要 WHERE 摘要1 = N'摘要" + tag + "' AND よみ = N'てきよう' AND 事業区分ID = 1"));
+            }
+        }
+
+        [Fact]
+        public void 添付ファイルをPCからアップロードして登録し_一覧から再びダウンロードし履歴を見る()
+        {
+            string tag = DateTime.Now.ToString("HHmmssfff");
+            string dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "kz_slipfile_" + tag);
+            System.IO.Directory.CreateDirectory(dir);
+            string path = System.IO.Path.Combine(dir, "領収書" + tag + ".txt");
+            byte[] data = System.Text.Encoding.UTF8.GetBytes("領収書 1,100円 " + tag);
+            System.IO.File.WriteAllBytes(path, data);
+            long id;
+            using (var dialogs = new DialogWatcher())
+            {
+                // 画像でないファイルは保存要件の注意が出る: 「キャンセル」でそのまま添付する
+                dialogs.Answer = text => text.StartsWith("指定した添付ファイルは") ? DialogResult.Cancel : DialogResult.Yes;
+                using (var form = NewSlip(new DateTime(2025, 12, 10)))
+                {
+                    var detail = Field<UcSlipDetailNomal>(form, "ucSlipDetail");
+                    Line(detail, 0, "301", "402", 1100, "証憑" + tag);
+                    // 添付ファイル → 新規 → ファイル選択「PCから」→ 書類の情報を入れて OK
+                    using (new WhenShown<DialogJournalFileList>(list =>
+                    {
+                        using (new WhenShown<DialogJournalFile>(file =>
+                        {
+                            using (new WhenShown<DialogJournalFileUpLoad>(up =>
+                            {
+                                Field<TextBox>(up, "textBoxFullPath").Text = path;
+                                Field<Button>(up, "btnOK").Enabled = true;
+                                Field<Button>(up, "btnOK").PerformClick();
+                            }))
+                            {
+                                file.GetType().GetMethod("FileUpLoadPC", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(file, null);
+                            }
+                            Field<UcPayeeNameEdit>(file, "ucPayee").LName = "文具店" + tag;
+                            Field<GrapeCity.Win.Editors.GcDateTime>(file, "gcDateTimeTorihikiYMD").Value = new DateTime(2025, 12, 9);
+                            Field<GrapeCity.Win.Editors.GcDateTime>(file, "gcDateTimeJyuryoYMD").Value = new DateTime(2025, 12, 10);
+                            Field<GrapeCity.Win.Editors.GcNumber>(file, "gcNumMny1").Value = 1100m;
+                            Field<Button>(file, "btnOK").PerformClick();
+                        }))
+                        {
+                            Field<Button>(list, "btnNew").PerformClick();
+                        }
+                        Assert.True(1 == Field<GrapeCity.Win.MultiRow.GcMultiRow>(list, "gcMultiRow").RowCount, string.Join(" | ", dialogs.Messages));
+                        Field<Button>(list, "btnOK").PerformClick();
+                    }))
+                    {
+                        Field<Button>(form, "buttonFile").PerformClick();
+                    }
+                    Key(form, "登　録");
+                    Assert.True(dialogs.Messages.Count == 1, string.Join(" | ", dialogs.Messages));
+                    dialogs.Messages.Clear();
+                }
+                id = Convert.ToInt64(ProgramDatabase.Scalar("SELECT MAX(id) FROM J仕訳BodyK WHERE 摘要1 = N'証憑" + tag + "'"));
+                Assert.Equal(1, Count("SELECT COUNT(*) FROM JournalFileDetail d JOIN JournalFile f ON f.FileID = d.FileID WHERE d.UsedSW = 1 AND d.id = " + id
+                    + " AND f.FileName = N'領収書" + tag + ".txt' AND d.PayeeName = N'文具店" + tag + "' AND d.Mny1 = 1100"));
+
+                // 仕訳を開き直し、添付ファイル一覧からダウンロードし、更新履歴を見る
+                string saved = System.IO.Path.Combine(dir, "saved");
+                System.IO.Directory.CreateDirectory(saved);
+                using (var form = new FormSlipInpNormal2((int)id))
+                {
+                    form.Show();
+                    Application.DoEvents();
+                    using (new WhenShown<DialogJournalFileList>(list =>
+                    {
+                        var grid = Field<GrapeCity.Win.MultiRow.GcMultiRow>(list, "gcMultiRow");
+                        Assert.True(1 == grid.RowCount, string.Join(" | ", dialogs.Messages));
+                        grid.CurrentCellPosition = new GrapeCity.Win.MultiRow.CellPosition(0, 0);
+                        using (new WhenShown<DialogJournalFileDownLoad>(down =>
+                        {
+                            Field<TextBox>(down, "textBoxDirectory").Text = saved;
+                            Field<Button>(down, "btnOK").PerformClick();
+                        }))
+                        {
+                            Field<Button>(list, "btnDownLoad").PerformClick();
+                        }
+                        using (new WhenShown<DialogJournalFileHistoryList>(history =>
+                            Assert.Equal(1, Field<GrapeCity.Win.MultiRow.GcMultiRow>(history, "gcMultiRow").RowCount)))
+                        {
+                            Field<Button>(list, "btnEditList").PerformClick();
+                        }
+                    }))
+                    {
+                        Field<Button>(form, "buttonFile").PerformClick();
+                    }
+                    Assert.True(dialogs.Messages.Count == 0, string.Join(" | ", dialogs.Messages));
+                }
+                Assert.Equal(data, System.IO.File.ReadAllBytes(System.IO.Path.Combine(saved, "領収書" + tag + ".txt")));
+            }
+        }
+
+        [Fact]
+        public void ファイル一括アップロードで登録し_アップロードファイル一覧で探して削除する()
+        {
+            string tag = DateTime.Now.ToString("HHmmssfff");
+            string dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "kz_bulk_" + tag);
+            System.IO.Directory.CreateDirectory(dir);
+            System.IO.File.WriteAllText(System.IO.Path.Combine(dir, "請求書A.txt"), "A" + tag);
+            System.IO.File.WriteAllText(System.IO.Path.Combine(dir, "請求書B.txt"), "B" + tag);
+            Properties.Settings.Default.BulkUploadInitialDirectory = dir;
+            using (var dialogs = new DialogWatcher())
+            using (var form = Open(Common.ConstSystem.c_DAILY_UPLOAD_FILELIST))
+            {
+                // 一括ｱｯﾌﾟﾛｰﾄﾞ: ファイルを開く画面で二つを選び、取引先・備考を入れて OK
+                using (new WhenShown<FormBulkUpload>(bulk =>
+                {
+                    using (new WhenShown<Form>(open =>
+                    {
+                        var dialog = Field<OpenFileDialog>(bulk, "openFileDialog");
+                        Field<ComboBox>(dialog, "fileNameComboBox").Text = "\"請求書A.txt\" \"請求書B.txt\"";
+                        Field<Button>(dialog, "openSaveButton").PerformClick();
+                    }, "DialogForm"))
+                    {
+                        Field<Button>(bulk, "btnFileOpen").PerformClick();
+                    }
+                    Assert.Equal(2, Field<GrapeCity.Win.MultiRow.GcMultiRow>(bulk, "gcMultiRow").RowCount);
+                    Field<UcPayeeNameEdit>(bulk, "ucPayee").LName = "印刷所" + tag;
+                    Field<Control>(bulk, "gcTextBoxBiko").Text = "一括" + tag;
+                    Field<Button>(bulk, "btnOK").PerformClick();
+                }))
+                {
+                    Key(form, "一括ｱｯﾌﾟﾛｰﾄﾞ");
+                }
+                Assert.Contains("データを保存しました。", dialogs.Messages);
+                Assert.Equal(2, Count("SELECT COUNT(*) FROM JournalFile WHERE [Year] = 2025 AND Biko = N'一括" + tag + "' AND PayeeName = N'印刷所" + tag + "' AND UserID = 1"));
+
+                // 備考で検索すると二つが一覧に出る
+                var search = Field<UcJournalFileSearch>(Field<UcJournalFileAllList>(form, "ucJournalFileAllList"), "ucJournalFileSearch");
+                Field<CheckBox>(search, "checkBoxBiko").Checked = true;
+                Field<Control>(search, "gcTextBoxBiko").Text = "一括" + tag;
+                dialogs.Messages.Clear();
+                Key(form, "検  索");
+                Assert.True(dialogs.Messages.Count == 0, string.Join(" | ", dialogs.Messages));
+                var grid = Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRow");
+                Assert.Equal(new[] { "請求書A.txt", "請求書B.txt" }, Enumerable.Range(0, grid.RowCount).Select(i => Convert.ToString(grid.GetValue(i, "labelCellFileName"))).OrderBy(n => n));
+
+                // 選んで削除する (伝票に付いていないファイル)
+                for (int i = 0; i < grid.RowCount; i++) grid.SetValue(i, "checkBoxCellSelected", true);
+                Field<Button>(form, "btnDelete").PerformClick();
+                Assert.Contains("2件のファイルをを削除しました。", dialogs.Messages);
+                Assert.Equal(0, Count("SELECT COUNT(*) FROM JournalFile WHERE Biko = N'一括" + tag + "'"));
             }
         }
     }

@@ -92,7 +92,7 @@ namespace WELSAVO.KouekiZaimu6.Data.DsSlipTableAdapters {
         }
 
         protected override void InitAdapter(global::System.Data.SqlClient.SqlDataAdapter adapter) {
-            adapter.InsertCommand = this.SourceCommand(@"INSERT INTO JournalFile (Year, Kubun, documentKind, FileName, FileSize, FileData, PayeeID, PayeeName, InvoiceNo, TorihikiYMD, JyuryoYMD, MnyinputSW, Mny1, Mny2, Mny3, Mny4, Mny5, Biko, UserID) VALUES (@Year, @Kubun, @documentKind, @FileName, @FileSize, @FileData, @PayeeID, @PayeeName, @InvoiceNo, @TorihikiYMD, @JyuryoYMD, @MnyinputSW, @Mny1, @Mny2, @Mny3, @Mny4, @Mny5, @Biko, @UserID); SELECT * FROM JournalFile WHERE FileID = SCOPE_IDENTITY()");
+            adapter.InsertCommand = this.SourceCommand(@"INSERT INTO JournalFile (Year, Kubun, documentKind, FileName, FileSize, FileData, PayeeID, PayeeName, InvoiceNo, TorihikiYMD, JyuryoYMD, MnyinputSW, Mny1, Mny2, Mny3, Mny4, Mny5, Biko, UserID, upload_LoginUserID) VALUES (@Year, @Kubun, @documentKind, @FileName, @FileSize, @FileData, @PayeeID, @PayeeName, @InvoiceNo, @TorihikiYMD, @JyuryoYMD, @MnyinputSW, @Mny1, @Mny2, @Mny3, @Mny4, @Mny5, @Biko, @UserID, @UserID); SELECT * FROM JournalFile WHERE FileID = SCOPE_IDENTITY()");
             adapter.UpdateCommand = this.SourceCommand(@"UPDATE JournalFile SET Year = @Year, Kubun = @Kubun, documentKind = @documentKind, FileName = @FileName, FileSize = @FileSize, FileData = @FileData, PayeeID = @PayeeID, PayeeName = @PayeeName, InvoiceNo = @InvoiceNo, TorihikiYMD = @TorihikiYMD, JyuryoYMD = @JyuryoYMD, MnyinputSW = @MnyinputSW, Mny1 = @Mny1, Mny2 = @Mny2, Mny3 = @Mny3, Mny4 = @Mny4, Mny5 = @Mny5, Biko = @Biko, UserID = @UserID WHERE FileID = @Original_FileID");
             adapter.DeleteCommand = this.SourceCommand(@"DELETE FROM JournalFile WHERE FileID = @Original_FileID");
         }
@@ -235,6 +235,11 @@ namespace WELSAVO.KouekiZaimu6.Data.DsSlipTableAdapters {
 
         public JournalFileDetailTableAdapter() : base("JournalFileDetail",
                 @"SELECT d.id, f.[Year], d.FileNo, d.EditNo, d.BranchNo, d.Kubun, d.documentKind, d.FileID, f.FileName, f.FileSize, f.FileData, f.upload_date, CONVERT(nvarchar(16), f.upload_date, 120) AS upload_dateDSP, f.upload_LoginUserID, u.UserName AS upload_UserName, d.PayeeID, d.PayeeName, d.InvoiceNo, d.TorihikiYMD, d.JyuryoYMD, d.MnyinputSW, d.Mny1, d.Mny2, d.Mny3, d.Mny4, d.Mny5, d.Biko, d.HorizontalResolution, d.VerticalResolution, d.pixelWidth, d.pixelHeight, d.Kaityo, d.Size, d.SizeWide, d.SizeHeight, d.SavecheckSW, d.UsedSW, CASE WHEN d.UsedSW = 1 THEN 1 ELSE 0 END AS UsedSWDSP FROM JournalFileDetail d INNER JOIN JournalFile f ON f.FileID = d.FileID LEFT OUTER JOIN LoginUser u ON u.UserID = f.upload_LoginUserID WHERE f.[Year] = @Year ORDER BY d.id, d.FileNo, d.EditNo, d.BranchNo") {
+        }
+
+        protected override void InitAdapter(global::System.Data.SqlClient.SqlDataAdapter adapter) {
+            adapter.InsertCommand = this.SourceCommand(@"INSERT INTO JournalFileDetail (id, FileNo, EditNo, BranchNo, FileID, Kubun, documentKind, PayeeID, PayeeName, InvoiceNo, TorihikiYMD, JyuryoYMD, MnyinputSW, Mny1, Mny2, Mny3, Mny4, Mny5, Biko, HorizontalResolution, VerticalResolution, pixelWidth, pixelHeight, Kaityo, Size, SizeWide, SizeHeight, SavecheckSW, UsedSW) VALUES (@id, @FileNo, @EditNo, @BranchNo, @FileID, @Kubun, @documentKind, @PayeeID, @PayeeName, @InvoiceNo, @TorihikiYMD, @JyuryoYMD, @MnyinputSW, @Mny1, @Mny2, @Mny3, @Mny4, @Mny5, @Biko, @HorizontalResolution, @VerticalResolution, @pixelWidth, @pixelHeight, @Kaityo, @Size, @SizeWide, @SizeHeight, @SavecheckSW, @UsedSW)");
+            adapter.UpdateCommand = this.SourceCommand(@"UPDATE JournalFileDetail SET UsedSW = @UsedSW WHERE id = @Original_id AND FileNo = @Original_FileNo AND EditNo = @Original_EditNo AND BranchNo = @Original_BranchNo");
         }
 
         public virtual int FillByYear(DsSlip.JournalFileDetailDataTable dataTable, short Year) {

@@ -491,14 +491,14 @@ namespace WELSAVO.KouekiZaimu6.Dayly
                     {
                         journalFileTableAdapter.Update(al_rows);
                     }
-                    journalFileTableAdapter.Connection.Close();
 
 
                     // Complete must stay the last step before returning true. Anything that can
                     // fail belongs above it.
                     scope.Complete();
-                    return true;
                 }
+                journalFileTableAdapter.Connection.Close();
+                return true;
             }
             catch (Exception Ex)
             {

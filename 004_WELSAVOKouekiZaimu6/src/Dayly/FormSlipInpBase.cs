@@ -550,12 +550,93 @@ namespace WELSAVO.KouekiZaimu6.Dayly
                 if (0 < rows.Length) taK.Update(rows);
                 rows = ds.J仕訳BodyS.Select(string.Empty, string.Empty, DataViewRowState.Added);
                 if (0 < rows.Length) taS.Update(rows);
+                SaveSlipFiles(ds, head.id, taHead.Connection);
 
                 scope.Complete();
                 scope.Dispose();
                 taHead.Connection.Close();
                 return head.id;
             }
+        }
+
+        /// <summary>
+        /// 添付ファイルを登録（変わったファイルは新しい版の明細を加え、同じファイルNOの前の版の使用を外す）
+        /// </summary>
+        private void SaveSlipFiles(DsSlip ds, long id, System.Data.SqlClient.SqlConnection connection)
+        {
+            SlipFile[] files = arrSlipFiles.Where(x => !arrSlipFilesCache.Contains(x)).ToArray();
+            if (files.Length == 0)
+            {
+                return;
+            }
+            using (var taFile = new Data.DsSlipTableAdapters.JournalFileTableAdapter())
+            using (var taDetail = new Data.DsSlipTableAdapters.JournalFileDetailTableAdapter())
+            {
+                taFile.Connection = connection;
+                taDetail.Connection = connection;
+                taDetail.FillByYear(ds.JournalFileDetail, Configuration.Year);
+                foreach (SlipFile file in files)
+                {
+                    foreach (var row in ds.JournalFileDetail.Where(x => x.id == id && x.FileNo == file.FileNo && x.UsedSW))
+                    {
+                        row.UsedSW = false;
+                    }
+                    if (!file.UsedSW)
+                    {
+                        continue;
+                    }
+                    long fileId = file.FileID;
+                    if (fileId == 0)
+                    {
+                        var rowFile = ds.JournalFile.NewJournalFileRow();
+                        rowFile.Year = Configuration.Year;
+                        rowFile.FileName = file.FileName;
+                        rowFile.FileSize = file.FileSize;
+                        rowFile.FileData = file.FileData;
+                        SetFileInfo(rowFile, file);
+                        if (Configuration.LoginUserID.HasValue) rowFile["UserID"] = (int)Configuration.LoginUserID.Value;
+                        ds.JournalFile.AddJournalFileRow(rowFile);
+                        taFile.Update(new DataRow[] { rowFile });
+                        fileId = rowFile.FileID;
+                    }
+                    var rowDetail = ds.JournalFileDetail.NewJournalFileDetailRow();
+                    rowDetail["id"] = id;
+                    rowDetail["FileNo"] = file.FileNo;
+                    rowDetail["EditNo"] = file.EditNo;
+                    rowDetail["BranchNo"] = file.BranchNo;
+                    rowDetail["FileID"] = (int)fileId;
+                    SetFileInfo(rowDetail, file);
+                    foreach (var column in new[] { "HorizontalResolution", "VerticalResolution", "pixelWidth", "pixelHeight", "Kaityo", "Size", "SizeWide", "SizeHeight", "SavecheckSW" })
+                    {
+                        rowDetail[column] = typeof(SlipFile).GetField(column).GetValue(file);
+                    }
+                    rowDetail["UsedSW"] = true;
+                    ds.JournalFileDetail.AddJournalFileDetailRow(rowDetail);
+                }
+                DataRow[] rows = ds.JournalFileDetail.Select(string.Empty, string.Empty, DataViewRowState.Added | DataViewRowState.ModifiedCurrent);
+                if (0 < rows.Length) taDetail.Update(rows);
+            }
+        }
+
+        /// <summary>
+        /// 添付ファイルの書類情報（区分・取引先・日付・金額・備考）を設定
+        /// </summary>
+        private static void SetFileInfo(DataRow row, SlipFile file)
+        {
+            row["Kubun"] = file.Kubun;
+            row["documentKind"] = file.documentKind;
+            row["PayeeID"] = file.PayeeID;
+            row["PayeeName"] = file.PayeeName ?? string.Empty;
+            row["InvoiceNo"] = file.InvoiceNo ?? string.Empty;
+            if (file.TorihikiYMD != DateTime.MinValue) row["TorihikiYMD"] = file.TorihikiYMD;
+            if (file.JyuryoYMD != DateTime.MinValue) row["JyuryoYMD"] = file.JyuryoYMD;
+            row["MnyinputSW"] = file.MnyinputSW;
+            row["Mny1"] = file.Mny1;
+            row["Mny2"] = file.Mny2;
+            row["Mny3"] = file.Mny3;
+            row["Mny4"] = file.Mny4;
+            row["Mny5"] = file.Mny5;
+            row["Biko"] = file.Biko ?? string.Empty;
         }
 
         /// <summary>

@@ -648,5 +648,81 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 Assert.Equal(0, Count("SELECT COUNT(*) FROM JournalFile WHERE Biko = N'一括" + tag + "'"));
             }
         }
+
+        [Fact]
+        public void 外税の設定では課税の行の次へ移ると消費税の行が分かれる()
+        {
+            string tag = DateTime.Now.ToString("HHmmssfff");
+            var corp = Configuration.RowMHoujin;
+            var keep = corp.内外;
+            corp.内外 = 2;
+            try
+            {
+                using (var dialogs = new DialogWatcher())
+                using (var form = NewSlip(new DateTime(2026, 1, 15)))
+                {
+                    var detail = Field<UcSlipDetailNomal>(form, "ucSlipDetail");
+                    var g = detail.gcMultiRowFurikae;
+                    Line(detail, 0, "301", "402", 1100, "税込" + tag);
+                    // 什器備品の借方税区分は科目から 課税仕入10%
+                    Assert.Equal(293, Convert.ToInt32(g.GetValue(0, "gcNumCellKariZei")));
+                    // 借方科目で↓を押して次の行へ
+                    g.CurrentCellPosition = new GrapeCity.Win.MultiRow.CellPosition(0, "gcTextCellKariKamoku");
+                    var perform = typeof(GrapeCity.Win.MultiRow.GcMultiRow).GetMethod("Perform", BindingFlags.Instance | BindingFlags.NonPublic);
+                    perform.Invoke(g, new[] { Enum.Parse(perform.GetParameters()[0].ParameterType, "MoveDown") });
+                    Application.DoEvents();
+                    // 税込 1,100 円から内税 100 円を抜き出し、仮払消費税 (997) の行にする
+                    Assert.Equal(1000m, Convert.ToDecimal(g.GetValue(0, "gcNumCellKariMoney")));
+                    Assert.Equal("997", Convert.ToString(g.GetValue(1, "gcTextCellKariKamoku")));
+                    Assert.Equal(100m, Convert.ToDecimal(g.GetValue(1, "gcNumCellKariMoney")));
+                    Assert.Equal("税込" + tag, g.GetValue(1, "gcTextCellTekiyo1"));
+                    // 1対1 のままでは借方だけの行を登録できない: F5 で 1対多 にして登録する
+                    Key(form, "登　録");
+                    Assert.Equal(new[] { "配分仕訳は1対1で入力して下さい。\r\n2行目" }, dialogs.Messages);
+                    dialogs.Messages.Clear();
+                    Key(form, "入力モード切替");
+                    Assert.Equal(Common.SlipInpModeType.OneToMany, Field<UcSlipInpMode>(form, "ucSlipInpMode").CurrentMode);
+                    Key(form, "登　録");
+                    Assert.True(dialogs.Messages.Count == 0, string.Join(" | ", dialogs.Messages));
+                }
+                long id = Convert.ToInt64(ProgramDatabase.Scalar("SELECT MAX(id) FROM J仕訳BodyK WHERE 摘要1 = N'税込" + tag + "'"));
+                Assert.True(Count("SELECT 伝票種類 FROM J仕訳Head WHERE id = " + id) < 0);
+                Assert.Equal(1, Count("SELECT COUNT(*) FROM J仕訳BodyK b JOIN M科目 m ON m.ItemID = b.DrItemID WHERE b.id = " + id + " AND b.Seq = 1 AND m.科目ID = N'A3010' AND b.借金額 = 1000 AND b.貸金額 = 1100 AND b.借消費税ID = 293"));
+                Assert.Equal(1, Count("SELECT COUNT(*) FROM J仕訳BodyK b JOIN M科目 m ON m.ItemID = b.DrItemID WHERE b.id = " + id + " AND b.Seq = 2 AND m.科目ID = N'A1099' AND b.借金額 = 100"));
+            }
+            finally
+            {
+                corp.内外 = keep;
+            }
+        }
+
+        [Fact]
+        public void 新規入力の伝票番号は事業区分ごとに続きの番号になる()
+        {
+            string tag = DateTime.Now.ToString("HHmmssfff");
+            Func<int, int> next = seg => Count("SELECT ISNULL(MAX(伝票番号), 0) + 1 FROM J仕訳Head WHERE UsedSW = 1 AND 事業区分ID = " + seg
+                + " AND 集計ID IN (SELECT ID FROM M集計期間 WHERE [Year] = 2025)");
+            using (var dialogs = new DialogWatcher())
+            using (var form = NewSlip(new DateTime(2026, 2, 2)))
+            {
+                var slipNo = Field<GrapeCity.Win.Editors.GcNumber>(form, "gcNumberSlipNo");
+                var seg = Field<UcSubSeg>(form, "ucSeg1");
+                seg.SegID = 1;
+                Application.DoEvents();
+                Assert.Equal(next(1), Convert.ToInt32(slipNo.Value));
+                // 事業区分を変えると、その区分の番号の続きになる
+                seg.SegID = 2;
+                Application.DoEvents();
+                int no = next(2);
+                Assert.Equal(no, Convert.ToInt32(slipNo.Value));
+                var detail = Field<UcSlipDetailNomal>(form, "ucSlipDetail");
+                Line(detail, 0, "301", "402", 700, "番号" + tag);
+                Key(form, "登　録");
+                Assert.True(dialogs.Messages.Count == 0, string.Join(" | ", dialogs.Messages));
+                Assert.Equal(1, Count("SELECT COUNT(*) FROM J仕訳Head h JOIN J仕訳BodyK b ON b.id = h.id WHERE b.摘要1 = N'番号" + tag + "' AND h.事業区分ID = 2 AND h.伝票番号 = " + no));
+                // 登録の後の新規入力は次の番号
+                Assert.Equal(no + 1, Convert.ToInt32(slipNo.Value));
+            }
+        }
     }
 }

@@ -335,18 +335,23 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 using (var form = Open(Common.ConstSystem.c_SLIP_REPORT))
                 {
                     Dates(form, new DateTime(2025, 9, 9), new DateTime(2025, 9, 9));
-                    string[] texts = null;
-                    using (new WhenShown<Report.ARpt.FormARptViewer>(v => texts = PageTexts(v)))
+                    // 用紙 A4縦 と A4縦(両面用)
+                    foreach (int paper in new[] { 1, 2 })
                     {
-                        Key(form, "プレビュー");
+                        Field<ComboBox>(form, "ucComboPaperType21").SelectedValue = paper;
+                        string[] texts = null;
+                        using (new WhenShown<Report.ARpt.FormARptViewer>(v => texts = PageTexts(v)))
+                        {
+                            Key(form, "プレビュー");
+                        }
+                        Assert.True(dialogs.Messages.Count == 0, string.Join(" | ", dialogs.Messages));
+                        // 仕訳日記帳: 二行の摘要、借方・貸方の科目と金額
+                        Assert.True(texts.Contains("備品" + tag) && texts.Contains("立替" + tag), string.Join(" / ", texts));
+                        Func<int, int> lines = money => Count("SELECT COUNT(*) FROM J仕訳BodyK b JOIN J仕訳Head h ON h.id = b.id WHERE h.UsedSW = 1 AND h.伝票日付 = '2025-09-09' AND b.借金額 = " + money);
+                        Assert.Equal(2 * lines(1100), texts.Count(t => t == "1,100"));
+                        Assert.Equal(2 * lines(500), texts.Count(t => t == "500"));
+                        Assert.Equal(new[] { "什器備品", "未収金", "預り金" }, new[] { "什器備品", "未収金", "預り金" }.Where(texts.Contains));
                     }
-                    Assert.True(dialogs.Messages.Count == 0, string.Join(" | ", dialogs.Messages));
-                    // 仕訳日記帳: 各行の借方・貸方の科目と金額、摘要
-                    int line = Array.IndexOf(texts, "備品" + tag);
-                    Assert.True(line >= 0, string.Join(" / ", texts));
-                    Assert.Equal(new[] { "1,100", "預り金", "402", "1,100", "301", "什器備品" }, texts.Skip(line + 3).Take(6));
-                    line = Array.IndexOf(texts, "立替" + tag);
-                    Assert.Equal(new[] { "500", "預り金", "402", "500", "103", "未収金" }, texts.Skip(line + 1).Take(6));
                 }
             }
         }

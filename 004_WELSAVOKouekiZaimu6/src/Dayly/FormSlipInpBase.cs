@@ -560,7 +560,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
         }
 
         /// <summary>
-        /// 添付ファイルを登録（変わったファイルは新しい版の明細を加え、同じファイルNOの前の版の使用を外す）
+        /// 添付ファイルを登録（新しい版は明細を加え、同じファイルNOの前の版の使用を外す）
         /// </summary>
         private void SaveSlipFiles(DsSlip ds, long id, System.Data.SqlClient.SqlConnection connection)
         {
@@ -577,13 +577,20 @@ namespace WELSAVO.KouekiZaimu6.Dayly
                 taDetail.FillByYear(ds.JournalFileDetail, Configuration.Year);
                 foreach (SlipFile file in files)
                 {
-                    foreach (var row in ds.JournalFileDetail.Where(x => x.id == id && x.FileNo == file.FileNo && x.UsedSW))
+                    var saved = ds.JournalFileDetail.Where(x => x.id == id && x.FileNo == file.FileNo && x.EditNo == file.EditNo && x.BranchNo == file.BranchNo).FirstOrDefault();
+                    if (saved != null)
                     {
-                        row.UsedSW = false;
+                        // 登録済みの版は使用（削除）だけを反映
+                        if (saved.UsedSW != file.UsedSW) saved.UsedSW = file.UsedSW;
+                        continue;
                     }
                     if (!file.UsedSW)
                     {
                         continue;
+                    }
+                    foreach (var row in ds.JournalFileDetail.Where(x => x.id == id && x.FileNo == file.FileNo && x.UsedSW))
+                    {
+                        row.UsedSW = false;
                     }
                     long fileId = file.FileID;
                     if (fileId == 0)

@@ -332,6 +332,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
             using (var dialogs = new DialogWatcher())
             {
                 Enter(dialogs, new DateTime(2025, 9, 9), tag);
+                BankSlip(dialogs, new DateTime(2025, 9, 9), 2000m, "振込" + tag);
                 using (var form = Open(Common.ConstSystem.c_SLIP_REPORT))
                 {
                     Dates(form, new DateTime(2025, 9, 9), new DateTime(2025, 9, 9));
@@ -352,41 +353,41 @@ namespace WELSAVO.KouekiZaimu6.Tests
                         Assert.Equal(2 * lines(500), texts.Count(t => t == "500"));
                         Assert.Equal(new[] { "什器備品", "未収金", "預り金" }, new[] { "什器備品", "未収金", "預り金" }.Where(texts.Contains));
                     }
+                    // 資金収支日記帳: 収支タブの仕訳だけ
+                    Field<ComboBox>(form, "comboBoxReportType").SelectedValue = 2;
+                    string[] cf = null;
+                    using (new WhenShown<Report.ARpt.FormARptViewer>(v => cf = PageTexts(v)))
+                    {
+                        Key(form, "プレビュー");
+                    }
+                    Assert.True(cf.Contains("普通預金") && cf.Contains("消耗品費") && !cf.Contains("什器備品"), string.Join(" / ", cf));
+                    Assert.Equal(2 * Count("SELECT COUNT(*) FROM J仕訳BodyS b JOIN J仕訳Head h ON h.id = b.id WHERE h.UsedSW = 1 AND h.伝票日付 = '2025-09-09' AND b.借金額 = 2000"), cf.Count(t => t == "2,000"));
                 }
             }
         }
 
-        /// <summary>消耗品費 / 普通預金 (みどり銀行) の一行の仕訳を、仕訳入力と同じ列の値で入れる</summary>
-        private static long BankSlip(DateTime date, decimal amount, string tekiyo)
+        /// <summary>仕訳入力で 消耗品費 / 普通預金 (補助 1 みどり銀行) の一行を登録する (収支タブにも同じ行ができる)</summary>
+        private static void BankSlip(DialogWatcher dialogs, DateTime date, decimal amount, string tekiyo)
         {
-            const string sql =
-                "INSERT INTO J仕訳Head (伝票日付, 伝票番号, 伝票種類, 事業区分ID, 集計ID, SearchNo, UsedSW, 仮登録, 確定, 按分, ReverseSlip, 資金収支手入力, 明細行数K, 明細行数S) " +
-                "SELECT @d, (SELECT ISNULL(MAX(伝票番号), 0) + 1 FROM J仕訳Head WHERE 事業区分ID = 1), 3, 1, ID, (SELECT ISNULL(MAX(SearchNo), 0) + 1 FROM J仕訳Head WHERE 事業区分ID = 1), 1, 0, 0, 0, 0, 0, 1, 0 " +
-                "FROM M集計期間 WHERE TermType = 0 AND @d BETWEEN StartDate AND EndDate; " +
-                "DECLARE @id bigint = SCOPE_IDENTITY(); " +
-                "INSERT INTO J仕訳BodyK (id, Seq, DrItemID, CrItemID, CrHojyoID, 借金額, 貸金額, 借事業区分ID, 貸事業区分ID, 借消費税ID, 貸消費税ID, 摘要1, 摘要2) " +
-                "SELECT @id, 1, d.ItemID, c.ItemID, h.HojyoID, @a, @a, 1, 1, 0, 0, @t, N'' FROM M科目 d, M科目 c, M補助 h " +
-                "WHERE d.[Year] = 2025 AND d.科目ID = N'F1020' AND c.[Year] = 2025 AND c.科目ID = N'A1020' AND h.ItemID = c.ItemID AND h.HojyoCD = 1; " +
-                "SELECT @id";
-            using (var cn = new System.Data.SqlClient.SqlConnection(Configuration.GetConnectionString()))
-            using (var cmd = new System.Data.SqlClient.SqlCommand(sql, cn))
+            using (var form = NewSlip(date))
             {
-                cmd.Parameters.AddWithValue("@d", date);
-                cmd.Parameters.AddWithValue("@a", amount);
-                cmd.Parameters.AddWithValue("@t", tekiyo);
-                cn.Open();
-                return Convert.ToInt64(cmd.ExecuteScalar());
+                var detail = Field<UcSlipDetailNomal>(form, "ucSlipDetail");
+                Line(detail, 0, "702", "102", amount, tekiyo);
+                detail.gcMultiRowFurikae.SetValue(0, "gcNumCellKasiHojyo", 1);
+                Application.DoEvents();
+                Key(form, "登　録");
+                Assert.True(dialogs.Messages.Count == 0, string.Join(" | ", dialogs.Messages));
             }
         }
 
         [Fact]
-        public void 日計表印刷のプレビューに帳票の種類ごとの科目と当日の金額が出る()
+        public void 日計表印刷のプレビューに五つの帳票の種類ごとの科目と当日の金額が出る()
         {
             string tag = DateTime.Now.ToString("HHmmssfff");
             using (var dialogs = new DialogWatcher())
             {
                 Enter(dialogs, new DateTime(2025, 10, 10), tag);
-                BankSlip(new DateTime(2025, 10, 10), 2000m, "振込" + tag);
+                BankSlip(dialogs, new DateTime(2025, 10, 10), 2000m, "振込" + tag);
                 using (var form = Open(Common.ConstSystem.c_DAYLY_REPORT))
                 {
                     Dates(form, new DateTime(2025, 10, 10), new DateTime(2025, 10, 10));
@@ -405,9 +406,10 @@ namespace WELSAVO.KouekiZaimu6.Tests
                     };
                     Func<string[], string, string[]> day = (texts, name) => texts.SkipWhile(t => t != name).Skip(2).Take(2).ToArray();
                     // その日の仕訳 (この試験の二枚) の科目ごとの借方・貸方の合計
-                    Func<string, string[]> sums = kamoku => new[] { "借", "貸" }.Select(side => Count(
-                        "SELECT ISNULL(SUM(b." + side + "金額), 0) FROM J仕訳BodyK b JOIN J仕訳Head h ON h.id = b.id JOIN M科目 m ON m.ItemID = b." + (side == "借" ? "Dr" : "Cr") +
+                    Func<string, string, string[]> sumsOf = (body, kamoku) => new[] { "借", "貸" }.Select(side => Count(
+                        "SELECT ISNULL(SUM(b." + side + "金額), 0) FROM " + body + " b JOIN J仕訳Head h ON h.id = b.id JOIN M科目 m ON m.ItemID = b." + (side == "借" ? "Dr" : "Cr") +
                         "ItemID WHERE h.UsedSW = 1 AND h.伝票日付 = '2025-10-10' AND m.科目ID = N'" + kamoku + "'").ToString("N0")).ToArray();
+                    Func<string, string[]> sums = kamoku => sumsOf("J仕訳BodyK", kamoku);
 
                     // 日計表: 全科目
                     var all = preview((int)Common.DaylyReportType.type1);
@@ -423,6 +425,14 @@ namespace WELSAVO.KouekiZaimu6.Tests
                     var hojyo = preview((int)Common.DaylyReportType.type4);
                     Assert.Equal(sums("A1020"), day(hojyo, "　みどり銀行 本店"));
                     Assert.DoesNotContain("    消耗品費", hojyo);
+                    // 資金日計表: 収支の仕訳の資金収支科目 (現金預金と費用)
+                    var cf = preview((int)Common.DaylyReportType.type3);
+                    Assert.Equal(sumsOf("J仕訳BodyS", "A1020"), day(cf, "    普通預金"));
+                    Assert.Equal(sumsOf("J仕訳BodyS", "F1020"), day(cf, "    消耗品費"));
+                    Assert.DoesNotContain("    什器備品", cf);
+                    // 資金補助科目日報
+                    var cfHojyo = preview((int)Common.DaylyReportType.type5);
+                    Assert.Equal(sumsOf("J仕訳BodyS", "A1020"), day(cfHojyo, "　みどり銀行 本店"));
                 }
             }
         }

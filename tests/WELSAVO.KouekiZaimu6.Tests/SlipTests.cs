@@ -247,6 +247,10 @@ namespace WELSAVO.KouekiZaimu6.Tests
                     var grid = Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRow1");
                     Assert.Equal(1, grid.RowCount);
                     Assert.Equal(id, Convert.ToInt64(grid.Rows[0].Cells["gcNumCellid"].Value));
+                    // 明細単位では仕訳の行ごと
+                    Key(form, "明細単位検索");
+                    Assert.Equal(new[] { id, id }, Enumerable.Range(0, grid.RowCount).Select(i => Convert.ToInt64(grid.Rows[i].Cells["gcNumCellid"].Value)));
+                    Key(form, "伝票単位検索");
 
                     // 修正で仕訳入力が開き、直した金額で登録すると一覧も検索し直される
                     grid.CurrentCellPosition = new GrapeCity.Win.MultiRow.CellPosition(0, "gcNumCellid");

@@ -350,8 +350,8 @@ namespace WELSAVO.KouekiZaimu6.Tests
                             Key(form, "プレビュー");
                         }
                         Assert.True(dialogs.Messages.Count == 0, string.Join(" | ", dialogs.Messages));
-                        // 仕訳日記帳: 二行の摘要、借方・貸方の科目と金額
-                        Assert.True(texts.Contains("備品" + tag) && texts.Contains("立替" + tag), string.Join(" / ", texts));
+                        // 仕訳日記帳: 二行の摘要、借方・貸方の科目と金額、事業区分の印刷名
+                        Assert.True(texts.Contains("備品" + tag) && texts.Contains("立替" + tag) && texts.Contains("公1 普及事業"), string.Join(" / ", texts));
                         Func<int, int> lines = money => Count("SELECT COUNT(*) FROM J仕訳BodyK b JOIN J仕訳Head h ON h.id = b.id WHERE h.UsedSW = 1 AND h.伝票日付 = '2025-09-09' AND b.借金額 = " + money);
                         Assert.Equal(2 * lines(1100), texts.Count(t => t == "1,100"));
                         Assert.Equal(2 * lines(500), texts.Count(t => t == "500"));

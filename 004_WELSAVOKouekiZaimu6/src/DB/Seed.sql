@@ -70,9 +70,9 @@ GO
 INSERT INTO M事業グループ (ID, DspID, 名称, 略称, Sort) VALUES (1, 1, N'公益目的事業', N'公益', 1)
 GO
 INSERT INTO M事業区分 (ID, DspID, 名称, 略称, 会計区分ID, GroupID, Sort, PrintDspName, AllocationSeg) VALUES
-(1, 1, N'公1 普及事業', N'普及事業', 1, 1, 1, 1, 0),
-(2, 2, N'公2 研究事業', N'研究事業', 1, 1, 2, 1, 0),
-(3, 3, N'共通', N'共通', 1, 1, 3, 1, 1)
+(1, 1, N'公1 普及事業', N'普及事業', 1, 1, 1, N'公1 普及事業', 0),
+(2, 2, N'公2 研究事業', N'研究事業', 1, 1, 2, N'公2 研究事業', 0),
+(3, 3, N'共通', N'共通', 1, 1, 3, N'共通', 1)
 GO
 INSERT INTO M事業区分Year ([Year], M事業区分_ID, UsedSW) VALUES (2025, 1, 1), (2025, 2, 1), (2025, 3, 1)
 GO

@@ -40,7 +40,12 @@ namespace WELSAVO.KouekiZaimu6.Tests
 
         private static T Field<T>(Form form, string name)
         {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            for (var t = form.GetType(); t != null; t = t.BaseType)
+            {
+                var f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic);
+                if (f != null) return (T)f.GetValue(form);
+            }
+            throw new MissingFieldException(name);
         }
 
         private static void Press(Form form, string procedureName)
@@ -197,6 +202,100 @@ FROM J仕訳Head h WHERE h.伝票番号 = 99901");
             finally
             {
                 ProgramDatabase.Scalar("DELETE FROM J仕訳BodyK WHERE id IN (SELECT id FROM J仕訳Head WHERE 伝票番号 = 99901) DELETE FROM J仕訳Head WHERE 伝票番号 = 99901");
+            }
+        }
+            private static void Click(Form form, string button)
+        {
+            form.GetType().GetMethod(button + "_Click", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(form, new object[] { null, EventArgs.Empty });
+            Application.DoEvents();
+        }
+
+        private static void TickMonth(Form form, int calcID)
+        {
+            var grid = Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRow");
+            for (int i = 0; i < grid.RowCount; i++)
+            {
+                if (Convert.ToInt32(grid[i, "labelCellCalcID"].Value) == calcID) grid[i, "checkBoxCellSelect"].Value = true;
+            }
+        }
+
+        [Fact]
+        public void 配分処理で共通の給料を配分率で配分し_配分取消で消す()
+        {
+            string tag = DateTime.Now.ToString("HHmmssfff");
+            int calcID = Convert.ToInt32(ProgramDatabase.Scalar("SELECT ID FROM M集計期間 WHERE [Year] = 2025 AND StartDate = '2025-05-01'"));
+            string slips = "SELECT {0} FROM J仕訳Head h JOIN J仕訳BodyK b ON b.id = h.id WHERE h.UsedSW = 1 AND h.Allocation_id = (SELECT id FROM J仕訳BodyK WHERE 摘要1 = N'給料" + tag + "')";
+            var forms = new List<Form>();
+            using (var dialogs = new DialogWatcher())
+            {
+                try
+                {
+                    // 共通 (3) の 5 月に給料手当 100,001 円を仕訳入力で登録
+                    var slip = new Dayly.FormSlipInpNormal2();
+                    forms.Add(slip);
+                    slip.Show();
+                    Application.DoEvents();
+                    Field<Ctl.UcSubSeg>(slip, "ucSeg1").SegCD = 3;
+                    slip.GetType().GetMethod("FKeyClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(slip, new object[] { "新規入力" });
+                    Field<Ctl.UcDate_MD>(slip, "ucDate_MD1").YMD = new DateTime(2025, 5, 25);
+                    // 現金に収支科目の紐付けがないため、収支は手入力 (空) にする
+                    Field<CheckBox>(slip, "checkBoxCF").Checked = true;
+                    var g = Field<Ctl.UcSlipDetailNomal>(slip, "ucSlipDetail").gcMultiRowFurikae;
+                    g.SetValue(0, "gcTextCellKariKamoku", "701");
+                    g.SetValue(0, "gcTextCellKasiKamoku", "101");
+                    g.SetValue(0, "gcNumCellKariMoney", 100001m);
+                    g.SetValue(0, "gcNumCellKasiMoney", 100001m);
+                    g.SetValue(0, "gcTextCellTekiyo1", "給料" + tag);
+                    Application.DoEvents();
+                    slip.GetType().GetMethod("FKeyClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(slip, new object[] { "登　録" });
+                    Application.DoEvents();
+                    Assert.True(dialogs.Messages.Count == 0, string.Join(" | ", dialogs.Messages));
+
+                    // 配分処理: 共通を選び、5 月にチェックして自動採番で実行
+                    var form = OpenFromMenu(ConstSystem.c_ALLOCATION_EXEC);
+                    forms.Add(form);
+                    Field<ComboBox>(form, "ucComboSubSegAllocation1").SelectedValue = 3;
+                    Click(form, "buttonNext");
+                    Click(form, "buttonNext");
+                    TickMonth(form, calcID);
+                    Click(form, "buttonNext");
+                    Click(form, "buttonNext");
+                    Click(form, "buttonNext");
+                    Click(form, "buttonEnter");
+                    Assert.Equal(new[] { "処理が終了しました。" }, dialogs.Messages);
+                    // 共通の逆仕訳と、公1 60% (端数を受ける)・公2 40% の配分伝票
+                    Func<string, decimal> sum = where => Convert.ToDecimal(ProgramDatabase.Scalar(string.Format(slips, "SUM(b.借金額)") + " AND " + where));
+                    Assert.Equal(100001m, sum("h.事業区分ID = 3 AND h.ReverseSlip = 1 AND b.DrItemID = (SELECT CrItemID FROM J仕訳BodyK WHERE 摘要1 = N'給料" + tag + "')"));
+                    Assert.Equal(60001m, sum("h.事業区分ID = 1"));
+                    Assert.Equal(40000m, sum("h.事業区分ID = 2"));
+                    form.Close();
+                    dialogs.Messages.Clear();
+
+                    // 配分済みの月は再び配分できない
+                    form = OpenFromMenu(ConstSystem.c_ALLOCATION_EXEC);
+                    forms.Add(form);
+                    Assert.Equal(new[] { "実行可能なデータは存在しません。" }, dialogs.Messages);
+                    dialogs.Messages.Clear();
+
+                    // 配分取消: 共通の 5 月を取り消すと配分伝票は消える
+                    form = OpenFromMenu(ConstSystem.c_ALLOCATION_DELETE);
+                    forms.Add(form);
+                    Click(form, "buttonNext");
+                    Field<ComboBox>(form, "ucComboSubSegAllocation1").SelectedValue = 3;
+                    Click(form, "buttonNext");
+                    TickMonth(form, calcID);
+                    Click(form, "buttonNext");
+                    Click(form, "buttonEnter");
+                    Assert.Equal("配分取消が終了しました。", dialogs.Messages.FirstOrDefault());
+                    Assert.Equal(0, Convert.ToInt32(ProgramDatabase.Scalar(string.Format(slips, "COUNT(*)"))));
+                    Assert.Equal(0, Convert.ToInt32(ProgramDatabase.Scalar("SELECT COUNT(*) FROM JAllocationManage WHERE SegID = 3 AND CalcID = " + calcID)));
+                }
+                finally
+                {
+                    foreach (var f in forms) { if (!f.IsDisposed) { f.Close(); f.Dispose(); } }
+                    ProgramDatabase.Scalar("DELETE FROM J仕訳BodyK WHERE id IN (SELECT id FROM J仕訳Head WHERE 事業区分ID = 3 AND 集計ID = " + calcID + ") DELETE FROM J仕訳Head WHERE 事業区分ID = 3 AND 集計ID = " + calcID);
+                }
             }
         }
     }

@@ -1756,7 +1756,6 @@ AS
             AND h.集計ID IN (SELECT ID FROM M集計期間 WHERE [Year] = @Year)) AS StartSlipNo
     FROM M事業区分 s
     INNER JOIN M事業区分Year y ON y.M事業区分_ID = s.ID AND y.[Year] = @Year
-    WHERE s.AllocationSeg = 1
 GO
 
 -- 配分区分ごとの配分状況 (配分済みの最終月 = 最大の集計ID、未配分は 0)

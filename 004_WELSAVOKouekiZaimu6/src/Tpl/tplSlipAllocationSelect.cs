@@ -221,7 +221,7 @@ namespace WELSAVO.KouekiZaimu6.Tpl
             this.gcDateCellEndDate.Selectable = false;
             this.gcDateCellEndDate.TabIndex = 9;
             this.columnHeaderCell5.Location = new Point(424, 0);
-            this.columnHeaderCell5.Name = "columnHeaderCell5";
+            this.columnHeaderCell5.Name = "headerCellState";
             this.columnHeaderCell5.Size = new Size(100, 23);
             this.columnHeaderCell5.Style = cellStyle11;
             this.columnHeaderCell5.SelectionMode = MultiRowSelectionMode.Disabled;

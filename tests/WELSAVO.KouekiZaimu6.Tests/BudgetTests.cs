@@ -220,6 +220,70 @@ FROM J仕訳Head h WHERE h.伝票番号 = 99901");
             }
         }
 
+        private static void Key(Form form, string caption)
+        {
+            form.GetType().GetMethod("FKeyClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { caption });
+            Application.DoEvents();
+        }
+
+        /// <summary>ActiveReports の帳票を流し、各ページに描いた文字を返す。</summary>
+        private static List<string> ReportTexts(GrapeCity.ActiveReports.SectionReport report)
+        {
+            report.Run();
+            var texts = new List<string>();
+            foreach (var page in report.Document.Pages)
+            {
+                var ops = (System.Collections.IEnumerable)typeof(GrapeCity.ActiveReports.Document.Section.Page)
+                    .GetProperty("Ops", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(page);
+                foreach (var op in ops) texts.Add((string)op.GetType().GetField("Text").GetValue(op));
+            }
+            return texts;
+        }
+
+        [Fact]
+        public void 補助科目予算入力で補助科目ごとの予算を登録し_印刷する()
+        {
+            using (var dialogs = new DialogWatcher())
+            {
+                var form = OpenFromMenu(ConstSystem.c_HOJYO_BUDGET_INP);
+                try
+                {
+                    // 公1 の当初予算: 通信運搬費 240,000 を電話料 150,000、郵送料 90,000 に分ける
+                    Field<Ctl.UcSubSeg>(form, "ucSubSeg1").SegCD = 1;
+                    Field<Ctl.UcComboBudget>(form, "ucComboBudget1").SelectedValue =
+                        Convert.ToInt32(ProgramDatabase.Scalar("SELECT BudGetID FROM B予算 WHERE [Year] = 2025 AND BudGetType = 0"));
+                    Key(form, "表　示");
+                    var grid = Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRowPL");
+                    Assert.Equal(2, grid.RowCount);
+                    Assert.Equal(240000m, Convert.ToDecimal(grid[0, "gcNumCellItemBalance"].Value));
+                    grid[0, "gcNumCellHojyoBalance"].Value = 150000m;
+                    grid[1, "gcNumCellHojyoBalance"].Value = 90000m;
+                    Application.DoEvents();
+                    Assert.Equal(240000m, Convert.ToDecimal(grid[0, "gcNumCellHojyoBalanceTotal"].Value));
+                    Key(form, "登　録");
+                    Assert.True(dialogs.Messages.Count == 0, string.Join(" | ", dialogs.Messages));
+                    Assert.Equal(240000m, Convert.ToDecimal(ProgramDatabase.Scalar(
+                        "SELECT SUM(b.予算) FROM B補助予算 b INNER JOIN M科目 m ON m.ItemID = b.ItemID WHERE b.事業区分ID = 1 AND m.科目ID = N'F1030'")));
+
+                    // 印刷: 保存した補助科目予算が帳票に出る
+                    Key(form, "表　示");
+                    var report = (GrapeCity.ActiveReports.SectionReport)form.GetType().GetMethod("GetReport", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
+                    ((Report.ARpt.IReportWithProgressBar)report).OwnerForm = form;
+                    var texts = ReportTexts(report);
+                    Assert.Contains("電話料", texts);
+                    Assert.Contains("150,000", texts);
+                    Assert.Contains("90,000", texts);
+                    Assert.Contains("240,000", texts);
+                }
+                finally
+                {
+                    form.Close();
+                    form.Dispose();
+                    ProgramDatabase.Scalar("DELETE FROM B補助予算");
+                }
+            }
+        }
+
         [Fact]
         public void 配分処理で共通の給料を配分率で配分し_配分取消で消す()
         {

@@ -2272,7 +2272,11 @@ CREATE PROCEDURE [dbo].[usp_GetHojyoBudget]
     @kamokuTypeE tinyint
 ) AS
     SET NOCOUNT ON
-    SELECT m.ItemID, h.HojyoID, m.科目ID, m.入力ID, h.HojyoCD, m.科目表示用, h.名称, b.予算
+    SELECT m.ItemID, m.入力ID AS InpID, m.科目表示用 AS ItemName,
+        CASE WHEN m.正残区分 = 1 THEN 1 ELSE 2 END AS BalanceType,
+        ISNULL((SELECT d.予算 FROM B事業区分予算明細 d WHERE d.BudGetID = @BudGetID AND d.事業区分ID = @SegID AND d.ItemID = m.ItemID AND d.Insider = 0), 0) AS Budget,
+        h.HojyoID, h.HojyoCD, h.名称 AS HojyoName, b.予算 AS HojyoBudGet,
+        ISNULL((SELECT SUM(t.予算) FROM B補助予算 t WHERE t.BudGetID = @BudGetID AND t.事業区分ID = @SegID AND t.ItemID = m.ItemID AND t.Insider = 0), 0) AS HojyoBudGetTotal
     FROM M科目 m
     INNER JOIN M補助 h ON h.ItemID = m.ItemID
     LEFT OUTER JOIN B補助予算 b ON b.BudGetID = @BudGetID AND b.事業区分ID = @SegID AND b.ItemID = m.ItemID AND b.HojyoID = h.HojyoID AND b.Insider = 0

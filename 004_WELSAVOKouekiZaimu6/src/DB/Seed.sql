@@ -173,6 +173,13 @@ SELECT ItemID, 2, N'あおば信用金庫 駅前支店', N'あおば信金' FROM
 INSERT INTO M補助 (ItemID, HojyoCD, 名称, 略称)
 SELECT ItemID, 1, N'社会保険料', N'社保' FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'B1020'
 GO
+-- 通信運搬費は補助科目 (電話料・郵送料) ごとに予算を立てる
+UPDATE M科目 SET 補助FLG = 1 WHERE [Year] = 2025 AND 科目ID = N'F1030'
+INSERT INTO M補助 (ItemID, HojyoCD, 名称, 略称)
+SELECT ItemID, 1, N'電話料', N'電話料' FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'F1030'
+INSERT INTO M補助 (ItemID, HojyoCD, 名称, 略称)
+SELECT ItemID, 2, N'郵送料', N'郵送料' FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'F1030'
+GO
 
 -- 事業区分別の使用科目 (全事業区分で全科目を使用)
 INSERT INTO M事業区分別科目 (事業区分ID, ItemID, UsedSW)

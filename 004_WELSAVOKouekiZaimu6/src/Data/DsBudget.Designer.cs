@@ -511,13 +511,15 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             protected override void InitClass() {
                 this.Col("ItemID", typeof(int));
+                this.Col("InpID", typeof(int));
+                this.Col("ItemName", typeof(string));
+                this.Col("BalanceType", typeof(int));
+                this.Col("Budget", typeof(decimal));
                 this.Col("HojyoID", typeof(int));
-                this.Col("科目ID", typeof(string));
-                this.Col("入力ID", typeof(int));
                 this.Col("HojyoCD", typeof(int));
-                this.Col("科目表示用", typeof(string));
-                this.Col("名称", typeof(string));
-                this.Col("予算", typeof(decimal));
+                this.Col("HojyoName", typeof(string));
+                this.Col("HojyoBudGet", typeof(decimal));
+                this.Col("HojyoBudGetTotal", typeof(decimal));
             }
 
 
@@ -542,15 +544,6 @@ namespace WELSAVO.KouekiZaimu6.Data {
             internal usp_GetHojyoBudgetRow(global::System.Data.DataRowBuilder rb) : base(rb) {
             }
 
-            public int ItemID { get { return this.Get<int>("ItemID"); } set { this["ItemID"] = value; } }
-            public int HojyoID { get { return this.Get<int>("HojyoID"); } set { this["HojyoID"] = value; } }
-            public string 科目ID { get { return this.Get<string>("科目ID"); } set { this["科目ID"] = value; } }
-            public int 入力ID { get { return this.Get<int>("入力ID"); } set { this["入力ID"] = value; } }
-            public int HojyoCD { get { return this.Get<int>("HojyoCD"); } set { this["HojyoCD"] = value; } }
-            public string 科目表示用 { get { return this.Get<string>("科目表示用"); } set { this["科目表示用"] = value; } }
-            public string 名称 { get { return this.Get<string>("名称"); } set { this["名称"] = value; } }
-            public decimal 予算 { get { return this.Get<decimal>("予算"); } set { this["予算"] = value; } }
-            public bool Is入力IDNull() { return this.IsNull("入力ID"); }
         }
     }
 }

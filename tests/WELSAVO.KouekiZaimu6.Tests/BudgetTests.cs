@@ -284,6 +284,57 @@ FROM J仕訳Head h WHERE h.伝票番号 = 99901");
             }
         }
 
+        /// <summary>Excel 帳票 (VBReport) を作り、全シートの使用セルの文字を返す。</summary>
+        private static List<string> WorkbookTexts(object generate, Action<object, string> save)
+        {
+            var report = generate.GetType().GetMethod("GetReport").Invoke(generate, null);
+            Assert.NotNull(report);
+            var path = System.IO.Path.GetTempFileName() + ".xlsx";
+            save(report, path);
+            using (var book = new ClosedXML.Excel.XLWorkbook(path))
+            {
+                return book.Worksheets.SelectMany(ws => ws.CellsUsed()).Select(c => c.Value.ToString()).ToList();
+            }
+        }
+
+        [Fact]
+        public void 予算内訳表のプレビューとExcel出力に予算額が出る()
+        {
+            using (var dialogs = new DialogWatcher())
+            {
+                var form = OpenFromMenu(ConstSystem.c_BUDGETBREAKDOWN_REPORT);
+                try
+                {
+                    // 損益予算書の内訳表、当初予算 (公1 会費収益 600,000)
+                    Field<ComboBox>(form, "ucComboBudgetBreakDownReport").SelectedIndex = 1;
+                    var pl = Field<Ctl.UcBudgetBreakdown>(form, "ucBudgetBreakdownPL");
+                    pl.ucComboBudget1.SelectedValue = Convert.ToInt32(ProgramDatabase.Scalar("SELECT BudGetID FROM B予算 WHERE [Year] = 2025 AND BudGetType = 0"));
+                    pl.checkBoxThousandYen.Checked = false;
+                    Application.DoEvents();
+                    Action<object, string> preview = (report, path) =>
+                    {
+                        var type = report.GetType();
+                        while (type.GetMethod("CreateDocument", BindingFlags.Instance | BindingFlags.NonPublic) == null) type = type.BaseType;
+                        var doc = (JalvoRia.VBReport.Document)type.GetMethod("CreateDocument", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(report, null);
+                        Assert.True(doc != null, string.Join(" | ", dialogs.Messages));
+                        doc.SaveAs(path);
+                    };
+                    var shown = WorkbookTexts(form.GetType().GetMethod("GetReport", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null), preview);
+                    Assert.Contains(shown, t => t.Replace(",", "") == "600000");
+                    // Excel出力 (保存先の指定を除いて画面と同じ処理)
+                    var exported = WorkbookTexts(form.GetType().GetMethod("GetReport2", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null),
+                        (report, path) => report.GetType().GetMethod("ExportExcel", new[] { typeof(string), typeof(bool) }).Invoke(report, new object[] { path, false }));
+                    Assert.Contains(exported, t => t.Replace(",", "") == "600000");
+                    Assert.Empty(dialogs.Messages);
+                }
+                finally
+                {
+                    form.Close();
+                    form.Dispose();
+                }
+            }
+        }
+
         [Fact]
         public void 配分処理で共通の給料を配分率で配分し_配分取消で消す()
         {

@@ -192,6 +192,7 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Col("金額Null", typeof(int));
                 this.Col("AmountInside", typeof(decimal));
                 this.Col("AmountTotal", typeof(decimal));
+                this.Col("KamokuName0", typeof(string));
                 this.Col("KamokuName1", typeof(string));
                 this.Col("KamokuName2", typeof(string));
                 this.Col("KamokuName3", typeof(string));

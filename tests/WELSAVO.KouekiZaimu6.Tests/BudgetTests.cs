@@ -297,6 +297,19 @@ FROM J仕訳Head h WHERE h.伝票番号 = 99901");
             }
         }
 
+        /// <summary>プレビューが表示する文書 (CreateDocument) を保存する。</summary>
+        private static Action<object, string> Preview(DialogWatcher dialogs)
+        {
+            return (report, path) =>
+            {
+                var type = report.GetType();
+                while (type.GetMethod("CreateDocument", BindingFlags.Instance | BindingFlags.NonPublic) == null) type = type.BaseType;
+                var doc = (JalvoRia.VBReport.Document)type.GetMethod("CreateDocument", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(report, null);
+                Assert.True(doc != null, string.Join(" | ", dialogs.Messages));
+                doc.SaveAs(path);
+            };
+        }
+
         [Fact]
         public void 予算内訳表のプレビューとExcel出力に予算額が出る()
         {
@@ -311,20 +324,39 @@ FROM J仕訳Head h WHERE h.伝票番号 = 99901");
                     pl.ucComboBudget1.SelectedValue = Convert.ToInt32(ProgramDatabase.Scalar("SELECT BudGetID FROM B予算 WHERE [Year] = 2025 AND BudGetType = 0"));
                     pl.checkBoxThousandYen.Checked = false;
                     Application.DoEvents();
-                    Action<object, string> preview = (report, path) =>
-                    {
-                        var type = report.GetType();
-                        while (type.GetMethod("CreateDocument", BindingFlags.Instance | BindingFlags.NonPublic) == null) type = type.BaseType;
-                        var doc = (JalvoRia.VBReport.Document)type.GetMethod("CreateDocument", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(report, null);
-                        Assert.True(doc != null, string.Join(" | ", dialogs.Messages));
-                        doc.SaveAs(path);
-                    };
-                    var shown = WorkbookTexts(form.GetType().GetMethod("GetReport", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null), preview);
+                    var shown = WorkbookTexts(form.GetType().GetMethod("GetReport", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null), Preview(dialogs));
                     Assert.Contains(shown, t => t.Replace(",", "") == "600000");
                     // Excel出力 (保存先の指定を除いて画面と同じ処理)
                     var exported = WorkbookTexts(form.GetType().GetMethod("GetReport2", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null),
                         (report, path) => report.GetType().GetMethod("ExportExcel", new[] { typeof(string), typeof(bool) }).Invoke(report, new object[] { path, false }));
                     Assert.Contains(exported, t => t.Replace(",", "") == "600000");
+                    Assert.Empty(dialogs.Messages);
+                }
+                finally
+                {
+                    form.Close();
+                    form.Dispose();
+                }
+            }
+        }
+
+        [Fact]
+        public void 事業グループ単位予算内訳表のプレビューに予算額が出る()
+        {
+            using (var dialogs = new DialogWatcher())
+            {
+                var form = OpenFromMenu(ConstSystem.c_MONTHLYBUDGET_UTIWAKE_PRINT);
+                try
+                {
+                    // 損益、公益目的事業グループの当初予算 (公1 事業費 = 消耗品費 120,000 + 通信運搬費 240,000)
+                    Field<ComboBox>(form, "ucComboBudgetBreakDownReport").SelectedIndex = 1;
+                    Field<ComboBox>(form, "ucComboSegItem1").SelectedValue = 1;
+                    Field<Ctl.UcBudgetBreakdown>(form, "ucBudgetBreakdownPL").ucComboBudget1.SelectedValue =
+                        Convert.ToInt32(ProgramDatabase.Scalar("SELECT BudGetID FROM B予算 WHERE [Year] = 2025 AND BudGetType = 0"));
+                    Application.DoEvents();
+                    var shown = WorkbookTexts(form.GetType().GetMethod("GetReport", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null), Preview(dialogs));
+                    Assert.Contains("公1 普及事業", shown);
+                    Assert.Contains(shown, t => t.Replace(",", "") == "360000");
                     Assert.Empty(dialogs.Messages);
                 }
                 finally

@@ -76,6 +76,9 @@ INSERT INTO M事業区分 (ID, DspID, 名称, 略称, 会計区分ID, GroupID, S
 GO
 INSERT INTO M事業区分Year ([Year], M事業区分_ID, UsedSW) VALUES (2025, 1, 1), (2025, 2, 1), (2025, 3, 1)
 GO
+-- 事業区分が使う事業グループは使用中 (Del = 1)、区分設定の終了時と同じ
+UPDATE M事業グループ SET Del = 1 WHERE ID IN (SELECT GroupID FROM M事業区分 WHERE Del = 0 AND GroupID IS NOT NULL)
+GO
 
 -- 記号: 科目ID 先頭文字の並び
 INSERT INTO MAlphabetSeq (Code, Seq) VALUES (N'A', 1), (N'B', 2), (N'C', 3), (N'E', 5), (N'F', 6), (N'Z', 9)

@@ -367,6 +367,103 @@ FROM J仕訳Head h WHERE h.伝票番号 = 99901");
             }
         }
 
+        /// <summary>モーダルで開く画面 T を、表示されたところで操作して閉じる。操作中の例外を返す。</summary>
+        private static List<Exception> WhenShown<T>(Action<T> act) where T : Form
+        {
+            var errors = new List<Exception>();
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (sender, e) =>
+            {
+                var dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (dialog == null) return;
+                timer.Stop();
+                timer.Dispose();
+                try { act(dialog); }
+                catch (Exception ex) { errors.Add(ex); }
+                finally { if (!dialog.IsDisposed && dialog.Visible) dialog.Close(); }
+            };
+            timer.Start();
+            return errors;
+        }
+
+        private static int BudgetID(int budgetType)
+        {
+            return Convert.ToInt32(ProgramDatabase.Scalar("SELECT BudGetID FROM B予算 WHERE [Year] = 2025 AND BudGetType = " + budgetType));
+        }
+
+        /// <summary>予算入力を開き、公1 の 金額1 = 当初予算、金額2 = 前年度予算 を表示する。</summary>
+        private static Form ShowBudgetInput()
+        {
+            var form = OpenFromMenu(ConstSystem.c_BUDGET_INP);
+            Field<Ctl.UcSubSeg>(form, "ucSeg1").SegCD = 1;
+            Field<Ctl.UcComboBudget>(form, "ucComboBudget1").SelectedValue = BudgetID(0);
+            Field<Ctl.UcComboBudget>(form, "ucComboBudget2").SelectedValue = BudgetID(-1);
+            Field<Ctl.UcComboBudget>(form, "ucComboBudget3").SelectedValue = BudgetID(0);
+            Press(form, "表 示");
+            return form;
+        }
+
+        [Fact]
+        public void 予算入力で注記を登録し_予算金額を他の予算区分へ複写する()
+        {
+            using (var dialogs = new DialogWatcher())
+            {
+                var form = ShowBudgetInput();
+                try
+                {
+                    // F3 注記入力: 損益の注記を書いて登録する
+                    var errors = WhenShown<Settlement.DialogCyuukiInput>(dialog =>
+                    {
+                        Field<GrapeCity.Win.Editors.GcTextBox>(dialog, "gcTextBox1").Text = "公1 の予算注記";
+                        Press(dialog, "登 録");
+                    });
+                    Press(form, "注記入力");
+                    Assert.Empty(errors);
+                    Assert.Equal("公1 の予算注記", ProgramDatabase.Scalar(
+                        "SELECT Content_text FROM BCyuuki WHERE [Year] = 2025 AND SegType = " + (int)SegType.JigyoKbn + " AND SegID = 1 AND ReportType = " + (int)PrintSettlementReport.PL));
+
+                    // F6 予算金額複写: 当初予算の金額を前年度予算の列へ写して登録する
+                    Press(form, "予算金額複写");
+                    Func<int, object> name = type => ProgramDatabase.Scalar("SELECT 名称 FROM B予算 WHERE [Year] = 2025 AND BudGetType = " + type);
+                    Assert.Equal(new[] { name(0) + "の金額を" + name(-1) + "に複写します", "処理が終了しました" }, dialogs.Messages);
+                    Press(form, "登 録");
+                    Assert.Equal(600000m, Convert.ToDecimal(ProgramDatabase.Scalar(
+                        "SELECT d.予算 FROM B事業区分予算明細 d INNER JOIN M科目 m ON m.ItemID = d.ItemID WHERE d.BudGetID = " + BudgetID(-1) + " AND d.事業区分ID = 1 AND m.科目ID = N'E1010'")));
+                }
+                finally
+                {
+                    form.Close();
+                    form.Dispose();
+                    ProgramDatabase.Scalar("DELETE FROM B事業区分予算明細 WHERE BudGetID = " + BudgetID(-1) + " DELETE FROM BCyuuki");
+                }
+            }
+        }
+
+        [Fact]
+        public void 予算ロック中の事業区分は予算入力で登録できない()
+        {
+            ProgramDatabase.Scalar("INSERT INTO LockBudGet ([Year], 事業区分ID, IsLocked) VALUES (2025, 1, 1)");
+            using (var dialogs = new DialogWatcher())
+            {
+                var form = ShowBudgetInput();
+                try
+                {
+                    // 登録・削除・予算反映・金額複写のキーは使えず、明細は参照のみ
+                    var keys = Field<GrapeCity.Win.Bars.GcFunctionKey>(form, "gcFunctionKey").FunctionKeyButtons;
+                    Assert.False(keys[0].Enabled);
+                    Assert.False(keys[1].Enabled);
+                    Assert.True(Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRowPL").ReadOnly);
+                    Assert.Empty(dialogs.Messages);
+                }
+                finally
+                {
+                    form.Close();
+                    form.Dispose();
+                    ProgramDatabase.Scalar("DELETE FROM LockBudGet");
+                }
+            }
+        }
+
         [Fact]
         public void 配分処理で共通の給料を配分率で配分し_配分取消で消す()
         {

@@ -112,7 +112,7 @@ namespace WELSAVO.KouekiZaimu6.Settlement
         /// </summary>
         private bool Save()
         {
-            Validate();
+            ValidateChildren();
             bCyuukiBindingSource.EndEdit();
 
             try
@@ -138,9 +138,9 @@ namespace WELSAVO.KouekiZaimu6.Settlement
                     {
                         this.bCyuukiTableAdapter.Update(temp);
                     }
-                    bCyuukiTableAdapter.Connection.Close();
                     cs.Complete();
                 }
+                bCyuukiTableAdapter.Connection.Close();
                 return true;
             }
             catch (Exception e)

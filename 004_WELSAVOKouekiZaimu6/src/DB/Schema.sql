@@ -1044,8 +1044,8 @@ CREATE TABLE [dbo].[WBudgetInpPL] (
     [ItemID] int NULL,
     [Mny1] money NULL,
     [Mny2] money NULL,
-    [Relation] bit NOT NULL DEFAULT (0),
-    [RelationMinus] bit NOT NULL DEFAULT (0)
+    [Relation] int NULL,
+    [RelationMinus] int NULL
 )
 GO
 

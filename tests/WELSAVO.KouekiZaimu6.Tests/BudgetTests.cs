@@ -465,6 +465,61 @@ FROM J仕訳Head h WHERE h.伝票番号 = 99901");
         }
 
         [Fact]
+        public void 予算入力は事業区分と備考の予算区分がなければ表示しない()
+        {
+            using (var dialogs = new DialogWatcher())
+            {
+                var form = OpenFromMenu(ConstSystem.c_BUDGET_INP);
+                try
+                {
+                    Field<Ctl.UcSubSeg>(form, "ucSeg1").SegCD = null;
+                    Press(form, "表 示");
+                    Field<Ctl.UcSubSeg>(form, "ucSeg1").SegCD = 1;
+                    // 備考の予算区分 (当初予算) が金額1・金額2 (前年度予算) のどちらでもない
+                    Field<Ctl.UcComboBudget>(form, "ucComboBudget1").SelectedValue = BudgetID(-1);
+                    Field<Ctl.UcComboBudget>(form, "ucComboBudget2").SelectedValue = BudgetID(-1);
+                    Field<Ctl.UcComboBudget>(form, "ucComboBudget3").SelectedValue = BudgetID(0);
+                    Press(form, "表 示");
+                    Assert.Equal(new[] { "事業区分を入力して下さい。", "備考は金額1、金額2いずれかの予算区分を選択して下さい。" }, dialogs.Messages);
+                    Assert.Equal(0, Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRowPL").RowCount);
+                }
+                finally
+                {
+                    form.Close();
+                    form.Dispose();
+                }
+            }
+        }
+
+        [Fact]
+        public void 補助科目予算の計が科目の予算額を超えると登録しない()
+        {
+            using (var dialogs = new DialogWatcher())
+            {
+                var form = OpenFromMenu(ConstSystem.c_HOJYO_BUDGET_INP);
+                try
+                {
+                    // 通信運搬費 240,000 に対して 150,000 + 100,000
+                    Field<Ctl.UcSubSeg>(form, "ucSubSeg1").SegCD = 1;
+                    Field<Ctl.UcComboBudget>(form, "ucComboBudget1").SelectedValue = BudgetID(0);
+                    Key(form, "表　示");
+                    var grid = Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRowPL");
+                    grid[0, "gcNumCellHojyoBalance"].Value = 150000m;
+                    grid[1, "gcNumCellHojyoBalance"].Value = 100000m;
+                    Application.DoEvents();
+                    Key(form, "登　録");
+                    Assert.Equal(new[] { "補助予算計が予算額よりも高く設定されています。" }, dialogs.Messages);
+                    Assert.Equal(0, Convert.ToInt32(ProgramDatabase.Scalar("SELECT COUNT(*) FROM B補助予算")));
+                }
+                finally
+                {
+                    form.Close();
+                    form.Dispose();
+                }
+            }
+        }
+
+        [Fact]
         public void 配分処理で共通の給料を配分率で配分し_配分取消で消す()
         {
             string tag = DateTime.Now.ToString("HHmmssfff");

@@ -568,6 +568,13 @@ FROM J仕訳Head h WHERE h.伝票番号 = 99901");
                     Assert.Equal(100001m, sum("h.事業区分ID = 3 AND h.ReverseSlip = 1 AND b.DrItemID = (SELECT CrItemID FROM J仕訳BodyK WHERE 摘要1 = N'給料" + tag + "')"));
                     Assert.Equal(60001m, sum("h.事業区分ID = 1"));
                     Assert.Equal(40000m, sum("h.事業区分ID = 2"));
+                    // 公2 の配分伝票は仕訳検索に出る
+                    var search = OpenFromMenu(ConstSystem.c_SLIP_SEARCH);
+                    forms.Add(search);
+                    Field<Ctl.UcSearchSlip>(search, "ucSearchSlip1").SegID = 2;
+                    Key(search, "伝票単位検索");
+                    long allocated = Convert.ToInt64(ProgramDatabase.Scalar(string.Format(slips, "MAX(h.id)") + " AND h.事業区分ID = 2"));
+                    Assert.Contains(Field<Data.DsSlip>(search, "dsSlip").usp_SlipSearch, r => r.id == allocated);
                     form.Close();
                     dialogs.Messages.Clear();
 

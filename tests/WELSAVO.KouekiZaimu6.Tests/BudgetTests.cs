@@ -40,7 +40,12 @@ namespace WELSAVO.KouekiZaimu6.Tests
 
         private static T Field<T>(Form form, string name)
         {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            for (var t = form.GetType(); t != null; t = t.BaseType)
+            {
+                var f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic);
+                if (f != null) return (T)f.GetValue(form);
+            }
+            throw new MissingFieldException(name);
         }
 
         private static void Press(Form form, string procedureName)
@@ -197,6 +202,406 @@ FROM J仕訳Head h WHERE h.伝票番号 = 99901");
             finally
             {
                 ProgramDatabase.Scalar("DELETE FROM J仕訳BodyK WHERE id IN (SELECT id FROM J仕訳Head WHERE 伝票番号 = 99901) DELETE FROM J仕訳Head WHERE 伝票番号 = 99901");
+            }
+        }
+            private static void Click(Form form, string button)
+        {
+            form.GetType().GetMethod(button + "_Click", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(form, new object[] { null, EventArgs.Empty });
+            Application.DoEvents();
+        }
+
+        private static void TickMonth(Form form, int calcID)
+        {
+            var grid = Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRow");
+            for (int i = 0; i < grid.RowCount; i++)
+            {
+                if (Convert.ToInt32(grid[i, "labelCellCalcID"].Value) == calcID) grid[i, "checkBoxCellSelect"].Value = true;
+            }
+        }
+
+        private static void Key(Form form, string caption)
+        {
+            form.GetType().GetMethod("FKeyClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { caption });
+            Application.DoEvents();
+        }
+
+        /// <summary>ActiveReports の帳票を流し、各ページに描いた文字を返す。</summary>
+        private static List<string> ReportTexts(GrapeCity.ActiveReports.SectionReport report)
+        {
+            report.Run();
+            var texts = new List<string>();
+            foreach (var page in report.Document.Pages)
+            {
+                var ops = (System.Collections.IEnumerable)typeof(GrapeCity.ActiveReports.Document.Section.Page)
+                    .GetProperty("Ops", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(page);
+                foreach (var op in ops) texts.Add((string)op.GetType().GetField("Text").GetValue(op));
+            }
+            return texts;
+        }
+
+        [Fact]
+        public void 補助科目予算入力で補助科目ごとの予算を登録し_印刷する()
+        {
+            using (var dialogs = new DialogWatcher())
+            {
+                var form = OpenFromMenu(ConstSystem.c_HOJYO_BUDGET_INP);
+                try
+                {
+                    // 公1 の当初予算: 通信運搬費 240,000 を電話料 150,000、郵送料 90,000 に分ける
+                    Field<Ctl.UcSubSeg>(form, "ucSubSeg1").SegCD = 1;
+                    Field<Ctl.UcComboBudget>(form, "ucComboBudget1").SelectedValue =
+                        Convert.ToInt32(ProgramDatabase.Scalar("SELECT BudGetID FROM B予算 WHERE [Year] = 2025 AND BudGetType = 0"));
+                    Key(form, "表　示");
+                    var grid = Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRowPL");
+                    Assert.Equal(2, grid.RowCount);
+                    Assert.Equal(240000m, Convert.ToDecimal(grid[0, "gcNumCellItemBalance"].Value));
+                    grid[0, "gcNumCellHojyoBalance"].Value = 150000m;
+                    grid[1, "gcNumCellHojyoBalance"].Value = 90000m;
+                    Application.DoEvents();
+                    Assert.Equal(240000m, Convert.ToDecimal(grid[0, "gcNumCellHojyoBalanceTotal"].Value));
+                    Key(form, "登　録");
+                    Assert.True(dialogs.Messages.Count == 0, string.Join(" | ", dialogs.Messages));
+                    Assert.Equal(240000m, Convert.ToDecimal(ProgramDatabase.Scalar(
+                        "SELECT SUM(b.予算) FROM B補助予算 b INNER JOIN M科目 m ON m.ItemID = b.ItemID WHERE b.事業区分ID = 1 AND m.科目ID = N'F1030'")));
+
+                    // 印刷: 保存した補助科目予算が帳票に出る
+                    Key(form, "表　示");
+                    var report = (GrapeCity.ActiveReports.SectionReport)form.GetType().GetMethod("GetReport", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
+                    ((Report.ARpt.IReportWithProgressBar)report).OwnerForm = form;
+                    var texts = ReportTexts(report);
+                    Assert.Contains("電話料", texts);
+                    Assert.Contains("150,000", texts);
+                    Assert.Contains("90,000", texts);
+                    Assert.Contains("240,000", texts);
+                }
+                finally
+                {
+                    form.Close();
+                    form.Dispose();
+                    ProgramDatabase.Scalar("DELETE FROM B補助予算");
+                }
+            }
+        }
+
+        /// <summary>Excel 帳票 (VBReport) を作り、全シートの使用セルの文字を返す。</summary>
+        private static List<string> WorkbookTexts(object generate, Action<object, string> save)
+        {
+            var report = generate.GetType().GetMethod("GetReport").Invoke(generate, null);
+            Assert.NotNull(report);
+            var path = System.IO.Path.GetTempFileName() + ".xlsx";
+            save(report, path);
+            using (var book = new ClosedXML.Excel.XLWorkbook(path))
+            {
+                return book.Worksheets.SelectMany(ws => ws.CellsUsed()).Select(c => c.Value.ToString()).ToList();
+            }
+        }
+
+        /// <summary>プレビューが表示する文書 (CreateDocument) を保存する。</summary>
+        private static Action<object, string> Preview(DialogWatcher dialogs)
+        {
+            return (report, path) =>
+            {
+                var type = report.GetType();
+                while (type.GetMethod("CreateDocument", BindingFlags.Instance | BindingFlags.NonPublic) == null) type = type.BaseType;
+                var doc = (JalvoRia.VBReport.Document)type.GetMethod("CreateDocument", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(report, null);
+                Assert.True(doc != null, string.Join(" | ", dialogs.Messages));
+                doc.SaveAs(path);
+            };
+        }
+
+        [Fact]
+        public void 予算内訳表のプレビューとExcel出力に予算額が出る()
+        {
+            using (var dialogs = new DialogWatcher())
+            {
+                var form = OpenFromMenu(ConstSystem.c_BUDGETBREAKDOWN_REPORT);
+                try
+                {
+                    // 損益予算書の内訳表、当初予算 (公1 会費収益 600,000)
+                    Field<ComboBox>(form, "ucComboBudgetBreakDownReport").SelectedIndex = 1;
+                    var pl = Field<Ctl.UcBudgetBreakdown>(form, "ucBudgetBreakdownPL");
+                    pl.ucComboBudget1.SelectedValue = Convert.ToInt32(ProgramDatabase.Scalar("SELECT BudGetID FROM B予算 WHERE [Year] = 2025 AND BudGetType = 0"));
+                    pl.checkBoxThousandYen.Checked = false;
+                    Application.DoEvents();
+                    var shown = WorkbookTexts(form.GetType().GetMethod("GetReport", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null), Preview(dialogs));
+                    Assert.Contains(shown, t => t.Replace(",", "") == "600000");
+                    // Excel出力 (保存先の指定を除いて画面と同じ処理)
+                    var exported = WorkbookTexts(form.GetType().GetMethod("GetReport2", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null),
+                        (report, path) => report.GetType().GetMethod("ExportExcel", new[] { typeof(string), typeof(bool) }).Invoke(report, new object[] { path, false }));
+                    Assert.Contains(exported, t => t.Replace(",", "") == "600000");
+                    Assert.Empty(dialogs.Messages);
+                }
+                finally
+                {
+                    form.Close();
+                    form.Dispose();
+                }
+            }
+        }
+
+        [Fact]
+        public void 事業グループ単位予算内訳表のプレビューに予算額が出る()
+        {
+            using (var dialogs = new DialogWatcher())
+            {
+                var form = OpenFromMenu(ConstSystem.c_MONTHLYBUDGET_UTIWAKE_PRINT);
+                try
+                {
+                    // 損益、公益目的事業グループの当初予算 (公1 事業費 = 消耗品費 120,000 + 通信運搬費 240,000)
+                    Field<ComboBox>(form, "ucComboBudgetBreakDownReport").SelectedIndex = 1;
+                    Field<ComboBox>(form, "ucComboSegItem1").SelectedValue = 1;
+                    Field<Ctl.UcBudgetBreakdown>(form, "ucBudgetBreakdownPL").ucComboBudget1.SelectedValue =
+                        Convert.ToInt32(ProgramDatabase.Scalar("SELECT BudGetID FROM B予算 WHERE [Year] = 2025 AND BudGetType = 0"));
+                    Application.DoEvents();
+                    var shown = WorkbookTexts(form.GetType().GetMethod("GetReport", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null), Preview(dialogs));
+                    Assert.Contains("公1 普及事業", shown);
+                    Assert.Contains(shown, t => t.Replace(",", "") == "360000");
+                    Assert.Empty(dialogs.Messages);
+                }
+                finally
+                {
+                    form.Close();
+                    form.Dispose();
+                }
+            }
+        }
+
+        /// <summary>モーダルで開く画面 T を、表示されたところで操作して閉じる。操作中の例外を返す。</summary>
+        private static List<Exception> WhenShown<T>(Action<T> act) where T : Form
+        {
+            var errors = new List<Exception>();
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (sender, e) =>
+            {
+                var dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (dialog == null) return;
+                timer.Stop();
+                timer.Dispose();
+                try { act(dialog); }
+                catch (Exception ex) { errors.Add(ex); }
+                finally { if (!dialog.IsDisposed && dialog.Visible) dialog.Close(); }
+            };
+            timer.Start();
+            return errors;
+        }
+
+        private static int BudgetID(int budgetType)
+        {
+            return Convert.ToInt32(ProgramDatabase.Scalar("SELECT BudGetID FROM B予算 WHERE [Year] = 2025 AND BudGetType = " + budgetType));
+        }
+
+        /// <summary>予算入力を開き、公1 の 金額1 = 当初予算、金額2 = 前年度予算 を表示する。</summary>
+        private static Form ShowBudgetInput()
+        {
+            var form = OpenFromMenu(ConstSystem.c_BUDGET_INP);
+            Field<Ctl.UcSubSeg>(form, "ucSeg1").SegCD = 1;
+            Field<Ctl.UcComboBudget>(form, "ucComboBudget1").SelectedValue = BudgetID(0);
+            Field<Ctl.UcComboBudget>(form, "ucComboBudget2").SelectedValue = BudgetID(-1);
+            Field<Ctl.UcComboBudget>(form, "ucComboBudget3").SelectedValue = BudgetID(0);
+            Press(form, "表 示");
+            return form;
+        }
+
+        [Fact]
+        public void 予算入力で注記を登録し_予算金額を他の予算区分へ複写する()
+        {
+            using (var dialogs = new DialogWatcher())
+            {
+                var form = ShowBudgetInput();
+                try
+                {
+                    // F3 注記入力: 損益の注記を書いて登録する
+                    var errors = WhenShown<Settlement.DialogCyuukiInput>(dialog =>
+                    {
+                        Field<GrapeCity.Win.Editors.GcTextBox>(dialog, "gcTextBox1").Text = "公1 の予算注記";
+                        Press(dialog, "登 録");
+                    });
+                    Press(form, "注記入力");
+                    Assert.Empty(errors);
+                    Assert.Equal("公1 の予算注記", ProgramDatabase.Scalar(
+                        "SELECT Content_text FROM BCyuuki WHERE [Year] = 2025 AND SegType = " + (int)SegType.JigyoKbn + " AND SegID = 1 AND ReportType = " + (int)PrintSettlementReport.PL));
+
+                    // F6 予算金額複写: 当初予算の金額を前年度予算の列へ写して登録する
+                    Press(form, "予算金額複写");
+                    Func<int, object> name = type => ProgramDatabase.Scalar("SELECT 名称 FROM B予算 WHERE [Year] = 2025 AND BudGetType = " + type);
+                    Assert.Equal(new[] { name(0) + "の金額を" + name(-1) + "に複写します", "処理が終了しました" }, dialogs.Messages);
+                    Press(form, "登 録");
+                    Assert.Equal(600000m, Convert.ToDecimal(ProgramDatabase.Scalar(
+                        "SELECT d.予算 FROM B事業区分予算明細 d INNER JOIN M科目 m ON m.ItemID = d.ItemID WHERE d.BudGetID = " + BudgetID(-1) + " AND d.事業区分ID = 1 AND m.科目ID = N'E1010'")));
+                }
+                finally
+                {
+                    form.Close();
+                    form.Dispose();
+                    ProgramDatabase.Scalar("DELETE FROM B事業区分予算明細 WHERE BudGetID = " + BudgetID(-1) + " DELETE FROM BCyuuki");
+                }
+            }
+        }
+
+        [Fact]
+        public void 予算ロック中の事業区分は予算入力で登録できない()
+        {
+            ProgramDatabase.Scalar("INSERT INTO LockBudGet ([Year], 事業区分ID, IsLocked) VALUES (2025, 1, 1)");
+            using (var dialogs = new DialogWatcher())
+            {
+                var form = ShowBudgetInput();
+                try
+                {
+                    // 登録・削除・予算反映・金額複写のキーは使えず、明細は参照のみ
+                    var keys = Field<GrapeCity.Win.Bars.GcFunctionKey>(form, "gcFunctionKey").FunctionKeyButtons;
+                    Assert.False(keys[0].Enabled);
+                    Assert.False(keys[1].Enabled);
+                    Assert.True(Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRowPL").ReadOnly);
+                    Assert.Empty(dialogs.Messages);
+                }
+                finally
+                {
+                    form.Close();
+                    form.Dispose();
+                    ProgramDatabase.Scalar("DELETE FROM LockBudGet");
+                }
+            }
+        }
+
+        [Fact]
+        public void 予算入力は事業区分と備考の予算区分がなければ表示しない()
+        {
+            using (var dialogs = new DialogWatcher())
+            {
+                var form = OpenFromMenu(ConstSystem.c_BUDGET_INP);
+                try
+                {
+                    Field<Ctl.UcSubSeg>(form, "ucSeg1").SegCD = null;
+                    Press(form, "表 示");
+                    Field<Ctl.UcSubSeg>(form, "ucSeg1").SegCD = 1;
+                    // 備考の予算区分 (当初予算) が金額1・金額2 (前年度予算) のどちらでもない
+                    Field<Ctl.UcComboBudget>(form, "ucComboBudget1").SelectedValue = BudgetID(-1);
+                    Field<Ctl.UcComboBudget>(form, "ucComboBudget2").SelectedValue = BudgetID(-1);
+                    Field<Ctl.UcComboBudget>(form, "ucComboBudget3").SelectedValue = BudgetID(0);
+                    Press(form, "表 示");
+                    Assert.Equal(new[] { "事業区分を入力して下さい。", "備考は金額1、金額2いずれかの予算区分を選択して下さい。" }, dialogs.Messages);
+                    Assert.Equal(0, Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRowPL").RowCount);
+                }
+                finally
+                {
+                    form.Close();
+                    form.Dispose();
+                }
+            }
+        }
+
+        [Fact]
+        public void 補助科目予算の計が科目の予算額を超えると登録しない()
+        {
+            using (var dialogs = new DialogWatcher())
+            {
+                var form = OpenFromMenu(ConstSystem.c_HOJYO_BUDGET_INP);
+                try
+                {
+                    // 通信運搬費 240,000 に対して 150,000 + 100,000
+                    Field<Ctl.UcSubSeg>(form, "ucSubSeg1").SegCD = 1;
+                    Field<Ctl.UcComboBudget>(form, "ucComboBudget1").SelectedValue = BudgetID(0);
+                    Key(form, "表　示");
+                    var grid = Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRowPL");
+                    grid[0, "gcNumCellHojyoBalance"].Value = 150000m;
+                    grid[1, "gcNumCellHojyoBalance"].Value = 100000m;
+                    Application.DoEvents();
+                    Key(form, "登　録");
+                    Assert.Equal(new[] { "補助予算計が予算額よりも高く設定されています。" }, dialogs.Messages);
+                    Assert.Equal(0, Convert.ToInt32(ProgramDatabase.Scalar("SELECT COUNT(*) FROM B補助予算")));
+                }
+                finally
+                {
+                    form.Close();
+                    form.Dispose();
+                }
+            }
+        }
+
+        [Fact]
+        public void 配分処理で共通の給料を配分率で配分し_配分取消で消す()
+        {
+            string tag = DateTime.Now.ToString("HHmmssfff");
+            int calcID = Convert.ToInt32(ProgramDatabase.Scalar("SELECT ID FROM M集計期間 WHERE [Year] = 2025 AND StartDate = '2025-05-01'"));
+            string slips = "SELECT {0} FROM J仕訳Head h JOIN J仕訳BodyK b ON b.id = h.id WHERE h.UsedSW = 1 AND h.Allocation_id = (SELECT id FROM J仕訳BodyK WHERE 摘要1 = N'給料" + tag + "')";
+            var forms = new List<Form>();
+            using (var dialogs = new DialogWatcher())
+            {
+                try
+                {
+                    // 共通 (3) の 5 月に給料手当 100,001 円を仕訳入力で登録
+                    var slip = new Dayly.FormSlipInpNormal2();
+                    forms.Add(slip);
+                    slip.Show();
+                    Application.DoEvents();
+                    Field<Ctl.UcSubSeg>(slip, "ucSeg1").SegCD = 3;
+                    slip.GetType().GetMethod("FKeyClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(slip, new object[] { "新規入力" });
+                    Field<Ctl.UcDate_MD>(slip, "ucDate_MD1").YMD = new DateTime(2025, 5, 25);
+                    // 現金に収支科目の紐付けがないため、収支は手入力 (空) にする
+                    Field<CheckBox>(slip, "checkBoxCF").Checked = true;
+                    var g = Field<Ctl.UcSlipDetailNomal>(slip, "ucSlipDetail").gcMultiRowFurikae;
+                    g.SetValue(0, "gcTextCellKariKamoku", "701");
+                    g.SetValue(0, "gcTextCellKasiKamoku", "101");
+                    g.SetValue(0, "gcNumCellKariMoney", 100001m);
+                    g.SetValue(0, "gcNumCellKasiMoney", 100001m);
+                    g.SetValue(0, "gcTextCellTekiyo1", "給料" + tag);
+                    Application.DoEvents();
+                    slip.GetType().GetMethod("FKeyClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(slip, new object[] { "登　録" });
+                    Application.DoEvents();
+                    Assert.True(dialogs.Messages.Count == 0, string.Join(" | ", dialogs.Messages));
+
+                    // 配分処理: 共通を選び、5 月にチェックして自動採番で実行
+                    var form = OpenFromMenu(ConstSystem.c_ALLOCATION_EXEC);
+                    forms.Add(form);
+                    Field<ComboBox>(form, "ucComboSubSegAllocation1").SelectedValue = 3;
+                    Click(form, "buttonNext");
+                    Click(form, "buttonNext");
+                    TickMonth(form, calcID);
+                    Click(form, "buttonNext");
+                    Click(form, "buttonNext");
+                    Click(form, "buttonNext");
+                    Click(form, "buttonEnter");
+                    Assert.Equal(new[] { "処理が終了しました。" }, dialogs.Messages);
+                    // 共通の逆仕訳と、公1 60% (端数を受ける)・公2 40% の配分伝票
+                    Func<string, decimal> sum = where => Convert.ToDecimal(ProgramDatabase.Scalar(string.Format(slips, "SUM(b.借金額)") + " AND " + where));
+                    Assert.Equal(100001m, sum("h.事業区分ID = 3 AND h.ReverseSlip = 1 AND b.DrItemID = (SELECT CrItemID FROM J仕訳BodyK WHERE 摘要1 = N'給料" + tag + "')"));
+                    Assert.Equal(60001m, sum("h.事業区分ID = 1"));
+                    Assert.Equal(40000m, sum("h.事業区分ID = 2"));
+                    // 公2 の配分伝票は仕訳検索に出る
+                    var search = OpenFromMenu(ConstSystem.c_SLIP_SEARCH);
+                    forms.Add(search);
+                    Field<Ctl.UcSearchSlip>(search, "ucSearchSlip1").SegID = 2;
+                    Key(search, "伝票単位検索");
+                    long allocated = Convert.ToInt64(ProgramDatabase.Scalar(string.Format(slips, "MAX(h.id)") + " AND h.事業区分ID = 2"));
+                    Assert.Contains(Field<Data.DsSlip>(search, "dsSlip").usp_SlipSearch, r => r.id == allocated);
+                    form.Close();
+                    dialogs.Messages.Clear();
+
+                    // 配分済みの月は再び配分できない
+                    form = OpenFromMenu(ConstSystem.c_ALLOCATION_EXEC);
+                    forms.Add(form);
+                    Assert.Equal(new[] { "実行可能なデータは存在しません。" }, dialogs.Messages);
+                    dialogs.Messages.Clear();
+
+                    // 配分取消: 共通の 5 月を取り消すと配分伝票は消える
+                    form = OpenFromMenu(ConstSystem.c_ALLOCATION_DELETE);
+                    forms.Add(form);
+                    Click(form, "buttonNext");
+                    Field<ComboBox>(form, "ucComboSubSegAllocation1").SelectedValue = 3;
+                    Click(form, "buttonNext");
+                    TickMonth(form, calcID);
+                    Click(form, "buttonNext");
+                    Click(form, "buttonEnter");
+                    Assert.Equal("配分取消が終了しました。", dialogs.Messages.FirstOrDefault());
+                    Assert.Equal(0, Convert.ToInt32(ProgramDatabase.Scalar(string.Format(slips, "COUNT(*)"))));
+                    Assert.Equal(0, Convert.ToInt32(ProgramDatabase.Scalar("SELECT COUNT(*) FROM JAllocationManage WHERE SegID = 3 AND CalcID = " + calcID)));
+                }
+                finally
+                {
+                    foreach (var f in forms) { if (!f.IsDisposed) { f.Close(); f.Dispose(); } }
+                    ProgramDatabase.Scalar("DELETE FROM J仕訳BodyK WHERE id IN (SELECT id FROM J仕訳Head WHERE 事業区分ID = 3 AND 集計ID = " + calcID + ") DELETE FROM J仕訳Head WHERE 事業区分ID = 3 AND 集計ID = " + calcID);
+                }
             }
         }
     }

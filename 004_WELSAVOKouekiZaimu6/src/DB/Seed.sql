@@ -76,6 +76,9 @@ INSERT INTO M事業区分 (ID, DspID, 名称, 略称, 会計区分ID, GroupID, S
 GO
 INSERT INTO M事業区分Year ([Year], M事業区分_ID, UsedSW) VALUES (2025, 1, 1), (2025, 2, 1), (2025, 3, 1)
 GO
+-- 事業区分が使う事業グループは使用中 (Del = 1)、区分設定の終了時と同じ
+UPDATE M事業グループ SET Del = 1 WHERE ID IN (SELECT GroupID FROM M事業区分 WHERE Del = 0 AND GroupID IS NOT NULL)
+GO
 
 -- 記号: 科目ID 先頭文字の並び
 INSERT INTO MAlphabetSeq (Code, Seq) VALUES (N'A', 1), (N'B', 2), (N'C', 3), (N'E', 5), (N'F', 6), (N'Z', 9)
@@ -172,6 +175,13 @@ INSERT INTO M補助 (ItemID, HojyoCD, 名称, 略称)
 SELECT ItemID, 2, N'あおば信用金庫 駅前支店', N'あおば信金' FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'A1020'
 INSERT INTO M補助 (ItemID, HojyoCD, 名称, 略称)
 SELECT ItemID, 1, N'社会保険料', N'社保' FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'B1020'
+GO
+-- 通信運搬費は補助科目 (電話料・郵送料) ごとに予算を立てる
+UPDATE M科目 SET 補助FLG = 1 WHERE [Year] = 2025 AND 科目ID = N'F1030'
+INSERT INTO M補助 (ItemID, HojyoCD, 名称, 略称)
+SELECT ItemID, 1, N'電話料', N'電話料' FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'F1030'
+INSERT INTO M補助 (ItemID, HojyoCD, 名称, 略称)
+SELECT ItemID, 2, N'郵送料', N'郵送料' FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'F1030'
 GO
 
 -- 事業区分別の使用科目 (全事業区分で全科目を使用)

@@ -1707,6 +1707,46 @@ AS
     ORDER BY 入力ID
 GO
 
+-- 科目の追加 (事業区分別科目は使用中の全事業区分で使用)
+CREATE PROCEDURE [dbo].[MKamokuADD]
+    @ItemID int OUTPUT, @Year smallint, @科目ID nvarchar(13), @資負正収支 tinyint, @入力ID int, @大中小細 tinyint,
+    @名称 nvarchar(50), @略称 nvarchar(20), @科目表示用 nvarchar(100), @CalcUpItemID int,
+    @現預金 bit, @資金 bit, @現金同等 bit, @総勘定 bit, @資金収支 bit, @科目性質ID tinyint, @正残区分 int, @補助FLG bit, @内部取引 bit,
+    @CrCFItemID int, @借方発生_貸方ﾏｲﾅｽ bit, @DrCFItemID int, @貸方発生_借方ﾏｲﾅｽ bit, @Sort int, @DownKamokuNonPrn bit,
+    @借簡易 int, @借個別 int, @借一括 int, @貸簡易 int, @貸個別 int, @貸一括 int,
+    @Fund bit, @Expect bit, @IsParentKamoku bit, @ins_UserID int
+AS
+    SET NOCOUNT ON
+    INSERT INTO M科目 ([Year], 科目ID, 資負正収支, 入力ID, 大中小細, 名称, 略称, 科目表示用, CalcUpItemID,
+        現預金, 資金, 現金同等, 総勘定, 資金収支, 科目性質ID, 正残区分, 補助FLG, 内部取引,
+        CrCFItemID, 借方発生_貸方ﾏｲﾅｽ, DrCFItemID, 貸方発生_借方ﾏｲﾅｽ, Sort, DownKamokuNonPrn,
+        借簡易, 借個別, 借一括, 貸簡易, 貸個別, 貸一括, Fund, Expect)
+    VALUES (@Year, @科目ID, @資負正収支, @入力ID, @大中小細, @名称, @略称, @科目表示用, CASE WHEN @IsParentKamoku = 1 THEN @CalcUpItemID END,
+        @現預金, @資金, @現金同等, @総勘定, @資金収支, @科目性質ID, @正残区分, @補助FLG, @内部取引,
+        @CrCFItemID, @借方発生_貸方ﾏｲﾅｽ, @DrCFItemID, @貸方発生_借方ﾏｲﾅｽ, @Sort, @DownKamokuNonPrn,
+        @借簡易, @借個別, @借一括, @貸簡易, @貸個別, @貸一括, @Fund, @Expect)
+    SET @ItemID = SCOPE_IDENTITY()
+    INSERT INTO M事業区分別科目 (事業区分ID, ItemID, UsedSW)
+    SELECT M事業区分_ID, @ItemID, 1 FROM M事業区分Year WHERE [Year] = @Year AND UsedSW = 1
+GO
+
+-- 科目の修正
+CREATE PROCEDURE [dbo].[MKamokuUPDATE]
+    @ItemID int, @資負正収支 tinyint, @入力ID int, @名称 nvarchar(50), @略称 nvarchar(20), @科目表示用 nvarchar(100),
+    @現預金 bit, @資金 bit, @現金同等 bit, @資金収支 bit, @科目性質ID tinyint, @正残区分 int, @補助FLG bit, @内部取引 bit,
+    @CrCFItemID int, @借方発生_貸方ﾏｲﾅｽ bit, @DrCFItemID int, @貸方発生_借方ﾏｲﾅｽ bit, @DownKamokuNonPrn bit,
+    @借簡易 int, @借個別 int, @借一括 int, @貸簡易 int, @貸個別 int, @貸一括 int, @Expect bit, @システム bit
+AS
+    SET NOCOUNT ON
+    UPDATE M科目 SET 資負正収支 = @資負正収支, 入力ID = @入力ID, 名称 = @名称, 略称 = @略称, 科目表示用 = @科目表示用,
+        現預金 = @現預金, 資金 = @資金, 現金同等 = @現金同等, 資金収支 = @資金収支, 科目性質ID = @科目性質ID, 正残区分 = @正残区分,
+        補助FLG = @補助FLG, 内部取引 = @内部取引, CrCFItemID = @CrCFItemID, 借方発生_貸方ﾏｲﾅｽ = @借方発生_貸方ﾏｲﾅｽ,
+        DrCFItemID = @DrCFItemID, 貸方発生_借方ﾏｲﾅｽ = @貸方発生_借方ﾏｲﾅｽ, DownKamokuNonPrn = @DownKamokuNonPrn,
+        借簡易 = @借簡易, 借個別 = @借個別, 借一括 = @借一括, 貸簡易 = @貸簡易, 貸個別 = @貸個別, 貸一括 = @貸一括,
+        Expect = @Expect, システム = @システム
+    WHERE ItemID = @ItemID
+GO
+
 -- 編集中 (UsedSW = 1) の伝票の会計明細
 CREATE PROCEDURE [dbo].[usp_SlipBodyKSelect]
 AS

@@ -15,6 +15,10 @@ namespace WELSAVO.KouekiZaimu6.Data.DsKamokuTableAdapters {
                 @"MKamokuUPDATE @ItemID @資負正収支 @入力ID @名称 @略称 @科目表示用 @現預金 @資金 @現金同等 @資金収支 @科目性質ID @正残区分 @補助FLG @内部取引 @CrCFItemID @借方発生_貸方ﾏｲﾅｽ @DrCFItemID @貸方発生_借方ﾏｲﾅｽ @DownKamokuNonPrn @借簡易 @借個別 @借一括 @貸簡易 @貸個別 @貸一括 @Expect @システム") {
         }
 
+        protected override void InitAdapter(global::System.Data.SqlClient.SqlDataAdapter adapter) {
+            adapter.InsertCommand = this.SourceCommand(@"INSERT INTO [M科目] ([CalcUpItemID], [CrCFItemID], [DownKamokuNonPrn], [DrCFItemID], [DspOff], [Expect], [Fund], [NonPrn], [Sort], [Year], [システム], [予算単独], [修正中], [借一括], [借個別], [借方発生_貸方ﾏｲﾅｽ], [借簡易], [備考], [入力ID], [内部取引], [名称], [大中小細], [正残区分], [現金同等], [現預金], [略称], [科目ID], [科目性質ID], [科目表示用], [総勘定], [補助FLG], [貸一括], [貸個別], [貸方発生_借方ﾏｲﾅｽ], [貸簡易], [資負正収支], [資金], [資金収支]) VALUES (@CalcUpItemID, @CrCFItemID, @DownKamokuNonPrn, @DrCFItemID, @DspOff, @Expect, @Fund, @NonPrn, @Sort, @Year, @システム, @予算単独, @修正中, @借一括, @借個別, @借方発生_貸方ﾏｲﾅｽ, @借簡易, @備考, @入力ID, @内部取引, @名称, @大中小細, @正残区分, @現金同等, @現預金, @略称, @科目ID, @科目性質ID, @科目表示用, @総勘定, @補助FLG, @貸一括, @貸個別, @貸方発生_借方ﾏｲﾅｽ, @貸簡易, @資負正収支, @資金, @資金収支); SELECT * FROM [M科目] WHERE [ItemID] = SCOPE_IDENTITY()");
+        }
+
         public virtual int Fill(DsKamoku.M科目DataTable dataTable) {
             return this.FillBy(0, dataTable);
         }

@@ -695,7 +695,7 @@ namespace FarPoint.Win.Spread
         /// <summary>移動の前後で LeaveCell / EnterCell を出す</summary>
         internal bool BeforeMove(int row, int column, int newRow, int newColumn)
         {
-            if (row < 0 || (row == newRow && column == newColumn)) return true;
+            if (syncing || row < 0 || (row == newRow && column == newColumn)) return true;
             var e = new LeaveCellEventArgs(row, column, newRow, newColumn);
             LeaveCell?.Invoke(this, e);
             return !e.Cancel;
@@ -703,7 +703,7 @@ namespace FarPoint.Win.Spread
 
         internal void AfterMove(int row, int column)
         {
-            if (shown != null && row >= 0) EnterCell?.Invoke(this, new EnterCellEventArgs(row, column));
+            if (shown != null && !syncing && row >= 0) EnterCell?.Invoke(this, new EnterCellEventArgs(row, column));
         }
 
         /// <summary>Enter などの割り当てた動作</summary>

@@ -45,6 +45,32 @@ namespace WELSAVO.KouekiZaimu6.Tests
             Application.DoEvents();
         }
 
+        private static void FKey(Form form, string caption)
+        {
+            form.GetType().GetMethod("FKeyClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { caption });
+            Application.DoEvents();
+        }
+
+        /// <summary>一覧の行を選ぶ</summary>
+        private static void Row(Form form, int index)
+        {
+            var grid = Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRow");
+            grid.CurrentCell = grid.Rows[index].Cells.First(c => c.Visible);
+            Application.DoEvents();
+        }
+
+        /// <summary>プレビューしたレポートの各ページに書かれた文字</summary>
+        private static List<string> Texts(GrapeCity.ActiveReports.SectionReport report)
+        {
+            var texts = new List<string>();
+            foreach (var page in report.Document.Pages)
+            {
+                var ops = (System.Collections.IEnumerable)page.GetType().GetProperty("Ops", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(page);
+                foreach (var op in ops) texts.Add((string)op.GetType().GetField("Text").GetValue(op));
+            }
+            return texts;
+        }
+
         private static T Field<T>(object o, string name)
         {
             for (var t = o.GetType(); t != null; t = t.BaseType)
@@ -141,6 +167,204 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 Assert.Equal(new[] { "配分明細（標準）\r\nで使用されているため削除できません" }, dialogs.Messages);
             }
             Assert.Equal(1, Count("SELECT COUNT(*) FROM M科目 WHERE [Year] = 2025 AND 科目ID = 'F1010'"));
+        }
+
+        [Fact]
+        public void 事業区分設定_追加_未使用の削除_使用中は削除しない()
+        {
+            using (var dialogs = new DialogWatcher())
+            using (var form = Open(ConstSystem.c_MENT_SUBSEG))
+            {
+                try
+                {
+                    FKey(form, "追\u3000加");
+                    Field<GrapeCity.Win.Editors.GcNumber>(form, "gcNumberDspID").Value = 9;
+                    Type(form, "gcTextBoxName", "公9 試験事業");
+                    Type(form, "gcTextBoxShortName", "試験事業");
+                    Type(form, "gcTextBoxPrintDsp", "公9");
+                    Field<ComboBox>(form, "ucComboSegItemSeg").SelectedValue = 1;
+                    FKey(form, "追加登録");
+                    Assert.True(1 == Count("SELECT COUNT(*) FROM M事業区分 WHERE 名称 = N'公9 試験事業'"), string.Join("\n", dialogs.Messages));
+                    var id = Count("SELECT ID FROM M事業区分 WHERE 名称 = N'公9 試験事業'");
+                    Assert.True(Count("SELECT COUNT(*) FROM M事業区分別科目 WHERE UsedSW = 1 AND 事業区分ID = " + id) > 0);
+
+                    // 共通（配分マスタが使う）は消さない
+                    var rows = Field<Data.DsSeg>(form, "dsSeg").QMasSubSegDsp;
+                    Row(form, rows.Rows.IndexOf(rows.First(r => r.ID == 3)));
+                    FKey(form, "削\u3000除");
+                    Assert.EndsWith("削除できません。", dialogs.Messages.Last());
+                    Assert.Equal(1, Count("SELECT COUNT(*) FROM M事業区分 WHERE ID = 3"));
+
+                    Row(form, rows.Rows.IndexOf(rows.First(r => r.ID == id)));
+                    FKey(form, "削\u3000除");
+                    Assert.Equal(0, Count("SELECT COUNT(*) FROM M事業区分 WHERE ID = " + id));
+                    Assert.Equal(0, Count("SELECT COUNT(*) FROM M事業区分別科目 WHERE 事業区分ID = " + id));
+                }
+                finally { form.Close(); }
+            }
+        }
+
+        [Fact]
+        public void 摘要登録_追加_修正_削除が保存される()
+        {
+            using (var dialogs = new DialogWatcher())
+            using (var form = Open(ConstSystem.c_MENT_TEKIYO))
+            {
+                try
+                {
+                    // (設定なし) の摘要
+                    Field<ComboBox>(form, "ucComboSegItem1").SelectedValue = 0;
+                    FKey(form, "表\u3000示");
+                    Type(form, "gcTextBoxTekiyo1", "会議費支払");
+                    Type(form, "gcTextBoxYomi", "ｶｲｷﾞ");
+                    Field<Button>(form, "buttonAddExec").PerformClick();
+                    var grid = Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRow");
+                    grid.Rows.First(r => "電話料金".Equals(r.Cells["textBoxCellTekiyo1"].Value)).Cells["textBoxCellTekiyo1"].Value = "電話・FAX料金";
+                    Row(form, grid.Rows.First(r => "事務用品購入".Equals(r.Cells["textBoxCellTekiyo1"].Value)).Index);
+                    FKey(form, "選択行削除");
+                    FKey(form, "登\u3000録");
+                }
+                finally { form.Close(); }
+                Assert.Equal(new[] { "更新を行います。宜しいですか？" }, dialogs.Messages);
+            }
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM M摘要 WHERE 事業区分ID = 0 AND 摘要1 = N'会議費支払' AND よみ = N'ｶｲｷﾞ'"));
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM M摘要 WHERE 摘要1 = N'電話・FAX料金'"));
+            Assert.Equal(0, Count("SELECT COUNT(*) FROM M摘要 WHERE 摘要1 IN (N'電話料金', N'事務用品購入')"));
+        }
+
+        [Fact]
+        public void 印刷設定_行の色_位置_罫線が保存される()
+        {
+            using (var dialogs = new DialogWatcher())
+            using (var form = Open(ConstSystem.c_MENT_PRINTSTYLE))
+            {
+                try
+                {
+                    Field<ComboBox>(form, "comboBoxPrint").SelectedValue = (int)PrintTemplateCode.BS;
+                    FKey(form, "表\u3000示");
+                    // 負債及び正味財産合計の行
+                    var grid = Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRow1");
+                    var row = grid.Rows.First(r => "負債及び正味財産合計".Equals(r.Cells["gcTextBoxCellKName1"].Value));
+                    row.Cells["comboBoxCellColor"].Value = 3;
+                    row.Cells["comboBoxCellPoint"].Value = 2;
+                    row.Cells["comboBoxCellKako"].Value = "TB";
+                    FKey(form, "登\u3000録");
+                }
+                finally { form.Close(); }
+                Assert.Equal(new[] { "1件の更新を行いました。" }, dialogs.Messages);
+            }
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM P印刷 WHERE [Year] = 2025 AND 帳票 = 11 AND Sort = 40 AND 色 = 3 AND 項目 = 2 AND 罫線 = N'TB'"));
+        }
+
+        [Fact]
+        public void マスター一覧表_補助科目一覧表のプレビューに補助科目が出る()
+        {
+            List<string> texts = null;
+            using (var dialogs = new DialogWatcher())
+            using (var form = Open(ConstSystem.c_MASTER_LIST))
+            {
+                try
+                {
+                    Field<ComboBox>(form, "comboBox1").SelectedIndex = 4; // 補助科目一覧表
+                    OnShown<Report.ARpt.FormARptViewer>(viewer =>
+                    {
+                        texts = Texts(viewer.rpt);
+                        viewer.Close();
+                    });
+                    FKey(form, "プレビュー");
+                }
+                finally { form.Close(); }
+                Assert.Empty(dialogs.Messages);
+            }
+            Assert.Contains("みどり銀行 本店", texts);
+            Assert.Contains("あおば信用金庫 駅前支店", texts);
+            Assert.Contains("社会保険料", texts);
+        }
+
+        /// <summary>残高画面で事業区分を選んで表示し、左側（借方残）の科目の金額を入れて登録する</summary>
+        private static void Balance(Form form, int segId, string kamokuName, decimal amount)
+        {
+            Field<ComboBox>(form, "ucComboSegItem1").SelectedValue = segId;
+            FKey(form, "表\u3000示");
+            var grid = Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRow1");
+            var row = Enumerable.Range(0, grid.RowCount).First(r => kamokuName.Equals(grid.GetValue(r, "labelCellKamokuNameL")));
+            grid.SetValue(row, "gcNumberCellMnyL", amount);
+            FKey(form, "登\u3000録");
+        }
+
+        /// <summary>表示した残高のプレビューに書かれた文字</summary>
+        private static List<string> Preview(Form form)
+        {
+            List<string> texts = null;
+            FKey(form, "表\u3000示");
+            OnShown<Report.ARpt.FormARptViewer>(viewer =>
+            {
+                texts = Texts(viewer.rpt);
+                viewer.Close();
+            });
+            FKey(form, "プレビュー");
+            return texts;
+        }
+
+        [Fact]
+        public void 科目開始残高と補助科目開始残高_入れた金額が保存され印刷に出る()
+        {
+            List<string> start, hojyo;
+            using (var dialogs = new DialogWatcher())
+            {
+                using (var form = Open(ConstSystem.c_MENT_ZAN_START))
+                {
+                    try
+                    {
+                        Balance(form, 2, "普通預金", 500000m);
+                        start = Preview(form);
+                    }
+                    finally { form.Close(); }
+                }
+                using (var form = Open(ConstSystem.c_MENT_HOJYO_ZAN_START))
+                {
+                    try
+                    {
+                        Field<ComboBox>(form, "ucComboSegItem1").SelectedValue = 2;
+                        FKey(form, "表\u3000示");
+                        var grid = Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRow1");
+                        grid.Rows.First(r => "みどり銀行 本店".Equals(r.Cells["labelCellKamokuNameR"].Value)).Cells["gcNumCellHojyoBalance"].Value = 300000m;
+                        grid.Rows.First(r => "あおば信用金庫 駅前支店".Equals(r.Cells["labelCellKamokuNameR"].Value)).Cells["gcNumCellHojyoBalance"].Value = 200000m;
+                        FKey(form, "登\u3000録");
+                        hojyo = Preview(form);
+                    }
+                    finally { form.Close(); }
+                }
+                Assert.Empty(dialogs.Messages);
+            }
+            Assert.Equal(500000m, Convert.ToDecimal(ProgramDatabase.Scalar(
+                "SELECT k.DrAmount FROM KStartBalanceK k INNER JOIN M科目 m ON m.ItemID = k.ItemID WHERE k.事業区分ID = 2 AND m.科目ID = N'A1020'")));
+            Assert.Equal(300000m, Convert.ToDecimal(ProgramDatabase.Scalar(
+                "SELECT k.DrAmount FROM KStartBalanceHojyoK k INNER JOIN M補助 h ON h.HojyoID = k.HojyoID WHERE k.事業区分ID = 2 AND h.名称 = N'みどり銀行 本店'")));
+            Assert.Contains("500,000", start);
+            Assert.Contains("300,000", hojyo);
+        }
+
+        [Fact]
+        public void 前年度決算額設定_入れた金額が保存され印刷に出る()
+        {
+            List<string> texts;
+            using (var dialogs = new DialogWatcher())
+            {
+                using (var form = Open(ConstSystem.c_MENT_ZAN_BEF))
+                {
+                    try
+                    {
+                        Balance(form, 2, "現金", 76543m);
+                        texts = Preview(form);
+                    }
+                    finally { form.Close(); }
+                }
+                Assert.Empty(dialogs.Messages);
+            }
+            Assert.Equal(76543m, Convert.ToDecimal(ProgramDatabase.Scalar(
+                "SELECT k.DrAmount FROM KBeforeBalanceK k INNER JOIN M科目 m ON m.ItemID = k.ItemID WHERE k.事業区分ID = 2 AND m.科目ID = N'A1010'")));
+            Assert.Contains("76,543", texts);
         }
     }
 }

@@ -670,7 +670,7 @@ CREATE TABLE [dbo].[M事業区分] (
     [ID] int NOT NULL,
     [DspID] int NULL,
     [GroupID] int NULL,
-    [PrintDspName] bit NOT NULL DEFAULT (1),
+    [PrintDspName] nvarchar(50) NULL,
     [Seg16YearID] int NULL,
     [Sort] int NULL,
     [会計区分ID] int NULL,

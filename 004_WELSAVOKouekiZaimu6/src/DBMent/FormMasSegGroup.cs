@@ -75,6 +75,9 @@ namespace WELSAVO.KouekiZaimu6.DBMent
         {
             // Bindings are cleared before the values are blanked. Otherwise the blank values would
             // be written back into the current row through the bindings.
+            // Mono は外したバインドも値をやり取りし続けるため、先に止める
+            foreach (Control c in new Control[] { gcNumberInnerID, gcNumberDspID, gcTextBoxShortName, gcTextBoxName })
+                foreach (Binding b in c.DataBindings) { b.DataSourceUpdateMode = DataSourceUpdateMode.Never; b.ControlUpdateMode = ControlUpdateMode.Never; }
             gcNumberInnerID.DataBindings.Clear();
             gcNumberDspID.DataBindings.Clear();
             gcTextBoxShortName.DataBindings.Clear();

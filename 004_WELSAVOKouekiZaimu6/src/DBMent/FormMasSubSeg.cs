@@ -355,7 +355,9 @@ namespace WELSAVO.KouekiZaimu6.DBMent
         /// </summary>
         private void Initialize()
         {
-            //バインディング
+            //バインディング（Mono は外したバインドも値をやり取りし続けるため、先に止める）
+            foreach (Control c in new Control[] { gcNumberInnerID, gcNumberDspID, gcTextBoxShortName, gcTextBoxName, ucComboSegItemSeg, ucComboSegItemGroup, ucComboSegItemYear16, checkBoxDel, gcTextBoxPrintDsp })
+                foreach (Binding b in c.DataBindings) { b.DataSourceUpdateMode = DataSourceUpdateMode.Never; b.ControlUpdateMode = ControlUpdateMode.Never; }
             this.gcNumberInnerID.DataBindings.Clear();
             this.gcNumberDspID.DataBindings.Clear();
             this.gcTextBoxShortName.DataBindings.Clear();

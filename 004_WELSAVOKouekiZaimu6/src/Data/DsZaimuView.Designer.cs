@@ -38,7 +38,7 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Col("Group1", typeof(int));
                 this.Col("Sort", typeof(int), false);
                 this.Col("大中小細", typeof(int));
-                this.Col("項目", typeof(string));
+                this.Col("項目", typeof(int));
                 this.Col("科目名1", typeof(string));
                 this.Col("科目名2", typeof(string));
                 this.Col("科目名3", typeof(string));
@@ -46,7 +46,7 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Col("科目名5", typeof(string));
                 this.Col("科目名6", typeof(string));
                 this.Col("科目名7", typeof(string));
-                this.Col("罫線", typeof(int));
+                this.Col("罫線", typeof(string));
                 this.Col("色", typeof(int));
                 this.Col("改頁", typeof(bool));
                 this.Col("非印刷", typeof(bool));
@@ -89,7 +89,7 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public int Group1 { get { return this.Get<int>("Group1"); } set { this["Group1"] = value; } }
             public int Sort { get { return this.Get<int>("Sort"); } set { this["Sort"] = value; } }
             public int 大中小細 { get { return this.Get<int>("大中小細"); } set { this["大中小細"] = value; } }
-            public string 項目 { get { return this.Get<string>("項目"); } set { this["項目"] = value; } }
+            public int 項目 { get { return this.Get<int>("項目"); } set { this["項目"] = value; } }
             public string 科目名1 { get { return this.Get<string>("科目名1"); } set { this["科目名1"] = value; } }
             public string 科目名2 { get { return this.Get<string>("科目名2"); } set { this["科目名2"] = value; } }
             public string 科目名3 { get { return this.Get<string>("科目名3"); } set { this["科目名3"] = value; } }
@@ -97,7 +97,7 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public string 科目名5 { get { return this.Get<string>("科目名5"); } set { this["科目名5"] = value; } }
             public string 科目名6 { get { return this.Get<string>("科目名6"); } set { this["科目名6"] = value; } }
             public string 科目名7 { get { return this.Get<string>("科目名7"); } set { this["科目名7"] = value; } }
-            public int 罫線 { get { return this.Get<int>("罫線"); } set { this["罫線"] = value; } }
+            public string 罫線 { get { return this.Get<string>("罫線"); } set { this["罫線"] = value; } }
             public int 色 { get { return this.Get<int>("色"); } set { this["色"] = value; } }
             public bool 改頁 { get { return this.Get<bool>("改頁"); } set { this["改頁"] = value; } }
             public int 金額置換 { get { return this.Get<int>("金額置換"); } set { this["金額置換"] = value; } }

@@ -236,7 +236,7 @@ namespace GrapeCity.Win.MultiRow
                 if (owner is Row r && r.DataBoundItem != null && !string.IsNullOrEmpty(DataField))
                 {
                     var v = Binding.Get(r.DataBoundItem, DataField);
-                    return v is DBNull ? null : v;
+                    return v;
                 }
                 return this is SummaryCell s && s.Calculation?.CellName != null && Grid != null ? s.Compute() : value;
             }

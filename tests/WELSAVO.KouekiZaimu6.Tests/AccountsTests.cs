@@ -11,7 +11,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
 {
     /// <summary>Accounts, segments, descriptions, print styles and opening balances, as the menu opens them.</summary>
     [Collection("program")]
-    public class AccountsTests
+    public class AccountsTests : IDisposable
     {
         private readonly ProgramDatabase _db;
 
@@ -95,10 +95,19 @@ namespace WELSAVO.KouekiZaimu6.Tests
             Application.DoEvents();
         }
 
+        private readonly List<Timer> _waiting = new List<Timer>();
+
+        /// <summary>A dialog a test waited for and never saw stays unanswered.</summary>
+        public void Dispose()
+        {
+            foreach (var timer in _waiting) timer.Dispose();
+        }
+
         /// <summary>Acts on the next dialog of type T once its ShowDialog shows it.</summary>
-        private static void OnShown<T>(Action<T> act) where T : Form
+        private void OnShown<T>(Action<T> act) where T : Form
         {
             var timer = new Timer { Interval = 200 };
+            _waiting.Add(timer);
             timer.Tick += (s, e) =>
             {
                 var f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible);
@@ -293,7 +302,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
         }
 
         /// <summary>表示した残高のプレビューに書かれた文字</summary>
-        private static List<string> Preview(Form form)
+        private List<string> Preview(Form form)
         {
             List<string> texts = null;
             FKey(form, "表\u3000示");

@@ -56,7 +56,7 @@ namespace WELSAVO.KouekiZaimu6.Data.DsMasterListTableAdapters {
     public partial class HojyoKamokuListTableAdapter : global::WELSAVO.KouekiZaimu6.Data.DsTableAdapterBase {
 
         public HojyoKamokuListTableAdapter() : base("HojyoKamokuList",
-                @"SELECT M科目.科目ID, M科目.入力ID, M科目.名称 AS 科目名称, M科目.科目表示用, M補助.* FROM M補助 INNER JOIN M科目 ON M科目.ItemID = M補助.ItemID WHERE M科目.[Year] = @Year AND M科目.ItemID IN (SELECT ItemID FROM M事業区分別科目 WHERE UsedSW = 1 AND 事業区分ID IN (SELECT val FROM @SegIDList)) AND M科目.科目ID BETWEEN @KamokuS AND @KamokuE ORDER BY M科目.科目ID, M補助.HojyoCD") {
+                @"SELECT M科目.科目ID, M科目.入力ID, M科目.名称 AS 科目名称, M科目.科目表示用, M補助.*, M科目.ItemID AS InnerID, M科目.入力ID AS OuterID, M科目.科目表示用 AS DspName, M補助.名称 AS HojyoName FROM M補助 INNER JOIN M科目 ON M科目.ItemID = M補助.ItemID WHERE M科目.[Year] = @Year AND M科目.ItemID IN (SELECT ItemID FROM M事業区分別科目 WHERE UsedSW = 1 AND 事業区分ID IN (SELECT val FROM @SegIDList)) AND M科目.科目ID BETWEEN @KamokuS AND @KamokuE ORDER BY M科目.科目ID, M補助.HojyoCD") {
         }
 
         public virtual int Fill(DsMasterList.HojyoKamokuListDataTable dataTable, short Year, global::System.Data.DataTable SegIDList, string KamokuS, string KamokuE) {

@@ -577,6 +577,8 @@ namespace GrapeCity.Win.Editors
                 dataSource = value;
                 if (dataSource is IBindingList bl) bl.ListChanged += SourceChanged;
                 Reload();
+                // 結び付けた一覧は先頭の行が現在行になる
+                if (selectedIndex < 0 && Items.Count > 0) SelectedIndex = 0;
             }
         }
 

@@ -120,7 +120,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
         }
 
         [Fact]
-        public void 勘定科目設定_追加した科目が仕訳入力の科目一覧に出る()
+        public void 勘定科目設定_追加した科目が仕訳入力の科目一覧に出て_使わないうちは削除できる()
         {
             Assert.True(_db.Connected);
             using (var dialogs = new DialogWatcher())
@@ -145,16 +145,50 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 division.CurrentCell = division.Rows[0].Cells["labelCellA"];
                 Field<FarPoint.Win.Spread.FpSpread>(form, "fpSpread2").ContextMenuStrip.Items[0].PerformClick();
                 Application.DoEvents();
+                Assert.Equal("前払金", ProgramDatabase.Scalar("SELECT 名称 FROM M科目 WHERE [Year] = 2025 AND 科目ID = 'A1040'"));
+                var picker = new Data.DsKamoku.usp_KamokuInputSelectDataTable();
+                using (var adp = new Data.DsKamokuTableAdapters.usp_KamokuInputSelectTableAdapter())
+                {
+                    adp.FillByAKaikei(picker, 2025);
+                }
+                Assert.Contains(picker, x => x.科目ID == "A1040" && x.入力ID == 104);
+
+                // 追加した科目（流動資産の末尾）をダブルクリックして削除
+                OnShown<FormMasKamokuInp>(inp =>
+                {
+                    Key(inp, "削 除");
+                    if (inp.Visible) inp.Close();
+                });
+                var small = Field<FarPoint.Win.Spread.FpSpread>(form, "fpSpread3").Sheets[0];
+                var row = Enumerable.Range(0, small.RowCount).Single(r => "A1040".Equals(small.GetValue(r, 0)));
+                form.GetType().GetMethod("fpSpread_CellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { row, (byte)3 });
+                form.Close();
+                Assert.Equal(new[] { "現在表示されている全ての科目・補助科目を削除します。" }, dialogs.Messages);
+            }
+            Assert.Equal(0, Count("SELECT COUNT(*) FROM M科目 WHERE 科目ID = 'A1040'"));
+        }
+
+        [Fact]
+        public void 勘定科目設定_修正した名称が保存される()
+        {
+            using (var dialogs = new DialogWatcher())
+            using (var form = Open(ConstSystem.c_MENT_KAMOKU))
+            {
+                OnShown<FormMasKamokuInp>(inp =>
+                {
+                    Type(inp, "gcTextDisplayName", "未収入金");
+                    Key(inp, "登 録");
+                    if (inp.Visible) inp.Close();
+                });
+                // 区分 A の小科目 3 行目（未収金）をダブルクリック
+                var division = Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRowKamoku");
+                division.CurrentCell = division.Rows[0].Cells["labelCellA"];
+                form.GetType().GetMethod("fpSpread_CellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { 2, (byte)3 });
                 form.Close();
                 Assert.Equal(new string[0], dialogs.Messages);
             }
-            Assert.Equal("前払金", ProgramDatabase.Scalar("SELECT 名称 FROM M科目 WHERE [Year] = 2025 AND 科目ID = 'A1040'"));
-            var picker = new Data.DsKamoku.usp_KamokuInputSelectDataTable();
-            using (var adp = new Data.DsKamokuTableAdapters.usp_KamokuInputSelectTableAdapter())
-            {
-                adp.FillByAKaikei(picker, 2025);
-            }
-            Assert.Contains(picker, x => x.科目ID == "A1040" && x.入力ID == 104);
+            Assert.Equal("未収入金", ProgramDatabase.Scalar("SELECT 科目表示用 FROM M科目 WHERE [Year] = 2025 AND 科目ID = 'A1030'"));
+            Assert.Equal("未収金", ProgramDatabase.Scalar("SELECT 名称 FROM M科目 WHERE [Year] = 2025 AND 科目ID = 'A1030'"));
         }
 
         [Fact]
@@ -374,6 +408,52 @@ namespace WELSAVO.KouekiZaimu6.Tests
             Assert.Equal(76543m, Convert.ToDecimal(ProgramDatabase.Scalar(
                 "SELECT k.DrAmount FROM KBeforeBalanceK k INNER JOIN M科目 m ON m.ItemID = k.ItemID WHERE k.事業区分ID = 2 AND m.科目ID = N'A1010'")));
             Assert.Contains("76,543", texts);
+        }
+
+        [Fact]
+        public void 勘定科目設定_使用済みのコードは追加しない()
+        {
+            using (var dialogs = new DialogWatcher())
+            using (var form = Open(ConstSystem.c_MENT_KAMOKU))
+            {
+                OnShown<DialogKamokuAdd>(dlg =>
+                {
+                    dlg.IdControl.Value = 10; // A1010 現金
+                    Key(dlg, "実 行");
+                    if (dlg.Visible) dlg.Close();
+                });
+                var division = Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRowKamoku");
+                division.CurrentCell = division.Rows[0].Cells["labelCellA"];
+                Field<FarPoint.Win.Spread.FpSpread>(form, "fpSpread2").ContextMenuStrip.Items[0].PerformClick();
+                Application.DoEvents();
+                form.Close();
+                Assert.Equal(new[] { "このコードは既に使用されています" }, dialogs.Messages);
+            }
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM M科目 WHERE [Year] = 2025 AND 科目ID = 'A1010'"));
+        }
+
+        [Fact]
+        public void 事業区分設定_名称が空_入力用コード重複は登録しない()
+        {
+            using (var dialogs = new DialogWatcher())
+            using (var form = Open(ConstSystem.c_MENT_SUBSEG))
+            {
+                try
+                {
+                    FKey(form, "追\u3000加");
+                    Field<GrapeCity.Win.Editors.GcNumber>(form, "gcNumberDspID").Value = 8;
+                    Type(form, "gcTextBoxShortName", "試験");
+                    Type(form, "gcTextBoxPrintDsp", "試験");
+                    Field<ComboBox>(form, "ucComboSegItemSeg").SelectedValue = 1;
+                    FKey(form, "追加登録");
+                    Type(form, "gcTextBoxName", "試験事業");
+                    Field<GrapeCity.Win.Editors.GcNumber>(form, "gcNumberDspID").Value = 2;
+                    FKey(form, "追加登録");
+                }
+                finally { form.Close(); }
+                Assert.Equal(new[] { "名称を入力して下さい。", "入力用コード2は既に使用されてます" }, dialogs.Messages);
+            }
+            Assert.Equal(3, Count("SELECT COUNT(*) FROM M事業区分"));
         }
     }
 }

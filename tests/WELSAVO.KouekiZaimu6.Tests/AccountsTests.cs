@@ -95,6 +95,38 @@ namespace WELSAVO.KouekiZaimu6.Tests
             Application.DoEvents();
         }
 
+        /// <summary>勘定科目設定：左の区分を選ぶ</summary>
+        private static void Division(Form form, string letter)
+        {
+            var division = Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRowKamoku");
+            division.CurrentCell = division.Rows[0].Cells["labelCell" + letter];
+        }
+
+        /// <summary>勘定科目設定：区分「資産の部」の流動資産（中科目）の右クリックメニュー「小目科目追加」</summary>
+        private static void AddCurrentAsset(Form form)
+        {
+            Division(form, "A");
+            Field<FarPoint.Win.Spread.FpSpread>(form, "fpSpread2").ContextMenuStrip.Items[0].PerformClick();
+            Application.DoEvents();
+        }
+
+        /// <summary>勘定科目設定：小科目の一覧の行をダブルクリック</summary>
+        private static void OpenSmall(Form form, int row)
+        {
+            form.GetType().GetMethod("fpSpread_CellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { row, (byte)3 });
+        }
+
+        /// <summary>事業区分設定：追加の入力欄を埋める（名称が空なら入れない）</summary>
+        private static void NewSegment(Form form, int dspId, string name, string shortName)
+        {
+            FKey(form, "追\u3000加");
+            Field<GrapeCity.Win.Editors.GcNumber>(form, "gcNumberDspID").Value = dspId;
+            if (name != null) Type(form, "gcTextBoxName", name);
+            Type(form, "gcTextBoxShortName", shortName);
+            Type(form, "gcTextBoxPrintDsp", shortName);
+            Field<ComboBox>(form, "ucComboSegItemSeg").SelectedValue = 1;
+        }
+
         private readonly List<Timer> _waiting = new List<Timer>();
 
         /// <summary>A dialog a test waited for and never saw stays unanswered.</summary>
@@ -140,11 +172,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
                     Key(inp, "登 録");
                     if (inp.Visible) inp.Close();
                 });
-                // 区分「資産の部」を選び、流動資産（中科目）の右クリックメニュー「小目科目追加」
-                var division = Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRowKamoku");
-                division.CurrentCell = division.Rows[0].Cells["labelCellA"];
-                Field<FarPoint.Win.Spread.FpSpread>(form, "fpSpread2").ContextMenuStrip.Items[0].PerformClick();
-                Application.DoEvents();
+                AddCurrentAsset(form);
                 Assert.Equal("前払金", ProgramDatabase.Scalar("SELECT 名称 FROM M科目 WHERE [Year] = 2025 AND 科目ID = 'A1040'"));
                 var picker = new Data.DsKamoku.usp_KamokuInputSelectDataTable();
                 using (var adp = new Data.DsKamokuTableAdapters.usp_KamokuInputSelectTableAdapter())
@@ -161,7 +189,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 });
                 var small = Field<FarPoint.Win.Spread.FpSpread>(form, "fpSpread3").Sheets[0];
                 var row = Enumerable.Range(0, small.RowCount).Single(r => "A1040".Equals(small.GetValue(r, 0)));
-                form.GetType().GetMethod("fpSpread_CellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { row, (byte)3 });
+                OpenSmall(form, row);
                 form.Close();
                 Assert.Equal(new[] { "現在表示されている全ての科目・補助科目を削除します。" }, dialogs.Messages);
             }
@@ -181,9 +209,8 @@ namespace WELSAVO.KouekiZaimu6.Tests
                     if (inp.Visible) inp.Close();
                 });
                 // 区分 A の小科目 3 行目（未収金）をダブルクリック
-                var division = Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRowKamoku");
-                division.CurrentCell = division.Rows[0].Cells["labelCellA"];
-                form.GetType().GetMethod("fpSpread_CellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { 2, (byte)3 });
+                Division(form, "A");
+                OpenSmall(form, 2);
                 form.Close();
                 Assert.Equal(new string[0], dialogs.Messages);
             }
@@ -203,9 +230,8 @@ namespace WELSAVO.KouekiZaimu6.Tests
                     if (inp.Visible) inp.Close();
                 });
                 // 区分 F の小科目の先頭（給料手当：配分マスタが使う）をダブルクリック
-                var division = Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRowKamoku");
-                division.CurrentCell = division.Rows[0].Cells["labelCellF"];
-                form.GetType().GetMethod("fpSpread_CellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { 0, (byte)3 });
+                Division(form, "F");
+                OpenSmall(form, 0);
                 form.Close();
                 Assert.Equal(new[] { "配分明細（標準）\r\nで使用されているため削除できません" }, dialogs.Messages);
             }
@@ -220,12 +246,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
             {
                 try
                 {
-                    FKey(form, "追\u3000加");
-                    Field<GrapeCity.Win.Editors.GcNumber>(form, "gcNumberDspID").Value = 9;
-                    Type(form, "gcTextBoxName", "公9 試験事業");
-                    Type(form, "gcTextBoxShortName", "試験事業");
-                    Type(form, "gcTextBoxPrintDsp", "公9");
-                    Field<ComboBox>(form, "ucComboSegItemSeg").SelectedValue = 1;
+                    NewSegment(form, 9, "公9 試験事業", "公9");
                     FKey(form, "追加登録");
                     Assert.True(1 == Count("SELECT COUNT(*) FROM M事業区分 WHERE 名称 = N'公9 試験事業'"), string.Join("\n", dialogs.Messages));
                     var id = Count("SELECT ID FROM M事業区分 WHERE 名称 = N'公9 試験事業'");
@@ -422,10 +443,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
                     Key(dlg, "実 行");
                     if (dlg.Visible) dlg.Close();
                 });
-                var division = Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRowKamoku");
-                division.CurrentCell = division.Rows[0].Cells["labelCellA"];
-                Field<FarPoint.Win.Spread.FpSpread>(form, "fpSpread2").ContextMenuStrip.Items[0].PerformClick();
-                Application.DoEvents();
+                AddCurrentAsset(form);
                 form.Close();
                 Assert.Equal(new[] { "このコードは既に使用されています" }, dialogs.Messages);
             }
@@ -440,11 +458,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
             {
                 try
                 {
-                    FKey(form, "追\u3000加");
-                    Field<GrapeCity.Win.Editors.GcNumber>(form, "gcNumberDspID").Value = 8;
-                    Type(form, "gcTextBoxShortName", "試験");
-                    Type(form, "gcTextBoxPrintDsp", "試験");
-                    Field<ComboBox>(form, "ucComboSegItemSeg").SelectedValue = 1;
+                    NewSegment(form, 8, null, "試験");
                     FKey(form, "追加登録");
                     Type(form, "gcTextBoxName", "試験事業");
                     Field<GrapeCity.Win.Editors.GcNumber>(form, "gcNumberDspID").Value = 2;

@@ -239,6 +239,44 @@ namespace WELSAVO.KouekiZaimu6.Tests
         }
 
         [Fact]
+        public void 会計区分設定_修正した略称が保存される()
+        {
+            using (var dialogs = new DialogWatcher())
+            using (var form = Open(ConstSystem.c_MENT_SEG))
+            {
+                try
+                {
+                    FKey(form, "修\u3000正");
+                    Type(form, "gcTextBoxShortName", "公益会計");
+                    FKey(form, "登\u3000録");
+                }
+                finally { form.Close(); }
+                Assert.Equal(new[] { "更新を行います。宜しいですか？" }, dialogs.Messages);
+            }
+            Assert.Equal("公益会計", ProgramDatabase.Scalar("SELECT 略称 FROM M会計区分 WHERE ID = 1"));
+        }
+
+        [Fact]
+        public void 事業グループ設定_追加したグループが保存される()
+        {
+            using (var dialogs = new DialogWatcher())
+            using (var form = Open(ConstSystem.c_MENT_SEGGROUP))
+            {
+                try
+                {
+                    FKey(form, "追\u3000加");
+                    Field<GrapeCity.Win.Editors.GcNumber>(form, "gcNumberDspID").Value = 5;
+                    Type(form, "gcTextBoxName", "収益事業");
+                    Type(form, "gcTextBoxShortName", "収益");
+                    FKey(form, "追加登録");
+                }
+                finally { form.Close(); }
+                Assert.Equal(new[] { "追加を行います。宜しいですか？" }, dialogs.Messages);
+            }
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM M事業グループ WHERE DspID = 5 AND 名称 = N'収益事業' AND 略称 = N'収益'"));
+        }
+
+        [Fact]
         public void 事業区分設定_追加_未使用の削除_使用中は削除しない()
         {
             using (var dialogs = new DialogWatcher())

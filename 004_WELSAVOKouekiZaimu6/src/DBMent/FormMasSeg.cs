@@ -70,10 +70,9 @@ namespace WELSAVO.KouekiZaimu6.DBMent
                         m会計区分TableAdapter.Update(Rows);
                     }
 
-                    m会計区分TableAdapter.Connection.Close();
-
                     scope.Complete();
                 }
+                m会計区分TableAdapter.Connection.Close();
 
                 return true;
             }

@@ -219,6 +219,35 @@ namespace WELSAVO.KouekiZaimu6.Tests
         }
 
         [Fact]
+        public void 勘定科目一覧修正_入力IDは重複を断り_行を離れると保存される()
+        {
+            using (var dialogs = new DialogWatcher())
+            using (var form = Open(ConstSystem.c_MENT_KAMOKU))
+            {
+                OnShown<FormMasKamokuIchiran>(list =>
+                {
+                    Key(list, "入力ID入力");
+                    var spread = Field<FarPoint.Win.Spread.FpSpread>(list, "fpSpread1");
+                    var sheet = spread.ActiveSheet;
+                    int inp = (int)FormMasKamokuIchiran.ColIndex.InpID;
+                    var row = Enumerable.Range(0, sheet.RowCount).Single(r => "A1099".Equals(sheet.GetValue(r, (int)FormMasKamokuIchiran.ColIndex.KamokuID)));
+                    sheet.ActiveColumnIndex = inp;
+                    sheet.ActiveRowIndex = row;
+                    sheet.SetValue(row, inp, 101); // 現金の入力ID
+                    sheet.ActiveRowIndex = row - 1;
+                    sheet.SetValue(row, inp, 108);
+                    sheet.ActiveRowIndex = row - 1;
+                    Application.DoEvents();
+                    list.Close();
+                });
+                Key(form, "一覧修正");
+                form.Close();
+                Assert.Equal(new[] { "現金の入力IDとして既に使用されています。" }, dialogs.Messages);
+            }
+            Assert.Equal(108, Count("SELECT 入力ID FROM M科目 WHERE [Year] = 2025 AND 科目ID = 'A1099'"));
+        }
+
+        [Fact]
         public void 勘定科目設定_使用中の科目は削除できない()
         {
             using (var dialogs = new DialogWatcher())

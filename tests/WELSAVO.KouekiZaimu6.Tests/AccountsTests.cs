@@ -204,18 +204,18 @@ namespace WELSAVO.KouekiZaimu6.Tests
             {
                 OnShown<FormMasKamokuInp>(inp =>
                 {
-                    Type(inp, "gcTextDisplayName", "未収入金");
+                    Type(inp, "gcTextDisplayName", "受託事業収益");
                     Key(inp, "登 録");
                     if (inp.Visible) inp.Close();
                 });
-                // 区分 A の小科目 3 行目（未収金）をダブルクリック
-                Division(form, "A");
-                OpenSmall(form, 2);
+                // 区分 E の小科目 2 行目（事業収益）をダブルクリック
+                Division(form, "E");
+                OpenSmall(form, 1);
                 form.Close();
                 Assert.Equal(new string[0], dialogs.Messages);
             }
-            Assert.Equal("未収入金", ProgramDatabase.Scalar("SELECT 科目表示用 FROM M科目 WHERE [Year] = 2025 AND 科目ID = 'A1030'"));
-            Assert.Equal("未収金", ProgramDatabase.Scalar("SELECT 名称 FROM M科目 WHERE [Year] = 2025 AND 科目ID = 'A1030'"));
+            Assert.Equal("受託事業収益", ProgramDatabase.Scalar("SELECT 科目表示用 FROM M科目 WHERE [Year] = 2025 AND 科目ID = 'E1020'"));
+            Assert.Equal("事業収益", ProgramDatabase.Scalar("SELECT 名称 FROM M科目 WHERE [Year] = 2025 AND 科目ID = 'E1020'"));
         }
 
         [Fact]
@@ -230,21 +230,21 @@ namespace WELSAVO.KouekiZaimu6.Tests
                     var spread = Field<FarPoint.Win.Spread.FpSpread>(list, "fpSpread1");
                     var sheet = spread.ActiveSheet;
                     int inp = (int)FormMasKamokuIchiran.ColIndex.InpID;
-                    var row = Enumerable.Range(0, sheet.RowCount).Single(r => "A1099".Equals(sheet.GetValue(r, (int)FormMasKamokuIchiran.ColIndex.KamokuID)));
+                    var row = Enumerable.Range(0, sheet.RowCount).Single(r => "E1020".Equals(sheet.GetValue(r, (int)FormMasKamokuIchiran.ColIndex.KamokuID)));
                     sheet.ActiveColumnIndex = inp;
                     sheet.ActiveRowIndex = row;
-                    sheet.SetValue(row, inp, 101); // 現金の入力ID
+                    sheet.SetValue(row, inp, 601); // 会費収益の入力ID
                     sheet.ActiveRowIndex = row - 1;
-                    sheet.SetValue(row, inp, 108);
+                    sheet.SetValue(row, inp, 608);
                     sheet.ActiveRowIndex = row - 1;
                     Application.DoEvents();
                     list.Close();
                 });
                 Key(form, "一覧修正");
                 form.Close();
-                Assert.Equal(new[] { "現金の入力IDとして既に使用されています。" }, dialogs.Messages);
+                Assert.Equal(new[] { "会費収益の入力IDとして既に使用されています。" }, dialogs.Messages);
             }
-            Assert.Equal(108, Count("SELECT 入力ID FROM M科目 WHERE [Year] = 2025 AND 科目ID = 'A1099'"));
+            Assert.Equal(608, Count("SELECT 入力ID FROM M科目 WHERE [Year] = 2025 AND 科目ID = 'E1020'"));
         }
 
         [Fact]

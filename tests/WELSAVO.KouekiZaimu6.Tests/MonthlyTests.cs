@@ -12,9 +12,12 @@ namespace WELSAVO.KouekiZaimu6.Tests
 {
     /// <summary>Monthly reports and ledgers: the screens opened from the main menu, over slips entered here.</summary>
     [Collection("program")]
-    public class MonthlyTests
+    public class MonthlyTests : IDisposable
     {
         private readonly ProgramDatabase _db;
+
+        /// <summary>Slips this test entered: taken out again (and the year totalled) when it ends.</summary>
+        private readonly List<long> _slips = new List<long>();
 
         public MonthlyTests(ProgramDatabase db)
         {
@@ -27,6 +30,19 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 var dt = new Data.DsCorp.M法人設定DataTable();
                 adp.Fill(dt);
                 Configuration.RowMHoujin = dt.First();
+            }
+        }
+
+        public void Dispose()
+        {
+            if (_slips.Count == 0) return;
+            string ids = string.Join(",", _slips);
+            ProgramDatabase.Scalar("INSERT INTO J仕訳変更 (事業区分ID, 集計ID) SELECT DISTINCT 事業区分ID, 集計ID FROM J仕訳Head WHERE id IN (" + ids + "); " +
+                "DELETE FROM J仕訳BodyK WHERE id IN (" + ids + "); DELETE FROM J仕訳Head WHERE id IN (" + ids + ")");
+            using (var ta = new Data.DsZaimuQueriesTableAdapters.QueriesTableAdapter())
+            {
+                int? ret = null;
+                ta.usp_Addup(ref ret, Configuration.Year);
             }
         }
 
@@ -51,15 +67,16 @@ namespace WELSAVO.KouekiZaimu6.Tests
             return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
         }
 
-        /// <summary>One slip line (借方 科目ID / 貸方 科目ID, 金額) on a date, in 事業区分 1; returns the slip id.</summary>
-        private static long Slip(string date, string dr, string cr, decimal amount, string tekiyo)
+        /// <summary>One slip line (借方 科目ID / 貸方 科目ID, 金額) on a date, in 事業区分 1, flagged for the addup as the slip screen does; returns the slip id.</summary>
+        private long Slip(string date, string dr, string cr, decimal amount, string tekiyo)
         {
             const string sql =
-                "INSERT INTO J仕訳Head (伝票日付, 伝票番号, 事業区分ID, 集計ID, 摘要1, UsedSW, 仮登録, 明細行数K) " +
-                "SELECT @d, (SELECT ISNULL(MAX(伝票番号), 0) + 1 FROM J仕訳Head), 1, ID, @t, 1, 0, 1 FROM M集計期間 WHERE TermType = 0 AND @d BETWEEN StartDate AND EndDate; " +
+                "INSERT INTO J仕訳Head (伝票日付, 伝票番号, 事業区分ID, 集計ID, 摘要1, UsedSW, 仮登録, 明細行数K, 伝票種類) " +
+                "SELECT @d, (SELECT ISNULL(MAX(伝票番号), 0) + 1 FROM J仕訳Head), 1, ID, @t, 1, 0, 1, 0 FROM M集計期間 WHERE TermType = 0 AND @d BETWEEN StartDate AND EndDate; " +
                 "DECLARE @id bigint = SCOPE_IDENTITY(); " +
                 "INSERT INTO J仕訳BodyK (id, Seq, DrItemID, 借金額, 借事業区分ID, CrItemID, 貸金額, 貸事業区分ID) " +
                 "SELECT @id, 1, (SELECT ItemID FROM M科目 WHERE [Year] = 2025 AND 科目ID = @dr), @a, 1, (SELECT ItemID FROM M科目 WHERE [Year] = 2025 AND 科目ID = @cr), @a, 1; " +
+                "INSERT INTO J仕訳変更 (事業区分ID, 集計ID) SELECT 事業区分ID, 集計ID FROM J仕訳Head WHERE id = @id; " +
                 "SELECT @id";
             using (var cn = new SqlConnection(Configuration.GetConnectionString()))
             using (var cmd = new SqlCommand(sql, cn))
@@ -70,7 +87,8 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 cmd.Parameters.AddWithValue("@cr", cr);
                 cmd.Parameters.AddWithValue("@a", amount);
                 cn.Open();
-                return Convert.ToInt64(cmd.ExecuteScalar());
+                _slips.Add(Convert.ToInt64(cmd.ExecuteScalar()));
+                return _slips[_slips.Count - 1];
             }
         }
 
@@ -126,6 +144,211 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 Assert.True(at(first) < at(second));
                 // 残高は仕訳ごとに前の行の残高に積み上がる
                 Assert.Equal((decimal)lines[at(second) - 1]["残高"] + 700m, (decimal)lines[at(second)]["残高"]);
+            }
+        }
+
+        private static void DoubleClickRow(GrapeCity.Win.MultiRow.GcMultiRow grid, int row)
+        {
+            grid.FirstDisplayedCellPosition = new GrapeCity.Win.MultiRow.CellPosition(row, 0);
+            Application.DoEvents();
+            var rect = grid.GetRowDisplayRectangle(row);
+            var args = new MouseEventArgs(MouseButtons.Left, 2, rect.Left + rect.Width / 3, rect.Top + rect.Height / 2, 0);
+            foreach (var name in new[] { "OnMouseDown", "OnMouseClick", "OnMouseDoubleClick" })
+                typeof(Control).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { args });
+        }
+
+        /// <summary>Runs the modal window of type T, once it shows, through act (on the UI loop).</summary>
+        private static Timer WhenShown<T>(Action<T> act) where T : Form
+        {
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (o, e) =>
+            {
+                var form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (form == null) return;
+                timer.Stop();
+                act(form);
+            };
+            timer.Start();
+            return timer;
+        }
+
+        private static void FullYear(Form form)
+        {
+            Field<ComboBox>(form, "ucComboMonth1").SelectedIndex = 0;
+            var m2 = Field<ComboBox>(form, "ucComboMonth2");
+            m2.SelectedIndex = m2.Items.Count - 1;
+        }
+
+        [Fact]
+        public void 月次帳票印刷_各帳票を表示し試算表は貸借が一致しプレビューに金額が出る()
+        {
+            Assert.True(_db.Connected);
+            Slip("2025-08-05", "F1020", "A1010", 1700m, "月次テスト文具");
+            Slip("2025-08-20", "A1010", "E1010", 5200m, "月次テスト会費");
+            using (var dialogs = new DialogWatcher())
+            using (var form = Open(ConstSystem.c_MONTHLY_RPT))
+            {
+                var combo = Field<ComboBox>(form, "ucComboMonthlyReport");
+                var ds = Field<Data.DsPrint>(form, "dsPrint");
+                for (int i = 0; i < combo.Items.Count; i++)
+                {
+                    combo.SelectedIndex = i;
+                    FullYear(form);
+                    Key(form, "表 示");
+                    Key(form, "中 止");
+                }
+                Assert.True(dialogs.Messages.Count == 0, string.Join(" | ", dialogs.Messages));
+
+                combo.SelectedValue = (int)PrintMonthlyReport.TotalBalanceSheetA;
+                FullYear(form);
+                Key(form, "表 示");
+                var lines = ds.usp_TotalBalanceSheet.Where(r => !r.Is科目性質IDNull() && r.科目性質ID == 2).ToList();
+                Func<string, decimal> col = c => lines.Sum(r => r[c] is DBNull ? 0m : (decimal)r[c]);
+                // 当期の借方合計 (Money2) = 貸方合計 (Money5)、残高の借方 (Money1) = 貸方 (Money6)
+                Assert.Equal(col("Money2"), col("Money5"));
+                Assert.Equal(col("Money1"), col("Money6"));
+                int cashId = Convert.ToInt32(ProgramDatabase.Scalar("SELECT ItemID FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'A1010'"));
+                var cash = ds.usp_TotalBalanceSheet.Single(r => !r.IsItemIDNull() && r.ItemID == cashId && Convert.ToInt32(r["補助ID"]) == 0);
+                Assert.True((decimal)cash["Money2"] >= 5200m);
+
+                var generate = form.GetType().GetMethod("GetReport", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
+                var report = generate.GetType().GetMethod("GetReport").Invoke(generate, null);
+                var type = report.GetType();
+                while (type.GetMethod("CreateDocument", BindingFlags.Instance | BindingFlags.NonPublic) == null) type = type.BaseType;
+                var doc = (JalvoRia.VBReport.Document)type.GetMethod("CreateDocument", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(report, null);
+                var path = System.IO.Path.GetTempFileName() + ".xlsx";
+                doc.SaveAs(path);
+                using (var book = new ClosedXML.Excel.XLWorkbook(path))
+                {
+                    var text = ((decimal)cash["Money2"]).ToString("0");
+                    Assert.Contains(book.Worksheets, ws => ws.CellsUsed().Any(c => c.Value.ToString() == text || c.GetFormattedString().Replace(",", "") == text));
+                }
+            }
+        }
+
+        [Fact]
+        public void 月次帳票印刷_試算表の行から元帳を開き元帳の行から伝票を開く()
+        {
+            Assert.True(_db.Connected);
+            var id = Slip("2025-09-09", "F1030", "A1010", 880m, "月次テスト切手");
+            using (var dialogs = new DialogWatcher())
+            using (var form = Open(ConstSystem.c_MONTHLY_RPT))
+            {
+                Field<ComboBox>(form, "ucComboMonthlyReport").SelectedValue = (int)PrintMonthlyReport.TotalBalanceSheetA;
+                FullYear(form);
+                Key(form, "表 示");
+                var bs = Field<BindingSource>(form, "bindingSource");
+                int item = Convert.ToInt32(ProgramDatabase.Scalar("SELECT ItemID FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'F1030'"));
+                int row = Enumerable.Range(0, bs.Count).Single(i => ((DataRowView)bs[i])["ItemID"].Equals(item));
+                List<DataRow> ledger = null;
+                object opened = null;
+                using (WhenShown<MotoCho.FormMotoCho2>(moto =>
+                {
+                    ledger = Field<DataSet>(moto, "dsPrint").Tables["usp_MotoCho"].Rows.Cast<DataRow>().ToList();
+                    var grid = Field<GrapeCity.Win.MultiRow.GcMultiRow>(moto, "gcMultiRow1");
+                    int slipRow = Enumerable.Range(0, grid.RowCount).First(i => Convert.ToString(grid.Rows[i].Cells["labelCellID"].Value) == id.ToString());
+                    using (WhenShown<Dayly.FormSlipInpNormal2>(slip =>
+                    {
+                        opened = slip.GetType().GetField("_id", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(slip);
+                        slip.Close();
+                    }))
+                    {
+                        DoubleClickRow(grid, slipRow);
+                    }
+                    moto.Close();
+                }))
+                {
+                    DoubleClickRow(Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRow1"), row);
+                }
+                Assert.True(dialogs.Messages.Count == 0, string.Join(" | ", dialogs.Messages));
+                Assert.Contains(ledger, r => Convert.ToInt64(r["id"] is DBNull ? 0 : r["id"]) == id && (decimal)r["借方"] == 880m);
+                Assert.Equal(id, Convert.ToInt64(opened));
+            }
+        }
+
+        [Fact]
+        public void 元帳参照_元帳を表示し総勘定元帳は仕訳ごとに残高を積み上げる()
+        {
+            Assert.True(_db.Connected);
+            var id = Slip("2025-10-02", "F1010", "A1010", 30000m, "元帳参照テスト給料");
+            using (var dialogs = new DialogWatcher())
+            {
+                foreach (var menu in new[] { ConstSystem.c_MOTOCHO_A_DSP, ConstSystem.c_MOTOCHO_B_DSP, ConstSystem.c_MOTOCHO_ITEMTAX_DSP, ConstSystem.c_MOTOCHO_TAX_DSP, ConstSystem.c_MOTOCHO_BUDGET_PL_DSP })
+                {
+                    using (var form = Open(menu))
+                    {
+                        FullYear(form);
+                        Field<Ctl.UcSelectKbn2>(form, "ucSelectKbn").SelectedSegID = 1;
+                        Application.DoEvents();
+                        string code = menu == ConstSystem.c_MOTOCHO_TAX_DSP ? "A1099" : "F1010";
+                        Field<Ctl.UcKamokuHojyo>(form, "ucKamokuHojyo1").InputID = Convert.ToInt32(ProgramDatabase.Scalar("SELECT 入力ID FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'" + code + "'"));
+                        Key(form, "表 示");
+                        Assert.True(Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRow1").RowCount > 0, menu);
+                        if (menu == ConstSystem.c_MOTOCHO_A_DSP)
+                        {
+                            var bs = Field<BindingSource>(form, "usp_MotoChoBindingSource");
+                            var slips = bs.Cast<DataRowView>().Where(r => !(r["id"] is DBNull) && (int)r["取引区分"] == 1).ToList();
+                            int at = slips.FindIndex(r => Convert.ToInt64(r["id"]) == id);
+                            Assert.Equal(30000m, (decimal)slips[at]["借方"]);
+                            Assert.Equal((at == 0 ? 0m : (decimal)slips[at - 1]["残高"]) + 30000m, (decimal)slips[at]["残高"]);
+                        }
+                    }
+                }
+                Assert.True(dialogs.Messages.Count == 0, string.Join(" | ", dialogs.Messages));
+            }
+        }
+
+        [Fact]
+        public void 集計_当期経常増減額は収益から費用を引いた額になる()
+        {
+            Assert.True(_db.Connected);
+            Slip("2025-11-11", "A1010", "E1020", 9000m, "集計テスト収益");
+            Slip("2025-11-12", "F1030", "A1010", 2500m, "集計テスト費用");
+            using (new DialogWatcher())
+            using (var form = Open(ConstSystem.c_MONTHLY_RPT))
+            {
+                Field<ComboBox>(form, "ucComboMonthlyReport").SelectedValue = (int)PrintMonthlyReport.PL;
+                var m = Field<ComboBox>(form, "ucComboMonth1");
+                m.SelectedValue = Convert.ToInt32(ProgramDatabase.Scalar("SELECT ID FROM M集計期間 WHERE [Year] = 2025 AND TermType = 0 AND StartDate = '2025-11-01'"));
+                Field<ComboBox>(form, "ucComboMonth2").SelectedValue = m.SelectedValue;
+                Key(form, "表 示");
+                var rows = Field<Data.DsPrint>(form, "dsPrint").usp_MonthlyBS;
+                Func<string, decimal> month = name =>
+                {
+                    var r = rows.First(x => x.科目名.Trim() == name);
+                    return (r.IsMoney3Null() ? 0 : r.Money3) - (r.IsMoney2Null() ? 0 : r.Money2);
+                };
+                // 当月の貸方 - 借方 (収益は貸方、費用は借方に出る)
+                Assert.Equal(month("経常収益") + month("経常費用"), month("当期経常増減額"));
+            }
+        }
+            [Fact]
+        public void 予算差引簿_残額は予算から実績の累計を引いた額になる()
+        {
+            Assert.True(_db.Connected);
+            Slip("2025-10-03", "F1030", "A1010", 12000m, "予算差引テスト");
+            using (new DialogWatcher())
+            using (var form = Open(ConstSystem.c_MOTOCHO_BUDGET_PL_DSP))
+            {
+                FullYear(form);
+                Field<Ctl.UcSelectKbn2>(form, "ucSelectKbn").SelectedSegID = 1;
+                Application.DoEvents();
+                Field<Ctl.UcKamokuHojyo>(form, "ucKamokuHojyo1").InputID = Convert.ToInt32(ProgramDatabase.Scalar("SELECT 入力ID FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'F1030'"));
+                Key(form, "表 示");
+                var rows = Field<BindingSource>(form, "usp_MotoChoBindingSource").Cast<DataRowView>().ToList();
+                Func<DataRowView, string, decimal> m = (r, c) => r[c] is DBNull ? 0m : Convert.ToDecimal(r[c]);
+                // 予算の行 (recordType 0) は公1 の通信運搬費の予算
+                var budget = m(rows.Single(r => Convert.ToInt32(r["recordType"]) == 0), "balance");
+                Assert.Equal(Convert.ToDecimal(ProgramDatabase.Scalar("SELECT SUM(d.予算) FROM B事業区分予算明細 d INNER JOIN M科目 m ON m.ItemID = d.ItemID WHERE d.事業区分ID = 1 AND m.科目ID = N'F1030'")), budget);
+                // 伝票の行 (recordType 2) の残額 = 予算 - その行までの実績
+                var slips = rows.Where(r => Convert.ToInt32(r["recordType"]) == 2).ToList();
+                Assert.Contains(slips, r => m(r, "crAmo") == 12000m);
+                decimal spent = 0m;
+                foreach (var r in slips)
+                {
+                    spent += m(r, "crAmo") - m(r, "drAmo");
+                    Assert.Equal(budget - spent, m(r, "balance"));
+                }
             }
         }
     }

@@ -177,7 +177,8 @@ namespace WELSAVO.KouekiZaimu6.Ctl
             }
             // The setter changes the combo, which raises SelectedValueChanged and so resets the
             // item control and raises SegChanged.
-            set { this.ucComboSeg.SelectedValue = ((SegType)value); }
+            // Mono の ComboBox は表の値 (Int32) と SegType を等しいとみなさないため、格納型で渡す
+            set { this.ucComboSeg.SelectedValue = (int)value; }
         }
 
         /// <summary>

@@ -2181,16 +2181,21 @@ CREATE PROCEDURE [dbo].[usp_MonthlyBS]
     INSERT INTO #Calc ([ItemID], [前月残], [当月借方], [当月貸方], [当月発生], [当月残])
     EXEC dbo.usp_GetCalcDataMonthlyBS @IsK, @KamokuSize, @SegType, @SegID, @IsNaibuSousai, @StartCalcID, @EndCalcID, @SubSegIDList
     SELECT l.Group1, l.Sort, l.Sort2, l.色, l.改頁, l.ItemID, l.科目性質ID, l.資負正収支, l.大中小細, l.罫線,
-        ISNULL(l.科目名, N'') AS 科目名, c.前月残 AS Money1, c.当月借方 AS Money2, c.当月貸方 AS Money3, c.当月残 AS Money4
+        ISNULL(l.科目名, N'') AS 科目名, c.前月残 AS Money1, c.当月借方 AS Money2, c.当月貸方 AS Money3, c.当月残 AS Money4,
+        l.AddNo, 0 AS Sort1, 0 AS Sort3, 0 AS Sort4, 0 AS Sort5, 0 AS Sort6,
+        CASE WHEN l.大中小細 = 1 THEN l.名称 END AS 科目名1, CASE WHEN l.大中小細 = 2 THEN l.名称 END AS 科目名2,
+        CASE WHEN l.大中小細 = 3 THEN l.名称 END AS 科目名3, CASE WHEN l.大中小細 = 4 THEN l.名称 END AS 科目名4,
+        CAST(NULL AS nvarchar(50)) AS 科目名5, CAST(NULL AS nvarchar(50)) AS 科目名6, CAST(NULL AS nvarchar(50)) AS 科目名7,
+        CAST(NULL AS nvarchar(50)) AS 科目名8, CAST(NULL AS nvarchar(50)) AS 科目名9, CAST(NULL AS nvarchar(50)) AS 科目名10
     FROM (
         SELECT CAST(p.Group1 AS nvarchar(3)) AS Group1, p.Sort, CAST(N'' AS nvarchar(30)) AS Sort2, p.色, p.改頁,
-            p.金額置換 AS ItemID, m.科目ID, m.科目性質ID, 0 AS 資負正収支, 9 AS 大中小細, p.罫線, p.科目名1 AS 科目名
+            p.金額置換 AS ItemID, m.科目ID, m.科目性質ID, 0 AS 資負正収支, 9 AS 大中小細, p.罫線, p.科目名1 AS 科目名, p.AddNo, p.科目名1 AS 名称
         FROM P印刷 p
         LEFT OUTER JOIN M科目 m ON p.金額置換 = m.ItemID
         WHERE p.[Year] = @Year AND p.帳票 = @ReportType AND p.非印刷 = 0 AND p.月次除外 = 0 AND p.科目置換 IS NULL
         UNION ALL
         SELECT CAST(p.Group1 AS nvarchar(3)), p.Sort, CAST(m.科目ID AS nvarchar(30)), p.色, p.改頁,
-            m.ItemID, m.科目ID, m.科目性質ID, m.資負正収支, m.大中小細, p.罫線, SPACE((m.大中小細 - 1) * 2) + m.名称
+            m.ItemID, m.科目ID, m.科目性質ID, m.資負正収支, m.大中小細, p.罫線, SPACE((m.大中小細 - 1) * 2) + m.名称, p.AddNo, m.名称
         FROM P印刷 p
         INNER JOIN M科目 r ON p.科目置換 = r.ItemID
         INNER JOIN M科目 m ON m.[Year] = @Year AND LEFT(m.科目ID, LEN(r.科目ID)) = r.科目ID
@@ -2492,11 +2497,29 @@ CREATE PROCEDURE [dbo].[usp_MonthlyCF]
         (SELECT SUM(a.Amount) FROM #Amt a WHERE a.ItemID = l.ItemID AND a.[No] = 11) AS m11,
         (SELECT SUM(a.Amount) FROM #Amt a WHERE a.ItemID = l.ItemID AND a.[No] = 12) AS m12,
         (SELECT SUM(a.Amount) FROM #Amt a WHERE a.ItemID = l.ItemID AND a.[No] = 13) AS m13,
-        bk.備考1, bk.備考2
+        (SELECT SUM(a.Amount) FROM #Amt a WHERE a.ItemID = l.ItemID AND a.[No] = 14) AS m14,
+        (SELECT SUM(a.Amount) FROM #Amt a WHERE a.ItemID = l.ItemID AND a.[No] = 15) AS m15,
+        bk.備考1, bk.備考2,
+        l.大中小細, l.AddNo, l.色, l.Sort2, 0 AS Sort1, 0 AS Sort3, 0 AS Sort4, 0 AS Sort5, 0 AS Sort6,
+        (SELECT ID FROM #Term WHERE [No] = 1 AND ID <= @EndCalcID) AS id1,
+        (SELECT ID FROM #Term WHERE [No] = 2 AND ID <= @EndCalcID) AS id2,
+        (SELECT ID FROM #Term WHERE [No] = 3 AND ID <= @EndCalcID) AS id3,
+        (SELECT ID FROM #Term WHERE [No] = 4 AND ID <= @EndCalcID) AS id4,
+        (SELECT ID FROM #Term WHERE [No] = 5 AND ID <= @EndCalcID) AS id5,
+        (SELECT ID FROM #Term WHERE [No] = 6 AND ID <= @EndCalcID) AS id6,
+        (SELECT ID FROM #Term WHERE [No] = 7 AND ID <= @EndCalcID) AS id7,
+        (SELECT ID FROM #Term WHERE [No] = 8 AND ID <= @EndCalcID) AS id8,
+        (SELECT ID FROM #Term WHERE [No] = 9 AND ID <= @EndCalcID) AS id9,
+        (SELECT ID FROM #Term WHERE [No] = 10 AND ID <= @EndCalcID) AS id10,
+        (SELECT ID FROM #Term WHERE [No] = 11 AND ID <= @EndCalcID) AS id11,
+        (SELECT ID FROM #Term WHERE [No] = 12 AND ID <= @EndCalcID) AS id12,
+        (SELECT ID FROM #Term WHERE [No] = 13 AND ID <= @EndCalcID) AS id13,
+        (SELECT ID FROM #Term WHERE [No] = 14 AND ID <= @EndCalcID) AS id14,
+        (SELECT ID FROM #Term WHERE [No] = 15 AND ID <= @EndCalcID) AS id15
     FROM (
         SELECT CAST(p.Group1 AS nvarchar(3)) AS Group1, p.Sort, CAST(N'' AS nvarchar(30)) AS Sort2, p.改頁, p.金額置換,
             p.金額置換 AS ItemID, m.科目ID, m.科目性質ID, p.罫線, p.科目名1 AS 科目名,
-            p.科目名1, p.科目名2, p.科目名3, p.科目名4, p.科目名5, p.科目名6, p.科目名7
+            p.科目名1, p.科目名2, p.科目名3, p.科目名4, p.科目名5, p.科目名6, p.科目名7, 9 AS 大中小細, p.AddNo, p.色
         FROM P印刷 p
         LEFT OUTER JOIN M科目 m ON p.金額置換 = m.ItemID
         WHERE p.[Year] = @Year AND p.帳票 = @ReportType AND p.非印刷 = 0 AND p.月次除外 = 0 AND p.科目置換 IS NULL
@@ -2504,7 +2527,7 @@ CREATE PROCEDURE [dbo].[usp_MonthlyCF]
         SELECT CAST(p.Group1 AS nvarchar(3)), p.Sort, CAST(m.科目ID AS nvarchar(30)), p.改頁, NULL,
             m.ItemID, m.科目ID, m.科目性質ID, p.罫線, SPACE((m.大中小細 - 1) * 2) + m.名称,
             CASE WHEN m.大中小細 = 1 THEN m.名称 END, CASE WHEN m.大中小細 = 2 THEN m.名称 END,
-            CASE WHEN m.大中小細 = 3 THEN m.名称 END, CASE WHEN m.大中小細 = 4 THEN m.名称 END, NULL, NULL, NULL
+            CASE WHEN m.大中小細 = 3 THEN m.名称 END, CASE WHEN m.大中小細 = 4 THEN m.名称 END, NULL, NULL, NULL, m.大中小細, p.AddNo, p.色
         FROM P印刷 p
         INNER JOIN M科目 r ON p.科目置換 = r.ItemID
         INNER JOIN M科目 m ON m.[Year] = @Year AND LEFT(m.科目ID, LEN(r.科目ID)) = r.科目ID

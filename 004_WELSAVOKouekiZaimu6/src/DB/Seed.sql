@@ -152,11 +152,11 @@ GO
 
 -- 計算式: 当期増減 = 経常収益 - 経常費用、負債及び正味財産合計 = 負債 + 正味財産
 INSERT INTO M計算 (KSFlg, 計算順, ItemID, 加算1, 加算2, ReverseCalc1, ReverseCalc2)
-SELECT N'K', 1, t.ItemID, a.ItemID, b.ItemID, 0, 1
+SELECT N'K', 1, t.ItemID, a.ItemID, b.ItemID, 0, 0
 FROM M科目 t, M科目 a, M科目 b
 WHERE t.[Year] = 2025 AND t.科目ID = N'C1020' AND a.[Year] = 2025 AND a.科目ID = N'E' AND b.[Year] = 2025 AND b.科目ID = N'F'
 INSERT INTO M計算 (KSFlg, 計算順, ItemID, 加算1, 加算2, ReverseCalc1, ReverseCalc2)
-SELECT N'K', 2, t.ItemID, a.ItemID, b.ItemID, 0, 1
+SELECT N'K', 2, t.ItemID, a.ItemID, b.ItemID, 0, 0
 FROM M科目 t, M科目 a, M科目 b
 WHERE t.[Year] = 2025 AND t.科目ID = N'Z10' AND a.[Year] = 2025 AND a.科目ID = N'E' AND b.[Year] = 2025 AND b.科目ID = N'F'
 INSERT INTO M計算 (KSFlg, 計算順, ItemID, 加算1, 加算2, ReverseCalc1, ReverseCalc2)
@@ -178,6 +178,11 @@ GO
 INSERT INTO M事業区分別科目 (事業区分ID, ItemID, UsedSW)
 SELECT s.ID, m.ItemID, 1
 FROM M事業区分 s, M科目 m
+WHERE m.[Year] = 2025
+-- 区分 0 (法人全体) で選べる科目
+INSERT INTO M事業区分別科目 (事業区分ID, ItemID, UsedSW)
+SELECT 0, m.ItemID, 1
+FROM M科目 m
 WHERE m.[Year] = 2025
 GO
 

@@ -678,6 +678,11 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Col("Ritu", typeof(decimal));
                 this.Col("備考1", typeof(string));
                 this.Col("備考2", typeof(string));
+                this.Col("DspMoney1", typeof(string));
+                this.Col("DspMoney2", typeof(string));
+                this.Col("DspMoney3", typeof(string));
+                this.Col("DspMoney4", typeof(string));
+                this.Col("DspRitu", typeof(string));
             }
 
 

@@ -568,7 +568,8 @@ namespace WELSAVO.KouekiZaimu6.MotoCho
             }
 
             // 並び順の設定
-            this.usp_MotoChoBindingSource.Sort = this._sort;
+            // Mono の BindingSource は [列名] の括弧を外さない
+            this.usp_MotoChoBindingSource.Sort = this._sort.Replace("[", "").Replace("]", "");
 
             // Search mode locks the conditions and enables printing and export.
             ModeChange(KindOfState.Search); // 印刷ボタンをクリック可能にする

@@ -180,7 +180,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
         }
 
         [Fact]
-        public void 月次帳票印刷_各帳票を表示し試算表は貸借が一致しプレビューに金額が出る()
+        public void 月次帳票印刷_各帳票を表示し試算表は貸借が一致しプレビューできる()
         {
             Assert.True(_db.Connected);
             Slip("2025-08-05", "F1020", "A1010", 1700m, "月次テスト文具");
@@ -199,7 +199,14 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 }
                 Assert.True(dialogs.Messages.Count == 0, string.Join(" | ", dialogs.Messages));
 
+                // 終了月が開始月より前なら表示しない
                 combo.SelectedValue = (int)PrintMonthlyReport.TotalBalanceSheetA;
+                Field<ComboBox>(form, "ucComboMonth1").SelectedIndex = 1;
+                Field<ComboBox>(form, "ucComboMonth2").SelectedIndex = 0;
+                Key(form, "表 示");
+                Assert.Equal(new[] { "月指定が不正です。" }, dialogs.Messages);
+                Assert.Empty(ds.usp_TotalBalanceSheet);
+                FullYear(form);
                 FullYear(form);
                 Key(form, "表 示");
                 var lines = ds.usp_TotalBalanceSheet.Where(r => !r.Is科目性質IDNull() && r.科目性質ID == 2).ToList();
@@ -211,18 +218,13 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 var cash = ds.usp_TotalBalanceSheet.Single(r => !r.IsItemIDNull() && r.ItemID == cashId && Convert.ToInt32(r["補助ID"]) == 0);
                 Assert.True((decimal)cash["Money2"] >= 5200m);
 
-                var generate = form.GetType().GetMethod("GetReport", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
-                var report = generate.GetType().GetMethod("GetReport").Invoke(generate, null);
-                var type = report.GetType();
-                while (type.GetMethod("CreateDocument", BindingFlags.Instance | BindingFlags.NonPublic) == null) type = type.BaseType;
-                var doc = (JalvoRia.VBReport.Document)type.GetMethod("CreateDocument", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(report, null);
-                var path = System.IO.Path.GetTempFileName() + ".xlsx";
-                doc.SaveAs(path);
-                using (var book = new ClosedXML.Excel.XLWorkbook(path))
+                // 既定の用紙 (A4縦) は ActiveReports の帳票でプレビューする
+                int pages = 0;
+                using (WhenShown<Report.ARpt.FormARptViewer>(v => { pages = v.rpt.Document.Pages.Count; v.Close(); }))
                 {
-                    var text = ((decimal)cash["Money2"]).ToString("0");
-                    Assert.Contains(book.Worksheets, ws => ws.CellsUsed().Any(c => c.Value.ToString() == text || c.GetFormattedString().Replace(",", "") == text));
+                    Key(form, "プレビュー");
                 }
+                Assert.True(pages > 0);
             }
         }
 
@@ -350,6 +352,91 @@ namespace WELSAVO.KouekiZaimu6.Tests
                     Assert.Equal(budget - spent, m(r, "balance"));
                 }
             }
+        }
+            /// <summary>F7 on the shown report: in 設定, the paper size at the given value, then the given key.</summary>
+        private static List<string> Settings(Form form, int paper, string key)
+        {
+            var papers = new List<string>();
+            using (WhenShown<FormMonthlyPrint>(dlg =>
+            {
+                var combo = Field<Ctl.UcMonthlyTotalBalanceSheet>(dlg, "ucMonthlyTotalBalanceSheet").ucComboPaperSizeTotalBalanceSheet;
+                papers.AddRange(combo.Items.Cast<object>().Select(i => combo.GetItemText(i)));
+                combo.SelectedValue = paper;
+                Key(dlg, key);
+            }))
+            {
+                Key(form, "設 定");
+            }
+            return papers;
+        }
+
+        /// <summary>The trial balance of the year shown from the menu; the paper setting is put back afterwards.</summary>
+        private static void TrialBalance(string menu, Action<Form> act)
+        {
+            int paper = Properties.Settings.Default.MonthlyTotalSheetK_PaperType;
+            try
+            {
+                using (var dialogs = new DialogWatcher())
+                using (var form = Open(menu))
+                {
+                    Field<ComboBox>(form, "ucComboMonthlyReport").SelectedValue = (int)PrintMonthlyReport.TotalBalanceSheetA;
+                    FullYear(form);
+                    Key(form, "表 示");
+                    act(form);
+                    Assert.True(dialogs.Messages.Count == 0, string.Join(" | ", dialogs.Messages));
+                }
+            }
+            finally
+            {
+                Properties.Settings.Default.MonthlyTotalSheetK_PaperType = paper;
+                Properties.Settings.Default.Save();
+            }
+        }
+
+        [Fact]
+        public void 月次帳票印刷_設定の用紙が保存され再計算とプレビューに使われる()
+        {
+            Assert.True(_db.Connected);
+            TrialBalance(ConstSystem.c_MONTHLY_RPT, form =>
+            {
+                // 表示のあとの伝票は 登録（再計算） で試算表に入る
+                Slip("2025-12-01", "F1030", "A1010", 777m, "設定テスト");
+                Settings(form, 2, "登録（再計算）");
+                Assert.Equal(2, Properties.Settings.Default.MonthlyTotalSheetK_PaperType);
+                int item = Convert.ToInt32(ProgramDatabase.Scalar("SELECT ItemID FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'F1030'"));
+                var line = Field<Data.DsPrint>(form, "dsPrint").usp_TotalBalanceSheet.Single(r => !r.IsItemIDNull() && r.ItemID == item && Convert.ToInt32(r["補助ID"]) == 0);
+                Assert.True((decimal)line["Money2"] >= 777m);
+                // A4横 は Excel 書式 (VBReport) のプレビュー
+                JalvoRia.VBReport.Document doc = null;
+                using (WhenShown<Report.VRpt.FormVBReportViewer>(v => { doc = Field<JalvoRia.VBReport.ViewerControl>(v, "viewerControl1").Document; v.Close(); }))
+                {
+                    Key(form, "プレビュー");
+                }
+                var path = System.IO.Path.GetTempFileName() + ".xlsx";
+                doc.SaveAs(path);
+                using (var book = new ClosedXML.Excel.XLWorkbook(path))
+                {
+                    var text = ((decimal)line["Money2"]).ToString("0");
+                    Assert.Contains(book.Worksheets, ws => ws.CellsUsed().Any(c => c.Value.ToString() == text));
+                }
+            });
+        }
+
+        [Fact]
+        public void 月次帳票印刷佐藤_試算表の用紙にB4があり詳細書式で印刷プレビューする()
+        {
+            Assert.True(_db.Connected);
+            Slip("2025-12-02", "F1030", "A1010", 555m, "佐藤テスト");
+            TrialBalance(ConstSystem.c_MONTHLY_HAYASHI_RPT, form =>
+            {
+                Assert.Contains("B4", Settings(form, 5, "登 録"));
+                int pages = 0;
+                using (WhenShown<Report.ARpt.FormARptViewer>(v => { pages = v.rpt.Document.Pages.Count; v.Close(); }))
+                {
+                    Key(form, "プレビュー");
+                }
+                Assert.True(pages > 0);
+            });
         }
     }
 }

@@ -46,7 +46,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
             }
         }
 
-        private static Form Open(string menuName)
+        internal static Form Open(string menuName)
         {
             var map = (Dictionary<string, Func<Form>>)typeof(FormMain)
                 .GetField("screens", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
@@ -56,19 +56,19 @@ namespace WELSAVO.KouekiZaimu6.Tests
             return form;
         }
 
-        private static void Key(Form form, string caption)
+        internal static void Key(Form form, string caption)
         {
             form.GetType().GetMethod("ActionFnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { caption });
             Application.DoEvents();
         }
 
-        private static T Field<T>(Form form, string name)
+        internal static T Field<T>(Form form, string name)
         {
             return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
         }
 
-        /// <summary>One slip line (借方 科目ID / 貸方 科目ID, 金額) on a date, in 事業区分 1, flagged for the addup as the slip screen does; returns the slip id.</summary>
-        private long Slip(string date, string dr, string cr, decimal amount, string tekiyo)
+        /// <summary>One slip line (借方 科目ID / 貸方 科目ID, 金額) on a date, in 事業区分 1; returns the slip id.</summary>
+        internal static long Slip(string date, string dr, string cr, decimal amount, string tekiyo)
         {
             const string sql =
                 "INSERT INTO J仕訳Head (伝票日付, 伝票番号, 事業区分ID, 集計ID, 摘要1, UsedSW, 仮登録, 明細行数K, 伝票種類) " +
@@ -76,7 +76,6 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 "DECLARE @id bigint = SCOPE_IDENTITY(); " +
                 "INSERT INTO J仕訳BodyK (id, Seq, DrItemID, 借金額, 借事業区分ID, CrItemID, 貸金額, 貸事業区分ID) " +
                 "SELECT @id, 1, (SELECT ItemID FROM M科目 WHERE [Year] = 2025 AND 科目ID = @dr), @a, 1, (SELECT ItemID FROM M科目 WHERE [Year] = 2025 AND 科目ID = @cr), @a, 1; " +
-                "INSERT INTO J仕訳変更 (事業区分ID, 集計ID) SELECT 事業区分ID, 集計ID FROM J仕訳Head WHERE id = @id; " +
                 "SELECT @id";
             using (var cn = new SqlConnection(Configuration.GetConnectionString()))
             using (var cmd = new SqlCommand(sql, cn))
@@ -87,9 +86,17 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 cmd.Parameters.AddWithValue("@cr", cr);
                 cmd.Parameters.AddWithValue("@a", amount);
                 cn.Open();
-                _slips.Add(Convert.ToInt64(cmd.ExecuteScalar()));
-                return _slips[_slips.Count - 1];
+                return Convert.ToInt64(cmd.ExecuteScalar());
             }
+        }
+
+        /// <summary>A slip as <see cref="Slip"/>, its period flagged for the addup as the slip screen does; taken out when the test ends.</summary>
+        private long Entered(string date, string dr, string cr, decimal amount, string tekiyo)
+        {
+            long id = Slip(date, dr, cr, amount, tekiyo);
+            ProgramDatabase.Scalar("INSERT INTO J仕訳変更 (事業区分ID, 集計ID) SELECT 事業区分ID, 集計ID FROM J仕訳Head WHERE id = " + id);
+            _slips.Add(id);
+            return id;
         }
 
         [Fact]
@@ -183,8 +190,8 @@ namespace WELSAVO.KouekiZaimu6.Tests
         public void 月次帳票印刷_各帳票を表示し試算表は貸借が一致しプレビューできる()
         {
             Assert.True(_db.Connected);
-            Slip("2025-08-05", "F1020", "A1010", 1700m, "月次テスト文具");
-            Slip("2025-08-20", "A1010", "E1010", 5200m, "月次テスト会費");
+            Entered("2026-01-05", "F1030", "A1010", 1700m, "月次テスト切手");
+            Entered("2026-01-20", "A1010", "E1010", 5200m, "月次テスト会費");
             using (var dialogs = new DialogWatcher())
             using (var form = Open(ConstSystem.c_MONTHLY_RPT))
             {
@@ -232,7 +239,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
         public void 月次帳票印刷_試算表の行から元帳を開き元帳の行から伝票を開く()
         {
             Assert.True(_db.Connected);
-            var id = Slip("2025-09-09", "F1030", "A1010", 880m, "月次テスト切手");
+            var id = Entered("2025-09-09", "F1030", "A1010", 880m, "月次テスト切手");
             using (var dialogs = new DialogWatcher())
             using (var form = Open(ConstSystem.c_MONTHLY_RPT))
             {
@@ -272,7 +279,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
         public void 元帳参照_元帳を表示し総勘定元帳は仕訳ごとに残高を積み上げる()
         {
             Assert.True(_db.Connected);
-            var id = Slip("2025-10-02", "F1010", "A1010", 30000m, "元帳参照テスト給料");
+            var id = Entered("2025-10-02", "F1010", "A1010", 30000m, "元帳参照テスト給料");
             using (var dialogs = new DialogWatcher())
             {
                 foreach (var menu in new[] { ConstSystem.c_MOTOCHO_A_DSP, ConstSystem.c_MOTOCHO_B_DSP, ConstSystem.c_MOTOCHO_ITEMTAX_DSP, ConstSystem.c_MOTOCHO_TAX_DSP, ConstSystem.c_MOTOCHO_BUDGET_PL_DSP })
@@ -304,8 +311,8 @@ namespace WELSAVO.KouekiZaimu6.Tests
         public void 集計_当期経常増減額は収益から費用を引いた額になる()
         {
             Assert.True(_db.Connected);
-            Slip("2025-11-11", "A1010", "E1020", 9000m, "集計テスト収益");
-            Slip("2025-11-12", "F1030", "A1010", 2500m, "集計テスト費用");
+            Entered("2025-11-11", "A1010", "E1020", 9000m, "集計テスト収益");
+            Entered("2025-11-12", "F1030", "A1010", 2500m, "集計テスト費用");
             using (new DialogWatcher())
             using (var form = Open(ConstSystem.c_MONTHLY_RPT))
             {
@@ -328,7 +335,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
         public void 予算差引簿_残額は予算から実績の累計を引いた額になる()
         {
             Assert.True(_db.Connected);
-            Slip("2025-10-03", "F1030", "A1010", 12000m, "予算差引テスト");
+            Entered("2025-10-03", "F1030", "A1010", 12000m, "予算差引テスト");
             using (new DialogWatcher())
             using (var form = Open(ConstSystem.c_MOTOCHO_BUDGET_PL_DSP))
             {
@@ -400,7 +407,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
             TrialBalance(ConstSystem.c_MONTHLY_RPT, form =>
             {
                 // 表示のあとの伝票は 登録（再計算） で試算表に入る
-                Slip("2025-12-01", "F1030", "A1010", 777m, "設定テスト");
+                Entered("2025-12-01", "F1030", "A1010", 777m, "設定テスト");
                 Settings(form, 2, "登録（再計算）");
                 Assert.Equal(2, Properties.Settings.Default.MonthlyTotalSheetK_PaperType);
                 int item = Convert.ToInt32(ProgramDatabase.Scalar("SELECT ItemID FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'F1030'"));
@@ -426,7 +433,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
         public void 月次帳票印刷佐藤_試算表の用紙にB4があり詳細書式で印刷プレビューする()
         {
             Assert.True(_db.Connected);
-            Slip("2025-12-02", "F1030", "A1010", 555m, "佐藤テスト");
+            Entered("2025-12-02", "F1030", "A1010", 555m, "佐藤テスト");
             TrialBalance(ConstSystem.c_MONTHLY_HAYASHI_RPT, form =>
             {
                 Assert.Contains("B4", Settings(form, 5, "登 録"));

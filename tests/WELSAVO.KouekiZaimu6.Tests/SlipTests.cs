@@ -158,6 +158,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 Line(detail, 0, "301", "402", 1000, "不一致" + tag);
                 detail.gcMultiRowFurikae.SetValue(0, "gcNumCellKasiMoney", 900m);
                 Application.DoEvents();
+                Assert.Equal(100m, detail.gcMultiRowFurikae.ColumnFooters[0].Cells["summaryCellDiff"].Value);
                 Key(form, "登　録");
                 Assert.Contains("振替仕訳の貸借が一致しません。", dialogs.Messages);
                 Assert.Equal(0, Count("SELECT COUNT(*) FROM J仕訳BodyK WHERE 摘要1 = N'不一致" + tag + "'"));

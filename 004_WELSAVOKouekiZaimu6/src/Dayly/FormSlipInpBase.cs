@@ -423,8 +423,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
             }
             foreach (bool isCF in new[] { false, true })
             {
-                SlipDetail[] rows = _slip_deital_base.GetInsertRow(isCF);
-                if (rows.Sum(x => x.KariMoney) != rows.Sum(x => x.KasiMoney) || !_slip_deital_base.Verify(isCF).Verify)
+                if (!_slip_deital_base.Verify(isCF).Verify)
                 {
                     MessageDialog.ShowExclamation((isCF ? "収支" : "振替") + "仕訳の貸借が一致しません。");
                     return false;

@@ -62,6 +62,8 @@ namespace WELSAVO.KouekiZaimu6.Tpl
         private TextBoxCell textCellCrDummy2;
         private LabelCell labelCellDiffTitle;
         private SummaryCell summaryCellDiff;
+        private SummaryCell summaryCellKariTotal;
+        private SummaryCell summaryCellKasiTotal;
 
         /// <summary>
         /// コンストラクタ
@@ -185,6 +187,8 @@ namespace WELSAVO.KouekiZaimu6.Tpl
             this.textCellCrDummy2 = new TextBoxCell();
             this.labelCellDiffTitle = new LabelCell();
             this.summaryCellDiff = new SummaryCell();
+            this.summaryCellKariTotal = new SummaryCell();
+            this.summaryCellKasiTotal = new SummaryCell();
             this.Row.Cells.Add(this.textCellDrDummy);
             this.Row.Cells.Add(this.gcTextCellKariKamoku);
             this.Row.Cells.Add(this.btnCellDrKamoku);
@@ -238,6 +242,8 @@ namespace WELSAVO.KouekiZaimu6.Tpl
             this.columnHeaderSection1.Width = 1228;
             this.columnFooterSection1.Cells.Add(this.labelCellDiffTitle);
             this.columnFooterSection1.Cells.Add(this.summaryCellDiff);
+            this.columnFooterSection1.Cells.Add(this.summaryCellKariTotal);
+            this.columnFooterSection1.Cells.Add(this.summaryCellKasiTotal);
             this.columnFooterSection1.Height = 21;
             this.columnFooterSection1.Name = "columnFooterSection1";
             this.columnFooterSection1.Width = 1228;
@@ -523,6 +529,13 @@ namespace WELSAVO.KouekiZaimu6.Tpl
             cellStyle48.TextAlign = MultiRowContentAlignment.MiddleRight;
             cellStyle48.Format = "#,##0";
             this.summaryCellDiff.Style = cellStyle48;
+            this.summaryCellDiff.Calculation = new Expression("summaryCellKariTotal - summaryCellKasiTotal");
+            this.summaryCellKariTotal.Name = "summaryCellKariTotal";
+            this.summaryCellKariTotal.Visible = false;
+            this.summaryCellKariTotal.Calculation = new MathStatistics { CellName = "gcNumCellKariMoney" };
+            this.summaryCellKasiTotal.Name = "summaryCellKasiTotal";
+            this.summaryCellKasiTotal.Visible = false;
+            this.summaryCellKasiTotal.Calculation = new MathStatistics { CellName = "gcNumCellKasiMoney" };
             this.ColumnHeaders.AddRange(new ColumnHeaderSection[] {
             this.columnHeaderSection1});
             this.ColumnFooters.AddRange(new ColumnFooterSection[] {

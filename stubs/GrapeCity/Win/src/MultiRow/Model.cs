@@ -238,7 +238,7 @@ namespace GrapeCity.Win.MultiRow
                     var v = Binding.Get(r.DataBoundItem, DataField);
                     return v;
                 }
-                return this is SummaryCell s && s.Calculation?.CellName != null && Grid != null ? s.Compute() : value;
+                return this is SummaryCell s && s.Calculation != null && Grid != null ? s.Calculation.Calculate(s) : value;
             }
             set
             {
@@ -426,23 +426,47 @@ namespace GrapeCity.Win.MultiRow
     }
     public class ComboBoxEditingControl : ComboBox { }
     public class TextBoxEditingControl : TextBox { }
-    public class MathStatistics { public string CellName { get; set; } }
-    /// <summary>集計セル：Calculation.CellName の列の合計</summary>
-    public class SummaryCell : Cell
+    /// <summary>集計セルの計算</summary>
+    public interface ICalculation { object Calculate(SummaryCell cell); }
+    /// <summary>全行の CellName のセルの合計</summary>
+    public class MathStatistics : ICalculation
     {
-        public MathStatistics Calculation { get; set; }
-        internal object Compute()
+        public string CellName { get; set; }
+        public object Calculate(SummaryCell cell)
         {
-            var g = Grid;
-            if (g == null || Calculation?.CellName == null) return null;
+            if (CellName == null) return null;
             decimal sum = 0;
-            foreach (var row in g.Rows)
+            foreach (var row in cell.Grid.Rows)
+                if (row.Cells.Contains(CellName)) sum += SummaryCell.Number(row.Cells[CellName].Value);
+            return sum;
+        }
+    }
+    /// <summary>同じセクションのセル名を + と - でつないだ式</summary>
+    public class Expression : ICalculation
+    {
+        public Expression(string expression) { ExpressionString = expression; }
+        public string ExpressionString { get; set; }
+        public object Calculate(SummaryCell cell)
+        {
+            decimal sum = 0;
+            int sign = 1, start = 0;
+            var text = ExpressionString.TrimStart('=') + "+";
+            for (int i = 0; i < text.Length; i++)
             {
-                var v = row.Cells.Contains(Calculation.CellName) ? row.Cells[Calculation.CellName].Value : null;
-                if (v != null && !(v is DBNull) && decimal.TryParse(Convert.ToString(v), out var d)) sum += d;
+                if (text[i] != '+' && text[i] != '-') continue;
+                var name = text.Substring(start, i - start).Trim();
+                if (name.Length > 0) sum += sign * SummaryCell.Number(cell.owner.Cells[name].Value);
+                sign = text[i] == '-' ? -1 : 1;
+                start = i + 1;
             }
             return sum;
         }
+    }
+    /// <summary>集計セル：Calculation の結果を表示する</summary>
+    public class SummaryCell : Cell
+    {
+        public ICalculation Calculation { get; set; }
+        internal static decimal Number(object v) => v != null && !(v is DBNull) && decimal.TryParse(Convert.ToString(v), out var d) ? d : 0;
     }
 
     /// <summary>セルの一覧（名前でも引ける）</summary>

@@ -392,9 +392,10 @@ FROM J仕訳Head h WHERE h.伝票番号 = 99901");
         }
 
         /// <summary>予算入力を開き、公1 の 金額1 = 当初予算、金額2 = 前年度予算 を表示する。</summary>
-        private static Form ShowBudgetInput()
+        private static Form ShowBudgetInput(bool money1Input = false)
         {
             var form = OpenFromMenu(ConstSystem.c_BUDGET_INP);
+            Field<CheckBox>(form, "checkBoxMoney1Input").Checked = money1Input;
             Field<Ctl.UcSubSeg>(form, "ucSeg1").SegCD = 1;
             Field<Ctl.UcComboBudget>(form, "ucComboBudget1").SelectedValue = BudgetID(0);
             Field<Ctl.UcComboBudget>(form, "ucComboBudget2").SelectedValue = BudgetID(-1);
@@ -435,6 +436,44 @@ FROM J仕訳Head h WHERE h.伝票番号 = 99901");
                     form.Close();
                     form.Dispose();
                     ProgramDatabase.Scalar("DELETE FROM B事業区分予算明細 WHERE BudGetID = " + BudgetID(-1) + " DELETE FROM BCyuuki");
+                }
+            }
+        }
+
+        [Fact]
+        public void 予算反映で損益の予算を結び付いた収支科目へ写し_登録する()
+        {
+            using (var dialogs = new DialogWatcher())
+            {
+                var form = ShowBudgetInput(money1Input: true);
+                try
+                {
+                    // F5 予算反映: 損益から収支へ金額1 (当初予算) を反映する (会費収益 600,000 → 会費収入)
+                    var errors = WhenShown<Budget.DialogBudgetReflection>(dialog =>
+                    {
+                        Field<RadioButton>(dialog, "radioButtonPLtoCF").Checked = true;
+                        Field<CheckBox>(dialog, "checkBoxMoney1").Checked = true;
+                        Field<CheckBox>(dialog, "checkBoxMoney2").Checked = false;
+                        Field<CheckBox>(dialog, "checkBoxRemark").Checked = false;
+                        Press(dialog, "実 行");
+                    });
+                    Press(form, "予算反映");
+                    Assert.Empty(errors);
+                    var cf = Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRowCF");
+                    int row = Enumerable.Range(0, cf.RowCount).Single(i => (cf[i, "labelCellKamokuID"].Value as string) == "S10");
+                    Assert.Equal(600000m, Convert.ToDecimal(cf[row, "gcNumCellMoney1"].Value));
+                    Press(form, "登 録");
+                    Assert.Equal(new[] { "予算を反映させました。", "登録します" }, dialogs.Messages);
+                    Assert.Equal(600000m, Convert.ToDecimal(ProgramDatabase.Scalar(
+                        "SELECT d.予算 FROM B事業区分予算明細 d INNER JOIN M科目 m ON m.ItemID = d.ItemID WHERE d.BudGetID = " + BudgetID(0) + " AND d.事業区分ID = 1 AND m.科目ID = N'S10'")));
+                }
+                finally
+                {
+                    form.Close();
+                    form.Dispose();
+                    // 登録で書いた行を消し、種データ (公1 当初予算の 3 科目) に戻す
+                    ProgramDatabase.Scalar("DELETE FROM B事業区分予算明細 WHERE 事業区分ID = 1 AND (BudGetID = " + BudgetID(-1) + " OR BudGetID = " + BudgetID(0) +
+                        " AND ItemID NOT IN (SELECT ItemID FROM M科目 WHERE [Year] = 2025 AND 科目ID IN (N'E1010', N'F1020', N'F1030')))");
                 }
             }
         }

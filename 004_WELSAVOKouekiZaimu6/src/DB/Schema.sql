@@ -2262,16 +2262,16 @@ CREATE PROCEDURE [dbo].[usp_BudgetInp]
     SELECT @Year = [Year] FROM B予算 WHERE BudGetID = @BudgetID3
     SELECT m.ItemID, m.科目ID, m.入力ID, m.科目表示用, m.大中小細, m.資負正収支, m.科目性質ID, m.DrCFItemID, m.CrCFItemID,
         m.CalcUpItemID AS 集計先1,
-        CASE WHEN m.科目性質ID = 1 THEN (SELECT SUM(c.予算) FROM B事業区分予算明細 c INNER JOIN M科目 cm ON c.ItemID = cm.ItemID
+        ISNULL(CASE WHEN m.科目性質ID = 1 THEN (SELECT SUM(c.予算) FROM B事業区分予算明細 c INNER JOIN M科目 cm ON c.ItemID = cm.ItemID
             WHERE c.BudGetID = @BudgetID1 AND c.事業区分ID = @SegID AND c.Insider = 0 AND cm.[Year] = @Year AND cm.科目性質ID = 2
-                AND LEFT(cm.科目ID, LEN(m.科目ID)) = m.科目ID) ELSE b1.予算 END AS 予算1,
-        CASE WHEN m.科目性質ID = 1 THEN (SELECT SUM(c.予算) FROM B事業区分予算明細 c INNER JOIN M科目 cm ON c.ItemID = cm.ItemID
+                AND LEFT(cm.科目ID, LEN(m.科目ID)) = m.科目ID) ELSE b1.予算 END, 0) AS 予算1,
+        ISNULL(CASE WHEN m.科目性質ID = 1 THEN (SELECT SUM(c.予算) FROM B事業区分予算明細 c INNER JOIN M科目 cm ON c.ItemID = cm.ItemID
             WHERE c.BudGetID = @BudgetID2 AND c.事業区分ID = @SegID AND c.Insider = 0 AND cm.[Year] = @Year AND cm.科目性質ID = 2
-                AND LEFT(cm.科目ID, LEN(m.科目ID)) = m.科目ID) ELSE b2.予算 END AS 予算2,
+                AND LEFT(cm.科目ID, LEN(m.科目ID)) = m.科目ID) ELSE b2.予算 END, 0) AS 予算2,
         CASE WHEN m.科目性質ID = 1 THEN (SELECT SUM(c.予算) FROM B事業区分予算明細 c INNER JOIN M科目 cm ON c.ItemID = cm.ItemID
             WHERE c.BudGetID = @BudgetID3 AND c.事業区分ID = @SegID AND c.Insider = 0 AND cm.[Year] = @Year AND cm.科目性質ID = 2
                 AND LEFT(cm.科目ID, LEN(m.科目ID)) = m.科目ID) ELSE b3.予算 END AS 予算3,
-        b3.備考1, b3.備考2,
+        ISNULL(b3.備考1, N'') AS 備考1, ISNULL(b3.備考2, N'') AS 備考2,
         m.Sort AS Seq, 0 AS Sort1, 0 AS Sort2, 0 AS Sort3, 0 AS Sort4, 0 AS Sort5, 0 AS Sort6
     FROM M科目 m
     LEFT OUTER JOIN B事業区分予算明細 b1 ON b1.BudGetID = @BudgetID1 AND b1.事業区分ID = @SegID AND b1.ItemID = m.ItemID AND b1.Insider = 0

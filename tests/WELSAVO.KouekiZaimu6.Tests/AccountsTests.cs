@@ -448,6 +448,11 @@ namespace WELSAVO.KouekiZaimu6.Tests
                     try
                     {
                         Balance(form, 2, "普通預金", 500000m);
+                        // 貸方は一般正味財産期首残高: 開始残高の貸借を合わせる (試算表の残高が一致するように)
+                        FKey(form, "表\u3000示");
+                        var grid = Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRow1");
+                        grid.SetValue(Enumerable.Range(0, grid.RowCount).First(r => "一般正味財産期首残高".Equals(grid.GetValue(r, "labelCellKamokuNameR"))), "gcNumberCellMnyR", 500000m);
+                        FKey(form, "登\u3000録");
                         start = Preview(form);
                     }
                     finally { form.Close(); }

@@ -38,7 +38,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
             if (_slips.Count == 0) return;
             string ids = string.Join(",", _slips);
             ProgramDatabase.Scalar("INSERT INTO J仕訳変更 (事業区分ID, 集計ID) SELECT DISTINCT 事業区分ID, 集計ID FROM J仕訳Head WHERE id IN (" + ids + "); " +
-                "DELETE FROM J仕訳BodyK WHERE id IN (" + ids + "); DELETE FROM J仕訳Head WHERE id IN (" + ids + ")");
+                "DELETE FROM J仕訳BodyK WHERE id IN (" + ids + "); DELETE FROM J仕訳BodyS WHERE id IN (" + ids + "); DELETE FROM J仕訳Head WHERE id IN (" + ids + ")");
             using (var ta = new Data.DsZaimuQueriesTableAdapters.QueriesTableAdapter())
             {
                 int? ret = null;
@@ -216,7 +216,9 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 FullYear(form);
                 FullYear(form);
                 Key(form, "表 示");
-                var lines = ds.usp_TotalBalanceSheet.Where(r => !r.Is科目性質IDNull() && r.科目性質ID == 2).ToList();
+                // 正味財産は大科目の行に期首残高だけが出る (試算表の手続きの決まり)
+                var equity = Convert.ToInt32(ProgramDatabase.Scalar("SELECT ItemID FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'C'"));
+                var lines = ds.usp_TotalBalanceSheet.Where(r => !r.Is科目性質IDNull() && r.科目性質ID == 2 || !r.IsItemIDNull() && r.ItemID == equity).ToList();
                 Func<string, decimal> col = c => lines.Sum(r => r[c] is DBNull ? 0m : (decimal)r[c]);
                 // 当期の借方合計 (Money2) = 貸方合計 (Money5)、残高の借方 (Money1) = 貸方 (Money6)
                 Assert.Equal(col("Money2"), col("Money5"));
@@ -282,14 +284,14 @@ namespace WELSAVO.KouekiZaimu6.Tests
             var id = Entered("2025-10-02", "F1010", "A1010", 30000m, "元帳参照テスト給料");
             using (var dialogs = new DialogWatcher())
             {
-                foreach (var menu in new[] { ConstSystem.c_MOTOCHO_A_DSP, ConstSystem.c_MOTOCHO_B_DSP, ConstSystem.c_MOTOCHO_ITEMTAX_DSP, ConstSystem.c_MOTOCHO_TAX_DSP, ConstSystem.c_MOTOCHO_BUDGET_PL_DSP })
+                foreach (var menu in new[] { ConstSystem.c_MOTOCHO_A_DSP, ConstSystem.c_MOTOCHO_B_DSP, ConstSystem.c_MOTOCHO_ITEMTAX_DSP, ConstSystem.c_MOTOCHO_TAX_DSP, ConstSystem.c_MOTOCHO_BUDGET_PL_DSP, ConstSystem.c_MOTOCHO_BUDGET_CF_DSP })
                 {
                     using (var form = Open(menu))
                     {
                         FullYear(form);
                         Field<Ctl.UcSelectKbn2>(form, "ucSelectKbn").SelectedSegID = 1;
                         Application.DoEvents();
-                        string code = menu == ConstSystem.c_MOTOCHO_TAX_DSP ? "A1099" : "F1010";
+                        string code = menu == ConstSystem.c_MOTOCHO_TAX_DSP ? "A1099" : menu == ConstSystem.c_MOTOCHO_B_DSP || menu == ConstSystem.c_MOTOCHO_BUDGET_CF_DSP ? "M1010" : "F1010";
                         Field<Ctl.UcKamokuHojyo>(form, "ucKamokuHojyo1").InputID = Convert.ToInt32(ProgramDatabase.Scalar("SELECT 入力ID FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'" + code + "'"));
                         Key(form, "表 示");
                         Assert.True(Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRow1").RowCount > 0, menu);
@@ -444,6 +446,63 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 }
                 Assert.True(pages > 0);
             });
+        }
+
+        [Fact]
+        public void 仕訳入力の現金払いは収支タブに支出科目で入り収支計算書と資金残高試算表に出る()
+        {
+            Assert.True(_db.Connected);
+            string tag = "収支テスト" + DateTime.Now.ToString("HHmmssfff");
+            Func<string, int> item = code => Convert.ToInt32(ProgramDatabase.Scalar("SELECT ItemID FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'" + code + "'"));
+            using (var dialogs = new DialogWatcher())
+            {
+                using (var slip = (Dayly.FormSlipInpNormal2)Open(ConstSystem.c_SLIP_INP))
+                {
+                    Action<string> fkey = c => { slip.GetType().GetMethod("FKeyClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(slip, new object[] { c }); Application.DoEvents(); };
+                    fkey("新規入力");
+                    Field<Ctl.UcDate_MD>(slip, "ucDate_MD1").YMD = new DateTime(2025, 8, 25);
+                    // 給料手当 (701) を現金 (101) で支払う
+                    var g = Field<Ctl.UcSlipDetailNomal>(slip, "ucSlipDetail").gcMultiRowFurikae;
+                    g.SetValue(0, "gcTextCellKariKamoku", "701");
+                    g.SetValue(0, "gcTextCellKasiKamoku", "101");
+                    g.SetValue(0, "gcNumCellKariMoney", 250000m);
+                    g.SetValue(0, "gcNumCellKasiMoney", 250000m);
+                    g.SetValue(0, "gcTextCellTekiyo1", tag);
+                    Application.DoEvents();
+                    fkey("登　録");
+                }
+                Assert.True(dialogs.Messages.Count == 0, string.Join(" | ", dialogs.Messages));
+                long id = Convert.ToInt64(ProgramDatabase.Scalar("SELECT MAX(id) FROM J仕訳BodyK WHERE 摘要1 = N'" + tag + "'"));
+                _slips.Add(id);
+                // 収支タブ: 借方 給料手当支出 / 貸方 現金、貸借一致
+                Assert.Equal(1, Convert.ToInt32(ProgramDatabase.Scalar("SELECT COUNT(*) FROM J仕訳BodyS WHERE id = " + id + " AND DrItemID = " + item("M1010") + " AND CrItemID = " + item("A1010") + " AND 借金額 = 250000 AND 貸金額 = 250000")));
+                Assert.Equal(0, Convert.ToInt32(ProgramDatabase.Scalar("SELECT COUNT(*) FROM J仕訳BodyS WHERE id = " + id + " AND ISNULL(借金額, 0) <> ISNULL(貸金額, 0)")));
+
+                using (var form = Open(ConstSystem.c_MONTHLY_RPT))
+                {
+                    var ds = Field<Data.DsPrint>(form, "dsPrint");
+                    Field<ComboBox>(form, "ucComboMonthlyReport").SelectedValue = (int)PrintMonthlyReport.CF;
+                    var m = Field<ComboBox>(form, "ucComboMonth1");
+                    m.SelectedValue = Convert.ToInt32(ProgramDatabase.Scalar("SELECT ID FROM M集計期間 WHERE [Year] = 2025 AND TermType = 0 AND StartDate = '2025-08-01'"));
+                    Field<ComboBox>(form, "ucComboMonth2").SelectedValue = m.SelectedValue;
+                    Key(form, "表 示");
+                    Func<string, decimal> cf = code => ds.usp_MonthlyCF.Where(r => !r.Is科目IDNull() && r.科目ID == code).Select(r => r.IsMoney3Null() ? 0m : r.Money3).First();
+                    Assert.True(cf("M") >= 250000m, cf("M").ToString());
+                    // 当期収支差額 = 収入 - 支出 (収支の計算式)
+                    Assert.Equal(cf("L") - cf("M"), cf("Z10"));
+
+                    Field<ComboBox>(form, "ucComboMonthlyReport").SelectedValue = (int)PrintMonthlyReport.TotalBalanceSheetB;
+                    Field<ComboBox>(form, "ucComboMonth1").SelectedValue = m.SelectedValue;
+                    Field<ComboBox>(form, "ucComboMonth2").SelectedValue = m.SelectedValue;
+                    Key(form, "表 示");
+                    Func<string, DataRow> tb = code => ds.usp_TotalBalanceSheet.Single(r => !r.IsItemIDNull() && r.ItemID == item(code) && Convert.ToInt32(r["補助ID"]) == 0);
+                    Assert.True((decimal)tb("M1010")["Money2"] >= 250000m, tb("M1010")["Money2"].ToString());
+                    Assert.True((decimal)tb("A1010")["Money5"] >= 250000m, tb("A1010")["Money5"].ToString());
+                    var lines = ds.usp_TotalBalanceSheet.Where(r => !r.Is科目性質IDNull() && r.科目性質ID == 2).ToList();
+                    Assert.Equal(lines.Sum(r => r["Money2"] is DBNull ? 0m : (decimal)r["Money2"]), lines.Sum(r => r["Money5"] is DBNull ? 0m : (decimal)r["Money5"]));
+                }
+                Assert.True(dialogs.Messages.Count == 0, string.Join(" | ", dialogs.Messages));
+            }
         }
     }
 }

@@ -364,13 +364,13 @@ namespace WELSAVO.KouekiZaimu6.Tests
                     {
                         Key(form, "プレビュー");
                     }
-                    Assert.True(cf.Contains("普通預金") && cf.Contains("消耗品費") && !cf.Contains("什器備品"), string.Join(" / ", cf));
+                    Assert.True(cf.Contains("普通預金") && cf.Contains("消耗品費支出") && !cf.Contains("什器備品"), string.Join(" / ", cf));
                     Assert.Equal(2 * Count("SELECT COUNT(*) FROM J仕訳BodyS b JOIN J仕訳Head h ON h.id = b.id WHERE h.UsedSW = 1 AND h.伝票日付 = '2025-09-09' AND b.借金額 = 2000"), cf.Count(t => t == "2,000"));
                 }
             }
         }
 
-        /// <summary>仕訳入力で 消耗品費 / 普通預金 (補助 1 みどり銀行) の一行を登録する (収支タブにも同じ行ができる)</summary>
+        /// <summary>仕訳入力で 消耗品費 / 普通預金 (補助 1 みどり銀行) の一行を登録する (収支タブには 消耗品費支出 / 普通預金 の行ができる)</summary>
         private static void BankSlip(DialogWatcher dialogs, DateTime date, decimal amount, string tekiyo)
         {
             using (var form = NewSlip(date))
@@ -429,10 +429,10 @@ namespace WELSAVO.KouekiZaimu6.Tests
                     var hojyo = preview((int)Common.DaylyReportType.type4);
                     Assert.Equal(sums("A1020"), day(hojyo, "　みどり銀行 本店"));
                     Assert.DoesNotContain("    消耗品費", hojyo);
-                    // 資金日計表: 収支の仕訳の資金収支科目 (現金預金と費用)
+                    // 資金日計表: 収支の仕訳の資金収支科目 (現金預金と支出)
                     var cf = preview((int)Common.DaylyReportType.type3);
                     Assert.Equal(sumsOf("J仕訳BodyS", "A1020"), day(cf, "    普通預金"));
-                    Assert.Equal(sumsOf("J仕訳BodyS", "F1020"), day(cf, "    消耗品費"));
+                    Assert.Equal(sumsOf("J仕訳BodyS", "M1020"), day(cf, "    消耗品費支出"));
                     Assert.DoesNotContain("    什器備品", cf);
                     // 資金補助科目日報
                     var cfHojyo = preview((int)Common.DaylyReportType.type5);

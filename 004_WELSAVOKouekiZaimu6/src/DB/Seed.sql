@@ -140,6 +140,13 @@ INSERT INTO M科目 ([Year], 科目ID, 入力ID, 大中小細, 名称, 略称, �
 (2025, N'O', NULL, 1, N'投資活動支出', N'投資活動支出', N'投資活動支出', 1, 6, 1, 1040, 0, 0, 0, 1, 0, 1, 0, 0, 0, 0, 0, 0),
 (2025, N'P', NULL, 1, N'財務活動収入', N'財務活動収入', N'財務活動収入', 1, 5, -1, 1050, 0, 0, 0, 1, 0, 1, 0, 0, 0, 0, 0, 0),
 (2025, N'Q', NULL, 1, N'財務活動支出', N'財務活動支出', N'財務活動支出', 1, 6, 1, 1060, 0, 0, 0, 1, 0, 1, 0, 0, 0, 0, 0, 0),
+(2025, N'L10', NULL, 2, N'経常収入', N'経常収入', N'経常収入', 1, 5, -1, 1011, 0, 0, 0, 1, 0, 1, 0, 0, 0, 0, 0, 0),
+(2025, N'L1010', 811, 3, N'会費収入', N'会費収入', N'会費収入', 2, 5, -1, 1012, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0),
+(2025, N'L1020', 812, 3, N'事業収入', N'事業収入', N'事業収入', 2, 5, -1, 1013, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0),
+(2025, N'M10', NULL, 2, N'経常支出', N'経常支出', N'経常支出', 1, 6, 1, 1021, 0, 0, 0, 1, 0, 1, 0, 0, 0, 0, 0, 0),
+(2025, N'M1010', 821, 3, N'給料手当支出', N'給料手当支出', N'給料手当支出', 2, 6, 1, 1022, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0),
+(2025, N'M1020', 822, 3, N'消耗品費支出', N'消耗品費支出', N'消耗品費支出', 2, 6, 1, 1023, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0),
+(2025, N'M1030', 823, 3, N'通信運搬費支出', N'通信運搬支出', N'通信運搬費支出', 2, 6, 1, 1024, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0),
 (2025, N'Z10', NULL, 1, N'当期経常増減額', N'当期経常増減額', N'当期経常増減額', 1, 9, -1, 900, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
 (2025, N'Z20', NULL, 1, N'前期繰越収支差額', N'前期繰越差額', N'前期繰越収支差額', 1, 9, -1, 920, 0, 0, 0, 1, 0, 1, 0, 0, 0, 0, 0, 0),
 (2025, N'Z30', NULL, 1, N'負債及び正味財産合計', N'負債及び正味合計', N'負債及び正味財産合計', 1, 9, -1, 930, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
@@ -151,6 +158,15 @@ FROM M科目 c
 INNER JOIN M科目 p ON p.[Year] = c.[Year]
     AND ((c.大中小細 = 3 AND p.科目ID = LEFT(c.科目ID, 3)) OR (c.大中小細 = 2 AND p.科目ID = LEFT(c.科目ID, 1)))
 WHERE c.[Year] = 2025
+GO
+
+-- 収支の相手: 収益・費用は仕訳の収支タブで対応する収入・支出科目になる
+UPDATE e SET DrCFItemID = c.ItemID, CrCFItemID = c.ItemID, 資金収支 = 0
+FROM M科目 e
+INNER JOIN (SELECT N'E1010' AS 科目ID, N'L1010' AS CF科目ID UNION ALL SELECT N'E1020', N'L1020'
+    UNION ALL SELECT N'F1010', N'M1010' UNION ALL SELECT N'F1020', N'M1020' UNION ALL SELECT N'F1030', N'M1030') AS r ON r.科目ID = e.科目ID
+INNER JOIN M科目 c ON c.[Year] = e.[Year] AND c.科目ID = r.CF科目ID
+WHERE e.[Year] = 2025
 GO
 
 -- 計算式: 当期増減 = 経常収益 - 経常費用、負債及び正味財産合計 = 負債 + 正味財産
@@ -166,6 +182,11 @@ INSERT INTO M計算 (KSFlg, 計算順, ItemID, 加算1, 加算2, ReverseCalc1, R
 SELECT N'K', 3, t.ItemID, a.ItemID, b.ItemID, 0, 0
 FROM M科目 t, M科目 a, M科目 b
 WHERE t.[Year] = 2025 AND t.科目ID = N'Z30' AND a.[Year] = 2025 AND a.科目ID = N'B' AND b.[Year] = 2025 AND b.科目ID = N'C'
+-- 収支の計算式: 当期収支差額 (Z10) = 収入 (L) - 支出 (M)
+INSERT INTO M計算 (KSFlg, 計算順, ItemID, 加算1, 加算2, ReverseCalc1, ReverseCalc2)
+SELECT N'S', 1, t.ItemID, a.ItemID, b.ItemID, 0, 0
+FROM M科目 t, M科目 a, M科目 b
+WHERE t.[Year] = 2025 AND t.科目ID = N'Z10' AND a.[Year] = 2025 AND a.科目ID = N'L' AND b.[Year] = 2025 AND b.科目ID = N'M'
 GO
 
 -- 補助科目
@@ -232,12 +253,21 @@ SELECT 2025, 21, 0, 0, N'2', 20, 1, NULL, NULL, ItemID, 3, NULL, NULL, NULL, 0, 
 INSERT INTO P印刷 ([Year], 帳票, 月次除外, 非印刷, Group1, Sort, 項目, 色, 科目名1, 科目置換, 大中小細, 金額置換, 金額加算, 罫線, 改頁, UtiwakeAbsolute, DspMnyAbsolute, HideMoney, 決算除外)
 SELECT 2025, 21, 0, 0, N'3', 30, 1, NULL, N'当期経常増減額', NULL, 1, ItemID, NULL, N'1', 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'Z10'
 GO
--- 内訳表・収支計算書・損益計算書の印刷設定は貸借対照表 (11)・正味財産増減計算書 (21) と同じ行
+-- 内訳表・損益計算書の印刷設定は貸借対照表 (11)・正味財産増減計算書 (21) と同じ行
 INSERT INTO P印刷 ([Year], 帳票, 月次除外, 非印刷, Group1, Sort, 項目, 色, 科目名1, 科目置換, 大中小細, 金額置換, 金額加算, 罫線, 改頁, UtiwakeAbsolute, DspMnyAbsolute, HideMoney, 決算除外)
 SELECT p.[Year], r.帳票, p.月次除外, p.非印刷, p.Group1, p.Sort, p.項目, p.色, p.科目名1, p.科目置換, p.大中小細, p.金額置換, p.金額加算, p.罫線, p.改頁, p.UtiwakeAbsolute, p.DspMnyAbsolute, p.HideMoney, p.決算除外
 FROM P印刷 p
-INNER JOIN (SELECT 11 AS 元, 12 AS 帳票 UNION ALL SELECT 21, 22 UNION ALL SELECT 21, 23 UNION ALL SELECT 21, 31 UNION ALL SELECT 21, 41) AS r ON p.帳票 = r.元
+INNER JOIN (SELECT 11 AS 元, 12 AS 帳票 UNION ALL SELECT 21, 22 UNION ALL SELECT 21, 23 UNION ALL SELECT 21, 41) AS r ON p.帳票 = r.元
 WHERE p.[Year] = 2025
+GO
+
+-- 収支計算書 (31): 収入・支出の科目と当期収支差額
+INSERT INTO P印刷 ([Year], 帳票, 月次除外, 非印刷, Group1, Sort, 項目, 色, 科目名1, 科目置換, 大中小細, 金額置換, 金額加算, 罫線, 改頁, UtiwakeAbsolute, DspMnyAbsolute, HideMoney, 決算除外)
+SELECT 2025, 31, 0, 0, N'1', 10, 1, NULL, NULL, ItemID, 3, NULL, NULL, NULL, 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'L'
+INSERT INTO P印刷 ([Year], 帳票, 月次除外, 非印刷, Group1, Sort, 項目, 色, 科目名1, 科目置換, 大中小細, 金額置換, 金額加算, 罫線, 改頁, UtiwakeAbsolute, DspMnyAbsolute, HideMoney, 決算除外)
+SELECT 2025, 31, 0, 0, N'2', 20, 1, NULL, NULL, ItemID, 3, NULL, NULL, NULL, 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'M'
+INSERT INTO P印刷 ([Year], 帳票, 月次除外, 非印刷, Group1, Sort, 項目, 色, 科目名1, 科目置換, 大中小細, 金額置換, 金額加算, 罫線, 改頁, UtiwakeAbsolute, DspMnyAbsolute, HideMoney, 決算除外)
+SELECT 2025, 31, 0, 0, N'3', 30, 1, NULL, N'当期収支差額', NULL, 1, ItemID, NULL, N'1', 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'Z10'
 GO
 
 -- 予算: 当初予算 (BudGetType 0) と事業区分ごとの管理行、公1 の予算額

@@ -473,11 +473,13 @@ namespace WELSAVO.KouekiZaimu6.Dayly
             using (var taHead = new Data.DsSlipTableAdapters.J仕訳HeadTableAdapter())
             using (var taK = new Data.DsSlipTableAdapters.J仕訳BodyKTableAdapter())
             using (var taS = new Data.DsSlipTableAdapters.J仕訳BodySTableAdapter())
+            using (var taFlag = new Data.DsSlipTableAdapters.J仕訳変更TableAdapter())
             using (var scope = new TransactionScope())
             {
                 taHead.Connection.Open();
                 taK.Connection = taHead.Connection;
                 taS.Connection = taHead.Connection;
+                taFlag.Connection = taHead.Connection;
                 taHead.FillByYear(ds.J仕訳Head, Configuration.Year);
                 taK.FillByYear(ds.J仕訳BodyK, Configuration.Year);
                 taS.FillByYear(ds.J仕訳BodyS, Configuration.Year);
@@ -503,6 +505,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
                     head = ds.J仕訳Head.Where(x => x.id == id).First();
                     foreach (var row in head.GetJ仕訳BodyKRows()) row.Delete();
                     foreach (var row in head.GetJ仕訳BodySRows()) row.Delete();
+                    AddCalcFlag(ds, head);
                 }
                 head.事業区分ID = ucSeg1.SegID;
                 head["伝票種類"] = (int)_slip_deital_base.ActiveSlipType * (int)ucSlipInpMode.CurrentMode;
@@ -511,6 +514,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
                 head["伝票日付"] = ucDate_MD1.YMD.Value.ToString("yyyy/MM/dd");
                 head["集計ID"] = GetCalcID();
                 head["資金収支手入力"] = checkBoxCF.Checked;
+                AddCalcFlag(ds, head);
                 if (Configuration.LoginUserID.HasValue) head.upd_UserID = (int)Configuration.LoginUserID.Value;
                 head.upd_date = DateTime.Now;
 
@@ -550,6 +554,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
                 if (0 < rows.Length) taK.Update(rows);
                 rows = ds.J仕訳BodyS.Select(string.Empty, string.Empty, DataViewRowState.Added);
                 if (0 < rows.Length) taS.Update(rows);
+                taFlag.Update(ds.J仕訳変更);
                 SaveSlipFiles(ds, head.id, taHead.Connection);
 
                 scope.Complete();
@@ -663,6 +668,17 @@ namespace WELSAVO.KouekiZaimu6.Dayly
         }
 
         /// <summary>
+        /// 仕訳の事業区分・集計IDを再集計の対象にする
+        /// </summary>
+        private static void AddCalcFlag(DsSlip ds, J仕訳HeadRow head)
+        {
+            var flag = ds.J仕訳変更.NewJ仕訳変更Row();
+            flag.事業区分ID = head.事業区分ID;
+            flag.集計ID = head.集計ID;
+            ds.J仕訳変更.AddJ仕訳変更Row(flag);
+        }
+
+        /// <summary>
         /// 仕訳を削除（使用フラグを降ろす）
         /// </summary>
         private bool DeleteSlip(long id)
@@ -683,6 +699,8 @@ namespace WELSAVO.KouekiZaimu6.Dayly
                     if (Configuration.LoginUserID.HasValue) head.upd_UserID = (int)Configuration.LoginUserID.Value;
                     head.upd_date = DateTime.Now;
                     ta.Update(new DataRow[] { head });
+                    AddCalcFlag(ds, head);
+                    using (var taFlag = new Data.DsSlipTableAdapters.J仕訳変更TableAdapter()) taFlag.Update(ds.J仕訳変更);
                 }
                 return true;
             }

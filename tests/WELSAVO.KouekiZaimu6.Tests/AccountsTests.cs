@@ -536,5 +536,103 @@ namespace WELSAVO.KouekiZaimu6.Tests
             }
             Assert.Equal(3, Count("SELECT COUNT(*) FROM M事業区分"));
         }
+
+        [Fact]
+        public void マスター一覧表_摘要_定型仕訳_科目集計先_入力用コードのプレビューに登録内容が出る()
+        {
+            // 一覧の種類（comboBox1 の並び）ごとに、プレビューに出るはずの文字
+            var expected = new[]
+            {
+                new[] { "公2 研究事業", "研究会参加費" },
+                new[] { "電話代支払", "通信運搬費", "普通預金", "電話代" },
+                new[] { "資産の部", "流動資産", "現金", "101" },
+                new[] { "流動資産", "普通預金", "102" },
+            };
+            using (var dialogs = new DialogWatcher())
+            using (var form = Open(ConstSystem.c_MASTER_LIST))
+            {
+                try
+                {
+                    for (int kind = 0; kind < expected.Length; kind++)
+                    {
+                        List<string> texts = null;
+                        Field<ComboBox>(form, "comboBox1").SelectedIndex = kind;
+                        OnShown<Report.ARpt.FormARptViewer>(viewer =>
+                        {
+                            texts = Texts(viewer.rpt);
+                            viewer.Close();
+                        });
+                        FKey(form, "プレビュー");
+                        Assert.True(texts != null, kind + ": " + string.Join(" | ", dialogs.Messages));
+                        foreach (var text in expected[kind]) Assert.True(texts.Contains(text), kind + ": " + text + " / " + string.Join(" ", texts));
+                    }
+                }
+                finally { form.Close(); }
+                Assert.Empty(dialogs.Messages);
+            }
+        }
+
+        /// <summary>事業区分使用設定：事業区分（ID）の行の「使用」をスペースキーで切り替える</summary>
+        private static void ToggleUse(Form form, int segId)
+        {
+            var grid = Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRow");
+            grid.CurrentCell = grid.Rows.First(r => Convert.ToInt32(r.Cells["textBoxCellID"].Value) == segId).Cells["checkBoxCellUsedSW"];
+            typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new KeyPressEventArgs(' ') });
+            Application.DoEvents();
+        }
+
+        [Fact]
+        public void 事業区分使用設定_新しい区分の使用を付け外しして登録できる_使用中の区分は外せない()
+        {
+            int id;
+            using (new DialogWatcher())
+            using (var form = Open(ConstSystem.c_MENT_SUBSEG))
+            {
+                try
+                {
+                    NewSegment(form, 9, "公9 試験事業", "公9");
+                    FKey(form, "追加登録");
+                }
+                finally { form.Close(); }
+                id = Count("SELECT ID FROM M事業区分 WHERE 名称 = N'公9 試験事業'");
+            }
+            Func<int> used = () => Count("SELECT UsedSW FROM M事業区分Year WHERE [Year] = 2025 AND M事業区分_ID = " + id);
+            using (var dialogs = new DialogWatcher())
+            {
+                using (var form = Open(ConstSystem.c_MENT_SUBSEGYEAR))
+                {
+                    try
+                    {
+                        FKey(form, "修\u3000正");
+                        // 共通（配分マスタが使う）は外れない
+                        ToggleUse(form, 3);
+                        ToggleUse(form, id);
+                        FKey(form, "登\u3000録");
+                        Assert.Equal(1, used());
+                        FKey(form, "修\u3000正");
+                        ToggleUse(form, id);
+                        FKey(form, "登\u3000録");
+                    }
+                    finally { form.Close(); }
+                }
+                Assert.Equal(3, dialogs.Messages.Count);
+                Assert.EndsWith("削除できません。", dialogs.Messages[0]);
+                Assert.Equal("更新を行います。宜しいですか？", dialogs.Messages[1]);
+            }
+            Assert.Equal(0, used());
+            Assert.Equal(1, Count("SELECT UsedSW FROM M事業区分Year WHERE [Year] = 2025 AND M事業区分_ID = 3"));
+            using (new DialogWatcher())
+            using (var form = Open(ConstSystem.c_MENT_SUBSEG))
+            {
+                try
+                {
+                    var rows = Field<Data.DsSeg>(form, "dsSeg").QMasSubSegDsp;
+                    Row(form, rows.Rows.IndexOf(rows.First(r => r.ID == id)));
+                    FKey(form, "削\u3000除");
+                }
+                finally { form.Close(); }
+            }
+            Assert.Equal(0, Count("SELECT COUNT(*) FROM M事業区分 WHERE ID = " + id));
+        }
     }
 }

@@ -42,7 +42,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent {
 		/// </summary>
 		private bool Save() {
 			// 検証
-			this.Validate();
+			this.ValidateChildren();
 			//バインド制御
 			bindingSource.EndEdit();
 			try {
@@ -444,6 +444,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent {
 			this.gcMultiRow.DataSource = this.bindingSource;
 			this.gcMultiRow.Location = new System.Drawing.Point(254, 44);
 			this.gcMultiRow.MultiSelect = false;
+			this.gcMultiRow.ReadOnly = false;
 			this.gcMultiRow.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
 			this.gcMultiRow.Size = new System.Drawing.Size(360, 593);
 			this.gcMultiRow.SplitMode = GrapeCity.Win.MultiRow.SplitMode.None;

@@ -40,7 +40,7 @@ namespace WELSAVO.KouekiZaimu6.Data.DsMasterListTableAdapters {
     public partial class KamokuCodeListTableAdapter : global::WELSAVO.KouekiZaimu6.Data.DsTableAdapterBase {
 
         public KamokuCodeListTableAdapter() : base("KamokuCodeList",
-                @"SELECT M科目.* FROM M科目 WHERE M科目.[Year] = @Year AND M科目.ItemID IN (SELECT ItemID FROM M事業区分別科目 WHERE UsedSW = 1 AND 事業区分ID IN (SELECT val FROM @SegIDList)) AND M科目.科目ID BETWEEN @KamokuS AND @KamokuE ORDER BY M科目.入力ID, M科目.科目ID") {
+                @"SELECT M科目.*, M科目.入力ID AS OuterID, M科目.科目表示用 AS DspName, UP.科目ID AS CalcKamokuID, UP.名称 AS CalcKamokuName, CASE UP.大中小細 WHEN 0 THEN N'科目識別' WHEN 1 THEN N'大科目' WHEN 2 THEN N'中科目' WHEN 3 THEN N'小科目' WHEN 4 THEN N'細科目' END AS KamokuSizeName FROM M科目 LEFT OUTER JOIN M科目 UP ON UP.ItemID = M科目.CalcUpItemID WHERE M科目.[Year] = @Year AND M科目.入力ID IS NOT NULL AND M科目.ItemID IN (SELECT ItemID FROM M事業区分別科目 WHERE UsedSW = 1 AND 事業区分ID IN (SELECT val FROM @SegIDList)) AND M科目.科目ID BETWEEN @KamokuS AND @KamokuE ORDER BY M科目.入力ID, M科目.科目ID") {
         }
 
         public virtual int Fill(DsMasterList.KamokuCodeListDataTable dataTable, short Year, global::System.Data.DataTable SegIDList, string KamokuS, string KamokuE) {
@@ -72,7 +72,9 @@ namespace WELSAVO.KouekiZaimu6.Data.DsMasterListTableAdapters {
     public partial class KamokuSyuukeisakiListTableAdapter : global::WELSAVO.KouekiZaimu6.Data.DsTableAdapterBase {
 
         public KamokuSyuukeisakiListTableAdapter() : base("KamokuSyuukeisakiList",
-                @"SELECT M科目.*, UP.科目ID AS 集計先科目ID, UP.名称 AS 集計先名称 FROM M科目 LEFT OUTER JOIN M科目 UP ON UP.ItemID = M科目.CalcUpItemID WHERE M科目.[Year] = @Year AND M科目.ItemID IN (SELECT ItemID FROM M事業区分別科目 WHERE UsedSW = 1 AND 事業区分ID IN (SELECT val FROM @SegIDList)) AND M科目.科目ID BETWEEN @KamokuS AND @KamokuE ORDER BY M科目.科目ID") {
+                @"SELECT M科目.*, UP.科目ID AS 集計先科目ID, UP.名称 AS 集計先名称, M科目.入力ID AS OuterID, LEFT(M科目.科目ID, 1) AS TopID, T.名称 AS TopName, SUBSTRING(M科目.科目ID, 2, 2) AS LargeID, L.名称 AS LargeName, SUBSTRING(M科目.科目ID, 4, 2) AS MiddleID, M.名称 AS MiddleName, SUBSTRING(M科目.科目ID, 6, 2) AS SmallID, S.名称 AS SmallName, SUBSTRING(M科目.科目ID, 8, 2) AS NarrowID, N.名称 AS NarrowName FROM M科目 LEFT OUTER JOIN M科目 UP ON UP.ItemID = M科目.CalcUpItemID" +
+                @" LEFT OUTER JOIN M科目 T ON T.[Year] = M科目.[Year] AND T.科目ID = LEFT(M科目.科目ID, 1) LEFT OUTER JOIN M科目 L ON L.[Year] = M科目.[Year] AND L.科目ID = LEFT(M科目.科目ID, 3) AND LEN(M科目.科目ID) >= 3 LEFT OUTER JOIN M科目 M ON M.[Year] = M科目.[Year] AND M.科目ID = LEFT(M科目.科目ID, 5) AND LEN(M科目.科目ID) >= 5" +
+                @" LEFT OUTER JOIN M科目 S ON S.[Year] = M科目.[Year] AND S.科目ID = LEFT(M科目.科目ID, 7) AND LEN(M科目.科目ID) >= 7 LEFT OUTER JOIN M科目 N ON N.[Year] = M科目.[Year] AND N.科目ID = LEFT(M科目.科目ID, 9) AND LEN(M科目.科目ID) >= 9 WHERE M科目.科目性質ID <> 1 AND M科目.[Year] = @Year AND M科目.ItemID IN (SELECT ItemID FROM M事業区分別科目 WHERE UsedSW = 1 AND 事業区分ID IN (SELECT val FROM @SegIDList)) AND M科目.科目ID BETWEEN @KamokuS AND @KamokuE ORDER BY M科目.科目ID") {
         }
 
         public virtual int Fill(DsMasterList.KamokuSyuukeisakiListDataTable dataTable, short Year, global::System.Data.DataTable SegIDList, string KamokuS, string KamokuE) {

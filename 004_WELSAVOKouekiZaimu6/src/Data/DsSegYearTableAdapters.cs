@@ -12,7 +12,7 @@ namespace WELSAVO.KouekiZaimu6.Data.DsSegYearTableAdapters {
         }
 
         protected override void InitAdapter(global::System.Data.SqlClient.SqlDataAdapter adapter) {
-            adapter.UpdateCommand = this.SourceCommand(@"UPDATE M事業区分Year SET UsedSW = @UsedSW WHERE Year = @Original_Year AND M事業区分_ID = @Original_M事業区分_ID");
+            adapter.UpdateCommand = this.SourceCommand(@"IF EXISTS (SELECT * FROM M事業区分Year WHERE Year = @Original_Year AND M事業区分_ID = @Original_M事業区分_ID) UPDATE M事業区分Year SET UsedSW = @UsedSW WHERE Year = @Original_Year AND M事業区分_ID = @Original_M事業区分_ID ELSE INSERT INTO M事業区分Year (Year, M事業区分_ID, UsedSW) VALUES (@Original_Year, @Original_M事業区分_ID, @UsedSW)");
         }
 
         public virtual int Fill(DsSegYear.M事業区分YearDataTable dataTable, short Year) {

@@ -100,7 +100,7 @@ namespace WELSAVO.KouekiZaimu6.Tpl
             cellStyle5.Border = border1;
             cellStyle5.TextAlign = MultiRowContentAlignment.MiddleRight;
             this.textBoxCellID.Style = cellStyle5;
-            this.textBoxCellID.DataField = "DspID";
+            this.textBoxCellID.DataField = "M事業区分_ID";
             this.textBoxCellID.ReadOnly = true;
             this.checkBoxCellUsedSW.Location = new System.Drawing.Point(104, 0);
             this.checkBoxCellUsedSW.Name = "checkBoxCellUsedSW";

@@ -945,6 +945,13 @@ namespace GrapeCity.Win.MultiRow
             base.OnLeave(e);
         }
 
+        /// <summary>検証（フォームの Validate）で編集中の値を確定する</summary>
+        protected override void OnValidating(CancelEventArgs e)
+        {
+            if (!EndEdit()) e.Cancel = true;
+            base.OnValidating(e);
+        }
+
         protected override void OnMouseDown(MouseEventArgs e)
         {
             base.OnMouseDown(e);

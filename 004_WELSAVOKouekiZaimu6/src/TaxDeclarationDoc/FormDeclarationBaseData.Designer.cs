@@ -28,6 +28,8 @@ namespace WELSAVO.KouekiZaimu6.TaxDeclarationDoc
         public FormDeclarationBaseData()
         {
             InitializeComponent();
+            // 年度コンボが先に BindingContext を作ると後から載せた入力欄が結び付かない(Mono)ため、結び直す
+            grpBank.BindingContext = groupBox1.BindingContext = new System.Windows.Forms.BindingContext();
             Text = "申告基礎データ入力";
             MaximizeBox = false;
         }
@@ -150,9 +152,9 @@ namespace WELSAVO.KouekiZaimu6.TaxDeclarationDoc
                     chRows = dsTaxDeclarationDoc.M消費税基礎.Select("", "", DataViewRowState.ModifiedCurrent);
                     if (0 < chRows.Length) m消費税基礎TableAdapter.Update(chRows);
 
-                    m消費税基礎TableAdapter.Connection.Close();
                     _dbTransaction.Complete();
                 }
+                m消費税基礎TableAdapter.Connection.Close();
             }
             catch (Exception ex)
             {

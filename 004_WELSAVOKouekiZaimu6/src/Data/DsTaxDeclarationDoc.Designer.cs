@@ -284,8 +284,7 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             protected override void InitClass() {
                 this.Col("Year", typeof(short), false);
-                this.Col("事業区分別売上高", typeof(int), false);
-                this.Col("事業区分", typeof(int));
+                this.Col("事業区分", typeof(int), false);
                 this.Col("決算金額", typeof(decimal));
                 this.Col("決算金額10", typeof(decimal));
                 this.Col("決算金額3", typeof(decimal));
@@ -305,7 +304,7 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Col("税込金額8", typeof(decimal));
                 this.Col("税込金額軽8", typeof(decimal));
                 this.Col("訂正後金額", typeof(decimal));
-                this.Key("Year", "事業区分別売上高");
+                this.Key("Year", "事業区分");
             }
 
 

@@ -52,13 +52,13 @@ namespace WELSAVO.KouekiZaimu6.Data.DsTaxDeclarationDocTableAdapters {
     public partial class T事業区分別売上高TableAdapter : global::WELSAVO.KouekiZaimu6.Data.DsTableAdapterBase {
 
         public T事業区分別売上高TableAdapter() : base("T事業区分別売上高",
-                @"SELECT * FROM [T事業区分別売上高] WHERE [Year] = @Year ORDER BY Year, 事業区分別売上高") {
+                @"SELECT [Year], [事業区分別売上高] AS [事業区分], [決算金額], [決算金額10], [決算金額3], [決算金額5], [決算金額8], [決算金額軽8], [税抜金額], [税抜金額10], [税抜金額3], [税抜金額5], [税抜金額8], [税抜金額軽8], [税込金額], [税込金額10], [税込金額3], [税込金額5], [税込金額8], [税込金額軽8], [訂正後金額] FROM [T事業区分別売上高] WHERE [Year] = @Year ORDER BY Year, 事業区分別売上高") {
         }
 
         protected override void InitAdapter(global::System.Data.SqlClient.SqlDataAdapter adapter) {
-            adapter.InsertCommand = this.SourceCommand(@"INSERT INTO [T事業区分別売上高] ([Year], [事業区分別売上高], [事業区分], [決算金額], [決算金額10], [決算金額3], [決算金額5], [決算金額8], [決算金額軽8], [税抜金額], [税抜金額10], [税抜金額3], [税抜金額5], [税抜金額8], [税抜金額軽8], [税込金額], [税込金額10], [税込金額3], [税込金額5], [税込金額8], [税込金額軽8], [訂正後金額]) VALUES (@Year, @事業区分別売上高, @事業区分, @決算金額, @決算金額10, @決算金額3, @決算金額5, @決算金額8, @決算金額軽8, @税抜金額, @税抜金額10, @税抜金額3, @税抜金額5, @税抜金額8, @税抜金額軽8, @税込金額, @税込金額10, @税込金額3, @税込金額5, @税込金額8, @税込金額軽8, @訂正後金額)");
-            adapter.UpdateCommand = this.SourceCommand(@"UPDATE [T事業区分別売上高] SET [Year] = @Year, [事業区分別売上高] = @事業区分別売上高, [事業区分] = @事業区分, [決算金額] = @決算金額, [決算金額10] = @決算金額10, [決算金額3] = @決算金額3, [決算金額5] = @決算金額5, [決算金額8] = @決算金額8, [決算金額軽8] = @決算金額軽8, [税抜金額] = @税抜金額, [税抜金額10] = @税抜金額10, [税抜金額3] = @税抜金額3, [税抜金額5] = @税抜金額5, [税抜金額8] = @税抜金額8, [税抜金額軽8] = @税抜金額軽8, [税込金額] = @税込金額, [税込金額10] = @税込金額10, [税込金額3] = @税込金額3, [税込金額5] = @税込金額5, [税込金額8] = @税込金額8, [税込金額軽8] = @税込金額軽8, [訂正後金額] = @訂正後金額 WHERE [Year] = @Original_Year AND [事業区分別売上高] = @Original_事業区分別売上高");
-            adapter.DeleteCommand = this.SourceCommand(@"DELETE FROM [T事業区分別売上高] WHERE [Year] = @Original_Year AND [事業区分別売上高] = @Original_事業区分別売上高");
+            adapter.InsertCommand = this.SourceCommand(@"INSERT INTO [T事業区分別売上高] ([Year], [事業区分別売上高], [決算金額], [決算金額10], [決算金額3], [決算金額5], [決算金額8], [決算金額軽8], [税抜金額], [税抜金額10], [税抜金額3], [税抜金額5], [税抜金額8], [税抜金額軽8], [税込金額], [税込金額10], [税込金額3], [税込金額5], [税込金額8], [税込金額軽8], [訂正後金額]) VALUES (@Year, @事業区分, @決算金額, @決算金額10, @決算金額3, @決算金額5, @決算金額8, @決算金額軽8, @税抜金額, @税抜金額10, @税抜金額3, @税抜金額5, @税抜金額8, @税抜金額軽8, @税込金額, @税込金額10, @税込金額3, @税込金額5, @税込金額8, @税込金額軽8, @訂正後金額)");
+            adapter.UpdateCommand = this.SourceCommand(@"UPDATE [T事業区分別売上高] SET [Year] = @Year, [事業区分別売上高] = @事業区分, [決算金額] = @決算金額, [決算金額10] = @決算金額10, [決算金額3] = @決算金額3, [決算金額5] = @決算金額5, [決算金額8] = @決算金額8, [決算金額軽8] = @決算金額軽8, [税抜金額] = @税抜金額, [税抜金額10] = @税抜金額10, [税抜金額3] = @税抜金額3, [税抜金額5] = @税抜金額5, [税抜金額8] = @税抜金額8, [税抜金額軽8] = @税抜金額軽8, [税込金額] = @税込金額, [税込金額10] = @税込金額10, [税込金額3] = @税込金額3, [税込金額5] = @税込金額5, [税込金額8] = @税込金額8, [税込金額軽8] = @税込金額軽8, [訂正後金額] = @訂正後金額 WHERE [Year] = @Original_Year AND [事業区分別売上高] = @Original_事業区分");
+            adapter.DeleteCommand = this.SourceCommand(@"DELETE FROM [T事業区分別売上高] WHERE [Year] = @Original_Year AND [事業区分別売上高] = @Original_事業区分");
         }
 
         public virtual int FillByYear(DsTaxDeclarationDoc.T事業区分別売上高DataTable dataTable, short Year) {

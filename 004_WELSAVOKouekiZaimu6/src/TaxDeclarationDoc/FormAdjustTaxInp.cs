@@ -39,6 +39,8 @@ namespace WELSAVO.KouekiZaimu6.TaxDeclarationDoc
         public FormAdjustTaxInp()
         {
             InitializeComponent();
+            // 年度コンボが先に BindingContext を作ると後から載せた入力欄が結び付かない(Mono)ため、結び直す
+            grpBank.BindingContext = new System.Windows.Forms.BindingContext();
             this.Text = "申告基礎データ入力";
             this.MaximizeBox = false;
         }

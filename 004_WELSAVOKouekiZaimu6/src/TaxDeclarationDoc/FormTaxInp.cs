@@ -740,6 +740,7 @@ namespace WELSAVO.KouekiZaimu6.TaxDeclarationDoc
                         var taxInpRow = dsTaxDeclarationDoc.TaxInp.NewTaxInpRow();
 
                         taxInpRow.消費税ID = TaxID;
+                        taxInpRow.InvoiceSegType = Nz.Replace(row.Cells[CELL_TAX_INVOICE_SEG_TYPE].Value, 0).ToInt32();
                         taxInpRow.Year = Configuration.Year;
 
                         // An empty tax-excluded cell is saved as zero.

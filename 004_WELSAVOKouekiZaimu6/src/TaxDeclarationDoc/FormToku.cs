@@ -341,12 +341,12 @@ namespace WELSAVO.KouekiZaimu6.TaxDeclarationDoc
                     rows = dsTaxDeclarationDoc.T消費税決算数字.Select("", "", DataViewRowState.ModifiedCurrent);
                     if (0 < rows.Length) t消費税決算数字TableAdapter.Update(rows);
 
-                    t特定収入内訳TableAdapter.Connection.Close();
 
                     // Complete is called only after every update has succeeded. Leaving the using
                     // block without it rolls everything back.
                     tran.Complete();
                 }
+                t特定収入内訳TableAdapter.Connection.Close();
                 return result;
             }
             catch (Exception ex)

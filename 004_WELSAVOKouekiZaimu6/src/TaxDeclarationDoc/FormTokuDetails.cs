@@ -331,9 +331,9 @@ namespace WELSAVO.KouekiZaimu6.TaxDeclarationDoc
                         this.m特定収入内訳ItemTableAdapter.Update(updated);
                     }
 
-                    this.m特定収入内訳TableAdapter.Connection.Close();
                     c.Complete();
                 }
+                this.m特定収入内訳TableAdapter.Connection.Close();
                 return isGood;
             }
             catch (Exception ex)

@@ -2086,7 +2086,7 @@ CREATE PROCEDURE [dbo].[usp_GetCalcDataSettlement]
     SELECT @StBalanceID = ID FROM M集計期間 WHERE [Year] = @Year AND TermType = 2
     SELECT s.ItemID,
         SUM(CASE WHEN (m.資負正収支 IN (1, 2, 3) AND s.集計ID BETWEEN @StBalanceID AND @EndCalcID)
-                OR (m.資負正収支 NOT IN (1, 2, 3) AND s.集計ID BETWEEN @StartCalcID AND @EndCalcID)
+                OR (m.資負正収支 NOT IN (1, 2, 3) AND s.集計ID > @StBalanceID AND s.集計ID <= @EndCalcID)
             THEN (s.借方計 * m.正残区分) - (s.貸方計 * m.正残区分) ELSE 0 END) AS Money1,
         SUM(CASE WHEN s.集計ID = @PrevCalcID THEN (s.借方計 * m.正残区分) - (s.貸方計 * m.正残区分) ELSE 0 END) AS Money2
     FROM QKamokuCalc s

@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.IO;
 using System.IO.Compression;
 using System.Data;
@@ -203,6 +203,293 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 }
             }
             finally { 伝票を消す(); File.Delete(path); }
+        }
+
+        private static Form Open(string menuName)
+        {
+            var map = (System.Collections.Generic.Dictionary<string, Func<Form>>)typeof(FormMain)
+                .GetField("screens", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            var form = map[menuName]();
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        /// <summary>Types into a box and leaves it, as a user does before the F-key.</summary>
+        private static void Enter(Form form, Control control, Action type)
+        {
+            control.Focus();
+            type();
+            form.SelectNextControl(control, true, true, true, true);
+            Application.DoEvents();
+        }
+
+        /// <summary>The year's tax basis: 課税別 (0 簡易, 1 原則) and 控除別.</summary>
+        private static void 消費税基礎(int kazei, int kojo) =>
+            ProgramDatabase.Scalar("DELETE FROM M消費税基礎 WHERE Year = 2025; " +
+                "INSERT INTO M消費税基礎 (Year, 課税別, 控除別, 税計算方法売上1, 税計算方法売上2, 税計算方法仕入1, 税計算方法仕入2) VALUES (2025, " + kazei + ", " + kojo + ", 0, 0, 0, 0)");
+
+        /// <summary>消費税連動処理 F1: builds the year's return data that the entry screens show.</summary>
+        private static void 連動する()
+        {
+            // Slips saved by the program carry tax ID 0 (対象外) on untaxed lines; other tests' slips may leave it null.
+            ProgramDatabase.Scalar("UPDATE J仕訳BodyK SET 借消費税ID = ISNULL(借消費税ID, 0), 貸消費税ID = ISNULL(貸消費税ID, 0)");
+            using (new DialogWatcher())
+            using (var form = new FormTaxInterlocking())
+            {
+                form.Show();
+                Application.DoEvents();
+                FnKey(form, "実 行");
+            }
+        }
+
+        private static decimal Money(string sql) => Convert.ToDecimal(ProgramDatabase.Scalar(sql));
+
+        [Fact]
+        public void 申告基礎データ入力は登録した値を読み戻す()
+        {
+            Assert.True(_db.Connected);
+            消費税基礎(0, 1);
+            using (var dialogs = new DialogWatcher())
+            using (var form = Open(Common.ConstSystem.c_DECLARATION_BASE_DATA))
+            {
+                var kojo = Field<ComboBox>(form, "comboBoxKojo");
+                Enter(form, kojo, () => kojo.SelectedValue = 2);
+                var kazei = Field<ComboBox>(form, "comboBoxKazei");
+                Enter(form, kazei, () => kazei.SelectedValue = 1);
+                var mny = Field<GrapeCity.Win.Editors.GcNumber>(form, "gcNumMny1");
+                Enter(form, mny, () => mny.Value = 1234m);
+                FnKey(form, "登 録");
+                Assert.Contains("データを保存しました。", dialogs.Messages);
+            }
+            Assert.Equal(1234m, Money("SELECT 中間国 FROM M消費税基礎 WHERE Year = 2025"));
+            Assert.Equal(1, Convert.ToInt32(ProgramDatabase.Scalar("SELECT 課税別 FROM M消費税基礎 WHERE Year = 2025")));
+            Assert.Equal(2, Convert.ToInt32(ProgramDatabase.Scalar("SELECT 控除別 FROM M消費税基礎 WHERE Year = 2025")));
+            using (new DialogWatcher())
+            using (var form = Open(Common.ConstSystem.c_DECLARATION_BASE_DATA))
+            {
+                Assert.Equal(1234m, Field<GrapeCity.Win.Editors.GcNumber>(form, "gcNumMny1").Value);
+            }
+        }
+
+        [Fact]
+        public void 調整消費税等入力は登録した値を読み戻す()
+        {
+            Assert.True(_db.Connected);
+            消費税基礎(1, 1);
+            ProgramDatabase.Scalar("DELETE FROM T調整消費税等 WHERE Year = 2025");
+            using (var dialogs = new DialogWatcher())
+            using (var form = Open(Common.ConstSystem.c_ADJUST_TAX_INP))
+            {
+                var rate10 = Field<GrapeCity.Win.Editors.GcNumber>(form, "gcNumRate78");
+                Enter(form, rate10, () => rate10.Value = 5000m);
+                FnKey(form, "登 録");
+                Assert.Contains("データを保存しました。", dialogs.Messages);
+            }
+            Assert.Equal(5000m, Money("SELECT 金額10 FROM T調整消費税等 WHERE Year = 2025"));
+            using (new DialogWatcher())
+            using (var form = Open(Common.ConstSystem.c_ADJUST_TAX_INP))
+            {
+                Assert.Equal(5000m, Field<GrapeCity.Win.Editors.GcNumber>(form, "gcNumRate78").Value);
+            }
+        }
+
+        private static GrapeCity.Win.MultiRow.Row TaxRow(GrapeCity.Win.MultiRow.GcMultiRow grid, int taxId, int invoice) =>
+            grid.Rows.Cast<GrapeCity.Win.MultiRow.Row>().First(r => Convert.ToInt32(r.Cells["labelCellTaxID"].Value) == taxId
+                && Convert.ToInt32(r.Cells["labelCellInvoiceSegType"].Value) == invoice);
+
+        [Fact]
+        public void 消費税データ入力は請求書区分ごとの金額を登録して読み戻す()
+        {
+            Assert.True(_db.Connected);
+            消費税基礎(1, 1);
+            連動する();
+            using (var dialogs = new DialogWatcher())
+            using (var form = Open(Common.ConstSystem.c_TAX_INP))
+            {
+                var grid = Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRow2");
+                TaxRow(grid, 290, 0).Cells["gcNumCellRendouMoney"].Value = 55000m;
+                TaxRow(grid, 290, 1).Cells["gcNumCellRendouMoney"].Value = 3300m;
+                FnKey(form, "登 録");
+                Assert.Contains("登録が完了しました", dialogs.Messages);
+            }
+            Assert.Equal(50000m, Money("SELECT 税抜金額 FROM T消費税決算数字 WHERE Year = 2025 AND 消費税ID = 290 AND InvoiceSegType = 0"));
+            Assert.Equal(3300m, Money("SELECT 決算金額 FROM T消費税決算数字 WHERE Year = 2025 AND 消費税ID = 290 AND InvoiceSegType = 1"));
+            using (new DialogWatcher())
+            using (var form = Open(Common.ConstSystem.c_TAX_INP))
+            {
+                var grid = Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRow2");
+                Assert.Equal(55000m, Convert.ToDecimal(TaxRow(grid, 290, 0).Cells["gcNumCellRendouMoney"].Value));
+            }
+        }
+
+        [Fact]
+        public void 特定収入内訳入力は項目ごとの金額を登録して読み戻す()
+        {
+            Assert.True(_db.Connected);
+            消費税基礎(1, 1);
+            連動する();
+            Func<GrapeCity.Win.MultiRow.GcMultiRow, GrapeCity.Win.MultiRow.Row> 寄付金 = grid =>
+                grid.Rows.Cast<GrapeCity.Win.MultiRow.Row>().First(r => (string)r.Cells["gcTextBoxCellSectionName"].Value == "寄付金");
+            using (var dialogs = new DialogWatcher())
+            using (var form = Open(Common.ConstSystem.c_TOKU))
+            {
+                var row = 寄付金(Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRow1"));
+                row.Cells["gcNumCellToku"].Value = 7000m;
+                row.Cells["gcNumCellShito10"].Value = 2000m;
+                FnKey(form, "登 録");
+                Assert.Contains("登録が完了しました", dialogs.Messages);
+            }
+            Assert.Equal(7000m, Money("SELECT 特定収入 FROM T特定収入内訳 WHERE Year = 2025 AND 内容 = N'寄付金'"));
+            Assert.Equal(2000m, Money("SELECT 使途特定10 FROM T特定収入内訳 WHERE Year = 2025 AND 内容 = N'寄付金'"));
+            using (new DialogWatcher())
+            using (var form = Open(Common.ConstSystem.c_TOKU))
+            {
+                Assert.Equal(7000m, Convert.ToDecimal(寄付金(Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRow1")).Cells["gcNumCellToku"].Value));
+            }
+        }
+
+        [Fact]
+        public void 事業区分別売上入力は事業区分ごとの売上と貸倒れを登録して読み戻す()
+        {
+            Assert.True(_db.Connected);
+            消費税基礎(0, 1);
+            ProgramDatabase.Scalar("DELETE FROM T事業区分別売上高 WHERE Year = 2025");
+            Func<GrapeCity.Win.MultiRow.GcMultiRow, GrapeCity.Win.MultiRow.Row> 第一種 = grid =>
+                grid.Rows.Cast<GrapeCity.Win.MultiRow.Row>().First(r => Convert.ToInt32(r.Cells["comboBoxCell1"].Value) == 1);
+            using (var dialogs = new DialogWatcher())
+            using (var form = Open(Common.ConstSystem.c_KANNIDATAINPUT))
+            {
+                FnKey(form, "入 力");
+                第一種(Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRow1")).Cells["gcNumCellUri78"].Value = 100000m;
+                var kashi = Field<GrapeCity.Win.Editors.GcNumber>(form, "gcNumKashi78");
+                Enter(form, kashi, () => kashi.Value = 3000m);
+                FnKey(form, "登 録");
+                Assert.Contains("登録が完了しました", dialogs.Messages);
+            }
+            Assert.Equal(100000m, Money("SELECT 税抜金額10 FROM T事業区分別売上高 WHERE Year = 2025 AND 事業区分別売上高 = 1"));
+            Assert.Equal(3000m, Money("SELECT 決算金額10 FROM T事業区分別売上高 WHERE Year = 2025 AND 事業区分別売上高 = 998"));
+            using (new DialogWatcher())
+            using (var form = Open(Common.ConstSystem.c_KANNIDATAINPUT))
+            {
+                FnKey(form, "入 力");
+                Assert.Equal(100000m, Convert.ToDecimal(第一種(Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRow1")).Cells["gcNumCellUri78"].Value));
+                Assert.Equal(3000m, Field<GrapeCity.Win.Editors.GcNumber>(form, "gcNumKashi78").Value);
+            }
+        }
+
+        /// <summary>The amounts 決算書印刷's preview shows for the chosen statement (小科目まで), by account name.</summary>
+        private static System.Collections.Generic.Dictionary<string, decimal> 決算書(Common.PrintSettlementReport kind, string endMonth = "決算")
+        {
+            using (var dialogs = new DialogWatcher())
+            using (var form = Open(Common.ConstSystem.c_SETTLEMENT_REPORT))
+            {
+                Field<ComboBox>(form, "ucComboSettlementReport1").SelectedValue = (int)kind;
+                Field<ComboBox>(form, "ucComboMonth2").SelectedValue = Convert.ToInt32(ProgramDatabase.Scalar(
+                    "SELECT ID FROM M集計期間 WHERE Year = 2025 AND TermName = N'" + endMonth + "'"));
+                Field<Ctl.UcSettlementBS>(form, "ucSettlementBS1").ucComboKamokuLebel.SelectedValue = 3;
+                Field<Ctl.UcSettlementPL>(form, "ucSettlementPL1").ucComboKamokuLebel.SelectedValue = 3;
+                Application.DoEvents();
+                var gen = form.GetType().GetMethod("GetReport", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
+                var rpt = gen.GetType().GetMethod("GetReport").Invoke(gen, null);
+                Assert.NotNull(rpt);
+                var type = rpt.GetType();
+                while (type.GetMethod("CreateDocument", BindingFlags.Instance | BindingFlags.NonPublic) == null) type = type.BaseType;
+                var doc = (JalvoRia.VBReport.Document)type.GetMethod("CreateDocument", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(rpt, null);
+                var path = Path.GetTempFileName() + ".xlsx";
+                doc.SaveAs(path);
+                try
+                {
+                    using (var book = new ClosedXML.Excel.XLWorkbook(path))
+                    {
+                        Assert.Empty(dialogs.Messages);
+                        return book.Worksheets.SelectMany(ws => ws.RowsUsed())
+                            .Where(r => r.Cell("J").Value.IsNumber && r.Cell("I").GetString().Trim().Length > 0)
+                            .GroupBy(r => r.Cell("I").GetString().Trim())
+                            .ToDictionary(g => g.Key, g => (decimal)g.First().Cell("J").Value.GetNumber());
+                    }
+                }
+                finally { File.Delete(path); }
+            }
+        }
+
+        private static decimal Line(System.Collections.Generic.Dictionary<string, decimal> statement, string name) =>
+            statement.TryGetValue(name, out var m) ? m : 0m;
+
+        [Fact]
+        public void 決算書印刷の貸借対照表と正味財産増減計算書に伝票の金額が載る()
+        {
+            Assert.True(_db.Connected);
+            ProgramDatabase.Scalar("UPDATE J仕訳BodyK SET 借消費税ID = ISNULL(借消費税ID, 0), 貸消費税ID = ISNULL(貸消費税ID, 0)");
+            集計する();
+            var bs = 決算書(Common.PrintSettlementReport.BS);
+            var pl = 決算書(Common.PrintSettlementReport.PL);
+            課税仕入の伝票を入れる();
+            集計する();
+            try
+            {
+                // 消耗品費 13,200 paid in cash
+                Assert.Equal(Line(bs, "現金") - 13200m, Line(決算書(Common.PrintSettlementReport.BS), "現金"));
+                Assert.Equal(Line(pl, "消耗品費") + 13200m, Line(決算書(Common.PrintSettlementReport.PL), "消耗品費"));
+            }
+            finally { 伝票を消す(); }
+        }
+
+        /// <summary>Writes one of the settlement files (FormCreateSettlementFile) and returns the text of its sheets.</summary>
+        private static string 決算ファイル(string menuName)
+        {
+            var path = Path.Combine(Path.GetTempPath(), "kz11_file_" + Guid.NewGuid().ToString("N") + ".xlsx");
+            try
+            {
+                using (var dialogs = new DialogWatcher())
+                using (var form = Open(menuName))
+                {
+                    Field<Control>(form, "gcTextBoxPath").Text = path;
+                    Field<Button>(form, "buttonSave").PerformClick();
+                    Assert.Equal(new[] { "ファイルが保存されました" }, dialogs.Messages);
+                }
+                using (var zip = ZipFile.OpenRead(path))
+                {
+                    return string.Concat(zip.Entries.Where(e => e.FullName.StartsWith("xl/"))
+                        .Select(e => new StreamReader(e.Open()).ReadToEnd()));
+                }
+            }
+            finally { File.Delete(path); }
+        }
+
+        [Fact]
+        public void 附属明細書に固定資産の科目ごとの増加額が載る()
+        {
+            Assert.True(_db.Connected);
+            // 什器備品 54,321 bought in cash in April
+            ProgramDatabase.Scalar(
+                "INSERT INTO J仕訳Head (UsedSW, 事業区分ID, 伝票日付, 伝票番号, 集計ID) VALUES (1, 1, '2025-04-12', 9902, " +
+                "(SELECT ID FROM M集計期間 WHERE Year = 2025 AND TermName = N'4月'));" +
+                "INSERT INTO J仕訳BodyK (id, Seq, DrItemID, 借消費税ID, DrInvoiceSegType, 借金額, CrItemID, 貸消費税ID, CrInvoiceSegType, 貸金額) " +
+                "SELECT h.id, 1, d.ItemID, 0, 0, 54321, c.ItemID, 0, 0, 54321 FROM J仕訳Head h " +
+                "INNER JOIN M科目 d ON d.Year = 2025 AND d.科目ID = N'A3010' INNER JOIN M科目 c ON c.Year = 2025 AND c.科目ID = N'A1010' " +
+                "WHERE h.伝票番号 = 9902");
+            集計する();
+            try
+            {
+                var text = 決算ファイル(Common.ConstSystem.c_MEISAI);
+                Assert.Contains("什器備品", text);
+                Assert.Contains("54321", text);
+            }
+            finally
+            {
+                ProgramDatabase.Scalar("DELETE FROM J仕訳BodyK WHERE id IN (SELECT id FROM J仕訳Head WHERE 伝票番号 = 9902); DELETE FROM J仕訳Head WHERE 伝票番号 = 9902");
+                集計する();
+            }
+        }
+
+        [Fact]
+        public void 財務諸表に対する注記に基本財産と特定資産の科目名が載る()
+        {
+            Assert.True(_db.Connected);
+            var text = 決算ファイル(Common.ConstSystem.c_CYUUKI);
+            Assert.Contains("固定資産", text);
+            Assert.Contains("特定資産", text);
         }
     }
 }

@@ -143,6 +143,7 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Col("StartBalance", typeof(decimal));
                 this.Col("Increment", typeof(decimal));
                 this.Col("Decrease", typeof(decimal));
+                this.Col("Expect", typeof(int));
             }
 
 

@@ -138,9 +138,9 @@ namespace WELSAVO.KouekiZaimu6.Settlement
                     {
                         this.bCyuukiTableAdapter.Update(temp);
                     }
-                    bCyuukiTableAdapter.Connection.Close();
                     cs.Complete();
                 }
+                bCyuukiTableAdapter.Connection.Close();
                 return true;
             }
             catch (Exception e)

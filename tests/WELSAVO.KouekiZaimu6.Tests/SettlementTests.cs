@@ -378,43 +378,50 @@ namespace WELSAVO.KouekiZaimu6.Tests
             }
         }
 
-        /// <summary>The amounts 決算書印刷's preview shows for the chosen statement (小科目まで), by account name.</summary>
-        private static System.Collections.Generic.Dictionary<string, decimal> 決算書(Common.PrintSettlementReport kind, string endMonth = "決算")
+        /// <summary>The cells of a report's preview document, row by row (column letter → text).</summary>
+        private static System.Collections.Generic.List<System.Collections.Generic.Dictionary<string, string>> Preview(object rpt)
+        {
+            Assert.NotNull(rpt);
+            var type = rpt.GetType();
+            while (type.GetMethod("CreateDocument", BindingFlags.Instance | BindingFlags.NonPublic) == null) type = type.BaseType;
+            var doc = (JalvoRia.VBReport.Document)type.GetMethod("CreateDocument", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(rpt, null);
+            var path = Path.GetTempFileName() + ".xlsx";
+            doc.SaveAs(path);
+            try
+            {
+                using (var book = new ClosedXML.Excel.XLWorkbook(path))
+                {
+                    return book.Worksheets.SelectMany(ws => ws.RowsUsed())
+                        .Select(r => r.CellsUsed().ToDictionary(c => c.Address.ColumnLetter, c => c.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)))
+                        .ToList();
+                }
+            }
+            finally { File.Delete(path); }
+        }
+
+        /// <summary>The amount in column <paramref name="amount"/> of the first row whose <paramref name="name"/> column holds the account name (0 when the line is left off).</summary>
+        private static decimal Amount(System.Collections.Generic.List<System.Collections.Generic.Dictionary<string, string>> rows, string name, string account, string amount)
+        {
+            var row = rows.FirstOrDefault(r => r.TryGetValue(name, out var t) && t.Trim().StartsWith(account) && r.ContainsKey(amount));
+            return row == null ? 0m : decimal.Parse(row[amount], System.Globalization.CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>The preview of 決算書印刷 for the chosen statement (小科目まで).</summary>
+        private static System.Collections.Generic.List<System.Collections.Generic.Dictionary<string, string>> 決算書(Common.PrintSettlementReport kind)
         {
             using (var dialogs = new DialogWatcher())
             using (var form = Open(Common.ConstSystem.c_SETTLEMENT_REPORT))
             {
                 Field<ComboBox>(form, "ucComboSettlementReport1").SelectedValue = (int)kind;
-                Field<ComboBox>(form, "ucComboMonth2").SelectedValue = Convert.ToInt32(ProgramDatabase.Scalar(
-                    "SELECT ID FROM M集計期間 WHERE Year = 2025 AND TermName = N'" + endMonth + "'"));
                 Field<Ctl.UcSettlementBS>(form, "ucSettlementBS1").ucComboKamokuLebel.SelectedValue = 3;
                 Field<Ctl.UcSettlementPL>(form, "ucSettlementPL1").ucComboKamokuLebel.SelectedValue = 3;
                 Application.DoEvents();
                 var gen = form.GetType().GetMethod("GetReport", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
-                var rpt = gen.GetType().GetMethod("GetReport").Invoke(gen, null);
-                Assert.NotNull(rpt);
-                var type = rpt.GetType();
-                while (type.GetMethod("CreateDocument", BindingFlags.Instance | BindingFlags.NonPublic) == null) type = type.BaseType;
-                var doc = (JalvoRia.VBReport.Document)type.GetMethod("CreateDocument", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(rpt, null);
-                var path = Path.GetTempFileName() + ".xlsx";
-                doc.SaveAs(path);
-                try
-                {
-                    using (var book = new ClosedXML.Excel.XLWorkbook(path))
-                    {
-                        Assert.Empty(dialogs.Messages);
-                        return book.Worksheets.SelectMany(ws => ws.RowsUsed())
-                            .Where(r => r.Cell("J").Value.IsNumber && r.Cell("I").GetString().Trim().Length > 0)
-                            .GroupBy(r => r.Cell("I").GetString().Trim())
-                            .ToDictionary(g => g.Key, g => (decimal)g.First().Cell("J").Value.GetNumber());
-                    }
-                }
-                finally { File.Delete(path); }
+                var rows = Preview(gen.GetType().GetMethod("GetReport").Invoke(gen, null));
+                Assert.Empty(dialogs.Messages);
+                return rows;
             }
         }
-
-        private static decimal Line(System.Collections.Generic.Dictionary<string, decimal> statement, string name) =>
-            statement.TryGetValue(name, out var m) ? m : 0m;
 
         [Fact]
         public void 決算書印刷の貸借対照表と正味財産増減計算書に伝票の金額が載る()
@@ -429,8 +436,8 @@ namespace WELSAVO.KouekiZaimu6.Tests
             try
             {
                 // 消耗品費 13,200 paid in cash
-                Assert.Equal(Line(bs, "現金") - 13200m, Line(決算書(Common.PrintSettlementReport.BS), "現金"));
-                Assert.Equal(Line(pl, "消耗品費") + 13200m, Line(決算書(Common.PrintSettlementReport.PL), "消耗品費"));
+                Assert.Equal(Amount(bs, "I", "現金", "J") - 13200m, Amount(決算書(Common.PrintSettlementReport.BS), "I", "現金", "J"));
+                Assert.Equal(Amount(pl, "I", "消耗品費", "J") + 13200m, Amount(決算書(Common.PrintSettlementReport.PL), "I", "消耗品費", "J"));
             }
             finally { 伝票を消す(); }
         }
@@ -490,6 +497,65 @@ namespace WELSAVO.KouekiZaimu6.Tests
             var text = 決算ファイル(Common.ConstSystem.c_CYUUKI);
             Assert.Contains("固定資産", text);
             Assert.Contains("特定資産", text);
+        }
+
+        /// <summary>The preview of 事業グループ単位内訳表 (正味財産増減計算書内訳表) for group 1.</summary>
+        private static System.Collections.Generic.List<System.Collections.Generic.Dictionary<string, string>> 事業グループ内訳表()
+        {
+            using (var dialogs = new DialogWatcher())
+            using (var form = Open(Common.ConstSystem.c_MONTHLY_UTIWAKE_PRINT))
+            {
+                Field<ComboBox>(form, "ucComboSettlementBreakdownReport").SelectedValue = (int)Common.PrintSettlementBreakdownReport.PL;
+                Field<ComboBox>(form, "ucComboSegItem1").SelectedValue = 1;
+                Application.DoEvents();
+                var gen = form.GetType().GetMethod("GetReport", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
+                var rows = Preview(gen.GetType().GetMethod("GetReport").Invoke(gen, null));
+                Assert.Empty(dialogs.Messages);
+                return rows;
+            }
+        }
+
+        [Fact]
+        public void 事業グループ単位内訳表に事業区分ごとの伝票の金額が載る()
+        {
+            Assert.True(_db.Connected);
+            集計する();
+            var before = 事業グループ内訳表();
+            課税仕入の伝票を入れる();
+            集計する();
+            try
+            {
+                var after = 事業グループ内訳表();
+                // 公1 (column W) and the total (column Z) of 事業費
+                Assert.Equal(Amount(before, "U", "事業費", "W") + 13200m, Amount(after, "U", "事業費", "W"));
+                Assert.Equal(Amount(before, "U", "事業費", "Z") + 13200m, Amount(after, "U", "事業費", "Z"));
+            }
+            finally { 伝票を消す(); }
+        }
+
+        [Fact]
+        public void 消費税等科目別集計表の仕入等に課税仕入の伝票が載る()
+        {
+            Assert.True(_db.Connected);
+            Func<decimal> 消耗品費 = () =>
+            {
+                using (var dialogs = new DialogWatcher())
+                using (var form = Open(Common.ConstSystem.c_TAX_ITEM_SUMMARY))
+                {
+                    // The 仕入等 page of the preview (F9) is built from this table.
+                    var dt = (DataTable)form.GetType().GetMethod("GetPrintDataSourceSisyutu", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
+                    Assert.Empty(dialogs.Messages);
+                    var row = dt.Rows.Cast<DataRow>().FirstOrDefault(r => (string)r["科目ID"] == "F1020");
+                    return row == null ? 0m : Convert.ToDecimal(row["決算額"]);
+                }
+            };
+            var before = 消耗品費();
+            課税仕入の伝票を入れる();
+            try
+            {
+                Assert.Equal(before + 13200m, 消耗品費());
+            }
+            finally { 伝票を消す(); }
         }
     }
 }

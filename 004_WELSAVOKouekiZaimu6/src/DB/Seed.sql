@@ -67,7 +67,7 @@ GO
 -- 会計区分・事業グループ・事業区分 (3 = 共通経費の配分元)
 INSERT INTO M会計区分 (ID, DspID, 名称, 略称, Sort) VALUES (1, 1, N'公益目的事業会計', N'公益', 1)
 GO
-INSERT INTO M事業グループ (ID, DspID, 名称, 略称, Sort) VALUES (1, 1, N'公益目的事業', N'公益', 1)
+INSERT INTO M事業グループ (ID, DspID, 名称, 略称, Sort, Del) VALUES (1, 1, N'公益目的事業', N'公益', 1, 1)
 GO
 INSERT INTO M事業区分 (ID, DspID, 名称, 略称, 会計区分ID, GroupID, Sort, PrintDspName, AllocationSeg) VALUES
 (1, 1, N'公1 普及事業', N'普及事業', 1, 1, 1, 1, 0),

@@ -406,15 +406,13 @@ namespace WELSAVO.KouekiZaimu6.Tests
             return row == null ? 0m : decimal.Parse(row[amount], System.Globalization.CultureInfo.InvariantCulture);
         }
 
-        /// <summary>The preview of 決算書印刷 for the chosen statement (小科目まで).</summary>
-        private static System.Collections.Generic.List<System.Collections.Generic.Dictionary<string, string>> 決算書(Common.PrintSettlementReport kind)
+        /// <summary>Opens a print screen from the menu, sets its choices and returns the preview of its report (F9).</summary>
+        private static System.Collections.Generic.List<System.Collections.Generic.Dictionary<string, string>> PreviewOf(string menuName, Action<Form> choose)
         {
             using (var dialogs = new DialogWatcher())
-            using (var form = Open(Common.ConstSystem.c_SETTLEMENT_REPORT))
+            using (var form = Open(menuName))
             {
-                Field<ComboBox>(form, "ucComboSettlementReport1").SelectedValue = (int)kind;
-                Field<Ctl.UcSettlementBS>(form, "ucSettlementBS1").ucComboKamokuLebel.SelectedValue = 3;
-                Field<Ctl.UcSettlementPL>(form, "ucSettlementPL1").ucComboKamokuLebel.SelectedValue = 3;
+                choose(form);
                 Application.DoEvents();
                 var gen = form.GetType().GetMethod("GetReport", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
                 var rows = Preview(gen.GetType().GetMethod("GetReport").Invoke(gen, null));
@@ -422,6 +420,15 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 return rows;
             }
         }
+
+        /// <summary>The preview of 決算書印刷 for the chosen statement (小科目まで).</summary>
+        private static System.Collections.Generic.List<System.Collections.Generic.Dictionary<string, string>> 決算書(Common.PrintSettlementReport kind) =>
+            PreviewOf(Common.ConstSystem.c_SETTLEMENT_REPORT, form =>
+            {
+                Field<ComboBox>(form, "ucComboSettlementReport1").SelectedValue = (int)kind;
+                Field<Ctl.UcSettlementBS>(form, "ucSettlementBS1").ucComboKamokuLebel.SelectedValue = 3;
+                Field<Ctl.UcSettlementPL>(form, "ucSettlementPL1").ucComboKamokuLebel.SelectedValue = 3;
+            });
 
         [Fact]
         public void 決算書印刷の貸借対照表と正味財産増減計算書に伝票の金額が載る()
@@ -500,20 +507,12 @@ namespace WELSAVO.KouekiZaimu6.Tests
         }
 
         /// <summary>The preview of 事業グループ単位内訳表 (正味財産増減計算書内訳表) for group 1.</summary>
-        private static System.Collections.Generic.List<System.Collections.Generic.Dictionary<string, string>> 事業グループ内訳表()
-        {
-            using (var dialogs = new DialogWatcher())
-            using (var form = Open(Common.ConstSystem.c_MONTHLY_UTIWAKE_PRINT))
+        private static System.Collections.Generic.List<System.Collections.Generic.Dictionary<string, string>> 事業グループ内訳表() =>
+            PreviewOf(Common.ConstSystem.c_MONTHLY_UTIWAKE_PRINT, form =>
             {
                 Field<ComboBox>(form, "ucComboSettlementBreakdownReport").SelectedValue = (int)Common.PrintSettlementBreakdownReport.PL;
                 Field<ComboBox>(form, "ucComboSegItem1").SelectedValue = 1;
-                Application.DoEvents();
-                var gen = form.GetType().GetMethod("GetReport", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
-                var rows = Preview(gen.GetType().GetMethod("GetReport").Invoke(gen, null));
-                Assert.Empty(dialogs.Messages);
-                return rows;
-            }
-        }
+            });
 
         [Fact]
         public void 事業グループ単位内訳表に事業区分ごとの伝票の金額が載る()
@@ -556,6 +555,33 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 Assert.Equal(before + 13200m, 消耗品費());
             }
             finally { 伝票を消す(); }
+        }
+
+        [Fact]
+        public void 決算書印刷の注記入力は事業区分ごとの注記を登録して読み戻す()
+        {
+            Assert.True(_db.Connected);
+            ProgramDatabase.Scalar("DELETE FROM BCyuuki WHERE Year = 2025");
+            // F3 注記入力 on 収支計算書 for 公1
+            Func<DialogCyuukiInput> dialog = () => new DialogCyuukiInput(Common.PrintSettlementReport.CF, Common.SegType.JigyoKbn, 1);
+            using (var dialogs = new DialogWatcher())
+            using (var form = dialog())
+            {
+                form.Show();
+                Application.DoEvents();
+                var text = Field<Control>(form, "gcTextBox1");
+                Enter(form, text, () => text.Text = "重要な会計方針の注記");
+                FnKey(form, "登 録");
+                Assert.Empty(dialogs.Messages);
+            }
+            Assert.Equal("重要な会計方針の注記", ProgramDatabase.Scalar("SELECT Content_text FROM BCyuuki WHERE Year = 2025 AND ReportType = 31 AND SegID = 1"));
+            using (new DialogWatcher())
+            using (var form = dialog())
+            {
+                form.Show();
+                Application.DoEvents();
+                Assert.Equal("重要な会計方針の注記", Field<Control>(form, "gcTextBox1").Text);
+            }
         }
     }
 }

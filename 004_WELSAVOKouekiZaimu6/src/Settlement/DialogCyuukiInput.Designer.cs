@@ -112,7 +112,8 @@ namespace WELSAVO.KouekiZaimu6.Settlement
         /// </summary>
         private bool Save()
         {
-            Validate();
+            // Mono は Validate() を実装しないため、入力中の注記を ValidateChildren() で確定する
+            ValidateChildren();
             bCyuukiBindingSource.EndEdit();
 
             try

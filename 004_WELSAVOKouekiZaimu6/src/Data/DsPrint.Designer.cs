@@ -193,6 +193,7 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Col("金額Null", typeof(int));
                 this.Col("AmountInside", typeof(decimal));
                 this.Col("AmountTotal", typeof(decimal));
+                this.Col("KamokuName0", typeof(string));
                 this.Col("KamokuName1", typeof(string));
                 this.Col("KamokuName2", typeof(string));
                 this.Col("KamokuName3", typeof(string));
@@ -448,6 +449,8 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Col("HojyoID", typeof(int));
                 this.Col("HojyoName", typeof(string));
                 this.Col("ItemName", typeof(string));
+                this.Col("ItemCD", typeof(string));
+                this.Col("HojyoCD", typeof(int));
                 this.Col("Money1", typeof(decimal));
                 this.Col("Money2", typeof(decimal));
                 this.Col("Money3", typeof(decimal));

@@ -156,5 +156,250 @@ namespace WELSAVO.KouekiZaimu6.Tests
             }
             Assert.Equal("old", ProgramDatabase.Scalar("SELECT LoginPassword FROM LoginUser WHERE UserID = " + userId));
         }
+
+        [Fact]
+        public void ユーザマスタで追加したユーザが与えた権限でログオンしメニューは権限付与どおり()
+        {
+            string tag = DateTime.Now.ToString("HHmmss");
+            try
+            {
+                using (var dialogs = new DialogWatcher())
+                {
+                    using (var form = Open(ConstSystem.c_MENT_USER))
+                    {
+                        try
+                        {
+                            Key(form, "追\u3000加");
+                            Enter(form, Field<Control>(form, "gcTextBoxUseName"), "利用者" + tag);
+                            Enter(form, Field<Control>(form, "gcTextBoxLoginID"), "u" + tag);
+                            Enter(form, Field<Control>(form, "gcTextBoxPassword"), "pw" + tag);
+                            Choose(form, Field<ComboBox>(form, "ucComboAuthority"), (byte)1);
+                            Key(form, "追加登録");
+                        }
+                        finally { form.Close(); }
+                    }
+                    // 権限付与：データバックアップを管理者だけにする
+                    using (var form = Open(ConstSystem.c_MENT_AUTORYTY_PROVIDE))
+                    {
+                        try
+                        {
+                            var rows = Field<BindingSource>(form, "bindingSource");
+                            rows.Position = rows.Find("MenuName", ConstSystem.c_DB_BACKUP);
+                            Key(form, "修\u3000正");
+                            Choose(form, Field<ComboBox>(form, "ucComboAuthority"), (byte)99);
+                            Key(form, "登\u3000録");
+                        }
+                        finally { form.Close(); }
+                    }
+                    // メニューマスタ：処理中FLG解除を一般にも開放する
+                    using (var form = Open(ConstSystem.c_MENT_MENU_AUTHORITY))
+                    {
+                        var menu = Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRowMenu");
+                        var rows = Field<BindingSource>(form, "menuInfoBindingSource");
+                        Action(form, "修 正");
+                        menu.SetValue(rows.Find("MenuName", ConstSystem.c_USEFLG_DELETE), "gcNumCellAuthorityLevel", 1);
+                        Action(form, "登 録");
+                        Action(form, "閉じる");
+                    }
+                    Assert.True(dialogs.Messages.All(m => m.EndsWith("宜しいですか？") || m.EndsWith("よろしいですか？") || m == "データを保存しました。"), string.Join(" | ", dialogs.Messages));
+                }
+                Assert.Equal(1, Convert.ToInt32(ProgramDatabase.Scalar("SELECT AuthorityLevel FROM LoginUser WHERE LoginID = 'u" + tag + "' AND LoginPassword = 'pw" + tag + "' AND UserName = N'利用者" + tag + "'")));
+
+                // 次のログオン：メインメニューはユーザの権限で使える項目だけを使用可にする
+                using (var main = new FormMain())
+                {
+                    main.Show();
+                    Application.DoEvents();
+                    var logOn = Application.OpenForms.OfType<FormLogOn>().Single();
+                    Field<TextBox>(logOn, "textBoxLoginID").Text = "u" + tag;
+                    Field<TextBox>(logOn, "textBoxPassword").Text = "pw" + tag;
+                    Field<Button>(logOn, "buttonLogOn").PerformClick();
+                    Application.DoEvents();
+                    Assert.Equal(1, Configuration.AuthorityLevel);
+                    var buttons = Field<TabControl>(main, "tabControlMenu").TabPages.Cast<TabPage>()
+                        .SelectMany(p => p.Controls[0].Controls.OfType<Button>()).ToDictionary(b => b.Text, b => b.Enabled);
+                    Assert.True(buttons[ConstSystem.c_SLIP_INP]);
+                    Assert.True(buttons[ConstSystem.c_USEFLG_DELETE]);
+                    Assert.False(buttons[ConstSystem.c_DB_BACKUP]);
+                    Assert.False(buttons[ConstSystem.c_MENT_USER]);
+                    main.Close();
+                }
+            }
+            finally
+            {
+                Configuration.LoginUserID = 1;
+                Configuration.AuthorityLevel = 99;
+            }
+        }
+
+        /// <summary>一覧から値の項目を選んで次の項目へ移る</summary>
+        private static void Choose(Form form, ComboBox combo, object value)
+        {
+            combo.Focus();
+            combo.SelectedValue = value;
+            form.SelectNextControl(combo, true, true, true, true);
+            Application.DoEvents();
+        }
+
+        private static void Action(Form form, string caption)
+        {
+            form.GetType().GetMethod("ActionFnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { caption });
+            Application.DoEvents();
+        }
+
+        [Fact]
+        public void 強制パスワード変更_現在のパスワードなしで新しいパスワードにしログオンできる()
+        {
+            string loginId = "a" + DateTime.Now.ToString("HHmmss");
+            var userId = AddUser(loginId, "old", 99);
+            var loginUser = Configuration.LoginUserID;
+            Configuration.LoginUserID = userId;
+            try
+            {
+                using (var dialogs = new DialogWatcher())
+                using (var form = Open(ConstSystem.c_COMPULSION_PASSWORD_CHANGE))
+                {
+                    Assert.False(Field<TextBox>(form, "textBoxNow").Visible);
+                    Field<TextBox>(form, "textBoxNew1").Text = "reset1";
+                    Field<TextBox>(form, "textBoxNew2").Text = "reset1";
+                    Field<Button>(form, "buttonEnter").PerformClick();
+                    Assert.Contains("パスワードを変更しました", dialogs.Messages);
+                }
+            }
+            finally { Configuration.LoginUserID = loginUser; }
+            Assert.Equal("reset1", ProgramDatabase.Scalar("SELECT LoginPassword FROM LoginUser WHERE UserID = " + userId));
+
+            // 次のログオンは新しいパスワードで通り、古いパスワードは断られる
+            using (var dialogs = new DialogWatcher())
+            {
+                Assert.Null(LogOn(loginId, "old"));
+                Assert.Contains("ログインIDまたはパスワードが一致しません", dialogs.Messages);
+                var result = LogOn(loginId, "reset1");
+                Assert.Equal(userId, result.LoginUserID);
+                Assert.Equal(99, result.AuthorityLevel);
+            }
+        }
+
+        /// <summary>ログオン画面に入力してログオンする（通らなければnull）</summary>
+        private static FormLogOn.LoginResultEventArgs LogOn(string loginId, string password)
+        {
+            FormLogOn.LoginResultEventArgs result = null;
+            using (var form = new FormLogOn())
+            {
+                form.loginResult += (sender, e) => result = e;
+                form.Show();
+                Application.DoEvents();
+                Field<TextBox>(form, "textBoxLoginID").Text = loginId;
+                Field<TextBox>(form, "textBoxPassword").Text = password;
+                Field<Button>(form, "buttonLogOn").PerformClick();
+                Application.DoEvents();
+            }
+            return result;
+        }
+
+        [Fact]
+        public void データロック_ロックした月には仕訳を登録できない()
+        {
+            const int november = 10;   // M集計期間 2025年11月
+            // ログオン後に FormMain が設定する年度・法人設定
+            Configuration.Year = 2025;
+            using (var adp = new Data.DsCorpTableAdapters.M法人設定TableAdapter())
+            {
+                var dt = new Data.DsCorp.M法人設定DataTable();
+                adp.Fill(dt);
+                Configuration.RowMHoujin = dt.First();
+            }
+            try
+            {
+                using (var dialogs = new DialogWatcher())
+                {
+                    using (var form = Open(ConstSystem.c_DATA_LOCK))
+                    {
+                        Field<ComboBox>(form, "comboFacilitiesItem").SelectedValue = 1;
+                        Key(form, "表\u3000示");
+                        var months = Field<BindingSource>(form, "monthBindingSource");
+                        Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRowMenu").SetValue(months.Find("集計ID", november), "checkBoxCellIsLocked", true);
+                        Key(form, "実\u3000行");
+                        Key(form, "終\u3000了");
+                    }
+                    Assert.Equal(new[] { "表示内容でロック処理を行います。宜しいですか？" }, dialogs.Messages);
+                }
+                Assert.True((bool)ProgramDatabase.Scalar("SELECT IsLocked FROM LockMonth WHERE 事業区分ID = 1 AND 集計ID = " + november));
+
+                using (var dialogs = new DialogWatcher())
+                using (var form = Open(ConstSystem.c_SLIP_INP))
+                {
+                    Key(form, "新規入力");
+                    Field<Ctl.UcSubSeg>(form, "ucSeg1").SegID = 1;
+                    Field<Ctl.UcDate_MD>(form, "ucDate_MD1").YMD = new DateTime(2025, 11, 10);
+                    var detail = Field<Ctl.UcSlipDetailNomal>(form, "ucSlipDetail").gcMultiRowFurikae;
+                    detail.SetValue(0, "gcTextCellKariKamoku", "301");
+                    detail.SetValue(0, "gcTextCellKasiKamoku", "402");
+                    detail.SetValue(0, "gcNumCellKariMoney", 300m);
+                    detail.SetValue(0, "gcNumCellKasiMoney", 300m);
+                    Application.DoEvents();
+                    Key(form, "登\u3000録");
+                    Assert.Contains("ロックされている期間には登録できません。", dialogs.Messages);
+                }
+                Assert.Equal(0, Convert.ToInt32(ProgramDatabase.Scalar("SELECT COUNT(*) FROM J仕訳Head WHERE 伝票日付 = '2025-11-10'")));
+            }
+            finally
+            {
+                using (var cn = new SqlConnection(Configuration.GetConnectionString()))
+                using (var cmd = new SqlCommand("DELETE FROM LockMonth WHERE 事業区分ID = 1 AND 集計ID = " + november, cn))
+                {
+                    cn.Open();
+                    cmd.ExecuteNonQuery();
+                }
+            }
+        }
+
+        [Fact]
+        public void 法人情報設定_既定の色を保存すると画面が閉じ_変更なしの終了は問わずに閉じる()
+        {
+            using (var dialogs = new DialogWatcher())
+            {
+                var form = Open(ConstSystem.c_MENT_CORP);
+                // 色の設定のタブを開いて既定の色を選ぶ
+                var button = Field<Button>(form, "buttonDef1");
+                var page = button.Parent;
+                while (!(page is TabPage)) page = page.Parent;
+                ((TabControl)page.Parent).SelectedTab = (TabPage)page;
+                Application.DoEvents();
+                button.PerformClick();
+                Key(form, "保\u3000存");
+                Assert.True(form.IsDisposed);
+                Assert.Equal(12582847, Convert.ToInt32(ProgramDatabase.Scalar("SELECT Color01 FROM M法人設定")));
+
+                form = Open(ConstSystem.c_MENT_CORP);
+                Key(form, "終\u3000了");
+                Assert.True(form.IsDisposed);
+                Assert.Empty(dialogs.Messages);
+            }
+        }
+
+        [Fact]
+        public void 権限マスタメンテ_追加は新しい行で_使用中のレベルは断る()
+        {
+            using (var dialogs = new DialogWatcher())
+            using (var form = Open(ConstSystem.c_MENT_AUTORITY))
+            {
+                try
+                {
+                    Key(form, "追\u3000加");
+                    Enter(form, Field<Control>(form, "gcNumberLevel"), "1");
+                    Enter(form, Field<Control>(form, "gcTextBoxName"), "経理");
+                    Key(form, "追加登録");
+                    Assert.Contains("権限レベル1は既に使用されてます", dialogs.Messages);
+
+                    Enter(form, Field<Control>(form, "gcNumberLevel"), "50");
+                    Key(form, "追加登録");
+                    Assert.True(dialogs.Messages.All(m => m.EndsWith("宜しいですか？") || m.EndsWith("既に使用されてます")), string.Join(" | ", dialogs.Messages));
+                }
+                finally { form.Close(); }
+            }
+            Assert.Equal("経理", ProgramDatabase.Scalar("SELECT AuthorityName FROM MAuthority WHERE AuthorityLevel = 50"));
+            Assert.Equal("一般", ProgramDatabase.Scalar("SELECT AuthorityName FROM MAuthority WHERE AuthorityLevel = 1"));
+        }
     }
 }

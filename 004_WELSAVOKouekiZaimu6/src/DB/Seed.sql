@@ -36,8 +36,8 @@ INSERT INTO M法人設定 (ID, 法人名称, 住所, 会計期, 伝票番号, �
     InputMethod, CashFlowChk, 前年分出力, ColorEnter, ColorError, ColorEmpty, Color01, Color02, Color03, Color04, Color05, Color06,
     取引先別残高使用, 事業区分使用, UseMotoChoType, UseReportType, PrintZeiNitki, PrintZeiMotoCho, PrintZeiFurikae, UseVer,
     PrintKaikeiFurikae, PrintJigyoFurikae, UseFund, DBFormat, RegisterDate, HideSearchNo, AllocationMinSlipNo, TaxInpPermission, FileSize)
-VALUES (1, N'公益財団法人 見本会', N'東京都千代田区', 1, 0, 0, 1, 0, 0, 1, 0, 0, 0,
-    0, 0, 0, 8454143, 8421631, 16777215, 16777215, 16777215, 16777215, 16777215, 16777215, 16777215,
+VALUES (1, N'公益財団法人 見本会', N'東京都千代田区', 1, 1, 0, 1, 1, 1, 1, 1, 1, 0,
+    1, 0, 0, 8454143, 8421631, 16777215, 16777215, 16777215, 16777215, 16777215, 16777215, 16777215,
     0, 1, 0, 0, 0, 0, 0, 0,
     0, 0, 0, 0, '2025-04-01', 0, 9000, 1, 1)
 GO

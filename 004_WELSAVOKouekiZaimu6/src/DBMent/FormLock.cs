@@ -412,11 +412,11 @@ namespace WELSAVO.KouekiZaimu6.DBMent
                         this.lockYearALLTableAdapter.Update(foundRows);
                     }
                     //データベースに対して行った処理をデータベースに反映させます
-                    this.lockMonthTableAdapter.Connection.Close();
                     // Complete is reached only after every Update succeeds; if any Update throws,
                     // the scope is disposed without it and nothing is committed.
                     ts.Complete();
                 }
+                this.lockMonthTableAdapter.Connection.Close();
                 return true;
             }
             catch (Exception ex)

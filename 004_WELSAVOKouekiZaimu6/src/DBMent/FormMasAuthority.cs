@@ -73,7 +73,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
                 // 新規追加しようとした時
                 case MoveModeType.New:
 
-                    bindingSource.AddNew();
+                    bindingSource.Position = bindingSource.IndexOf(bindingSource.AddNew());
 
                     // カーソルを権限レベルの位置へ設定
                     gcNumberLevel.Focus();
@@ -384,14 +384,13 @@ namespace WELSAVO.KouekiZaimu6.DBMent
                     if (FlowRow.Length != 0)
                         mAuthorityTableAdapter.Update(FlowRow);
 
-                    // コネクションを閉じる
-                    mAuthorityTableAdapter.Connection.Close();
-
                     // Complete is called only after every update succeeded; leaving the using
                     // block without it discards the whole save.
                     Scope.Complete();
 
                 }
+                // コネクションを閉じる
+                mAuthorityTableAdapter.Connection.Close();
 
                 return true;
             }

@@ -112,7 +112,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
         private bool Save()
         {
             // データの更新前に入力部分をバインディングさせるため
-            this.Validate();
+            this.ValidateChildren(ValidationConstraints.None);
 
             this.m法人設定BindingSource.EndEdit();
 

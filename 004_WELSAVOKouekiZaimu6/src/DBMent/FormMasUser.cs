@@ -120,7 +120,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
 						case MoveModeType.New:
 								#region 新規
 								//bindingSourceの件数チェックを回避するため、空行を一旦追加し、それを追加行にする。
-				this.bindingSource.AddNew();
+				this.bindingSource.Position = this.bindingSource.IndexOf(this.bindingSource.AddNew());
 				//完了の処理で何もせず、入力中から完了にしたときにDescが必要になるためデフォルト値を再入力
 				this.checkBoxDelete.Checked = true;
 				this.checkBoxDelete.Checked = false;
@@ -294,7 +294,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
 		private bool Save()
 		{
 				//フォーカスをはずして、入力中の値がある場合は確定する
-				this.Validate();
+				this.ValidateChildren();
 				//入力行情報をデータテーブルに格納し、作業状態を完了にする
 				this.bindingSource.EndEdit();
 
@@ -499,7 +499,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
 			// 
 			this.checkBoxDelete.AutoSize = true;
 			this.checkBoxDelete.CheckAlign = System.Drawing.ContentAlignment.MiddleRight;
-			this.checkBoxDelete.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bindingSource, "DeleteFlg", true));
+			this.checkBoxDelete.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bindingSource, "DeleteFlg", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
 			this.checkBoxDelete.Location = new System.Drawing.Point(927, 98);
 			this.checkBoxDelete.Name = "checkBoxDelete";
 			this.gcShortcut1.SetShortcuts(this.checkBoxDelete, new GrapeCity.Win.Editors.ShortcutCollection(new System.Windows.Forms.Keys[] {

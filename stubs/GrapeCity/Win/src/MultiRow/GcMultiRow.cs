@@ -319,6 +319,8 @@ namespace GrapeCity.Win.MultiRow
                 Rows.list.Add(r);
                 UpdateScroll();
                 Invalidate();
+                // 位置が先に新しい行へ移っていれば（空の一覧への AddNew）現在行を合わせる
+                ManagerPositionChanged(this, EventArgs.Empty);
                 return;
             }
             Reload();

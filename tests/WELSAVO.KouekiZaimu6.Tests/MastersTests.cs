@@ -170,6 +170,9 @@ namespace WELSAVO.KouekiZaimu6.Tests
                         try
                         {
                             Key(form, "追\u3000加");
+                            Key(form, "追加登録");
+                            Assert.Equal(new[] { "ユーザ名を入力して下さい。" }, dialogs.Messages);
+                            dialogs.Messages.Clear();
                             Enter(form, Field<Control>(form, "gcTextBoxUseName"), "利用者" + tag);
                             Enter(form, Field<Control>(form, "gcTextBoxLoginID"), "u" + tag);
                             Enter(form, Field<Control>(form, "gcTextBoxPassword"), "pw" + tag);

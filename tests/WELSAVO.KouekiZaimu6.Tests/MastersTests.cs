@@ -304,14 +304,6 @@ namespace WELSAVO.KouekiZaimu6.Tests
         public void データロック_ロックした月には仕訳を登録できない()
         {
             const int november = 10;   // M集計期間 2025年11月
-            // ログオン後に FormMain が設定する年度・法人設定
-            Configuration.Year = 2025;
-            using (var adp = new Data.DsCorpTableAdapters.M法人設定TableAdapter())
-            {
-                var dt = new Data.DsCorp.M法人設定DataTable();
-                adp.Fill(dt);
-                Configuration.RowMHoujin = dt.First();
-            }
             try
             {
                 using (var dialogs = new DialogWatcher())
@@ -329,21 +321,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 }
                 Assert.True((bool)ProgramDatabase.Scalar("SELECT IsLocked FROM LockMonth WHERE 事業区分ID = 1 AND 集計ID = " + november));
 
-                using (var dialogs = new DialogWatcher())
-                using (var form = Open(ConstSystem.c_SLIP_INP))
-                {
-                    Key(form, "新規入力");
-                    Field<Ctl.UcSubSeg>(form, "ucSeg1").SegID = 1;
-                    Field<Ctl.UcDate_MD>(form, "ucDate_MD1").YMD = new DateTime(2025, 11, 10);
-                    var detail = Field<Ctl.UcSlipDetailNomal>(form, "ucSlipDetail").gcMultiRowFurikae;
-                    detail.SetValue(0, "gcTextCellKariKamoku", "301");
-                    detail.SetValue(0, "gcTextCellKasiKamoku", "402");
-                    detail.SetValue(0, "gcNumCellKariMoney", 300m);
-                    detail.SetValue(0, "gcNumCellKasiMoney", 300m);
-                    Application.DoEvents();
-                    Key(form, "登\u3000録");
-                    Assert.Contains("ロックされている期間には登録できません。", dialogs.Messages);
-                }
+                Assert.Contains("ロックされている期間には登録できません。", EnterSlip(1, new DateTime(2025, 11, 10)));
                 Assert.Equal(0, Convert.ToInt32(ProgramDatabase.Scalar("SELECT COUNT(*) FROM J仕訳Head WHERE 伝票日付 = '2025-11-10'")));
             }
             finally
@@ -403,6 +381,67 @@ namespace WELSAVO.KouekiZaimu6.Tests
             }
             Assert.Equal("経理", ProgramDatabase.Scalar("SELECT AuthorityName FROM MAuthority WHERE AuthorityLevel = 50"));
             Assert.Equal("一般", ProgramDatabase.Scalar("SELECT AuthorityName FROM MAuthority WHERE AuthorityLevel = 1"));
+        }
+
+        [Fact]
+        public void データロック_全体で年度をロックした事業区分には仕訳を登録できない()
+        {
+            try
+            {
+                using (var dialogs = new DialogWatcher())
+                {
+                    using (var form = Open(ConstSystem.c_DATA_LOCK))
+                    {
+                        Field<ComboBox>(form, "comboFacilitiesItem").SelectedValue = 0;   // （全体）
+                        Key(form, "表\u3000示");
+                        var years = Field<BindingSource>(form, "yearALLBindingSource");
+                        Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRowYear").SetValue(years.Find("事業区分ID", 2), "checkBoxCellIsLocked", true);
+                        Key(form, "実\u3000行");
+                        Key(form, "終\u3000了");
+                    }
+                    Assert.Equal(new[] { "表示内容でロック処理を行います。宜しいですか？" }, dialogs.Messages);
+                }
+                Assert.True(Configuration.IsLockYear(2));
+                Assert.False(Configuration.IsLockYear(1));
+                Assert.Contains("ロックされている期間には登録できません。", EnterSlip(2, new DateTime(2025, 8, 5)));
+            }
+            finally
+            {
+                using (var cn = new SqlConnection(Configuration.GetConnectionString()))
+                using (var cmd = new SqlCommand("DELETE FROM LockYear WHERE 事業区分ID = 2", cn))
+                {
+                    cn.Open();
+                    cmd.ExecuteNonQuery();
+                }
+            }
+        }
+
+        /// <summary>仕訳入力で事業区分・日付に一行の仕訳を登録し、表示されたメッセージを返す</summary>
+        private static List<string> EnterSlip(int segId, DateTime date)
+        {
+            // ログオン後に FormMain が設定する年度・法人設定
+            Configuration.Year = 2025;
+            using (var adp = new Data.DsCorpTableAdapters.M法人設定TableAdapter())
+            {
+                var dt = new Data.DsCorp.M法人設定DataTable();
+                adp.Fill(dt);
+                Configuration.RowMHoujin = dt.First();
+            }
+            using (var dialogs = new DialogWatcher())
+            using (var form = Open(ConstSystem.c_SLIP_INP))
+            {
+                Key(form, "新規入力");
+                Field<Ctl.UcSubSeg>(form, "ucSeg1").SegID = segId;
+                Field<Ctl.UcDate_MD>(form, "ucDate_MD1").YMD = date;
+                var detail = Field<Ctl.UcSlipDetailNomal>(form, "ucSlipDetail").gcMultiRowFurikae;
+                detail.SetValue(0, "gcTextCellKariKamoku", "301");
+                detail.SetValue(0, "gcTextCellKasiKamoku", "402");
+                detail.SetValue(0, "gcNumCellKariMoney", 300m);
+                detail.SetValue(0, "gcNumCellKasiMoney", 300m);
+                Application.DoEvents();
+                Key(form, "登\u3000録");
+                return dialogs.Messages;
+            }
         }
     }
 }

@@ -199,8 +199,10 @@ namespace WELSAVO.KouekiZaimu6.Data {
 
             protected override void InitClass() {
                 this.Col("Year", typeof(short), false);
+                this.Col("事業区分ID", typeof(int), false);
+                this.Col("略称", typeof(string));
                 this.Col("IsLocked", typeof(bool));
-                this.Key("Year");
+                this.Key("Year", "事業区分ID");
             }
 
 

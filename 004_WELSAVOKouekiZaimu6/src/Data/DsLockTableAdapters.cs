@@ -79,19 +79,19 @@ namespace WELSAVO.KouekiZaimu6.Data.DsLockTableAdapters {
     }
 
     /// <summary>
-    /// LockYearALL の読み書き
+    /// LockYearALL の読み書き（全事業区分の年度ロック）
     /// </summary>
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
     [global::System.ComponentModel.ToolboxItem(true)]
     public partial class LockYearALLTableAdapter : global::WELSAVO.KouekiZaimu6.Data.DsTableAdapterBase {
 
         public LockYearALLTableAdapter() : base("LockYearALL",
-                @"SELECT @Year AS [Year], CAST(ISNULL((SELECT IsLocked FROM LockYearALL WHERE [Year] = @Year), 0) AS bit) AS IsLocked") {
+                @"SELECT @Year AS [Year], S.ID AS 事業区分ID, S.略称, CAST(ISNULL(L.IsLocked, 0) AS bit) AS IsLocked FROM M事業区分 S LEFT OUTER JOIN [LockYear] L ON L.事業区分ID = S.ID AND L.[Year] = @Year ORDER BY S.ID") {
         }
 
         protected override void InitAdapter(global::System.Data.SqlClient.SqlDataAdapter adapter) {
-            adapter.InsertCommand = this.SourceCommand(@"UPDATE [LockYearALL] SET IsLocked = @IsLocked WHERE [Year] = @Year; IF @@ROWCOUNT = 0 INSERT INTO [LockYearALL] ([Year], IsLocked) VALUES (@Year, @IsLocked)");
-            adapter.UpdateCommand = this.SourceCommand(@"UPDATE [LockYearALL] SET IsLocked = @IsLocked WHERE [Year] = @Year; IF @@ROWCOUNT = 0 INSERT INTO [LockYearALL] ([Year], IsLocked) VALUES (@Year, @IsLocked)");
+            adapter.InsertCommand = this.SourceCommand(@"UPDATE [LockYear] SET IsLocked = @IsLocked WHERE [Year] = @Year AND [事業区分ID] = @事業区分ID; IF @@ROWCOUNT = 0 INSERT INTO [LockYear] ([Year], [事業区分ID], IsLocked) VALUES (@Year, @事業区分ID, @IsLocked)");
+            adapter.UpdateCommand = this.SourceCommand(@"UPDATE [LockYear] SET IsLocked = @IsLocked WHERE [Year] = @Year AND [事業区分ID] = @事業区分ID; IF @@ROWCOUNT = 0 INSERT INTO [LockYear] ([Year], [事業区分ID], IsLocked) VALUES (@Year, @事業区分ID, @IsLocked)");
         }
 
         public virtual int Fill(DsLock.LockYearALLDataTable dataTable, short Year) {

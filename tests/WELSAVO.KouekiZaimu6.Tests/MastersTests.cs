@@ -368,12 +368,15 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 try
                 {
                     Key(form, "追\u3000加");
-                    Enter(form, Field<Control>(form, "gcNumberLevel"), "1");
                     Enter(form, Field<Control>(form, "gcTextBoxName"), "経理");
+                    Enter(form, Field<Control>(form, "gcNumberLevel"), "1");
                     Key(form, "追加登録");
                     Assert.Contains("権限レベル1は既に使用されてます", dialogs.Messages);
 
-                    Enter(form, Field<Control>(form, "gcNumberLevel"), "50");
+                    // 入力したまま（項目を離れずに）追加登録する
+                    var level = Field<Control>(form, "gcNumberLevel");
+                    level.Focus();
+                    level.Text = "50";
                     Key(form, "追加登録");
                     Assert.True(dialogs.Messages.All(m => m.EndsWith("宜しいですか？") || m.EndsWith("既に使用されてます")), string.Join(" | ", dialogs.Messages));
                 }

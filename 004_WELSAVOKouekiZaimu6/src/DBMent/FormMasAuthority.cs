@@ -352,7 +352,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
         /// <returns></returns>
         private bool Save()
         {
-            this.Validate();
+            this.ValidateChildren();
             bindingSource.EndEdit();
 
 

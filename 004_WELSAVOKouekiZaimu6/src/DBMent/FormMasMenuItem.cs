@@ -205,7 +205,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
         {
             // Validate and EndEdit push the value still being typed into the bound row. Without
             // them, the last edit is not in the RowState selection.
-            Validate();
+            ValidateChildren();
             bindingSource.EndEdit();
 
             try

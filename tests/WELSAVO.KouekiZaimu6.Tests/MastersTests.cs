@@ -419,6 +419,43 @@ namespace WELSAVO.KouekiZaimu6.Tests
             }
         }
 
+        [Fact]
+        public void データロック_事業区分の予算と年度をロックする()
+        {
+            try
+            {
+                using (var dialogs = new DialogWatcher())
+                using (var form = Open(ConstSystem.c_DATA_LOCK))
+                {
+                    Field<ComboBox>(form, "comboFacilitiesItem").SelectedValue = 3;
+                    Key(form, "表\u3000示");
+                    // チェックを付けたまま（項目を離れずに）実行する
+                    foreach (var name in new[] { "checkBoxBudGetLock", "checkBoxYearLock" })
+                    {
+                        var check = Field<CheckBox>(form, name);
+                        check.Focus();
+                        check.Checked = true;
+                        Application.DoEvents();
+                    }
+                    Assert.False(Field<GroupBox>(form, "groupBoxMonth").Enabled);
+                    Key(form, "実\u3000行");
+                    Key(form, "終\u3000了");
+                    Assert.Equal(new[] { "表示内容でロック処理を行います。宜しいですか？" }, dialogs.Messages);
+                }
+                Assert.True(Configuration.IsLockBadGet(3));
+                Assert.True(Configuration.IsLockYear(3));
+            }
+            finally
+            {
+                using (var cn = new SqlConnection(Configuration.GetConnectionString()))
+                using (var cmd = new SqlCommand("DELETE FROM LockYear WHERE 事業区分ID = 3; DELETE FROM LockBudGet WHERE 事業区分ID = 3", cn))
+                {
+                    cn.Open();
+                    cmd.ExecuteNonQuery();
+                }
+            }
+        }
+
         /// <summary>仕訳入力で事業区分・日付に一行の仕訳を登録し、表示されたメッセージを返す</summary>
         private static List<string> EnterSlip(int segId, DateTime date)
         {

@@ -39,6 +39,9 @@ namespace WELSAVO.KouekiZaimu6.DBMent
             : base()
         {
             InitializeComponent();
+            // 親より後に置かれたチェックボックスにもバインド先を渡す（Mono は配置時に渡さない）
+            this.checkBoxBudGetLock.BindingContext = this.BindingContext;
+            this.checkBoxYearLock.BindingContext = this.BindingContext;
         }
         #endregion
 
@@ -334,7 +337,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
         private bool Save()
         {
             // 子要素の入力要素から情報を吸い上げ
-            this.Validate();
+            this.ValidateChildren();
             try
             {
                 this.monthBindingSource.EndEdit();

@@ -670,7 +670,7 @@ CREATE TABLE [dbo].[M事業区分] (
     [ID] int NOT NULL,
     [DspID] int NULL,
     [GroupID] int NULL,
-    [PrintDspName] bit NOT NULL DEFAULT (1),
+    [PrintDspName] nvarchar(50) NULL,
     [Seg16YearID] int NULL,
     [Sort] int NULL,
     [会計区分ID] int NULL,
@@ -1044,8 +1044,8 @@ CREATE TABLE [dbo].[WBudgetInpPL] (
     [ItemID] int NULL,
     [Mny1] money NULL,
     [Mny2] money NULL,
-    [Relation] bit NOT NULL DEFAULT (0),
-    [RelationMinus] bit NOT NULL DEFAULT (0)
+    [Relation] int NULL,
+    [RelationMinus] int NULL
 )
 GO
 
@@ -1707,6 +1707,46 @@ AS
     ORDER BY 入力ID
 GO
 
+-- 科目の追加 (事業区分別科目は使用中の全事業区分で使用)
+CREATE PROCEDURE [dbo].[MKamokuADD]
+    @ItemID int OUTPUT, @Year smallint, @科目ID nvarchar(13), @資負正収支 tinyint, @入力ID int, @大中小細 tinyint,
+    @名称 nvarchar(50), @略称 nvarchar(20), @科目表示用 nvarchar(100), @CalcUpItemID int,
+    @現預金 bit, @資金 bit, @現金同等 bit, @総勘定 bit, @資金収支 bit, @科目性質ID tinyint, @正残区分 int, @補助FLG bit, @内部取引 bit,
+    @CrCFItemID int, @借方発生_貸方ﾏｲﾅｽ bit, @DrCFItemID int, @貸方発生_借方ﾏｲﾅｽ bit, @Sort int, @DownKamokuNonPrn bit,
+    @借簡易 int, @借個別 int, @借一括 int, @貸簡易 int, @貸個別 int, @貸一括 int,
+    @Fund bit, @Expect bit, @IsParentKamoku bit, @ins_UserID int
+AS
+    SET NOCOUNT ON
+    INSERT INTO M科目 ([Year], 科目ID, 資負正収支, 入力ID, 大中小細, 名称, 略称, 科目表示用, CalcUpItemID,
+        現預金, 資金, 現金同等, 総勘定, 資金収支, 科目性質ID, 正残区分, 補助FLG, 内部取引,
+        CrCFItemID, 借方発生_貸方ﾏｲﾅｽ, DrCFItemID, 貸方発生_借方ﾏｲﾅｽ, Sort, DownKamokuNonPrn,
+        借簡易, 借個別, 借一括, 貸簡易, 貸個別, 貸一括, Fund, Expect)
+    VALUES (@Year, @科目ID, @資負正収支, @入力ID, @大中小細, @名称, @略称, @科目表示用, CASE WHEN @IsParentKamoku = 1 THEN @CalcUpItemID END,
+        @現預金, @資金, @現金同等, @総勘定, @資金収支, @科目性質ID, @正残区分, @補助FLG, @内部取引,
+        @CrCFItemID, @借方発生_貸方ﾏｲﾅｽ, @DrCFItemID, @貸方発生_借方ﾏｲﾅｽ, @Sort, @DownKamokuNonPrn,
+        @借簡易, @借個別, @借一括, @貸簡易, @貸個別, @貸一括, @Fund, @Expect)
+    SET @ItemID = SCOPE_IDENTITY()
+    INSERT INTO M事業区分別科目 (事業区分ID, ItemID, UsedSW)
+    SELECT M事業区分_ID, @ItemID, 1 FROM M事業区分Year WHERE [Year] = @Year AND UsedSW = 1
+GO
+
+-- 科目の修正
+CREATE PROCEDURE [dbo].[MKamokuUPDATE]
+    @ItemID int, @資負正収支 tinyint, @入力ID int, @名称 nvarchar(50), @略称 nvarchar(20), @科目表示用 nvarchar(100),
+    @現預金 bit, @資金 bit, @現金同等 bit, @資金収支 bit, @科目性質ID tinyint, @正残区分 int, @補助FLG bit, @内部取引 bit,
+    @CrCFItemID int, @借方発生_貸方ﾏｲﾅｽ bit, @DrCFItemID int, @貸方発生_借方ﾏｲﾅｽ bit, @DownKamokuNonPrn bit,
+    @借簡易 int, @借個別 int, @借一括 int, @貸簡易 int, @貸個別 int, @貸一括 int, @Expect bit, @システム bit
+AS
+    SET NOCOUNT ON
+    UPDATE M科目 SET 資負正収支 = @資負正収支, 入力ID = @入力ID, 名称 = @名称, 略称 = @略称, 科目表示用 = @科目表示用,
+        現預金 = @現預金, 資金 = @資金, 現金同等 = @現金同等, 資金収支 = @資金収支, 科目性質ID = @科目性質ID, 正残区分 = @正残区分,
+        補助FLG = @補助FLG, 内部取引 = @内部取引, CrCFItemID = @CrCFItemID, 借方発生_貸方ﾏｲﾅｽ = @借方発生_貸方ﾏｲﾅｽ,
+        DrCFItemID = @DrCFItemID, 貸方発生_借方ﾏｲﾅｽ = @貸方発生_借方ﾏｲﾅｽ, DownKamokuNonPrn = @DownKamokuNonPrn,
+        借簡易 = @借簡易, 借個別 = @借個別, 借一括 = @借一括, 貸簡易 = @貸簡易, 貸個別 = @貸個別, 貸一括 = @貸一括,
+        Expect = @Expect, システム = @システム
+    WHERE ItemID = @ItemID
+GO
+
 -- 編集中 (UsedSW = 1) の伝票の会計明細
 CREATE PROCEDURE [dbo].[usp_SlipBodyKSelect]
 AS
@@ -1756,7 +1796,6 @@ AS
             AND h.集計ID IN (SELECT ID FROM M集計期間 WHERE [Year] = @Year)) AS StartSlipNo
     FROM M事業区分 s
     INNER JOIN M事業区分Year y ON y.M事業区分_ID = s.ID AND y.[Year] = @Year
-    WHERE s.AllocationSeg = 1
 GO
 
 -- 配分区分ごとの配分状況 (配分済みの最終月 = 最大の集計ID、未配分は 0)
@@ -2273,7 +2312,11 @@ CREATE PROCEDURE [dbo].[usp_GetHojyoBudget]
     @kamokuTypeE tinyint
 ) AS
     SET NOCOUNT ON
-    SELECT m.ItemID, h.HojyoID, m.科目ID, m.入力ID, h.HojyoCD, m.科目表示用, h.名称, b.予算
+    SELECT m.ItemID, m.入力ID AS InpID, m.科目表示用 AS ItemName,
+        CASE WHEN m.正残区分 = 1 THEN 1 ELSE 2 END AS BalanceType,
+        ISNULL((SELECT d.予算 FROM B事業区分予算明細 d WHERE d.BudGetID = @BudGetID AND d.事業区分ID = @SegID AND d.ItemID = m.ItemID AND d.Insider = 0), 0) AS Budget,
+        h.HojyoID, h.HojyoCD, h.名称 AS HojyoName, b.予算 AS HojyoBudGet,
+        ISNULL((SELECT SUM(t.予算) FROM B補助予算 t WHERE t.BudGetID = @BudGetID AND t.事業区分ID = @SegID AND t.ItemID = m.ItemID AND t.Insider = 0), 0) AS HojyoBudGetTotal
     FROM M科目 m
     INNER JOIN M補助 h ON h.ItemID = m.ItemID
     LEFT OUTER JOIN B補助予算 b ON b.BudGetID = @BudGetID AND b.事業区分ID = @SegID AND b.ItemID = m.ItemID AND b.HojyoID = h.HojyoID AND b.Insider = 0
@@ -2349,7 +2392,7 @@ CREATE PROCEDURE [dbo].[usp_DaylyHojyoReport]
             FROM J仕訳BodyS b INNER JOIN J仕訳Head h ON b.id = h.id
             WHERE h.集計ID = @CalcID AND h.UsedSW = 1 AND h.伝票日付 <= @EndDate AND 0 < ISNULL(b.CrHojyoID, 0) AND ISNULL(b.貸事業区分ID, h.事業区分ID) IN (SELECT val FROM @SubSegIDList)
         END
-    SELECT t.ItemID, t.HojyoID, ISNULL(h.名称, N'') AS HojyoName, m.科目表示用 AS ItemName,
+    SELECT t.ItemID, t.HojyoID, ISNULL(h.名称, N'') AS HojyoName, m.科目表示用 AS ItemName, m.科目ID AS ItemCD, ISNULL(h.HojyoCD, 0) AS HojyoCD,
         (t.BefDr - t.BefCr) * m.正残区分 AS Money1, t.Dr AS Money2, t.Cr AS Money3,
         (t.BefDr - t.BefCr + t.Dr - t.Cr) * m.正残区分 AS Money4
     FROM (

@@ -36,7 +36,7 @@ INSERT INTO M法人設定 (ID, 法人名称, 住所, 会計期, 伝票番号, �
     InputMethod, CashFlowChk, 前年分出力, ColorEnter, ColorError, ColorEmpty, Color01, Color02, Color03, Color04, Color05, Color06,
     取引先別残高使用, 事業区分使用, UseMotoChoType, UseReportType, PrintZeiNitki, PrintZeiMotoCho, PrintZeiFurikae, UseVer,
     PrintKaikeiFurikae, PrintJigyoFurikae, UseFund, DBFormat, RegisterDate, HideSearchNo, AllocationMinSlipNo, TaxInpPermission, FileSize)
-VALUES (1, N'公益財団法人 見本会', N'東京都千代田区', 1, 1, 0, 1, 1, 1, 1, 1, 1, 0,
+VALUES (1, N'公益財団法人 見本会', N'東京都千代田区', 1, 1, 1, 1, 1, 1, 1, 1, 1, 0,
     1, 0, 0, 8454143, 8421631, 16777215, 16777215, 16777215, 16777215, 16777215, 16777215, 16777215,
     0, 1, 0, 0, 0, 0, 0, 0,
     0, 0, 0, 0, '2025-04-01', 0, 9000, 1, 1)
@@ -70,11 +70,14 @@ GO
 INSERT INTO M事業グループ (ID, DspID, 名称, 略称, Sort) VALUES (1, 1, N'公益目的事業', N'公益', 1)
 GO
 INSERT INTO M事業区分 (ID, DspID, 名称, 略称, 会計区分ID, GroupID, Sort, PrintDspName, AllocationSeg) VALUES
-(1, 1, N'公1 普及事業', N'普及事業', 1, 1, 1, 1, 0),
-(2, 2, N'公2 研究事業', N'研究事業', 1, 1, 2, 1, 0),
-(3, 3, N'共通', N'共通', 1, 1, 3, 1, 1)
+(1, 1, N'公1 普及事業', N'普及事業', 1, 1, 1, N'公1 普及事業', 0),
+(2, 2, N'公2 研究事業', N'研究事業', 1, 1, 2, N'公2 研究事業', 0),
+(3, 3, N'共通', N'共通', 1, 1, 3, N'共通', 1)
 GO
 INSERT INTO M事業区分Year ([Year], M事業区分_ID, UsedSW) VALUES (2025, 1, 1), (2025, 2, 1), (2025, 3, 1)
+GO
+-- 事業区分が使う事業グループは使用中 (Del = 1)、区分設定の終了時と同じ
+UPDATE M事業グループ SET Del = 1 WHERE ID IN (SELECT GroupID FROM M事業区分 WHERE Del = 0 AND GroupID IS NOT NULL)
 GO
 
 -- 記号: 科目ID 先頭文字の並び
@@ -99,17 +102,17 @@ INSERT INTO M科目 ([Year], 科目ID, 入力ID, 大中小細, 名称, 略称, �
     資金, 現預金, 総勘定, 資金収支, 補助FLG, システム, 借一括, 借個別, 借簡易, 貸一括, 貸個別, 貸簡易) VALUES
 (2025, N'A', NULL, 1, N'資産の部', N'資産の部', N'資産の部', 1, 1, 1, 100, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
 (2025, N'A10', NULL, 2, N'流動資産', N'流動資産', N'流動資産', 1, 1, 1, 110, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
-(2025, N'A1010', 101, 3, N'現金', N'現金', N'現金', 2, 1, 1, 111, 1, 1, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0),
-(2025, N'A1020', 102, 3, N'普通預金', N'普通預金', N'普通預金', 2, 1, 1, 112, 1, 1, 1, 0, 1, 0, 0, 0, 0, 0, 0, 0),
+(2025, N'A1010', 101, 3, N'現金', N'現金', N'現金', 2, 1, 1, 111, 1, 1, 1, 1, 0, 0, 0, 0, 0, 0, 0, 0),
+(2025, N'A1020', 102, 3, N'普通預金', N'普通預金', N'普通預金', 2, 1, 1, 112, 1, 1, 1, 1, 1, 0, 0, 0, 0, 0, 0, 0),
 (2025, N'A1030', 103, 3, N'未収金', N'未収金', N'未収金', 2, 1, 1, 113, 1, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0),
-(2025, N'A1099', 109, 3, N'仮払消費税', N'仮払消費税', N'仮払消費税', 2, 1, 1, 119, 0, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0),
+(2025, N'A1099', 997, 3, N'仮払消費税', N'仮払消費税', N'仮払消費税', 2, 1, 1, 119, 0, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0),
 (2025, N'A30', NULL, 2, N'固定資産', N'固定資産', N'固定資産', 1, 1, 1, 130, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
 (2025, N'A3010', 301, 3, N'什器備品', N'什器備品', N'什器備品', 2, 1, 1, 131, 0, 0, 1, 0, 0, 0, 293, 293, 293, 0, 0, 0),
 (2025, N'B', NULL, 1, N'負債の部', N'負債の部', N'負債の部', 1, 2, -1, 200, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
 (2025, N'B10', NULL, 2, N'流動負債', N'流動負債', N'流動負債', 1, 2, -1, 210, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
 (2025, N'B1010', 401, 3, N'未払金', N'未払金', N'未払金', 2, 2, -1, 211, 1, 0, 1, 0, 1, 0, 0, 0, 0, 0, 0, 0),
 (2025, N'B1020', 402, 3, N'預り金', N'預り金', N'預り金', 2, 2, -1, 212, 1, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0),
-(2025, N'B1099', 409, 3, N'仮受消費税', N'仮受消費税', N'仮受消費税', 2, 2, -1, 219, 0, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0),
+(2025, N'B1099', 998, 3, N'仮受消費税', N'仮受消費税', N'仮受消費税', 2, 2, -1, 219, 0, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0),
 (2025, N'C', NULL, 1, N'正味財産の部', N'正味財産の部', N'正味財産の部', 1, 3, -1, 300, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
 (2025, N'C10', NULL, 2, N'一般正味財産', N'一般正味財産', N'一般正味財産', 1, 3, -1, 310, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
 (2025, N'C1010', 501, 3, N'一般正味財産期首残高', N'一般正味期首', N'一般正味財産期首残高', 2, 3, -1, 311, 0, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0),
@@ -173,6 +176,13 @@ SELECT ItemID, 2, N'あおば信用金庫 駅前支店', N'あおば信金' FROM
 INSERT INTO M補助 (ItemID, HojyoCD, 名称, 略称)
 SELECT ItemID, 1, N'社会保険料', N'社保' FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'B1020'
 GO
+-- 通信運搬費は補助科目 (電話料・郵送料) ごとに予算を立てる
+UPDATE M科目 SET 補助FLG = 1 WHERE [Year] = 2025 AND 科目ID = N'F1030'
+INSERT INTO M補助 (ItemID, HojyoCD, 名称, 略称)
+SELECT ItemID, 1, N'電話料', N'電話料' FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'F1030'
+INSERT INTO M補助 (ItemID, HojyoCD, 名称, 略称)
+SELECT ItemID, 2, N'郵送料', N'郵送料' FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'F1030'
+GO
 
 -- 事業区分別の使用科目 (全事業区分で全科目を使用)
 INSERT INTO M事業区分別科目 (事業区分ID, ItemID, UsedSW)
@@ -203,19 +213,19 @@ GO
 
 -- 印刷設定: 貸借対照表 (11) と正味財産増減計算書 (21)
 INSERT INTO P印刷 ([Year], 帳票, 月次除外, 非印刷, Group1, Sort, 項目, 色, 科目名1, 科目置換, 大中小細, 金額置換, 金額加算, 罫線, 改頁, UtiwakeAbsolute, DspMnyAbsolute, HideMoney, 決算除外)
-SELECT 2025, 11, 0, 0, N'1', 10, 0, 0, NULL, ItemID, 3, NULL, NULL, NULL, 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'A'
+SELECT 2025, 11, 0, 0, N'1', 10, 1, NULL, NULL, ItemID, 3, NULL, NULL, NULL, 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'A'
 INSERT INTO P印刷 ([Year], 帳票, 月次除外, 非印刷, Group1, Sort, 項目, 色, 科目名1, 科目置換, 大中小細, 金額置換, 金額加算, 罫線, 改頁, UtiwakeAbsolute, DspMnyAbsolute, HideMoney, 決算除外)
-SELECT 2025, 11, 0, 0, N'2', 20, 0, 0, NULL, ItemID, 3, NULL, NULL, NULL, 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'B'
+SELECT 2025, 11, 0, 0, N'2', 20, 1, NULL, NULL, ItemID, 3, NULL, NULL, NULL, 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'B'
 INSERT INTO P印刷 ([Year], 帳票, 月次除外, 非印刷, Group1, Sort, 項目, 色, 科目名1, 科目置換, 大中小細, 金額置換, 金額加算, 罫線, 改頁, UtiwakeAbsolute, DspMnyAbsolute, HideMoney, 決算除外)
-SELECT 2025, 11, 0, 0, N'3', 30, 0, 0, NULL, ItemID, 3, NULL, NULL, NULL, 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'C'
+SELECT 2025, 11, 0, 0, N'3', 30, 1, NULL, NULL, ItemID, 3, NULL, NULL, NULL, 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'C'
 INSERT INTO P印刷 ([Year], 帳票, 月次除外, 非印刷, Group1, Sort, 項目, 色, 科目名1, 科目置換, 大中小細, 金額置換, 金額加算, 罫線, 改頁, UtiwakeAbsolute, DspMnyAbsolute, HideMoney, 決算除外)
-SELECT 2025, 11, 0, 0, N'4', 40, 0, 0, N'負債及び正味財産合計', NULL, 1, ItemID, NULL, N'1', 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'Z30'
+SELECT 2025, 11, 0, 0, N'4', 40, 1, NULL, N'負債及び正味財産合計', NULL, 1, ItemID, NULL, N'1', 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'Z30'
 INSERT INTO P印刷 ([Year], 帳票, 月次除外, 非印刷, Group1, Sort, 項目, 色, 科目名1, 科目置換, 大中小細, 金額置換, 金額加算, 罫線, 改頁, UtiwakeAbsolute, DspMnyAbsolute, HideMoney, 決算除外)
-SELECT 2025, 21, 0, 0, N'1', 10, 0, 0, NULL, ItemID, 3, NULL, NULL, NULL, 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'E'
+SELECT 2025, 21, 0, 0, N'1', 10, 1, NULL, NULL, ItemID, 3, NULL, NULL, NULL, 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'E'
 INSERT INTO P印刷 ([Year], 帳票, 月次除外, 非印刷, Group1, Sort, 項目, 色, 科目名1, 科目置換, 大中小細, 金額置換, 金額加算, 罫線, 改頁, UtiwakeAbsolute, DspMnyAbsolute, HideMoney, 決算除外)
-SELECT 2025, 21, 0, 0, N'2', 20, 0, 0, NULL, ItemID, 3, NULL, NULL, NULL, 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'F'
+SELECT 2025, 21, 0, 0, N'2', 20, 1, NULL, NULL, ItemID, 3, NULL, NULL, NULL, 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'F'
 INSERT INTO P印刷 ([Year], 帳票, 月次除外, 非印刷, Group1, Sort, 項目, 色, 科目名1, 科目置換, 大中小細, 金額置換, 金額加算, 罫線, 改頁, UtiwakeAbsolute, DspMnyAbsolute, HideMoney, 決算除外)
-SELECT 2025, 21, 0, 0, N'3', 30, 0, 0, N'当期経常増減額', NULL, 1, ItemID, NULL, N'1', 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'Z10'
+SELECT 2025, 21, 0, 0, N'3', 30, 1, NULL, N'当期経常増減額', NULL, 1, ItemID, NULL, N'1', 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'Z10'
 GO
 -- 内訳表・収支計算書・損益計算書の印刷設定は貸借対照表 (11)・正味財産増減計算書 (21) と同じ行
 INSERT INTO P印刷 ([Year], 帳票, 月次除外, 非印刷, Group1, Sort, 項目, 色, 科目名1, 科目置換, 大中小細, 金額置換, 金額加算, 罫線, 改頁, UtiwakeAbsolute, DspMnyAbsolute, HideMoney, 決算除外)

@@ -1,0 +1,540 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using WELSAVO.KouekiZaimu6.Common;
+using WELSAVO.KouekiZaimu6.DBMent;
+using Xunit;
+
+namespace WELSAVO.KouekiZaimu6.Tests
+{
+    /// <summary>Accounts, segments, descriptions, print styles and opening balances, as the menu opens them.</summary>
+    [Collection("program")]
+    public class AccountsTests : IDisposable
+    {
+        private readonly ProgramDatabase _db;
+
+        public AccountsTests(ProgramDatabase db)
+        {
+            _db = db;
+            Configuration.Year = 2025;
+            Configuration.LoginUserID = 1;
+            Configuration.AuthorityLevel = 99;
+            using (var adp = new Data.DsCorpTableAdapters.M法人設定TableAdapter())
+            {
+                var dt = new Data.DsCorp.M法人設定DataTable();
+                adp.Fill(dt);
+                Configuration.RowMHoujin = dt.First();
+            }
+        }
+
+        private static Form Open(string menuName)
+        {
+            var map = (Dictionary<string, Func<Form>>)typeof(FormMain)
+                .GetField("screens", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            var form = map[menuName]();
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        private static void Key(Form form, string caption)
+        {
+            form.GetType().GetMethod("ActionFnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { caption });
+            Application.DoEvents();
+        }
+
+        private static void FKey(Form form, string caption)
+        {
+            form.GetType().GetMethod("FKeyClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { caption });
+            Application.DoEvents();
+        }
+
+        /// <summary>一覧の行を選ぶ</summary>
+        private static void Row(Form form, int index)
+        {
+            var grid = Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRow");
+            grid.CurrentCell = grid.Rows[index].Cells.First(c => c.Visible);
+            Application.DoEvents();
+        }
+
+        /// <summary>プレビューしたレポートの各ページに書かれた文字</summary>
+        private static List<string> Texts(GrapeCity.ActiveReports.SectionReport report)
+        {
+            var texts = new List<string>();
+            foreach (var page in report.Document.Pages)
+            {
+                var ops = (System.Collections.IEnumerable)page.GetType().GetProperty("Ops", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(page);
+                foreach (var op in ops) texts.Add((string)op.GetType().GetField("Text").GetValue(op));
+            }
+            return texts;
+        }
+
+        private static T Field<T>(object o, string name)
+        {
+            for (var t = o.GetType(); t != null; t = t.BaseType)
+            {
+                var f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (f != null) return (T)f.GetValue(o);
+            }
+            throw new MissingFieldException(name);
+        }
+
+        private static int Count(string sql) => Convert.ToInt32(ProgramDatabase.Scalar(sql));
+
+        /// <summary>Types into a control and leaves it, as a user does before the F-key.</summary>
+        private static void Type(Form form, string name, string text)
+        {
+            var control = Field<Control>(form, name);
+            // Mono: setting Text of a focused multi-line TextBox throws inside its scroll bar update
+            if (control.ContainsFocus) form.SelectNextControl(control, true, true, true, true);
+            control.Text = text;
+            control.Focus();
+            form.SelectNextControl(control, true, true, true, true);
+            Application.DoEvents();
+        }
+
+        /// <summary>勘定科目設定：左の区分を選ぶ</summary>
+        private static void Division(Form form, string letter)
+        {
+            var division = Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRowKamoku");
+            division.CurrentCell = division.Rows[0].Cells["labelCell" + letter];
+        }
+
+        /// <summary>勘定科目設定：区分「資産の部」の流動資産（中科目）の右クリックメニュー「小目科目追加」</summary>
+        private static void AddCurrentAsset(Form form)
+        {
+            Division(form, "A");
+            Field<FarPoint.Win.Spread.FpSpread>(form, "fpSpread2").ContextMenuStrip.Items[0].PerformClick();
+            Application.DoEvents();
+        }
+
+        /// <summary>勘定科目設定：小科目の一覧の行をダブルクリック</summary>
+        private static void OpenSmall(Form form, int row)
+        {
+            form.GetType().GetMethod("fpSpread_CellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { row, (byte)3 });
+        }
+
+        /// <summary>事業区分設定：追加の入力欄を埋める（名称が空なら入れない）</summary>
+        private static void NewSegment(Form form, int dspId, string name, string shortName)
+        {
+            FKey(form, "追\u3000加");
+            Field<GrapeCity.Win.Editors.GcNumber>(form, "gcNumberDspID").Value = dspId;
+            if (name != null) Type(form, "gcTextBoxName", name);
+            Type(form, "gcTextBoxShortName", shortName);
+            Type(form, "gcTextBoxPrintDsp", shortName);
+            Field<ComboBox>(form, "ucComboSegItemSeg").SelectedValue = 1;
+        }
+
+        private readonly List<Timer> _waiting = new List<Timer>();
+
+        /// <summary>A dialog a test waited for and never saw stays unanswered.</summary>
+        public void Dispose()
+        {
+            foreach (var timer in _waiting) timer.Dispose();
+        }
+
+        /// <summary>Acts on the next dialog of type T once its ShowDialog shows it.</summary>
+        private void OnShown<T>(Action<T> act) where T : Form
+        {
+            var timer = new Timer { Interval = 200 };
+            _waiting.Add(timer);
+            timer.Tick += (s, e) =>
+            {
+                var f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible);
+                if (f == null) return;
+                timer.Stop();
+                timer.Dispose();
+                act(f);
+            };
+            timer.Start();
+        }
+
+        [Fact]
+        public void 勘定科目設定_追加した科目が仕訳入力の科目一覧に出て_使わないうちは削除できる()
+        {
+            Assert.True(_db.Connected);
+            using (var dialogs = new DialogWatcher())
+            using (var form = Open(ConstSystem.c_MENT_KAMOKU))
+            {
+                OnShown<DialogKamokuAdd>(dlg =>
+                {
+                    dlg.IdControl.Value = 40;
+                    Key(dlg, "実 行");
+                });
+                OnShown<FormMasKamokuInp>(inp =>
+                {
+                    Type(inp, "gcTextName", "前払金");
+                    Type(inp, "gcTextShortName", "前払金");
+                    Type(inp, "gcTextDisplayName", "前払金");
+                    Field<GrapeCity.Win.Editors.GcNumber>(inp, "gcNumInpID").Value = 104;
+                    Key(inp, "登 録");
+                    if (inp.Visible) inp.Close();
+                });
+                AddCurrentAsset(form);
+                Assert.Equal("前払金", ProgramDatabase.Scalar("SELECT 名称 FROM M科目 WHERE [Year] = 2025 AND 科目ID = 'A1040'"));
+                var picker = new Data.DsKamoku.usp_KamokuInputSelectDataTable();
+                using (var adp = new Data.DsKamokuTableAdapters.usp_KamokuInputSelectTableAdapter())
+                {
+                    adp.FillByAKaikei(picker, 2025);
+                }
+                Assert.Contains(picker, x => x.科目ID == "A1040" && x.入力ID == 104);
+
+                // 追加した科目（流動資産の末尾）をダブルクリックして削除
+                OnShown<FormMasKamokuInp>(inp =>
+                {
+                    Key(inp, "削 除");
+                    if (inp.Visible) inp.Close();
+                });
+                var small = Field<FarPoint.Win.Spread.FpSpread>(form, "fpSpread3").Sheets[0];
+                var row = Enumerable.Range(0, small.RowCount).Single(r => "A1040".Equals(small.GetValue(r, 0)));
+                OpenSmall(form, row);
+                form.Close();
+                Assert.Equal(new[] { "現在表示されている全ての科目・補助科目を削除します。" }, dialogs.Messages);
+            }
+            Assert.Equal(0, Count("SELECT COUNT(*) FROM M科目 WHERE 科目ID = 'A1040'"));
+        }
+
+        [Fact]
+        public void 勘定科目設定_修正した名称が保存される()
+        {
+            using (var dialogs = new DialogWatcher())
+            using (var form = Open(ConstSystem.c_MENT_KAMOKU))
+            {
+                OnShown<FormMasKamokuInp>(inp =>
+                {
+                    Type(inp, "gcTextDisplayName", "受託事業収益");
+                    Key(inp, "登 録");
+                    if (inp.Visible) inp.Close();
+                });
+                // 区分 E の小科目 2 行目（事業収益）をダブルクリック
+                Division(form, "E");
+                OpenSmall(form, 1);
+                form.Close();
+                Assert.Equal(new string[0], dialogs.Messages);
+            }
+            Assert.Equal("受託事業収益", ProgramDatabase.Scalar("SELECT 科目表示用 FROM M科目 WHERE [Year] = 2025 AND 科目ID = 'E1020'"));
+            Assert.Equal("事業収益", ProgramDatabase.Scalar("SELECT 名称 FROM M科目 WHERE [Year] = 2025 AND 科目ID = 'E1020'"));
+        }
+
+        [Fact]
+        public void 勘定科目一覧修正_入力IDは重複を断り_行を離れると保存される()
+        {
+            using (var dialogs = new DialogWatcher())
+            using (var form = Open(ConstSystem.c_MENT_KAMOKU))
+            {
+                OnShown<FormMasKamokuIchiran>(list =>
+                {
+                    Key(list, "入力ID入力");
+                    var spread = Field<FarPoint.Win.Spread.FpSpread>(list, "fpSpread1");
+                    var sheet = spread.ActiveSheet;
+                    int inp = (int)FormMasKamokuIchiran.ColIndex.InpID;
+                    var row = Enumerable.Range(0, sheet.RowCount).Single(r => "E1020".Equals(sheet.GetValue(r, (int)FormMasKamokuIchiran.ColIndex.KamokuID)));
+                    sheet.ActiveColumnIndex = inp;
+                    sheet.ActiveRowIndex = row;
+                    sheet.SetValue(row, inp, 601); // 会費収益の入力ID
+                    sheet.ActiveRowIndex = row - 1;
+                    sheet.SetValue(row, inp, 608);
+                    sheet.ActiveRowIndex = row - 1;
+                    Application.DoEvents();
+                    list.Close();
+                });
+                Key(form, "一覧修正");
+                form.Close();
+                Assert.Equal(new[] { "会費収益の入力IDとして既に使用されています。" }, dialogs.Messages);
+            }
+            Assert.Equal(608, Count("SELECT 入力ID FROM M科目 WHERE [Year] = 2025 AND 科目ID = 'E1020'"));
+        }
+
+        [Fact]
+        public void 勘定科目設定_使用中の科目は削除できない()
+        {
+            using (var dialogs = new DialogWatcher())
+            using (var form = Open(ConstSystem.c_MENT_KAMOKU))
+            {
+                OnShown<FormMasKamokuInp>(inp =>
+                {
+                    Key(inp, "削 除");
+                    if (inp.Visible) inp.Close();
+                });
+                // 区分 F の小科目の先頭（給料手当：配分マスタが使う）をダブルクリック
+                Division(form, "F");
+                OpenSmall(form, 0);
+                form.Close();
+                Assert.Equal(new[] { "配分明細（標準）\r\nで使用されているため削除できません" }, dialogs.Messages);
+            }
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM M科目 WHERE [Year] = 2025 AND 科目ID = 'F1010'"));
+        }
+
+        [Fact]
+        public void 会計区分設定_修正した略称が保存される()
+        {
+            using (var dialogs = new DialogWatcher())
+            using (var form = Open(ConstSystem.c_MENT_SEG))
+            {
+                try
+                {
+                    FKey(form, "修\u3000正");
+                    Type(form, "gcTextBoxShortName", "公益会計");
+                    FKey(form, "登\u3000録");
+                }
+                finally { form.Close(); }
+                Assert.Equal(new[] { "更新を行います。宜しいですか？" }, dialogs.Messages);
+            }
+            Assert.Equal("公益会計", ProgramDatabase.Scalar("SELECT 略称 FROM M会計区分 WHERE ID = 1"));
+        }
+
+        [Fact]
+        public void 事業グループ設定_追加したグループが保存される()
+        {
+            using (var dialogs = new DialogWatcher())
+            using (var form = Open(ConstSystem.c_MENT_SEGGROUP))
+            {
+                try
+                {
+                    FKey(form, "追\u3000加");
+                    Field<GrapeCity.Win.Editors.GcNumber>(form, "gcNumberDspID").Value = 5;
+                    Type(form, "gcTextBoxName", "収益事業");
+                    Type(form, "gcTextBoxShortName", "収益");
+                    FKey(form, "追加登録");
+                }
+                finally { form.Close(); }
+                Assert.Equal(new[] { "追加を行います。宜しいですか？" }, dialogs.Messages);
+            }
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM M事業グループ WHERE DspID = 5 AND 名称 = N'収益事業' AND 略称 = N'収益'"));
+        }
+
+        [Fact]
+        public void 事業区分設定_追加_未使用の削除_使用中は削除しない()
+        {
+            using (var dialogs = new DialogWatcher())
+            using (var form = Open(ConstSystem.c_MENT_SUBSEG))
+            {
+                try
+                {
+                    NewSegment(form, 9, "公9 試験事業", "公9");
+                    FKey(form, "追加登録");
+                    Assert.True(1 == Count("SELECT COUNT(*) FROM M事業区分 WHERE 名称 = N'公9 試験事業'"), string.Join("\n", dialogs.Messages));
+                    var id = Count("SELECT ID FROM M事業区分 WHERE 名称 = N'公9 試験事業'");
+                    Assert.True(Count("SELECT COUNT(*) FROM M事業区分別科目 WHERE UsedSW = 1 AND 事業区分ID = " + id) > 0);
+
+                    // 共通（配分マスタが使う）は消さない
+                    var rows = Field<Data.DsSeg>(form, "dsSeg").QMasSubSegDsp;
+                    Row(form, rows.Rows.IndexOf(rows.First(r => r.ID == 3)));
+                    FKey(form, "削\u3000除");
+                    Assert.EndsWith("削除できません。", dialogs.Messages.Last());
+                    Assert.Equal(1, Count("SELECT COUNT(*) FROM M事業区分 WHERE ID = 3"));
+
+                    Row(form, rows.Rows.IndexOf(rows.First(r => r.ID == id)));
+                    FKey(form, "削\u3000除");
+                    Assert.Equal(0, Count("SELECT COUNT(*) FROM M事業区分 WHERE ID = " + id));
+                    Assert.Equal(0, Count("SELECT COUNT(*) FROM M事業区分別科目 WHERE 事業区分ID = " + id));
+                }
+                finally { form.Close(); }
+            }
+        }
+
+        [Fact]
+        public void 摘要登録_追加_修正_削除が保存される()
+        {
+            using (var dialogs = new DialogWatcher())
+            using (var form = Open(ConstSystem.c_MENT_TEKIYO))
+            {
+                try
+                {
+                    // (設定なし) の摘要
+                    Field<ComboBox>(form, "ucComboSegItem1").SelectedValue = 0;
+                    FKey(form, "表\u3000示");
+                    Type(form, "gcTextBoxTekiyo1", "会議費支払");
+                    Type(form, "gcTextBoxYomi", "ｶｲｷﾞ");
+                    Field<Button>(form, "buttonAddExec").PerformClick();
+                    var grid = Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRow");
+                    grid.Rows.First(r => "電話料金".Equals(r.Cells["textBoxCellTekiyo1"].Value)).Cells["textBoxCellTekiyo1"].Value = "電話・FAX料金";
+                    Row(form, grid.Rows.First(r => "事務用品購入".Equals(r.Cells["textBoxCellTekiyo1"].Value)).Index);
+                    FKey(form, "選択行削除");
+                    FKey(form, "登\u3000録");
+                }
+                finally { form.Close(); }
+                Assert.Equal(new[] { "更新を行います。宜しいですか？" }, dialogs.Messages);
+            }
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM M摘要 WHERE 事業区分ID = 0 AND 摘要1 = N'会議費支払' AND よみ = N'ｶｲｷﾞ'"));
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM M摘要 WHERE 摘要1 = N'電話・FAX料金'"));
+            Assert.Equal(0, Count("SELECT COUNT(*) FROM M摘要 WHERE 摘要1 IN (N'電話料金', N'事務用品購入')"));
+        }
+
+        [Fact]
+        public void 印刷設定_行の色_位置_罫線が保存される()
+        {
+            using (var dialogs = new DialogWatcher())
+            using (var form = Open(ConstSystem.c_MENT_PRINTSTYLE))
+            {
+                try
+                {
+                    Field<ComboBox>(form, "comboBoxPrint").SelectedValue = (int)PrintTemplateCode.BS;
+                    FKey(form, "表\u3000示");
+                    // 負債及び正味財産合計の行
+                    var grid = Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRow1");
+                    var row = grid.Rows.First(r => "負債及び正味財産合計".Equals(r.Cells["gcTextBoxCellKName1"].Value));
+                    row.Cells["comboBoxCellColor"].Value = 3;
+                    row.Cells["comboBoxCellPoint"].Value = 2;
+                    row.Cells["comboBoxCellKako"].Value = "TB";
+                    FKey(form, "登\u3000録");
+                }
+                finally { form.Close(); }
+                Assert.Equal(new[] { "1件の更新を行いました。" }, dialogs.Messages);
+            }
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM P印刷 WHERE [Year] = 2025 AND 帳票 = 11 AND Sort = 40 AND 色 = 3 AND 項目 = 2 AND 罫線 = N'TB'"));
+        }
+
+        [Fact]
+        public void マスター一覧表_補助科目一覧表のプレビューに補助科目が出る()
+        {
+            List<string> texts = null;
+            using (var dialogs = new DialogWatcher())
+            using (var form = Open(ConstSystem.c_MASTER_LIST))
+            {
+                try
+                {
+                    Field<ComboBox>(form, "comboBox1").SelectedIndex = 4; // 補助科目一覧表
+                    OnShown<Report.ARpt.FormARptViewer>(viewer =>
+                    {
+                        texts = Texts(viewer.rpt);
+                        viewer.Close();
+                    });
+                    FKey(form, "プレビュー");
+                }
+                finally { form.Close(); }
+                Assert.Empty(dialogs.Messages);
+            }
+            Assert.Contains("みどり銀行 本店", texts);
+            Assert.Contains("あおば信用金庫 駅前支店", texts);
+            Assert.Contains("社会保険料", texts);
+        }
+
+        /// <summary>残高画面で事業区分を選んで表示し、左側（借方残）の科目の金額を入れて登録する</summary>
+        private static void Balance(Form form, int segId, string kamokuName, decimal amount)
+        {
+            Field<ComboBox>(form, "ucComboSegItem1").SelectedValue = segId;
+            FKey(form, "表\u3000示");
+            var grid = Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRow1");
+            var row = Enumerable.Range(0, grid.RowCount).First(r => kamokuName.Equals(grid.GetValue(r, "labelCellKamokuNameL")));
+            grid.SetValue(row, "gcNumberCellMnyL", amount);
+            FKey(form, "登\u3000録");
+        }
+
+        /// <summary>表示した残高のプレビューに書かれた文字</summary>
+        private List<string> Preview(Form form)
+        {
+            List<string> texts = null;
+            FKey(form, "表\u3000示");
+            OnShown<Report.ARpt.FormARptViewer>(viewer =>
+            {
+                texts = Texts(viewer.rpt);
+                viewer.Close();
+            });
+            FKey(form, "プレビュー");
+            return texts;
+        }
+
+        [Fact]
+        public void 科目開始残高と補助科目開始残高_入れた金額が保存され印刷に出る()
+        {
+            List<string> start, hojyo;
+            using (var dialogs = new DialogWatcher())
+            {
+                using (var form = Open(ConstSystem.c_MENT_ZAN_START))
+                {
+                    try
+                    {
+                        Balance(form, 2, "普通預金", 500000m);
+                        start = Preview(form);
+                    }
+                    finally { form.Close(); }
+                }
+                using (var form = Open(ConstSystem.c_MENT_HOJYO_ZAN_START))
+                {
+                    try
+                    {
+                        Field<ComboBox>(form, "ucComboSegItem1").SelectedValue = 2;
+                        FKey(form, "表\u3000示");
+                        var grid = Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRow1");
+                        grid.Rows.First(r => "みどり銀行 本店".Equals(r.Cells["labelCellKamokuNameR"].Value)).Cells["gcNumCellHojyoBalance"].Value = 300000m;
+                        grid.Rows.First(r => "あおば信用金庫 駅前支店".Equals(r.Cells["labelCellKamokuNameR"].Value)).Cells["gcNumCellHojyoBalance"].Value = 200000m;
+                        FKey(form, "登\u3000録");
+                        hojyo = Preview(form);
+                    }
+                    finally { form.Close(); }
+                }
+                Assert.Empty(dialogs.Messages);
+            }
+            Assert.Equal(500000m, Convert.ToDecimal(ProgramDatabase.Scalar(
+                "SELECT k.DrAmount FROM KStartBalanceK k INNER JOIN M科目 m ON m.ItemID = k.ItemID WHERE k.事業区分ID = 2 AND m.科目ID = N'A1020'")));
+            Assert.Equal(300000m, Convert.ToDecimal(ProgramDatabase.Scalar(
+                "SELECT k.DrAmount FROM KStartBalanceHojyoK k INNER JOIN M補助 h ON h.HojyoID = k.HojyoID WHERE k.事業区分ID = 2 AND h.名称 = N'みどり銀行 本店'")));
+            Assert.Contains("500,000", start);
+            Assert.Contains("300,000", hojyo);
+        }
+
+        [Fact]
+        public void 前年度決算額設定_入れた金額が保存され印刷に出る()
+        {
+            List<string> texts;
+            using (var dialogs = new DialogWatcher())
+            {
+                using (var form = Open(ConstSystem.c_MENT_ZAN_BEF))
+                {
+                    try
+                    {
+                        Balance(form, 2, "現金", 76543m);
+                        texts = Preview(form);
+                    }
+                    finally { form.Close(); }
+                }
+                Assert.Empty(dialogs.Messages);
+            }
+            Assert.Equal(76543m, Convert.ToDecimal(ProgramDatabase.Scalar(
+                "SELECT k.DrAmount FROM KBeforeBalanceK k INNER JOIN M科目 m ON m.ItemID = k.ItemID WHERE k.事業区分ID = 2 AND m.科目ID = N'A1010'")));
+            Assert.Contains("76,543", texts);
+        }
+
+        [Fact]
+        public void 勘定科目設定_使用済みのコードは追加しない()
+        {
+            using (var dialogs = new DialogWatcher())
+            using (var form = Open(ConstSystem.c_MENT_KAMOKU))
+            {
+                OnShown<DialogKamokuAdd>(dlg =>
+                {
+                    dlg.IdControl.Value = 10; // A1010 現金
+                    Key(dlg, "実 行");
+                    if (dlg.Visible) dlg.Close();
+                });
+                AddCurrentAsset(form);
+                form.Close();
+                Assert.Equal(new[] { "このコードは既に使用されています" }, dialogs.Messages);
+            }
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM M科目 WHERE [Year] = 2025 AND 科目ID = 'A1010'"));
+        }
+
+        [Fact]
+        public void 事業区分設定_名称が空_入力用コード重複は登録しない()
+        {
+            using (var dialogs = new DialogWatcher())
+            using (var form = Open(ConstSystem.c_MENT_SUBSEG))
+            {
+                try
+                {
+                    NewSegment(form, 8, null, "試験");
+                    FKey(form, "追加登録");
+                    Type(form, "gcTextBoxName", "試験事業");
+                    Field<GrapeCity.Win.Editors.GcNumber>(form, "gcNumberDspID").Value = 2;
+                    FKey(form, "追加登録");
+                }
+                finally { form.Close(); }
+                Assert.Equal(new[] { "名称を入力して下さい。", "入力用コード2は既に使用されてます" }, dialogs.Messages);
+            }
+            Assert.Equal(3, Count("SELECT COUNT(*) FROM M事業区分"));
+        }
+    }
+}

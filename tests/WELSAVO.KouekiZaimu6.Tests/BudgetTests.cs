@@ -448,7 +448,9 @@ FROM J仕訳Head h WHERE h.伝票番号 = 99901");
                 var form = ShowBudgetInput(money1Input: true);
                 try
                 {
-                    // F5 予算反映: 損益から収支へ金額1 (当初予算) を反映する (会費収益 600,000 → 会費収入)
+                    // 損益タブで受取寄付金の当初予算を入れ、F5 予算反映で損益から収支へ金額1 を反映する (→ 寄付金収入)
+                    var pl = Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRowPL");
+                    pl[Enumerable.Range(0, pl.RowCount).Single(i => (pl[i, "labelCellKamokuID"].Value as string) == "E1030"), "gcNumCellMoney1"].Value = 50000m;
                     var errors = WhenShown<Budget.DialogBudgetReflection>(dialog =>
                     {
                         Field<RadioButton>(dialog, "radioButtonPLtoCF").Checked = true;
@@ -461,10 +463,10 @@ FROM J仕訳Head h WHERE h.伝票番号 = 99901");
                     Assert.Empty(errors);
                     var cf = Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRowCF");
                     int row = Enumerable.Range(0, cf.RowCount).Single(i => (cf[i, "labelCellKamokuID"].Value as string) == "S10");
-                    Assert.Equal(600000m, Convert.ToDecimal(cf[row, "gcNumCellMoney1"].Value));
+                    Assert.Equal(50000m, Convert.ToDecimal(cf[row, "gcNumCellMoney1"].Value));
                     Press(form, "登 録");
                     Assert.Equal(new[] { "予算を反映させました。", "登録します" }, dialogs.Messages);
-                    Assert.Equal(600000m, Convert.ToDecimal(ProgramDatabase.Scalar(
+                    Assert.Equal(50000m, Convert.ToDecimal(ProgramDatabase.Scalar(
                         "SELECT d.予算 FROM B事業区分予算明細 d INNER JOIN M科目 m ON m.ItemID = d.ItemID WHERE d.BudGetID = " + BudgetID(0) + " AND d.事業区分ID = 1 AND m.科目ID = N'S10'")));
                 }
                 finally

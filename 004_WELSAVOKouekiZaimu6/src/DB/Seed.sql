@@ -36,8 +36,8 @@ INSERT INTO M法人設定 (ID, 法人名称, 住所, 会計期, 伝票番号, �
     InputMethod, CashFlowChk, 前年分出力, ColorEnter, ColorError, ColorEmpty, Color01, Color02, Color03, Color04, Color05, Color06,
     取引先別残高使用, 事業区分使用, UseMotoChoType, UseReportType, PrintZeiNitki, PrintZeiMotoCho, PrintZeiFurikae, UseVer,
     PrintKaikeiFurikae, PrintJigyoFurikae, UseFund, DBFormat, RegisterDate, HideSearchNo, AllocationMinSlipNo, TaxInpPermission, FileSize)
-VALUES (1, N'公益財団法人 見本会', N'東京都千代田区', 1, 0, 1, 1, 0, 0, 1, 0, 0, 0,
-    0, 0, 0, 8454143, 8421631, 16777215, 16777215, 16777215, 16777215, 16777215, 16777215, 16777215,
+VALUES (1, N'公益財団法人 見本会', N'東京都千代田区', 1, 1, 1, 1, 1, 1, 1, 1, 1, 0,
+    1, 0, 0, 8454143, 8421631, 16777215, 16777215, 16777215, 16777215, 16777215, 16777215, 16777215,
     0, 1, 0, 0, 0, 0, 0, 0,
     0, 0, 0, 0, '2025-04-01', 0, 9000, 1, 1)
 GO
@@ -67,7 +67,7 @@ GO
 -- 会計区分・事業グループ・事業区分 (3 = 共通経費の配分元)
 INSERT INTO M会計区分 (ID, DspID, 名称, 略称, Sort) VALUES (1, 1, N'公益目的事業会計', N'公益', 1)
 GO
-INSERT INTO M事業グループ (ID, DspID, 名称, 略称, Sort) VALUES (1, 1, N'公益目的事業', N'公益', 1)
+INSERT INTO M事業グループ (ID, DspID, 名称, 略称, Sort, Del) VALUES (1, 1, N'公益目的事業', N'公益', 1, 1)
 GO
 INSERT INTO M事業区分 (ID, DspID, 名称, 略称, 会計区分ID, GroupID, Sort, PrintDspName, AllocationSeg) VALUES
 (1, 1, N'公1 普及事業', N'普及事業', 1, 1, 1, N'公1 普及事業', 0),
@@ -108,6 +108,7 @@ INSERT INTO M科目 ([Year], 科目ID, 入力ID, 大中小細, 名称, 略称, �
 (2025, N'A1099', 997, 3, N'仮払消費税', N'仮払消費税', N'仮払消費税', 2, 1, 1, 119, 0, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0),
 (2025, N'A30', NULL, 2, N'固定資産', N'固定資産', N'固定資産', 1, 1, 1, 130, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
 (2025, N'A3010', 301, 3, N'什器備品', N'什器備品', N'什器備品', 2, 1, 1, 131, 0, 0, 1, 0, 0, 0, 293, 293, 293, 0, 0, 0),
+(2025, N'A40', NULL, 2, N'特定資産', N'特定資産', N'特定資産', 1, 1, 1, 140, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
 (2025, N'B', NULL, 1, N'負債の部', N'負債の部', N'負債の部', 1, 2, -1, 200, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
 (2025, N'B10', NULL, 2, N'流動負債', N'流動負債', N'流動負債', 1, 2, -1, 210, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
 (2025, N'B1010', 401, 3, N'未払金', N'未払金', N'未払金', 2, 2, -1, 211, 1, 0, 1, 0, 1, 0, 0, 0, 0, 0, 0, 0),
@@ -123,6 +124,7 @@ INSERT INTO M科目 ([Year], 科目ID, 入力ID, 大中小細, 名称, 略称, �
 (2025, N'E10', NULL, 2, N'事業収益', N'事業収益', N'事業収益', 1, 5, -1, 510, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
 (2025, N'E1010', 601, 3, N'会費収益', N'会費収益', N'会費収益', 2, 5, -1, 511, 0, 0, 1, 1, 0, 0, 0, 0, 0, 21, 21, 21),
 (2025, N'E1020', 602, 3, N'事業収益', N'事業収益', N'事業収益', 2, 5, -1, 512, 0, 0, 1, 1, 0, 0, 0, 0, 0, 290, 290, 290),
+(2025, N'E1030', 603, 3, N'受取寄付金', N'受取寄付金', N'受取寄付金', 2, 5, -1, 513, 0, 0, 1, 1, 0, 0, 0, 0, 0, 0, 0, 0),
 (2025, N'F', NULL, 1, N'経常費用', N'経常費用', N'経常費用', 1, 6, 1, 600, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
 (2025, N'F10', NULL, 2, N'事業費', N'事業費', N'事業費', 1, 6, 1, 610, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
 (2025, N'F1010', 701, 3, N'給料手当', N'給料手当', N'給料手当', 2, 6, 1, 611, 0, 0, 1, 1, 0, 0, 58, 58, 58, 0, 0, 0),
@@ -140,8 +142,15 @@ INSERT INTO M科目 ([Year], 科目ID, 入力ID, 大中小細, 名称, 略称, �
 (2025, N'O', NULL, 1, N'投資活動支出', N'投資活動支出', N'投資活動支出', 1, 6, 1, 1040, 0, 0, 0, 1, 0, 1, 0, 0, 0, 0, 0, 0),
 (2025, N'P', NULL, 1, N'財務活動収入', N'財務活動収入', N'財務活動収入', 1, 5, -1, 1050, 0, 0, 0, 1, 0, 1, 0, 0, 0, 0, 0, 0),
 (2025, N'Q', NULL, 1, N'財務活動支出', N'財務活動支出', N'財務活動支出', 1, 6, 1, 1060, 0, 0, 0, 1, 0, 1, 0, 0, 0, 0, 0, 0),
+(2025, N'L10', NULL, 2, N'経常収入', N'経常収入', N'経常収入', 1, 5, -1, 1011, 0, 0, 0, 1, 0, 1, 0, 0, 0, 0, 0, 0),
+(2025, N'L1010', 811, 3, N'会費収入', N'会費収入', N'会費収入', 2, 5, -1, 1012, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0),
+(2025, N'L1020', 812, 3, N'事業収入', N'事業収入', N'事業収入', 2, 5, -1, 1013, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0),
+(2025, N'M10', NULL, 2, N'経常支出', N'経常支出', N'経常支出', 1, 6, 1, 1021, 0, 0, 0, 1, 0, 1, 0, 0, 0, 0, 0, 0),
+(2025, N'M1010', 821, 3, N'給料手当支出', N'給料手当支出', N'給料手当支出', 2, 6, 1, 1022, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0),
+(2025, N'M1020', 822, 3, N'消耗品費支出', N'消耗品費支出', N'消耗品費支出', 2, 6, 1, 1023, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0),
+(2025, N'M1030', 823, 3, N'通信運搬費支出', N'通信運搬支出', N'通信運搬費支出', 2, 6, 1, 1024, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0),
 (2025, N'S', NULL, 1, N'収入', N'収入', N'収入', 1, 7, -1, 1100, 0, 0, 0, 1, 0, 1, 0, 0, 0, 0, 0, 0),
-(2025, N'S10', 801, 2, N'会費収入', N'会費収入', N'会費収入', 2, 7, -1, 1110, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0),
+(2025, N'S10', 801, 2, N'寄付金収入', N'寄付金収入', N'寄付金収入', 2, 7, -1, 1110, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0),
 (2025, N'Z10', NULL, 1, N'当期経常増減額', N'当期経常増減額', N'当期経常増減額', 1, 9, -1, 900, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
 (2025, N'Z20', NULL, 1, N'前期繰越収支差額', N'前期繰越差額', N'前期繰越収支差額', 1, 9, -1, 920, 0, 0, 0, 1, 0, 1, 0, 0, 0, 0, 0, 0),
 (2025, N'Z30', NULL, 1, N'負債及び正味財産合計', N'負債及び正味合計', N'負債及び正味財産合計', 1, 9, -1, 930, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
@@ -154,9 +163,19 @@ INNER JOIN M科目 p ON p.[Year] = c.[Year]
     AND ((c.大中小細 = 3 AND p.科目ID = LEFT(c.科目ID, 3)) OR (c.大中小細 = 2 AND p.科目ID = LEFT(c.科目ID, 1)))
 WHERE c.[Year] = 2025
 GO
--- 損益科目の収支科目 (会費収益 → 会費収入)
-UPDATE M科目 SET CrCFItemID = (SELECT ItemID FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'S10')
-WHERE [Year] = 2025 AND 科目ID = N'E1010'
+
+-- 収支の相手: 収益・費用は仕訳の収支タブで対応する収入・支出科目になる
+UPDATE e SET DrCFItemID = c.ItemID, CrCFItemID = c.ItemID, 資金収支 = 0
+FROM M科目 e
+INNER JOIN (SELECT N'E1010' AS 科目ID, N'L1010' AS CF科目ID UNION ALL SELECT N'E1020', N'L1020'
+    UNION ALL SELECT N'F1010', N'M1010' UNION ALL SELECT N'F1020', N'M1020' UNION ALL SELECT N'F1030', N'M1030') AS r ON r.科目ID = e.科目ID
+INNER JOIN M科目 c ON c.[Year] = e.[Year] AND c.科目ID = r.CF科目ID
+WHERE e.[Year] = 2025
+GO
+-- 予算入力の収支タブの科目 (資負正収支 7): 受取寄付金 → 寄付金収入
+UPDATE e SET DrCFItemID = c.ItemID, CrCFItemID = c.ItemID, 資金収支 = 0
+FROM M科目 e INNER JOIN M科目 c ON c.[Year] = e.[Year] AND c.科目ID = N'S10'
+WHERE e.[Year] = 2025 AND e.科目ID = N'E1030'
 GO
 
 -- 計算式: 当期増減 = 経常収益 - 経常費用、負債及び正味財産合計 = 負債 + 正味財産
@@ -172,6 +191,11 @@ INSERT INTO M計算 (KSFlg, 計算順, ItemID, 加算1, 加算2, ReverseCalc1, R
 SELECT N'K', 3, t.ItemID, a.ItemID, b.ItemID, 0, 0
 FROM M科目 t, M科目 a, M科目 b
 WHERE t.[Year] = 2025 AND t.科目ID = N'Z30' AND a.[Year] = 2025 AND a.科目ID = N'B' AND b.[Year] = 2025 AND b.科目ID = N'C'
+-- 収支の計算式: 当期収支差額 (Z10) = 収入 (L) - 支出 (M)
+INSERT INTO M計算 (KSFlg, 計算順, ItemID, 加算1, 加算2, ReverseCalc1, ReverseCalc2)
+SELECT N'S', 1, t.ItemID, a.ItemID, b.ItemID, 0, 0
+FROM M科目 t, M科目 a, M科目 b
+WHERE t.[Year] = 2025 AND t.科目ID = N'Z10' AND a.[Year] = 2025 AND a.科目ID = N'L' AND b.[Year] = 2025 AND b.科目ID = N'M'
 GO
 
 -- 補助科目
@@ -209,7 +233,14 @@ INSERT INTO M取引先 ([Year], CD, [Name], NameShort, UsedSW, InvoiceSegType) V
 GO
 INSERT INTO M摘要 (事業区分ID, Seq, 摘要1, 摘要2, よみ) VALUES
 (0, 1, N'事務用品購入', NULL, N'ｼﾞﾑﾖｳﾋﾝ'),
-(0, 2, N'電話料金', NULL, N'ﾃﾞﾝﾜ')
+(0, 2, N'電話料金', NULL, N'ﾃﾞﾝﾜ'),
+(2, 1, N'研究会参加費', NULL, N'ｹﾝｷｭｳｶｲ')
+GO
+-- 定型仕訳: 電話代の普通預金払い (振替)
+INSERT INTO M定型Head ([Year], FixCD, 事業区分ID, 伝票種類, 名称, よみ) VALUES (2025, 1, NULL, 3, N'電話代支払', N'ﾃﾞﾝﾜﾀﾞｲ')
+INSERT INTO M定型BodyK (ID, Seq, DrItemID, CrItemID, 借金額, 貸金額, 摘要1)
+SELECT h.ID, 1, dr.ItemID, cr.ItemID, 8800, 8800, N'電話代' FROM M定型Head h, M科目 dr, M科目 cr
+WHERE h.FixCD = 1 AND dr.[Year] = 2025 AND dr.科目ID = N'F1030' AND cr.[Year] = 2025 AND cr.科目ID = N'A1020'
 GO
 
 -- 配分率: 共通 (3) の給料手当を 公1 60% / 公2 40% (端数は公1)
@@ -222,28 +253,37 @@ INSERT INTO MAllocationBody (SettingID, AllocationSegID, AllocationItemID, Alloc
 SELECT h.SettingID, 2, h.ItemID, NULL, 40, 0 FROM MAllocationHead h
 GO
 
--- 印刷設定: 貸借対照表 (11) と正味財産増減計算書 (21)
+-- 印刷設定: 貸借対照表 (11) と正味財産増減計算書 (21)、科目置換の行は 項目 5 (科目名5 から科目名を入れる)
 INSERT INTO P印刷 ([Year], 帳票, 月次除外, 非印刷, Group1, Sort, 項目, 色, 科目名1, 科目置換, 大中小細, 金額置換, 金額加算, 罫線, 改頁, UtiwakeAbsolute, DspMnyAbsolute, HideMoney, 決算除外)
-SELECT 2025, 11, 0, 0, N'1', 10, 1, NULL, NULL, ItemID, 3, NULL, NULL, NULL, 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'A'
+SELECT 2025, 11, 0, 0, N'1', 10, 5, NULL, NULL, ItemID, 3, NULL, NULL, NULL, 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'A'
 INSERT INTO P印刷 ([Year], 帳票, 月次除外, 非印刷, Group1, Sort, 項目, 色, 科目名1, 科目置換, 大中小細, 金額置換, 金額加算, 罫線, 改頁, UtiwakeAbsolute, DspMnyAbsolute, HideMoney, 決算除外)
-SELECT 2025, 11, 0, 0, N'2', 20, 1, NULL, NULL, ItemID, 3, NULL, NULL, NULL, 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'B'
+SELECT 2025, 11, 0, 0, N'2', 20, 5, NULL, NULL, ItemID, 3, NULL, NULL, NULL, 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'B'
 INSERT INTO P印刷 ([Year], 帳票, 月次除外, 非印刷, Group1, Sort, 項目, 色, 科目名1, 科目置換, 大中小細, 金額置換, 金額加算, 罫線, 改頁, UtiwakeAbsolute, DspMnyAbsolute, HideMoney, 決算除外)
-SELECT 2025, 11, 0, 0, N'3', 30, 1, NULL, NULL, ItemID, 3, NULL, NULL, NULL, 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'C'
+SELECT 2025, 11, 0, 0, N'3', 30, 5, NULL, NULL, ItemID, 3, NULL, NULL, NULL, 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'C'
 INSERT INTO P印刷 ([Year], 帳票, 月次除外, 非印刷, Group1, Sort, 項目, 色, 科目名1, 科目置換, 大中小細, 金額置換, 金額加算, 罫線, 改頁, UtiwakeAbsolute, DspMnyAbsolute, HideMoney, 決算除外)
 SELECT 2025, 11, 0, 0, N'4', 40, 1, NULL, N'負債及び正味財産合計', NULL, 1, ItemID, NULL, N'1', 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'Z30'
 INSERT INTO P印刷 ([Year], 帳票, 月次除外, 非印刷, Group1, Sort, 項目, 色, 科目名1, 科目置換, 大中小細, 金額置換, 金額加算, 罫線, 改頁, UtiwakeAbsolute, DspMnyAbsolute, HideMoney, 決算除外)
-SELECT 2025, 21, 0, 0, N'1', 10, 1, NULL, NULL, ItemID, 3, NULL, NULL, NULL, 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'E'
+SELECT 2025, 21, 0, 0, N'1', 10, 5, NULL, NULL, ItemID, 3, NULL, NULL, NULL, 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'E'
 INSERT INTO P印刷 ([Year], 帳票, 月次除外, 非印刷, Group1, Sort, 項目, 色, 科目名1, 科目置換, 大中小細, 金額置換, 金額加算, 罫線, 改頁, UtiwakeAbsolute, DspMnyAbsolute, HideMoney, 決算除外)
-SELECT 2025, 21, 0, 0, N'2', 20, 1, NULL, NULL, ItemID, 3, NULL, NULL, NULL, 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'F'
+SELECT 2025, 21, 0, 0, N'2', 20, 5, NULL, NULL, ItemID, 3, NULL, NULL, NULL, 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'F'
 INSERT INTO P印刷 ([Year], 帳票, 月次除外, 非印刷, Group1, Sort, 項目, 色, 科目名1, 科目置換, 大中小細, 金額置換, 金額加算, 罫線, 改頁, UtiwakeAbsolute, DspMnyAbsolute, HideMoney, 決算除外)
 SELECT 2025, 21, 0, 0, N'3', 30, 1, NULL, N'当期経常増減額', NULL, 1, ItemID, NULL, N'1', 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'Z10'
 GO
--- 内訳表・収支計算書・損益計算書の印刷設定は貸借対照表 (11)・正味財産増減計算書 (21) と同じ行
+-- 内訳表・損益計算書の印刷設定は貸借対照表 (11)・正味財産増減計算書 (21) と同じ行
 INSERT INTO P印刷 ([Year], 帳票, 月次除外, 非印刷, Group1, Sort, 項目, 色, 科目名1, 科目置換, 大中小細, 金額置換, 金額加算, 罫線, 改頁, UtiwakeAbsolute, DspMnyAbsolute, HideMoney, 決算除外)
 SELECT p.[Year], r.帳票, p.月次除外, p.非印刷, p.Group1, p.Sort, p.項目, p.色, p.科目名1, p.科目置換, p.大中小細, p.金額置換, p.金額加算, p.罫線, p.改頁, p.UtiwakeAbsolute, p.DspMnyAbsolute, p.HideMoney, p.決算除外
 FROM P印刷 p
-INNER JOIN (SELECT 11 AS 元, 12 AS 帳票 UNION ALL SELECT 21, 22 UNION ALL SELECT 21, 23 UNION ALL SELECT 21, 31 UNION ALL SELECT 21, 41) AS r ON p.帳票 = r.元
+INNER JOIN (SELECT 11 AS 元, 12 AS 帳票 UNION ALL SELECT 21, 22 UNION ALL SELECT 21, 23 UNION ALL SELECT 21, 41) AS r ON p.帳票 = r.元
 WHERE p.[Year] = 2025
+GO
+
+-- 収支計算書 (31): 収入・支出の科目と当期収支差額
+INSERT INTO P印刷 ([Year], 帳票, 月次除外, 非印刷, Group1, Sort, 項目, 色, 科目名1, 科目置換, 大中小細, 金額置換, 金額加算, 罫線, 改頁, UtiwakeAbsolute, DspMnyAbsolute, HideMoney, 決算除外)
+SELECT 2025, 31, 0, 0, N'1', 10, 1, NULL, NULL, ItemID, 3, NULL, NULL, NULL, 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'L'
+INSERT INTO P印刷 ([Year], 帳票, 月次除外, 非印刷, Group1, Sort, 項目, 色, 科目名1, 科目置換, 大中小細, 金額置換, 金額加算, 罫線, 改頁, UtiwakeAbsolute, DspMnyAbsolute, HideMoney, 決算除外)
+SELECT 2025, 31, 0, 0, N'2', 20, 1, NULL, NULL, ItemID, 3, NULL, NULL, NULL, 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'M'
+INSERT INTO P印刷 ([Year], 帳票, 月次除外, 非印刷, Group1, Sort, 項目, 色, 科目名1, 科目置換, 大中小細, 金額置換, 金額加算, 罫線, 改頁, UtiwakeAbsolute, DspMnyAbsolute, HideMoney, 決算除外)
+SELECT 2025, 31, 0, 0, N'3', 30, 1, NULL, N'当期収支差額', NULL, 1, ItemID, NULL, N'1', 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'Z10'
 GO
 
 -- 予算: 当初予算 (BudGetType 0) と事業区分ごとの管理行、公1 の予算額

@@ -39,6 +39,9 @@ namespace WELSAVO.KouekiZaimu6.DBMent
             : base()
         {
             InitializeComponent();
+            // 親より後に置かれたチェックボックスにもバインド先を渡す（Mono は配置時に渡さない）
+            this.checkBoxBudGetLock.BindingContext = this.BindingContext;
+            this.checkBoxYearLock.BindingContext = this.BindingContext;
         }
         #endregion
 
@@ -334,7 +337,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
         private bool Save()
         {
             // 子要素の入力要素から情報を吸い上げ
-            this.Validate();
+            this.ValidateChildren();
             try
             {
                 this.monthBindingSource.EndEdit();
@@ -412,11 +415,11 @@ namespace WELSAVO.KouekiZaimu6.DBMent
                         this.lockYearALLTableAdapter.Update(foundRows);
                     }
                     //データベースに対して行った処理をデータベースに反映させます
-                    this.lockMonthTableAdapter.Connection.Close();
                     // Complete is reached only after every Update succeeds; if any Update throws,
                     // the scope is disposed without it and nothing is committed.
                     ts.Complete();
                 }
+                this.lockMonthTableAdapter.Connection.Close();
                 return true;
             }
             catch (Exception ex)

@@ -324,6 +324,8 @@ namespace GrapeCity.Win.MultiRow
                 Rows.list.Add(r);
                 UpdateScroll();
                 Invalidate();
+                // 位置が先に新しい行へ移っていれば（空の一覧への AddNew）現在行を合わせる
+                ManagerPositionChanged(this, EventArgs.Empty);
                 return;
             }
             Reload();
@@ -943,6 +945,13 @@ namespace GrapeCity.Win.MultiRow
             leaving = true;
             try { if (!EndEdit()) CancelEdit(); } finally { leaving = false; }
             base.OnLeave(e);
+        }
+
+        /// <summary>検証（フォームの Validate）で編集中の値を確定する</summary>
+        protected override void OnValidating(CancelEventArgs e)
+        {
+            if (!EndEdit()) e.Cancel = true;
+            base.OnValidating(e);
         }
 
         protected override void OnMouseDown(MouseEventArgs e)

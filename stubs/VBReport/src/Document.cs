@@ -345,17 +345,28 @@ namespace JalvoRia.VBReport
             }
         }
 
-        private static List<string> installed;
+        private static readonly Dictionary<string, bool> installed = new Dictionary<string, bool>();
 
         /// <summary>入っていない書体（ＭＳ 明朝など）は同系統の日本語書体に置き換える</summary>
         internal static string ResolveFamily(string name)
         {
             if (string.IsNullOrEmpty(name)) name = "MS UI Gothic";
-            if (installed == null) installed = new System.Drawing.Text.InstalledFontCollection().Families.Select(f => f.Name).ToList();
-            if (installed.Contains(name)) return name;
+            if (Installed(name)) return name;
             bool mincho = name.Contains("明朝") || name.IndexOf("Mincho", StringComparison.OrdinalIgnoreCase) >= 0;
             var candidates = mincho ? new[] { "IPAexMincho", "IPAMincho", "Noto Serif CJK JP", "TakaoMincho" } : new[] { "IPAexGothic", "IPAGothic", "Noto Sans CJK JP", "TakaoGothic" };
-            return candidates.FirstOrDefault(installed.Contains) ?? name;
+            return candidates.FirstOrDefault(Installed) ?? name;
+        }
+
+        /// <summary>書体が入っているか（fontconfig が同名の書体を返すか。InstalledFontCollection の書体は libgdiplus が二重に解放するので使わない）</summary>
+        private static bool Installed(string name)
+        {
+            bool found;
+            if (!installed.TryGetValue(name, out found))
+            {
+                using (var f = new FontFamily(name)) found = f.Name == name;
+                installed[name] = found;
+            }
+            return found;
         }
 
         private static Font MakeFont(string name, float size, FontStyle fs)

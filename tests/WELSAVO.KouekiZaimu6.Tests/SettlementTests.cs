@@ -91,7 +91,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 "INSERT INTO J仕訳Head (UsedSW, 事業区分ID, 伝票日付, 伝票番号, 集計ID) VALUES (1, 1, '2025-04-10', 9901, " +
                 "(SELECT ID FROM M集計期間 WHERE Year = 2025 AND TermName = N'4月'));" +
                 "INSERT INTO J仕訳BodyK (id, Seq, DrItemID, 借消費税ID, DrInvoiceSegType, 借金額, CrItemID, 貸消費税ID, CrInvoiceSegType, 貸金額) " +
-                "SELECT h.id, s.Seq, d.ItemID, 293, s.Inv, s.Mny, c.ItemID, 0, 0, s.Mny FROM J仕訳Head h " +
+                "SELECT h.id, s.Seq, d.ItemID, 290, s.Inv, s.Mny, c.ItemID, 0, 0, s.Mny FROM J仕訳Head h " +
                 "CROSS JOIN (SELECT 1 AS Seq, 0 AS Inv, 11000 AS Mny UNION ALL SELECT 2, 1, 2200) s " +
                 "INNER JOIN M科目 d ON d.Year = 2025 AND d.科目ID = N'F1020' INNER JOIN M科目 c ON c.Year = 2025 AND c.科目ID = N'A1010' " +
                 "WHERE h.伝票番号 = 9901");
@@ -133,9 +133,9 @@ namespace WELSAVO.KouekiZaimu6.Tests
                     FnKey(form, "実 行");
                 }
                 Assert.Equal(11000m, Convert.ToDecimal(ProgramDatabase.Scalar(
-                    "SELECT 決算金額 FROM T消費税決算数字 WHERE Year = 2025 AND 消費税ID = 293 AND InvoiceSegType = 0")));
+                    "SELECT 決算金額 FROM T消費税決算数字 WHERE Year = 2025 AND 消費税ID = 290 AND InvoiceSegType = 0")));
                 Assert.Equal(10000m, Convert.ToDecimal(ProgramDatabase.Scalar(
-                    "SELECT 税抜金額 FROM T消費税決算数字 WHERE Year = 2025 AND 消費税ID = 293 AND InvoiceSegType = 0")));
+                    "SELECT 税抜金額 FROM T消費税決算数字 WHERE Year = 2025 AND 消費税ID = 290 AND InvoiceSegType = 0")));
             }
             finally { 伝票を消す(); }
         }
@@ -153,7 +153,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 {
                     adapter.Fill(dt, april, april);
                 }
-                var top = dt.Where(x => x.大中小細 == 1 && x.消費税ID == 293).ToDictionary(x => x.InvoiceSegType, x => x.Field<decimal>("税抜金額"));
+                var top = dt.Where(x => x.大中小細 == 1 && x.消費税ID == 290).ToDictionary(x => x.InvoiceSegType, x => x.Field<decimal>("税抜金額"));
                 Assert.Equal(10000m, Math.Abs(top[0]));
                 Assert.Equal(2000m, Math.Abs(top[1]));
             }
@@ -536,7 +536,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
         public void 消費税等科目別集計表の仕入等に課税仕入の伝票が載る()
         {
             Assert.True(_db.Connected);
-            Func<decimal> 消耗品費 = () =>
+            Func<string, decimal> 消耗品費 = column =>
             {
                 using (var dialogs = new DialogWatcher())
                 using (var form = Open(Common.ConstSystem.c_TAX_ITEM_SUMMARY))
@@ -545,14 +545,16 @@ namespace WELSAVO.KouekiZaimu6.Tests
                     var dt = (DataTable)form.GetType().GetMethod("GetPrintDataSourceSisyutu", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
                     Assert.Empty(dialogs.Messages);
                     var row = dt.Rows.Cast<DataRow>().FirstOrDefault(r => (string)r["科目ID"] == "F1020");
-                    return row == null ? 0m : Convert.ToDecimal(row["決算額"]);
+                    return row == null ? 0m : Convert.ToDecimal(row[column]);
                 }
             };
-            var before = 消耗品費();
+            var before = 消耗品費("決算額");
+            var before10 = 消耗品費("課税10");
             課税仕入の伝票を入れる();
             try
             {
-                Assert.Equal(before + 13200m, 消耗品費());
+                Assert.Equal(before + 13200m, 消耗品費("決算額"));
+                Assert.Equal(before10 + 13200m, 消耗品費("課税10"));
             }
             finally { 伝票を消す(); }
         }

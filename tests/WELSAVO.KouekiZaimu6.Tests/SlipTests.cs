@@ -685,7 +685,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
                     var g = detail.gcMultiRowFurikae;
                     Line(detail, 0, "301", "402", 1100, "税込" + tag);
                     // 什器備品の借方税区分は科目から 課税仕入10%
-                    Assert.Equal(293, Convert.ToInt32(g.GetValue(0, "gcNumCellKariZei")));
+                    Assert.Equal(290, Convert.ToInt32(g.GetValue(0, "gcNumCellKariZei")));
                     // 借方科目で↓を押して次の行へ
                     g.CurrentCellPosition = new GrapeCity.Win.MultiRow.CellPosition(0, "gcTextCellKariKamoku");
                     var perform = typeof(GrapeCity.Win.MultiRow.GcMultiRow).GetMethod("Perform", BindingFlags.Instance | BindingFlags.NonPublic);
@@ -707,7 +707,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 }
                 long id = Convert.ToInt64(ProgramDatabase.Scalar("SELECT MAX(id) FROM J仕訳BodyK WHERE 摘要1 = N'税込" + tag + "'"));
                 Assert.True(Count("SELECT 伝票種類 FROM J仕訳Head WHERE id = " + id) < 0);
-                Assert.Equal(1, Count("SELECT COUNT(*) FROM J仕訳BodyK b JOIN M科目 m ON m.ItemID = b.DrItemID WHERE b.id = " + id + " AND b.Seq = 1 AND m.科目ID = N'A3010' AND b.借金額 = 1000 AND b.貸金額 = 1100 AND b.借消費税ID = 293"));
+                Assert.Equal(1, Count("SELECT COUNT(*) FROM J仕訳BodyK b JOIN M科目 m ON m.ItemID = b.DrItemID WHERE b.id = " + id + " AND b.Seq = 1 AND m.科目ID = N'A3010' AND b.借金額 = 1000 AND b.貸金額 = 1100 AND b.借消費税ID = 290"));
                 Assert.Equal(1, Count("SELECT COUNT(*) FROM J仕訳BodyK b JOIN M科目 m ON m.ItemID = b.DrItemID WHERE b.id = " + id + " AND b.Seq = 2 AND m.科目ID = N'A1099' AND b.借金額 = 100"));
             }
             finally

@@ -102,18 +102,18 @@ namespace WELSAVO.KouekiZaimu6.Tests
             division.CurrentCell = division.Rows[0].Cells["labelCell" + letter];
         }
 
-        /// <summary>勘定科目設定：区分「資産の部」の流動資産（中科目）の右クリックメニュー「小目科目追加」</summary>
+        /// <summary>勘定科目設定：区分「資産の部」の流動資産（大科目）の右クリックメニュー「中科目追加」</summary>
         private static void AddCurrentAsset(Form form)
         {
             Division(form, "A");
-            Field<FarPoint.Win.Spread.FpSpread>(form, "fpSpread2").ContextMenuStrip.Items[0].PerformClick();
+            Field<FarPoint.Win.Spread.FpSpread>(form, "fpSpread1").ContextMenuStrip.Items[1].PerformClick();
             Application.DoEvents();
         }
 
-        /// <summary>勘定科目設定：小科目の一覧の行をダブルクリック</summary>
-        private static void OpenSmall(Form form, int row)
+        /// <summary>勘定科目設定：中科目の一覧の行をダブルクリック</summary>
+        private static void OpenMiddle(Form form, int row)
         {
-            form.GetType().GetMethod("fpSpread_CellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { row, (byte)3 });
+            form.GetType().GetMethod("fpSpread_CellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { row, (byte)2 });
         }
 
         /// <summary>事業区分設定：追加の入力欄を埋める（名称が空なら入れない）</summary>
@@ -187,9 +187,9 @@ namespace WELSAVO.KouekiZaimu6.Tests
                     Key(inp, "削 除");
                     if (inp.Visible) inp.Close();
                 });
-                var small = Field<FarPoint.Win.Spread.FpSpread>(form, "fpSpread3").Sheets[0];
-                var row = Enumerable.Range(0, small.RowCount).Single(r => "A1040".Equals(small.GetValue(r, 0)));
-                OpenSmall(form, row);
+                var middle = Field<FarPoint.Win.Spread.FpSpread>(form, "fpSpread2").Sheets[0];
+                var row = Enumerable.Range(0, middle.RowCount).Single(r => "A1040".Equals(middle.GetValue(r, 0)));
+                OpenMiddle(form, row);
                 form.Close();
                 Assert.Equal(new[] { "現在表示されている全ての科目・補助科目を削除します。" }, dialogs.Messages);
             }
@@ -208,9 +208,9 @@ namespace WELSAVO.KouekiZaimu6.Tests
                     Key(inp, "登 録");
                     if (inp.Visible) inp.Close();
                 });
-                // 区分 E の小科目 2 行目（事業収益）をダブルクリック
+                // 区分 E の中科目 2 行目（事業収益）をダブルクリック
                 Division(form, "E");
-                OpenSmall(form, 1);
+                OpenMiddle(form, 1);
                 form.Close();
                 Assert.Equal(new string[0], dialogs.Messages);
             }
@@ -258,9 +258,9 @@ namespace WELSAVO.KouekiZaimu6.Tests
                     Key(inp, "削 除");
                     if (inp.Visible) inp.Close();
                 });
-                // 区分 F の小科目の先頭（給料手当：配分マスタが使う）をダブルクリック
+                // 区分 F の中科目の先頭（給料手当：配分マスタが使う）をダブルクリック
                 Division(form, "F");
-                OpenSmall(form, 0);
+                OpenMiddle(form, 0);
                 form.Close();
                 Assert.Equal(new[] { "配分明細（標準）\r\nで使用されているため削除できません" }, dialogs.Messages);
             }

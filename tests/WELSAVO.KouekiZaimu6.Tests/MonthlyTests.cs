@@ -217,7 +217,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 FullYear(form);
                 Key(form, "表 示");
                 // 正味財産は大科目の行に期首残高だけが出る (試算表の手続きの決まり)
-                var equity = Convert.ToInt32(ProgramDatabase.Scalar("SELECT ItemID FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'C'"));
+                var equity = Convert.ToInt32(ProgramDatabase.Scalar("SELECT ItemID FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'C10'"));
                 var lines = ds.usp_TotalBalanceSheet.Where(r => !r.Is科目性質IDNull() && r.科目性質ID == 2 || !r.IsItemIDNull() && r.ItemID == equity).ToList();
                 Func<string, decimal> col = c => lines.Sum(r => r[c] is DBNull ? 0m : (decimal)r[c]);
                 // 当期の借方合計 (Money2) = 貸方合計 (Money5)、残高の借方 (Money1) = 貸方 (Money6)

@@ -525,9 +525,9 @@ namespace WELSAVO.KouekiZaimu6.Tests
             try
             {
                 var after = 事業グループ内訳表();
-                // 公1 (column W) and the total (column Z) of 事業費
-                Assert.Equal(Amount(before, "U", "事業費", "W") + 13200m, Amount(after, "U", "事業費", "W"));
-                Assert.Equal(Amount(before, "U", "事業費", "Z") + 13200m, Amount(after, "U", "事業費", "Z"));
+                // 公1 (column W) and the total (column Z) of 消耗品費 (大科目 lines show no amount without 大科目金額印刷)
+                Assert.Equal(Amount(before, "U", "消耗品費", "W") + 13200m, Amount(after, "U", "消耗品費", "W"));
+                Assert.Equal(Amount(before, "U", "消耗品費", "Z") + 13200m, Amount(after, "U", "消耗品費", "Z"));
             }
             finally { 伝票を消す(); }
         }

@@ -417,23 +417,23 @@ namespace WELSAVO.KouekiZaimu6.Tests
 
                     // 日計表: 全科目
                     var all = preview((int)Common.DaylyReportType.type1);
-                    Assert.Equal(sums("A3010"), day(all, "    什器備品"));
-                    Assert.Equal(sums("B1020"), day(all, "    預り金"));
-                    Assert.Equal(sums("F1020"), day(all, "    消耗品費"));
-                    Assert.Equal(sums("A1020"), day(all, "    普通預金"));
+                    Assert.Equal(sums("A3010"), day(all, "  什器備品"));
+                    Assert.Equal(sums("B1020"), day(all, "  預り金"));
+                    Assert.Equal(sums("F1020"), day(all, "  消耗品費"));
+                    Assert.Equal(sums("A1020"), day(all, "  普通預金"));
                     // 現預金日計表: 現金預金の科目だけ
                     var cash = preview((int)Common.DaylyReportType.type2);
-                    Assert.Equal(sums("A1020"), day(cash, "    普通預金"));
-                    Assert.DoesNotContain("    什器備品", cash);
+                    Assert.Equal(sums("A1020"), day(cash, "  普通預金"));
+                    Assert.DoesNotContain("  什器備品", cash);
                     // 補助科目日報: 補助を持つ科目と補助ごと
                     var hojyo = preview((int)Common.DaylyReportType.type4);
                     Assert.Equal(sums("A1020"), day(hojyo, "　みどり銀行 本店"));
-                    Assert.DoesNotContain("    消耗品費", hojyo);
+                    Assert.DoesNotContain("  消耗品費", hojyo);
                     // 資金日計表: 収支の仕訳の資金収支科目 (現金預金と支出)
                     var cf = preview((int)Common.DaylyReportType.type3);
-                    Assert.Equal(sumsOf("J仕訳BodyS", "A1020"), day(cf, "    普通預金"));
-                    Assert.Equal(sumsOf("J仕訳BodyS", "M1020"), day(cf, "    消耗品費支出"));
-                    Assert.DoesNotContain("    什器備品", cf);
+                    Assert.Equal(sumsOf("J仕訳BodyS", "A1020"), day(cf, "  普通預金"));
+                    Assert.Equal(sumsOf("J仕訳BodyS", "M1020"), day(cf, "  消耗品費支出"));
+                    Assert.DoesNotContain("  什器備品", cf);
                     // 資金補助科目日報
                     var cfHojyo = preview((int)Common.DaylyReportType.type5);
                     Assert.Equal(sumsOf("J仕訳BodyS", "A1020"), day(cfHojyo, "　みどり銀行 本店"));

@@ -368,7 +368,7 @@ FROM J仕訳Head h WHERE h.伝票番号 = 99901");
         }
 
         /// <summary>モーダルで開く画面 T を、表示されたところで操作して閉じる。操作中の例外を返す。</summary>
-        private static List<Exception> WhenShown<T>(Action<T> act) where T : Form
+        internal static List<Exception> WhenShown<T>(Action<T> act) where T : Form
         {
             var errors = new List<Exception>();
             var timer = new Timer { Interval = 100 };

@@ -559,6 +559,94 @@ namespace WELSAVO.KouekiZaimu6.Tests
             finally { 伝票を消す(); }
         }
 
+        /// <summary>The 収支 line of the cash slip: 消耗品費支出 13,200 paid from 現金.</summary>
+        private static void 収支の行を入れる() =>
+            ProgramDatabase.Scalar(
+                "INSERT INTO J仕訳BodyS (id, Seq, DrItemID, 借事業区分ID, 借金額, CrItemID, 貸事業区分ID, 貸金額) " +
+                "SELECT h.id, 1, d.ItemID, 1, 13200, c.ItemID, 1, 13200 FROM J仕訳Head h " +
+                "INNER JOIN M科目 d ON d.Year = 2025 AND d.科目ID = N'M1020' INNER JOIN M科目 c ON c.Year = 2025 AND c.科目ID = N'A1010' " +
+                "WHERE h.伝票番号 = 9901");
+
+        /// <summary>The preview of 決算書印刷's 収支計算書 for 公1 (小科目まで).</summary>
+        private static System.Collections.Generic.List<System.Collections.Generic.Dictionary<string, string>> 収支計算書(bool remark, bool note) =>
+            PreviewOf(Common.ConstSystem.c_SETTLEMENT_REPORT, form =>
+            {
+                Field<ComboBox>(form, "ucComboSettlementReport1").SelectedValue = (int)Common.PrintSettlementReport.CF;
+                Field<Ctl.UcSelectKbn2>(form, "ucSelectKbn").SelectedSegID = 1;
+                var cf = Field<Ctl.UcSettlementCF>(form, "ucSettlementCF1");
+                cf.ucComboKamokuLevel.SelectedValue = 3;
+                cf.checkBoxPrintRemark.Checked = remark;
+                cf.checkBoxPrintNote.Checked = note;
+            });
+
+        [Fact]
+        public void 決算書印刷の収支計算書に年度の伝票の収支が載る()
+        {
+            Assert.True(_db.Connected);
+            集計する();
+            var before = 収支計算書(false, false);
+            課税仕入の伝票を入れる();
+            収支の行を入れる();
+            集計する();
+            try
+            {
+                var after = 収支計算書(false, false);
+                // 決算額 (column N) of 消耗品費支出 and 経常支出 take the April slip
+                Assert.Equal(Amount(before, "L", "消耗品費支出", "N") + 13200m, Amount(after, "L", "消耗品費支出", "N"));
+                Assert.Equal(Amount(before, "L", "経常支出", "N") + 13200m, Amount(after, "L", "経常支出", "N"));
+            }
+            finally
+            {
+                ProgramDatabase.Scalar("DELETE FROM J仕訳BodyS WHERE id IN (SELECT id FROM J仕訳Head WHERE 伝票番号 = 9901)");
+                伝票を消す();
+            }
+        }
+
+        [Fact]
+        public void 決算書印刷で入力した備考と注記が収支計算書に載る()
+        {
+            Assert.True(_db.Connected);
+            ProgramDatabase.Scalar("DELETE FROM BSettlementBiko; DELETE FROM BCyuuki WHERE Year = 2025");
+            try
+            {
+                using (var dialogs = new DialogWatcher())
+                using (var form = Open(Common.ConstSystem.c_SETTLEMENT_REPORT))
+                {
+                    Field<ComboBox>(form, "ucComboSettlementReport1").SelectedValue = (int)Common.PrintSettlementReport.CF;
+                    Field<Ctl.UcSelectKbn2>(form, "ucSelectKbn").SelectedSegID = 1;
+                    Application.DoEvents();
+                    // F2 計算書備考入力: 消耗品費支出 の備考1・備考2
+                    var errors = BudgetTests.WhenShown<FormSettlementCFRemarkInp>(dialog =>
+                    {
+                        var grid = Field<GrapeCity.Win.MultiRow.GcMultiRow>(dialog, "gcMultiRowFurikae");
+                        var row = grid.Rows.Cast<GrapeCity.Win.MultiRow.Row>().First(r => (string)r.Cells["labelCellKamokuID"].Value == "M1020");
+                        row.Cells["gcTextCellBiko1"].Value = "文具の購入";
+                        row.Cells["gcTextCellBiko2"].Value = "コピー用紙";
+                        FnKey(dialog, "登 録");
+                    });
+                    FnKey(form, "計算書備考入力");
+                    Assert.Empty(errors);
+                    // F3 注記入力
+                    errors = BudgetTests.WhenShown<DialogCyuukiInput>(dialog =>
+                    {
+                        Field<Control>(dialog, "gcTextBox1").Text = "収支計算書の注記";
+                        FnKey(dialog, "登 録");
+                    });
+                    FnKey(form, "注記入力");
+                    Assert.Empty(errors);
+                    Assert.Equal(new[] { "登録します" }, dialogs.Messages);
+                }
+                var rows = 収支計算書(true, true);
+                var line = rows.First(r => r.TryGetValue("L", out var t) && t.Trim().StartsWith("消耗品費支出"));
+                Assert.Equal(new[] { "文具の購入", "コピー用紙" }, line["C"].Split('\n').Select(t => t.TrimEnd('\r')));
+                Assert.Contains(rows, r => r.Values.Contains("収支計算書の注記"));
+                // Without the check boxes neither prints.
+                rows = 収支計算書(false, false);
+                Assert.DoesNotContain(rows, r => r.Values.Any(v => v.Contains("文具の購入") || v.Contains("収支計算書の注記")));
+            }
+            finally { ProgramDatabase.Scalar("DELETE FROM BSettlementBiko; DELETE FROM BCyuuki WHERE Year = 2025"); }
+        }
+
         [Fact]
         public void 決算書印刷の注記入力は事業区分ごとの注記を登録して読み戻す()
         {

@@ -2504,6 +2504,10 @@ CREATE PROCEDURE [dbo].[usp_MonthlyCF]
     SET NOCOUNT ON
     DECLARE @Year smallint
     SELECT @Year = [Year] FROM M集計期間 WHERE ID = @StartCalcID
+    -- 決算 (TermType 5) から始まる決算書 (@IsCF) は年度の最初の期間からの実績、月次は指定の期間
+    DECLARE @ActStartID int = @StartCalcID
+    IF @IsCF = 1 AND (SELECT TermType FROM M集計期間 WHERE ID = @StartCalcID) = 5
+        SELECT @ActStartID = MIN(ID) FROM M集計期間 WHERE [Year] = @Year AND TermType IN (0, 5)
     EXEC dbo.usp_Addup '', @Year
     DECLARE @KS nvarchar(1) = CASE WHEN @IsPL = 1 THEN N'K' ELSE N'S' END
     CREATE TABLE #Term ([No] int NULL, [ID] int NULL)
@@ -2582,7 +2586,7 @@ CREATE PROCEDURE [dbo].[usp_MonthlyCF]
     LEFT OUTER JOIN M科目 r ON l.金額置換 = r.ItemID
     LEFT OUTER JOIN (
         SELECT ItemID, SUM(Amount) AS Amount FROM #Amt
-        WHERE [No] IN (SELECT [No] FROM #Term WHERE ID BETWEEN @StartCalcID AND @EndCalcID)
+        WHERE [No] IN (SELECT [No] FROM #Term WHERE ID BETWEEN @ActStartID AND @EndCalcID)
         GROUP BY ItemID
     ) AS act ON act.ItemID = l.ItemID
     LEFT OUTER JOIN (

@@ -647,6 +647,58 @@ namespace WELSAVO.KouekiZaimu6.Tests
             finally { ProgramDatabase.Scalar("DELETE FROM BSettlementBiko; DELETE FROM BCyuuki WHERE Year = 2025"); }
         }
 
+        /// <summary>決算書印刷 F1 正味財産明細入力 for 公1 on 貸借対照表; <paramref name="act"/> works the screen.</summary>
+        private static void 正味財産明細入力(Action<GrapeCity.Win.MultiRow.GcMultiRow, Form> act)
+        {
+            using (var dialogs = new DialogWatcher())
+            using (var form = Open(Common.ConstSystem.c_SETTLEMENT_REPORT))
+            {
+                Field<ComboBox>(form, "ucComboSettlementReport1").SelectedValue = (int)Common.PrintSettlementReport.BS;
+                Field<Ctl.UcSelectKbn2>(form, "ucSelectKbn").SelectedSegID = 1;
+                Application.DoEvents();
+                var errors = BudgetTests.WhenShown<FormSettlementBSDetails>(dialog => act(Field<GrapeCity.Win.MultiRow.GcMultiRow>(dialog, "gcMultiRowFurikae"), dialog));
+                FnKey(form, "正味財産明細入力");
+                Assert.Empty(errors);
+                Assert.All(dialogs.Messages, m => Assert.Equal("登録します", m));
+            }
+        }
+
+        [Fact]
+        public void 決算書印刷の正味財産明細は登録した額を読み戻し貸借対照表に載る()
+        {
+            Assert.True(_db.Connected);
+            Func<GrapeCity.Win.MultiRow.GcMultiRow, GrapeCity.Win.MultiRow.Row> 充当額 = grid =>
+                grid.Rows.Cast<GrapeCity.Win.MultiRow.Row>().First(r => ((string)r.Cells["txtKamokuName"].Value).Contains("基本財産への充当額"));
+            try
+            {
+                正味財産明細入力((grid, dialog) =>
+                {
+                    充当額(grid).Cells["gcNumCellMoney1"].Value = 300000m;
+                    充当額(grid).Cells["gcNumCellMoney2"].Value = 250000m;
+                    FnKey(dialog, "登 録");
+                });
+                正味財産明細入力((grid, dialog) =>
+                {
+                    Assert.Equal(300000m, Convert.ToDecimal(充当額(grid).Cells["gcNumCellMoney1"].Value));
+                    Assert.Equal(250000m, Convert.ToDecimal(充当額(grid).Cells["gcNumCellMoney2"].Value));
+                    FnKey(dialog, "閉じる");
+                });
+                var bs = PreviewOf(Common.ConstSystem.c_SETTLEMENT_REPORT, form =>
+                {
+                    Field<ComboBox>(form, "ucComboSettlementReport1").SelectedValue = (int)Common.PrintSettlementReport.BS;
+                    Field<Ctl.UcSelectKbn2>(form, "ucSelectKbn").SelectedSegID = 1;
+                    Field<Ctl.UcSettlementBS>(form, "ucSettlementBS1").ucComboKamokuLebel.SelectedValue = 3;
+                });
+                // 当年度 (J) and 前年度 (K) of the detail line
+                Assert.Equal(300000m, Amount(bs, "I", "（うち基本財産への充当額）", "J"));
+                Assert.Equal(250000m, Amount(bs, "I", "（うち基本財産への充当額）", "K"));
+            }
+            finally
+            {
+                ProgramDatabase.Scalar("DELETE FROM S科目集計K WHERE ItemID IN (SELECT ItemID FROM M科目 WHERE 科目ID = N'C1030')");
+            }
+        }
+
         [Fact]
         public void 決算書印刷の注記入力は事業区分ごとの注記を登録して読み戻す()
         {

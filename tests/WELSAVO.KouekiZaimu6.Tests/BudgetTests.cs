@@ -462,12 +462,12 @@ FROM J仕訳Head h WHERE h.伝票番号 = 99901");
                     Press(form, "予算反映");
                     Assert.Empty(errors);
                     var cf = Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRowCF");
-                    int row = Enumerable.Range(0, cf.RowCount).Single(i => (cf[i, "labelCellKamokuID"].Value as string) == "S10");
+                    int row = Enumerable.Range(0, cf.RowCount).Single(i => (cf[i, "labelCellKamokuID"].Value as string) == "L1030");
                     Assert.Equal(50000m, Convert.ToDecimal(cf[row, "gcNumCellMoney1"].Value));
                     Press(form, "登 録");
                     Assert.Equal(new[] { "予算を反映させました。", "登録します" }, dialogs.Messages);
                     Assert.Equal(50000m, Convert.ToDecimal(ProgramDatabase.Scalar(
-                        "SELECT d.予算 FROM B事業区分予算明細 d INNER JOIN M科目 m ON m.ItemID = d.ItemID WHERE d.BudGetID = " + BudgetID(0) + " AND d.事業区分ID = 1 AND m.科目ID = N'S10'")));
+                        "SELECT d.予算 FROM B事業区分予算明細 d INNER JOIN M科目 m ON m.ItemID = d.ItemID WHERE d.BudGetID = " + BudgetID(0) + " AND d.事業区分ID = 1 AND m.科目ID = N'L1030'")));
                 }
                 finally
                 {

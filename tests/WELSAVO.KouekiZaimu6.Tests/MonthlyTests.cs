@@ -330,7 +330,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
                     return (r.IsMoney3Null() ? 0 : r.Money3) - (r.IsMoney2Null() ? 0 : r.Money2);
                 };
                 // 当月の貸方 - 借方 (収益は貸方、費用は借方に出る)
-                Assert.Equal(month("経常収益") + month("経常費用"), month("当期経常増減額"));
+                Assert.Equal(month("経常収益計") + month("経常費用計"), month("当期経常増減額"));
             }
         }
             [Fact]

@@ -1879,7 +1879,7 @@ CREATE PROCEDURE [dbo].[usp_SettlementBreakdownBaseData]
         INNER JOIN M科目 r ON p.科目置換 = r.ItemID
         INNER JOIN M科目 m ON m.[Year] = @Year AND LEFT(m.科目ID, LEN(r.科目ID)) = r.科目ID
         WHERE p.[Year] = @Year AND p.帳票 = @ReportType AND p.非印刷 = 0 AND p.決算除外 = 0
-            AND m.大中小細 <= p.大中小細
+            AND m.大中小細 >= p.大中小細
             AND (m.システム = 1 OR m.大中小細 <= @KamokuSize)
             AND m.NonPrn = 0
             AND m.資負正収支 BETWEEN @TypeS AND @TypeE
@@ -1947,7 +1947,7 @@ CREATE PROCEDURE [dbo].[usp_SettlementBreakdownBaseDataDetail]
         INNER JOIN M科目 r ON p.科目置換 = r.ItemID
         INNER JOIN M科目 m ON m.[Year] = @Year AND LEFT(m.科目ID, LEN(r.科目ID)) = r.科目ID
         WHERE p.[Year] = @Year AND p.帳票 = @ReportType AND p.非印刷 = 0 AND p.決算除外 = 0
-            AND m.大中小細 <= p.大中小細
+            AND m.大中小細 >= p.大中小細
             AND (m.システム = 1 OR m.大中小細 <= @KamokuSize)
             AND m.NonPrn = 0
             AND m.資負正収支 BETWEEN @TypeS AND @TypeE
@@ -2022,7 +2022,7 @@ CREATE PROCEDURE [dbo].[usp_BudgetBreakdownBaseData]
         INNER JOIN M科目 r ON p.科目置換 = r.ItemID
         INNER JOIN M科目 m ON m.[Year] = @Year AND LEFT(m.科目ID, LEN(r.科目ID)) = r.科目ID
         WHERE p.[Year] = @Year AND p.帳票 = @ReportType AND p.非印刷 = 0 AND p.決算除外 = 0
-            AND m.大中小細 <= p.大中小細
+            AND m.大中小細 >= p.大中小細
             AND (m.システム = 1 OR m.大中小細 <= @KamokuSize)
             AND m.NonPrn = 0
             AND m.資負正収支 BETWEEN @TypeS AND @TypeE
@@ -2087,7 +2087,7 @@ CREATE PROCEDURE [dbo].[usp_BudgetBreakdownBaseDataDetail]
         INNER JOIN M科目 r ON p.科目置換 = r.ItemID
         INNER JOIN M科目 m ON m.[Year] = @Year AND LEFT(m.科目ID, LEN(r.科目ID)) = r.科目ID
         WHERE p.[Year] = @Year AND p.帳票 = @ReportType AND p.非印刷 = 0 AND p.決算除外 = 0
-            AND m.大中小細 <= p.大中小細
+            AND m.大中小細 >= p.大中小細
             AND (m.システム = 1 OR m.大中小細 <= @KamokuSize)
             AND m.NonPrn = 0
             AND m.資負正収支 BETWEEN @TypeS AND @TypeE
@@ -2239,7 +2239,7 @@ CREATE PROCEDURE [dbo].[usp_MonthlyBS]
         INNER JOIN M科目 r ON p.科目置換 = r.ItemID
         INNER JOIN M科目 m ON m.[Year] = @Year AND LEFT(m.科目ID, LEN(r.科目ID)) = r.科目ID
         WHERE p.[Year] = @Year AND p.帳票 = @ReportType AND p.非印刷 = 0 AND p.月次除外 = 0
-            AND m.大中小細 <= p.大中小細
+            AND m.大中小細 >= p.大中小細
             AND (m.システム = 1 OR m.大中小細 <= @KamokuSize)
             AND m.NonPrn = 0
     ) AS l
@@ -2474,7 +2474,7 @@ CREATE PROCEDURE [dbo].[usp_BudgetPrint]
         INNER JOIN M科目 r ON p.科目置換 = r.ItemID
         INNER JOIN M科目 m ON m.[Year] = @Year AND LEFT(m.科目ID, LEN(r.科目ID)) = r.科目ID
         WHERE p.[Year] = @Year AND p.帳票 = @ReportType AND p.非印刷 = 0
-            AND m.大中小細 <= p.大中小細
+            AND m.大中小細 >= p.大中小細
             AND (m.システム = 1 OR m.大中小細 <= @KamokuSize)
             AND m.NonPrn = 0
             AND m.資負正収支 BETWEEN @kamokuTypeS AND @kamokuTypeE
@@ -2575,7 +2575,7 @@ CREATE PROCEDURE [dbo].[usp_MonthlyCF]
         INNER JOIN M科目 r ON p.科目置換 = r.ItemID
         INNER JOIN M科目 m ON m.[Year] = @Year AND LEFT(m.科目ID, LEN(r.科目ID)) = r.科目ID
         WHERE p.[Year] = @Year AND p.帳票 = @ReportType AND p.非印刷 = 0 AND p.月次除外 = 0
-            AND m.大中小細 <= p.大中小細
+            AND m.大中小細 >= p.大中小細
             AND (m.システム = 1 OR m.大中小細 <= @KamokuSize)
             AND m.NonPrn = 0
     ) AS l

@@ -247,21 +247,27 @@ INSERT INTO MAllocationBody (SettingID, AllocationSegID, AllocationItemID, Alloc
 SELECT h.SettingID, 2, h.ItemID, NULL, 40, 0 FROM MAllocationHead h
 GO
 
--- 印刷設定: 貸借対照表 (11) と正味財産増減計算書 (21)、科目置換の行は 項目 5 (科目名5 から科目名を入れる)
+-- 印刷設定: 貸借対照表 (11) と正味財産増減計算書 (21)、科目置換の行は 大中小細 1 (大科目) から展開し 項目 5 (科目名5 から科目名を入れる)
 INSERT INTO P印刷 ([Year], 帳票, 月次除外, 非印刷, Group1, Sort, 項目, 色, 科目名1, 科目置換, 大中小細, 金額置換, 金額加算, 罫線, 改頁, UtiwakeAbsolute, DspMnyAbsolute, HideMoney, 決算除外)
-SELECT 2025, 11, 0, 0, N'1', 10, 5, NULL, NULL, ItemID, 2, NULL, NULL, NULL, 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'A'
+SELECT 2025, 11, 0, 0, N'1', 10, 5, NULL, NULL, ItemID, 1, NULL, NULL, NULL, 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'A'
 INSERT INTO P印刷 ([Year], 帳票, 月次除外, 非印刷, Group1, Sort, 項目, 色, 科目名1, 科目置換, 大中小細, 金額置換, 金額加算, 罫線, 改頁, UtiwakeAbsolute, DspMnyAbsolute, HideMoney, 決算除外)
-SELECT 2025, 11, 0, 0, N'2', 20, 5, NULL, NULL, ItemID, 2, NULL, NULL, NULL, 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'B'
+SELECT 2025, 11, 0, 0, N'2', 20, 5, NULL, NULL, ItemID, 1, NULL, NULL, NULL, 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'B'
 INSERT INTO P印刷 ([Year], 帳票, 月次除外, 非印刷, Group1, Sort, 項目, 色, 科目名1, 科目置換, 大中小細, 金額置換, 金額加算, 罫線, 改頁, UtiwakeAbsolute, DspMnyAbsolute, HideMoney, 決算除外)
-SELECT 2025, 11, 0, 0, N'3', 30, 5, NULL, NULL, ItemID, 2, NULL, NULL, NULL, 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'C'
+SELECT 2025, 11, 0, 0, N'3', 30, 5, NULL, NULL, ItemID, 1, NULL, NULL, NULL, 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'C'
 INSERT INTO P印刷 ([Year], 帳票, 月次除外, 非印刷, Group1, Sort, 項目, 色, 科目名1, 科目置換, 大中小細, 金額置換, 金額加算, 罫線, 改頁, UtiwakeAbsolute, DspMnyAbsolute, HideMoney, 決算除外)
 SELECT 2025, 11, 0, 0, N'4', 40, 1, NULL, N'負債及び正味財産合計', NULL, 1, ItemID, NULL, N'1', 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'Z30'
 INSERT INTO P印刷 ([Year], 帳票, 月次除外, 非印刷, Group1, Sort, 項目, 色, 科目名1, 科目置換, 大中小細, 金額置換, 金額加算, 罫線, 改頁, UtiwakeAbsolute, DspMnyAbsolute, HideMoney, 決算除外)
-SELECT 2025, 21, 0, 0, N'1', 10, 5, NULL, NULL, ItemID, 2, NULL, NULL, NULL, 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'E'
+SELECT 2025, 21, 0, 0, N'1', 10, 5, NULL, NULL, ItemID, 1, NULL, NULL, NULL, 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'E'
 INSERT INTO P印刷 ([Year], 帳票, 月次除外, 非印刷, Group1, Sort, 項目, 色, 科目名1, 科目置換, 大中小細, 金額置換, 金額加算, 罫線, 改頁, UtiwakeAbsolute, DspMnyAbsolute, HideMoney, 決算除外)
-SELECT 2025, 21, 0, 0, N'2', 20, 5, NULL, NULL, ItemID, 2, NULL, NULL, NULL, 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'F'
+SELECT 2025, 21, 0, 0, N'2', 20, 5, NULL, NULL, ItemID, 1, NULL, NULL, NULL, 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'F'
 INSERT INTO P印刷 ([Year], 帳票, 月次除外, 非印刷, Group1, Sort, 項目, 色, 科目名1, 科目置換, 大中小細, 金額置換, 金額加算, 罫線, 改頁, UtiwakeAbsolute, DspMnyAbsolute, HideMoney, 決算除外)
 SELECT 2025, 21, 0, 0, N'3', 30, 1, NULL, N'当期経常増減額', NULL, 1, ItemID, NULL, N'1', 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'Z10'
+-- 区分の合計行 (金額置換: 科目識別の科目)
+INSERT INTO P印刷 ([Year], 帳票, 月次除外, 非印刷, Group1, Sort, 項目, 色, 科目名1, 科目置換, 大中小細, 金額置換, 金額加算, 罫線, 改頁, UtiwakeAbsolute, DspMnyAbsolute, HideMoney, 決算除外)
+SELECT 2025, r.帳票, 0, 0, r.Group1, r.Sort, 1, NULL, r.科目名1, NULL, 1, m.ItemID, NULL, N'1', 0, 0, 0, 0, 0
+FROM (SELECT 11 AS 帳票, N'1' AS Group1, 15 AS Sort, N'資産合計' AS 科目名1, N'A' AS 科目ID UNION ALL SELECT 11, N'2', 25, N'負債合計', N'B'
+    UNION ALL SELECT 11, N'3', 35, N'正味財産合計', N'C' UNION ALL SELECT 21, N'1', 15, N'経常収益計', N'E' UNION ALL SELECT 21, N'2', 25, N'経常費用計', N'F') AS r
+INNER JOIN M科目 m ON m.[Year] = 2025 AND m.科目ID = r.科目ID
 GO
 -- 内訳表・損益計算書の印刷設定は貸借対照表 (11)・正味財産増減計算書 (21) と同じ行
 INSERT INTO P印刷 ([Year], 帳票, 月次除外, 非印刷, Group1, Sort, 項目, 色, 科目名1, 科目置換, 大中小細, 金額置換, 金額加算, 罫線, 改頁, UtiwakeAbsolute, DspMnyAbsolute, HideMoney, 決算除外)
@@ -273,11 +279,15 @@ GO
 
 -- 収支計算書 (31): 収入・支出の科目と当期収支差額
 INSERT INTO P印刷 ([Year], 帳票, 月次除外, 非印刷, Group1, Sort, 項目, 色, 科目名1, 科目置換, 大中小細, 金額置換, 金額加算, 罫線, 改頁, UtiwakeAbsolute, DspMnyAbsolute, HideMoney, 決算除外)
-SELECT 2025, 31, 0, 0, N'1', 10, 1, NULL, NULL, ItemID, 2, NULL, NULL, NULL, 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'L'
+SELECT 2025, 31, 0, 0, N'1', 10, 1, NULL, NULL, ItemID, 1, NULL, NULL, NULL, 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'L'
 INSERT INTO P印刷 ([Year], 帳票, 月次除外, 非印刷, Group1, Sort, 項目, 色, 科目名1, 科目置換, 大中小細, 金額置換, 金額加算, 罫線, 改頁, UtiwakeAbsolute, DspMnyAbsolute, HideMoney, 決算除外)
-SELECT 2025, 31, 0, 0, N'2', 20, 1, NULL, NULL, ItemID, 2, NULL, NULL, NULL, 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'M'
+SELECT 2025, 31, 0, 0, N'2', 20, 1, NULL, NULL, ItemID, 1, NULL, NULL, NULL, 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'M'
 INSERT INTO P印刷 ([Year], 帳票, 月次除外, 非印刷, Group1, Sort, 項目, 色, 科目名1, 科目置換, 大中小細, 金額置換, 金額加算, 罫線, 改頁, UtiwakeAbsolute, DspMnyAbsolute, HideMoney, 決算除外)
 SELECT 2025, 31, 0, 0, N'3', 30, 1, NULL, N'当期収支差額', NULL, 1, ItemID, NULL, N'1', 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'Z10'
+INSERT INTO P印刷 ([Year], 帳票, 月次除外, 非印刷, Group1, Sort, 項目, 色, 科目名1, 科目置換, 大中小細, 金額置換, 金額加算, 罫線, 改頁, UtiwakeAbsolute, DspMnyAbsolute, HideMoney, 決算除外)
+SELECT 2025, 31, 0, 0, CASE 科目ID WHEN N'L' THEN N'1' ELSE N'2' END, CASE 科目ID WHEN N'L' THEN 15 ELSE 25 END, 1, NULL,
+    CASE 科目ID WHEN N'L' THEN N'事業活動収入計' ELSE N'事業活動支出計' END, NULL, 1, ItemID, NULL, N'1', 0, 0, 0, 0, 0
+FROM M科目 WHERE [Year] = 2025 AND 科目ID IN (N'L', N'M')
 GO
 
 -- 予算: 当初予算 (BudGetType 0) と事業区分ごとの管理行、公1 の予算額

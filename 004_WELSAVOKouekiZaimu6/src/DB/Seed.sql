@@ -97,7 +97,7 @@ INSERT INTO M請求書区分 (InvoiceSegType, InvoiceSegName, InvoiceSegNameShor
 (1, N'適格請求書以外', N'適格外', N'*', 1)
 GO
 
--- 勘定科目 (大中小細: 0 科目識別 1 大 2 中 (科目IDの桁数 = 大中小細 × 2 + 1)、科目性質ID: 1 集計 2 実在 3 非入力実在 4 正味財産明細、資負正収支: 1 資産 2 負債 3 正味 5 収益 6 費用 7 収入 9 表示用集計)
+-- 勘定科目 (大中小細: 0 科目識別 1 大 2 中 (科目IDの桁数 = 大中小細 × 2 + 1)、科目性質ID: 1 集計 2 実在 3 非入力実在 4 正味財産明細、資負正収支: 1 資産 2 負債 3 正味 5 収益 6 費用 7 収入 8 支出 9 表示用集計)
 INSERT INTO M科目 ([Year], 科目ID, 入力ID, 大中小細, 名称, 略称, 科目表示用, 科目性質ID, 資負正収支, 正残区分, Sort,
     資金, 現預金, 総勘定, 資金収支, 補助FLG, システム, 借一括, 借個別, 借簡易, 貸一括, 貸個別, 貸簡易) VALUES
 (2025, N'A', NULL, 0, N'資産の部', N'資産の部', N'資産の部', 1, 1, 1, 100, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
@@ -137,21 +137,20 @@ INSERT INTO M科目 ([Year], 科目ID, 入力ID, 大中小細, 名称, 略称, �
 (2025, N'J', NULL, 0, N'他会計振替額', N'他会計振替額', N'他会計振替額', 1, 9, -1, 800, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
 (2025, N'K', NULL, 0, N'指定正味財産増減の部', N'指定正味財産増減の部', N'指定正味財産増減の部', 1, 3, -1, 850, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
 (2025, N'W', NULL, 0, N'その他', N'その他', N'その他', 1, 9, -1, 890, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
-(2025, N'L', NULL, 0, N'事業活動収入', N'事業活動収入', N'事業活動収入', 1, 5, -1, 1010, 0, 0, 0, 1, 0, 1, 0, 0, 0, 0, 0, 0),
-(2025, N'M', NULL, 0, N'事業活動支出', N'事業活動支出', N'事業活動支出', 1, 6, 1, 1020, 0, 0, 0, 1, 0, 1, 0, 0, 0, 0, 0, 0),
-(2025, N'N', NULL, 0, N'投資活動収入', N'投資活動収入', N'投資活動収入', 1, 5, -1, 1030, 0, 0, 0, 1, 0, 1, 0, 0, 0, 0, 0, 0),
-(2025, N'O', NULL, 0, N'投資活動支出', N'投資活動支出', N'投資活動支出', 1, 6, 1, 1040, 0, 0, 0, 1, 0, 1, 0, 0, 0, 0, 0, 0),
-(2025, N'P', NULL, 0, N'財務活動収入', N'財務活動収入', N'財務活動収入', 1, 5, -1, 1050, 0, 0, 0, 1, 0, 1, 0, 0, 0, 0, 0, 0),
-(2025, N'Q', NULL, 0, N'財務活動支出', N'財務活動支出', N'財務活動支出', 1, 6, 1, 1060, 0, 0, 0, 1, 0, 1, 0, 0, 0, 0, 0, 0),
-(2025, N'L10', NULL, 1, N'経常収入', N'経常収入', N'経常収入', 1, 5, -1, 1011, 0, 0, 0, 1, 0, 1, 0, 0, 0, 0, 0, 0),
-(2025, N'L1010', 811, 2, N'会費収入', N'会費収入', N'会費収入', 2, 5, -1, 1012, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0),
-(2025, N'L1020', 812, 2, N'事業収入', N'事業収入', N'事業収入', 2, 5, -1, 1013, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0),
-(2025, N'M10', NULL, 1, N'経常支出', N'経常支出', N'経常支出', 1, 6, 1, 1021, 0, 0, 0, 1, 0, 1, 0, 0, 0, 0, 0, 0),
-(2025, N'M1010', 821, 2, N'給料手当支出', N'給料手当支出', N'給料手当支出', 2, 6, 1, 1022, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0),
-(2025, N'M1020', 822, 2, N'消耗品費支出', N'消耗品費支出', N'消耗品費支出', 2, 6, 1, 1023, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0),
-(2025, N'M1030', 823, 2, N'通信運搬費支出', N'通信運搬支出', N'通信運搬費支出', 2, 6, 1, 1024, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0),
-(2025, N'S', NULL, 0, N'収入', N'収入', N'収入', 1, 7, -1, 1100, 0, 0, 0, 1, 0, 1, 0, 0, 0, 0, 0, 0),
-(2025, N'S10', 801, 1, N'寄付金収入', N'寄付金収入', N'寄付金収入', 2, 7, -1, 1110, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0),
+(2025, N'L', NULL, 0, N'事業活動収入', N'事業活動収入', N'事業活動収入', 1, 7, -1, 1010, 0, 0, 0, 1, 0, 1, 0, 0, 0, 0, 0, 0),
+(2025, N'M', NULL, 0, N'事業活動支出', N'事業活動支出', N'事業活動支出', 1, 8, 1, 1020, 0, 0, 0, 1, 0, 1, 0, 0, 0, 0, 0, 0),
+(2025, N'N', NULL, 0, N'投資活動収入', N'投資活動収入', N'投資活動収入', 1, 7, -1, 1030, 0, 0, 0, 1, 0, 1, 0, 0, 0, 0, 0, 0),
+(2025, N'O', NULL, 0, N'投資活動支出', N'投資活動支出', N'投資活動支出', 1, 8, 1, 1040, 0, 0, 0, 1, 0, 1, 0, 0, 0, 0, 0, 0),
+(2025, N'P', NULL, 0, N'財務活動収入', N'財務活動収入', N'財務活動収入', 1, 7, -1, 1050, 0, 0, 0, 1, 0, 1, 0, 0, 0, 0, 0, 0),
+(2025, N'Q', NULL, 0, N'財務活動支出', N'財務活動支出', N'財務活動支出', 1, 8, 1, 1060, 0, 0, 0, 1, 0, 1, 0, 0, 0, 0, 0, 0),
+(2025, N'L10', NULL, 1, N'経常収入', N'経常収入', N'経常収入', 1, 7, -1, 1011, 0, 0, 0, 1, 0, 1, 0, 0, 0, 0, 0, 0),
+(2025, N'L1010', 811, 2, N'会費収入', N'会費収入', N'会費収入', 2, 7, -1, 1012, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0),
+(2025, N'L1020', 812, 2, N'事業収入', N'事業収入', N'事業収入', 2, 7, -1, 1013, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0),
+(2025, N'L1030', 813, 2, N'寄付金収入', N'寄付金収入', N'寄付金収入', 2, 7, -1, 1014, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0),
+(2025, N'M10', NULL, 1, N'経常支出', N'経常支出', N'経常支出', 1, 8, 1, 1021, 0, 0, 0, 1, 0, 1, 0, 0, 0, 0, 0, 0),
+(2025, N'M1010', 821, 2, N'給料手当支出', N'給料手当支出', N'給料手当支出', 2, 8, 1, 1022, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0),
+(2025, N'M1020', 822, 2, N'消耗品費支出', N'消耗品費支出', N'消耗品費支出', 2, 8, 1, 1023, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0),
+(2025, N'M1030', 823, 2, N'通信運搬費支出', N'通信運搬支出', N'通信運搬費支出', 2, 8, 1, 1024, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0),
 (2025, N'Z10', NULL, 1, N'当期経常増減額', N'当期経常増減額', N'当期経常増減額', 1, 9, -1, 900, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
 (2025, N'Z20', NULL, 1, N'前期繰越収支差額', N'前期繰越差額', N'前期繰越収支差額', 1, 9, -1, 920, 0, 0, 0, 1, 0, 1, 0, 0, 0, 0, 0, 0),
 (2025, N'Z30', NULL, 1, N'負債及び正味財産合計', N'負債及び正味合計', N'負債及び正味財産合計', 1, 9, -1, 930, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
@@ -168,15 +167,10 @@ GO
 -- 収支の相手: 収益・費用は仕訳の収支タブで対応する収入・支出科目になる
 UPDATE e SET DrCFItemID = c.ItemID, CrCFItemID = c.ItemID, 資金収支 = 0
 FROM M科目 e
-INNER JOIN (SELECT N'E1010' AS 科目ID, N'L1010' AS CF科目ID UNION ALL SELECT N'E1020', N'L1020'
+INNER JOIN (SELECT N'E1010' AS 科目ID, N'L1010' AS CF科目ID UNION ALL SELECT N'E1020', N'L1020' UNION ALL SELECT N'E1030', N'L1030'
     UNION ALL SELECT N'F1010', N'M1010' UNION ALL SELECT N'F1020', N'M1020' UNION ALL SELECT N'F1030', N'M1030') AS r ON r.科目ID = e.科目ID
 INNER JOIN M科目 c ON c.[Year] = e.[Year] AND c.科目ID = r.CF科目ID
 WHERE e.[Year] = 2025
-GO
--- 予算入力の収支タブの科目 (資負正収支 7): 受取寄付金 → 寄付金収入
-UPDATE e SET DrCFItemID = c.ItemID, CrCFItemID = c.ItemID, 資金収支 = 0
-FROM M科目 e INNER JOIN M科目 c ON c.[Year] = e.[Year] AND c.科目ID = N'S10'
-WHERE e.[Year] = 2025 AND e.科目ID = N'E1030'
 GO
 
 -- 計算式: 当期増減 = 経常収益 - 経常費用、負債及び正味財産合計 = 負債 + 正味財産
@@ -254,24 +248,30 @@ INSERT INTO MAllocationBody (SettingID, AllocationSegID, AllocationItemID, Alloc
 SELECT h.SettingID, 2, h.ItemID, NULL, 40, 0 FROM MAllocationHead h
 GO
 
--- 印刷設定: 貸借対照表 (11) と正味財産増減計算書 (21)、科目置換の行は 項目 5 (科目名5 から科目名を入れる)
+-- 印刷設定: 貸借対照表 (11) と正味財産増減計算書 (21)、科目置換の行は 大中小細 1 (大科目) から展開し 項目 5 (科目名5 から科目名を入れる)
 INSERT INTO P印刷 ([Year], 帳票, 月次除外, 非印刷, Group1, Sort, 項目, 色, 科目名1, 科目置換, 大中小細, 金額置換, 金額加算, 罫線, 改頁, UtiwakeAbsolute, DspMnyAbsolute, HideMoney, 決算除外)
-SELECT 2025, 11, 0, 0, N'1', 10, 5, NULL, NULL, ItemID, 2, NULL, NULL, NULL, 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'A'
+SELECT 2025, 11, 0, 0, N'1', 10, 5, NULL, NULL, ItemID, 1, NULL, NULL, NULL, 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'A'
 INSERT INTO P印刷 ([Year], 帳票, 月次除外, 非印刷, Group1, Sort, 項目, 色, 科目名1, 科目置換, 大中小細, 金額置換, 金額加算, 罫線, 改頁, UtiwakeAbsolute, DspMnyAbsolute, HideMoney, 決算除外)
-SELECT 2025, 11, 0, 0, N'2', 20, 5, NULL, NULL, ItemID, 2, NULL, NULL, NULL, 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'B'
+SELECT 2025, 11, 0, 0, N'2', 20, 5, NULL, NULL, ItemID, 1, NULL, NULL, NULL, 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'B'
 INSERT INTO P印刷 ([Year], 帳票, 月次除外, 非印刷, Group1, Sort, 項目, 色, 科目名1, 科目置換, 大中小細, 金額置換, 金額加算, 罫線, 改頁, UtiwakeAbsolute, DspMnyAbsolute, HideMoney, 決算除外)
-SELECT 2025, 11, 0, 0, N'3', 30, 5, NULL, NULL, ItemID, 2, NULL, NULL, NULL, 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'C'
+SELECT 2025, 11, 0, 0, N'3', 30, 5, NULL, NULL, ItemID, 1, NULL, NULL, NULL, 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'C'
 -- 一般正味財産の明細 (科目性質 4、正味財産明細入力で入れる額) は 科目置換 C10 の行で載る
 INSERT INTO P印刷 ([Year], 帳票, 月次除外, 非印刷, Group1, Sort, 項目, 色, 科目名1, 科目置換, 大中小細, 金額置換, 金額加算, 罫線, 改頁, UtiwakeAbsolute, DspMnyAbsolute, HideMoney, 決算除外)
 SELECT 2025, 11, 0, 0, N'3', 35, 5, NULL, NULL, ItemID, 3, NULL, NULL, NULL, 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'C10'
 INSERT INTO P印刷 ([Year], 帳票, 月次除外, 非印刷, Group1, Sort, 項目, 色, 科目名1, 科目置換, 大中小細, 金額置換, 金額加算, 罫線, 改頁, UtiwakeAbsolute, DspMnyAbsolute, HideMoney, 決算除外)
 SELECT 2025, 11, 0, 0, N'4', 40, 1, NULL, N'負債及び正味財産合計', NULL, 1, ItemID, NULL, N'1', 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'Z30'
 INSERT INTO P印刷 ([Year], 帳票, 月次除外, 非印刷, Group1, Sort, 項目, 色, 科目名1, 科目置換, 大中小細, 金額置換, 金額加算, 罫線, 改頁, UtiwakeAbsolute, DspMnyAbsolute, HideMoney, 決算除外)
-SELECT 2025, 21, 0, 0, N'1', 10, 5, NULL, NULL, ItemID, 2, NULL, NULL, NULL, 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'E'
+SELECT 2025, 21, 0, 0, N'1', 10, 5, NULL, NULL, ItemID, 1, NULL, NULL, NULL, 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'E'
 INSERT INTO P印刷 ([Year], 帳票, 月次除外, 非印刷, Group1, Sort, 項目, 色, 科目名1, 科目置換, 大中小細, 金額置換, 金額加算, 罫線, 改頁, UtiwakeAbsolute, DspMnyAbsolute, HideMoney, 決算除外)
-SELECT 2025, 21, 0, 0, N'2', 20, 5, NULL, NULL, ItemID, 2, NULL, NULL, NULL, 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'F'
+SELECT 2025, 21, 0, 0, N'2', 20, 5, NULL, NULL, ItemID, 1, NULL, NULL, NULL, 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'F'
 INSERT INTO P印刷 ([Year], 帳票, 月次除外, 非印刷, Group1, Sort, 項目, 色, 科目名1, 科目置換, 大中小細, 金額置換, 金額加算, 罫線, 改頁, UtiwakeAbsolute, DspMnyAbsolute, HideMoney, 決算除外)
 SELECT 2025, 21, 0, 0, N'3', 30, 1, NULL, N'当期経常増減額', NULL, 1, ItemID, NULL, N'1', 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'Z10'
+-- 区分の合計行 (金額置換: 科目識別の科目)
+INSERT INTO P印刷 ([Year], 帳票, 月次除外, 非印刷, Group1, Sort, 項目, 色, 科目名1, 科目置換, 大中小細, 金額置換, 金額加算, 罫線, 改頁, UtiwakeAbsolute, DspMnyAbsolute, HideMoney, 決算除外)
+SELECT 2025, r.帳票, 0, 0, r.Group1, r.Sort, 1, NULL, r.科目名1, NULL, 1, m.ItemID, NULL, N'1', 0, 0, 0, 0, 0
+FROM (SELECT 11 AS 帳票, N'1' AS Group1, 15 AS Sort, N'資産合計' AS 科目名1, N'A' AS 科目ID UNION ALL SELECT 11, N'2', 25, N'負債合計', N'B'
+    UNION ALL SELECT 11, N'3', 35, N'正味財産合計', N'C' UNION ALL SELECT 21, N'1', 15, N'経常収益計', N'E' UNION ALL SELECT 21, N'2', 25, N'経常費用計', N'F') AS r
+INNER JOIN M科目 m ON m.[Year] = 2025 AND m.科目ID = r.科目ID
 GO
 -- 内訳表・損益計算書の印刷設定は貸借対照表 (11)・正味財産増減計算書 (21) と同じ行
 INSERT INTO P印刷 ([Year], 帳票, 月次除外, 非印刷, Group1, Sort, 項目, 色, 科目名1, 科目置換, 大中小細, 金額置換, 金額加算, 罫線, 改頁, UtiwakeAbsolute, DspMnyAbsolute, HideMoney, 決算除外)
@@ -283,11 +283,15 @@ GO
 
 -- 収支計算書 (31): 収入・支出の科目と当期収支差額
 INSERT INTO P印刷 ([Year], 帳票, 月次除外, 非印刷, Group1, Sort, 項目, 色, 科目名1, 科目置換, 大中小細, 金額置換, 金額加算, 罫線, 改頁, UtiwakeAbsolute, DspMnyAbsolute, HideMoney, 決算除外)
-SELECT 2025, 31, 0, 0, N'1', 10, 1, NULL, NULL, ItemID, 2, NULL, NULL, NULL, 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'L'
+SELECT 2025, 31, 0, 0, N'1', 10, 1, NULL, NULL, ItemID, 1, NULL, NULL, NULL, 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'L'
 INSERT INTO P印刷 ([Year], 帳票, 月次除外, 非印刷, Group1, Sort, 項目, 色, 科目名1, 科目置換, 大中小細, 金額置換, 金額加算, 罫線, 改頁, UtiwakeAbsolute, DspMnyAbsolute, HideMoney, 決算除外)
-SELECT 2025, 31, 0, 0, N'2', 20, 1, NULL, NULL, ItemID, 2, NULL, NULL, NULL, 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'M'
+SELECT 2025, 31, 0, 0, N'2', 20, 1, NULL, NULL, ItemID, 1, NULL, NULL, NULL, 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'M'
 INSERT INTO P印刷 ([Year], 帳票, 月次除外, 非印刷, Group1, Sort, 項目, 色, 科目名1, 科目置換, 大中小細, 金額置換, 金額加算, 罫線, 改頁, UtiwakeAbsolute, DspMnyAbsolute, HideMoney, 決算除外)
 SELECT 2025, 31, 0, 0, N'3', 30, 1, NULL, N'当期収支差額', NULL, 1, ItemID, NULL, N'1', 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'Z10'
+INSERT INTO P印刷 ([Year], 帳票, 月次除外, 非印刷, Group1, Sort, 項目, 色, 科目名1, 科目置換, 大中小細, 金額置換, 金額加算, 罫線, 改頁, UtiwakeAbsolute, DspMnyAbsolute, HideMoney, 決算除外)
+SELECT 2025, 31, 0, 0, CASE 科目ID WHEN N'L' THEN N'1' ELSE N'2' END, CASE 科目ID WHEN N'L' THEN 15 ELSE 25 END, 1, NULL,
+    CASE 科目ID WHEN N'L' THEN N'事業活動収入計' ELSE N'事業活動支出計' END, NULL, 1, ItemID, NULL, N'1', 0, 0, 0, 0, 0
+FROM M科目 WHERE [Year] = 2025 AND 科目ID IN (N'L', N'M')
 GO
 
 -- 予算: 当初予算 (BudGetType 0) と事業区分ごとの管理行、公1 の予算額

@@ -269,6 +269,8 @@ namespace WELSAVO.KouekiZaimu6.Tests
             using (var form = Open(Common.ConstSystem.c_DECLARATION_BASE_DATA))
             {
                 Assert.Equal(1234m, Field<GrapeCity.Win.Editors.GcNumber>(form, "gcNumMny1").Value);
+                Assert.Equal("原則", Field<ComboBox>(form, "comboBoxKazei").Text);
+                Assert.Equal("個別", Field<ComboBox>(form, "comboBoxKojo").Text);
             }
         }
 

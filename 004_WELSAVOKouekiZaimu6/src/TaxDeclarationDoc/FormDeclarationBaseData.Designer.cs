@@ -30,6 +30,10 @@ namespace WELSAVO.KouekiZaimu6.TaxDeclarationDoc
             InitializeComponent();
             // 年度コンボが先に BindingContext を作ると後から載せた入力欄が結び付かない(Mono)ため、結び直す
             grpBank.BindingContext = groupBox1.BindingContext = new System.Windows.Forms.BindingContext();
+            // Mono の ComboBox は表の値 (byte/short) と一覧の値 (Int32) を等しいとみなさないため、Int32 で渡す
+            System.Windows.Forms.ConvertEventHandler toInt = (s, e) => { if (e.Value is byte || e.Value is short) e.Value = Convert.ToInt32(e.Value); };
+            comboBoxKazei.DataBindings[0].Format += toInt;
+            comboBoxKojo.DataBindings[0].Format += toInt;
             Text = "申告基礎データ入力";
             MaximizeBox = false;
         }

@@ -274,6 +274,52 @@ namespace WELSAVO.KouekiZaimu6.Tests
             }
         }
 
+        /// <summary>特定収入設定 (消費税連動処理 F7) with the given section chosen; returns its item grid.</summary>
+        private static GrapeCity.Win.MultiRow.GcMultiRow 特定収入の科目(Form form, int sectionNo)
+        {
+            var sections = Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRow1");
+            sections.CurrentCellPosition = new GrapeCity.Win.MultiRow.CellPosition(
+                sections.Rows.Cast<GrapeCity.Win.MultiRow.Row>().First(r => Convert.ToInt32(r.Cells["labelCellSectionNo"].Value) == sectionNo).Index, "gcTextBoxCellSectionName");
+            Application.DoEvents();
+            return Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRowDelete");
+        }
+
+        [Fact]
+        public void 特定収入設定は項目に科目を定義して読み戻す()
+        {
+            Assert.True(_db.Connected);
+            ProgramDatabase.Scalar("DELETE FROM M特定収入内訳Item WHERE Year = 2025");
+            try
+            {
+                using (var dialogs = new DialogWatcher())
+                using (var form = new FormTokuDetails())
+                {
+                    form.Show();
+                    Application.DoEvents();
+                    // 寄付金 ← 受取寄付金 (入力ID 603)
+                    var items = 特定収入の科目(form, 4);
+                    Field<Button>(form, "btnRowAdd").PerformClick();
+                    Application.DoEvents();
+                    items.Rows[0].Cells["gcNumCellItemCD"].Value = 603;
+                    FnKey(form, "登 録");
+                    Assert.Equal(new[] { "登録します", "登録が完了しました" }, dialogs.Messages);
+                }
+                Assert.Equal("受取寄付金", ProgramDatabase.Scalar("SELECT k.科目表示用 FROM M特定収入内訳Item i INNER JOIN M科目 k ON k.ItemID = i.ItemID WHERE i.Year = 2025 AND i.SectionNo = 4"));
+                using (var dialogs = new DialogWatcher())
+                using (var form = new FormTokuDetails())
+                {
+                    form.Show();
+                    Application.DoEvents();
+                    Assert.Equal(0, 特定収入の科目(form, 1).Rows.Count);
+                    var items = 特定収入の科目(form, 4);
+                    Assert.Equal(1, items.Rows.Count);
+                    Assert.Equal("受取寄付金", items.Rows[0].Cells["labelCellItemName"].Value);
+                    Assert.Empty(dialogs.Messages);
+                }
+            }
+            finally { ProgramDatabase.Scalar("DELETE FROM M特定収入内訳Item WHERE Year = 2025"); }
+        }
+
         [Fact]
         public void 調整消費税等入力は登録した値を読み戻す()
         {

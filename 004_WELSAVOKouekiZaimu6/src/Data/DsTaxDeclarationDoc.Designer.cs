@@ -20,7 +20,7 @@ namespace WELSAVO.KouekiZaimu6.Data {
             this.Tables.Add(new TaxInpDataTable());
             this.Tables.Add(new TokuDetailSourceDataTable());
             this.Tables.Add(new usp_TaxIDSummaryGroupByTaxIDInvoiceSegTypeDataTable());
-            this.Relations.Add(new global::System.Data.DataRelation("M特定収入内訳_M特定収入内訳Item", new global::System.Data.DataColumn[] { this.M特定収入内訳.Columns["Year"], this.M特定収入内訳.Columns["SectionNo"] }, new global::System.Data.DataColumn[] { this.M特定収入内訳Item.Columns["Year"], this.M特定収入内訳Item.Columns["SectionNo"] }, false));
+            this.Relations.Add(new global::System.Data.DataRelation("FK_M特定収入内訳_M特定収入内訳Item", new global::System.Data.DataColumn[] { this.M特定収入内訳.Columns["Year"], this.M特定収入内訳.Columns["SectionNo"] }, new global::System.Data.DataColumn[] { this.M特定収入内訳Item.Columns["Year"], this.M特定収入内訳Item.Columns["SectionNo"] }, false));
         }
 
         protected DsTaxDeclarationDoc(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) {
@@ -215,7 +215,7 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public bool IsSectionNameNull() { return this.IsNull("SectionName"); }
 
             public M特定収入内訳ItemRow[] GetM特定収入内訳ItemRows() {
-                return this.Children<M特定収入内訳ItemRow>("M特定収入内訳_M特定収入内訳Item");
+                return this.Children<M特定収入内訳ItemRow>("FK_M特定収入内訳_M特定収入内訳Item");
             }
         }
 
@@ -265,8 +265,8 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public short Year { get { return this.Get<short>("Year"); } set { this["Year"] = value; } }
 
             public M特定収入内訳Row M特定収入内訳Row {
-                get { return ((M特定収入内訳Row)(this.GetParentRow(this.Table.ParentRelations["M特定収入内訳_M特定収入内訳Item"]))); }
-                set { this.SetParentRow(value, this.Table.ParentRelations["M特定収入内訳_M特定収入内訳Item"]); }
+                get { return ((M特定収入内訳Row)(this.GetParentRow(this.Table.ParentRelations["FK_M特定収入内訳_M特定収入内訳Item"]))); }
+                set { this.SetParentRow(value, this.Table.ParentRelations["FK_M特定収入内訳_M特定収入内訳Item"]); }
             }
         }
 

@@ -92,6 +92,9 @@ namespace WELSAVO.KouekiZaimu6.TaxDeclarationDoc
                 MessageDialog.ShowError(ex.Message);
             }
             ModeChange(KindOfState.First);
+            // Mono の BindingSource は親が空のうちに結んだ関連を親の一覧のまま持ち続けるため、読み込み後に結び直す
+            fKM特定収入内訳ItemM特定収入内訳BindingSource.DataMember = string.Empty;
+            fKM特定収入内訳ItemM特定収入内訳BindingSource.DataMember = "FK_M特定収入内訳_M特定収入内訳Item";
             ModeChange(KindOfState.Modify);
         }
         #endregion

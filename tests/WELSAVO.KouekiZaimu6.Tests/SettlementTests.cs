@@ -320,6 +320,61 @@ namespace WELSAVO.KouekiZaimu6.Tests
             finally { ProgramDatabase.Scalar("DELETE FROM M特定収入内訳Item WHERE Year = 2025"); }
         }
 
+        /// <summary>Opens a screen as the main menu does (ShowDialog); false when it stayed open (closed after 3 seconds).</summary>
+        private static bool ClosesByItself(string menuName)
+        {
+            var map = (System.Collections.Generic.Dictionary<string, Func<Form>>)typeof(FormMain)
+                .GetField("screens", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            bool stayed = false;
+            using (var form = map[menuName]())
+            using (var timer = new Timer { Interval = 3000 })
+            {
+                timer.Tick += (s, e) => { timer.Stop(); stayed = true; form.Close(); };
+                timer.Start();
+                form.ShowDialog();
+            }
+            return !stayed;
+        }
+
+        [Fact]
+        public void 消費税の入力画面は課税方式に合わない画面と科目のない特定収入項目を断る()
+        {
+            Assert.True(_db.Connected);
+            消費税基礎(0, 1);
+            foreach (var menu in new[] { Common.ConstSystem.c_TAX_INP, Common.ConstSystem.c_TOKU, Common.ConstSystem.c_ADJUST_TAX_INP })
+            {
+                using (var dialogs = new DialogWatcher())
+                {
+                    Assert.True(ClosesByItself(menu), menu);
+                    Assert.Equal(new[] { "簡易課税の場合は使用しない機能です。" }, dialogs.Messages);
+                }
+            }
+            消費税基礎(1, 1);
+            using (var dialogs = new DialogWatcher())
+            {
+                Assert.True(ClosesByItself(Common.ConstSystem.c_KANNIDATAINPUT));
+                Assert.Equal(new[] { "本則課税の場合は使用しない機能です。" }, dialogs.Messages);
+            }
+            ProgramDatabase.Scalar("DELETE FROM M特定収入内訳Item WHERE Year = 2025");
+            using (var dialogs = new DialogWatcher())
+            using (var form = new FormTokuDetails())
+            {
+                form.Show();
+                Application.DoEvents();
+                var items = 特定収入の科目(form, 4);
+                var add = Field<Button>(form, "btnRowAdd");
+                add.PerformClick();
+                FnKey(form, "登 録");
+                Assert.Equal(new[] { "登録します", "科目が未設定です。" }, dialogs.Messages);
+                items.Rows[0].Cells["gcNumCellItemCD"].Value = 603;
+                add.PerformClick();
+                items.Rows[1].Cells["gcNumCellItemCD"].Value = 603;
+                Assert.Equal("科目が重複しているため、登録できません。", dialogs.Messages.Last());
+                Assert.Equal(0, Convert.ToInt32(items.Rows[1].Cells["gcNumCellItemID"].Value));
+            }
+            Assert.Equal(0, Convert.ToInt32(ProgramDatabase.Scalar("SELECT COUNT(*) FROM M特定収入内訳Item WHERE Year = 2025")));
+        }
+
         [Fact]
         public void 調整消費税等入力は登録した値を読み戻す()
         {

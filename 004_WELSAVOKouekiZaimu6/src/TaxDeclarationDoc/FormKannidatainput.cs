@@ -80,7 +80,8 @@ namespace WELSAVO.KouekiZaimu6.TaxDeclarationDoc
                 MessageDialog.ShowInformation("本則課税の場合は使用しない機能です。");
                 // The form is disposed right here, and the return skips the rest of setup, which
                 // would otherwise touch disposed controls.
-                this.Dispose();
+                // Load 中に破棄すると Mono の ShowDialog が例外になるため、閉じる (呼び出し元の using が破棄する)
+                Close();
                 return;
             }
 

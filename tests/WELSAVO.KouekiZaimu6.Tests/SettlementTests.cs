@@ -258,7 +258,9 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 var kazei = Field<ComboBox>(form, "comboBoxKazei");
                 Enter(form, kazei, () => kazei.SelectedValue = 1);
                 var mny = Field<GrapeCity.Win.Editors.GcNumber>(form, "gcNumMny1");
-                Enter(form, mny, () => mny.Value = 1234m);
+                // typed last: the F-key is pressed while the box still holds it
+                mny.Focus();
+                mny.Value = 1234m;
                 FnKey(form, "登 録");
                 Assert.Contains("データを保存しました。", dialogs.Messages);
             }
@@ -385,7 +387,9 @@ namespace WELSAVO.KouekiZaimu6.Tests
             using (var form = Open(Common.ConstSystem.c_ADJUST_TAX_INP))
             {
                 var rate10 = Field<GrapeCity.Win.Editors.GcNumber>(form, "gcNumRate78");
-                Enter(form, rate10, () => rate10.Value = 5000m);
+                // typed last: the F-key is pressed while the box still holds it
+                rate10.Focus();
+                rate10.Value = 5000m;
                 FnKey(form, "登 録");
                 Assert.Contains("データを保存しました。", dialogs.Messages);
             }
@@ -437,9 +441,14 @@ namespace WELSAVO.KouekiZaimu6.Tests
             using (var dialogs = new DialogWatcher())
             using (var form = Open(Common.ConstSystem.c_TOKU))
             {
-                var row = 寄付金(Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRow1"));
+                var grid = Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRow1");
+                var row = 寄付金(grid);
                 row.Cells["gcNumCellToku"].Value = 7000m;
-                row.Cells["gcNumCellShito10"].Value = 2000m;
+                // typed last: the F-key is pressed while the cell is still being edited
+                grid.Focus();
+                grid.CurrentCellPosition = new GrapeCity.Win.MultiRow.CellPosition(row.Index, "gcNumCellShito10");
+                Assert.True((bool)grid.GetType().GetMethod("BeginEdit", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { true }));
+                ((GrapeCity.Win.Editors.GcNumber)grid.GetType().GetProperty("EditingControl", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(grid)).Value = 2000m;
                 FnKey(form, "登 録");
                 Assert.Contains("登録が完了しました", dialogs.Messages);
             }

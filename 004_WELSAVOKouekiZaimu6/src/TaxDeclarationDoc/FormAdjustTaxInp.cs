@@ -210,7 +210,8 @@ namespace WELSAVO.KouekiZaimu6.TaxDeclarationDoc
         {
             bool isRet = true;
 
-            this.Validate();
+            // Mono は Validate() を実装しないため、入力中の値を ValidateChildren() で確定する
+            this.ValidateChildren();
             // EndEdit commits the current row so its state becomes Added or Modified, which the
             // selects below rely on.
             bindingSource1.EndEdit();

@@ -143,7 +143,8 @@ namespace WELSAVO.KouekiZaimu6.TaxDeclarationDoc
         {
             bool result = true;
 
-            this.Validate();
+            // Mono は Validate() を実装しないため、入力中の値を ValidateChildren() で確定する
+            this.ValidateChildren();
             this.bindingSource1.EndEdit();
             try
             {

@@ -104,7 +104,8 @@ namespace WELSAVO.KouekiZaimu6.TaxDeclarationDoc
             // action. Without them, the last typed value would be missing from the totals and the
             // save. A failure in EndEdit is only written to the console, and the action still goes
             // ahead.
-            this.Validate();
+            // Mono は Validate() を実装しないため、入力中の値を ValidateChildren() で確定する
+            this.ValidateChildren();
 
             try
             {

@@ -258,7 +258,9 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 var kazei = Field<ComboBox>(form, "comboBoxKazei");
                 Enter(form, kazei, () => kazei.SelectedValue = 1);
                 var mny = Field<GrapeCity.Win.Editors.GcNumber>(form, "gcNumMny1");
-                Enter(form, mny, () => mny.Value = 1234m);
+                // typed last: the F-key is pressed while the box still holds it
+                mny.Focus();
+                mny.Value = 1234m;
                 FnKey(form, "登 録");
                 Assert.Contains("データを保存しました。", dialogs.Messages);
             }
@@ -269,7 +271,110 @@ namespace WELSAVO.KouekiZaimu6.Tests
             using (var form = Open(Common.ConstSystem.c_DECLARATION_BASE_DATA))
             {
                 Assert.Equal(1234m, Field<GrapeCity.Win.Editors.GcNumber>(form, "gcNumMny1").Value);
+                Assert.Equal("原則", Field<ComboBox>(form, "comboBoxKazei").Text);
+                Assert.Equal("個別", Field<ComboBox>(form, "comboBoxKojo").Text);
             }
+        }
+
+        /// <summary>特定収入設定 (消費税連動処理 F7) with the given section chosen; returns its item grid.</summary>
+        private static GrapeCity.Win.MultiRow.GcMultiRow 特定収入の科目(Form form, int sectionNo)
+        {
+            var sections = Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRow1");
+            sections.CurrentCellPosition = new GrapeCity.Win.MultiRow.CellPosition(
+                sections.Rows.Cast<GrapeCity.Win.MultiRow.Row>().First(r => Convert.ToInt32(r.Cells["labelCellSectionNo"].Value) == sectionNo).Index, "gcTextBoxCellSectionName");
+            Application.DoEvents();
+            return Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRowDelete");
+        }
+
+        [Fact]
+        public void 特定収入設定は項目に科目を定義して読み戻す()
+        {
+            Assert.True(_db.Connected);
+            ProgramDatabase.Scalar("DELETE FROM M特定収入内訳Item WHERE Year = 2025");
+            try
+            {
+                using (var dialogs = new DialogWatcher())
+                using (var form = new FormTokuDetails())
+                {
+                    form.Show();
+                    Application.DoEvents();
+                    // 寄付金 ← 受取寄付金 (入力ID 603)
+                    var items = 特定収入の科目(form, 4);
+                    Field<Button>(form, "btnRowAdd").PerformClick();
+                    Application.DoEvents();
+                    items.Rows[0].Cells["gcNumCellItemCD"].Value = 603;
+                    FnKey(form, "登 録");
+                    Assert.Equal(new[] { "登録します", "登録が完了しました" }, dialogs.Messages);
+                }
+                Assert.Equal("受取寄付金", ProgramDatabase.Scalar("SELECT k.科目表示用 FROM M特定収入内訳Item i INNER JOIN M科目 k ON k.ItemID = i.ItemID WHERE i.Year = 2025 AND i.SectionNo = 4"));
+                using (var dialogs = new DialogWatcher())
+                using (var form = new FormTokuDetails())
+                {
+                    form.Show();
+                    Application.DoEvents();
+                    Assert.Equal(0, 特定収入の科目(form, 1).Rows.Count);
+                    var items = 特定収入の科目(form, 4);
+                    Assert.Equal(1, items.Rows.Count);
+                    Assert.Equal("受取寄付金", items.Rows[0].Cells["labelCellItemName"].Value);
+                    Assert.Empty(dialogs.Messages);
+                }
+            }
+            finally { ProgramDatabase.Scalar("DELETE FROM M特定収入内訳Item WHERE Year = 2025"); }
+        }
+
+        /// <summary>Opens a screen as the main menu does (ShowDialog); false when it stayed open (closed after 3 seconds).</summary>
+        private static bool ClosesByItself(string menuName)
+        {
+            var map = (System.Collections.Generic.Dictionary<string, Func<Form>>)typeof(FormMain)
+                .GetField("screens", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            bool stayed = false;
+            using (var form = map[menuName]())
+            using (var timer = new Timer { Interval = 3000 })
+            {
+                timer.Tick += (s, e) => { timer.Stop(); stayed = true; form.Close(); };
+                timer.Start();
+                form.ShowDialog();
+            }
+            return !stayed;
+        }
+
+        [Fact]
+        public void 消費税の入力画面は課税方式に合わない画面と科目のない特定収入項目を断る()
+        {
+            Assert.True(_db.Connected);
+            消費税基礎(0, 1);
+            foreach (var menu in new[] { Common.ConstSystem.c_TAX_INP, Common.ConstSystem.c_TOKU, Common.ConstSystem.c_ADJUST_TAX_INP })
+            {
+                using (var dialogs = new DialogWatcher())
+                {
+                    Assert.True(ClosesByItself(menu), menu);
+                    Assert.Equal(new[] { "簡易課税の場合は使用しない機能です。" }, dialogs.Messages);
+                }
+            }
+            消費税基礎(1, 1);
+            using (var dialogs = new DialogWatcher())
+            {
+                Assert.True(ClosesByItself(Common.ConstSystem.c_KANNIDATAINPUT));
+                Assert.Equal(new[] { "本則課税の場合は使用しない機能です。" }, dialogs.Messages);
+            }
+            ProgramDatabase.Scalar("DELETE FROM M特定収入内訳Item WHERE Year = 2025");
+            using (var dialogs = new DialogWatcher())
+            using (var form = new FormTokuDetails())
+            {
+                form.Show();
+                Application.DoEvents();
+                var items = 特定収入の科目(form, 4);
+                var add = Field<Button>(form, "btnRowAdd");
+                add.PerformClick();
+                FnKey(form, "登 録");
+                Assert.Equal(new[] { "登録します", "科目が未設定です。" }, dialogs.Messages);
+                items.Rows[0].Cells["gcNumCellItemCD"].Value = 603;
+                add.PerformClick();
+                items.Rows[1].Cells["gcNumCellItemCD"].Value = 603;
+                Assert.Equal("科目が重複しているため、登録できません。", dialogs.Messages.Last());
+                Assert.Equal(0, Convert.ToInt32(items.Rows[1].Cells["gcNumCellItemID"].Value));
+            }
+            Assert.Equal(0, Convert.ToInt32(ProgramDatabase.Scalar("SELECT COUNT(*) FROM M特定収入内訳Item WHERE Year = 2025")));
         }
 
         [Fact]
@@ -282,7 +387,9 @@ namespace WELSAVO.KouekiZaimu6.Tests
             using (var form = Open(Common.ConstSystem.c_ADJUST_TAX_INP))
             {
                 var rate10 = Field<GrapeCity.Win.Editors.GcNumber>(form, "gcNumRate78");
-                Enter(form, rate10, () => rate10.Value = 5000m);
+                // typed last: the F-key is pressed while the box still holds it
+                rate10.Focus();
+                rate10.Value = 5000m;
                 FnKey(form, "登 録");
                 Assert.Contains("データを保存しました。", dialogs.Messages);
             }
@@ -334,9 +441,14 @@ namespace WELSAVO.KouekiZaimu6.Tests
             using (var dialogs = new DialogWatcher())
             using (var form = Open(Common.ConstSystem.c_TOKU))
             {
-                var row = 寄付金(Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRow1"));
+                var grid = Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRow1");
+                var row = 寄付金(grid);
                 row.Cells["gcNumCellToku"].Value = 7000m;
-                row.Cells["gcNumCellShito10"].Value = 2000m;
+                // typed last: the F-key is pressed while the cell is still being edited
+                grid.Focus();
+                grid.CurrentCellPosition = new GrapeCity.Win.MultiRow.CellPosition(row.Index, "gcNumCellShito10");
+                Assert.True((bool)grid.GetType().GetMethod("BeginEdit", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { true }));
+                ((GrapeCity.Win.Editors.GcNumber)grid.GetType().GetProperty("EditingControl", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(grid)).Value = 2000m;
                 FnKey(form, "登 録");
                 Assert.Contains("登録が完了しました", dialogs.Messages);
             }

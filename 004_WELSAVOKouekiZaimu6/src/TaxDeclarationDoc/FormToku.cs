@@ -69,7 +69,8 @@ namespace WELSAVO.KouekiZaimu6.TaxDeclarationDoc
             if (_kz == 0)
             {
                 MessageDialog.ShowInformation("簡易課税の場合は使用しない機能です。");
-                Dispose();
+                // Load 中に破棄すると Mono の ShowDialog が例外になるため、閉じる (呼び出し元の using が破棄する)
+                Close();
                 return;
             }
 
@@ -103,7 +104,8 @@ namespace WELSAVO.KouekiZaimu6.TaxDeclarationDoc
             // action. Without them, the last typed value would be missing from the totals and the
             // save. A failure in EndEdit is only written to the console, and the action still goes
             // ahead.
-            this.Validate();
+            // Mono は Validate() を実装しないため、入力中の値を ValidateChildren() で確定する
+            this.ValidateChildren();
 
             try
             {

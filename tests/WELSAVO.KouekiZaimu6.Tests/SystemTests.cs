@@ -167,9 +167,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
             using (var dialogs = new DialogWatcher())
             using (var form = new FormCreateNextYear(CreateNextType.NextCreate))
             {
-                form.Show();
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(500);
+                form.ShowDialog();
                 Assert.Contains("未来の年度が既に作成されているため実行できません。", dialogs.Messages);
             }
         }

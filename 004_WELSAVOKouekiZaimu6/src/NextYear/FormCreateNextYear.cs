@@ -49,9 +49,9 @@ namespace WELSAVO.KouekiZaimu6.NextYear
                 if (dsDbInfo.DBInfo.Where(x => Configuration.Year < x.Year).Any())
                 {
                     WELSAVO.KouekiZaimu6.Common.MessageDialog.ShowExclamation("未来の年度が既に作成されているため実行できません。");
-                    // The form is disposed here and InitializeForm returns, so the rest of the
+                    // The form is closed here (the caller disposes it) and InitializeForm returns, so the rest of the
                     // setup is skipped.
-                    this.Dispose();
+                    this.Close();
                     return;
                 }
 

@@ -78,9 +78,8 @@ namespace WELSAVO.KouekiZaimu6.TaxDeclarationDoc
             if (_kz == 0)
             {
                 MessageDialog.ShowInformation("簡易課税の場合は使用しない機能です。");
-                // The form is disposed here and the return skips the mode setup and function key
+                // The form is closed here (the caller disposes it) and the return skips the mode setup and function key
                 // changes below.
-                // Load 中に破棄すると Mono の ShowDialog が例外になるため、閉じる (呼び出し元の using が破棄する)
                 Close();
                 return;
             }

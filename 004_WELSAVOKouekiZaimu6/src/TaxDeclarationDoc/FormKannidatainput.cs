@@ -78,9 +78,7 @@ namespace WELSAVO.KouekiZaimu6.TaxDeclarationDoc
             if (hantei != 0)
             {
                 MessageDialog.ShowInformation("本則課税の場合は使用しない機能です。");
-                // The form is disposed right here, and the return skips the rest of setup, which
-                // would otherwise touch disposed controls.
-                // Load 中に破棄すると Mono の ShowDialog が例外になるため、閉じる (呼び出し元の using が破棄する)
+                // The form is closed right here (the caller disposes it), and the return skips the rest of setup.
                 Close();
                 return;
             }

@@ -78,9 +78,8 @@ namespace WELSAVO.KouekiZaimu6.TaxDeclarationDoc
             if (hantei != 0)
             {
                 MessageDialog.ShowInformation("本則課税の場合は使用しない機能です。");
-                // The form is disposed right here, and the return skips the rest of setup, which
-                // would otherwise touch disposed controls.
-                this.Dispose();
+                // The form is closed right here (the caller disposes it), and the return skips the rest of setup.
+                Close();
                 return;
             }
 

@@ -786,7 +786,10 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 正味財産明細入力((grid, dialog) =>
                 {
                     充当額(grid).Cells["gcNumCellMoney1"].Value = 300000m;
-                    充当額(grid).Cells["gcNumCellMoney2"].Value = 250000m;
+                    // 前年度 is still being typed when 登録 is pressed
+                    grid.CurrentCellPosition = new GrapeCity.Win.MultiRow.CellPosition(充当額(grid).Index, "gcNumCellMoney2");
+                    Assert.True((bool)grid.GetType().GetMethod("BeginEdit", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { true }));
+                    ((GrapeCity.Win.Editors.GcNumber)grid.GetType().GetProperty("EditingControl", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(grid)).Value = 250000m;
                     FnKey(dialog, "登 録");
                 });
                 正味財産明細入力((grid, dialog) =>

@@ -72,8 +72,8 @@ namespace WELSAVO.KouekiZaimu6.Settlement
 
         protected override void ActionFnKeyPress(string procedureName)
         {
-            // Commits a pending cell edit, so the value being typed is included in the save.
-            this.Validate();
+            // Commits a pending cell edit, so the value being typed is included in the save (Mono implements no Validate()).
+            this.ValidateChildren();
             if (procedureName != "登 録")
             {
                 if (procedureName == "閉じる")

@@ -90,8 +90,8 @@ namespace WELSAVO.KouekiZaimu6.Settlement
 
         protected override void ActionFnKeyPress(string procedureName)
         {
-            //入力中の値を確定する
-            this.Validate();
+            //入力中の値を確定する (Mono は Validate() を実装しない)
+            this.ValidateChildren();
 
             switch (procedureName)
             {

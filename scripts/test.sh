@@ -19,4 +19,6 @@ failed=$(echo "$line" | sed -E 's/.*Failed: ([0-9]+).*/\1/')
 errors=$(echo "$line" | sed -E 's/.*Errors: ([0-9]+).*/\1/')
 skipped=$(echo "$line" | sed -E 's/.*Skipped: ([0-9]+).*/\1/')
 echo "$((total - failed - skipped)) passed, $((failed + errors)) failed, $skipped skipped"
+# libgdiplus can abort in a font's finalizer as mono shuts down, after the summary: the summary decides then
+[ "$((failed + errors))" -eq 0 ] && grep -q "Finished: *WELSAVO.KouekiZaimu6.Tests" .work/tests.log && exit 0
 exit $rc

@@ -781,6 +781,15 @@ namespace WELSAVO.KouekiZaimu6.Tests
             Assert.True(_db.Connected);
             Func<GrapeCity.Win.MultiRow.GcMultiRow, GrapeCity.Win.MultiRow.Row> 充当額 = grid =>
                 grid.Rows.Cast<GrapeCity.Win.MultiRow.Row>().First(r => ((string)r.Cells["txtKamokuName"].Value).Contains("基本財産への充当額"));
+            Func<string, System.Collections.Generic.List<System.Collections.Generic.Dictionary<string, string>>, string> 合計 = (column, rows) =>
+                rows.Where(r => r.Values.Any(v => v.Trim() == "負債及び正味財産合計")).Select(r => r.TryGetValue(column, out var v) ? v : "").First();
+            Func<System.Collections.Generic.List<System.Collections.Generic.Dictionary<string, string>>> 貸借対照表 = () => PreviewOf(Common.ConstSystem.c_SETTLEMENT_REPORT, form =>
+            {
+                Field<ComboBox>(form, "ucComboSettlementReport1").SelectedValue = (int)Common.PrintSettlementReport.BS;
+                Field<Ctl.UcSelectKbn2>(form, "ucSelectKbn").SelectedSegID = 1;
+                Field<Ctl.UcSettlementBS>(form, "ucSettlementBS1").ucComboKamokuLebel.SelectedValue = 3;
+            });
+            var before = 合計("J", 貸借対照表());
             try
             {
                 正味財産明細入力((grid, dialog) =>
@@ -798,15 +807,11 @@ namespace WELSAVO.KouekiZaimu6.Tests
                     Assert.Equal(250000m, Convert.ToDecimal(充当額(grid).Cells["gcNumCellMoney2"].Value));
                     FnKey(dialog, "閉じる");
                 });
-                var bs = PreviewOf(Common.ConstSystem.c_SETTLEMENT_REPORT, form =>
-                {
-                    Field<ComboBox>(form, "ucComboSettlementReport1").SelectedValue = (int)Common.PrintSettlementReport.BS;
-                    Field<Ctl.UcSelectKbn2>(form, "ucSelectKbn").SelectedSegID = 1;
-                    Field<Ctl.UcSettlementBS>(form, "ucSettlementBS1").ucComboKamokuLebel.SelectedValue = 3;
-                });
-                // 当年度 (J) and 前年度 (K) of the detail line
+                var bs = 貸借対照表();
+                // 当年度 (J) and 前年度 (K) of the detail line; it is part of 一般正味財産, not added to the total
                 Assert.Equal(300000m, Amount(bs, "I", "（うち基本財産への充当額）", "J"));
                 Assert.Equal(250000m, Amount(bs, "I", "（うち基本財産への充当額）", "K"));
+                Assert.Equal(before, 合計("J", bs));
             }
             finally
             {

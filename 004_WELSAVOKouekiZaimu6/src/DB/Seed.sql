@@ -182,8 +182,17 @@ INSERT INTO M計算 (KSFlg, 計算順, ItemID, 加算1, 加算2, ReverseCalc1, R
 SELECT N'K', 2, t.ItemID, a.ItemID, b.ItemID, 0, 0
 FROM M科目 t, M科目 a, M科目 b
 WHERE t.[Year] = 2025 AND t.科目ID = N'Z10' AND a.[Year] = 2025 AND a.科目ID = N'E' AND b.[Year] = 2025 AND b.科目ID = N'F'
+-- 一般正味財産 = 期首残高 + 当期増減額 (内書きの正味財産明細は加えない)、正味財産の部 = 一般正味財産
 INSERT INTO M計算 (KSFlg, 計算順, ItemID, 加算1, 加算2, ReverseCalc1, ReverseCalc2)
 SELECT N'K', 3, t.ItemID, a.ItemID, b.ItemID, 0, 0
+FROM M科目 t, M科目 a, M科目 b
+WHERE t.[Year] = 2025 AND t.科目ID = N'C10' AND a.[Year] = 2025 AND a.科目ID = N'C1010' AND b.[Year] = 2025 AND b.科目ID = N'C1020'
+INSERT INTO M計算 (KSFlg, 計算順, ItemID, 加算1, ReverseCalc1)
+SELECT N'K', 4, t.ItemID, a.ItemID, 0
+FROM M科目 t, M科目 a
+WHERE t.[Year] = 2025 AND t.科目ID = N'C' AND a.[Year] = 2025 AND a.科目ID = N'C10'
+INSERT INTO M計算 (KSFlg, 計算順, ItemID, 加算1, 加算2, ReverseCalc1, ReverseCalc2)
+SELECT N'K', 5, t.ItemID, a.ItemID, b.ItemID, 0, 0
 FROM M科目 t, M科目 a, M科目 b
 WHERE t.[Year] = 2025 AND t.科目ID = N'Z30' AND a.[Year] = 2025 AND a.科目ID = N'B' AND b.[Year] = 2025 AND b.科目ID = N'C'
 -- 収支の計算式: 当期収支差額 (Z10) = 収入 (L) - 支出 (M)

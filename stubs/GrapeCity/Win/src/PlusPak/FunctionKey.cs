@@ -16,12 +16,14 @@ namespace GrapeCity.Win.Bars
     {
         public Keys FunctionKey { get; set; }
 
+        // キー名の文字 (描画のたびに Font を作らない: 捨てた Font の後始末で libgdiplus がフォントを二重に解放するため)
+        private static readonly Font KeyFont = new Font(Control.DefaultFont.Name, 7f);
+
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
             if (FunctionKey < Keys.F1 || FunctionKey > Keys.F24) return;
-            using (var f = new Font(SystemFonts.DefaultFont.FontFamily, 7f))
-                e.Graphics.DrawString(FunctionKey.ToString(), f, Enabled ? Brushes.DimGray : Brushes.Silver, 1, 1);
+            e.Graphics.DrawString(FunctionKey.ToString(), KeyFont, Enabled ? Brushes.DimGray : Brushes.Silver, 1, 1);
         }
     }
 

@@ -165,6 +165,39 @@ namespace WELSAVO.KouekiZaimu6.Tests
             }
         }
 
+        [Fact]
+        public void 仕訳入力で下段の貸方科目をクリックして入力する()
+        {
+            string tag = DateTime.Now.ToString("HHmmssfff");
+            using (var dialogs = new DialogWatcher())
+            using (var form = NewSlip(new DateTime(2025, 6, 2)))
+            {
+                var detail = Field<UcSlipDetailNomal>(form, "ucSlipDetail");
+                var g = detail.gcMultiRowFurikae;
+                Line(detail, 0, "301", null, 700, "クリック" + tag);
+                // 借方科目の下に重なる貸方科目の下段をクリックして打つ
+                g.Focus();
+                Click(g, 0, "gcTextCellKasiKamoku");
+                Assert.Equal("gcTextCellKasiKamoku", g.CurrentCell.Name);
+                Keyboard.Type(g, "402");
+                Click(g, 0, "gcNumCellKariMoney");
+                Key(form, "登　録");
+                Assert.True(dialogs.Messages.Count == 0, string.Join(" | ", dialogs.Messages));
+                Assert.Equal("402", ProgramDatabase.Scalar("SELECT m.入力ID FROM J仕訳BodyK b JOIN M科目 m ON m.ItemID = b.CrItemID WHERE b.摘要1 = N'クリック" + tag + "'").ToString());
+            }
+        }
+
+        /// <summary>表のセルを、上端から少し下の所でマウスでクリックする</summary>
+        private static void Click(GrapeCity.Win.MultiRow.GcMultiRow grid, int row, string cell)
+        {
+            var rect = grid.GetRowDisplayRectangle(row);
+            var c = grid[row, cell];
+            var args = new MouseEventArgs(MouseButtons.Left, 1, rect.Left + c.Location.X + c.Size.Width / 2, rect.Top + c.Location.Y + 5, 0);
+            foreach (var name in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
+                typeof(Control).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { args });
+            Application.DoEvents();
+        }
+
         /// <summary>Runs the action on the modal form of type T that the code opens while the using block runs, then closes it; Dispose rethrows what the action threw.</summary>
         private sealed class WhenShown<T> : IDisposable where T : Form
         {

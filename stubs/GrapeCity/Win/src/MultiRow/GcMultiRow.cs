@@ -491,6 +491,14 @@ namespace GrapeCity.Win.MultiRow
             return new Rectangle(c.Left - hbar.Value, y + c.Top, c.Width, c.Height);
         }
 
+        /// <summary>行のセルの見える高さ：行の高さの外と、後のセル（上に描かれる）に覆われた下の部分を除く</summary>
+        int VisibleHeight(Cell c)
+        {
+            int h = Math.Min(c.Height, RowHeight - c.Top);
+            foreach (var k in c.owner.Cells.Skip(c.CellIndex + 1)) if (k.Visible && k.Left <= c.Left && k.Right >= c.Right && k.Top > c.Top) h = Math.Min(h, k.Top - c.Top);
+            return Math.Max(1, h);
+        }
+
         public Rectangle GetRowDisplayRectangle(int rowIndex)
         {
             var o = RowOrigin(rowIndex);
@@ -524,8 +532,8 @@ namespace GrapeCity.Win.MultiRow
                 int row = RowAt(p.Y - RowsTop + vbar.Value);
                 if (row >= 0)
                 {
-                    // 行ヘッダや空きの部分はセクション、セルの上は行
-                    var c = Rows[row].Cells.FirstOrDefault(k => k.Visible && k.Top < RowHeight && CellRect(k).Contains(p));
+                    // 行ヘッダや空きの部分はセクション、セルの上は行（重なったセルは上に描かれた後のセル）
+                    var c = Rows[row].Cells.LastOrDefault(k => k.Visible && k.Top < RowHeight && CellRect(k).Contains(p));
                     return new HitTestInfo(c == null || c is RowHeaderCell ? HitTestType.Section : HitTestType.Row, CellScope.Row, row, row, c?.CellIndex ?? -1);
                 }
             }
@@ -631,7 +639,7 @@ namespace GrapeCity.Win.MultiRow
                 using (var b = new SolidBrush(row.BackColor.IsEmpty || row.BackColor.A == 0 ? SystemColors.Window : row.BackColor)) g.FillRectangle(b, o.X, o.Y, ContentWidth, RowHeight);
                 bool rowSel = row.Selected || (i == curRow && (ViewMode == ViewMode.ListBox || ViewMode == ViewMode.Row || ViewMode == ViewMode.Display));
                 foreach (var c in row.Cells)
-                    if (c.Visible) PaintCell(g, c, new Rectangle(o.X + c.Left, o.Y + c.Top, c.Width, c.Height), i == curRow && c.CellIndex == curCell, rowSel, i % 2 == 1);
+                    if (c.Visible) PaintCell(g, c, new Rectangle(o.X + c.Left, o.Y + c.Top, c.Width, VisibleHeight(c)), i == curRow && c.CellIndex == curCell, rowSel, i % 2 == 1);
             }
             g.ResetClip();
             foreach (var s in ColumnHeaders.Cast<Section>().Concat(ColumnFooters))
@@ -811,6 +819,7 @@ namespace GrapeCity.Win.MultiRow
         {
             if (editor == null || editCell == null || !editor.Visible && editCell == null) return;
             var r = CellRect(editCell);
+            if (editCell.owner is Row) r.Height = VisibleHeight(editCell);
             editor.Bounds = r;
             if (editor is TextBox t && !t.Multiline) editor.Bounds = new Rectangle(r.X, r.Y + Math.Max(0, (r.Height - editor.Height) / 2), r.Width, editor.Height);
         }

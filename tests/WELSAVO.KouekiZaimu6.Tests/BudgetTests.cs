@@ -130,6 +130,30 @@ namespace WELSAVO.KouekiZaimu6.Tests
         }
     
         [Fact]
+        public void 予算入力で打った金額が最初の桁から登録される()
+        {
+            using (var dialogs = new DialogWatcher())
+            {
+                var form = OpenFromMenu(ConstSystem.c_BUDGET_INP);
+                Field<Ctl.UcSubSeg>(form, "ucSeg1").SegCD = 2;
+                Press(form, "表 示");
+                var grid = Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRowPL");
+                int row = grid.Rows.First(r => (r.Cells["labelCellKamokuID"].Value as string) == "E1030").Index;
+                // 当初予算のセルに打つ：最初のキーで編集が始まり、続くキーは編集中のセルへ
+                grid.Focus();
+                grid.CurrentCellPosition = new GrapeCity.Win.MultiRow.CellPosition(row, "gcNumCellMoney2");
+                Keyboard.Type(grid, "500000");
+                // 入力中のまま F1 (登録) のボタンを押す
+                Field<GrapeCity.Win.Bars.GcFunctionKey>(form, "gcFunctionKey").FunctionKeyButtons[0].PerformClick();
+                Application.DoEvents();
+                form.Close();
+                form.Dispose();
+                Assert.Equal(500000m, Convert.ToDecimal(ProgramDatabase.Scalar(
+                    "SELECT SUM(d.予算) FROM B事業区分予算明細 d INNER JOIN M科目 m ON m.ItemID = d.ItemID WHERE d.事業区分ID = 2 AND m.科目ID = N'E1030'")));
+            }
+        }
+
+        [Fact]
         public void 予算書のプレビューに予算額が出る()
         {
             using (var dialogs = new DialogWatcher())

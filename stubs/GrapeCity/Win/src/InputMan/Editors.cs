@@ -157,11 +157,16 @@ namespace GrapeCity.Win.Editors
 
         internal virtual void ShowDropDown() { }
 
+        bool typed;
         protected override void OnEnter(EventArgs e)
         {
             base.OnEnter(e);
-            if (HighlightText && IsHandleCreated) BeginInvoke((MethodInvoker)(() => { if (!IsDisposed) SelectAll(); }));
+            typed = false;
+            // 入ってすぐ打たれた文字（表の編集を始めたキー）は選択しない：次のキーで消えないよう
+            if (HighlightText && IsHandleCreated) BeginInvoke((MethodInvoker)(() => { if (!IsDisposed && !typed) SelectAll(); }));
         }
+
+        protected override void OnKeyPress(KeyPressEventArgs e) { typed = true; base.OnKeyPress(e); }
 
         protected override void OnEnabledChanged(EventArgs e)
         {

@@ -788,7 +788,8 @@ namespace GrapeCity.Win.MultiRow
         internal bool BeginEdit(bool selectAll)
         {
             var c = CurrentCell;
-            if (c == null || IsCurrentCellInEditMode || ReadOnly || ViewMode == ViewMode.ListBox || ViewMode == ViewMode.Display || c.ReadOnly || c.owner.ReadOnly || !c.CanEdit || !CanSelect(c)) return false;
+            // リストボックス表示でも、選択できるセル（Selectable）は編集できる
+            if (c == null || IsCurrentCellInEditMode || ReadOnly || ViewMode == ViewMode.ListBox && !c.Selectable || ViewMode == ViewMode.Display || c.ReadOnly || c.owner.ReadOnly || !c.CanEdit || !CanSelect(c)) return false;
             var type = c.GetType();
             if (!editors.TryGetValue(type, out var ed) || ed.IsDisposed)
             {

@@ -235,6 +235,29 @@ namespace WELSAVO.KouekiZaimu6.Tests
             }
         }
 
+        [Fact]
+        public void ユーザマスタは使用中のログインIDでは追加しない()
+        {
+            string loginId = "d" + DateTime.Now.ToString("HHmmss");
+            AddUser(loginId, "pw", 1);
+            using (var dialogs = new DialogWatcher())
+            using (var form = Open(ConstSystem.c_MENT_USER))
+            {
+                try
+                {
+                    Key(form, "追\u3000加");
+                    Enter(form, Field<Control>(form, "gcTextBoxUseName"), "重複" + loginId);
+                    Enter(form, Field<Control>(form, "gcTextBoxLoginID"), loginId);
+                    Enter(form, Field<Control>(form, "gcTextBoxPassword"), "pw2");
+                    Choose(form, Field<ComboBox>(form, "ucComboAuthority"), (byte)1);
+                    Key(form, "追加登録");
+                    Assert.Equal(new[] { "ユーザID" + loginId + "は既に使用されてます" }, dialogs.Messages);
+                }
+                finally { form.Close(); }
+            }
+            Assert.Equal(1, Convert.ToInt32(ProgramDatabase.Scalar("SELECT COUNT(*) FROM LoginUser WHERE LoginID = '" + loginId + "'")));
+        }
+
         /// <summary>一覧から値の項目を選んで次の項目へ移る</summary>
         private static void Choose(Form form, ComboBox combo, object value)
         {

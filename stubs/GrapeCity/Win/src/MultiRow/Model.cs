@@ -291,7 +291,8 @@ namespace GrapeCity.Win.MultiRow
             GcMultiRow.DrawText(g, text, font, r, fore, st);
         }
 
-        public override string ToString() => GetType().Name + ": " + Name;
+        /// <summary>セルの値の表示文字列</summary>
+        public override string ToString() => GetFormattedText(Value);
     }
 
     public class TextBoxCell : Cell { }

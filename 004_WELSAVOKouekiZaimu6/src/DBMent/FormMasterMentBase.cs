@@ -99,6 +99,8 @@ namespace WELSAVO.KouekiZaimu6.DBMent
             }
             // 選択行を抜いた後の挿入位置
             int dropRowIndex = hit.RowIndex - rows.Count(x => x < hit.RowIndex);
+            // 行はデータ表の中で移されるため、並べ替え（Sort）を外して表の順に見せる
+            bindingSource.RemoveSort();
             DragComplate?.Invoke(this, new DragCompleteEventArgs(rows, dropRowIndex));
         }
         #endregion

@@ -510,7 +510,8 @@ namespace FarPoint.Win.Spread
             grid.CellEndEdit += (s, e) => EditModeOff?.Invoke(this, EventArgs.Empty);
             grid.CellClick += (s, e) => { if (e.RowIndex >= 0) CellClick?.Invoke(this, new CellClickEventArgs(e.RowIndex, e.ColumnIndex)); };
             grid.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0) CellDoubleClick?.Invoke(this, new CellClickEventArgs(e.RowIndex, e.ColumnIndex)); };
-            grid.CellMouseDown += (s, e) => dragFrom = AllowRowMove && e.ColumnIndex < 0 && e.RowIndex >= 0 ? e.RowIndex : -1;
+            // 行ヘッダを押して行の移動を始める（Mono の DataGridView は行ヘッダで CellMouseDown を起こさない）
+            grid.MouseDown += (s, e) => { var hit = grid.HitTest(e.X, e.Y); dragFrom = AllowRowMove && hit.Type == DataGridViewHitTestType.RowHeader ? hit.RowIndex : -1; };
             grid.MouseUp += Grid_MouseUp;
             grid.DataError += (s, e) => e.ThrowException = false;
             Controls.Add(grid);

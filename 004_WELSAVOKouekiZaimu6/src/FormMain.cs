@@ -102,6 +102,7 @@ namespace WELSAVO.KouekiZaimu6
             { ConstSystem.c_RECOPY_NEXT_YEAR, () => new FormCreateNextYear(CreateNextType.ReCreate) },
             { ConstSystem.MENU_NEXTCREATE_DISCARD, () => { using (var discard = new DiscardNextYear()) discard.Execute(); return null; } },
             { ConstSystem.c_DB_BACKUP, () => new FormDBBackUp() },
+            { ConstSystem.c_DB_SELECT, () => new FormDBSelect() },
             { ConstSystem.MENU_RESTORE_TEMPLATE_FILES, () => new FormBackUpTemplateFiles(Configuration.LoginUserID.GetValueOrDefault(), FormBackUpTemplateFiles.Env.local) },
             { ConstSystem.c_USEFLG_DELETE, () => new FormUseFlgDelete(ConstSystem.c_USEFLG_DELETE, FormUseFlgDelete.FncType.UseFlgDelete) },
             { ConstSystem.c_RECALC_FLG_ON, () => new FormUseFlgDelete(ConstSystem.c_RECALC_FLG_ON, FormUseFlgDelete.FncType.RecalcFlgOn) },

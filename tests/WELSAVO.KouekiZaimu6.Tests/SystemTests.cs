@@ -204,6 +204,25 @@ namespace WELSAVO.KouekiZaimu6.Tests
         }
 
         [Fact]
+        public void データ選択で選んだ年度がプログラムの年度になる()
+        {
+            if (!NextYearExists()) CreateNextYear(TempDir()).Dispose();
+            using (var dialogs = new DialogWatcher())
+            using (var form = new FormDBSelect())
+            {
+                form.Show();
+                Application.DoEvents();
+                var grid = (GrapeCity.Win.MultiRow.GcMultiRow)form.GetType().GetField("gcMultiRow1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                int row = Enumerable.Range(0, grid.RowCount).First(i => Convert.ToInt32(grid.GetValue(i, "textBoxCellYear")) == 2026);
+                grid.CurrentCellPosition = new GrapeCity.Win.MultiRow.CellPosition(row, "textBoxCellYear");
+                Press(form, "選　択");
+                Assert.Empty(dialogs.Messages);
+            }
+            Assert.Equal(2026, Configuration.Year);
+            Assert.Equal(2026, Properties.Settings.Default.Year);
+        }
+
+        [Fact]
         public void 前年度ID設定で選んだIDが保存される()
         {
             int prev = (int)Money("SELECT ID FROM DBInfo WHERE [Year] = (SELECT MIN([Year]) FROM DBInfo)");

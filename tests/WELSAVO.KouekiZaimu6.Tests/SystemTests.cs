@@ -105,7 +105,8 @@ namespace WELSAVO.KouekiZaimu6.Tests
             var s = Properties.Settings.Default;
             s.SqlPackageInstallPath = Path.Combine(Root, "stubs/SqlPackage/bin/Debug/SqlPackage.exe");
             s.BackUpAzureDataBasePath = Path.Combine(backupDir, "x.bacpac");
-            s.BackUpAzureDataBaseWorkPath = Path.Combine(backupDir, "work");
+            // The work folder as shipped
+            s.BackUpAzureDataBaseWorkPath = (string)s.Properties["BackUpAzureDataBaseWorkPath"].DefaultValue;
             var dialogs = new DialogWatcher();
             // The backup window opens modally: its 実行 is pressed once it is shown
             var timer = new Timer { Interval = 200 };

@@ -4242,7 +4242,7 @@ namespace WELSAVO.KouekiZaimu6.Properties {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.UserScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("C:\\Program Files (x86)\\WELSAVO\\tmp")]
+        [global::System.Configuration.DefaultSettingValueAttribute("/tmp/WELSAVO")]
         public string BackUpAzureDataBaseWorkPath {
             get {
                 return ((string)(this["BackUpAzureDataBaseWorkPath"]));

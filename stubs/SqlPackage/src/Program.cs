@@ -48,6 +48,8 @@ namespace SqlPackage
                     cn.Open();
                     cmd.ExecuteNonQuery();
                 }
+                // The program names the file with Windows separators (workPath + "\\data.bacpac")
+                file = file.Replace('\\', Path.DirectorySeparatorChar);
                 string dir = Path.GetDirectoryName(file);
                 if (!string.IsNullOrEmpty(dir)) Directory.CreateDirectory(dir);
                 File.Copy(temp, file, true);

@@ -250,7 +250,7 @@ namespace WELSAVO.KouekiZaimu6
             // FormBackUpTemplateFiles
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.ClientSize = new System.Drawing.Size(1014, 552);
             this.Controls.Add(this.label2);
             this.Controls.Add(this.groupBox1);

@@ -185,8 +185,8 @@ namespace WELSAVO.KouekiZaimu6
         /// <param name="e"></param>
         private void buttonRestore_Click(object sender, EventArgs e)
         {
-            // This is an exact match on 496. Any other height, such as one changed by DPI scaling,
-            // is treated as expanded and collapses on click.
+            // This is an exact match on 496. The form does not scale its layout (AutoScaleMode None),
+            // so the height set in Load and the controls' places stay as designed.
             if (this.Height == 496)
             {
                 this.Height = 591;

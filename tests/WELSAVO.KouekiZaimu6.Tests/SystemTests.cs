@@ -330,14 +330,8 @@ namespace WELSAVO.KouekiZaimu6.Tests
         {
             var before = Money("SELECT COUNT(*) FROM TemplateFiles");
             var dir = TempDir();
-            // The user's own template beside the program (xls\Furikae.xlsx takes precedence over the built-in one)
+            // The user's templates beside the program, as the build ships them
             var xls = Path.Combine(Application.StartupPath, "xls");
-            Directory.CreateDirectory(xls);
-            using (var source = typeof(Configuration).Assembly.GetManifestResourceStream("WELSAVO.KouekiZaimu6.Report.VRpt.Template.Furikae.xlsx"))
-            using (var target = File.Create(Path.Combine(xls, "Furikae.xlsx")))
-            {
-                source.CopyTo(target);
-            }
             // A registered user stores the set
             Exec("IF NOT EXISTS (SELECT * FROM LoginUser) INSERT INTO LoginUser (AuthorityLevel, LoginID, LoginPassword, UserName) VALUES (9, @p0, @p0, @p1)", "kanri", "管理者");
             int userId = (int)Money("SELECT MIN(UserID) FROM LoginUser");
@@ -360,7 +354,6 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 Assert.Equal(before, Money("SELECT COUNT(*) FROM TemplateFiles"));
                 Assert.Equal(3, dialogs.Messages.Count(m => m == "処理終了。"));
             }
-            Directory.Delete(xls, true);
         }
     }
 }

@@ -105,7 +105,8 @@ namespace WELSAVO.KouekiZaimu6.Tests
             var s = Properties.Settings.Default;
             s.SqlPackageInstallPath = Path.Combine(Root, "stubs/SqlPackage/bin/Debug/SqlPackage.exe");
             s.BackUpAzureDataBasePath = Path.Combine(backupDir, "x.bacpac");
-            s.BackUpAzureDataBaseWorkPath = Path.Combine(backupDir, "work");
+            // The work folder as shipped
+            s.BackUpAzureDataBaseWorkPath = (string)s.Properties["BackUpAzureDataBaseWorkPath"].DefaultValue;
             var dialogs = new DialogWatcher();
             // The backup window opens modally: its 実行 is pressed once it is shown
             var timer = new Timer { Interval = 200 };
@@ -201,6 +202,25 @@ namespace WELSAVO.KouekiZaimu6.Tests
             Assert.False(NextYearExists());
             Assert.Equal(2025, Configuration.Year);
             Assert.Equal(0m, Money("SELECT COUNT(*) FROM M科目 WHERE [Year] = 2026"));
+        }
+
+        [Fact]
+        public void データ選択で選んだ年度がプログラムの年度になる()
+        {
+            if (!NextYearExists()) CreateNextYear(TempDir()).Dispose();
+            using (var dialogs = new DialogWatcher())
+            using (var form = new FormDBSelect())
+            {
+                form.Show();
+                Application.DoEvents();
+                var grid = (GrapeCity.Win.MultiRow.GcMultiRow)form.GetType().GetField("gcMultiRow1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                int row = Enumerable.Range(0, grid.RowCount).First(i => Convert.ToInt32(grid.GetValue(i, "textBoxCellYear")) == 2026);
+                grid.CurrentCellPosition = new GrapeCity.Win.MultiRow.CellPosition(row, "textBoxCellYear");
+                Press(form, "選　択");
+                Assert.Empty(dialogs.Messages);
+            }
+            Assert.Equal(2026, Configuration.Year);
+            Assert.Equal(2026, Properties.Settings.Default.Year);
         }
 
         [Fact]
@@ -310,14 +330,8 @@ namespace WELSAVO.KouekiZaimu6.Tests
         {
             var before = Money("SELECT COUNT(*) FROM TemplateFiles");
             var dir = TempDir();
-            // The user's own template beside the program (xls\Furikae.xlsx takes precedence over the built-in one)
+            // The user's templates beside the program, as the build ships them
             var xls = Path.Combine(Application.StartupPath, "xls");
-            Directory.CreateDirectory(xls);
-            using (var source = typeof(Configuration).Assembly.GetManifestResourceStream("WELSAVO.KouekiZaimu6.Report.VRpt.Template.Furikae.xlsx"))
-            using (var target = File.Create(Path.Combine(xls, "Furikae.xlsx")))
-            {
-                source.CopyTo(target);
-            }
             // A registered user stores the set
             Exec("IF NOT EXISTS (SELECT * FROM LoginUser) INSERT INTO LoginUser (AuthorityLevel, LoginID, LoginPassword, UserName) VALUES (9, @p0, @p0, @p1)", "kanri", "管理者");
             int userId = (int)Money("SELECT MIN(UserID) FROM LoginUser");
@@ -340,7 +354,6 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 Assert.Equal(before, Money("SELECT COUNT(*) FROM TemplateFiles"));
                 Assert.Equal(3, dialogs.Messages.Count(m => m == "処理終了。"));
             }
-            Directory.Delete(xls, true);
         }
     }
 }

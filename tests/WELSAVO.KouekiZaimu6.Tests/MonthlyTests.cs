@@ -37,7 +37,8 @@ namespace WELSAVO.KouekiZaimu6.Tests
         {
             if (_slips.Count == 0) return;
             string ids = string.Join(",", _slips);
-            ProgramDatabase.Scalar("INSERT INTO J仕訳変更 (事業区分ID, 集計ID) SELECT DISTINCT 事業区分ID, 集計ID FROM J仕訳Head WHERE id IN (" + ids + "); " +
+            ProgramDatabase.Scalar("INSERT INTO J仕訳変更 (事業区分ID, 集計ID) SELECT DISTINCT 事業区分ID, 集計ID FROM J仕訳Head h WHERE id IN (" + ids + ")" +
+                " AND NOT EXISTS (SELECT * FROM J仕訳変更 j WHERE j.事業区分ID = h.事業区分ID AND j.集計ID = h.集計ID); " +
                 "DELETE FROM J仕訳BodyK WHERE id IN (" + ids + "); DELETE FROM J仕訳BodyS WHERE id IN (" + ids + "); DELETE FROM J仕訳Head WHERE id IN (" + ids + ")");
             using (var ta = new Data.DsZaimuQueriesTableAdapters.QueriesTableAdapter())
             {
@@ -94,7 +95,8 @@ namespace WELSAVO.KouekiZaimu6.Tests
         private long Entered(string date, string dr, string cr, decimal amount, string tekiyo)
         {
             long id = Slip(date, dr, cr, amount, tekiyo);
-            ProgramDatabase.Scalar("INSERT INTO J仕訳変更 (事業区分ID, 集計ID) SELECT 事業区分ID, 集計ID FROM J仕訳Head WHERE id = " + id);
+            ProgramDatabase.Scalar("INSERT INTO J仕訳変更 (事業区分ID, 集計ID) SELECT 事業区分ID, 集計ID FROM J仕訳Head h WHERE id = " + id +
+                " AND NOT EXISTS (SELECT * FROM J仕訳変更 j WHERE j.事業区分ID = h.事業区分ID AND j.集計ID = h.集計ID)");
             _slips.Add(id);
             return id;
         }
@@ -448,6 +450,55 @@ namespace WELSAVO.KouekiZaimu6.Tests
             });
         }
 
+        /// <summary>仕訳入力の画面で 1 行の伝票 (借方・貸方の入力ID, 金額, 摘要) を登録する; the slip id, taken out when the test ends.</summary>
+        private long 仕訳入力(DateTime date, string dr, string cr, decimal amount, string tekiyo)
+        {
+            using (var slip = (Dayly.FormSlipInpNormal2)Open(ConstSystem.c_SLIP_INP))
+            {
+                Action<string> fkey = c => { slip.GetType().GetMethod("FKeyClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(slip, new object[] { c }); Application.DoEvents(); };
+                fkey("新規入力");
+                Field<Ctl.UcDate_MD>(slip, "ucDate_MD1").YMD = date;
+                var g = Field<Ctl.UcSlipDetailNomal>(slip, "ucSlipDetail").gcMultiRowFurikae;
+                g.SetValue(0, "gcTextCellKariKamoku", dr);
+                g.SetValue(0, "gcTextCellKasiKamoku", cr);
+                g.SetValue(0, "gcNumCellKariMoney", amount);
+                g.SetValue(0, "gcNumCellKasiMoney", amount);
+                g.SetValue(0, "gcTextCellTekiyo1", tekiyo);
+                Application.DoEvents();
+                fkey("登　録");
+            }
+            long id = Convert.ToInt64(ProgramDatabase.Scalar("SELECT MAX(id) FROM J仕訳BodyK WHERE 摘要1 = N'" + tekiyo + "'"));
+            _slips.Add(id);
+            return id;
+        }
+
+        [Fact]
+        public void 仕訳入力で同じ月に登録した二枚の伝票は貸借対照表に一度ずつ載る()
+        {
+            Assert.True(_db.Connected);
+            string tag = "二重集計テスト" + DateTime.Now.ToString("HHmmssfff");
+            using (var dialogs = new DialogWatcher())
+            {
+                // 会費 (601) を現金 (101) で受け取る伝票を 2 月に 2 枚
+                仕訳入力(new DateTime(2026, 2, 3), "101", "601", 4000m, tag + "a");
+                仕訳入力(new DateTime(2026, 2, 17), "101", "601", 700m, tag + "b");
+                using (var form = Open(ConstSystem.c_MONTHLY_RPT))
+                {
+                    Field<ComboBox>(form, "ucComboMonthlyReport").SelectedValue = (int)PrintMonthlyReport.BS;
+                    var m = Field<ComboBox>(form, "ucComboMonth1");
+                    m.SelectedValue = Convert.ToInt32(ProgramDatabase.Scalar("SELECT ID FROM M集計期間 WHERE [Year] = 2025 AND TermType = 0 AND StartDate = '2026-02-01'"));
+                    Field<ComboBox>(form, "ucComboMonth2").SelectedValue = m.SelectedValue;
+                    Key(form, "表 示");
+                    var cash = Field<Data.DsPrint>(form, "dsPrint").usp_MonthlyBS.First(r => r.科目名.Trim() == "現金");
+                    // 当月借方 は 2 月の伝票の現金の借方の合計 (伝票ごとに集計し直しても一度だけ)
+                    Assert.Equal(Convert.ToDecimal(ProgramDatabase.Scalar("SELECT SUM(b.借金額) FROM J仕訳Head h INNER JOIN J仕訳BodyK b ON b.id = h.id INNER JOIN M科目 m ON m.ItemID = b.DrItemID " +
+                        "WHERE h.UsedSW = 1 AND h.伝票日付 BETWEEN '2026-02-01' AND '2026-02-28' AND m.科目ID = N'A1010'")), cash.Money2);
+                    Assert.True(cash.Money2 >= 4700m);
+                }
+                Assert.True(dialogs.Messages.Count == 0, string.Join(" | ", dialogs.Messages));
+            }
+        }
+
         [Fact]
         public void 仕訳入力の現金払いは収支タブに支出科目で入り収支計算書と資金残高試算表に出る()
         {
@@ -456,24 +507,9 @@ namespace WELSAVO.KouekiZaimu6.Tests
             Func<string, int> item = code => Convert.ToInt32(ProgramDatabase.Scalar("SELECT ItemID FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'" + code + "'"));
             using (var dialogs = new DialogWatcher())
             {
-                using (var slip = (Dayly.FormSlipInpNormal2)Open(ConstSystem.c_SLIP_INP))
-                {
-                    Action<string> fkey = c => { slip.GetType().GetMethod("FKeyClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(slip, new object[] { c }); Application.DoEvents(); };
-                    fkey("新規入力");
-                    Field<Ctl.UcDate_MD>(slip, "ucDate_MD1").YMD = new DateTime(2025, 8, 25);
-                    // 給料手当 (701) を現金 (101) で支払う
-                    var g = Field<Ctl.UcSlipDetailNomal>(slip, "ucSlipDetail").gcMultiRowFurikae;
-                    g.SetValue(0, "gcTextCellKariKamoku", "701");
-                    g.SetValue(0, "gcTextCellKasiKamoku", "101");
-                    g.SetValue(0, "gcNumCellKariMoney", 250000m);
-                    g.SetValue(0, "gcNumCellKasiMoney", 250000m);
-                    g.SetValue(0, "gcTextCellTekiyo1", tag);
-                    Application.DoEvents();
-                    fkey("登　録");
-                }
+                // 給料手当 (701) を現金 (101) で支払う
+                long id = 仕訳入力(new DateTime(2025, 8, 25), "701", "101", 250000m, tag);
                 Assert.True(dialogs.Messages.Count == 0, string.Join(" | ", dialogs.Messages));
-                long id = Convert.ToInt64(ProgramDatabase.Scalar("SELECT MAX(id) FROM J仕訳BodyK WHERE 摘要1 = N'" + tag + "'"));
-                _slips.Add(id);
                 // 収支タブ: 借方 給料手当支出 / 貸方 現金、貸借一致
                 Assert.Equal(1, Convert.ToInt32(ProgramDatabase.Scalar("SELECT COUNT(*) FROM J仕訳BodyS WHERE id = " + id + " AND DrItemID = " + item("M1010") + " AND CrItemID = " + item("A1010") + " AND 借金額 = 250000 AND 貸金額 = 250000")));
                 Assert.Equal(0, Convert.ToInt32(ProgramDatabase.Scalar("SELECT COUNT(*) FROM J仕訳BodyS WHERE id = " + id + " AND ISNULL(借金額, 0) <> ISNULL(貸金額, 0)")));

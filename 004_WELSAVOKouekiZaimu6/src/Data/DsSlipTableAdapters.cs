@@ -76,7 +76,8 @@ namespace WELSAVO.KouekiZaimu6.Data.DsSlipTableAdapters {
         }
 
         protected override void InitAdapter(global::System.Data.SqlClient.SqlDataAdapter adapter) {
-            adapter.InsertCommand = this.SourceCommand(@"INSERT INTO J仕訳変更 (事業区分ID, 集計ID) VALUES (@事業区分ID, @集計ID)");
+            // 集計の対象は事業区分・集計IDの組ごとに1行（同じ組が2行あると集計で二重に数えられる）
+            adapter.InsertCommand = this.SourceCommand(@"IF NOT EXISTS (SELECT * FROM J仕訳変更 WHERE 事業区分ID = @事業区分ID AND 集計ID = @集計ID) INSERT INTO J仕訳変更 (事業区分ID, 集計ID) VALUES (@事業区分ID, @集計ID)");
         }
     }
 

@@ -6,7 +6,7 @@ using System.Drawing;
 namespace WELSAVO.KouekiZaimu6.Tpl
 {
     /// <summary>
-    /// 月次試算表の明細行
+    /// 月次試算表の明細行（借方の残高・月計・前残、科目、貸方の前残・月計・残高。印刷と同じ並び）
     /// </summary>
     [ToolboxItem(true)]
     public sealed class TplMonthlyBalanceSheet : Template
@@ -25,6 +25,10 @@ namespace WELSAVO.KouekiZaimu6.Tpl
         private GcNumberCell gcNumCellMoney3;
         private ColumnHeaderCell columnHeaderCell5;
         private GcNumberCell gcNumCellMoney4;
+        private ColumnHeaderCell columnHeaderCell6;
+        private GcNumberCell gcNumCellMoney5;
+        private ColumnHeaderCell columnHeaderCell7;
+        private GcNumberCell gcNumCellMoney6;
 
         /// <summary>
         /// コンストラクタ
@@ -62,6 +66,10 @@ namespace WELSAVO.KouekiZaimu6.Tpl
             CellStyle cellStyle10 = new CellStyle();
             CellStyle cellStyle11 = new CellStyle();
             CellStyle cellStyle12 = new CellStyle();
+            CellStyle cellStyle13 = new CellStyle();
+            CellStyle cellStyle14 = new CellStyle();
+            CellStyle cellStyle15 = new CellStyle();
+            CellStyle cellStyle16 = new CellStyle();
             cellStyle1.BackColor = Color.FromArgb(242, 242, 242);
             cellStyle1.Border = border1;
             cellStyle1.Font = new Font("メイリオ", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
@@ -105,6 +113,20 @@ namespace WELSAVO.KouekiZaimu6.Tpl
             cellStyle12.Border = border1;
             cellStyle12.Font = new Font("メイリオ", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
             cellStyle12.TextAlign = MultiRowContentAlignment.MiddleRight;
+            cellStyle13.BackColor = Color.FromArgb(242, 242, 242);
+            cellStyle13.Border = border1;
+            cellStyle13.Font = new Font("メイリオ", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            cellStyle13.TextAlign = MultiRowContentAlignment.MiddleCenter;
+            cellStyle14.Border = border1;
+            cellStyle14.Font = new Font("メイリオ", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            cellStyle14.TextAlign = MultiRowContentAlignment.MiddleRight;
+            cellStyle15.BackColor = Color.FromArgb(242, 242, 242);
+            cellStyle15.Border = border1;
+            cellStyle15.Font = new Font("メイリオ", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            cellStyle15.TextAlign = MultiRowContentAlignment.MiddleCenter;
+            cellStyle16.Border = border1;
+            cellStyle16.Font = new Font("メイリオ", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            cellStyle16.TextAlign = MultiRowContentAlignment.MiddleRight;
             this.columnHeaderSection1 = new ColumnHeaderSection();
             this.columnHeaderCell0 = new ColumnHeaderCell();
             this.rowHeaderCell1 = new RowHeaderCell();
@@ -118,23 +140,31 @@ namespace WELSAVO.KouekiZaimu6.Tpl
             this.gcNumCellMoney3 = new GcNumberCell();
             this.columnHeaderCell5 = new ColumnHeaderCell();
             this.gcNumCellMoney4 = new GcNumberCell();
+            this.columnHeaderCell6 = new ColumnHeaderCell();
+            this.gcNumCellMoney5 = new GcNumberCell();
+            this.columnHeaderCell7 = new ColumnHeaderCell();
+            this.gcNumCellMoney6 = new GcNumberCell();
             this.Row.Cells.Add(this.rowHeaderCell1);
             this.Row.Cells.Add(this.textBoxCellKamoku);
             this.Row.Cells.Add(this.gcNumCellMoney1);
             this.Row.Cells.Add(this.gcNumCellMoney2);
             this.Row.Cells.Add(this.gcNumCellMoney3);
             this.Row.Cells.Add(this.gcNumCellMoney4);
+            this.Row.Cells.Add(this.gcNumCellMoney5);
+            this.Row.Cells.Add(this.gcNumCellMoney6);
             this.Row.Height = 21;
-            this.Row.Width = 804;
+            this.Row.Width = 864;
             this.columnHeaderSection1.Cells.Add(this.columnHeaderCell0);
             this.columnHeaderSection1.Cells.Add(this.columnHeaderCell1);
             this.columnHeaderSection1.Cells.Add(this.columnHeaderCell2);
             this.columnHeaderSection1.Cells.Add(this.columnHeaderCell3);
             this.columnHeaderSection1.Cells.Add(this.columnHeaderCell4);
             this.columnHeaderSection1.Cells.Add(this.columnHeaderCell5);
+            this.columnHeaderSection1.Cells.Add(this.columnHeaderCell6);
+            this.columnHeaderSection1.Cells.Add(this.columnHeaderCell7);
             this.columnHeaderSection1.Height = 23;
             this.columnHeaderSection1.Name = "columnHeaderSection1";
-            this.columnHeaderSection1.Width = 804;
+            this.columnHeaderSection1.Width = 864;
             this.columnHeaderCell0.Location = new Point(0, 0);
             this.columnHeaderCell0.Name = "columnHeaderCell0";
             this.columnHeaderCell0.Size = new Size(24, 23);
@@ -148,31 +178,31 @@ namespace WELSAVO.KouekiZaimu6.Tpl
             this.rowHeaderCell1.Style = cellStyle2;
             this.rowHeaderCell1.ShowIndicator = false;
             this.rowHeaderCell1.TabIndex = 1;
-            this.columnHeaderCell1.Location = new Point(24, 0);
+            this.columnHeaderCell1.Location = new Point(324, 0);
             this.columnHeaderCell1.Name = "columnHeaderCell1";
-            this.columnHeaderCell1.Size = new Size(300, 23);
+            this.columnHeaderCell1.Size = new Size(240, 23);
             this.columnHeaderCell1.Style = cellStyle3;
             this.columnHeaderCell1.SelectionMode = MultiRowSelectionMode.Disabled;
             this.columnHeaderCell1.Value = "科目";
             this.columnHeaderCell1.TabIndex = 2;
-            this.textBoxCellKamoku.Location = new Point(24, 0);
+            this.textBoxCellKamoku.Location = new Point(324, 0);
             this.textBoxCellKamoku.Name = "textBoxCellKamoku";
-            this.textBoxCellKamoku.Size = new Size(300, 21);
+            this.textBoxCellKamoku.Size = new Size(240, 21);
             this.textBoxCellKamoku.Style = cellStyle4;
             this.textBoxCellKamoku.DataField = "科目名";
             this.textBoxCellKamoku.ReadOnly = true;
             this.textBoxCellKamoku.Selectable = false;
             this.textBoxCellKamoku.TabIndex = 3;
-            this.columnHeaderCell2.Location = new Point(324, 0);
+            this.columnHeaderCell2.Location = new Point(24, 0);
             this.columnHeaderCell2.Name = "columnHeaderCell2";
-            this.columnHeaderCell2.Size = new Size(120, 23);
+            this.columnHeaderCell2.Size = new Size(100, 23);
             this.columnHeaderCell2.Style = cellStyle5;
             this.columnHeaderCell2.SelectionMode = MultiRowSelectionMode.Disabled;
-            this.columnHeaderCell2.Value = "前月残高";
+            this.columnHeaderCell2.Value = "借方残高";
             this.columnHeaderCell2.TabIndex = 4;
-            this.gcNumCellMoney1.Location = new Point(324, 0);
+            this.gcNumCellMoney1.Location = new Point(24, 0);
             this.gcNumCellMoney1.Name = "gcNumCellMoney1";
-            this.gcNumCellMoney1.Size = new Size(120, 21);
+            this.gcNumCellMoney1.Size = new Size(100, 21);
             this.gcNumCellMoney1.Style = cellStyle6;
             this.gcNumCellMoney1.DataField = "Money1";
             this.gcNumCellMoney1.Fields.IntegerPart.MaxDigits = 12;
@@ -182,16 +212,16 @@ namespace WELSAVO.KouekiZaimu6.Tpl
             this.gcNumCellMoney1.ReadOnly = true;
             this.gcNumCellMoney1.Selectable = false;
             this.gcNumCellMoney1.TabIndex = 5;
-            this.columnHeaderCell3.Location = new Point(444, 0);
+            this.columnHeaderCell3.Location = new Point(124, 0);
             this.columnHeaderCell3.Name = "columnHeaderCell3";
-            this.columnHeaderCell3.Size = new Size(120, 23);
+            this.columnHeaderCell3.Size = new Size(100, 23);
             this.columnHeaderCell3.Style = cellStyle7;
             this.columnHeaderCell3.SelectionMode = MultiRowSelectionMode.Disabled;
-            this.columnHeaderCell3.Value = "当月借方";
+            this.columnHeaderCell3.Value = "借方月計";
             this.columnHeaderCell3.TabIndex = 6;
-            this.gcNumCellMoney2.Location = new Point(444, 0);
+            this.gcNumCellMoney2.Location = new Point(124, 0);
             this.gcNumCellMoney2.Name = "gcNumCellMoney2";
-            this.gcNumCellMoney2.Size = new Size(120, 21);
+            this.gcNumCellMoney2.Size = new Size(100, 21);
             this.gcNumCellMoney2.Style = cellStyle8;
             this.gcNumCellMoney2.DataField = "Money2";
             this.gcNumCellMoney2.Fields.IntegerPart.MaxDigits = 12;
@@ -201,16 +231,16 @@ namespace WELSAVO.KouekiZaimu6.Tpl
             this.gcNumCellMoney2.ReadOnly = true;
             this.gcNumCellMoney2.Selectable = false;
             this.gcNumCellMoney2.TabIndex = 7;
-            this.columnHeaderCell4.Location = new Point(564, 0);
+            this.columnHeaderCell4.Location = new Point(224, 0);
             this.columnHeaderCell4.Name = "columnHeaderCell4";
-            this.columnHeaderCell4.Size = new Size(120, 23);
+            this.columnHeaderCell4.Size = new Size(100, 23);
             this.columnHeaderCell4.Style = cellStyle9;
             this.columnHeaderCell4.SelectionMode = MultiRowSelectionMode.Disabled;
-            this.columnHeaderCell4.Value = "当月貸方";
+            this.columnHeaderCell4.Value = "借方前残";
             this.columnHeaderCell4.TabIndex = 8;
-            this.gcNumCellMoney3.Location = new Point(564, 0);
+            this.gcNumCellMoney3.Location = new Point(224, 0);
             this.gcNumCellMoney3.Name = "gcNumCellMoney3";
-            this.gcNumCellMoney3.Size = new Size(120, 21);
+            this.gcNumCellMoney3.Size = new Size(100, 21);
             this.gcNumCellMoney3.Style = cellStyle10;
             this.gcNumCellMoney3.DataField = "Money3";
             this.gcNumCellMoney3.Fields.IntegerPart.MaxDigits = 12;
@@ -220,16 +250,16 @@ namespace WELSAVO.KouekiZaimu6.Tpl
             this.gcNumCellMoney3.ReadOnly = true;
             this.gcNumCellMoney3.Selectable = false;
             this.gcNumCellMoney3.TabIndex = 9;
-            this.columnHeaderCell5.Location = new Point(684, 0);
+            this.columnHeaderCell5.Location = new Point(564, 0);
             this.columnHeaderCell5.Name = "columnHeaderCell5";
-            this.columnHeaderCell5.Size = new Size(120, 23);
+            this.columnHeaderCell5.Size = new Size(100, 23);
             this.columnHeaderCell5.Style = cellStyle11;
             this.columnHeaderCell5.SelectionMode = MultiRowSelectionMode.Disabled;
-            this.columnHeaderCell5.Value = "当月残高";
+            this.columnHeaderCell5.Value = "貸方前残";
             this.columnHeaderCell5.TabIndex = 10;
-            this.gcNumCellMoney4.Location = new Point(684, 0);
+            this.gcNumCellMoney4.Location = new Point(564, 0);
             this.gcNumCellMoney4.Name = "gcNumCellMoney4";
-            this.gcNumCellMoney4.Size = new Size(120, 21);
+            this.gcNumCellMoney4.Size = new Size(100, 21);
             this.gcNumCellMoney4.Style = cellStyle12;
             this.gcNumCellMoney4.DataField = "Money4";
             this.gcNumCellMoney4.Fields.IntegerPart.MaxDigits = 12;
@@ -239,10 +269,48 @@ namespace WELSAVO.KouekiZaimu6.Tpl
             this.gcNumCellMoney4.ReadOnly = true;
             this.gcNumCellMoney4.Selectable = false;
             this.gcNumCellMoney4.TabIndex = 11;
+            this.columnHeaderCell6.Location = new Point(664, 0);
+            this.columnHeaderCell6.Name = "columnHeaderCell6";
+            this.columnHeaderCell6.Size = new Size(100, 23);
+            this.columnHeaderCell6.Style = cellStyle13;
+            this.columnHeaderCell6.SelectionMode = MultiRowSelectionMode.Disabled;
+            this.columnHeaderCell6.Value = "貸方月計";
+            this.columnHeaderCell6.TabIndex = 12;
+            this.gcNumCellMoney5.Location = new Point(664, 0);
+            this.gcNumCellMoney5.Name = "gcNumCellMoney5";
+            this.gcNumCellMoney5.Size = new Size(100, 21);
+            this.gcNumCellMoney5.Style = cellStyle14;
+            this.gcNumCellMoney5.DataField = "Money5";
+            this.gcNumCellMoney5.Fields.IntegerPart.MaxDigits = 12;
+            this.gcNumCellMoney5.Fields.DecimalPart.MaxDigits = 0;
+            this.gcNumCellMoney5.Spin.AllowSpin = false;
+            this.gcNumCellMoney5.HighlightText = true;
+            this.gcNumCellMoney5.ReadOnly = true;
+            this.gcNumCellMoney5.Selectable = false;
+            this.gcNumCellMoney5.TabIndex = 13;
+            this.columnHeaderCell7.Location = new Point(764, 0);
+            this.columnHeaderCell7.Name = "columnHeaderCell7";
+            this.columnHeaderCell7.Size = new Size(100, 23);
+            this.columnHeaderCell7.Style = cellStyle15;
+            this.columnHeaderCell7.SelectionMode = MultiRowSelectionMode.Disabled;
+            this.columnHeaderCell7.Value = "貸方残高";
+            this.columnHeaderCell7.TabIndex = 14;
+            this.gcNumCellMoney6.Location = new Point(764, 0);
+            this.gcNumCellMoney6.Name = "gcNumCellMoney6";
+            this.gcNumCellMoney6.Size = new Size(100, 21);
+            this.gcNumCellMoney6.Style = cellStyle16;
+            this.gcNumCellMoney6.DataField = "Money6";
+            this.gcNumCellMoney6.Fields.IntegerPart.MaxDigits = 12;
+            this.gcNumCellMoney6.Fields.DecimalPart.MaxDigits = 0;
+            this.gcNumCellMoney6.Spin.AllowSpin = false;
+            this.gcNumCellMoney6.HighlightText = true;
+            this.gcNumCellMoney6.ReadOnly = true;
+            this.gcNumCellMoney6.Selectable = false;
+            this.gcNumCellMoney6.TabIndex = 15;
             this.ColumnHeaders.AddRange(new ColumnHeaderSection[] {
             this.columnHeaderSection1});
             this.Height = 44;
-            this.Width = 804;
+            this.Width = 864;
         }
     }
 }

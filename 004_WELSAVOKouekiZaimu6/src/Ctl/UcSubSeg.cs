@@ -32,7 +32,8 @@ namespace WELSAVO.KouekiZaimu6.Ctl {
             get {
                 try {
                     int ret = 0;
-                    if (SegCD != null) {
+                    // 全体合計 (CanAllTotal のときのコード 0) は ID 0
+                    if (SegCD != null && !(CanAllTotal && SegCD == 0)) {
                         int cd = (int)SegCD;
                         // SegCD is the displayed code (DspID), not the row ID; this maps it to the
                         // row ID. First() throws when no loaded row has that code, and the catch

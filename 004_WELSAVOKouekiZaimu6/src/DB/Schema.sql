@@ -1604,6 +1604,28 @@ FROM M摘要 t
 LEFT OUTER JOIN M事業区分 s ON t.事業区分ID = s.ID
 GO
 
+-- 科目ごとの予算額: 科目の下の予算を入れる科目 (科目性質 2) の予算、計算式の科目 (KSFlg ごと) は加算する科目の予算から
+CREATE VIEW [dbo].[QBudgetKamoku]
+AS
+SELECT CAST(NULL AS nvarchar(1)) AS KSFlg, m.ItemID, b.BudGetID, b.事業区分ID, b.Insider, b.予算
+FROM M科目 m
+INNER JOIN M科目 bm ON bm.[Year] = m.[Year] AND bm.科目性質ID = 2 AND LEFT(bm.科目ID, LEN(m.科目ID)) = m.科目ID
+INNER JOIN B事業区分予算明細 b ON b.ItemID = bm.ItemID
+UNION ALL
+SELECT c.KSFlg, c.ItemID, b.BudGetID, b.事業区分ID, b.Insider, b.予算 * bm.正残区分 * m.正残区分 * CASE c.Reverse WHEN 1 THEN -1 ELSE 1 END
+FROM (
+    SELECT KSFlg, ItemID, 加算1 AS 加算, ReverseCalc1 AS Reverse FROM M計算
+    UNION ALL SELECT KSFlg, ItemID, 加算2, ReverseCalc2 FROM M計算
+    UNION ALL SELECT KSFlg, ItemID, 加算3, ReverseCalc3 FROM M計算
+    UNION ALL SELECT KSFlg, ItemID, 加算4, ReverseCalc4 FROM M計算
+    UNION ALL SELECT KSFlg, ItemID, 加算5, ReverseCalc5 FROM M計算
+) AS c
+INNER JOIN M科目 m ON m.ItemID = c.ItemID
+INNER JOIN M科目 a ON a.ItemID = c.加算
+INNER JOIN M科目 bm ON bm.[Year] = a.[Year] AND bm.科目性質ID = 2 AND LEFT(bm.科目ID, LEN(a.科目ID)) = a.科目ID
+INNER JOIN B事業区分予算明細 b ON b.ItemID = bm.ItemID
+GO
+
 -- 定型仕訳一覧: 定型仕訳の見出しと会計明細
 CREATE VIEW [dbo].[TeikeiList]
 AS
@@ -2093,12 +2115,13 @@ CREATE PROCEDURE [dbo].[usp_BudgetBreakdownBaseDataDetail]
             AND m.資負正収支 BETWEEN @TypeS AND @TypeE
     ) AS l
 
+    -- 計算式 (当期経常増減額など) は収支 (科目の種類 7, 8) なら 'S'、それ以外は 'K'
+    DECLARE @KS nvarchar(1) = CASE WHEN @TypeS >= 7 THEN N'S' ELSE N'K' END
     SELECT t.id, t.SegID, t.ItemID, t.KamokuID, t.Insider, SUM(t.Amount) AS Amount
     FROM (
     SELECT l.id, CASE @SegType WHEN 2 THEN d.会計区分ID WHEN 3 THEN d.GroupID ELSE d.ID END AS SegID, l.ItemID, l.科目ID AS KamokuID, b.Insider, b.予算 AS Amount
     FROM #Lines l
-    INNER JOIN M科目 bm ON bm.[Year] = @Year AND bm.科目性質ID = 2 AND LEFT(bm.科目ID, LEN(l.科目ID)) = l.科目ID
-    INNER JOIN B事業区分予算明細 b ON b.ItemID = bm.ItemID AND b.BudGetID = @BudgetID
+    INNER JOIN QBudgetKamoku b ON b.ItemID = l.ItemID AND b.BudGetID = @BudgetID AND ISNULL(b.KSFlg, @KS) = @KS
     INNER JOIN M事業区分 d ON b.事業区分ID = d.ID
     WHERE l.ItemID IS NOT NULL
         AND CASE @SegType WHEN 2 THEN d.会計区分ID WHEN 3 THEN d.GroupID ELSE d.ID END IN (SELECT val FROM @SegIDList)
@@ -2244,6 +2267,8 @@ CREATE PROCEDURE [dbo].[usp_MonthlyBS]
             AND m.NonPrn = 0
     ) AS l
     LEFT OUTER JOIN #Calc c ON l.ItemID = c.ItemID
+    -- 金額のある科目のみ (@PrintKamoku 1): 展開した科目は残高か当月の金額のあるものだけ
+    WHERE @PrintKamoku <> 1 OR l.大中小細 = 9 OR ISNULL(c.前月残, 0) <> 0 OR ISNULL(c.当月借方, 0) <> 0 OR ISNULL(c.当月貸方, 0) <> 0 OR ISNULL(c.当月残, 0) <> 0
     ORDER BY l.Group1, l.Sort, l.Sort2
 GO
 
@@ -2508,6 +2533,11 @@ CREATE PROCEDURE [dbo].[usp_MonthlyCF]
     DECLARE @ActStartID int = @StartCalcID
     IF @IsCF = 1 AND (SELECT TermType FROM M集計期間 WHERE ID = @StartCalcID) = 5
         SELECT @ActStartID = MIN(ID) FROM M集計期間 WHERE [Year] = @Year AND TermType IN (0, 5)
+    -- 累計は年度の最初の期間から
+    DECLARE @FirstID int
+    SELECT @FirstID = MIN(ID) FROM M集計期間 WHERE [Year] = @Year AND TermType IN (0, 5)
+    -- 計算書備考入力 (決算書を月の期間から読む、印刷は決算の期間から) は予算額・決算額・増減を Money1～Money3 で読む
+    DECLARE @IsRemark bit = CASE WHEN @IsCF = 1 AND (SELECT TermType FROM M集計期間 WHERE ID = @StartCalcID) = 0 THEN 1 ELSE 0 END
     EXEC dbo.usp_Addup '', @Year
     DECLARE @KS nvarchar(1) = CASE WHEN @IsPL = 1 THEN N'K' ELSE N'S' END
     CREATE TABLE #Term ([No] int NULL, [ID] int NULL)
@@ -2529,8 +2559,10 @@ CREATE PROCEDURE [dbo].[usp_MonthlyCF]
         CAST(NULL AS nvarchar(1)) AS KakoS, CAST(NULL AS nvarchar(1)) AS KakoE, l.罫線, l.改頁,
         l.科目名, l.科目名1, l.科目名2, l.科目名3, l.科目名4, l.科目名5, l.科目名6, l.科目名7,
         CAST(NULL AS nvarchar(50)) AS 科目名8, CAST(NULL AS nvarchar(50)) AS 科目名9, CAST(NULL AS nvarchar(50)) AS 科目名10,
-        bud.Amount AS Money1, CAST(NULL AS money) AS Money2, act.Amount AS Money3, ISNULL(bud.Amount, 0) - ISNULL(act.Amount, 0) AS Money4,
-        CASE WHEN ISNULL(bud.Amount, 0) = 0 THEN NULL ELSE ROUND(act.Amount * 100 / bud.Amount, 1) END AS Ritu,
+        CASE WHEN l.ItemID IS NOT NULL THEN ISNULL(bud.Amount, 0) END AS Money1, act.Amount AS Money2,
+        CASE WHEN @IsRemark = 1 THEN ISNULL(bud.Amount, 0) - ISNULL(act.Amount, 0) ELSE ytd.Amount END AS Money3,
+        ISNULL(bud.Amount, 0) - ISNULL(ytd.Amount, 0) AS Money4,
+        CASE WHEN ISNULL(bud.Amount, 0) = 0 THEN NULL ELSE ROUND(ytd.Amount * 100 / bud.Amount, 1) END AS Ritu,
         (SELECT SUM(a.Amount) FROM #Amt a WHERE a.ItemID = l.ItemID AND a.[No] = 1) AS m1,
         (SELECT SUM(a.Amount) FROM #Amt a WHERE a.ItemID = l.ItemID AND a.[No] = 2) AS m2,
         (SELECT SUM(a.Amount) FROM #Amt a WHERE a.ItemID = l.ItemID AND a.[No] = 3) AS m3,
@@ -2590,14 +2622,19 @@ CREATE PROCEDURE [dbo].[usp_MonthlyCF]
         GROUP BY ItemID
     ) AS act ON act.ItemID = l.ItemID
     LEFT OUTER JOIN (
-        SELECT m.ItemID, SUM(b.予算) AS Amount
-        FROM M科目 m
-        INNER JOIN M科目 bm ON bm.[Year] = m.[Year] AND bm.科目性質ID = 2 AND LEFT(bm.科目ID, LEN(m.科目ID)) = m.科目ID
-        INNER JOIN B事業区分予算明細 b ON b.ItemID = bm.ItemID
-        WHERE b.BudGetID = @BudgetID AND m.[Year] = @Year AND b.事業区分ID IN (SELECT val FROM @SubSegIDList)
-        GROUP BY m.ItemID
+        SELECT ItemID, SUM(Amount) AS Amount FROM #Amt
+        WHERE [No] IN (SELECT [No] FROM #Term WHERE ID BETWEEN @FirstID AND @EndCalcID)
+        GROUP BY ItemID
+    ) AS ytd ON ytd.ItemID = l.ItemID
+    LEFT OUTER JOIN (
+        SELECT ItemID, SUM(予算) AS Amount
+        FROM QBudgetKamoku
+        WHERE BudGetID = @BudgetID AND ISNULL(KSFlg, @KS) = @KS AND 事業区分ID IN (SELECT val FROM @SubSegIDList)
+        GROUP BY ItemID
     ) AS bud ON bud.ItemID = l.ItemID
     LEFT OUTER JOIN BSettlementBiko bk ON bk.ItemID = l.ItemID AND bk.事業区分ID = @SegID
+    -- 月次の金額のある科目のみ (@PrintKamoku 1): 展開した科目は予算か年度の金額のあるものだけ
+    WHERE @IsCF = 1 OR @PrintKamoku <> 1 OR l.大中小細 = 9 OR ISNULL(bud.Amount, 0) <> 0 OR EXISTS (SELECT * FROM #Amt a WHERE a.ItemID = l.ItemID AND a.Amount <> 0)
     ORDER BY l.Group1, l.Sort, l.Sort2
 GO
 

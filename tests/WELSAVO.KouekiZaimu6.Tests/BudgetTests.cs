@@ -357,6 +357,10 @@ FROM J仕訳Head h WHERE h.伝票番号 = 99901");
                     var shown = WorkbookTexts(form.GetType().GetMethod("GetReport", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null), Preview(dialogs));
                     Assert.Contains("公1 普及事業", shown);
                     Assert.Contains(shown, t => t.Replace(",", "") == "360000");
+                    // グループ (公1・公2・共通) の当期経常増減額 = 収益 - 費用 (計算式の科目の予算)
+                    var profit = Convert.ToDecimal(ProgramDatabase.Scalar("SELECT SUM(CASE WHEN m.科目ID LIKE N'E%' THEN d.予算 ELSE -d.予算 END) FROM B事業区分予算明細 d " +
+                        "INNER JOIN M科目 m ON m.ItemID = d.ItemID INNER JOIN B予算 b ON b.BudGetID = d.BudGetID WHERE b.[Year] = 2025 AND b.BudGetType = 0 AND m.科目性質ID = 2 AND (m.科目ID LIKE N'E%' OR m.科目ID LIKE N'F%')"));
+                    Assert.Equal(profit.ToString("0"), shown[shown.FindIndex(t => t.Trim() == "当期経常増減額") + 1].Replace(",", ""));
                     Assert.Empty(dialogs.Messages);
                 }
                 finally

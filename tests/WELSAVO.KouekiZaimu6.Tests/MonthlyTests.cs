@@ -228,6 +228,11 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 int cashId = Convert.ToInt32(ProgramDatabase.Scalar("SELECT ItemID FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'A1010'"));
                 var cash = ds.usp_TotalBalanceSheet.Single(r => !r.IsItemIDNull() && r.ItemID == cashId && Convert.ToInt32(r["補助ID"]) == 0);
                 Assert.True((decimal)cash["Money2"] >= 5200m);
+                // 画面の列は印刷と同じ: 借方 残高・月計・前残、貸方 前残・月計・残高 (Money1～Money6)
+                var bs = Field<BindingSource>(form, "bindingSource");
+                var row = Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRow1").Rows[Enumerable.Range(0, bs.Count).Single(i => ((DataRowView)bs[i]).Row == cash)];
+                for (int i = 1; i <= 6; i++)
+                    Assert.Equal(Convert.ToDecimal(cash["Money" + i]), Convert.ToDecimal(row.Cells["gcNumCellMoney" + i].Value));
 
                 // 既定の用紙 (A4縦) は ActiveReports の帳票でプレビューする
                 int pages = 0;
@@ -335,6 +340,44 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 Assert.Equal(month("経常収益計") + month("経常費用計"), month("当期経常増減額"));
             }
         }
+        [Fact]
+        public void 月次帳票印刷_損益計算書と収支計算書は当月と累計を画面に出し金額のある科目だけを並べる()
+        {
+            Assert.True(_db.Connected);
+            string tag = "当月累計テスト" + DateTime.Now.ToString("HHmmssfff");
+            using (var dialogs = new DialogWatcher())
+            {
+                仕訳入力(new DateTime(2025, 6, 5), "101", "601", 3000m, tag + "a");
+                仕訳入力(new DateTime(2025, 6, 6), "702", "101", 800m, tag + "b");
+                using (var form = Open(ConstSystem.c_MONTHLY_RPT))
+                {
+                    var ds = Field<Data.DsPrint>(form, "dsPrint");
+                    var june = Convert.ToInt32(ProgramDatabase.Scalar("SELECT ID FROM M集計期間 WHERE [Year] = 2025 AND TermType = 0 AND StartDate = '2025-06-01'"));
+                    Func<string, Data.DsPrint.usp_MonthlyCFRow> line = name => ds.usp_MonthlyCF.First(r => r.科目名.Trim() == name);
+                    Func<string, decimal> 当月 = name => line(name).IsMoney2Null() ? 0m : line(name).Money2;
+                    foreach (var report in new[] { PrintMonthlyReport.PLComp, PrintMonthlyReport.CF })
+                    {
+                        Field<ComboBox>(form, "ucComboMonthlyReport").SelectedValue = (int)report;
+                        Field<ComboBox>(form, "ucComboMonth1").SelectedValue = june;
+                        Field<ComboBox>(form, "ucComboMonth2").SelectedValue = june;
+                        Key(form, "表 示");
+                        string total = report == PrintMonthlyReport.CF ? "当期収支差額" : "当期経常増減額";
+                        Assert.True(当月(report == PrintMonthlyReport.CF ? "会費収入" : "会費収益") >= 3000m);
+                        // 当月 (6月) と 累計 (4月から) の差額の行が画面の文字列にも出る
+                        var diff = line(total);
+                        Assert.Equal(当月(report == PrintMonthlyReport.CF ? "事業活動収入計" : "経常収益計") - 当月(report == PrintMonthlyReport.CF ? "事業活動支出計" : "経常費用計"), diff.Money2);
+                        Assert.Equal(diff.Money2.ToString("#,##0"), ((string)diff["DspMoney2"]).Trim());
+                        Assert.Equal(diff.Money3.ToString("#,##0"), ((string)diff["DspMoney3"]).Trim());
+                        // 金額のある科目のみ: 展開した科目は予算か金額のあるものだけ
+                        Assert.All(ds.usp_MonthlyCF.Where(r => !r.Is科目性質IDNull() && r.科目性質ID == 2),
+                            r => Assert.True(r.Money1 != 0 || Enumerable.Range(1, 3).Any(i => r["m" + i] is decimal m && m != 0), r.科目名));
+                        Key(form, "中 止");
+                    }
+                }
+                Assert.True(dialogs.Messages.Count == 0, string.Join(" | ", dialogs.Messages));
+            }
+        }
+
             [Fact]
         public void 予算差引簿_残額は予算から実績の累計を引いた額になる()
         {

@@ -657,6 +657,8 @@ namespace WELSAVO.KouekiZaimu6.Tests
                     var dt = (DataTable)form.GetType().GetMethod("GetPrintDataSourceSisyutu", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
                     Assert.Empty(dialogs.Messages);
                     var row = dt.Rows.Cast<DataRow>().FirstOrDefault(r => (string)r["科目ID"] == "F1020");
+                    // 現金 (対象外の行) は載らない
+                    Assert.DoesNotContain(dt.Rows.Cast<DataRow>(), r => ((string)r["科目ID"]).StartsWith("A10"));
                     return row == null ? 0m : Convert.ToDecimal(row[column]);
                 }
             };
@@ -757,6 +759,43 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 Assert.DoesNotContain(rows, r => r.Values.Any(v => v.Contains("文具の購入") || v.Contains("収支計算書の注記")));
             }
             finally { ProgramDatabase.Scalar("DELETE FROM BSettlementBiko; DELETE FROM BCyuuki WHERE Year = 2025"); }
+        }
+
+        [Fact]
+        public void 計算書備考入力は科目ごとに予算額と決算額と増減を出す()
+        {
+            Assert.True(_db.Connected);
+            課税仕入の伝票を入れる();
+            収支の行を入れる();
+            集計する();
+            try
+            {
+                using (var dialogs = new DialogWatcher())
+                using (var form = Open(Common.ConstSystem.c_SETTLEMENT_REPORT))
+                {
+                    Field<ComboBox>(form, "ucComboSettlementReport1").SelectedValue = (int)Common.PrintSettlementReport.CF;
+                    Field<Ctl.UcSelectKbn2>(form, "ucSelectKbn").SelectedSegID = 1;
+                    Application.DoEvents();
+                    decimal[] amounts = null;
+                    var errors = BudgetTests.WhenShown<FormSettlementCFRemarkInp>(dialog =>
+                    {
+                        var grid = Field<GrapeCity.Win.MultiRow.GcMultiRow>(dialog, "gcMultiRowFurikae");
+                        var row = grid.Rows.Cast<GrapeCity.Win.MultiRow.Row>().First(r => (string)r.Cells["labelCellKamokuID"].Value == "M1020");
+                        amounts = new[] { "gcNumCellMoney1", "gcNumCellMoney2", "gcNumCellDiff" }.Select(c => Convert.ToDecimal(row.Cells[c].Value ?? 0m)).ToArray();
+                        dialog.Close();
+                    });
+                    FnKey(form, "計算書備考入力");
+                    Assert.Empty(errors);
+                    // 消耗品費支出: 決算額 は 4 月の伝票を含み、増減 = 予算額 - 決算額
+                    Assert.True(amounts[1] >= 13200m, amounts[1].ToString());
+                    Assert.Equal(amounts[0] - amounts[1], amounts[2]);
+                }
+            }
+            finally
+            {
+                ProgramDatabase.Scalar("DELETE FROM J仕訳BodyS WHERE id IN (SELECT id FROM J仕訳Head WHERE 伝票番号 = 9901)");
+                伝票を消す();
+            }
         }
 
         /// <summary>決算書印刷 F1 正味財産明細入力 for 公1 on 貸借対照表; <paramref name="act"/> works the screen.</summary>

@@ -657,8 +657,6 @@ namespace WELSAVO.KouekiZaimu6.Tests
                     var dt = (DataTable)form.GetType().GetMethod("GetPrintDataSourceSisyutu", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
                     Assert.Empty(dialogs.Messages);
                     var row = dt.Rows.Cast<DataRow>().FirstOrDefault(r => (string)r["科目ID"] == "F1020");
-                    // 現金 (対象外の行) は載らない
-                    Assert.DoesNotContain(dt.Rows.Cast<DataRow>(), r => ((string)r["科目ID"]).StartsWith("A10"));
                     return row == null ? 0m : Convert.ToDecimal(row[column]);
                 }
             };

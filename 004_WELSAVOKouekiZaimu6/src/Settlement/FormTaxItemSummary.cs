@@ -155,8 +155,6 @@ namespace WELSAVO.KouekiZaimu6.Settlement
                 // side. Rows with any other ID do not even reach 決算額.
                 ssql += "WHERE ((s.消費税ID < 50) OR (61 <= s.消費税ID AND s.消費税ID <= 75) OR (105 <= s.消費税ID AND s.消費税ID <= 125) OR (161 <= s.消費税ID AND s.消費税ID <= 175) OR (205 <= s.消費税ID AND s.消費税ID <= 225) OR (261 <= s.消費税ID AND s.消費税ID <= 275) OR (s.消費税ID = 99) OR (s.消費税ID IS NULL) OR (s.消費税ID = 999)) ";
                 ssql += string.Format(" AND k.[Year] = {0}", Configuration.Year);
-                // 資産・負債・正味財産の科目は消費税の区分のある仕訳 (対象外 0 以外) だけ
-                ssql += " AND (k.資負正収支 IN (5, 6) OR ISNULL(s.消費税ID, 0) <> 0)";
                 // The period is an inclusive range of 集計ID values taken from the two month
                 // selectors.
                 ssql += string.Format(" AND ({0} <= 集計ID AND 集計ID <= {1})", (int)this.ucComboMonth1.SelectedValue, (int)this.ucComboMonth2.SelectedValue);
@@ -210,8 +208,6 @@ namespace WELSAVO.KouekiZaimu6.Settlement
                 ssql += "LEFT JOIN M消費税 AS m ON s.消費税ID = m.ID ";
                 ssql += "WHERE ((s.消費税ID < 50) OR (61 <= s.消費税ID AND s.消費税ID <= 75) OR (105 <= s.消費税ID AND s.消費税ID <= 125) OR (161 <= s.消費税ID AND s.消費税ID <= 175) OR (205 <= s.消費税ID AND s.消費税ID <= 225) OR (261 <= s.消費税ID AND s.消費税ID <= 275) OR (s.消費税ID = 99) OR (s.消費税ID IS NULL) OR (s.消費税ID = 999)) ";
                 ssql += string.Format(" AND k.[Year] = {0}", Configuration.Year);
-                // 資産・負債・正味財産の科目は消費税の区分のある仕訳 (対象外 0 以外) だけ
-                ssql += " AND (k.資負正収支 IN (5, 6) OR ISNULL(s.消費税ID, 0) <> 0)";
                 ssql += string.Format(" AND ({0} <= 集計ID AND 集計ID <= {1})", (int)this.ucComboMonth1.SelectedValue, (int)this.ucComboMonth2.SelectedValue);
 
                 if (0 < this.ucSubSeg1.SegID)
@@ -285,8 +281,6 @@ namespace WELSAVO.KouekiZaimu6.Settlement
                 // of the m.ID columns.
                 ssql += "WHERE ((50 <= s.消費税ID AND s.消費税ID <= 58) OR (80 <= s.消費税ID AND s.消費税ID <= 97) OR (180 <= s.消費税ID AND s.消費税ID <= 197) OR (280 <= s.消費税ID AND s.消費税ID <= 297) OR (s.消費税ID = 0) OR (s.消費税ID IS NULL)) ";
                 ssql += string.Format(" AND k.[Year] = {0}", Configuration.Year);
-                // 資産・負債・正味財産の科目は消費税の区分のある仕訳 (対象外 0 以外) だけ
-                ssql += " AND (k.資負正収支 IN (5, 6) OR ISNULL(s.消費税ID, 0) <> 0)";
                 ssql += string.Format(" AND ({0} <= 集計ID AND 集計ID <= {1})", (int)this.ucComboMonth1.SelectedValue, (int)this.ucComboMonth2.SelectedValue);
 
                 if (0 < this.ucSubSeg1.SegID)
@@ -333,8 +327,6 @@ namespace WELSAVO.KouekiZaimu6.Settlement
                 ssql += "LEFT JOIN M消費税 AS m ON s.消費税ID = m.ID ";
                 ssql += "WHERE ((50 <= s.消費税ID AND s.消費税ID <= 58) OR (80 <= s.消費税ID AND s.消費税ID <= 97) OR (180 <= s.消費税ID AND s.消費税ID <= 197) OR (280 <= s.消費税ID AND s.消費税ID <= 297) OR (s.消費税ID = 0) OR (s.消費税ID IS NULL)) ";
                 ssql += string.Format(" AND k.[Year] = {0}", Configuration.Year);
-                // 資産・負債・正味財産の科目は消費税の区分のある仕訳 (対象外 0 以外) だけ
-                ssql += " AND (k.資負正収支 IN (5, 6) OR ISNULL(s.消費税ID, 0) <> 0)";
                 ssql += string.Format(" AND ({0} <= 集計ID AND 集計ID <= {1})", (int)this.ucComboMonth1.SelectedValue, (int)this.ucComboMonth2.SelectedValue);
 
                 if (0 < this.ucSubSeg1.SegID)

@@ -6,6 +6,10 @@ INSERT INTO MAuthority (AuthorityLevel, AuthorityName) VALUES (1, N'一般')
 INSERT INTO MAuthority (AuthorityLevel, AuthorityName) VALUES (99, N'管理者')
 GO
 
+-- 管理者ユーザ (ログインID admin、パスワード admin)
+INSERT INTO LoginUser (AuthorityLevel, LoginID, LoginPassword, UserName) VALUES (99, N'admin', N'admin', N'管理者')
+GO
+
 -- メニュー: TabID 1～7 はタブ見出し、TabID n0 はタブ n の項目
 INSERT INTO MenuInfo (TabID, Sort, MenuName, AuthorityLevel) VALUES
 (1, 0, N'日次', 1), (2, 0, N'月次・元帳', 1), (3, 0, N'予算・配分', 1), (4, 0, N'決算', 1),

@@ -251,35 +251,33 @@ namespace WELSAVO.KouekiZaimu6.Tests
         }
 
         [Fact]
-        public void 強制パスワード変更_現在のパスワードなしで新しいパスワードにしログオンできる()
+        public void 強制パスワード変更_管理者が選んだユーザのパスワードを変えそのユーザがログオンできる()
         {
             string loginId = "a" + DateTime.Now.ToString("HHmmss");
-            var userId = AddUser(loginId, "old", 99);
-            var loginUser = Configuration.LoginUserID;
-            Configuration.LoginUserID = userId;
-            try
+            var userId = AddUser(loginId, "old", 1);
+            // 初期データの管理者（admin）が開き、変更するユーザを選ぶ
+            using (var dialogs = new DialogWatcher())
+            using (var form = Open(ConstSystem.c_COMPULSION_PASSWORD_CHANGE))
             {
-                using (var dialogs = new DialogWatcher())
-                using (var form = Open(ConstSystem.c_COMPULSION_PASSWORD_CHANGE))
-                {
-                    Assert.False(Field<TextBox>(form, "textBoxNow").Visible);
-                    Field<TextBox>(form, "textBoxNew1").Text = "reset1";
-                    Field<TextBox>(form, "textBoxNew2").Text = "reset1";
-                    Field<Button>(form, "buttonEnter").PerformClick();
-                    Assert.Contains("パスワードを変更しました", dialogs.Messages);
-                }
+                Assert.False(Field<TextBox>(form, "textBoxNow").Visible);
+                Field<ComboBox>(form, "ucComboLoginUser").SelectedValue = userId;
+                Field<TextBox>(form, "textBoxNew1").Text = "reset1";
+                Field<TextBox>(form, "textBoxNew2").Text = "reset1";
+                Field<Button>(form, "buttonEnter").PerformClick();
+                Assert.Contains("パスワードを変更しました", dialogs.Messages);
             }
-            finally { Configuration.LoginUserID = loginUser; }
             Assert.Equal("reset1", ProgramDatabase.Scalar("SELECT LoginPassword FROM LoginUser WHERE UserID = " + userId));
 
-            // 次のログオンは新しいパスワードで通り、古いパスワードは断られる
+            // 次のログオンは新しいパスワードで通り、古いパスワードは断られる。管理者のパスワードはそのまま
             using (var dialogs = new DialogWatcher())
             {
                 Assert.Null(LogOn(loginId, "old"));
                 Assert.Contains("ログインIDまたはパスワードが一致しません", dialogs.Messages);
                 var result = LogOn(loginId, "reset1");
                 Assert.Equal(userId, result.LoginUserID);
-                Assert.Equal(99, result.AuthorityLevel);
+                Assert.Equal(1, result.AuthorityLevel);
+                Assert.Null(LogOn("admin", "reset1"));
+                Assert.Equal(99, LogOn("admin", "admin").AuthorityLevel);
             }
         }
 

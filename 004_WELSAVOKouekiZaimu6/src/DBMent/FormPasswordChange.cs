@@ -80,7 +80,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
                 try
                 {
                     ta.Fill(dt);
-                    var row = dt.FindByUserID(_loginUserId);
+                    var row = dt.FindByUserID((int)ucComboLoginUser.SelectedValue);
                     row.LoginPassword = textBoxNew1.Text;
                     ta.Update(row);
                 }

@@ -191,6 +191,10 @@ namespace WELSAVO.KouekiZaimu6.Tests
                             Key(form, "修\u3000正");
                             Choose(form, Field<ComboBox>(form, "ucComboAuthority"), (byte)99);
                             Key(form, "登\u3000録");
+                            // 何も変えずに修正を中止しても破棄を問わない
+                            Key(form, "修\u3000正");
+                            Key(form, "中\u3000止");
+                            Assert.DoesNotContain("作業中の内容は破棄されます。宜しいですか？", dialogs.Messages);
                         }
                         finally { form.Close(); }
                     }
@@ -225,6 +229,11 @@ namespace WELSAVO.KouekiZaimu6.Tests
                     Assert.True(buttons[ConstSystem.c_USEFLG_DELETE]);
                     Assert.False(buttons[ConstSystem.c_DB_BACKUP]);
                     Assert.False(buttons[ConstSystem.c_MENT_USER]);
+                    // 書き換えた項目もメニューの並び順（Sort）のまま
+                    var system = Field<TabControl>(main, "tabControlMenu").TabPages.Cast<TabPage>().Single(p => p.Text == "システム")
+                        .Controls[0].Controls.OfType<Button>().Select(b => b.Text).ToList();
+                    Assert.Equal(new[] { ConstSystem.MENU_NEXTCREATE_DISCARD, ConstSystem.c_DB_BACKUP, ConstSystem.MENU_RESTORE_TEMPLATE_FILES, ConstSystem.c_USEFLG_DELETE, ConstSystem.c_RECALC_FLG_ON },
+                        system.Skip(system.IndexOf(ConstSystem.MENU_NEXTCREATE_DISCARD)));
                     main.Close();
                 }
             }

@@ -63,11 +63,12 @@ namespace WELSAVO.KouekiZaimu6.DBMent
                     // グリッドのインデックスを変更していると、アクティブ行が変わるので、"権限レベル"の修正を可能にしておく
                     gcNumberLevel.Enabled = true;
 
+                    // カーソルを決められた位置へ設定
+                    // 入力欄を離れる時の書き戻し（Mono では変更のない値も行に書く）は読み込み前の行で済ませる
+                    gcMultiRow.Focus();
+
                     // データの読込
                     mAuthorityTableAdapter.Fill(dsWELSAVO_SYS_CFG.MAuthority);
-
-                    // カーソルを決められた位置へ設定
-                    gcMultiRow.Focus();
                     break;
 
                 // 新規追加しようとした時

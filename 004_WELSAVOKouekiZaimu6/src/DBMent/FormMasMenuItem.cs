@@ -94,9 +94,10 @@ namespace WELSAVO.KouekiZaimu6.DBMent
             switch (Mode)
             {
                 case MoveModeType.Init:
+                    // 入力欄を離れる時の書き戻し（Mono では変更のない値も行に書く）は読み込み前の行で済ませる
+                    gcMultiRow.Focus();
                     // リフレッシュ
                     menuItemTableAdapter.Fill(dsWELSAVO_SYS_CFG.MenuInfo);
-                    gcMultiRow.Focus();
                     break;
                 case MoveModeType.Revise:
                     gcTextBoxContext.Focus();

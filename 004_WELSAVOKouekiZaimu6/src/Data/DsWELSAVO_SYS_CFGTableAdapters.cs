@@ -459,7 +459,7 @@ namespace WELSAVO.KouekiZaimu6.Data.DsWELSAVO_SYS_CFGTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT TabID, MenuName, AuthorityLevel FROM MenuInfo ORDER BY TabID";
+            this._commandCollection[0].CommandText = "SELECT TabID, MenuName, AuthorityLevel FROM MenuInfo ORDER BY TabID, Sort";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         

@@ -232,6 +232,29 @@ namespace WELSAVO.KouekiZaimu6.Tests
         }
 
         [Fact]
+        public void 仕訳入力を開いてそのまま前へ_次へで仕訳を移る()
+        {
+            string tag = DateTime.Now.ToString("HHmmssfff");
+            using (var dialogs = new DialogWatcher())
+            {
+                Enter(dialogs, new DateTime(2025, 6, 2), tag);
+                Enter(dialogs, new DateTime(2025, 6, 3), tag + "b");
+                // 画面を開いたときのカーソルの位置のまま（検索中の明細をクリックしてもカーソルは移らない）
+                using (var form = Open(Common.ConstSystem.c_SLIP_INP))
+                {
+                    Key(form, "前　へ");
+                    int last = Field<int>(form, "_id");
+                    Key(form, "前　へ");
+                    Assert.NotEqual(last, Field<int>(form, "_id"));
+                    Key(form, "次　へ");
+                    Assert.Equal(last, Field<int>(form, "_id"));
+                    Key(form, "中　止");
+                    Assert.True(dialogs.Messages.Count == 0, string.Join(" | ", dialogs.Messages));
+                }
+            }
+        }
+
+        [Fact]
         public void 仕訳検索で摘要から仕訳を探し_修正で開いて登録し直す()
         {
             string tag = DateTime.Now.ToString("HHmmssfff");

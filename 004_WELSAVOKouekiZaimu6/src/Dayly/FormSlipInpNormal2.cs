@@ -977,7 +977,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
             this.splitContainer2.Size = new System.Drawing.Size(1187, 524);
             this.splitContainer2.SplitterDistance = 486;
             this.splitContainer2.TabIndex = 40;
-            this.splitContainer2.TabStop = false;
+            ((System.Windows.Forms.Control)this.splitContainer2).TabStop = false;
             // 
             // labelFile
             // 

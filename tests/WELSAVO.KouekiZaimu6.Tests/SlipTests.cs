@@ -669,10 +669,13 @@ namespace WELSAVO.KouekiZaimu6.Tests
                     Field<Button>(bulk, "btnOK").PerformClick();
                 }))
                 {
+                    // ユーザがまだいないとき（ログインユーザ 0）のアップロード
+                    Configuration.LoginUserID = 0;
                     Key(form, "一括ｱｯﾌﾟﾛｰﾄﾞ");
+                    Configuration.LoginUserID = 1;
                 }
                 Assert.Contains("データを保存しました。", dialogs.Messages);
-                Assert.Equal(2, Count("SELECT COUNT(*) FROM JournalFile WHERE [Year] = 2025 AND Biko = N'一括" + tag + "' AND PayeeName = N'印刷所" + tag + "' AND UserID = 1"));
+                Assert.Equal(2, Count("SELECT COUNT(*) FROM JournalFile WHERE [Year] = 2025 AND Biko = N'一括" + tag + "' AND PayeeName = N'印刷所" + tag + "' AND UserID = 0"));
 
                 // 備考で検索すると二つが一覧に出る
                 var search = Field<UcJournalFileSearch>(Field<UcJournalFileAllList>(form, "ucJournalFileAllList"), "ucJournalFileSearch");
@@ -686,9 +689,11 @@ namespace WELSAVO.KouekiZaimu6.Tests
 
                 // 選んで削除する (伝票に付いていないファイル)
                 for (int i = 0; i < grid.RowCount; i++) grid.SetValue(i, "checkBoxCellSelected", true);
+                int logged = Count("SELECT COUNT(*) FROM FileDeleteLog WHERE LoginUserID = 1");
                 Field<Button>(form, "btnDelete").PerformClick();
                 Assert.Contains("2件のファイルをを削除しました。", dialogs.Messages);
                 Assert.Equal(0, Count("SELECT COUNT(*) FROM JournalFile WHERE Biko = N'一括" + tag + "'"));
+                Assert.Equal(logged + 2, Count("SELECT COUNT(*) FROM FileDeleteLog WHERE LoginUserID = 1"));
             }
         }
 

@@ -3166,3 +3166,12 @@ AS
     LEFT JOIN M科目 AS CrItem ON b.CrItemID = CrItem.ItemID
     LEFT JOIN M補助 AS CrHojyo ON b.CrHojyoID = CrHojyo.HojyoID
 GO
+
+-- 添付ファイルの削除: 削除したファイルを記録 (削除したユーザは画面が書き込む)
+CREATE TRIGGER [dbo].[tr_JournalFileDelete] ON [dbo].[JournalFile]
+    AFTER DELETE
+AS
+    SET NOCOUNT ON
+    INSERT INTO FileDeleteLog (FileID, FileName)
+    SELECT FileID, FileName FROM deleted
+GO

@@ -612,7 +612,7 @@ namespace WELSAVO.KouekiZaimu6.Data {
             public byte[] FileData { get { return this.Get<byte[]>("FileData"); } set { this["FileData"] = value; } }
             public long FileSize { get { return this.Get<long>("FileSize"); } set { this["FileSize"] = value; } }
             public int upload_LoginUserID { get { return this.Get<int>("upload_LoginUserID"); } set { this["upload_LoginUserID"] = value; } }
-            public string upload_LoginUserName { get { return this.Get<string>("upload_LoginUserName"); } set { this["upload_LoginUserName"] = value; } }
+            public string upload_LoginUserName { get { return this.IsNull("upload_LoginUserName") ? string.Empty : this.Get<string>("upload_LoginUserName"); } set { this["upload_LoginUserName"] = value; } }
             public string upload_dateDSP { get { return this.Get<string>("upload_dateDSP"); } set { this["upload_dateDSP"] = value; } }
             public int FacilitiesID { get { return this.Get<int>("FacilitiesID"); } set { this["FacilitiesID"] = value; } }
             public string YMDDsp { get { return this.Get<string>("YMDDsp"); } set { this["YMDDsp"] = value; } }

@@ -707,8 +707,8 @@ namespace WELSAVO.KouekiZaimu6.Dayly
             // only values that went through ToInt64, so each entry is a plain integer.
             cmdSql.Add(string.Format(" DELETE FROM JournalFile WHERE FileID IN {0} ", strFileIDs));
 
-            // The log update runs after the delete in the same list, and it touches only
-            // FileDeleteLog rows that already exist for these IDs; it inserts nothing itself.
+            // The log update runs after the delete in the same list: the delete trigger
+            // (tr_JournalFileDelete) writes the FileDeleteLog rows, this update adds the user.
             cmdSql.Add(string.Format(" UPDATE FileDeleteLog SET LoginUserID = {0} WHERE FileID IN {1} "
                 , Configuration.LoginUserID
                 , strFileIDs));

@@ -448,7 +448,7 @@ FROM J仕訳Head h WHERE h.伝票番号 = 99901");
                 var form = ShowBudgetInput(money1Input: true);
                 try
                 {
-                    // 損益タブで受取寄付金の当初予算を入れ、F5 予算反映で損益から収支へ金額1 を反映する (→ 寄付金収入)
+                    // 損益タブで受取寄付金の当初予算を入れ、F5 予算反映で損益から収支へ金額1 と備考を反映する (→ 寄付金収入)
                     var pl = Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRowPL");
                     pl[Enumerable.Range(0, pl.RowCount).Single(i => (pl[i, "labelCellKamokuID"].Value as string) == "E1030"), "gcNumCellMoney1"].Value = 50000m;
                     var errors = WhenShown<Budget.DialogBudgetReflection>(dialog =>
@@ -456,7 +456,7 @@ FROM J仕訳Head h WHERE h.伝票番号 = 99901");
                         Field<RadioButton>(dialog, "radioButtonPLtoCF").Checked = true;
                         Field<CheckBox>(dialog, "checkBoxMoney1").Checked = true;
                         Field<CheckBox>(dialog, "checkBoxMoney2").Checked = false;
-                        Field<CheckBox>(dialog, "checkBoxRemark").Checked = false;
+                        Field<CheckBox>(dialog, "checkBoxRemark").Checked = true;
                         Press(dialog, "実 行");
                     });
                     Press(form, "予算反映");

@@ -1591,13 +1591,15 @@ namespace WELSAVO.KouekiZaimu6.Budget
                 //金額が正の時
                 if (budget1 == budgetBiko)
                 {
-                    wherekind += " AND 0 < f.Mny1";
+                    wherekind = " AND 0 < f.Mny1";
                 }
                 else
                 {
-                    wherekind += " AND 0 < f.Mny2";
+                    wherekind = " AND 0 < f.Mny2";
                 }
                 queries.Add(sqlTempTarget1 + sqlTempTarget3 + sqlTempTarget2 + sqlTargetCollLast + sqlTempTarget4 + wherekind);
+                //金額の反映には備考の符号の条件を付けない
+                wherekind = string.Empty;
             }
             if (budget1Check)
             {

@@ -69,6 +69,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
             {
                 var detail = Field<UcSlipDetailNomal>(form, "ucSlipDetail");
                 Line(detail, 0, "301", "402", 1100, "備品" + tag);
+                detail.gcMultiRowFurikae.SetValue(0, "gcNumCellKariInv", 1);
                 Line(detail, 1, "103", "402", 500, "立替" + tag);
                 Key(form, "登　録");
                 Assert.True(dialogs.Messages.Count == 0, string.Join(" | ", dialogs.Messages));
@@ -79,6 +80,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 // 前へで登録した仕訳を表示する
                 Key(form, "前　へ");
                 Assert.Equal(id, Convert.ToInt64(Field<int>(form, "_id")));
+                Assert.Equal("適格", detail.gcMultiRowFurikae.GetValue(0, "labelCellKariInvName"));
 
                 // 修正した金額で登録し直す
                 Key(form, "修　正");
@@ -105,6 +107,8 @@ namespace WELSAVO.KouekiZaimu6.Tests
                     Assert.True(dialogs.Messages.Count == 0, string.Join(" | ", dialogs.Messages));
                     var ds = Field<Data.DsJurnalHistory>(history, "dsJurnalHistory");
                     Assert.Single(ds.J仕訳HistoryManager.Where(r => r.id == id && r.EditState == 2));
+                    var manager = Field<GrapeCity.Win.MultiRow.GcMultiRow>(history, "gcMultiRowManager");
+                    Assert.Contains("変更", Enumerable.Range(0, manager.RowCount).Select(i => manager.GetValue(i, "labelCellEditStateName")));
                     Assert.Equal(2, ds.J仕訳HeadHistory.Count(r => r.id == id));
                 }
 

@@ -2760,7 +2760,9 @@ CREATE PROCEDURE [dbo].[J仕訳HistoryManagerSELECTByPrintConditionInfo]
     SET NOCOUNT ON
     SELECT hm.HistoryID, hm.id, hm.EditNo, hm.EditState, hm.事業区分ID, hm.事業区分名, hm.伝票番号, hm.伝票日付,
         hm.ClientName, hm.GlobalIPAddress, hm.ins_date, hm.ins_LoginUserID, u.UserName, hm.仮登録, hm.集計ID, hm.SearchNo,
-        hm.Upd_method, hm.Note
+        hm.Upd_method, hm.Note,
+        CAST(MONTH(hm.伝票日付) AS nvarchar) + '/' + CAST(DAY(hm.伝票日付) AS nvarchar) AS YMDDSP, u.UserName AS ins_UserName,
+        CASE hm.EditState WHEN 2 THEN N'変更' WHEN 3 THEN N'削除' END AS EditStateName
     FROM J仕訳HistoryManager hm
     LEFT OUTER JOIN LoginUser u ON hm.ins_LoginUserID = u.UserID
     WHERE (ISNULL(@SubSegID, 0) <= 0 OR hm.事業区分ID = @SubSegID)

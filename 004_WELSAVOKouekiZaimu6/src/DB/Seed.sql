@@ -6,6 +6,10 @@ INSERT INTO MAuthority (AuthorityLevel, AuthorityName) VALUES (1, N'一般')
 INSERT INTO MAuthority (AuthorityLevel, AuthorityName) VALUES (99, N'管理者')
 GO
 
+-- 管理者ユーザ (ログインID admin、パスワード admin)
+INSERT INTO LoginUser (AuthorityLevel, LoginID, LoginPassword, UserName) VALUES (99, N'admin', N'admin', N'管理者')
+GO
+
 -- メニュー: TabID 1～7 はタブ見出し、TabID n0 はタブ n の項目
 INSERT INTO MenuInfo (TabID, Sort, MenuName, AuthorityLevel) VALUES
 (1, 0, N'日次', 1), (2, 0, N'月次・元帳', 1), (3, 0, N'予算・配分', 1), (4, 0, N'決算', 1),
@@ -92,9 +96,10 @@ INSERT INTO M消費税 (ID, 課税, 一括, 個別, 簡易, 一括名称, 一括
 (205, 1, 1, 1, 1, N'課税売上10%', N'課売10', N'課税売上10%', N'課売10', N'課税売上10%', N'課売10', 10, 0),
 (290, 1, 1, 1, 1, N'課税仕入10%', N'課仕10', N'課税仕入10%', N'課仕10', N'課税仕入10%', N'課仕10', 10, 1)
 GO
+-- 請求書区分: 0 は区分なし (仕訳入力は 0 を登録しない)
 INSERT INTO M請求書区分 (InvoiceSegType, InvoiceSegName, InvoiceSegNameShort, Symbol, UsedSW) VALUES
-(0, N'適格請求書', N'適格', N'', 1),
-(1, N'適格請求書以外', N'適格外', N'*', 1)
+(1, N'適格請求書', N'適格', N'', 1),
+(2, N'適格請求書以外', N'適格外', N'*', 1)
 GO
 
 -- 勘定科目 (大中小細: 0 科目識別 1 大 2 中 (科目IDの桁数 = 大中小細 × 2 + 1)、科目性質ID: 1 集計 2 実在 3 非入力実在 4 正味財産明細、資負正収支: 1 資産 2 負債 3 正味 5 収益 6 費用 7 収入 8 支出 9 表示用集計)

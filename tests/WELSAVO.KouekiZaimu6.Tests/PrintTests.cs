@@ -24,21 +24,12 @@ namespace WELSAVO.KouekiZaimu6.Tests
             new MonthlyTests(db);
         }
 
-        [Fact]
-        public void 元帳印刷_印刷で元帳のページがプリンタに出る()
+        /// <summary>Presses the screen's print key, answers the print dialog with the default printer and returns the printed PDF's text (pdftotext -layout).</summary>
+        private static string Printed(Form form)
         {
-            Assert.True(_db.Connected);
-            Slip("2025-08-05", "F1020", "A1010", 1200m, "印刷テスト");
             var before = Directory.GetFiles(Out, "*.pdf");
             using (var dialogs = new DialogWatcher())
-            using (var form = Open(ConstSystem.c_MOTOCHO_RPT))
             {
-                Field<Ctl.UcSelectKbn2>(form, "ucSelectKbn").SelectedSegID = 1;
-                Field<ComboBox>(form, "ucComboMonth1").SelectedValue = Convert.ToInt32(ProgramDatabase.Scalar("SELECT MIN(ID) FROM M集計期間 WHERE [Year] = 2025 AND TermType = 0"));
-                Field<ComboBox>(form, "ucComboMonth2").SelectedValue = Convert.ToInt32(ProgramDatabase.Scalar("SELECT MAX(ID) FROM M集計期間 WHERE [Year] = 2025 AND TermType = 0"));
-                Field<Ctl.UcKamokuInput2>(form, "ucKamokuFrom").InputID = 702;
-                Field<Ctl.UcKamokuInput2>(form, "ucKamokuTo").InputID = 702;
-                Application.DoEvents();
                 // 印刷ダイアログは既定のプリンタのまま OK
                 var done = new ManualResetEventSlim();
                 var answer = new Thread(() =>
@@ -63,10 +54,107 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 pdf = Directory.GetFiles(Out, "*.pdf").Except(before).FirstOrDefault(f => File.ReadAllText(f).TrimEnd().EndsWith("%%EOF"));
             }
             Assert.NotNull(pdf);
-            var text = File.ReadAllText(pdf);
-            Assert.True(Regex.Matches(text, @"/Type\s*/Page[^s]").Count >= 1);
-            // 白紙でなく、ページに文字が描かれている
-            Assert.Contains("/Font", text);
+            using (var p = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("pdftotext", "-layout \"" + pdf + "\" -")
+                { UseShellExecute = false, RedirectStandardOutput = true, StandardOutputEncoding = System.Text.Encoding.UTF8 }))
+            {
+                var text = p.StandardOutput.ReadToEnd();
+                p.WaitForExit();
+                return text;
+            }
+        }
+
+        /// <summary>The printed text holds the title and the period line (spaces aside) and a line with the account name followed by its amounts.</summary>
+        private static void Reads(string text, string title, string period, string line)
+        {
+            var flat = Regex.Replace(text, @"\s", "");
+            Assert.True(flat.Contains(title) && flat.Contains(period), text);
+            Assert.True(Regex.IsMatch(text, line, RegexOptions.Multiline), text);
+        }
+
+        [Fact]
+        public void 元帳印刷_印刷で元帳のページがプリンタに出る()
+        {
+            Assert.True(_db.Connected);
+            var id = Slip("2025-08-05", "F1020", "A1010", 1200m, "印刷テスト");
+            try
+            {
+                using (var form = Open(ConstSystem.c_MOTOCHO_RPT))
+                {
+                    Field<Ctl.UcSelectKbn2>(form, "ucSelectKbn").SelectedSegID = 1;
+                    Field<ComboBox>(form, "ucComboMonth1").SelectedValue = Convert.ToInt32(ProgramDatabase.Scalar("SELECT MIN(ID) FROM M集計期間 WHERE [Year] = 2025 AND TermType = 0"));
+                    Field<ComboBox>(form, "ucComboMonth2").SelectedValue = Convert.ToInt32(ProgramDatabase.Scalar("SELECT MAX(ID) FROM M集計期間 WHERE [Year] = 2025 AND TermType = 0"));
+                    Field<Ctl.UcKamokuInput2>(form, "ucKamokuFrom").InputID = 702;
+                    Field<Ctl.UcKamokuInput2>(form, "ucKamokuTo").InputID = 702;
+                    Application.DoEvents();
+                    // 消耗品費の元帳：8月5日の現金払い 1,200 が 相手科目・借方の欄に並ぶ
+                    Reads(Printed(form), "702：消耗品費", "自令和7年4月1日至令和8年3月31日", @"^\s*8\.5\s.*101\s+現金\s+1,200\s");
+                }
+            }
+            finally { ProgramDatabase.Scalar("DELETE FROM J仕訳BodyK WHERE id = " + id + "; DELETE FROM J仕訳Head WHERE id = " + id); }
+        }
+
+        [Fact]
+        public void 日計表印刷_印刷に期間と科目ごとの当日の借方貸方が並ぶ()
+        {
+            Assert.True(_db.Connected);
+            var id = Slip("2025-11-11", "F1020", "A1010", 4321m, "日計表印刷");
+            try
+            {
+                using (var form = Open(ConstSystem.c_DAYLY_REPORT))
+                {
+                    Field<CheckBox>(form, "checkBoxKessan1S").Checked = false;
+                    Field<CheckBox>(form, "checkBoxKessan1E").Checked = false;
+                    Field<Ctl.UcDate_MD>(form, "ucDate_MD1").YMD = new DateTime(2025, 11, 11);
+                    Field<Ctl.UcDate_MD>(form, "ucDate_MD2").YMD = new DateTime(2025, 11, 11);
+                    Application.DoEvents();
+                    // 前日残高・借方・貸方・残高：消耗品費は借方に、現金は貸方に 4,321
+                    var text = Printed(form);
+                    Reads(text, "日計表", "令和7年11月11日～令和7年11月11日", @"^\s*消耗品費\s+[\d,]+\s+4,321\s+0\s+[\d,]+\s*$");
+                    Assert.Matches(new Regex(@"^\s*現金\s+[\d,\-]+\s+0\s+4,321\s+[\d,\-]+\s*$", RegexOptions.Multiline), text);
+                }
+            }
+            finally { ProgramDatabase.Scalar("DELETE FROM J仕訳BodyK WHERE id = " + id + "; DELETE FROM J仕訳Head WHERE id = " + id); }
+        }
+
+        [Fact]
+        public void 予算書印刷_印刷に期間と科目ごとの予算額が並ぶ()
+        {
+            Assert.True(_db.Connected);
+            using (var form = Open(ConstSystem.c_BUDGET_PRINT))
+            {
+                // 損益予算書、公1 の当初予算 会費収益 600,000 円 = 600 千円
+                Field<ComboBox>(form, "ucComboBudgetReport").SelectedIndex = 1;
+                Field<Ctl.UcSelectKbn2>(form, "ucSelectKbn").SelectedSegID = 1;
+                Application.DoEvents();
+                Reads(Printed(form), "損益予算書", "令和7年4月1日から令和8年3月31日まで", @"^\s*会費収益\s+600\s");
+            }
+        }
+
+        [Fact]
+        public void 決算書印刷_貸借対照表の印刷に日付と科目ごとの当年度前年度の額が並ぶ()
+        {
+            Assert.True(_db.Connected);
+            using (var form = Open(ConstSystem.c_SETTLEMENT_REPORT))
+            {
+                Field<ComboBox>(form, "ucComboSettlementReport1").SelectedValue = (int)PrintSettlementReport.BS;
+                Field<Ctl.UcSettlementBS>(form, "ucSettlementBS1").ucComboKamokuLebel.SelectedValue = 3;
+                Application.DoEvents();
+                // 期首の一般正味財産 500,000 は当年度・前年度とも同じ（増減 0）
+                Reads(Printed(form), "貸借対照表", "令和8年3月31日現在", @"^\s*一般正味財産期首残高\s+500,000\s+500,000\s+0\s*$");
+            }
+        }
+
+        [Fact]
+        public void 決算内訳表印刷_貸借対照表内訳表の印刷に会計区分ごとの額が並ぶ()
+        {
+            Assert.True(_db.Connected);
+            using (var form = Open(ConstSystem.c_SETTLEMENTBREAKDOWN_REPORT))
+            {
+                Field<ComboBox>(form, "ucComboSettlementBreakdownReport").SelectedValue = (int)PrintSettlementBreakdownReport.BS;
+                Application.DoEvents();
+                // 公益目的事業会計・内部取引等消去・合計の列
+                Reads(Printed(form), "貸借対照表内訳表", "令和8年3月31日現在", @"一般正味財産期首残高\s+500,000\s+0\s+500,000\s*$");
+            }
         }
     }
 }

@@ -555,8 +555,8 @@ namespace WELSAVO.KouekiZaimu6.Tests
             try
             {
                 // 消耗品費 13,200 paid in cash
-                Assert.Equal(Amount(bs, "I", "現金", "J") - 13200m, Amount(決算書(Common.PrintSettlementReport.BS), "I", "現金", "J"));
-                Assert.Equal(Amount(pl, "I", "消耗品費", "J") + 13200m, Amount(決算書(Common.PrintSettlementReport.PL), "I", "消耗品費", "J"));
+                Assert.Equal(Amount(bs, "B", "現金", "Z") - 13200m, Amount(決算書(Common.PrintSettlementReport.BS), "B", "現金", "Z"));
+                Assert.Equal(Amount(pl, "B", "消耗品費", "Z") + 13200m, Amount(決算書(Common.PrintSettlementReport.PL), "B", "消耗品費", "Z"));
             }
             finally { 伝票を消す(); }
         }
@@ -637,9 +637,9 @@ namespace WELSAVO.KouekiZaimu6.Tests
             try
             {
                 var after = 事業グループ内訳表();
-                // 公1 (column W) and the total (column Z) of 消耗品費 (大科目 lines show no amount without 大科目金額印刷)
-                Assert.Equal(Amount(before, "U", "消耗品費", "W") + 13200m, Amount(after, "U", "消耗品費", "W"));
-                Assert.Equal(Amount(before, "U", "消耗品費", "Z") + 13200m, Amount(after, "U", "消耗品費", "Z"));
+                // 公1 (column AA) and the total (column BK) of 消耗品費 (大科目 lines show no amount without 大科目金額印刷)
+                Assert.Equal(Amount(before, "B", "消耗品費", "AA") + 13200m, Amount(after, "B", "消耗品費", "AA"));
+                Assert.Equal(Amount(before, "B", "消耗品費", "BK") + 13200m, Amount(after, "B", "消耗品費", "BK"));
             }
             finally { 伝票を消す(); }
         }
@@ -703,9 +703,9 @@ namespace WELSAVO.KouekiZaimu6.Tests
             try
             {
                 var after = 収支計算書(false, false);
-                // 決算額 (column N) of 消耗品費支出 and 経常支出 take the April slip
-                Assert.Equal(Amount(before, "L", "消耗品費支出", "N") + 13200m, Amount(after, "L", "消耗品費支出", "N"));
-                Assert.Equal(Amount(before, "L", "経常支出", "N") + 13200m, Amount(after, "L", "経常支出", "N"));
+                // 決算額 (column AJ) of 消耗品費支出 and 経常支出 take the April slip
+                Assert.Equal(Amount(before, "B", "消耗品費支出", "AJ") + 13200m, Amount(after, "B", "消耗品費支出", "AJ"));
+                Assert.Equal(Amount(before, "B", "経常支出", "AJ") + 13200m, Amount(after, "B", "経常支出", "AJ"));
             }
             finally
             {
@@ -749,8 +749,8 @@ namespace WELSAVO.KouekiZaimu6.Tests
                     Assert.Equal(new[] { "登録します" }, dialogs.Messages);
                 }
                 var rows = 収支計算書(true, true);
-                var line = rows.First(r => r.TryGetValue("L", out var t) && t.Trim().StartsWith("消耗品費支出"));
-                Assert.Equal(new[] { "文具の購入", "コピー用紙" }, line["C"].Split('\n').Select(t => t.TrimEnd('\r')));
+                var line = rows.First(r => r.TryGetValue("B", out var t) && t.Trim().StartsWith("消耗品費支出"));
+                Assert.Equal(new[] { "文具の購入", "コピー用紙" }, line["BC"].Split('\n').Select(t => t.TrimEnd('\r')));
                 Assert.Contains(rows, r => r.Values.Contains("収支計算書の注記"));
                 // Without the check boxes neither prints.
                 rows = 収支計算書(false, false);
@@ -789,7 +789,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 Field<Ctl.UcSelectKbn2>(form, "ucSelectKbn").SelectedSegID = 1;
                 Field<Ctl.UcSettlementBS>(form, "ucSettlementBS1").ucComboKamokuLebel.SelectedValue = 3;
             });
-            var before = 合計("J", 貸借対照表());
+            var before = 合計("Z", 貸借対照表());
             try
             {
                 正味財産明細入力((grid, dialog) =>
@@ -809,9 +809,9 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 });
                 var bs = 貸借対照表();
                 // 当年度 (J) and 前年度 (K) of the detail line; it is part of 一般正味財産, not added to the total
-                Assert.Equal(300000m, Amount(bs, "I", "（うち基本財産への充当額）", "J"));
-                Assert.Equal(250000m, Amount(bs, "I", "（うち基本財産への充当額）", "K"));
-                Assert.Equal(before, 合計("J", bs));
+                Assert.Equal(300000m, Amount(bs, "B", "（うち基本財産への充当額）", "Z"));
+                Assert.Equal(250000m, Amount(bs, "B", "（うち基本財産への充当額）", "AJ"));
+                Assert.Equal(before, 合計("Z", bs));
             }
             finally
             {

@@ -323,9 +323,9 @@ namespace WELSAVO.KouekiZaimu6.Tests
                     Assert.Contains("301　什器備品", texts);
                     Assert.Contains("備品" + tag, texts);
                     Assert.Contains("立替" + tag, texts);
-                    Assert.Equal(2, texts.Count(t => t == "1100"));
+                    Assert.Equal(2, texts.Count(t => t == "1,100"));
                     Assert.Equal(2, texts.Count(t => t == "500"));
-                    Assert.Equal(2, texts.Count(t => t == "1600"));
+                    Assert.Equal(2, texts.Count(t => t == "1,600"));
                 }
             }
         }

@@ -347,13 +347,14 @@ namespace JalvoRia.VBReport
 
         private static readonly Dictionary<string, bool> installed = new Dictionary<string, bool>();
 
-        /// <summary>入っていない書体（ＭＳ 明朝など）は同系統の日本語書体に置き換える</summary>
+        /// <summary>入っていない書体（ＭＳ 明朝など）は同系統の書体に置き換える。欧文書体を先に選び、日本語は fontconfig の代替（IPA 書体）で描く
+        /// （欧文と日本語を一つの書体で描くと、印刷した PDF の文字からどちらかが抜ける）</summary>
         internal static string ResolveFamily(string name)
         {
             if (string.IsNullOrEmpty(name)) name = "MS UI Gothic";
             if (Installed(name)) return name;
             bool mincho = name.Contains("明朝") || name.IndexOf("Mincho", StringComparison.OrdinalIgnoreCase) >= 0;
-            var candidates = mincho ? new[] { "IPAexMincho", "IPAMincho", "Noto Serif CJK JP", "TakaoMincho" } : new[] { "IPAexGothic", "IPAGothic", "Noto Sans CJK JP", "TakaoGothic" };
+            var candidates = mincho ? new[] { "DejaVu Serif", "IPAexMincho", "IPAMincho", "Noto Serif CJK JP", "TakaoMincho" } : new[] { "DejaVu Sans", "IPAexGothic", "IPAGothic", "Noto Sans CJK JP", "TakaoGothic" };
             return candidates.FirstOrDefault(Installed) ?? name;
         }
 
@@ -369,10 +370,11 @@ namespace JalvoRia.VBReport
             return found;
         }
 
+        /// <summary>書体（大きさはシートの座標と同じポイント：描く Graphics はシートの 1 ポイントを 1 単位に変換済み）</summary>
         private static Font MakeFont(string name, float size, FontStyle fs)
         {
-            try { return new Font(ResolveFamily(name), size, fs, GraphicsUnit.Point); }
-            catch { return new Font(FontFamily.GenericSansSerif, size, fs, GraphicsUnit.Point); }
+            try { return new Font(ResolveFamily(name), size, fs, GraphicsUnit.World); }
+            catch { return new Font(FontFamily.GenericSansSerif, size, fs, GraphicsUnit.World); }
         }
 
         private static void DrawBorder(Graphics g, XLBorderStyleValues style, XLColor color, float x1, float y1, float x2, float y2)

@@ -70,10 +70,17 @@ namespace JalvoRia.VBReport
             set
             {
                 if (range.Range == null) return;
-                // 重なる結合は先に解く
                 var ws = range.Range.Worksheet;
-                foreach (var m in ws.MergedRanges.Where(m => m.Intersects(range.Range)).ToList()) m.Unmerge();
-                if (value) range.Range.Merge(false);
+                var overlaps = ws.MergedRanges.Where(m => m.Intersects(range.Range)).ToList();
+                // 既に結合した範囲と重なる結合はしない（先の結合が残る）。解除は重なる結合をすべて解く
+                if (!value) foreach (var m in overlaps) m.Unmerge();
+                else if (overlaps.Count == 0)
+                {
+                    // 結合すると左上のセルの値だけが残る（覆われるセルの変数も消える）
+                    var first = range.Range.FirstCell().Address;
+                    foreach (var c in range.Range.CellsUsed(XLCellsUsedOptions.Contents).Where(c => !c.Address.Equals(first)).ToList()) c.Value = Blank.Value;
+                    range.Range.Merge(false);
+                }
             }
         }
 

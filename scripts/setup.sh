@@ -18,6 +18,8 @@ fc-list 2>/dev/null | grep -qi ipa || need+=(fonts-ipafont)
 fc-list 2>/dev/null | grep -qi migmix || need+=(fonts-migmix)
 command -v cupsd >/dev/null || need+=(cups)
 [ -x /usr/lib/cups/backend/cups-pdf ] || need+=(printer-driver-cups-pdf)
+# pdftotext: the print tests read the printed PDFs
+command -v pdftotext >/dev/null || need+=(poppler-utils)
 if [ ${#need[@]} -gt 0 ]; then
   apt-get update -q
   DEBIAN_FRONTEND=noninteractive apt-get install -y -q "${need[@]}"

@@ -240,10 +240,14 @@ namespace JalvoRia.VBReport
             g.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
             var merged = ws.MergedRanges.Select(r => r.RangeAddress).ToList();
             var covered = new HashSet<long>();
+            var mergeOf = new Dictionary<long, IXLRangeAddress>();
             foreach (var a in merged)
                 for (int r = a.FirstAddress.RowNumber; r <= a.LastAddress.RowNumber; r++)
                     for (int c = a.FirstAddress.ColumnNumber; c <= a.LastAddress.ColumnNumber; c++)
+                    {
+                        mergeOf[((long)r << 16) | (uint)c] = a;
                         if (r != a.FirstAddress.RowNumber || c != a.FirstAddress.ColumnNumber) covered.Add(((long)r << 16) | (uint)c);
+                    }
             var cells = ws.Range(1, 1, lastRow, lastCol).CellsUsed(XLCellsUsedOptions.All).ToList();
             // 塗り → 文字 → 罫線の順
             foreach (var cell in cells)
@@ -272,10 +276,13 @@ namespace JalvoRia.VBReport
                 var b = cell.Style.Border;
                 float x1 = colX[c], x2 = colX[c + 1], y1 = rowY[r], y2 = rowY[r + 1];
                 if (x2 - x1 <= 0 || y2 - y1 <= 0) continue;
-                DrawBorder(g, b.LeftBorder, b.LeftBorderColor, x1, y1, x1, y2);
-                DrawBorder(g, b.RightBorder, b.RightBorderColor, x2, y1, x2, y2);
-                DrawBorder(g, b.TopBorder, b.TopBorderColor, x1, y1, x2, y1);
-                DrawBorder(g, b.BottomBorder, b.BottomBorderColor, x1, y2, x2, y2);
+                // 結合範囲の内側の罫線は描かない
+                IXLRangeAddress a;
+                mergeOf.TryGetValue(((long)r << 16) | (uint)c, out a);
+                if (a == null || c == a.FirstAddress.ColumnNumber) DrawBorder(g, b.LeftBorder, b.LeftBorderColor, x1, y1, x1, y2);
+                if (a == null || c == a.LastAddress.ColumnNumber) DrawBorder(g, b.RightBorder, b.RightBorderColor, x2, y1, x2, y2);
+                if (a == null || r == a.FirstAddress.RowNumber) DrawBorder(g, b.TopBorder, b.TopBorderColor, x1, y1, x2, y1);
+                if (a == null || r == a.LastAddress.RowNumber) DrawBorder(g, b.BottomBorder, b.BottomBorderColor, x1, y2, x2, y2);
             }
             g.Restore(state);
             if (footer != null)

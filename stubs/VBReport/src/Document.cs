@@ -240,10 +240,14 @@ namespace JalvoRia.VBReport
             g.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
             var merged = ws.MergedRanges.Select(r => r.RangeAddress).ToList();
             var covered = new HashSet<long>();
+            var mergeOf = new Dictionary<long, IXLRangeAddress>();
             foreach (var a in merged)
                 for (int r = a.FirstAddress.RowNumber; r <= a.LastAddress.RowNumber; r++)
                     for (int c = a.FirstAddress.ColumnNumber; c <= a.LastAddress.ColumnNumber; c++)
+                    {
+                        mergeOf[((long)r << 16) | (uint)c] = a;
                         if (r != a.FirstAddress.RowNumber || c != a.FirstAddress.ColumnNumber) covered.Add(((long)r << 16) | (uint)c);
+                    }
             var cells = ws.Range(1, 1, lastRow, lastCol).CellsUsed(XLCellsUsedOptions.All).ToList();
             // 塗り → 文字 → 罫線の順
             foreach (var cell in cells)
@@ -272,10 +276,13 @@ namespace JalvoRia.VBReport
                 var b = cell.Style.Border;
                 float x1 = colX[c], x2 = colX[c + 1], y1 = rowY[r], y2 = rowY[r + 1];
                 if (x2 - x1 <= 0 || y2 - y1 <= 0) continue;
-                DrawBorder(g, b.LeftBorder, b.LeftBorderColor, x1, y1, x1, y2);
-                DrawBorder(g, b.RightBorder, b.RightBorderColor, x2, y1, x2, y2);
-                DrawBorder(g, b.TopBorder, b.TopBorderColor, x1, y1, x2, y1);
-                DrawBorder(g, b.BottomBorder, b.BottomBorderColor, x1, y2, x2, y2);
+                // 結合範囲の内側の罫線は描かない
+                IXLRangeAddress a;
+                mergeOf.TryGetValue(((long)r << 16) | (uint)c, out a);
+                if (a == null || c == a.FirstAddress.ColumnNumber) DrawBorder(g, b.LeftBorder, b.LeftBorderColor, x1, y1, x1, y2);
+                if (a == null || c == a.LastAddress.ColumnNumber) DrawBorder(g, b.RightBorder, b.RightBorderColor, x2, y1, x2, y2);
+                if (a == null || r == a.FirstAddress.RowNumber) DrawBorder(g, b.TopBorder, b.TopBorderColor, x1, y1, x2, y1);
+                if (a == null || r == a.LastAddress.RowNumber) DrawBorder(g, b.BottomBorder, b.BottomBorderColor, x1, y2, x2, y2);
             }
             g.Restore(state);
             if (footer != null)
@@ -347,13 +354,14 @@ namespace JalvoRia.VBReport
 
         private static readonly Dictionary<string, bool> installed = new Dictionary<string, bool>();
 
-        /// <summary>入っていない書体（ＭＳ 明朝など）は同系統の日本語書体に置き換える</summary>
+        /// <summary>入っていない書体（ＭＳ 明朝など）は同系統の書体に置き換える。欧文書体を先に選び、日本語は fontconfig の代替（IPA 書体）で描く
+        /// （欧文と日本語を一つの書体で描くと、印刷した PDF の文字からどちらかが抜ける）</summary>
         internal static string ResolveFamily(string name)
         {
             if (string.IsNullOrEmpty(name)) name = "MS UI Gothic";
             if (Installed(name)) return name;
             bool mincho = name.Contains("明朝") || name.IndexOf("Mincho", StringComparison.OrdinalIgnoreCase) >= 0;
-            var candidates = mincho ? new[] { "IPAexMincho", "IPAMincho", "Noto Serif CJK JP", "TakaoMincho" } : new[] { "IPAexGothic", "IPAGothic", "Noto Sans CJK JP", "TakaoGothic" };
+            var candidates = mincho ? new[] { "DejaVu Serif", "IPAexMincho", "IPAMincho", "Noto Serif CJK JP", "TakaoMincho" } : new[] { "DejaVu Sans", "IPAexGothic", "IPAGothic", "Noto Sans CJK JP", "TakaoGothic" };
             return candidates.FirstOrDefault(Installed) ?? name;
         }
 
@@ -369,10 +377,11 @@ namespace JalvoRia.VBReport
             return found;
         }
 
+        /// <summary>書体（大きさはシートの座標と同じポイント：描く Graphics はシートの 1 ポイントを 1 単位に変換済み）</summary>
         private static Font MakeFont(string name, float size, FontStyle fs)
         {
-            try { return new Font(ResolveFamily(name), size, fs, GraphicsUnit.Point); }
-            catch { return new Font(FontFamily.GenericSansSerif, size, fs, GraphicsUnit.Point); }
+            try { return new Font(ResolveFamily(name), size, fs, GraphicsUnit.World); }
+            catch { return new Font(FontFamily.GenericSansSerif, size, fs, GraphicsUnit.World); }
         }
 
         private static void DrawBorder(Graphics g, XLBorderStyleValues style, XLColor color, float x1, float y1, float x2, float y2)

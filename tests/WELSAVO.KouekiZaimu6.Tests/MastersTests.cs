@@ -232,7 +232,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
                     // 書き換えた項目もメニューの並び順（Sort）のまま
                     var system = Field<TabControl>(main, "tabControlMenu").TabPages.Cast<TabPage>().Single(p => p.Text == "システム")
                         .Controls[0].Controls.OfType<Button>().Select(b => b.Text).ToList();
-                    Assert.Equal(new[] { ConstSystem.MENU_NEXTCREATE_DISCARD, ConstSystem.c_DB_BACKUP, ConstSystem.MENU_RESTORE_TEMPLATE_FILES, ConstSystem.c_USEFLG_DELETE, ConstSystem.c_RECALC_FLG_ON },
+                    Assert.Equal(new[] { ConstSystem.MENU_NEXTCREATE_DISCARD, ConstSystem.c_DB_BACKUP, ConstSystem.MENU_RESTORE_TEMPLATE_FILES, ConstSystem.c_USEFLG_DELETE, ConstSystem.c_RECALC_FLG_ON, ConstSystem.c_DB_SELECT },
                         system.Skip(system.IndexOf(ConstSystem.MENU_NEXTCREATE_DISCARD)));
                     main.Close();
                 }

@@ -72,9 +72,10 @@ CREATE TABLE [dbo].[B予算] (
 GO
 
 CREATE TABLE [dbo].[B予算修正] (
-    [Year] smallint NULL,
-    [事業区分ID] int NULL,
-    [BudGetID] int NULL
+    [Year] smallint NOT NULL,
+    [事業区分ID] int NOT NULL,
+    [BudGetID] int NULL,
+    CONSTRAINT [PK_B予算修正] PRIMARY KEY ([事業区分ID], [Year])
 )
 GO
 

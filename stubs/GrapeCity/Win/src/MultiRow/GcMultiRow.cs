@@ -571,6 +571,8 @@ namespace GrapeCity.Win.MultiRow
             if (st != null && (st.Multiline == MultiRowTriState.True || st.WordWrap == MultiRowTriState.True || text.Contains("\n"))) f |= TextFormatFlags.WordBreak; else f |= TextFormatFlags.SingleLine;
             var pad = st?.Padding ?? Padding.Empty;
             var rr = new Rectangle(r.X + 2 + pad.Left, r.Y + pad.Top, Math.Max(0, r.Width - 4 - pad.Horizontal), Math.Max(0, r.Height - pad.Vertical));
+            // Mono の DrawString は右寄せの文字を枠の右へ 1 ピクセルはみ出して描き、枠で切り抜くと末尾の字が欠ける（1,600 が 1,60C）：枠に収まる文字は切り抜かない
+            if (rr.Contains(new Rectangle(rr.Location, TextRenderer.MeasureText(g, text, font, Size.Empty, TextFormatFlags.NoPadding)))) f |= TextFormatFlags.NoClipping;
             TextRenderer.DrawText(g, text, font, rr, fore, f);
         }
 

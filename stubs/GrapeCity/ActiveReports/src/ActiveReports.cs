@@ -460,18 +460,17 @@ namespace GrapeCity.ActiveReports.Document
         public System.Drawing.Printing.PrintDocument CreatePrintDocument()
         {
             var pd = new System.Drawing.Printing.PrintDocument { DocumentName = Name ?? "" };
-            // Mono は用紙の向きを印刷開始時の既定の設定でしか変えない
-            if (Pages.Count > 0) pd.DefaultPageSettings.Landscape = Pages[0].Size.Width > Pages[0].Size.Height;
+            // Mono は用紙の大きさと向きを印刷開始時の既定の設定でしか変えない。横向きを Landscape で渡すと CUPS が
+            // 2 ページ目から縦の用紙に縮めて置くので、最初のページの大きさ（横長なら横長のまま）を用紙にする
+            if (Pages.Count > 0) pd.DefaultPageSettings.PaperSize = new System.Drawing.Printing.PaperSize("Custom", (int)Math.Round(Pages[0].Size.Width * 100), (int)Math.Round(Pages[0].Size.Height * 100));
             int index = 0;
             pd.BeginPrint += (s, e) => index = 0;
-            pd.QueryPageSettings += (s, e) =>
-            {
-                if (index < Pages.Count) e.PageSettings.Landscape = Pages[index].Size.Width > Pages[index].Size.Height;
-            };
             pd.PrintPage += (s, e) =>
             {
                 // 1/100 インチ単位：Mono の印刷用 Graphics は文字を PageUnit でなくポイントで置くため、ポイントを 0.72 倍
+                // （Mono は次のページにも同じ Graphics を渡すので、前のページの倍率を外してから掛ける）
                 e.Graphics.PageUnit = GraphicsUnit.Point;
+                e.Graphics.ResetTransform();
                 e.Graphics.ScaleTransform(0.72f, 0.72f);
                 Pages[index].Draw(e.Graphics, 100f, new PointF(-e.PageSettings.HardMarginX, -e.PageSettings.HardMarginY), index + 1, Pages.Count);
                 index++;

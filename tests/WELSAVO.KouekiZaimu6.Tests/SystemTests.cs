@@ -160,6 +160,9 @@ namespace WELSAVO.KouekiZaimu6.Tests
             Assert.Contains(Directory.GetFiles(dir, "*.bacpac"), f => new FileInfo(f).Length > 0);
             Assert.Equal(Money("SELECT COUNT(*) FROM M科目 WHERE [Year] = 2025"), Money("SELECT COUNT(*) FROM M科目 WHERE [Year] = 2026"));
             Assert.Equal(CashTotal2025(), NextYearCash());
+            // The opening balance sheet balances: 一般正味財産期首残高 takes the closing 一般正味財産
+            Assert.Equal(Money("SELECT SUM(k.DrAmount) FROM KStartBalanceK k INNER JOIN M科目 m ON m.ItemID = k.ItemID WHERE m.[Year] = 2026 AND m.科目性質ID = 2"),
+                Money("SELECT SUM(k.CrAmount) FROM KStartBalanceK k INNER JOIN M科目 m ON m.ItemID = k.ItemID WHERE m.[Year] = 2026 AND m.科目性質ID = 2"));
             // The chosen budget (当初予算) becomes the new year's 前年度予算
             Assert.Equal(Money("SELECT SUM(予算) FROM B事業区分予算明細 d INNER JOIN B予算 b ON b.BudGetID = d.BudGetID WHERE b.[Year] = 2025 AND b.BudGetType = 0"),
                 Money("SELECT SUM(予算) FROM B事業区分予算明細 d INNER JOIN B予算 b ON b.BudGetID = d.BudGetID WHERE b.[Year] = 2026 AND b.BudGetType = -1"));

@@ -116,11 +116,11 @@ INSERT INTO M科目 ([Year], 科目ID, 入力ID, 大中小細, 名称, 略称, �
 (2025, N'B1099', 998, 2, N'仮受消費税', N'仮受消費税', N'仮受消費税', 2, 2, -1, 219, 0, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0),
 (2025, N'C', NULL, 0, N'正味財産の部', N'正味財産の部', N'正味財産の部', 1, 3, -1, 300, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
 (2025, N'C10', NULL, 1, N'一般正味財産', N'一般正味財産', N'一般正味財産', 1, 3, -1, 310, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
-(2025, N'C1010', 501, 2, N'一般正味財産期首残高', N'一般正味期首', N'一般正味財産期首残高', 2, 3, -1, 311, 0, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0),
+(2025, N'C6010', 501, 2, N'一般正味財産期首残高', N'一般正味期首', N'一般正味財産期首残高', 2, 3, -1, 311, 0, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0),
 (2025, N'C1020', NULL, 2, N'当期一般正味財産増減額', N'当期一般増減額', N'当期一般正味財産増減額', 3, 3, -1, 312, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
 (2025, N'C1030', NULL, 2, N'（うち基本財産への充当額）', N'うち基本財産充当額', N'（うち基本財産への充当額）', 4, 3, -1, 313, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0),
 (2025, N'C2010', NULL, 2, N'指定正味財産', N'指定正味財産', N'指定正味財産', 3, 3, -1, 320, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
-(2025, N'C6010', NULL, 2, N'一般正味財産', N'一般正味財産', N'一般正味財産', 3, 3, -1, 360, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
+(2025, N'C50', NULL, 1, N'一般正味財産期末残高', N'一般正味期末', N'一般正味財産期末残高', 3, 9, -1, 360, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
 (2025, N'E', NULL, 0, N'経常収益', N'経常収益', N'経常収益', 1, 5, -1, 500, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
 (2025, N'E10', NULL, 1, N'事業収益', N'事業収益', N'事業収益', 1, 5, -1, 510, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
 (2025, N'E1010', 601, 2, N'会費収益', N'会費収益', N'会費収益', 2, 5, -1, 511, 0, 0, 1, 1, 0, 0, 0, 0, 0, 21, 21, 21),
@@ -186,7 +186,7 @@ WHERE t.[Year] = 2025 AND t.科目ID = N'Z10' AND a.[Year] = 2025 AND a.科目ID
 INSERT INTO M計算 (KSFlg, 計算順, ItemID, 加算1, 加算2, ReverseCalc1, ReverseCalc2)
 SELECT N'K', 3, t.ItemID, a.ItemID, b.ItemID, 0, 0
 FROM M科目 t, M科目 a, M科目 b
-WHERE t.[Year] = 2025 AND t.科目ID = N'C10' AND a.[Year] = 2025 AND a.科目ID = N'C1010' AND b.[Year] = 2025 AND b.科目ID = N'C1020'
+WHERE t.[Year] = 2025 AND t.科目ID = N'C10' AND a.[Year] = 2025 AND a.科目ID = N'C6010' AND b.[Year] = 2025 AND b.科目ID = N'C1020'
 INSERT INTO M計算 (KSFlg, 計算順, ItemID, 加算1, ReverseCalc1)
 SELECT N'K', 4, t.ItemID, a.ItemID, 0
 FROM M科目 t, M科目 a
@@ -195,6 +195,12 @@ INSERT INTO M計算 (KSFlg, 計算順, ItemID, 加算1, 加算2, ReverseCalc1, R
 SELECT N'K', 5, t.ItemID, a.ItemID, b.ItemID, 0, 0
 FROM M科目 t, M科目 a, M科目 b
 WHERE t.[Year] = 2025 AND t.科目ID = N'Z30' AND a.[Year] = 2025 AND a.科目ID = N'B' AND b.[Year] = 2025 AND b.科目ID = N'C'
+-- 一般正味財産期末残高 = 一般正味財産 (次年度作成で翌年の一般正味財産期首残高になる額、表示用集計として帳票・試算表には載せない)
+INSERT INTO M計算 (KSFlg, 計算順, ItemID, 加算1, ReverseCalc1)
+SELECT N'K', 6, t.ItemID, a.ItemID, 0
+FROM M科目 t, M科目 a
+WHERE t.[Year] = 2025 AND t.科目ID = N'C50' AND a.[Year] = 2025 AND a.科目ID = N'C10'
+UPDATE M科目 SET NonPrn = 1 WHERE [Year] = 2025 AND 科目ID = N'C50'
 -- 収支の計算式: 当期収支差額 (Z10) = 収入 (L) - 支出 (M)
 INSERT INTO M計算 (KSFlg, 計算順, ItemID, 加算1, 加算2, ReverseCalc1, ReverseCalc2)
 SELECT N'S', 1, t.ItemID, a.ItemID, b.ItemID, 0, 0

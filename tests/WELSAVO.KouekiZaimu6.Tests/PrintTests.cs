@@ -94,6 +94,28 @@ namespace WELSAVO.KouekiZaimu6.Tests
         }
 
         [Fact]
+        public void 元帳印刷_消費税元帳の印刷に課税仕入の取引金額と消費税が並ぶ()
+        {
+            Assert.True(_db.Connected);
+            var id = Slip("2025-04-21", "F1020", "A1010", 3300m, "消費税元帳印刷");
+            // 課税仕入 10%
+            ProgramDatabase.Scalar("UPDATE J仕訳BodyK SET 借消費税ID = 290 WHERE id = " + id);
+            try
+            {
+                using (var form = Open(ConstSystem.c_MOTOCHO_RPT))
+                {
+                    Field<ComboBox>(form, "comboBoxReportType").SelectedValue = (int)PrintMotoChoReport.Tax;
+                    Field<Ctl.UcKamokuInput2>(form, "ucKamokuFrom").InputID = 997;
+                    Field<Ctl.UcKamokuInput2>(form, "ucKamokuTo").InputID = 997;
+                    Application.DoEvents();
+                    // 仮払消費税の元帳 (4月)：税込 3,300 が取引金額 3,000・消費税 300 に分かれて並ぶ
+                    Reads(Printed(form), "997：仮払消費税", "自令和7年4月1日至令和7年4月30日", @"課仕10\s+3,000\s+300\s+3,300\s");
+                }
+            }
+            finally { ProgramDatabase.Scalar("DELETE FROM J仕訳BodyK WHERE id = " + id + "; DELETE FROM J仕訳Head WHERE id = " + id); }
+        }
+
+        [Fact]
         public void 日計表印刷_印刷に期間と科目ごとの当日の借方貸方が並ぶ()
         {
             Assert.True(_db.Connected);

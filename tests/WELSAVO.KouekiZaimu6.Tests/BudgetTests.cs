@@ -354,6 +354,8 @@ FROM J仕訳Head h WHERE h.伝票番号 = 99901");
                     var exported = WorkbookTexts(form.GetType().GetMethod("GetReport2", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null),
                         (report, path) => report.GetType().GetMethod("ExportExcel", new[] { typeof(string), typeof(bool) }).Invoke(report, new object[] { path, false }));
                     Assert.Contains(exported, t => t.Replace(",", "") == "600000");
+                    // 科目名は一つのセルに一度だけ (前後は字下げの空白)
+                    Assert.Contains(exported, t => t.Trim() == "会費収益");
                     Assert.Empty(dialogs.Messages);
                 }
                 finally

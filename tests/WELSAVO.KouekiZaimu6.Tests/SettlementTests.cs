@@ -200,6 +200,8 @@ namespace WELSAVO.KouekiZaimu6.Tests
                     var text = string.Concat(zip.Entries.Where(e => e.FullName.StartsWith("xl/"))
                         .Select(e => new StreamReader(e.Open()).ReadToEnd()));
                     Assert.Contains("13200", text);
+                    // 科目名は一つのセルに一度だけ (前後は字下げの空白)
+                    Assert.Matches(@">\s*消耗品費\s*<", text);
                 }
             }
             finally { 伝票を消す(); File.Delete(path); }

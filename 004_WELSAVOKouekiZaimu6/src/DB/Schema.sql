@@ -1851,6 +1851,7 @@ AS
     GROUP BY h.集計ID, h.事業区分ID
 GO
 -- 決算内訳表の印字行 (P印刷 の固定行と、科目置換の科目以下の科目行)
+-- 科目行の項目は印字行の項目に大中小細の差を足した列で、科目名はその列にだけ入る (5 以降は呼び出し側が 項目 で入れる)
 CREATE PROCEDURE [dbo].[usp_SettlementBreakdownBaseData]
 (
     @SegType tinyint, --1.事業区分 2.会計区分 3.事業グループ
@@ -1893,9 +1894,9 @@ CREATE PROCEDURE [dbo].[usp_SettlementBreakdownBaseData]
         SELECT CAST(p.Group1 AS nvarchar(3)), p.Sort, CAST(m.科目ID AS nvarchar(30)), p.色, p.改頁,
             NULL, NULL,
             m.ItemID, m.科目ID, m.科目性質ID, m.資負正収支, m.大中小細,
-            0, p.項目, m.名称,
-            CASE WHEN m.大中小細 = 1 THEN m.名称 END, CASE WHEN m.大中小細 = 2 THEN m.名称 END,
-            CASE WHEN m.大中小細 = 3 THEN m.名称 END, CASE WHEN m.大中小細 = 4 THEN m.名称 END,
+            0, m.大中小細 - p.大中小細 + p.項目, m.名称,
+            CASE WHEN m.大中小細 - p.大中小細 + p.項目 = 1 THEN m.名称 END, CASE WHEN m.大中小細 - p.大中小細 + p.項目 = 2 THEN m.名称 END,
+            CASE WHEN m.大中小細 - p.大中小細 + p.項目 = 3 THEN m.名称 END, CASE WHEN m.大中小細 - p.大中小細 + p.項目 = 4 THEN m.名称 END,
             NULL, NULL, NULL, p.罫線
         FROM P印刷 p
         INNER JOIN M科目 r ON p.科目置換 = r.ItemID
@@ -1993,6 +1994,7 @@ CREATE PROCEDURE [dbo].[usp_SettlementBreakdownBaseDataDetail]
 GO
 
 -- 予算内訳表の印字行
+-- 科目行の項目は印字行の項目に大中小細の差を足した列で、科目名はその列にだけ入る (5 以降は呼び出し側が 項目 で入れる)
 CREATE PROCEDURE [dbo].[usp_BudgetBreakdownBaseData]
 (
     @SegType tinyint, --1.事業区分 3.事業グループ
@@ -2036,9 +2038,9 @@ CREATE PROCEDURE [dbo].[usp_BudgetBreakdownBaseData]
         SELECT CAST(p.Group1 AS nvarchar(3)), p.Sort, CAST(m.科目ID AS nvarchar(30)), p.色, p.改頁,
             NULL, NULL,
             m.ItemID, m.科目ID, m.科目性質ID, m.資負正収支, m.大中小細,
-            0, p.項目, m.名称,
-            CASE WHEN m.大中小細 = 1 THEN m.名称 END, CASE WHEN m.大中小細 = 2 THEN m.名称 END,
-            CASE WHEN m.大中小細 = 3 THEN m.名称 END, CASE WHEN m.大中小細 = 4 THEN m.名称 END,
+            0, m.大中小細 - p.大中小細 + p.項目, m.名称,
+            CASE WHEN m.大中小細 - p.大中小細 + p.項目 = 1 THEN m.名称 END, CASE WHEN m.大中小細 - p.大中小細 + p.項目 = 2 THEN m.名称 END,
+            CASE WHEN m.大中小細 - p.大中小細 + p.項目 = 3 THEN m.名称 END, CASE WHEN m.大中小細 - p.大中小細 + p.項目 = 4 THEN m.名称 END,
             NULL, NULL, NULL, p.罫線
         FROM P印刷 p
         INNER JOIN M科目 r ON p.科目置換 = r.ItemID

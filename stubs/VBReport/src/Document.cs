@@ -83,21 +83,19 @@ namespace JalvoRia.VBReport
         public PrintDocument CreatePrintDocument(string documentName)
         {
             PrintDocument pd = new PrintDocument { DocumentName = documentName ?? "" };
-            // Mono は用紙の向きを印刷開始時の既定の設定でしか変えない
-            if (sheets.Count > 0) pd.DefaultPageSettings.Landscape = sheets[0].PageSetup.PageOrientation == XLPageOrientation.Landscape;
+            // Mono は用紙の大きさと向きを印刷開始時の既定の設定でしか変えない。横向きを Landscape で渡すと CUPS が
+            // 2 ページ目から縦の用紙に縮めて置くので、最初のページの用紙（横向きなら横長のまま）を用紙にする
+            if (sheets.Count > 0) pd.DefaultPageSettings.PaperSize = new PaperSize("Custom", GetPaperSize(0).Width, GetPaperSize(0).Height);
             int index = 0;
             pd.BeginPrint += (s, e) => index = 0;
-            pd.QueryPageSettings += (s, e) =>
-            {
-                if (index < sheets.Count)
-                    e.PageSettings.Landscape = sheets[index].PageSetup.PageOrientation == XLPageOrientation.Landscape;
-            };
             pd.PrintPage += (s, e) =>
             {
                 if (index < sheets.Count)
                 {
                     // 1/100 インチ単位：Mono の印刷用 Graphics は文字を PageUnit でなくポイントで置くため、ポイントを 0.72 倍
+                    // （Mono は次のページにも同じ Graphics を渡すので、前のページの倍率を外してから掛ける）
                     e.Graphics.PageUnit = GraphicsUnit.Point;
+                    e.Graphics.ResetTransform();
                     e.Graphics.ScaleTransform(0.72f, 0.72f);
                     Size paper = GetPaperSize(index);
                     DrawPage(e.Graphics, index, new RectangleF(-e.PageSettings.HardMarginX, -e.PageSettings.HardMarginY, paper.Width, paper.Height));

@@ -275,9 +275,15 @@ namespace WELSAVO.KouekiZaimu6.Tests
             {
                 try
                 {
+                    var grid = Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRow");
+                    Assert.Equal(1, grid.RowCount);
                     FKey(form, "修\u3000正");
-                    Type(form, "gcTextBoxShortName", "公益会計");
+                    // 入力したまま（項目を離れずに）登録する
+                    var shortName = Field<Control>(form, "gcTextBoxShortName");
+                    shortName.Focus();
+                    shortName.Text = "公益会計";
                     FKey(form, "登\u3000録");
+                    Assert.Equal("公益会計", grid.GetValue(0, "textBoxCell3"));
                 }
                 finally { form.Close(); }
                 Assert.Equal(new[] { "更新を行います。宜しいですか？" }, dialogs.Messages);

@@ -139,7 +139,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
             // 
             this.checkBoxDelete.AutoSize = true;
             this.checkBoxDelete.CheckAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.checkBoxDelete.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bindingSource, "Del", true));
+            this.checkBoxDelete.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bindingSource, "Del", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.checkBoxDelete.Location = new System.Drawing.Point(717, 15);
             this.checkBoxDelete.Name = "checkBoxDelete";
             this.gcShortcut1.SetShortcuts(this.checkBoxDelete, new GrapeCity.Win.Editors.ShortcutCollection(new System.Windows.Forms.Keys[] { System.Windows.Forms.Keys.Return }, new object[] { this.gcShortcut1 }, new string[] { "NextControl" }));

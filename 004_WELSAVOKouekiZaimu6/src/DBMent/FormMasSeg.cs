@@ -37,7 +37,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
         /// <returns></returns>
         private bool Save()
         {
-            this.Validate();
+            this.ValidateChildren();
             bindingSource.EndEdit();
 
             try
@@ -108,9 +108,9 @@ namespace WELSAVO.KouekiZaimu6.DBMent
         /// <returns></returns>
         private bool IsDataChange()
         {
-            // Validate and EndEdit push the value still in the editor into the row before its
-            // state is read, both here and in Save.
-            this.Validate();
+            // ValidateChildren and EndEdit push the value still in the editor into the row before
+            // its state is read, both here and in Save.
+            this.ValidateChildren();
             bindingSource.EndEdit();
 
             // Deleted rows are not counted here, so changes of that kind alone do not bring up the

@@ -119,7 +119,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
             // The Deleted-state Select below depends on that.
             bindingSource.RemoveAt(gcMultiRow.CurrentRow.Index);
 
-            Validate();
+            ValidateChildren();
             bindingSource.EndEdit();
 
             try
@@ -175,7 +175,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
         /// <returns></returns>
         private bool Save()
         {
-            Validate();
+            ValidateChildren();
             bindingSource.EndEdit();
 
             try
@@ -271,7 +271,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
         {
             // Ending the edit first moves bound control values into the row. Without it, a pending
             // change would not show as Modified.
-            Validate();
+            ValidateChildren();
             bindingSource.EndEdit();
             if (_MyMentType == MyMentType.Group)
             {

@@ -110,10 +110,25 @@ namespace WELSAVO.KouekiZaimu6.Tests
             Application.DoEvents();
         }
 
-        /// <summary>勘定科目設定：中科目の一覧の行をダブルクリック</summary>
+        /// <summary>勘定科目設定：中科目の一覧の行をマウスでダブルクリック</summary>
         private static void OpenMiddle(Form form, int row)
         {
-            form.GetType().GetMethod("fpSpread_CellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { row, (byte)2 });
+            var grid = Field<DataGridView>(Field<FarPoint.Win.Spread.FpSpread>(form, "fpSpread2"), "grid");
+            var cell = grid.GetCellDisplayRectangle(0, row, false);
+            var at = new System.Drawing.Point(cell.X + 5, cell.Y + 5);
+            Cursor.Position = grid.PointToScreen(at);
+            foreach (var clicks in new[] { 1, 2 })
+            {
+                var e = new MouseEventArgs(MouseButtons.Left, clicks, at.X, at.Y, 0);
+                Raise(grid, "OnMouseDown", e);
+                if (clicks == 2) Raise(grid, "OnDoubleClick", e);
+                Raise(grid, "OnMouseUp", e);
+            }
+        }
+
+        private static void Raise(Control control, string name, EventArgs e)
+        {
+            control.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { e });
         }
 
         /// <summary>事業区分設定：追加の入力欄を埋める（名称が空なら入れない）</summary>
@@ -211,6 +226,8 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 // 区分 E の中科目 2 行目（事業収益）をダブルクリック
                 Division(form, "E");
                 OpenMiddle(form, 1);
+                // 保存後の一覧はすぐに新しい表示名を出す
+                Assert.Equal("受託事業収益", Field<FarPoint.Win.Spread.FpSpread>(form, "fpSpread2").Sheets[0].GetValue(1, 1));
                 form.Close();
                 Assert.Equal(new string[0], dialogs.Messages);
             }

@@ -615,7 +615,7 @@ namespace FarPoint.Win.Spread
                     col.Visible = m.Visible && m.Width > 0;
                     if (m.Width > 0) col.Width = Math.Max(2, (int)m.Width);
                     col.DefaultCellStyle.BackColor = m.BackColor.IsEmpty ? Color.White : m.BackColor;
-                    col.ReadOnly = m.Locked || sheet.OperationMode == OperationMode.ReadOnly;
+                    col.ReadOnly = m.Locked || sheet.OperationMode != OperationMode.Normal && sheet.OperationMode != OperationMode.RowMode;
                     col.Frozen = c < sheet.FrozenColumnCount;
                     var number = m.CellType as NumberCellType;
                     if (number != null)

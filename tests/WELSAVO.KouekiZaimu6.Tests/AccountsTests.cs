@@ -265,6 +265,30 @@ namespace WELSAVO.KouekiZaimu6.Tests
         }
 
         [Fact]
+        public void 対応設定_登録済みの資金収支科目を表示し_入力IDで選んだ科目を保存する()
+        {
+            object shown = null;
+            using (var dialogs = new DialogWatcher())
+            using (var form = Open(ConstSystem.c_MENT_KAMOKU))
+            {
+                OnShown<FormMasKamokuCF>(cf =>
+                {
+                    var grid = Field<GrapeCity.Win.MultiRow.GcMultiRow>(cf, "gcMultiRow1");
+                    Func<string, int> row = inp => Enumerable.Range(0, grid.RowCount).First(r => inp.Equals(Convert.ToString(grid.GetValue(r, "textCellInpID"))));
+                    shown = grid.GetValue(row("601"), "labelCellDrKamokuName");
+                    // 事業収益の借方入力時を寄付金収入（813）にする
+                    grid.SetValue(row("602"), "gcTextCellDrKamokuID", "813");
+                    FKey(cf, "保\u3000存");
+                });
+                Key(form, "対応設定");
+                form.Close();
+                Assert.Equal(new[] { "保存しました。" }, dialogs.Messages);
+            }
+            Assert.Equal("会費収入", shown);
+            Assert.Equal("L1030", ProgramDatabase.Scalar("SELECT cf.科目ID FROM M科目 m INNER JOIN M科目 cf ON cf.ItemID = m.DrCFItemID WHERE m.[Year] = 2025 AND m.科目ID = 'E1020'"));
+        }
+
+        [Fact]
         public void 勘定科目設定_使用中の科目は削除できない()
         {
             using (var dialogs = new DialogWatcher())

@@ -99,7 +99,7 @@ namespace WELSAVO.KouekiZaimu6.Data.DsKamokuTableAdapters {
     public partial class MKamokuCFSetteiTableAdapter : global::WELSAVO.KouekiZaimu6.Data.DsTableAdapterBase {
 
         public MKamokuCFSetteiTableAdapter() : base("MKamokuCFSettei",
-                @"SELECT ItemID, 科目ID, 入力ID, 名称, 科目表示用, 大中小細, 資金収支, DrCFItemID, CrCFItemID FROM M科目 WHERE Year = @Year ORDER BY 科目ID") {
+                @"SELECT m.ItemID, m.科目ID, m.入力ID, m.名称, m.科目表示用, m.大中小細, m.資金収支, m.DrCFItemID, m.CrCFItemID, dr.入力ID AS 借入力ID, dr.科目表示用 AS 借科目名, cr.入力ID AS 貸入力ID, cr.科目表示用 AS 貸科目名 FROM M科目 m LEFT OUTER JOIN M科目 dr ON dr.ItemID = m.DrCFItemID LEFT OUTER JOIN M科目 cr ON cr.ItemID = m.CrCFItemID WHERE m.Year = @Year ORDER BY m.科目ID") {
         }
 
         protected override void InitAdapter(global::System.Data.SqlClient.SqlDataAdapter adapter) {

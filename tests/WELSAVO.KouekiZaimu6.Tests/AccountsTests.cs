@@ -131,6 +131,15 @@ namespace WELSAVO.KouekiZaimu6.Tests
             control.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { e });
         }
 
+        /// <summary>スプレッドの現在のセルに入力したまま（編集中のまま）にする</summary>
+        private static void Edit(FarPoint.Win.Spread.FpSpread spread, string text)
+        {
+            var grid = Field<DataGridView>(spread, "grid");
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = text;
+            Application.DoEvents();
+        }
+
         /// <summary>事業区分設定：追加の入力欄を埋める（名称が空なら入れない）</summary>
         private static void NewSegment(Form form, int dspId, string name, string shortName)
         {
@@ -250,9 +259,9 @@ namespace WELSAVO.KouekiZaimu6.Tests
                     var row = Enumerable.Range(0, sheet.RowCount).Single(r => "E1020".Equals(sheet.GetValue(r, (int)FormMasKamokuIchiran.ColIndex.KamokuID)));
                     sheet.ActiveColumnIndex = inp;
                     sheet.ActiveRowIndex = row;
-                    sheet.SetValue(row, inp, 601); // 会費収益の入力ID
+                    Edit(spread, "601"); // 会費収益の入力ID
                     sheet.ActiveRowIndex = row - 1;
-                    sheet.SetValue(row, inp, 608);
+                    Edit(spread, "608");
                     sheet.ActiveRowIndex = row - 1;
                     Application.DoEvents();
                     list.Close();

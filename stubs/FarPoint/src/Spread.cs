@@ -487,6 +487,7 @@ namespace FarPoint.Win.Spread
         private SheetView shown;
         private bool syncing;
         private int dragFrom = -1;
+        private Control editor;
 
         public FpSpread()
         {
@@ -506,8 +507,9 @@ namespace FarPoint.Win.Spread
             };
             grid.CellValueNeeded += (s, e) => { if (shown != null) e.Value = shown.GetValue(e.RowIndex, e.ColumnIndex); };
             grid.CellValuePushed += (s, e) => { if (shown != null) { syncing = true; shown.SetValue(e.RowIndex, e.ColumnIndex, e.Value); syncing = false; } };
-            grid.CellBeginEdit += (s, e) => EditModeOn?.Invoke(this, EventArgs.Empty);
-            grid.CellEndEdit += (s, e) => EditModeOff?.Invoke(this, EventArgs.Empty);
+            // 編集開始・終了の通知の間は編集コントロールを渡せる（表が外した後も終了の通知まで持つ）
+            grid.EditingControlShowing += (s, e) => { editor = e.Control; EditModeOn?.Invoke(this, EventArgs.Empty); };
+            grid.CellEndEdit += (s, e) => { EditModeOff?.Invoke(this, EventArgs.Empty); editor = null; };
             grid.CellClick += (s, e) => { if (e.RowIndex >= 0) CellClick?.Invoke(this, new CellClickEventArgs(e.RowIndex, e.ColumnIndex)); };
             grid.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0) CellDoubleClick?.Invoke(this, new CellClickEventArgs(e.RowIndex, e.ColumnIndex)); };
             grid.CellMouseDown += (s, e) => dragFrom = AllowRowMove && e.ColumnIndex < 0 && e.RowIndex >= 0 ? e.RowIndex : -1;
@@ -553,7 +555,7 @@ namespace FarPoint.Win.Spread
 
         public Control EditingControl
         {
-            get { return grid.EditingControl; }
+            get { return grid.EditingControl ?? editor; }
             set { }
         }
 
@@ -696,6 +698,8 @@ namespace FarPoint.Win.Spread
         internal bool BeforeMove(int row, int column, int newRow, int newColumn)
         {
             if (syncing || row < 0 || (row == newRow && column == newColumn)) return true;
+            // 入力中の値はセルを離れる前にシートへ入れる
+            grid.EndEdit();
             var e = new LeaveCellEventArgs(row, column, newRow, newColumn);
             LeaveCell?.Invoke(this, e);
             return !e.Cancel;

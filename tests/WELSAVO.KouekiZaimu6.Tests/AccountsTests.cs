@@ -110,10 +110,34 @@ namespace WELSAVO.KouekiZaimu6.Tests
             Application.DoEvents();
         }
 
-        /// <summary>勘定科目設定：中科目の一覧の行をダブルクリック</summary>
+        /// <summary>勘定科目設定：中科目の一覧の行をマウスでダブルクリック</summary>
         private static void OpenMiddle(Form form, int row)
         {
-            form.GetType().GetMethod("fpSpread_CellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { row, (byte)2 });
+            var grid = Field<DataGridView>(Field<FarPoint.Win.Spread.FpSpread>(form, "fpSpread2"), "grid");
+            var cell = grid.GetCellDisplayRectangle(0, row, false);
+            var at = new System.Drawing.Point(cell.X + 5, cell.Y + 5);
+            Cursor.Position = grid.PointToScreen(at);
+            foreach (var clicks in new[] { 1, 2 })
+            {
+                var e = new MouseEventArgs(MouseButtons.Left, clicks, at.X, at.Y, 0);
+                Raise(grid, "OnMouseDown", e);
+                if (clicks == 2) Raise(grid, "OnDoubleClick", e);
+                Raise(grid, "OnMouseUp", e);
+            }
+        }
+
+        private static void Raise(Control control, string name, EventArgs e)
+        {
+            control.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { e });
+        }
+
+        /// <summary>スプレッドの現在のセルに入力したまま（編集中のまま）にする</summary>
+        private static void Edit(FarPoint.Win.Spread.FpSpread spread, string text)
+        {
+            var grid = Field<DataGridView>(spread, "grid");
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = text;
+            Application.DoEvents();
         }
 
         /// <summary>事業区分設定：追加の入力欄を埋める（名称が空なら入れない）</summary>
@@ -211,6 +235,8 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 // 区分 E の中科目 2 行目（事業収益）をダブルクリック
                 Division(form, "E");
                 OpenMiddle(form, 1);
+                // 保存後の一覧はすぐに新しい表示名を出す
+                Assert.Equal("受託事業収益", Field<FarPoint.Win.Spread.FpSpread>(form, "fpSpread2").Sheets[0].GetValue(1, 1));
                 form.Close();
                 Assert.Equal(new string[0], dialogs.Messages);
             }
@@ -233,9 +259,9 @@ namespace WELSAVO.KouekiZaimu6.Tests
                     var row = Enumerable.Range(0, sheet.RowCount).Single(r => "E1020".Equals(sheet.GetValue(r, (int)FormMasKamokuIchiran.ColIndex.KamokuID)));
                     sheet.ActiveColumnIndex = inp;
                     sheet.ActiveRowIndex = row;
-                    sheet.SetValue(row, inp, 601); // 会費収益の入力ID
+                    Edit(spread, "601"); // 会費収益の入力ID
                     sheet.ActiveRowIndex = row - 1;
-                    sheet.SetValue(row, inp, 608);
+                    Edit(spread, "608");
                     sheet.ActiveRowIndex = row - 1;
                     Application.DoEvents();
                     list.Close();
@@ -245,6 +271,30 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 Assert.Equal(new[] { "会費収益の入力IDとして既に使用されています。" }, dialogs.Messages);
             }
             Assert.Equal(608, Count("SELECT 入力ID FROM M科目 WHERE [Year] = 2025 AND 科目ID = 'E1020'"));
+        }
+
+        [Fact]
+        public void 対応設定_登録済みの資金収支科目を表示し_入力IDで選んだ科目を保存する()
+        {
+            object shown = null;
+            using (var dialogs = new DialogWatcher())
+            using (var form = Open(ConstSystem.c_MENT_KAMOKU))
+            {
+                OnShown<FormMasKamokuCF>(cf =>
+                {
+                    var grid = Field<GrapeCity.Win.MultiRow.GcMultiRow>(cf, "gcMultiRow1");
+                    Func<string, int> row = inp => Enumerable.Range(0, grid.RowCount).First(r => inp.Equals(Convert.ToString(grid.GetValue(r, "textCellInpID"))));
+                    shown = grid.GetValue(row("601"), "labelCellDrKamokuName");
+                    // 事業収益の借方入力時を寄付金収入（813）にする
+                    grid.SetValue(row("602"), "gcTextCellDrKamokuID", "813");
+                    FKey(cf, "保\u3000存");
+                });
+                Key(form, "対応設定");
+                form.Close();
+                Assert.Equal(new[] { "保存しました。" }, dialogs.Messages);
+            }
+            Assert.Equal("会費収入", shown);
+            Assert.Equal("L1030", ProgramDatabase.Scalar("SELECT cf.科目ID FROM M科目 m INNER JOIN M科目 cf ON cf.ItemID = m.DrCFItemID WHERE m.[Year] = 2025 AND m.科目ID = 'E1020'"));
         }
 
         [Fact]
@@ -275,9 +325,15 @@ namespace WELSAVO.KouekiZaimu6.Tests
             {
                 try
                 {
+                    var grid = Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRow");
+                    Assert.Equal(1, grid.RowCount);
                     FKey(form, "修\u3000正");
-                    Type(form, "gcTextBoxShortName", "公益会計");
+                    // 入力したまま（項目を離れずに）登録する
+                    var shortName = Field<Control>(form, "gcTextBoxShortName");
+                    shortName.Focus();
+                    shortName.Text = "公益会計";
                     FKey(form, "登\u3000録");
+                    Assert.Equal("公益会計", grid.GetValue(0, "textBoxCell3"));
                 }
                 finally { form.Close(); }
                 Assert.Equal(new[] { "更新を行います。宜しいですか？" }, dialogs.Messages);

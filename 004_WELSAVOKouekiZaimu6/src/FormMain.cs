@@ -268,6 +268,8 @@ namespace WELSAVO.KouekiZaimu6
                     form.ShowDialog(this);
                 }
             }
+            // 画面が表示中に自分をDisposeして閉じると、MonoのShowDialogはメニューを使用不可のまま返す
+            this.Enabled = true;
             // 画面で法人情報・年度が変更されることがある
             this.RefreshInfo();
         }

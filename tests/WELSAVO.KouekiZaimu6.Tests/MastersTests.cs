@@ -301,6 +301,54 @@ namespace WELSAVO.KouekiZaimu6.Tests
         }
 
         [Fact]
+        public void メインメニューから開いた画面を終了キーで閉じるとメニューが使えるまま()
+        {
+            string loginId = "m" + DateTime.Now.ToString("HHmmss");
+            AddUser(loginId, "pw", 99);
+            try
+            {
+                using (var dialogs = new DialogWatcher())
+                using (var main = new FormMain())
+                {
+                    main.Show();
+                    Application.DoEvents();
+                    var logOn = Application.OpenForms.OfType<FormLogOn>().Single();
+                    Field<TextBox>(logOn, "textBoxLoginID").Text = loginId;
+                    Field<TextBox>(logOn, "textBoxPassword").Text = "pw";
+                    Field<Button>(logOn, "buttonLogOn").PerformClick();
+                    Application.DoEvents();
+                    var tabs = Field<TabControl>(main, "tabControlMenu");
+                    tabs.SelectedTab = tabs.TabPages.Cast<TabPage>().Single(p => p.Controls[0].Controls.OfType<Button>().Any(b => b.Text == ConstSystem.c_MENT_SEG));
+                    Application.DoEvents();
+
+                    // 会計区分設定は終了キーで自分をDisposeして閉じる（キーの後にDoEventsすると、閉じた画面のShowDialogを終わらせるメッセージを先に処理してしまう）
+                    bool closed = false;
+                    using (var timer = new Timer { Interval = 200 })
+                    {
+                        timer.Tick += (s, e) =>
+                        {
+                            var form = Application.OpenForms.OfType<FormMasSeg>().FirstOrDefault(x => x.Visible);
+                            if (form == null) return;
+                            timer.Stop();
+                            form.GetType().GetMethod("FKeyClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { "終\u3000了" });
+                            closed = form.IsDisposed;
+                        };
+                        timer.Start();
+                        tabs.SelectedTab.Controls[0].Controls.OfType<Button>().Single(b => b.Text == ConstSystem.c_MENT_SEG).PerformClick();
+                    }
+                    Assert.True(closed, string.Join(" | ", dialogs.Messages));
+                    Assert.True(main.Enabled);
+                    main.Close();
+                }
+            }
+            finally
+            {
+                Configuration.LoginUserID = 1;
+                Configuration.AuthorityLevel = 99;
+            }
+        }
+
+        [Fact]
         public void データロック_ロックした月には仕訳を登録できない()
         {
             const int november = 10;   // M集計期間 2025年11月

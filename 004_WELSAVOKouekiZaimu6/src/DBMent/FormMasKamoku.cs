@@ -133,11 +133,11 @@ namespace WELSAVO.KouekiZaimu6.DBMent
             //ファンクションキー表示
             ModeChange(KindOfState.First);
 
-            // When the use flag cannot be taken for this screen, the form disposes itself right
-            // after it has been set up.
+            // When the use flag cannot be taken for this screen, the form closes itself right
+            // after it has been set up (the caller disposes it).
             if (!FncZ.UseFlgOnZ("勘定科目設定"))
             {
-                this.Dispose();
+                this.Close();
             }
         }
 
@@ -821,6 +821,8 @@ namespace WELSAVO.KouekiZaimu6.DBMent
                 //科目マスタ変更画面表示
                 fmInput.ShowDialog(this);
             }
+            // 表示中に自分をDisposeして閉じた画面のShowDialogは、Monoではこの画面を使用不可のまま返す
+            this.Enabled = true;
         }
 
         /// <summary>

@@ -130,7 +130,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent {
 
 			// できなかったら、閉じる
 			if (!FncZ.UseFlgOnZ("事業区分使用設定", _ControlProcName))
-				Dispose();
+				Close();
 		}
 
 		#endregion

@@ -252,7 +252,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
             //現在使われているか判定
             if (!Common.FncZ.UseFlgOnZ("摘要登録"))
             {
-                base.Dispose();
+                base.Close();
             }
         }
 

@@ -68,6 +68,8 @@ namespace WELSAVO.KouekiZaimu6.DBOperation
                 //モーダル表示
                 frm.ShowDialog();
             }
+            // 表示中に自分をDisposeして閉じた画面のShowDialogは、Monoではこの画面を使用不可のまま返す
+            this.Enabled = true;
         }
 
         //-------------------------------------------------------------------------

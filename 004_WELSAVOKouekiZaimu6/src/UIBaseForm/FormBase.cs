@@ -60,13 +60,13 @@ namespace WELSAVO.KouekiZaimu6.UIBaseForm
 
         protected virtual bool UseFlgOnZ(string[] strSyoriName)
         {
-            // On false the form disposes itself, so callers must check the result and must not
-            // show the form afterwards.
+            // On false the form closes itself (the caller disposes it), so callers must check the
+            // result and must not show the form afterwards.
             bool bln = FncZ.UseFlgOnZ(ProcName, strSyoriName);
             if (!bln)
             {
                 //Aleady Check, Do not Open
-                this.Dispose();
+                this.Close();
             }
             return bln;
 

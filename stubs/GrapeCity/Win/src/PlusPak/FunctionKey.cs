@@ -65,7 +65,8 @@ namespace GrapeCity.Win.Bars
         {
             FunctionKeyButtons = new FunctionKeyButtonCollection(this);
             GripStyle = ToolStripGripStyle.Hidden;
-            Dock = DockStyle.None;
+            // 既定はフォームの下端に付く（デザイナは Dock を書かないので、画面はそれを前提に並んでいる）
+            Dock = DockStyle.Bottom;
             LayoutStyle = ToolStripLayoutStyle.HorizontalStackWithOverflow;
         }
 

@@ -204,10 +204,12 @@ FROM J仕訳Head h WHERE h.伝票番号 = 99901");
                 ProgramDatabase.Scalar("DELETE FROM J仕訳BodyK WHERE id IN (SELECT id FROM J仕訳Head WHERE 伝票番号 = 99901) DELETE FROM J仕訳Head WHERE 伝票番号 = 99901");
             }
         }
-            private static void Click(Form form, string button)
+        /// <summary>ウィンドウの中に見えているボタンを押す</summary>
+        private static void Click(Form form, string button)
         {
-            form.GetType().GetMethod(button + "_Click", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(form, new object[] { null, EventArgs.Empty });
+            var b = Field<Button>(form, button);
+            Assert.True(form.ClientRectangle.Contains(b.Bounds), button + " " + b.Bounds + " / " + form.ClientSize);
+            b.PerformClick();
             Application.DoEvents();
         }
 

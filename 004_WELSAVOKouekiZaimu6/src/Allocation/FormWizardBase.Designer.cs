@@ -107,7 +107,7 @@ namespace WELSAVO.KouekiZaimu6.Allocation
             // FormWizardBase
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.ClientSize = new System.Drawing.Size(1187, 694);
             this.Controls.Add(this.splitContainer1);
             this.Controls.Add(this.buttonPrev);

@@ -33,7 +33,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
             // 
             // gcContainer
             // 
-            this.gcContainer.Location = new System.Drawing.Point(7, 7);
+            this.gcContainer.Location = new System.Drawing.Point(12, 552);
             this.gcContainer.Name = "gcContainer";
             this.gcContainer.Size = new System.Drawing.Size(990, 93);
             this.gcContainer.TabIndex = 2;
@@ -43,7 +43,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
             this.gcMultiRow.AllowDrop = true;
             this.gcMultiRow.AllowUserToAddRows = false;
             this.gcMultiRow.DataSource = this.bindingSource;
-            this.gcMultiRow.Location = new System.Drawing.Point(7, 106);
+            this.gcMultiRow.Location = new System.Drawing.Point(12, 40);
             this.gcMultiRow.Name = "gcMultiRow";
             this.gcMultiRow.ReadOnly = true;
             this.gcMultiRow.Size = new System.Drawing.Size(990, 536);

@@ -265,6 +265,11 @@ namespace WELSAVO.KouekiZaimu6
             {
                 if (form != null)
                 {
+                    // タイトルを付けない画面（デザイナのフォーム名のまま）はメニュー名称を出す
+                    if (form.Text.StartsWith("Form"))
+                    {
+                        form.Text = menuName;
+                    }
                     form.ShowDialog(this);
                 }
             }

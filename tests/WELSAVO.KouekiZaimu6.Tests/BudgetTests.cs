@@ -130,6 +130,30 @@ namespace WELSAVO.KouekiZaimu6.Tests
         }
     
         [Fact]
+        public void 予算入力で打った金額が最初の桁から登録される()
+        {
+            using (var dialogs = new DialogWatcher())
+            {
+                var form = OpenFromMenu(ConstSystem.c_BUDGET_INP);
+                Field<Ctl.UcSubSeg>(form, "ucSeg1").SegCD = 2;
+                Press(form, "表 示");
+                var grid = Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRowPL");
+                int row = grid.Rows.First(r => (r.Cells["labelCellKamokuID"].Value as string) == "E1030").Index;
+                // 当初予算のセルに打つ：最初のキーで編集が始まり、続くキーは編集中のセルへ
+                grid.Focus();
+                grid.CurrentCellPosition = new GrapeCity.Win.MultiRow.CellPosition(row, "gcNumCellMoney2");
+                Keyboard.Type(grid, "500000");
+                // 入力中のまま F1 (登録) のボタンを押す
+                Field<GrapeCity.Win.Bars.GcFunctionKey>(form, "gcFunctionKey").FunctionKeyButtons[0].PerformClick();
+                Application.DoEvents();
+                form.Close();
+                form.Dispose();
+                Assert.Equal(500000m, Convert.ToDecimal(ProgramDatabase.Scalar(
+                    "SELECT SUM(d.予算) FROM B事業区分予算明細 d INNER JOIN M科目 m ON m.ItemID = d.ItemID WHERE d.事業区分ID = 2 AND m.科目ID = N'E1030'")));
+            }
+        }
+
+        [Fact]
         public void 予算書のプレビューに予算額が出る()
         {
             using (var dialogs = new DialogWatcher())
@@ -332,6 +356,8 @@ FROM J仕訳Head h WHERE h.伝票番号 = 99901");
                     var exported = WorkbookTexts(form.GetType().GetMethod("GetReport2", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null),
                         (report, path) => report.GetType().GetMethod("ExportExcel", new[] { typeof(string), typeof(bool) }).Invoke(report, new object[] { path, false }));
                     Assert.Contains(exported, t => t.Replace(",", "") == "600000");
+                    // 科目名は一つのセルに一度だけ (前後は字下げの空白)
+                    Assert.Contains(exported, t => t.Trim() == "会費収益");
                     Assert.Empty(dialogs.Messages);
                 }
                 finally
@@ -359,6 +385,10 @@ FROM J仕訳Head h WHERE h.伝票番号 = 99901");
                     var shown = WorkbookTexts(form.GetType().GetMethod("GetReport", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null), Preview(dialogs));
                     Assert.Contains("公1 普及事業", shown);
                     Assert.Contains(shown, t => t.Replace(",", "") == "360000");
+                    // グループ (公1・公2・共通) の当期経常増減額 = 収益 - 費用 (計算式の科目の予算)
+                    var profit = Convert.ToDecimal(ProgramDatabase.Scalar("SELECT SUM(CASE WHEN m.科目ID LIKE N'E%' THEN d.予算 ELSE -d.予算 END) FROM B事業区分予算明細 d " +
+                        "INNER JOIN M科目 m ON m.ItemID = d.ItemID INNER JOIN B予算 b ON b.BudGetID = d.BudGetID WHERE b.[Year] = 2025 AND b.BudGetType = 0 AND m.科目性質ID = 2 AND (m.科目ID LIKE N'E%' OR m.科目ID LIKE N'F%')"));
+                    Assert.Equal(profit.ToString("0"), shown[shown.FindIndex(t => t.Trim() == "当期経常増減額") + 1].Replace(",", ""));
                     Assert.Empty(dialogs.Messages);
                 }
                 finally
@@ -450,7 +480,7 @@ FROM J仕訳Head h WHERE h.伝票番号 = 99901");
                 var form = ShowBudgetInput(money1Input: true);
                 try
                 {
-                    // 損益タブで受取寄付金の当初予算を入れ、F5 予算反映で損益から収支へ金額1 を反映する (→ 寄付金収入)
+                    // 損益タブで受取寄付金の当初予算を入れ、F5 予算反映で損益から収支へ金額1 と備考を反映する (→ 寄付金収入)
                     var pl = Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRowPL");
                     pl[Enumerable.Range(0, pl.RowCount).Single(i => (pl[i, "labelCellKamokuID"].Value as string) == "E1030"), "gcNumCellMoney1"].Value = 50000m;
                     var errors = WhenShown<Budget.DialogBudgetReflection>(dialog =>
@@ -458,7 +488,7 @@ FROM J仕訳Head h WHERE h.伝票番号 = 99901");
                         Field<RadioButton>(dialog, "radioButtonPLtoCF").Checked = true;
                         Field<CheckBox>(dialog, "checkBoxMoney1").Checked = true;
                         Field<CheckBox>(dialog, "checkBoxMoney2").Checked = false;
-                        Field<CheckBox>(dialog, "checkBoxRemark").Checked = false;
+                        Field<CheckBox>(dialog, "checkBoxRemark").Checked = true;
                         Press(dialog, "実 行");
                     });
                     Press(form, "予算反映");

@@ -191,6 +191,10 @@ namespace WELSAVO.KouekiZaimu6.Tests
                             Key(form, "修\u3000正");
                             Choose(form, Field<ComboBox>(form, "ucComboAuthority"), (byte)99);
                             Key(form, "登\u3000録");
+                            // 何も変えずに修正を中止しても破棄を問わない
+                            Key(form, "修\u3000正");
+                            Key(form, "中\u3000止");
+                            Assert.DoesNotContain("作業中の内容は破棄されます。宜しいですか？", dialogs.Messages);
                         }
                         finally { form.Close(); }
                     }
@@ -225,6 +229,11 @@ namespace WELSAVO.KouekiZaimu6.Tests
                     Assert.True(buttons[ConstSystem.c_USEFLG_DELETE]);
                     Assert.False(buttons[ConstSystem.c_DB_BACKUP]);
                     Assert.False(buttons[ConstSystem.c_MENT_USER]);
+                    // 書き換えた項目もメニューの並び順（Sort）のまま
+                    var system = Field<TabControl>(main, "tabControlMenu").TabPages.Cast<TabPage>().Single(p => p.Text == "システム")
+                        .Controls[0].Controls.OfType<Button>().Select(b => b.Text).ToList();
+                    Assert.Equal(new[] { ConstSystem.MENU_NEXTCREATE_DISCARD, ConstSystem.c_DB_BACKUP, ConstSystem.MENU_RESTORE_TEMPLATE_FILES, ConstSystem.c_USEFLG_DELETE, ConstSystem.c_RECALC_FLG_ON, ConstSystem.c_DB_SELECT },
+                        system.Skip(system.IndexOf(ConstSystem.MENU_NEXTCREATE_DISCARD)));
                     main.Close();
                 }
             }
@@ -233,6 +242,29 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 Configuration.LoginUserID = 1;
                 Configuration.AuthorityLevel = 99;
             }
+        }
+
+        [Fact]
+        public void ユーザマスタは使用中のログインIDでは追加しない()
+        {
+            string loginId = "d" + DateTime.Now.ToString("HHmmss");
+            AddUser(loginId, "pw", 1);
+            using (var dialogs = new DialogWatcher())
+            using (var form = Open(ConstSystem.c_MENT_USER))
+            {
+                try
+                {
+                    Key(form, "追\u3000加");
+                    Enter(form, Field<Control>(form, "gcTextBoxUseName"), "重複" + loginId);
+                    Enter(form, Field<Control>(form, "gcTextBoxLoginID"), loginId);
+                    Enter(form, Field<Control>(form, "gcTextBoxPassword"), "pw2");
+                    Choose(form, Field<ComboBox>(form, "ucComboAuthority"), (byte)1);
+                    Key(form, "追加登録");
+                    Assert.Equal(new[] { "ユーザID" + loginId + "は既に使用されてます" }, dialogs.Messages);
+                }
+                finally { form.Close(); }
+            }
+            Assert.Equal(1, Convert.ToInt32(ProgramDatabase.Scalar("SELECT COUNT(*) FROM LoginUser WHERE LoginID = '" + loginId + "'")));
         }
 
         /// <summary>一覧から値の項目を選んで次の項目へ移る</summary>
@@ -251,35 +283,33 @@ namespace WELSAVO.KouekiZaimu6.Tests
         }
 
         [Fact]
-        public void 強制パスワード変更_現在のパスワードなしで新しいパスワードにしログオンできる()
+        public void 強制パスワード変更_管理者が選んだユーザのパスワードを変えそのユーザがログオンできる()
         {
             string loginId = "a" + DateTime.Now.ToString("HHmmss");
-            var userId = AddUser(loginId, "old", 99);
-            var loginUser = Configuration.LoginUserID;
-            Configuration.LoginUserID = userId;
-            try
+            var userId = AddUser(loginId, "old", 1);
+            // 初期データの管理者（admin）が開き、変更するユーザを選ぶ
+            using (var dialogs = new DialogWatcher())
+            using (var form = Open(ConstSystem.c_COMPULSION_PASSWORD_CHANGE))
             {
-                using (var dialogs = new DialogWatcher())
-                using (var form = Open(ConstSystem.c_COMPULSION_PASSWORD_CHANGE))
-                {
-                    Assert.False(Field<TextBox>(form, "textBoxNow").Visible);
-                    Field<TextBox>(form, "textBoxNew1").Text = "reset1";
-                    Field<TextBox>(form, "textBoxNew2").Text = "reset1";
-                    Field<Button>(form, "buttonEnter").PerformClick();
-                    Assert.Contains("パスワードを変更しました", dialogs.Messages);
-                }
+                Assert.False(Field<TextBox>(form, "textBoxNow").Visible);
+                Field<ComboBox>(form, "ucComboLoginUser").SelectedValue = userId;
+                Field<TextBox>(form, "textBoxNew1").Text = "reset1";
+                Field<TextBox>(form, "textBoxNew2").Text = "reset1";
+                Field<Button>(form, "buttonEnter").PerformClick();
+                Assert.Contains("パスワードを変更しました", dialogs.Messages);
             }
-            finally { Configuration.LoginUserID = loginUser; }
             Assert.Equal("reset1", ProgramDatabase.Scalar("SELECT LoginPassword FROM LoginUser WHERE UserID = " + userId));
 
-            // 次のログオンは新しいパスワードで通り、古いパスワードは断られる
+            // 次のログオンは新しいパスワードで通り、古いパスワードは断られる。管理者のパスワードはそのまま
             using (var dialogs = new DialogWatcher())
             {
                 Assert.Null(LogOn(loginId, "old"));
                 Assert.Contains("ログインIDまたはパスワードが一致しません", dialogs.Messages);
                 var result = LogOn(loginId, "reset1");
                 Assert.Equal(userId, result.LoginUserID);
-                Assert.Equal(99, result.AuthorityLevel);
+                Assert.Equal(1, result.AuthorityLevel);
+                Assert.Null(LogOn("admin", "reset1"));
+                Assert.Equal(99, LogOn("admin", "admin").AuthorityLevel);
             }
         }
 

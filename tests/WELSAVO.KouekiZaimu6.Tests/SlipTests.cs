@@ -69,6 +69,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
             {
                 var detail = Field<UcSlipDetailNomal>(form, "ucSlipDetail");
                 Line(detail, 0, "301", "402", 1100, "備品" + tag);
+                detail.gcMultiRowFurikae.SetValue(0, "gcNumCellKariInv", 1);
                 Line(detail, 1, "103", "402", 500, "立替" + tag);
                 Key(form, "登　録");
                 Assert.True(dialogs.Messages.Count == 0, string.Join(" | ", dialogs.Messages));
@@ -79,6 +80,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 // 前へで登録した仕訳を表示する
                 Key(form, "前　へ");
                 Assert.Equal(id, Convert.ToInt64(Field<int>(form, "_id")));
+                Assert.Equal("適格", detail.gcMultiRowFurikae.GetValue(0, "labelCellKariInvName"));
 
                 // 修正した金額で登録し直す
                 Key(form, "修　正");
@@ -105,6 +107,8 @@ namespace WELSAVO.KouekiZaimu6.Tests
                     Assert.True(dialogs.Messages.Count == 0, string.Join(" | ", dialogs.Messages));
                     var ds = Field<Data.DsJurnalHistory>(history, "dsJurnalHistory");
                     Assert.Single(ds.J仕訳HistoryManager.Where(r => r.id == id && r.EditState == 2));
+                    var manager = Field<GrapeCity.Win.MultiRow.GcMultiRow>(history, "gcMultiRowManager");
+                    Assert.Contains("変更", Enumerable.Range(0, manager.RowCount).Select(i => manager.GetValue(i, "labelCellEditStateName")));
                     Assert.Equal(2, ds.J仕訳HeadHistory.Count(r => r.id == id));
                 }
 
@@ -163,6 +167,39 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 Assert.Contains("振替仕訳の貸借が一致しません。", dialogs.Messages);
                 Assert.Equal(0, Count("SELECT COUNT(*) FROM J仕訳BodyK WHERE 摘要1 = N'不一致" + tag + "'"));
             }
+        }
+
+        [Fact]
+        public void 仕訳入力で下段の貸方科目をクリックして入力する()
+        {
+            string tag = DateTime.Now.ToString("HHmmssfff");
+            using (var dialogs = new DialogWatcher())
+            using (var form = NewSlip(new DateTime(2025, 6, 2)))
+            {
+                var detail = Field<UcSlipDetailNomal>(form, "ucSlipDetail");
+                var g = detail.gcMultiRowFurikae;
+                Line(detail, 0, "301", null, 700, "クリック" + tag);
+                // 借方科目の下に重なる貸方科目の下段をクリックして打つ
+                g.Focus();
+                Click(g, 0, "gcTextCellKasiKamoku");
+                Assert.Equal("gcTextCellKasiKamoku", g.CurrentCell.Name);
+                Keyboard.Type(g, "402");
+                Click(g, 0, "gcNumCellKariMoney");
+                Key(form, "登　録");
+                Assert.True(dialogs.Messages.Count == 0, string.Join(" | ", dialogs.Messages));
+                Assert.Equal("402", ProgramDatabase.Scalar("SELECT m.入力ID FROM J仕訳BodyK b JOIN M科目 m ON m.ItemID = b.CrItemID WHERE b.摘要1 = N'クリック" + tag + "'").ToString());
+            }
+        }
+
+        /// <summary>表のセルを、上端から少し下の所でマウスでクリックする</summary>
+        private static void Click(GrapeCity.Win.MultiRow.GcMultiRow grid, int row, string cell)
+        {
+            var rect = grid.GetRowDisplayRectangle(row);
+            var c = grid[row, cell];
+            var args = new MouseEventArgs(MouseButtons.Left, 1, rect.Left + c.Location.X + c.Size.Width / 2, rect.Top + c.Location.Y + 5, 0);
+            foreach (var name in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
+                typeof(Control).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { args });
+            Application.DoEvents();
         }
 
         /// <summary>Runs the action on the modal form of type T that the code opens while the using block runs, then closes it; Dispose rethrows what the action threw.</summary>
@@ -229,6 +266,29 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 form.Close();
             }
             return Convert.ToInt64(ProgramDatabase.Scalar("SELECT MAX(id) FROM J仕訳BodyK WHERE 摘要1 = N'備品" + tag + "'"));
+        }
+
+        [Fact]
+        public void 仕訳入力を開いてそのまま前へ_次へで仕訳を移る()
+        {
+            string tag = DateTime.Now.ToString("HHmmssfff");
+            using (var dialogs = new DialogWatcher())
+            {
+                Enter(dialogs, new DateTime(2025, 6, 2), tag);
+                Enter(dialogs, new DateTime(2025, 6, 3), tag + "b");
+                // 画面を開いたときのカーソルの位置のまま（検索中の明細をクリックしてもカーソルは移らない）
+                using (var form = Open(Common.ConstSystem.c_SLIP_INP))
+                {
+                    Key(form, "前　へ");
+                    int last = Field<int>(form, "_id");
+                    Key(form, "前　へ");
+                    Assert.NotEqual(last, Field<int>(form, "_id"));
+                    Key(form, "次　へ");
+                    Assert.Equal(last, Field<int>(form, "_id"));
+                    Key(form, "中　止");
+                    Assert.True(dialogs.Messages.Count == 0, string.Join(" | ", dialogs.Messages));
+                }
+            }
         }
 
         [Fact]
@@ -323,9 +383,9 @@ namespace WELSAVO.KouekiZaimu6.Tests
                     Assert.Contains("301　什器備品", texts);
                     Assert.Contains("備品" + tag, texts);
                     Assert.Contains("立替" + tag, texts);
-                    Assert.Equal(2, texts.Count(t => t == "1100"));
+                    Assert.Equal(2, texts.Count(t => t == "1,100"));
                     Assert.Equal(2, texts.Count(t => t == "500"));
-                    Assert.Equal(2, texts.Count(t => t == "1600"));
+                    Assert.Equal(2, texts.Count(t => t == "1,600"));
                 }
             }
         }
@@ -646,10 +706,13 @@ namespace WELSAVO.KouekiZaimu6.Tests
                     Field<Button>(bulk, "btnOK").PerformClick();
                 }))
                 {
+                    // ユーザがまだいないとき（ログインユーザ 0）のアップロード
+                    Configuration.LoginUserID = 0;
                     Key(form, "一括ｱｯﾌﾟﾛｰﾄﾞ");
+                    Configuration.LoginUserID = 1;
                 }
                 Assert.Contains("データを保存しました。", dialogs.Messages);
-                Assert.Equal(2, Count("SELECT COUNT(*) FROM JournalFile WHERE [Year] = 2025 AND Biko = N'一括" + tag + "' AND PayeeName = N'印刷所" + tag + "' AND UserID = 1"));
+                Assert.Equal(2, Count("SELECT COUNT(*) FROM JournalFile WHERE [Year] = 2025 AND Biko = N'一括" + tag + "' AND PayeeName = N'印刷所" + tag + "' AND UserID = 0"));
 
                 // 備考で検索すると二つが一覧に出る
                 var search = Field<UcJournalFileSearch>(Field<UcJournalFileAllList>(form, "ucJournalFileAllList"), "ucJournalFileSearch");
@@ -663,9 +726,11 @@ namespace WELSAVO.KouekiZaimu6.Tests
 
                 // 選んで削除する (伝票に付いていないファイル)
                 for (int i = 0; i < grid.RowCount; i++) grid.SetValue(i, "checkBoxCellSelected", true);
+                int logged = Count("SELECT COUNT(*) FROM FileDeleteLog WHERE LoginUserID = 1");
                 Field<Button>(form, "btnDelete").PerformClick();
                 Assert.Contains("2件のファイルをを削除しました。", dialogs.Messages);
                 Assert.Equal(0, Count("SELECT COUNT(*) FROM JournalFile WHERE Biko = N'一括" + tag + "'"));
+                Assert.Equal(logged + 2, Count("SELECT COUNT(*) FROM FileDeleteLog WHERE LoginUserID = 1"));
             }
         }
 

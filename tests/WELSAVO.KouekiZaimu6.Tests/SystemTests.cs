@@ -105,7 +105,8 @@ namespace WELSAVO.KouekiZaimu6.Tests
             var s = Properties.Settings.Default;
             s.SqlPackageInstallPath = Path.Combine(Root, "stubs/SqlPackage/bin/Debug/SqlPackage.exe");
             s.BackUpAzureDataBasePath = Path.Combine(backupDir, "x.bacpac");
-            s.BackUpAzureDataBaseWorkPath = Path.Combine(backupDir, "work");
+            // The work folder as shipped
+            s.BackUpAzureDataBaseWorkPath = (string)s.Properties["BackUpAzureDataBaseWorkPath"].DefaultValue;
             var dialogs = new DialogWatcher();
             // The backup window opens modally: its 実行 is pressed once it is shown
             var timer = new Timer { Interval = 200 };
@@ -159,6 +160,9 @@ namespace WELSAVO.KouekiZaimu6.Tests
             Assert.Contains(Directory.GetFiles(dir, "*.bacpac"), f => new FileInfo(f).Length > 0);
             Assert.Equal(Money("SELECT COUNT(*) FROM M科目 WHERE [Year] = 2025"), Money("SELECT COUNT(*) FROM M科目 WHERE [Year] = 2026"));
             Assert.Equal(CashTotal2025(), NextYearCash());
+            // The opening balance sheet balances: 一般正味財産期首残高 takes the closing 一般正味財産
+            Assert.Equal(Money("SELECT SUM(k.DrAmount) FROM KStartBalanceK k INNER JOIN M科目 m ON m.ItemID = k.ItemID WHERE m.[Year] = 2026 AND m.科目性質ID = 2"),
+                Money("SELECT SUM(k.CrAmount) FROM KStartBalanceK k INNER JOIN M科目 m ON m.ItemID = k.ItemID WHERE m.[Year] = 2026 AND m.科目性質ID = 2"));
             // The chosen budget (当初予算) becomes the new year's 前年度予算
             Assert.Equal(Money("SELECT SUM(予算) FROM B事業区分予算明細 d INNER JOIN B予算 b ON b.BudGetID = d.BudGetID WHERE b.[Year] = 2025 AND b.BudGetType = 0"),
                 Money("SELECT SUM(予算) FROM B事業区分予算明細 d INNER JOIN B予算 b ON b.BudGetID = d.BudGetID WHERE b.[Year] = 2026 AND b.BudGetType = -1"));
@@ -201,6 +205,25 @@ namespace WELSAVO.KouekiZaimu6.Tests
             Assert.False(NextYearExists());
             Assert.Equal(2025, Configuration.Year);
             Assert.Equal(0m, Money("SELECT COUNT(*) FROM M科目 WHERE [Year] = 2026"));
+        }
+
+        [Fact]
+        public void データ選択で選んだ年度がプログラムの年度になる()
+        {
+            if (!NextYearExists()) CreateNextYear(TempDir()).Dispose();
+            using (var dialogs = new DialogWatcher())
+            using (var form = new FormDBSelect())
+            {
+                form.Show();
+                Application.DoEvents();
+                var grid = (GrapeCity.Win.MultiRow.GcMultiRow)form.GetType().GetField("gcMultiRow1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                int row = Enumerable.Range(0, grid.RowCount).First(i => Convert.ToInt32(grid.GetValue(i, "textBoxCellYear")) == 2026);
+                grid.CurrentCellPosition = new GrapeCity.Win.MultiRow.CellPosition(row, "textBoxCellYear");
+                Press(form, "選　択");
+                Assert.Empty(dialogs.Messages);
+            }
+            Assert.Equal(2026, Configuration.Year);
+            Assert.Equal(2026, Properties.Settings.Default.Year);
         }
 
         [Fact]
@@ -310,14 +333,8 @@ namespace WELSAVO.KouekiZaimu6.Tests
         {
             var before = Money("SELECT COUNT(*) FROM TemplateFiles");
             var dir = TempDir();
-            // The user's own template beside the program (xls\Furikae.xlsx takes precedence over the built-in one)
+            // The user's templates beside the program, as the build ships them
             var xls = Path.Combine(Application.StartupPath, "xls");
-            Directory.CreateDirectory(xls);
-            using (var source = typeof(Configuration).Assembly.GetManifestResourceStream("WELSAVO.KouekiZaimu6.Report.VRpt.Template.Furikae.xlsx"))
-            using (var target = File.Create(Path.Combine(xls, "Furikae.xlsx")))
-            {
-                source.CopyTo(target);
-            }
             // A registered user stores the set
             Exec("IF NOT EXISTS (SELECT * FROM LoginUser) INSERT INTO LoginUser (AuthorityLevel, LoginID, LoginPassword, UserName) VALUES (9, @p0, @p0, @p1)", "kanri", "管理者");
             int userId = (int)Money("SELECT MIN(UserID) FROM LoginUser");
@@ -340,7 +357,6 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 Assert.Equal(before, Money("SELECT COUNT(*) FROM TemplateFiles"));
                 Assert.Equal(3, dialogs.Messages.Count(m => m == "処理終了。"));
             }
-            Directory.Delete(xls, true);
         }
     }
 }

@@ -72,9 +72,10 @@ CREATE TABLE [dbo].[B予算] (
 GO
 
 CREATE TABLE [dbo].[B予算修正] (
-    [Year] smallint NULL,
-    [事業区分ID] int NULL,
-    [BudGetID] int NULL
+    [Year] smallint NOT NULL,
+    [事業区分ID] int NOT NULL,
+    [BudGetID] int NULL,
+    CONSTRAINT [PK_B予算修正] PRIMARY KEY ([事業区分ID], [Year])
 )
 GO
 
@@ -1272,12 +1273,12 @@ CREATE TABLE [dbo].[WorkTaxMotoCho] (
     [aiteInpId] int NULL,
     [aiteItemId] int NULL,
     [aiteKamokuDispName] nvarchar(100) NULL,
-    [aiteKamokuId] int NULL,
+    [aiteKamokuId] nvarchar(13) NULL,
     [aiteKamokuName] nvarchar(100) NULL,
     [aiteKamokuShortName] nvarchar(100) NULL,
     [balance] money NULL,
     [baseItemId] int NULL,
-    [baseKamokuId] int NULL,
+    [baseKamokuId] nvarchar(13) NULL,
     [calcId] int NULL,
     [checkFLG] bit NOT NULL DEFAULT (0),
     [crAmo] money NULL,
@@ -1604,6 +1605,28 @@ FROM M摘要 t
 LEFT OUTER JOIN M事業区分 s ON t.事業区分ID = s.ID
 GO
 
+-- 科目ごとの予算額: 科目の下の予算を入れる科目 (科目性質 2) の予算、計算式の科目 (KSFlg ごと) は加算する科目の予算から
+CREATE VIEW [dbo].[QBudgetKamoku]
+AS
+SELECT CAST(NULL AS nvarchar(1)) AS KSFlg, m.ItemID, b.BudGetID, b.事業区分ID, b.Insider, b.予算
+FROM M科目 m
+INNER JOIN M科目 bm ON bm.[Year] = m.[Year] AND bm.科目性質ID = 2 AND LEFT(bm.科目ID, LEN(m.科目ID)) = m.科目ID
+INNER JOIN B事業区分予算明細 b ON b.ItemID = bm.ItemID
+UNION ALL
+SELECT c.KSFlg, c.ItemID, b.BudGetID, b.事業区分ID, b.Insider, b.予算 * bm.正残区分 * m.正残区分 * CASE c.Reverse WHEN 1 THEN -1 ELSE 1 END
+FROM (
+    SELECT KSFlg, ItemID, 加算1 AS 加算, ReverseCalc1 AS Reverse FROM M計算
+    UNION ALL SELECT KSFlg, ItemID, 加算2, ReverseCalc2 FROM M計算
+    UNION ALL SELECT KSFlg, ItemID, 加算3, ReverseCalc3 FROM M計算
+    UNION ALL SELECT KSFlg, ItemID, 加算4, ReverseCalc4 FROM M計算
+    UNION ALL SELECT KSFlg, ItemID, 加算5, ReverseCalc5 FROM M計算
+) AS c
+INNER JOIN M科目 m ON m.ItemID = c.ItemID
+INNER JOIN M科目 a ON a.ItemID = c.加算
+INNER JOIN M科目 bm ON bm.[Year] = a.[Year] AND bm.科目性質ID = 2 AND LEFT(bm.科目ID, LEN(a.科目ID)) = a.科目ID
+INNER JOIN B事業区分予算明細 b ON b.ItemID = bm.ItemID
+GO
+
 -- 定型仕訳一覧: 定型仕訳の見出しと会計明細
 CREATE VIEW [dbo].[TeikeiList]
 AS
@@ -1829,6 +1852,7 @@ AS
     GROUP BY h.集計ID, h.事業区分ID
 GO
 -- 決算内訳表の印字行 (P印刷 の固定行と、科目置換の科目以下の科目行)
+-- 科目行の項目は印字行の項目に大中小細の差を足した列で、科目名はその列にだけ入る (5 以降は呼び出し側が 項目 で入れる)
 CREATE PROCEDURE [dbo].[usp_SettlementBreakdownBaseData]
 (
     @SegType tinyint, --1.事業区分 2.会計区分 3.事業グループ
@@ -1871,9 +1895,9 @@ CREATE PROCEDURE [dbo].[usp_SettlementBreakdownBaseData]
         SELECT CAST(p.Group1 AS nvarchar(3)), p.Sort, CAST(m.科目ID AS nvarchar(30)), p.色, p.改頁,
             NULL, NULL,
             m.ItemID, m.科目ID, m.科目性質ID, m.資負正収支, m.大中小細,
-            0, p.項目, m.名称,
-            CASE WHEN m.大中小細 = 1 THEN m.名称 END, CASE WHEN m.大中小細 = 2 THEN m.名称 END,
-            CASE WHEN m.大中小細 = 3 THEN m.名称 END, CASE WHEN m.大中小細 = 4 THEN m.名称 END,
+            0, m.大中小細 - p.大中小細 + p.項目, m.名称,
+            CASE WHEN m.大中小細 - p.大中小細 + p.項目 = 1 THEN m.名称 END, CASE WHEN m.大中小細 - p.大中小細 + p.項目 = 2 THEN m.名称 END,
+            CASE WHEN m.大中小細 - p.大中小細 + p.項目 = 3 THEN m.名称 END, CASE WHEN m.大中小細 - p.大中小細 + p.項目 = 4 THEN m.名称 END,
             NULL, NULL, NULL, p.罫線
         FROM P印刷 p
         INNER JOIN M科目 r ON p.科目置換 = r.ItemID
@@ -1971,6 +1995,7 @@ CREATE PROCEDURE [dbo].[usp_SettlementBreakdownBaseDataDetail]
 GO
 
 -- 予算内訳表の印字行
+-- 科目行の項目は印字行の項目に大中小細の差を足した列で、科目名はその列にだけ入る (5 以降は呼び出し側が 項目 で入れる)
 CREATE PROCEDURE [dbo].[usp_BudgetBreakdownBaseData]
 (
     @SegType tinyint, --1.事業区分 3.事業グループ
@@ -2014,9 +2039,9 @@ CREATE PROCEDURE [dbo].[usp_BudgetBreakdownBaseData]
         SELECT CAST(p.Group1 AS nvarchar(3)), p.Sort, CAST(m.科目ID AS nvarchar(30)), p.色, p.改頁,
             NULL, NULL,
             m.ItemID, m.科目ID, m.科目性質ID, m.資負正収支, m.大中小細,
-            0, p.項目, m.名称,
-            CASE WHEN m.大中小細 = 1 THEN m.名称 END, CASE WHEN m.大中小細 = 2 THEN m.名称 END,
-            CASE WHEN m.大中小細 = 3 THEN m.名称 END, CASE WHEN m.大中小細 = 4 THEN m.名称 END,
+            0, m.大中小細 - p.大中小細 + p.項目, m.名称,
+            CASE WHEN m.大中小細 - p.大中小細 + p.項目 = 1 THEN m.名称 END, CASE WHEN m.大中小細 - p.大中小細 + p.項目 = 2 THEN m.名称 END,
+            CASE WHEN m.大中小細 - p.大中小細 + p.項目 = 3 THEN m.名称 END, CASE WHEN m.大中小細 - p.大中小細 + p.項目 = 4 THEN m.名称 END,
             NULL, NULL, NULL, p.罫線
         FROM P印刷 p
         INNER JOIN M科目 r ON p.科目置換 = r.ItemID
@@ -2093,12 +2118,13 @@ CREATE PROCEDURE [dbo].[usp_BudgetBreakdownBaseDataDetail]
             AND m.資負正収支 BETWEEN @TypeS AND @TypeE
     ) AS l
 
+    -- 計算式 (当期経常増減額など) は収支 (科目の種類 7, 8) なら 'S'、それ以外は 'K'
+    DECLARE @KS nvarchar(1) = CASE WHEN @TypeS >= 7 THEN N'S' ELSE N'K' END
     SELECT t.id, t.SegID, t.ItemID, t.KamokuID, t.Insider, SUM(t.Amount) AS Amount
     FROM (
     SELECT l.id, CASE @SegType WHEN 2 THEN d.会計区分ID WHEN 3 THEN d.GroupID ELSE d.ID END AS SegID, l.ItemID, l.科目ID AS KamokuID, b.Insider, b.予算 AS Amount
     FROM #Lines l
-    INNER JOIN M科目 bm ON bm.[Year] = @Year AND bm.科目性質ID = 2 AND LEFT(bm.科目ID, LEN(l.科目ID)) = l.科目ID
-    INNER JOIN B事業区分予算明細 b ON b.ItemID = bm.ItemID AND b.BudGetID = @BudgetID
+    INNER JOIN QBudgetKamoku b ON b.ItemID = l.ItemID AND b.BudGetID = @BudgetID AND ISNULL(b.KSFlg, @KS) = @KS
     INNER JOIN M事業区分 d ON b.事業区分ID = d.ID
     WHERE l.ItemID IS NOT NULL
         AND CASE @SegType WHEN 2 THEN d.会計区分ID WHEN 3 THEN d.GroupID ELSE d.ID END IN (SELECT val FROM @SegIDList)
@@ -2244,6 +2270,8 @@ CREATE PROCEDURE [dbo].[usp_MonthlyBS]
             AND m.NonPrn = 0
     ) AS l
     LEFT OUTER JOIN #Calc c ON l.ItemID = c.ItemID
+    -- 金額のある科目のみ (@PrintKamoku 1): 展開した科目は残高か当月の金額のあるものだけ
+    WHERE @PrintKamoku <> 1 OR l.大中小細 = 9 OR ISNULL(c.前月残, 0) <> 0 OR ISNULL(c.当月借方, 0) <> 0 OR ISNULL(c.当月貸方, 0) <> 0 OR ISNULL(c.当月残, 0) <> 0
     ORDER BY l.Group1, l.Sort, l.Sort2
 GO
 
@@ -2508,6 +2536,11 @@ CREATE PROCEDURE [dbo].[usp_MonthlyCF]
     DECLARE @ActStartID int = @StartCalcID
     IF @IsCF = 1 AND (SELECT TermType FROM M集計期間 WHERE ID = @StartCalcID) = 5
         SELECT @ActStartID = MIN(ID) FROM M集計期間 WHERE [Year] = @Year AND TermType IN (0, 5)
+    -- 累計は年度の最初の期間から
+    DECLARE @FirstID int
+    SELECT @FirstID = MIN(ID) FROM M集計期間 WHERE [Year] = @Year AND TermType IN (0, 5)
+    -- 計算書備考入力 (決算書を月の期間から読む、印刷は決算の期間から) は予算額・決算額・増減を Money1～Money3 で読む
+    DECLARE @IsRemark bit = CASE WHEN @IsCF = 1 AND (SELECT TermType FROM M集計期間 WHERE ID = @StartCalcID) = 0 THEN 1 ELSE 0 END
     EXEC dbo.usp_Addup '', @Year
     DECLARE @KS nvarchar(1) = CASE WHEN @IsPL = 1 THEN N'K' ELSE N'S' END
     CREATE TABLE #Term ([No] int NULL, [ID] int NULL)
@@ -2529,8 +2562,10 @@ CREATE PROCEDURE [dbo].[usp_MonthlyCF]
         CAST(NULL AS nvarchar(1)) AS KakoS, CAST(NULL AS nvarchar(1)) AS KakoE, l.罫線, l.改頁,
         l.科目名, l.科目名1, l.科目名2, l.科目名3, l.科目名4, l.科目名5, l.科目名6, l.科目名7,
         CAST(NULL AS nvarchar(50)) AS 科目名8, CAST(NULL AS nvarchar(50)) AS 科目名9, CAST(NULL AS nvarchar(50)) AS 科目名10,
-        bud.Amount AS Money1, CAST(NULL AS money) AS Money2, act.Amount AS Money3, ISNULL(bud.Amount, 0) - ISNULL(act.Amount, 0) AS Money4,
-        CASE WHEN ISNULL(bud.Amount, 0) = 0 THEN NULL ELSE ROUND(act.Amount * 100 / bud.Amount, 1) END AS Ritu,
+        CASE WHEN l.ItemID IS NOT NULL THEN ISNULL(bud.Amount, 0) END AS Money1, act.Amount AS Money2,
+        CASE WHEN @IsRemark = 1 THEN ISNULL(bud.Amount, 0) - ISNULL(act.Amount, 0) ELSE ytd.Amount END AS Money3,
+        ISNULL(bud.Amount, 0) - ISNULL(ytd.Amount, 0) AS Money4,
+        CASE WHEN ISNULL(bud.Amount, 0) = 0 THEN NULL ELSE ROUND(ytd.Amount * 100 / bud.Amount, 1) END AS Ritu,
         (SELECT SUM(a.Amount) FROM #Amt a WHERE a.ItemID = l.ItemID AND a.[No] = 1) AS m1,
         (SELECT SUM(a.Amount) FROM #Amt a WHERE a.ItemID = l.ItemID AND a.[No] = 2) AS m2,
         (SELECT SUM(a.Amount) FROM #Amt a WHERE a.ItemID = l.ItemID AND a.[No] = 3) AS m3,
@@ -2590,14 +2625,19 @@ CREATE PROCEDURE [dbo].[usp_MonthlyCF]
         GROUP BY ItemID
     ) AS act ON act.ItemID = l.ItemID
     LEFT OUTER JOIN (
-        SELECT m.ItemID, SUM(b.予算) AS Amount
-        FROM M科目 m
-        INNER JOIN M科目 bm ON bm.[Year] = m.[Year] AND bm.科目性質ID = 2 AND LEFT(bm.科目ID, LEN(m.科目ID)) = m.科目ID
-        INNER JOIN B事業区分予算明細 b ON b.ItemID = bm.ItemID
-        WHERE b.BudGetID = @BudgetID AND m.[Year] = @Year AND b.事業区分ID IN (SELECT val FROM @SubSegIDList)
-        GROUP BY m.ItemID
+        SELECT ItemID, SUM(Amount) AS Amount FROM #Amt
+        WHERE [No] IN (SELECT [No] FROM #Term WHERE ID BETWEEN @FirstID AND @EndCalcID)
+        GROUP BY ItemID
+    ) AS ytd ON ytd.ItemID = l.ItemID
+    LEFT OUTER JOIN (
+        SELECT ItemID, SUM(予算) AS Amount
+        FROM QBudgetKamoku
+        WHERE BudGetID = @BudgetID AND ISNULL(KSFlg, @KS) = @KS AND 事業区分ID IN (SELECT val FROM @SubSegIDList)
+        GROUP BY ItemID
     ) AS bud ON bud.ItemID = l.ItemID
     LEFT OUTER JOIN BSettlementBiko bk ON bk.ItemID = l.ItemID AND bk.事業区分ID = @SegID
+    -- 月次の金額のある科目のみ (@PrintKamoku 1): 展開した科目は予算か年度の金額のあるものだけ
+    WHERE @IsCF = 1 OR @PrintKamoku <> 1 OR l.大中小細 = 9 OR ISNULL(bud.Amount, 0) <> 0 OR EXISTS (SELECT * FROM #Amt a WHERE a.ItemID = l.ItemID AND a.Amount <> 0)
     ORDER BY l.Group1, l.Sort, l.Sort2
 GO
 
@@ -2760,7 +2800,9 @@ CREATE PROCEDURE [dbo].[J仕訳HistoryManagerSELECTByPrintConditionInfo]
     SET NOCOUNT ON
     SELECT hm.HistoryID, hm.id, hm.EditNo, hm.EditState, hm.事業区分ID, hm.事業区分名, hm.伝票番号, hm.伝票日付,
         hm.ClientName, hm.GlobalIPAddress, hm.ins_date, hm.ins_LoginUserID, u.UserName, hm.仮登録, hm.集計ID, hm.SearchNo,
-        hm.Upd_method, hm.Note
+        hm.Upd_method, hm.Note,
+        CAST(MONTH(hm.伝票日付) AS nvarchar) + '/' + CAST(DAY(hm.伝票日付) AS nvarchar) AS YMDDSP, u.UserName AS ins_UserName,
+        CASE hm.EditState WHEN 2 THEN N'変更' WHEN 3 THEN N'削除' END AS EditStateName
     FROM J仕訳HistoryManager hm
     LEFT OUTER JOIN LoginUser u ON hm.ins_LoginUserID = u.UserID
     WHERE (ISNULL(@SubSegID, 0) <= 0 OR hm.事業区分ID = @SubSegID)
@@ -3165,4 +3207,13 @@ AS
     LEFT JOIN M補助 AS DrHojyo ON b.DrHojyoID = DrHojyo.HojyoID
     LEFT JOIN M科目 AS CrItem ON b.CrItemID = CrItem.ItemID
     LEFT JOIN M補助 AS CrHojyo ON b.CrHojyoID = CrHojyo.HojyoID
+GO
+
+-- 添付ファイルの削除: 削除したファイルを記録 (削除したユーザは画面が書き込む)
+CREATE TRIGGER [dbo].[tr_JournalFileDelete] ON [dbo].[JournalFile]
+    AFTER DELETE
+AS
+    SET NOCOUNT ON
+    INSERT INTO FileDeleteLog (FileID, FileName)
+    SELECT FileID, FileName FROM deleted
 GO

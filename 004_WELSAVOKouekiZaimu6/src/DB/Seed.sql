@@ -6,6 +6,10 @@ INSERT INTO MAuthority (AuthorityLevel, AuthorityName) VALUES (1, N'一般')
 INSERT INTO MAuthority (AuthorityLevel, AuthorityName) VALUES (99, N'管理者')
 GO
 
+-- 管理者ユーザ (ログインID admin、パスワード admin)
+INSERT INTO LoginUser (AuthorityLevel, LoginID, LoginPassword, UserName) VALUES (99, N'admin', N'admin', N'管理者')
+GO
+
 -- メニュー: TabID 1～7 はタブ見出し、TabID n0 はタブ n の項目
 INSERT INTO MenuInfo (TabID, Sort, MenuName, AuthorityLevel) VALUES
 (1, 0, N'日次', 1), (2, 0, N'月次・元帳', 1), (3, 0, N'予算・配分', 1), (4, 0, N'決算', 1),
@@ -29,7 +33,7 @@ INSERT INTO MenuInfo (TabID, Sort, MenuName, AuthorityLevel) VALUES
 (70, 1, N'データロック', 99), (70, 2, N'ユーザマスタメンテ', 99), (70, 3, N'権限マスタメンテ', 99), (70, 4, N'権限付与', 99),
 (70, 5, N'メニューマスタ', 99), (70, 6, N'パスワード変更', 1), (70, 7, N'強制パスワード変更', 99), (70, 8, N'次年度データ作成処理', 99),
 (70, 9, N'次年度繰越再設定処理', 99), (70, 10, N'年次繰越の取消', 99), (70, 11, N'データバックアップ', 1),
-(70, 12, N'テンプレートファイルバックアップ', 99), (70, 13, N'処理中FLG解除', 99), (70, 14, N'強制再計算処理', 99)
+(70, 12, N'テンプレートファイルバックアップ', 99), (70, 13, N'処理中FLG解除', 99), (70, 14, N'強制再計算処理', 99), (70, 15, N'データ選択', 1)
 GO
 
 INSERT INTO M法人設定 (ID, 法人名称, 住所, 会計期, 伝票番号, 伝票種類, 消費税, 消費税端数処理, 内外, 一括個別, 相手科目, 単一仕訳, 右余白Min,
@@ -92,9 +96,10 @@ INSERT INTO M消費税 (ID, 課税, 一括, 個別, 簡易, 一括名称, 一括
 (205, 1, 1, 1, 1, N'課税売上10%', N'課売10', N'課税売上10%', N'課売10', N'課税売上10%', N'課売10', 10, 0),
 (290, 1, 1, 1, 1, N'課税仕入10%', N'課仕10', N'課税仕入10%', N'課仕10', N'課税仕入10%', N'課仕10', 10, 1)
 GO
+-- 請求書区分: 0 は区分なし (仕訳入力は 0 を登録しない)
 INSERT INTO M請求書区分 (InvoiceSegType, InvoiceSegName, InvoiceSegNameShort, Symbol, UsedSW) VALUES
-(0, N'適格請求書', N'適格', N'', 1),
-(1, N'適格請求書以外', N'適格外', N'*', 1)
+(1, N'適格請求書', N'適格', N'', 1),
+(2, N'適格請求書以外', N'適格外', N'*', 1)
 GO
 
 -- 勘定科目 (大中小細: 0 科目識別 1 大 2 中 (科目IDの桁数 = 大中小細 × 2 + 1)、科目性質ID: 1 集計 2 実在 3 非入力実在 4 正味財産明細、資負正収支: 1 資産 2 負債 3 正味 5 収益 6 費用 7 収入 8 支出 9 表示用集計)
@@ -116,11 +121,11 @@ INSERT INTO M科目 ([Year], 科目ID, 入力ID, 大中小細, 名称, 略称, �
 (2025, N'B1099', 998, 2, N'仮受消費税', N'仮受消費税', N'仮受消費税', 2, 2, -1, 219, 0, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0),
 (2025, N'C', NULL, 0, N'正味財産の部', N'正味財産の部', N'正味財産の部', 1, 3, -1, 300, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
 (2025, N'C10', NULL, 1, N'一般正味財産', N'一般正味財産', N'一般正味財産', 1, 3, -1, 310, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
-(2025, N'C1010', 501, 2, N'一般正味財産期首残高', N'一般正味期首', N'一般正味財産期首残高', 2, 3, -1, 311, 0, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0),
+(2025, N'C6010', 501, 2, N'一般正味財産期首残高', N'一般正味期首', N'一般正味財産期首残高', 2, 3, -1, 311, 0, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0),
 (2025, N'C1020', NULL, 2, N'当期一般正味財産増減額', N'当期一般増減額', N'当期一般正味財産増減額', 3, 3, -1, 312, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
 (2025, N'C1030', NULL, 2, N'（うち基本財産への充当額）', N'うち基本財産充当額', N'（うち基本財産への充当額）', 4, 3, -1, 313, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0),
 (2025, N'C2010', NULL, 2, N'指定正味財産', N'指定正味財産', N'指定正味財産', 3, 3, -1, 320, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
-(2025, N'C6010', NULL, 2, N'一般正味財産', N'一般正味財産', N'一般正味財産', 3, 3, -1, 360, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
+(2025, N'C50', NULL, 1, N'一般正味財産期末残高', N'一般正味期末', N'一般正味財産期末残高', 3, 9, -1, 360, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
 (2025, N'E', NULL, 0, N'経常収益', N'経常収益', N'経常収益', 1, 5, -1, 500, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
 (2025, N'E10', NULL, 1, N'事業収益', N'事業収益', N'事業収益', 1, 5, -1, 510, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
 (2025, N'E1010', 601, 2, N'会費収益', N'会費収益', N'会費収益', 2, 5, -1, 511, 0, 0, 1, 1, 0, 0, 0, 0, 0, 21, 21, 21),
@@ -186,7 +191,7 @@ WHERE t.[Year] = 2025 AND t.科目ID = N'Z10' AND a.[Year] = 2025 AND a.科目ID
 INSERT INTO M計算 (KSFlg, 計算順, ItemID, 加算1, 加算2, ReverseCalc1, ReverseCalc2)
 SELECT N'K', 3, t.ItemID, a.ItemID, b.ItemID, 0, 0
 FROM M科目 t, M科目 a, M科目 b
-WHERE t.[Year] = 2025 AND t.科目ID = N'C10' AND a.[Year] = 2025 AND a.科目ID = N'C1010' AND b.[Year] = 2025 AND b.科目ID = N'C1020'
+WHERE t.[Year] = 2025 AND t.科目ID = N'C10' AND a.[Year] = 2025 AND a.科目ID = N'C6010' AND b.[Year] = 2025 AND b.科目ID = N'C1020'
 INSERT INTO M計算 (KSFlg, 計算順, ItemID, 加算1, ReverseCalc1)
 SELECT N'K', 4, t.ItemID, a.ItemID, 0
 FROM M科目 t, M科目 a
@@ -195,6 +200,12 @@ INSERT INTO M計算 (KSFlg, 計算順, ItemID, 加算1, 加算2, ReverseCalc1, R
 SELECT N'K', 5, t.ItemID, a.ItemID, b.ItemID, 0, 0
 FROM M科目 t, M科目 a, M科目 b
 WHERE t.[Year] = 2025 AND t.科目ID = N'Z30' AND a.[Year] = 2025 AND a.科目ID = N'B' AND b.[Year] = 2025 AND b.科目ID = N'C'
+-- 一般正味財産期末残高 = 一般正味財産 (次年度作成で翌年の一般正味財産期首残高になる額、表示用集計として帳票・試算表には載せない)
+INSERT INTO M計算 (KSFlg, 計算順, ItemID, 加算1, ReverseCalc1)
+SELECT N'K', 6, t.ItemID, a.ItemID, 0
+FROM M科目 t, M科目 a
+WHERE t.[Year] = 2025 AND t.科目ID = N'C50' AND a.[Year] = 2025 AND a.科目ID = N'C10'
+UPDATE M科目 SET NonPrn = 1 WHERE [Year] = 2025 AND 科目ID = N'C50'
 -- 収支の計算式: 当期収支差額 (Z10) = 収入 (L) - 支出 (M)
 INSERT INTO M計算 (KSFlg, 計算順, ItemID, 加算1, 加算2, ReverseCalc1, ReverseCalc2)
 SELECT N'S', 1, t.ItemID, a.ItemID, b.ItemID, 0, 0

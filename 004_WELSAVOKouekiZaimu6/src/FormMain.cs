@@ -266,9 +266,16 @@ namespace WELSAVO.KouekiZaimu6
             {
                 if (form != null)
                 {
+                    // タイトルを付けない画面（デザイナのフォーム名のまま）はメニュー名称を出す
+                    if (form.Text.StartsWith("Form"))
+                    {
+                        form.Text = menuName;
+                    }
                     form.ShowDialog(this);
                 }
             }
+            // 画面が表示中に自分をDisposeして閉じると、MonoのShowDialogはメニューを使用不可のまま返す
+            this.Enabled = true;
             // 画面で法人情報・年度が変更されることがある
             this.RefreshInfo();
         }

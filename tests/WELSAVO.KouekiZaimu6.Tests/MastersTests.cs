@@ -367,6 +367,12 @@ namespace WELSAVO.KouekiZaimu6.Tests
                         tabs.SelectedTab.Controls[0].Controls.OfType<Button>().Single(b => b.Text == ConstSystem.c_MENT_SEG).PerformClick();
                     }
                     Assert.True(closed, string.Join(" | ", dialogs.Messages));
+
+                    // 他で使用中の摘要登録は開かずに閉じ、他の使用フラグは残す
+                    FncZ.UseFlgOnZ(ConstSystem.c_MENT_TEKIYO);
+                    tabs.SelectedTab.Controls[0].Controls.OfType<Button>().Single(b => b.Text == ConstSystem.c_MENT_TEKIYO).PerformClick();
+                    Assert.False(FncZ.UseFlgCheckZ(ConstSystem.c_MENT_TEKIYO));
+                    FncZ.UseFlgOffZ(ConstSystem.c_MENT_TEKIYO);
                     Assert.True(main.Enabled);
                     main.Close();
                 }

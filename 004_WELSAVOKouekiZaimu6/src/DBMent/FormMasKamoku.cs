@@ -133,11 +133,13 @@ namespace WELSAVO.KouekiZaimu6.DBMent
             //ファンクションキー表示
             ModeChange(KindOfState.First);
 
-            // When the use flag cannot be taken for this screen, the form closes itself right
-            // after it has been set up (the caller disposes it).
+            // When the use flag cannot be taken for this screen, the form disposes itself right
+            // after it has been shown, without the FormClosing that would release the other
+            // user's use flag.
             if (!FncZ.UseFlgOnZ("勘定科目設定"))
             {
-                this.Close();
+                this.FormClosing -= this.FormMasKamoku_FormClosing;
+                this.BeginInvoke(new MethodInvoker(this.Dispose));
             }
         }
 

@@ -129,8 +129,10 @@ namespace WELSAVO.KouekiZaimu6.DBMent {
 			SendKeys.Send("{TAB}");
 
 			// できなかったら、閉じる
-			if (!FncZ.UseFlgOnZ("事業区分使用設定", _ControlProcName))
-				Close();
+			if (!FncZ.UseFlgOnZ("事業区分使用設定", _ControlProcName)) {
+				FormClosing -= FormMasSubSegUse_FormClosing;
+				BeginInvoke(new MethodInvoker(Dispose));
+			}
 		}
 
 		#endregion

@@ -252,7 +252,8 @@ namespace WELSAVO.KouekiZaimu6.DBMent
             //現在使われているか判定
             if (!Common.FncZ.UseFlgOnZ("摘要登録"))
             {
-                base.Close();
+                base.FormClosing -= this.FormMasTekiyo2_FormClosing;
+                base.BeginInvoke(new MethodInvoker(base.Dispose));
             }
         }
 

@@ -37,6 +37,11 @@ namespace WELSAVO.KouekiZaimu6.UIBaseForm
 
         protected MoveModeType MoveMode { get; set; }
 
+        /// <summary>
+        /// 他で使用中のため開けなかった（閉じる時に他の使用フラグを解除しない）
+        /// </summary>
+        private bool blnUseFlgNG;
+
         public FormBase()
         {
             InitializeComponent();
@@ -60,13 +65,14 @@ namespace WELSAVO.KouekiZaimu6.UIBaseForm
 
         protected virtual bool UseFlgOnZ(string[] strSyoriName)
         {
-            // On false the form closes itself (the caller disposes it), so callers must check the
-            // result and must not show the form afterwards.
+            // On false the form disposes itself, so callers must check the result and must not
+            // show the form afterwards.
             bool bln = FncZ.UseFlgOnZ(ProcName, strSyoriName);
             if (!bln)
             {
                 //Aleady Check, Do not Open
-                this.Close();
+                blnUseFlgNG = true;
+                this.BeginInvoke(new MethodInvoker(this.Dispose));
             }
             return bln;
 
@@ -80,6 +86,7 @@ namespace WELSAVO.KouekiZaimu6.UIBaseForm
 
         protected virtual bool UseFlgOffZ(string[] strSyoriName)
         {
+            if (blnUseFlgNG) return false;
             return FncZ.UseFlgOffZ(strSyoriName);
         }
 

@@ -115,7 +115,7 @@ namespace WELSAVO.KouekiZaimu6.Tpl
             this.columnHeaderCellGcNumCellCD.Style = cellStyle2;
             this.columnHeaderCellGcNumCellCD.Value = "コード";
             this.columnHeaderCellTextCellName.Location = new System.Drawing.Point(94, 0);
-            this.columnHeaderCellTextCellName.Name = "columnHeaderCellTextCellName";
+            this.columnHeaderCellTextCellName.Name = "columnHeaderCell3";
             this.columnHeaderCellTextCellName.Size = new System.Drawing.Size(220, 23);
             cellStyle3.BackColor = Color.FromArgb(242, 242, 242);
             cellStyle3.Border = border1;
@@ -156,7 +156,7 @@ namespace WELSAVO.KouekiZaimu6.Tpl
             this.rowHeaderCell1.Style = cellStyle8;
             this.rowHeaderCell1.ShowIndicator = false;
             this.gcNumCellCD.Location = new System.Drawing.Point(24, 0);
-            this.gcNumCellCD.Name = "gcNumCellCD";
+            this.gcNumCellCD.Name = "gcNumCellID";
             this.gcNumCellCD.Size = new System.Drawing.Size(70, 21);
             cellStyle9.Border = border1;
             cellStyle9.TextAlign = MultiRowContentAlignment.MiddleRight;

@@ -91,7 +91,7 @@ namespace WELSAVO.KouekiZaimu6.Tpl
             this.columnHeaderCellGcNumCellID.Style = cellStyle2;
             this.columnHeaderCellGcNumCellID.Value = "ID";
             this.columnHeaderCellTextCellName.Location = new System.Drawing.Point(94, 0);
-            this.columnHeaderCellTextCellName.Name = "columnHeaderCellTextCellName";
+            this.columnHeaderCellTextCellName.Name = "columnHeaderCell3";
             this.columnHeaderCellTextCellName.Size = new System.Drawing.Size(240, 23);
             cellStyle3.BackColor = Color.FromArgb(242, 242, 242);
             cellStyle3.Border = border1;

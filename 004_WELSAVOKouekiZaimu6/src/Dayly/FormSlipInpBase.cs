@@ -533,6 +533,10 @@ namespace WELSAVO.KouekiZaimu6.Dayly
                     body.貸消費税ID = d.KasiZeiID;
                     body.DrInvoiceSegType = d.KariInvoiceSegType;
                     body.CrInvoiceSegType = d.KasiInvoiceSegType;
+                    if (0 < d.DrTorihikiID) body.借取引先ID = d.DrTorihikiID;
+                    body.借取引先名 = d.DrTorihikiNM;
+                    if (0 < d.CrTorihikiID) body.貸取引先ID = d.CrTorihikiID;
+                    body.貸取引先名 = d.CrTorihikiNM;
                     body.摘要2 = d.Tekiyo2 ?? string.Empty;
                     ds.J仕訳BodyK.AddJ仕訳BodyKRow(body);
                 }

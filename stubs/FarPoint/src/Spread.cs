@@ -755,6 +755,19 @@ namespace FarPoint.Win.Spread
             {
                 return owner.ProcessMappedKey(e.KeyData) || base.ProcessDataGridViewKey(e);
             }
+
+            /// <summary>
+            /// 編集中の F キーもフォームのキー処理（KeyPreview・ファンクションキーバー）へ渡す。入力中の値は先に確定する
+            /// （Mono の DataGridView は編集コントロールが受けるキーをフォームへ回さない）
+            /// </summary>
+            protected override bool ProcessKeyPreview(ref Message m)
+            {
+                Keys key = (Keys)m.WParam.ToInt32();
+                // 0x100 = WM_KEYDOWN
+                if (m.Msg != 0x100 || key < Keys.F1 || key > Keys.F12 || !IsCurrentCellInEditMode) return base.ProcessKeyPreview(ref m);
+                EndEdit();
+                return owner.ProcessKeyPreview(ref m);
+            }
         }
     }
 }

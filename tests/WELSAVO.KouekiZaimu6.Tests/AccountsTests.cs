@@ -287,6 +287,8 @@ namespace WELSAVO.KouekiZaimu6.Tests
                     shown = grid.GetValue(row("601"), "labelCellDrKamokuName");
                     // 事業収益の借方入力時を寄付金収入（813）にする
                     grid.SetValue(row("602"), "gcTextCellDrKamokuID", "813");
+                    // 貸一（借方発生_貸方マイナス）を付ける
+                    grid.SetValue(row("602"), "checkBoxCellDr", true);
                     FKey(cf, "保\u3000存");
                 });
                 Key(form, "対応設定");
@@ -295,6 +297,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
             }
             Assert.Equal("会費収入", shown);
             Assert.Equal("L1030", ProgramDatabase.Scalar("SELECT cf.科目ID FROM M科目 m INNER JOIN M科目 cf ON cf.ItemID = m.DrCFItemID WHERE m.[Year] = 2025 AND m.科目ID = 'E1020'"));
+            Assert.Equal(1, Count("SELECT 借方発生_貸方ﾏｲﾅｽ FROM M科目 WHERE [Year] = 2025 AND 科目ID = 'E1020'"));
         }
 
         [Fact]

@@ -242,6 +242,8 @@ namespace WELSAVO.KouekiZaimu6.Data {
                 this.Col("資金収支", typeof(bool));
                 this.Col("DrCFItemID", typeof(int));
                 this.Col("CrCFItemID", typeof(int));
+                this.Col("借方発生_貸方マイナス", typeof(bool));
+                this.Col("貸方発生_借方マイナス", typeof(bool));
                 this.Col("借入力ID", typeof(int));
                 this.Col("借科目名", typeof(string));
                 this.Col("貸入力ID", typeof(int));

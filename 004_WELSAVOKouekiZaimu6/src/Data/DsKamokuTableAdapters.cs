@@ -99,11 +99,11 @@ namespace WELSAVO.KouekiZaimu6.Data.DsKamokuTableAdapters {
     public partial class MKamokuCFSetteiTableAdapter : global::WELSAVO.KouekiZaimu6.Data.DsTableAdapterBase {
 
         public MKamokuCFSetteiTableAdapter() : base("MKamokuCFSettei",
-                @"SELECT m.ItemID, m.科目ID, m.入力ID, m.名称, m.科目表示用, m.大中小細, m.資金収支, m.DrCFItemID, m.CrCFItemID, dr.入力ID AS 借入力ID, dr.科目表示用 AS 借科目名, cr.入力ID AS 貸入力ID, cr.科目表示用 AS 貸科目名 FROM M科目 m LEFT OUTER JOIN M科目 dr ON dr.ItemID = m.DrCFItemID LEFT OUTER JOIN M科目 cr ON cr.ItemID = m.CrCFItemID WHERE m.Year = @Year ORDER BY m.科目ID") {
+                @"SELECT m.ItemID, m.科目ID, m.入力ID, m.名称, m.科目表示用, m.大中小細, m.資金収支, m.DrCFItemID, m.CrCFItemID, m.借方発生_貸方ﾏｲﾅｽ AS 借方発生_貸方マイナス, m.貸方発生_借方ﾏｲﾅｽ AS 貸方発生_借方マイナス, dr.入力ID AS 借入力ID, dr.科目表示用 AS 借科目名, cr.入力ID AS 貸入力ID, cr.科目表示用 AS 貸科目名 FROM M科目 m LEFT OUTER JOIN M科目 dr ON dr.ItemID = m.DrCFItemID LEFT OUTER JOIN M科目 cr ON cr.ItemID = m.CrCFItemID WHERE m.Year = @Year ORDER BY m.科目ID") {
         }
 
         protected override void InitAdapter(global::System.Data.SqlClient.SqlDataAdapter adapter) {
-            adapter.UpdateCommand = this.SourceCommand(@"UPDATE M科目 SET DrCFItemID = @DrCFItemID, CrCFItemID = @CrCFItemID WHERE ItemID = @Original_ItemID");
+            adapter.UpdateCommand = this.SourceCommand(@"UPDATE M科目 SET DrCFItemID = @DrCFItemID, CrCFItemID = @CrCFItemID, 借方発生_貸方ﾏｲﾅｽ = @借方発生_貸方マイナス, 貸方発生_借方ﾏｲﾅｽ = @貸方発生_借方マイナス WHERE ItemID = @Original_ItemID");
         }
 
         public virtual int Fill(DsKamoku.MKamokuCFSetteiDataTable dataTable, short Year) {

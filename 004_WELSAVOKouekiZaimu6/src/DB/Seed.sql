@@ -247,14 +247,14 @@ INSERT INTO M取引先 ([Year], CD, [Name], NameShort, UsedSW, InvoiceSegType) V
 (2025, 2, N'ひかり通信', N'ひかり', 1, 0)
 GO
 INSERT INTO M摘要 (事業区分ID, Seq, 摘要1, 摘要2, よみ) VALUES
-(0, 1, N'事務用品購入', NULL, N'ｼﾞﾑﾖｳﾋﾝ'),
-(0, 2, N'電話料金', NULL, N'ﾃﾞﾝﾜ'),
-(2, 1, N'研究会参加費', NULL, N'ｹﾝｷｭｳｶｲ')
+(0, 1, N'事務用品購入', N'', N'ｼﾞﾑﾖｳﾋﾝ'),
+(0, 2, N'電話料金', N'', N'ﾃﾞﾝﾜ'),
+(2, 1, N'研究会参加費', N'', N'ｹﾝｷｭｳｶｲ')
 GO
 -- 定型仕訳: 電話代の普通預金払い (振替)
 INSERT INTO M定型Head ([Year], FixCD, 事業区分ID, 伝票種類, 名称, よみ) VALUES (2025, 1, NULL, 3, N'電話代支払', N'ﾃﾞﾝﾜﾀﾞｲ')
-INSERT INTO M定型BodyK (ID, Seq, DrItemID, CrItemID, 借金額, 貸金額, 摘要1)
-SELECT h.ID, 1, dr.ItemID, cr.ItemID, 8800, 8800, N'電話代' FROM M定型Head h, M科目 dr, M科目 cr
+INSERT INTO M定型BodyK (ID, Seq, DrItemID, CrItemID, 借金額, 貸金額, 摘要1, 摘要2)
+SELECT h.ID, 1, dr.ItemID, cr.ItemID, 8800, 8800, N'電話代', N'' FROM M定型Head h, M科目 dr, M科目 cr
 WHERE h.FixCD = 1 AND dr.[Year] = 2025 AND dr.科目ID = N'F1030' AND cr.[Year] = 2025 AND cr.科目ID = N'A1020'
 GO
 

@@ -423,6 +423,17 @@ namespace WELSAVO.KouekiZaimu6.Tests
             FKey(form, "登\u3000録");
         }
 
+        /// <summary>科目開始残高：事業区分 2 の普通預金と一般正味財産期首残高に同じ金額を入れて登録する（0 で消す）</summary>
+        internal static void 開始残高(Form form, decimal amount)
+        {
+            Balance(form, 2, "普通預金", amount);
+            // 貸方は一般正味財産期首残高: 開始残高の貸借を合わせる (試算表の残高が一致するように)
+            FKey(form, "表\u3000示");
+            var grid = Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRow1");
+            grid.SetValue(Enumerable.Range(0, grid.RowCount).First(r => "一般正味財産期首残高".Equals(grid.GetValue(r, "labelCellKamokuNameR"))), "gcNumberCellMnyR", amount);
+            FKey(form, "登\u3000録");
+        }
+
         /// <summary>表示した残高のプレビューに書かれた文字</summary>
         private List<string> Preview(Form form)
         {
@@ -447,12 +458,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 {
                     try
                     {
-                        Balance(form, 2, "普通預金", 500000m);
-                        // 貸方は一般正味財産期首残高: 開始残高の貸借を合わせる (試算表の残高が一致するように)
-                        FKey(form, "表\u3000示");
-                        var grid = Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRow1");
-                        grid.SetValue(Enumerable.Range(0, grid.RowCount).First(r => "一般正味財産期首残高".Equals(grid.GetValue(r, "labelCellKamokuNameR"))), "gcNumberCellMnyR", 500000m);
-                        FKey(form, "登\u3000録");
+                        開始残高(form, 500000m);
                         start = Preview(form);
                     }
                     finally { form.Close(); }

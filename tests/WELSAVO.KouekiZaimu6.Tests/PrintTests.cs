@@ -71,6 +71,14 @@ namespace WELSAVO.KouekiZaimu6.Tests
             Assert.True(Regex.IsMatch(text, line, RegexOptions.Multiline), text);
         }
 
+        /// <summary>科目開始残高の画面で事業区分 2 の普通預金と一般正味財産期首残高を入れて閉じる（0 で消す）</summary>
+        private static void 期首残高(decimal amount)
+        {
+            var form = Open(ConstSystem.c_MENT_ZAN_START);
+            AccountsTests.開始残高(form, amount);
+            form.Close();
+        }
+
         [Fact]
         public void 元帳印刷_印刷で元帳のページがプリンタに出る()
         {
@@ -156,27 +164,37 @@ namespace WELSAVO.KouekiZaimu6.Tests
         public void 決算書印刷_貸借対照表の印刷に日付と科目ごとの当年度前年度の額が並ぶ()
         {
             Assert.True(_db.Connected);
-            using (var form = Open(ConstSystem.c_SETTLEMENT_REPORT))
+            期首残高(500000m);
+            try
             {
-                Field<ComboBox>(form, "ucComboSettlementReport1").SelectedValue = (int)PrintSettlementReport.BS;
-                Field<Ctl.UcSettlementBS>(form, "ucSettlementBS1").ucComboKamokuLebel.SelectedValue = 3;
-                Application.DoEvents();
-                // 期首の一般正味財産 500,000 は当年度・前年度とも同じ（増減 0）
-                Reads(Printed(form), "貸借対照表", "令和8年3月31日現在", @"^\s*一般正味財産期首残高\s+500,000\s+500,000\s+0\s*$");
+                using (var form = Open(ConstSystem.c_SETTLEMENT_REPORT))
+                {
+                    Field<ComboBox>(form, "ucComboSettlementReport1").SelectedValue = (int)PrintSettlementReport.BS;
+                    Field<Ctl.UcSettlementBS>(form, "ucSettlementBS1").ucComboKamokuLebel.SelectedValue = 3;
+                    Application.DoEvents();
+                    // 入れた期首の一般正味財産 500,000 は当年度・前年度とも同じ（増減 0）
+                    Reads(Printed(form), "貸借対照表", "令和8年3月31日現在", @"^\s*一般正味財産期首残高\s+500,000\s+500,000\s+0\s*$");
+                }
             }
+            finally { 期首残高(0m); }
         }
 
         [Fact]
         public void 決算内訳表印刷_貸借対照表内訳表の印刷に会計区分ごとの額が並ぶ()
         {
             Assert.True(_db.Connected);
-            using (var form = Open(ConstSystem.c_SETTLEMENTBREAKDOWN_REPORT))
+            期首残高(500000m);
+            try
             {
-                Field<ComboBox>(form, "ucComboSettlementBreakdownReport").SelectedValue = (int)PrintSettlementBreakdownReport.BS;
-                Application.DoEvents();
-                // 公益目的事業会計・内部取引等消去・合計の列
-                Reads(Printed(form), "貸借対照表内訳表", "令和8年3月31日現在", @"一般正味財産期首残高\s+500,000\s+0\s+500,000\s*$");
+                using (var form = Open(ConstSystem.c_SETTLEMENTBREAKDOWN_REPORT))
+                {
+                    Field<ComboBox>(form, "ucComboSettlementBreakdownReport").SelectedValue = (int)PrintSettlementBreakdownReport.BS;
+                    Application.DoEvents();
+                    // 公益目的事業会計・内部取引等消去・合計の列
+                    Reads(Printed(form), "貸借対照表内訳表", "令和8年3月31日現在", @"一般正味財産期首残高\s+500,000\s+0\s+500,000\s*$");
+                }
             }
+            finally { 期首残高(0m); }
         }
     }
 }

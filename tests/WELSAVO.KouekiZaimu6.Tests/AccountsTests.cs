@@ -159,14 +159,17 @@ namespace WELSAVO.KouekiZaimu6.Tests
             foreach (var timer in _waiting) timer.Dispose();
         }
 
-        /// <summary>Acts on the next dialog of type T once its ShowDialog shows it.</summary>
+        /// <summary>Acts on the next dialog of type T once its ShowDialog shows it (a preview once its pages are laid out).</summary>
         private void OnShown<T>(Action<T> act) where T : Form
         {
             var timer = new Timer { Interval = 200 };
             _waiting.Add(timer);
             timer.Tick += (s, e) =>
             {
-                var f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible);
+                // A dialog is Visible from the start of its Load, and the report's progress steps (DoEvents) run this timer
+                // while the viewer's Load lays out the pages: the viewer is ready once it holds the document
+                var f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible
+                    && !(x is Report.ARpt.FormARptViewer v && Field<GrapeCity.ActiveReports.Viewer.Win.Viewer>(v, "viewer1").Document == null));
                 if (f == null) return;
                 timer.Stop();
                 timer.Dispose();

@@ -37,7 +37,9 @@ namespace WELSAVO.KouekiZaimu6.Tests
                     while (!done.IsSet)
                     {
                         Thread.Sleep(100);
-                        var dlg = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "Print" && f.AcceptButton != null && f.IsHandleCreated);
+                        Form dlg;
+                        try { dlg = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "Print" && f.AcceptButton != null && f.IsHandleCreated); }
+                        catch (InvalidOperationException) { continue; }
                         if (dlg != null) { dlg.BeginInvoke((Action)(() => dlg.AcceptButton.PerformClick())); Thread.Sleep(500); }
                     }
                 }) { IsBackground = true };
@@ -69,6 +71,14 @@ namespace WELSAVO.KouekiZaimu6.Tests
             var flat = Regex.Replace(text, @"\s", "");
             Assert.True(flat.Contains(title) && flat.Contains(period), text);
             Assert.True(Regex.IsMatch(text, line, RegexOptions.Multiline), text);
+        }
+
+        /// <summary>The amounts printed after an account name on its line, spaces evened.</summary>
+        private static string Amounts(string text, string name)
+        {
+            var m = Regex.Match(text, @"^\s*" + name + @"\s+(\S.*)$", RegexOptions.Multiline);
+            Assert.True(m.Success, text);
+            return Regex.Replace(m.Groups[1].Value.Trim(), @"\s+", " ");
         }
 
         /// <summary>科目開始残高の画面で事業区分 2 の普通預金と一般正味財産期首残高を入れて閉じる（0 で消す）</summary>
@@ -173,7 +183,13 @@ namespace WELSAVO.KouekiZaimu6.Tests
                     Field<Ctl.UcSettlementBS>(form, "ucSettlementBS1").ucComboKamokuLebel.SelectedValue = 3;
                     Application.DoEvents();
                     // 入れた期首の一般正味財産 500,000 は当年度・前年度とも同じ（増減 0）
-                    Reads(Printed(form), "貸借対照表", "令和8年3月31日現在", @"^\s*一般正味財産期首残高\s+500,000\s+500,000\s+0\s*$");
+                    var text = Printed(form);
+                    Reads(text, "貸借対照表", "令和8年3月31日現在", @"^\s*一般正味財産期首残高\s+500,000\s+500,000\s+0\s*$");
+                    // 一般正味財産期首残高は一般正味財産の見出しの次の行、一般正味財産期末残高 (表示用集計) の行はない
+                    Assert.Matches(new Regex(@"^\s*一般正味財産\s*\n\s*一般正味財産期首残高\s", RegexOptions.Multiline), text);
+                    Assert.DoesNotContain("一般正味財産期末残高", text);
+                    // 負債及び正味財産合計は期首の正味財産を含めて資産合計と同じ
+                    Assert.Equal(Amounts(text, "資産合計"), Amounts(text, "負債及び正味財産合計"));
                 }
             }
             finally { 期首残高(0m); }
@@ -191,7 +207,11 @@ namespace WELSAVO.KouekiZaimu6.Tests
                     Field<ComboBox>(form, "ucComboSettlementBreakdownReport").SelectedValue = (int)PrintSettlementBreakdownReport.BS;
                     Application.DoEvents();
                     // 公益目的事業会計・内部取引等消去・合計の列
-                    Reads(Printed(form), "貸借対照表内訳表", "令和8年3月31日現在", @"一般正味財産期首残高\s+500,000\s+0\s+500,000\s*$");
+                    var text = Printed(form);
+                    Reads(text, "貸借対照表内訳表", "令和8年3月31日現在", @"一般正味財産期首残高\s+500,000\s+0\s+500,000\s*$");
+                    // 科目名は一つの行に一度だけ（「現金　現金」としない）
+                    Assert.DoesNotMatch(@"(?m)^\s*(\S+)\s+\1(?!\S)", text);
+                    Assert.Equal(Amounts(text, "資産合計"), Amounts(text, "負債及び正味財産合計"));
                 }
             }
             finally { 期首残高(0m); }

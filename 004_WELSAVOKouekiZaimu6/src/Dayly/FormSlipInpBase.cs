@@ -201,6 +201,15 @@ namespace WELSAVO.KouekiZaimu6.Dayly
                     break;
                 case MoveModeType.New:
                     _id = 0;
+                    // 新規の仕訳は id 0 の見出し行を表示中とする（添付ファイルの画面は表示中の見出しの id を読む）
+                    if (dsSlip.usp_SlipHeadSelect.Rows.Find(0L) == null)
+                    {
+                        var head = dsSlip.usp_SlipHeadSelect.Newusp_SlipHeadSelectRow();
+                        head.id = 0;
+                        head.事業区分ID = 0;
+                        dsSlip.usp_SlipHeadSelect.Addusp_SlipHeadSelectRow(head);
+                    }
+                    j仕訳HeadBindingSource.Filter = "id = 0";
                     gcNumberSlipNo.Value = GetNextSlipNo(ucSeg1.SegID);
                     gcNumberSearchNo.Value = null;
                     gcTextBoxTag.Text = string.Empty;
@@ -385,6 +394,8 @@ namespace WELSAVO.KouekiZaimu6.Dayly
 
             if (isNew)
             {
+                // 登録した仕訳の添付ファイル数などを消してから次の新規入力へ
+                AlterMode(MoveModeType.Init);
                 _slip_deital_base.ClearMultioRow();
                 AlterMode(MoveModeType.New);
             }

@@ -101,11 +101,11 @@ namespace WELSAVO.KouekiZaimu6.Ctl
             get { return checkBoxEditNolatest.Checked ? (short)1 : (short)0; }
         }
 
-        /// <summary>使用中のファイルのみ（1:使用中のみ 0:全て）</summary>
+        /// <summary>使用中のファイルのみ（1:使用中のみ -1:全て）</summary>
         [Browsable(false)]
         public short FileUsedSW
         {
-            get { return checkBoxFileUsed.Checked ? (short)1 : (short)0; }
+            get { return checkBoxFileUsed.Checked ? (short)1 : (short)-1; }
         }
 
         /// <summary>区分</summary>

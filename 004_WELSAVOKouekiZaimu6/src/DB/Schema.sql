@@ -3210,6 +3210,50 @@ AS
     LEFT JOIN M補助 AS CrHojyo ON b.CrHojyoID = CrHojyo.HojyoID
 GO
 
+-- 仕訳の履歴の追加: その仕訳の使用中の添付ファイルを変更後 (EditBeforeAfter 2) として記録 (添付ファイルを変えない修正にも変更後を残す)
+CREATE TRIGGER [dbo].[tr_J仕訳HistoryManagerInsert] ON [dbo].[J仕訳HistoryManager]
+    AFTER INSERT
+AS
+    INSERT INTO JournalFileDetailHistory(HistoryID, EditBeforeAfter, FileNo, EditNo, BranchNo, id, FileID, Kubun, documentKind,
+        PayeeID, PayeeName, InvoiceNo, TorihikiYMD, JyuryoYMD, MnyinputSW, Mny1, Mny2, Mny3, Mny4, Mny5, Biko,
+        HorizontalResolution, VerticalResolution, pixelWidth, pixelHeight, Kaityo, Size, SizeWide, SizeHeight, SavecheckSW, UsedSW,
+        upd_date, upd_LoginUserID)
+    SELECT i.HistoryID, 2, d.FileNo, d.EditNo, d.BranchNo, d.id, d.FileID, d.Kubun, d.documentKind,
+        d.PayeeID, d.PayeeName, d.InvoiceNo, d.TorihikiYMD, d.JyuryoYMD, d.MnyinputSW, d.Mny1, d.Mny2, d.Mny3, d.Mny4, d.Mny5, d.Biko,
+        d.HorizontalResolution, d.VerticalResolution, d.pixelWidth, d.pixelHeight, d.Kaityo, d.Size, d.SizeWide, d.SizeHeight, d.SavecheckSW, d.UsedSW,
+        SYSUTCDATETIME(), d.upd_LoginUserID
+    FROM inserted AS i
+    INNER JOIN JournalFileDetail AS d ON i.id = d.id
+    WHERE i.EditState IN (1, 2) AND d.UsedSW = 1
+GO
+
+-- 添付ファイル明細の登録・変更: その仕訳の最新の履歴に変更後 (EditBeforeAfter 2) の使用中の添付ファイルを記録し直す
+CREATE TRIGGER [dbo].[tr_JournalFileDetail] ON [dbo].[JournalFileDetail]
+    AFTER INSERT, UPDATE
+AS
+    CREATE TABLE #JournalHistoryCurrent (HistoryID bigint, id bigint)
+    INSERT INTO #JournalHistoryCurrent (HistoryID, id)
+    SELECT MAX(J仕訳HistoryManager.HistoryID), J仕訳HistoryManager.id
+    FROM J仕訳HistoryManager
+    WHERE J仕訳HistoryManager.id IN (SELECT id FROM inserted)
+    GROUP BY J仕訳HistoryManager.id
+
+    DELETE FROM JournalFileDetailHistory
+    WHERE EditBeforeAfter = 2 AND HistoryID IN (SELECT HistoryID FROM #JournalHistoryCurrent)
+
+    INSERT INTO JournalFileDetailHistory(HistoryID, EditBeforeAfter, FileNo, EditNo, BranchNo, id, FileID, Kubun, documentKind,
+        PayeeID, PayeeName, InvoiceNo, TorihikiYMD, JyuryoYMD, MnyinputSW, Mny1, Mny2, Mny3, Mny4, Mny5, Biko,
+        HorizontalResolution, VerticalResolution, pixelWidth, pixelHeight, Kaityo, Size, SizeWide, SizeHeight, SavecheckSW, UsedSW,
+        upd_date, upd_LoginUserID)
+    SELECT c.HistoryID, 2, d.FileNo, d.EditNo, d.BranchNo, d.id, d.FileID, d.Kubun, d.documentKind,
+        d.PayeeID, d.PayeeName, d.InvoiceNo, d.TorihikiYMD, d.JyuryoYMD, d.MnyinputSW, d.Mny1, d.Mny2, d.Mny3, d.Mny4, d.Mny5, d.Biko,
+        d.HorizontalResolution, d.VerticalResolution, d.pixelWidth, d.pixelHeight, d.Kaityo, d.Size, d.SizeWide, d.SizeHeight, d.SavecheckSW, d.UsedSW,
+        SYSUTCDATETIME(), d.upd_LoginUserID
+    FROM #JournalHistoryCurrent AS c
+    INNER JOIN JournalFileDetail AS d ON c.id = d.id
+    WHERE d.UsedSW = 1
+GO
+
 -- 添付ファイルの削除: 削除したファイルを記録 (削除したユーザは画面が書き込む)
 CREATE TRIGGER [dbo].[tr_JournalFileDelete] ON [dbo].[JournalFile]
     AFTER DELETE

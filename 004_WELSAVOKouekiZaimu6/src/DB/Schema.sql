@@ -2800,7 +2800,7 @@ CREATE PROCEDURE [dbo].[J仕訳HistoryManagerSELECTByPrintConditionInfo]
 ) AS
     SET NOCOUNT ON
     SELECT hm.HistoryID, hm.id, hm.EditNo, hm.EditState, hm.事業区分ID, hm.事業区分名, hm.伝票番号, hm.伝票日付,
-        hm.ClientName, hm.GlobalIPAddress, hm.ins_date, hm.ins_LoginUserID, u.UserName, hm.仮登録, hm.集計ID, hm.SearchNo,
+        hm.ClientName, hm.GlobalIPAddress, DATEADD(hour, 9, hm.ins_date) AS ins_date, hm.ins_LoginUserID, u.UserName, hm.仮登録, hm.集計ID, hm.SearchNo,
         hm.Upd_method, hm.Note,
         CAST(MONTH(hm.伝票日付) AS nvarchar) + '/' + CAST(DAY(hm.伝票日付) AS nvarchar) AS YMDDSP, u.UserName AS ins_UserName,
         CASE hm.EditState WHEN 2 THEN N'変更' WHEN 3 THEN N'削除' END AS EditStateName
@@ -2817,9 +2817,9 @@ CREATE PROCEDURE [dbo].[J仕訳HistoryManagerSELECTByPrintConditionInfo]
             OR (@KessanS < 0 AND @KessanE < 0
                 AND hm.伝票日付 BETWEEN ISNULL(@StartDate, '1900-01-01') AND ISNULL(@EndDate, '9999-12-31')))
         AND (ISNULL(@ins_LoginUserID, 0) <= 0 OR hm.ins_LoginUserID = @ins_LoginUserID)
-        AND (@ins_date1 IS NULL OR @ins_date1 <= hm.ins_date)
+        AND (@ins_date1 IS NULL OR @ins_date1 <= DATEADD(hour, 9, hm.ins_date))
         AND hm.EditState IN (2, 3)
-        AND (@ins_date2 IS NULL OR hm.ins_date < DATEADD(day, 1, @ins_date2))
+        AND (@ins_date2 IS NULL OR DATEADD(hour, 9, hm.ins_date) < DATEADD(day, 1, @ins_date2))
     ORDER BY hm.事業区分ID, hm.伝票日付, hm.伝票番号, hm.HistoryID
 GO
 
@@ -2853,9 +2853,9 @@ CREATE PROCEDURE [dbo].[J仕訳HeadHistorySELECTByPrintConditionInfo]
             OR (@KessanS < 0 AND @KessanE < 0
                 AND hm.伝票日付 BETWEEN ISNULL(@StartDate, '1900-01-01') AND ISNULL(@EndDate, '9999-12-31')))
         AND (ISNULL(@ins_LoginUserID, 0) <= 0 OR hm.ins_LoginUserID = @ins_LoginUserID)
-        AND (@ins_date1 IS NULL OR @ins_date1 <= hm.ins_date)
+        AND (@ins_date1 IS NULL OR @ins_date1 <= DATEADD(hour, 9, hm.ins_date))
         AND hm.EditState IN (2, 3)
-        AND (@ins_date2 IS NULL OR hm.ins_date < DATEADD(day, 1, @ins_date2)))
+        AND (@ins_date2 IS NULL OR DATEADD(hour, 9, hm.ins_date) < DATEADD(day, 1, @ins_date2)))
     ORDER BY HistoryID, EditBeforeAfter
 GO
 
@@ -2891,9 +2891,9 @@ CREATE PROCEDURE [dbo].[J仕訳BodyHistorySELECTByPrintConditionInfo]
             OR (@KessanS < 0 AND @KessanE < 0
                 AND hm.伝票日付 BETWEEN ISNULL(@StartDate, '1900-01-01') AND ISNULL(@EndDate, '9999-12-31')))
         AND (ISNULL(@ins_LoginUserID, 0) <= 0 OR hm.ins_LoginUserID = @ins_LoginUserID)
-        AND (@ins_date1 IS NULL OR @ins_date1 <= hm.ins_date)
+        AND (@ins_date1 IS NULL OR @ins_date1 <= DATEADD(hour, 9, hm.ins_date))
         AND hm.EditState IN (2, 3)
-        AND (@ins_date2 IS NULL OR hm.ins_date < DATEADD(day, 1, @ins_date2))
+        AND (@ins_date2 IS NULL OR DATEADD(hour, 9, hm.ins_date) < DATEADD(day, 1, @ins_date2))
     IF @Kaikeikbn = 9
         SELECT b.HistoryID, b.id, b.EditBeforeAfter, b.Seq, b.DrItemCD, b.CrItemCD, b.DrItemName, b.CrItemName,
             b.DrHojyoCD, b.CrHojyoCD, b.DrHojyoName, b.CrHojyoName,

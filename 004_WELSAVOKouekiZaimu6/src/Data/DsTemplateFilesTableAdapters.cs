@@ -12,7 +12,7 @@ namespace WELSAVO.KouekiZaimu6.Data.DsTemplateFilesTableAdapters {
         }
 
         protected override void InitAdapter(global::System.Data.SqlClient.SqlDataAdapter adapter) {
-            adapter.InsertCommand = this.SourceCommand(@"INSERT INTO [TemplateFiles] ([client_name], [ins_date], [memo], [upd_date], [UserID]) VALUES (@client_name, @ins_date, @memo, @upd_date, @UserID); SELECT * FROM [TemplateFiles] WHERE [id] = SCOPE_IDENTITY()");
+            adapter.InsertCommand = this.SourceCommand(@"INSERT INTO [TemplateFiles] ([client_name], [memo], [UserID]) VALUES (@client_name, @memo, @UserID); SELECT * FROM [TemplateFiles] WHERE [id] = SCOPE_IDENTITY()");
             adapter.UpdateCommand = this.SourceCommand(@"UPDATE [TemplateFiles] SET [client_name] = @client_name, [ins_date] = @ins_date, [memo] = @memo, [upd_date] = @upd_date, [UserID] = @UserID WHERE [id] = @Original_id");
             adapter.DeleteCommand = this.SourceCommand(@"DELETE FROM [TemplateFiles] WHERE [id] = @Original_id");
         }

@@ -809,5 +809,82 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 Assert.Equal(no + 1, Convert.ToInt32(slipNo.Value));
             }
         }
+
+        [Fact]
+        public void 保存した仕訳に添付ファイルを付けて登録すると_仕訳修正履歴とアップロードファイル一覧に出る()
+        {
+            string tag = DateTime.Now.ToString("HHmmssfff");
+            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "見積書" + tag + ".txt");
+            System.IO.File.WriteAllText(path, "見積書 " + tag);
+            using (var dialogs = new DialogWatcher())
+            {
+                // 画像でないファイルは保存要件の注意が出る: 「キャンセル」でそのまま添付する
+                dialogs.Answer = text => text.StartsWith("指定した添付ファイルは") ? DialogResult.Cancel : DialogResult.Yes;
+                long id = Enter(dialogs, new DateTime(2025, 12, 11), tag);
+                // 保存した仕訳を開き、修正で添付ファイルを付けて登録し直す
+                using (var form = new FormSlipInpNormal2((int)id))
+                {
+                    form.Show();
+                    Application.DoEvents();
+                    Key(form, "修　正");
+                    using (new WhenShown<DialogJournalFileList>(list =>
+                    {
+                        using (new WhenShown<DialogJournalFile>(file =>
+                        {
+                            using (new WhenShown<DialogJournalFileUpLoad>(up =>
+                            {
+                                Field<TextBox>(up, "textBoxFullPath").Text = path;
+                                Field<Button>(up, "btnOK").Enabled = true;
+                                Field<Button>(up, "btnOK").PerformClick();
+                            }))
+                            {
+                                file.GetType().GetMethod("FileUpLoadPC", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(file, null);
+                            }
+                            Field<UcPayeeNameEdit>(file, "ucPayee").LName = "工務店" + tag;
+                            Field<GrapeCity.Win.Editors.GcNumber>(file, "gcNumMny1").Value = 1100m;
+                            Field<Button>(file, "btnOK").PerformClick();
+                        }))
+                        {
+                            Field<Button>(list, "btnNew").PerformClick();
+                        }
+                        Field<Button>(list, "btnOK").PerformClick();
+                    }))
+                    {
+                        Field<Button>(form, "buttonFile").PerformClick();
+                    }
+                    Key(form, "登　録");
+                }
+                dialogs.Messages.Clear();
+
+                // 仕訳修正履歴: その修正の添付ファイル変更は 1
+                using (var history = Open(Common.ConstSystem.c_SLIP_HOSTORY))
+                {
+                    var cond = Field<UcSlipHistory>(history, "ucSlipHistory");
+                    cond.SlipDateS = new DateTime(2025, 12, 11);
+                    cond.SlipDateE = new DateTime(2025, 12, 11);
+                    Key(history, "検  索");
+                    Assert.True(dialogs.Messages.Count == 0, string.Join(" | ", dialogs.Messages));
+                    var source = Field<BindingSource>(history, "JournalHistoryManagerBindingSource");
+                    int row = Enumerable.Range(0, source.Count).Single(i => Convert.ToInt64(((DataRowView)source[i])["id"]) == id);
+                    Field<GrapeCity.Win.MultiRow.GcMultiRow>(history, "gcMultiRowManager").CurrentCellPosition = new GrapeCity.Win.MultiRow.CellPosition(row, 0);
+                    Application.DoEvents();
+                    Assert.Equal(1, Convert.ToInt32(Field<GrapeCity.Win.MultiRow.GcMultiRow>(history, "gcMultiRowHead").GetValue(0, "labelCell1FileEditCount")));
+                }
+
+                // アップロードファイル一覧: そのファイルの行に仕訳の事業区分・伝票日付・伝票番号・No・版が出る
+                using (var list = Open(Common.ConstSystem.c_DAILY_UPLOAD_FILELIST))
+                {
+                    Key(list, "検  索");
+                    Assert.True(dialogs.Messages.Count == 0, string.Join(" | ", dialogs.Messages));
+                    var grid = Field<GrapeCity.Win.MultiRow.GcMultiRow>(list, "gcMultiRow");
+                    int row = Enumerable.Range(0, grid.RowCount).Single(i => Convert.ToString(grid.GetValue(i, "labelCellFileName")) == "見積書" + tag + ".txt");
+                    Assert.Equal(Count("SELECT 事業区分ID FROM J仕訳Head WHERE id = " + id), Convert.ToInt32(grid.GetValue(row, "comboBoxCellSeg")));
+                    Assert.Equal("12/11", Convert.ToString(grid.GetValue(row, "labelCellSlipDate")));
+                    Assert.Equal(Count("SELECT 伝票番号 FROM J仕訳Head WHERE id = " + id), Convert.ToInt32(grid.GetValue(row, "labelCellSlipID")));
+                    Assert.Equal(1, Convert.ToInt32(grid.GetValue(row, "labelCellFileNo")));
+                    Assert.Equal(1, Convert.ToInt32(grid.GetValue(row, "labelCellEditNo")));
+                }
+            }
+        }
     }
 }

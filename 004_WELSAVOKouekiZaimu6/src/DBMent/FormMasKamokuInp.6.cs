@@ -80,6 +80,8 @@ namespace WELSAVO.KouekiZaimu6.DBMent
                     this.checkBoxSikin.Checked = row.資金収支;
                 }
             }
+            // 新規は空の名称で始める（デザイナの見本の文字を残さない）
+            if (_moveMode == MoveModeType.New) { this.gcTextName.Text = string.Empty; }
             _isParentKamoku = 0 < this.parentItemId;
             this.gcTextKamokuID.Text = this.kamokuId;
             this.ucComboKamokuType1.SelectedValue = this.kamokuType;

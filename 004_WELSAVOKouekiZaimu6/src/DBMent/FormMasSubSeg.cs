@@ -411,7 +411,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
             //画面クリア
             this.bindingSource.RemoveAt(this.gcMultiRow.CurrentRow.Index);
 
-            this.Validate();
+            this.ValidateChildren();
             bindingSource.EndEdit();
             try
             {
@@ -453,7 +453,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
         /// <returns>成否</returns>
         private bool Save()
         {
-            this.Validate();
+            this.ValidateChildren();
             bindingSource.EndEdit();
 
             //事業区分別科目
@@ -612,11 +612,11 @@ namespace WELSAVO.KouekiZaimu6.DBMent
         /// <returns></returns>
         private bool IsDataChange()
         {
-            this.Validate();
+            this.ValidateChildren();
             this.bindingSource.EndEdit();
 
-            // Validate and EndEdit push pending control values into the row first, so the row
-            // states reflect what is on screen.
+            // ValidateChildren and EndEdit push pending control values into the row first, so the
+            // row states reflect what is on screen.
             if (dsSeg.QMasSubSegDsp.Select("", "", DataViewRowState.ModifiedCurrent).Length != 0)//修正の場合
             {
                 return true;

@@ -38,7 +38,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
             _ControlProcName = new string[] { ProcName, "権限付与", "ユーザマスタメンテ" };
 
             //起動中なら、処理しない
-            if (!FncZ.UseFlgOnZ(ProcName, _ControlProcName))
+            if (!UseFlgOnZ(_ControlProcName))
             {
                 return;
             }
@@ -413,7 +413,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
         {
             // This releases the in-use flag set when the form started, so the related screens can
             // be opened again.
-            FncZ.UseFlgOffZ(_ControlProcName);
+            UseFlgOffZ(_ControlProcName);
         }
     }
 }

@@ -69,7 +69,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
             _ControlProcName = new string[] { this.ProcName, "権限マスタメンテ" };
             // _ControlProcName is set before this call so that FormClosing can release the same
             // pair.
-            if (!FncZ.UseFlgOnZ(this.ProcName, _ControlProcName))
+            if (!this.UseFlgOnZ(_ControlProcName))
             {
                 return;
             }
@@ -272,7 +272,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
         {
             // This releases the lock taken in InitializeForm. It also runs when the form closes
             // because the authority master is empty, in which case _ControlProcName is still null.
-            FncZ.UseFlgOffZ(_ControlProcName);
+            this.UseFlgOffZ(_ControlProcName);
         }
 
         #endregion

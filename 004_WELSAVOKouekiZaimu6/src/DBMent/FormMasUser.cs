@@ -71,7 +71,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
 				}
 				#region 画面遷移の履歴を保存
 				_ControlProcName = new string[] { this.ProcName, "権限マスタメンテ" };
-				if (!FncZ.UseFlgOnZ("ユーザマスタメンテ", _ControlProcName))
+				if (!this.UseFlgOnZ(_ControlProcName))
 				{
 						return;
 				}
@@ -362,7 +362,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
 		private void FormMasUser_FormClosing(object sender, FormClosingEventArgs e)
 		{
 				//画面遷移の履歴を削除
-				FncZ.UseFlgOffZ(this._ControlProcName);
+				this.UseFlgOffZ(this._ControlProcName);
 		}
 
 						/// <summary> 

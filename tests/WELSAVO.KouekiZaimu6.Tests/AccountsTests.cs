@@ -707,5 +707,28 @@ namespace WELSAVO.KouekiZaimu6.Tests
             }
             Assert.Equal(0, Count("SELECT COUNT(*) FROM M事業区分 WHERE ID = " + id));
         }
+
+        [Fact]
+        public void 事業区分設定_入力したまま登録した略称が保存される()
+        {
+            using (var dialogs = new DialogWatcher())
+            using (var form = Open(ConstSystem.c_MENT_SUBSEG))
+            {
+                try
+                {
+                    var rows = Field<Data.DsSeg>(form, "dsSeg").QMasSubSegDsp;
+                    Row(form, rows.Rows.IndexOf(rows.First(r => r.ID == 2)));
+                    FKey(form, "修\u3000正");
+                    // 入力したまま（項目を離れずに）登録する
+                    var shortName = Field<Control>(form, "gcTextBoxShortName");
+                    shortName.Focus();
+                    shortName.Text = "研究";
+                    FKey(form, "登\u3000録");
+                }
+                finally { form.Close(); }
+                Assert.Equal(new[] { "更新を行います。宜しいですか？" }, dialogs.Messages);
+            }
+            Assert.Equal("研究", ProgramDatabase.Scalar("SELECT 略称 FROM M事業区分 WHERE ID = 2"));
+        }
     }
 }

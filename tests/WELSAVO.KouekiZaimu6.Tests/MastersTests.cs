@@ -567,5 +567,55 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 return dialogs.Messages;
             }
         }
+
+        [Fact]
+        public void 他で使用中の権限マスタメンテはメインメニューから開くと断って閉じ_他の使用フラグは残す()
+        {
+            string loginId = "a" + DateTime.Now.ToString("HHmmss");
+            AddUser(loginId, "pw", 99);
+            // 他のユーザが開いている
+            FncZ.UseFlgOnZ(ConstSystem.c_MENT_AUTORITY);
+            try
+            {
+                using (var dialogs = new DialogWatcher())
+                using (var main = new FormMain())
+                {
+                    main.Show();
+                    Application.DoEvents();
+                    var logOn = Application.OpenForms.OfType<FormLogOn>().Single();
+                    Field<TextBox>(logOn, "textBoxLoginID").Text = loginId;
+                    Field<TextBox>(logOn, "textBoxPassword").Text = "pw";
+                    Field<Button>(logOn, "buttonLogOn").PerformClick();
+                    Application.DoEvents();
+                    var tabs = Field<TabControl>(main, "tabControlMenu");
+                    tabs.SelectedTab = tabs.TabPages.Cast<TabPage>().Single(p => p.Controls[0].Controls.OfType<Button>().Any(b => b.Text == ConstSystem.c_MENT_AUTORITY));
+                    Application.DoEvents();
+
+                    // 断った画面が開いたまま残れば（メニューへ戻れない）閉じて知らせる
+                    bool stayed = false;
+                    using (var timer = new Timer { Interval = 5000 })
+                    {
+                        timer.Tick += (s, e) =>
+                        {
+                            timer.Stop();
+                            foreach (var form in Application.OpenForms.OfType<FormMasAuthority>().ToList()) { stayed = true; form.Dispose(); }
+                        };
+                        timer.Start();
+                        tabs.SelectedTab.Controls[0].Controls.OfType<Button>().Single(b => b.Text == ConstSystem.c_MENT_AUTORITY).PerformClick();
+                    }
+                    Assert.False(stayed);
+                    Assert.Contains("[権限マスタメンテ] 現在他で使用中です\r\nこの処理を同時に実行する事はできません", dialogs.Messages);
+                    Assert.False(FncZ.UseFlgCheckZ(ConstSystem.c_MENT_AUTORITY));
+                    Assert.True(main.Enabled);
+                    main.Close();
+                }
+            }
+            finally
+            {
+                FncZ.UseFlgOffZ(ConstSystem.c_MENT_AUTORITY);
+                Configuration.LoginUserID = 1;
+                Configuration.AuthorityLevel = 99;
+            }
+        }
     }
 }

@@ -249,8 +249,9 @@ namespace GrapeCity.ActiveReports
             var reportFooter = sections.OfType<ReportFooter>().FirstOrDefault();
 
             if (rows != null && rows.Count > 0) report.LoadFields(rows[0]);
-            NewPage();
-            if (reportHeader != null) Place(reportHeader);
+            // 最初のページはレポートヘッダを先に置き、ページヘッダをその下に置く
+            NewPage(reportHeader == null);
+            if (reportHeader != null) { Place(reportHeader); if (pageHeader != null) Emit(Format(pageHeader)); }
             int count = rows == null ? 1 : rows.Count;
             object[] keys = new object[headers.Count];
             for (int i = 0; i < count; i++)
@@ -335,7 +336,8 @@ namespace GrapeCity.ActiveReports
             var ops = Format(s);
             if (ops == null) return y;
             float h = ops.Item1;
-            if (pageBreakPending || (y + h > Bottom + 0.001f && y > margins.Top + HeaderHeight + 0.001f))
+            // 改ページ待ちでも、何も印刷しないレポートフッタのためにページは起こさない
+            if ((pageBreakPending && !(s is ReportFooter && h == 0 && ops.Item2.Count == 0)) || (y + h > Bottom + 0.001f && y > margins.Top + HeaderHeight + 0.001f))
             {
                 EndPage();
                 NewPage();
@@ -394,13 +396,13 @@ namespace GrapeCity.ActiveReports
             return Tuple.Create(height, ops);
         }
 
-        private void NewPage()
+        private void NewPage(bool withPageHeader = true)
         {
             page = new Page(paper);
             report.Document.Pages.Add(page);
             pageBreakPending = false;
             y = margins.Top;
-            if (pageHeader != null) Emit(Format(pageHeader));
+            if (pageHeader != null && withPageHeader) Emit(Format(pageHeader));
             underlay.Clear();
             foreach (int g in crossStart.Keys.ToList()) crossStart[g] = y;
         }

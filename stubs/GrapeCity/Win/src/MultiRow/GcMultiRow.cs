@@ -154,13 +154,20 @@ namespace GrapeCity.Win.MultiRow
             get => document;
             set
             {
-                if (document != null) { document.BeginPrint -= BeginPrint; document.PrintPage -= PrintPage; }
+                if (document != null) { document.BeginPrint -= BeginPrint; document.QueryPageSettings -= QueryPageSettings; document.PrintPage -= PrintPage; }
                 document = value;
-                if (document != null) { document.BeginPrint += BeginPrint; document.PrintPage += PrintPage; }
+                if (document != null) { document.BeginPrint += BeginPrint; document.QueryPageSettings += QueryPageSettings; document.PrintPage += PrintPage; }
             }
         }
 
         void BeginPrint(object sender, System.Drawing.Printing.PrintEventArgs e) { EndEdit(); printRow = 0; }
+
+        /// <summary>横向き：Mono はプレビューのページを用紙の縦横のまま作り（Landscape を見ない）余白の枠だけ横にするので、横長の用紙にして渡す</summary>
+        void QueryPageSettings(object sender, System.Drawing.Printing.QueryPageSettingsEventArgs e)
+        {
+            var p = e.PageSettings;
+            if (p.Landscape && p.PaperSize.Width < p.PaperSize.Height) { p.PaperSize = new System.Drawing.Printing.PaperSize("Custom", p.PaperSize.Height, p.PaperSize.Width); p.Landscape = false; }
+        }
 
         void PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
         {

@@ -884,5 +884,38 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 Assert.Equal("重要な会計方針の注記", Field<Control>(form, "gcTextBox1").Text);
             }
         }
+
+        [Fact]
+        public void 消費税等科目別集計表のプレビューは最初のページで表題の下に列見出しを出す()
+        {
+            Assert.True(_db.Connected);
+            課税仕入の伝票を入れる();
+            try
+            {
+                float title = 0, heading = 0;
+                using (var dialogs = new DialogWatcher())
+                using (var form = Open(Common.ConstSystem.c_TAX_ITEM_SUMMARY))
+                {
+                    // The first page's laid-out texts: 表題 (report header) and 科目名 (page header)
+                    var errors = BudgetTests.WhenShown<Report.ARpt.FormARptViewer>(viewer =>
+                    {
+                        var page = viewer.rpt.Document.Pages[0];
+                        var ops = ((System.Collections.IEnumerable)page.GetType().GetProperty("Ops", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(page)).Cast<object>().ToList();
+                        Func<string, float> top = text =>
+                        {
+                            var op = ops.First(o => (string)o.GetType().GetField("Text").GetValue(o) == text);
+                            return ((System.Drawing.RectangleF)op.GetType().GetField("Rect").GetValue(op)).Y;
+                        };
+                        title = top("消費税等科目別集計表");
+                        heading = top("科目名");
+                    });
+                    FnKey(form, "プレビュー");
+                    Assert.Empty(errors);
+                    Assert.Empty(dialogs.Messages);
+                }
+                Assert.True(0 < title && title < heading, title + " / " + heading);
+            }
+            finally { 伝票を消す(); }
+        }
     }
 }

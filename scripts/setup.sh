@@ -20,10 +20,13 @@ command -v cupsd >/dev/null || need+=(cups)
 [ -x /usr/lib/cups/backend/cups-pdf ] || need+=(printer-driver-cups-pdf)
 # pdftotext: the print tests read the printed PDFs
 command -v pdftotext >/dev/null || need+=(poppler-utils)
+# ja_JP.UTF-8: start.sh and test.sh run mono in the culture of the program's users (Japanese Windows)
+[ -f /usr/share/i18n/locales/ja_JP ] || need+=(locales)
 if [ ${#need[@]} -gt 0 ]; then
   apt-get update -q
   DEBIAN_FRONTEND=noninteractive apt-get install -y -q "${need[@]}"
 fi
+locale -a | grep -qx ja_JP.utf8 || localedef -i ja_JP -f UTF-8 ja_JP.UTF-8
 # メイリオ, the screens' font, drawn with MigMix: its line height is the one the forms' AutoScaleDimensions (7, 18) expect
 mkdir -p .work
 cat > .work/fonts.conf <<'EOF'

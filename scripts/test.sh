@@ -9,11 +9,12 @@ dotnet build tests/WELSAVO.KouekiZaimu6.Tests/WELSAVO.KouekiZaimu6.Tests.csproj 
 # The runner sits beside the tests, so that the program finds its files beside "the exe"
 cp ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/* tests/WELSAVO.KouekiZaimu6.Tests/bin/Debug/
 RUNNER=tests/WELSAVO.KouekiZaimu6.Tests/bin/Debug/xunit.console.exe
+# The tests run the program in the culture of its users (ja-JP, as on Japanese Windows).
 # A runner that crashes mid-run (mono's crash report can then hang) is stopped after 25 minutes, and a run
 # without its summary runs once more, on the test database and stand-in started anew
 for try in 1 2; do
   set +e
-  timeout -k 1m 25m xvfb-run -a mono "$RUNNER" tests/WELSAVO.KouekiZaimu6.Tests/bin/Debug/WELSAVO.KouekiZaimu6.Tests.dll -noappdomain -parallel none 2>&1 | tee .work/tests.log
+  LC_ALL=ja_JP.UTF-8 timeout -k 1m 25m xvfb-run -a mono "$RUNNER" tests/WELSAVO.KouekiZaimu6.Tests/bin/Debug/WELSAVO.KouekiZaimu6.Tests.dll -noappdomain -parallel none 2>&1 | tee .work/tests.log
   rc=${PIPESTATUS[0]}
   set -e
   if grep -qE "Total: [0-9]+" .work/tests.log || [ $try -eq 2 ]; then break; fi

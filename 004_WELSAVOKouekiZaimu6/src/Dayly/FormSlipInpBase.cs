@@ -333,6 +333,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
             {
                 return;
             }
+            long shownId = CurrentHead == null ? 0 : CurrentHead.id;
             j仕訳HeadBindingSource.Filter = string.Format("事業区分ID = {0}", ucSeg1.SegID);
             if (j仕訳HeadBindingSource.Count == 0)
             {
@@ -347,7 +348,8 @@ namespace WELSAVO.KouekiZaimu6.Dayly
             }
             else
             {
-                pos = Math.Max(0, Math.Min(j仕訳HeadBindingSource.Count - 1, j仕訳HeadBindingSource.Position + step));
+                // 絞り込み直した一覧の中で、表示中の仕訳の位置から移る
+                pos = Math.Max(0, Math.Min(j仕訳HeadBindingSource.Count - 1, j仕訳HeadBindingSource.Find("id", shownId) + step));
             }
             j仕訳HeadBindingSource.Position = pos;
             _id = (int)CurrentHead.id;

@@ -438,7 +438,10 @@ namespace WELSAVO.KouekiZaimu6.Dayly
             {
                 if (!_slip_deital_base.Verify(isCF).Verify)
                 {
-                    MessageDialog.ShowExclamation((isCF ? "収支" : "振替") + "仕訳の貸借が一致しません。");
+                    // 貸借が一致していれば、エラーの色にした明細のセル（補助・金額・科目）の誤り
+                    var grid = isCF ? _slip_deital_base.gcMultiRowSyuusi : _slip_deital_base.gcMultiRowFurikae;
+                    bool balanced = WELSAVO.DB.Nz.Replace(grid.ColumnFooters[0].Cells["summaryCellDiff"].Value, 0M).ToDecimal() == 0M;
+                    MessageDialog.ShowExclamation((isCF ? "収支" : "振替") + (balanced ? "仕訳の明細に入力の誤りがあります。色の付いた箇所を確認して下さい。" : "仕訳の貸借が一致しません。"));
                     return false;
                 }
             }

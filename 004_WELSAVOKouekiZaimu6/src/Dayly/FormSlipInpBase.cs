@@ -560,6 +560,13 @@ namespace WELSAVO.KouekiZaimu6.Dayly
                 {
                     var body = ds.J仕訳BodyS.NewJ仕訳BodySRow();
                     SetBody(body, head.id, d);
+                    // 振替から作った収支の行は、元の振替の行（同じ行番号）の摘要を持つ
+                    if (!checkBoxCF.Checked)
+                    {
+                        SlipDetail from = rowsK.FirstOrDefault(x => x.Seq == d.Seq);
+                        body.摘要1 = from.Tekiyo1 ?? string.Empty;
+                        body.摘要2 = from.Tekiyo2 ?? string.Empty;
+                    }
                     ds.J仕訳BodyS.AddJ仕訳BodySRow(body);
                 }
 

@@ -190,6 +190,7 @@ namespace WELSAVO.KouekiZaimu6.Tpl
             cellStyle28.Border = border1;
             cellStyle28.Font = new Font("メイリオ", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
             cellStyle28.TextAlign = MultiRowContentAlignment.MiddleLeft;
+            cellStyle29.BackColor = Color.Transparent;
             cellStyle29.Border = border1;
             cellStyle29.Font = new Font("メイリオ", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
             cellStyle29.TextAlign = MultiRowContentAlignment.MiddleLeft;
@@ -470,13 +471,12 @@ namespace WELSAVO.KouekiZaimu6.Tpl
             this.labelCellID.Selectable = false;
             this.labelCellID.Visible = false;
             this.labelCellID.TabIndex = 27;
-            this.labelCellTekiyoOther.Location = new Point(0, 0);
+            this.labelCellTekiyoOther.Location = new Point(274, 20);
             this.labelCellTekiyoOther.Name = "labelCellTekiyoOther";
-            this.labelCellTekiyoOther.Size = new Size(80, 20);
+            this.labelCellTekiyoOther.Size = new Size(300, 20);
             this.labelCellTekiyoOther.Style = cellStyle29;
             this.labelCellTekiyoOther.DataField = "摘要その他";
             this.labelCellTekiyoOther.Selectable = false;
-            this.labelCellTekiyoOther.Visible = false;
             this.labelCellTekiyoOther.TabIndex = 28;
             this.ColumnHeaders.AddRange(new ColumnHeaderSection[] {
             this.columnHeaderSection1});

@@ -583,5 +583,27 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 Assert.True(dialogs.Messages.Count == 0, string.Join(" | ", dialogs.Messages));
             }
         }
+
+        [Fact]
+        public void 資金収支元帳_仕訳入力で作った収支の行に元の振替の行の摘要が出る()
+        {
+            Assert.True(_db.Connected);
+            string tag = "収支摘要" + DateTime.Now.ToString("HHmmssfff");
+            using (var dialogs = new DialogWatcher())
+            {
+                // 給料手当 (701) を現金 (101) で支払うと、収支タブに給料手当支出 (821) の行ができる
+                long id = 仕訳入力(new DateTime(2025, 11, 12), "701", "101", 180000m, tag);
+                using (var form = Open(ConstSystem.c_MOTOCHO_B_DSP))
+                {
+                    FullYear(form);
+                    Field<Ctl.UcKamokuHojyo>(form, "ucKamokuHojyo1").InputID = 821;
+                    Key(form, "表 示");
+                    var g = Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRow1");
+                    var row = Enumerable.Range(0, g.RowCount).Single(i => Convert.ToString(g.GetValue(i, "labelCellID")) == id.ToString());
+                    Assert.Equal(tag, g.GetValue(row, "labelCellTekiyo1"));
+                }
+                Assert.True(dialogs.Messages.Count == 0, string.Join(" | ", dialogs.Messages));
+            }
+        }
     }
 }

@@ -809,5 +809,34 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 Assert.Equal(no + 1, Convert.ToInt32(slipNo.Value));
             }
         }
+
+        [Fact]
+        public void 仕訳入力で修正を登録した後の次へは隣の仕訳に移り_削除はその仕訳を消す()
+        {
+            string tag = DateTime.Now.ToString("HHmmssfff");
+            using (var dialogs = new DialogWatcher())
+            {
+                var date = new DateTime(2026, 3, 30);
+                Enter(dialogs, date, tag + "a");
+                long b = Enter(dialogs, date, tag + "b");
+                long c = Enter(dialogs, date, tag + "c");
+                using (var form = Open(Common.ConstSystem.c_SLIP_INP))
+                {
+                    // 末尾から前へで b を表示し、修正して登録し直す
+                    for (int i = 0; i < 1000 && Field<int>(form, "_id") != b; i++) Key(form, "前　へ");
+                    Key(form, "修　正");
+                    Key(form, "登　録");
+                    Assert.True(dialogs.Messages.Count == 0, string.Join(" | ", dialogs.Messages));
+                    Assert.Equal(b, Field<int>(form, "_id"));
+                    // 次へは b の隣の c に移り、削除は表示中の c を消す
+                    Key(form, "次　へ");
+                    Assert.Equal(c, Field<int>(form, "_id"));
+                    Key(form, "修　正");
+                    Key(form, "削　除");
+                    Assert.Equal(0, Count("SELECT COUNT(*) FROM J仕訳Head WHERE UsedSW = 1 AND id = " + c));
+                    Assert.Equal(1, Count("SELECT COUNT(*) FROM J仕訳Head WHERE UsedSW = 1 AND id = " + b));
+                }
+            }
+        }
     }
 }

@@ -333,6 +333,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
             {
                 return;
             }
+            long shownId = CurrentHead == null ? 0 : CurrentHead.id;
             j仕訳HeadBindingSource.Filter = string.Format("事業区分ID = {0}", ucSeg1.SegID);
             if (j仕訳HeadBindingSource.Count == 0)
             {
@@ -347,7 +348,8 @@ namespace WELSAVO.KouekiZaimu6.Dayly
             }
             else
             {
-                pos = Math.Max(0, Math.Min(j仕訳HeadBindingSource.Count - 1, j仕訳HeadBindingSource.Position + step));
+                // 絞り込み直した一覧の中で、表示中の仕訳の位置から移る
+                pos = Math.Max(0, Math.Min(j仕訳HeadBindingSource.Count - 1, j仕訳HeadBindingSource.Find("id", shownId) + step));
             }
             j仕訳HeadBindingSource.Position = pos;
             _id = (int)CurrentHead.id;
@@ -436,7 +438,10 @@ namespace WELSAVO.KouekiZaimu6.Dayly
             {
                 if (!_slip_deital_base.Verify(isCF).Verify)
                 {
-                    MessageDialog.ShowExclamation((isCF ? "収支" : "振替") + "仕訳の貸借が一致しません。");
+                    // 貸借が一致していれば、エラーの色にした明細のセル（補助・金額・科目）の誤り
+                    var grid = isCF ? _slip_deital_base.gcMultiRowSyuusi : _slip_deital_base.gcMultiRowFurikae;
+                    bool balanced = WELSAVO.DB.Nz.Replace(grid.ColumnFooters[0].Cells["summaryCellDiff"].Value, 0M).ToDecimal() == 0M;
+                    MessageDialog.ShowExclamation((isCF ? "収支" : "振替") + (balanced ? "仕訳の明細に入力の誤りがあります。色の付いた箇所を確認して下さい。" : "仕訳の貸借が一致しません。"));
                     return false;
                 }
             }
@@ -555,6 +560,13 @@ namespace WELSAVO.KouekiZaimu6.Dayly
                 {
                     var body = ds.J仕訳BodyS.NewJ仕訳BodySRow();
                     SetBody(body, head.id, d);
+                    // 振替から作った収支の行は、元の振替の行（同じ行番号）の摘要を持つ
+                    if (!checkBoxCF.Checked)
+                    {
+                        SlipDetail from = rowsK.FirstOrDefault(x => x.Seq == d.Seq);
+                        body.摘要1 = from.Tekiyo1 ?? string.Empty;
+                        body.摘要2 = from.Tekiyo2 ?? string.Empty;
+                    }
                     ds.J仕訳BodyS.AddJ仕訳BodySRow(body);
                 }
 

@@ -2823,7 +2823,7 @@ CREATE PROCEDURE [dbo].[J仕訳HistoryManagerSELECTByPrintConditionInfo]
     ORDER BY hm.事業区分ID, hm.伝票日付, hm.伝票番号, hm.HistoryID
 GO
 
--- 仕訳修正履歴: 条件に合う履歴の伝票ヘッダ (修正前・修正後)
+-- 仕訳修正履歴: 条件に合う履歴の伝票ヘッダ (1 履歴 1 行、修正前を Before_、修正後を After_ の列に)
 CREATE PROCEDURE [dbo].[J仕訳HeadHistorySELECTByPrintConditionInfo]
 (
     @SubSegID int,
@@ -2839,9 +2839,24 @@ CREATE PROCEDURE [dbo].[J仕訳HeadHistorySELECTByPrintConditionInfo]
     @ins_date2 datetime
 ) AS
     SET NOCOUNT ON
-    SELECT *
-    FROM J仕訳HeadHistory
-    WHERE HistoryID IN (SELECT hm.HistoryID FROM J仕訳HistoryManager hm
+    SELECT ISNULL(a.HistoryID, b.HistoryID) AS HistoryID, ISNULL(a.id, b.id) AS id,
+        b.事業区分CD AS Before_事業区分CD, a.事業区分CD AS After_事業区分CD, b.事業区分名 AS Before_事業区分名, a.事業区分名 AS After_事業区分名,
+        b.SearchNo AS Before_検索番号, a.SearchNo AS After_検索番号, b.伝票番号 AS Before_伝票番号, a.伝票番号 AS After_伝票番号,
+        b.証憑番号 AS Before_証憑番号, a.証憑番号 AS After_証憑番号, b.仮登録 AS Before_仮登録, a.仮登録 AS After_仮登録,
+        CASE WHEN b.仮登録 = 1 THEN N'仮' ELSE N'' END AS Before_仮登録Name, CASE WHEN a.仮登録 = 1 THEN N'仮' ELSE N'' END AS After_仮登録Name,
+        b.資金収支手入力 AS Before_資金収支手入力, a.資金収支手入力 AS After_資金収支手入力,
+        CAST(MONTH(b.伝票日付) AS nvarchar) + '/' + CAST(DAY(b.伝票日付) AS nvarchar) AS Before_YMDDSP,
+        CAST(MONTH(a.伝票日付) AS nvarchar) + '/' + CAST(DAY(a.伝票日付) AS nvarchar) AS After_YMDDSP,
+        CASE WHEN bk.TermType = 5 THEN 1 ELSE 0 END AS Before_Settlement, CASE WHEN ak.TermType = 5 THEN 1 ELSE 0 END AS After_Settlement,
+        b.upd_UserID AS Before_upd_LoginUserID, a.upd_UserID AS After_upd_LoginUserID, bu.UserName AS Before_upd_UserName, au.UserName AS After_upd_UserName,
+        DATEADD(hour, 9, b.upd_date) AS Before_upd_date, DATEADD(hour, 9, a.upd_date) AS After_upd_date
+    FROM (SELECT * FROM J仕訳HeadHistory WHERE EditBeforeAfter = 1) AS b
+    FULL OUTER JOIN (SELECT * FROM J仕訳HeadHistory WHERE EditBeforeAfter = 2) AS a ON a.HistoryID = b.HistoryID
+    LEFT OUTER JOIN M集計期間 bk ON bk.ID = b.集計ID
+    LEFT OUTER JOIN M集計期間 ak ON ak.ID = a.集計ID
+    LEFT OUTER JOIN LoginUser bu ON bu.UserID = b.upd_UserID
+    LEFT OUTER JOIN LoginUser au ON au.UserID = a.upd_UserID
+    WHERE ISNULL(a.HistoryID, b.HistoryID) IN (SELECT hm.HistoryID FROM J仕訳HistoryManager hm
     WHERE (ISNULL(@SubSegID, 0) <= 0 OR hm.事業区分ID = @SubSegID)
         AND (ISNULL(@SlipIDS, 0) <= 0 OR @SlipIDS <= hm.伝票番号)
         AND (ISNULL(@SlipIDE, 0) <= 0 OR hm.伝票番号 <= @SlipIDE)
@@ -2856,7 +2871,7 @@ CREATE PROCEDURE [dbo].[J仕訳HeadHistorySELECTByPrintConditionInfo]
         AND (@ins_date1 IS NULL OR @ins_date1 <= DATEADD(hour, 9, hm.ins_date))
         AND hm.EditState IN (2, 3)
         AND (@ins_date2 IS NULL OR DATEADD(hour, 9, hm.ins_date) < DATEADD(day, 1, @ins_date2)))
-    ORDER BY HistoryID, EditBeforeAfter
+    ORDER BY ISNULL(a.HistoryID, b.HistoryID)
 GO
 
 -- 仕訳修正履歴: 条件に合う履歴の明細 (@Kaikeikbn 3 振替、9 収支)

@@ -216,5 +216,85 @@ namespace WELSAVO.KouekiZaimu6.Tests
             }
             finally { 期首残高(0m); }
         }
+
+        /// <summary>伝票 (<see cref="MonthlyTests.Slip"/>) を入れ、または消して、その期間に集計し直す印を付ける (仕訳入力の登録と同じ)</summary>
+        private static long 集計伝票(string date, string dr, string cr, decimal amount)
+        {
+            return 集計の印(Slip(date, dr, cr, amount, "月次印刷テスト"));
+        }
+
+        private static long 集計の印(long id, bool delete = false)
+        {
+            ProgramDatabase.Scalar("INSERT INTO J仕訳変更 (事業区分ID, 集計ID) SELECT 事業区分ID, 集計ID FROM J仕訳Head h WHERE id = " + id +
+                " AND NOT EXISTS (SELECT * FROM J仕訳変更 j WHERE j.事業区分ID = h.事業区分ID AND j.集計ID = h.集計ID)");
+            if (delete) ProgramDatabase.Scalar("DELETE FROM J仕訳BodyK WHERE id = " + id + "; DELETE FROM J仕訳Head WHERE id = " + id);
+            return id;
+        }
+
+        [Fact]
+        public void 月次帳票印刷_貸借対照表と損益計算書の印刷に見出しと科目の額が同じ列で並ぶ()
+        {
+            Assert.True(_db.Connected);
+            var id = 集計伝票("2025-04-14", "F1020", "A1010", 4567m);
+            // 帳票タイトルは設定の既定 (プログラムの app.config) のもの
+            Properties.Settings.Default.MonthlyBS_PrintTitle = "貸借対照表";
+            Properties.Settings.Default.MonthlyPLComp_PrintTitle = "損益計算書";
+            try
+            {
+                using (var form = Open(ConstSystem.c_MONTHLY_RPT))
+                {
+                    int april = Convert.ToInt32(ProgramDatabase.Scalar("SELECT MIN(ID) FROM M集計期間 WHERE [Year] = 2025 AND TermType = 0"));
+                    Field<ComboBox>(form, "ucComboMonth1").SelectedValue = april;
+                    Field<ComboBox>(form, "ucComboMonth2").SelectedValue = april;
+                    // 貸借対照表 (4月から): 1 列目の見出しは期首残高、現金の行は 4 列の額
+                    Field<ComboBox>(form, "ucComboMonthlyReport").SelectedValue = (int)PrintMonthlyReport.BS;
+                    Application.DoEvents();
+                    var text = Printed(form);
+                    Reads(text, "貸借対照表", "令和7年4月1日～令和7年4月30日", @"^\s*現金\s+[\d,\-]+\s+[\d,]+\s+4,567\s+[\d,\-]+\s*$");
+                    Assert.Matches(new Regex(@"^\s*科\s+目\s+期首残高\s+当月借方\s+当月貸方\s+当月末残高\s*$", RegexOptions.Multiline), text);
+                    // 損益計算書: 予算額・当月・累計・差異・率
+                    Field<ComboBox>(form, "ucComboMonthlyReport").SelectedValue = (int)PrintMonthlyReport.PLComp;
+                    Application.DoEvents();
+                    text = Printed(form);
+                    Reads(text, "損益計算書", "令和7年4月1日～令和7年4月30日", @"^\s*消耗品費\s+[\d,]+\s+4,567\s+4,567\s");
+                    Assert.Matches(new Regex(@"^\s*科\s+目\s+予算額\s+当\s+月\s+累\s+計\s+差\s+異\s+率\(%\)\s*$", RegexOptions.Multiline), text);
+                }
+            }
+            finally { 集計の印(id, true); }
+        }
+
+        [Fact]
+        public void 月次帳票印刷_損益推移表の印刷に月の見出しが月の順で額の上に並ぶ()
+        {
+            Assert.True(_db.Connected);
+            var april = 集計伝票("2025-04-15", "F1020", "A1010", 4567m);
+            var may = 集計伝票("2025-05-15", "F1020", "A1010", 12345m);
+            var settings = Properties.Settings.Default;
+            settings.TransitionReportPL_DiffShowType = false;
+            settings.TransitionReportPL_PaperType = 1;
+            settings.TransitionReportPL_Unit = 2;
+            settings.TransitionReportPL_PrintTitle = "損益推移表";
+            try
+            {
+                using (var form = Open(ConstSystem.c_MONTHLY_RPT))
+                {
+                    Field<ComboBox>(form, "ucComboMonthlyReport").SelectedValue = (int)PrintMonthlyReport.TransitionReportPL;
+                    Field<ComboBox>(form, "ucComboMonth1").SelectedIndex = 0;
+                    var end = Field<ComboBox>(form, "ucComboMonth2");
+                    end.SelectedIndex = end.Items.Count - 1;
+                    Application.DoEvents();
+                    // 4月～3月・決算の見出しの下に月ごとの額 (桁区切り)
+                    var text = Printed(form);
+                    Assert.Contains("損益推移表", text);
+                    Assert.Matches(new Regex(@"^\s*科\s+目\s+予算額\s+4\s*月\s+5\s*月\s+6\s*月\s+7\s*月\s+8\s*月\s+9\s*月\s+10\s*月\s+11\s*月\s+12\s*月\s+1\s*月\s+2\s*月\s+3\s*月\s+決\s+算\s+合\s+計\s+差\s+異\s*$", RegexOptions.Multiline), text);
+                    Assert.Matches(new Regex(@"^\s*消耗品費\s+[\d,]+\s+4,567\s+12,345\s", RegexOptions.Multiline), text);
+                }
+            }
+            finally
+            {
+                集計の印(april, true);
+                集計の印(may, true);
+            }
+        }
     }
 }

@@ -217,12 +217,13 @@ namespace WELSAVO.KouekiZaimu6.Tests
             finally { 期首残高(0m); }
         }
 
-        /// <summary>伝票 (<see cref="MonthlyTests.Slip"/>) を入れ、または消して、その期間に集計し直す印を付ける (仕訳入力の登録と同じ)</summary>
+        /// <summary>伝票 (<see cref="MonthlyTests.Slip"/>) を入れ、その期間に集計し直す印を付ける (仕訳入力の登録と同じ)</summary>
         private static long 集計伝票(string date, string dr, string cr, decimal amount)
         {
             return 集計の印(Slip(date, dr, cr, amount, "月次印刷テスト"));
         }
 
+        /// <summary>伝票の期間に集計し直す印を付け、delete なら伝票を消す</summary>
         private static long 集計の印(long id, bool delete = false)
         {
             ProgramDatabase.Scalar("INSERT INTO J仕訳変更 (事業区分ID, 集計ID) SELECT 事業区分ID, 集計ID FROM J仕訳Head h WHERE id = " + id +

@@ -2120,14 +2120,19 @@ CREATE PROCEDURE [dbo].[usp_BudgetBreakdownBaseDataDetail]
 
     -- 計算式 (当期経常増減額など) は収支 (科目の種類 7, 8) なら 'S'、それ以外は 'K'
     DECLARE @KS nvarchar(1) = CASE WHEN @TypeS >= 7 THEN N'S' ELSE N'K' END
+    -- 区分の単位: 事業グループ (@SegType 3) でも、一つのグループの事業区分だけを並べる事業グループ単位の内訳表は事業区分ごと
+    DECLARE @Unit tinyint = @SegType
+    IF @SegType = 3 AND NOT EXISTS (SELECT * FROM @SegIDList s WHERE NOT EXISTS (SELECT * FROM M事業区分 d WHERE d.ID = s.val))
+        AND (SELECT COUNT(DISTINCT GroupID) FROM M事業区分 WHERE ID IN (SELECT val FROM @SegIDList)) = 1
+        SET @Unit = 1
     SELECT t.id, t.SegID, t.ItemID, t.KamokuID, t.Insider, SUM(t.Amount) AS Amount
     FROM (
-    SELECT l.id, CASE @SegType WHEN 2 THEN d.会計区分ID WHEN 3 THEN d.GroupID ELSE d.ID END AS SegID, l.ItemID, l.科目ID AS KamokuID, b.Insider, b.予算 AS Amount
+    SELECT l.id, CASE @Unit WHEN 2 THEN d.会計区分ID WHEN 3 THEN d.GroupID ELSE d.ID END AS SegID, l.ItemID, l.科目ID AS KamokuID, b.Insider, b.予算 AS Amount
     FROM #Lines l
     INNER JOIN QBudgetKamoku b ON b.ItemID = l.ItemID AND b.BudGetID = @BudgetID AND ISNULL(b.KSFlg, @KS) = @KS
     INNER JOIN M事業区分 d ON b.事業区分ID = d.ID
     WHERE l.ItemID IS NOT NULL
-        AND CASE @SegType WHEN 2 THEN d.会計区分ID WHEN 3 THEN d.GroupID ELSE d.ID END IN (SELECT val FROM @SegIDList)
+        AND CASE @Unit WHEN 2 THEN d.会計区分ID WHEN 3 THEN d.GroupID ELSE d.ID END IN (SELECT val FROM @SegIDList)
     ) AS t
     GROUP BY t.id, t.SegID, t.ItemID, t.KamokuID, t.Insider
     ORDER BY t.id

@@ -2155,11 +2155,13 @@ CREATE PROCEDURE [dbo].[usp_GetCalcDataSettlement]
     DECLARE @StBalanceID int
     SELECT @StBalanceID = ID FROM M集計期間 WHERE [Year] = @Year AND TermType = 2
     -- 資産・負債・正味財産と表示用集計 (負債及び正味財産合計 = 負債 + 正味財産) は期首残高から、収益・費用は期首の後から
+    -- 前年度 (Money2) は @PrevCalcID の金額、資産・負債・正味財産と表示用集計には期首残高 (前年度末の残高) も (正味財産明細入力は @PrevCalcID が前年度決算額)
     SELECT s.ItemID,
         SUM(CASE WHEN (m.資負正収支 IN (1, 2, 3, 9) AND s.集計ID BETWEEN @StBalanceID AND @EndCalcID)
                 OR (m.資負正収支 NOT IN (1, 2, 3, 9) AND s.集計ID > @StBalanceID AND s.集計ID <= @EndCalcID)
             THEN (s.借方計 * m.正残区分) - (s.貸方計 * m.正残区分) ELSE 0 END) AS Money1,
-        SUM(CASE WHEN s.集計ID = @PrevCalcID THEN (s.借方計 * m.正残区分) - (s.貸方計 * m.正残区分) ELSE 0 END) AS Money2
+        SUM(CASE WHEN s.集計ID = @PrevCalcID OR (m.資負正収支 IN (1, 2, 3, 9) AND s.集計ID = @StBalanceID)
+            THEN (s.借方計 * m.正残区分) - (s.貸方計 * m.正残区分) ELSE 0 END) AS Money2
     FROM QKamokuCalc s
     INNER JOIN M科目 m ON s.ItemID = m.ItemID
     WHERE s.KS = CASE WHEN @IsK = 1 THEN N'K' ELSE N'S' END

@@ -2450,7 +2450,7 @@ CREATE PROCEDURE [dbo].[usp_DaylyHojyoReport]
     ORDER BY m.Sort, m.科目ID, t.HojyoID
 GO
 
--- 予算書: 印刷設定の行ごとに 3 つの予算額
+-- 予算書: 印刷設定の行ごとに 3 つの予算額 (科目の予算は QBudgetKamoku から、計算式の科目は収支 (科目の種類 7, 8) なら 'S'、それ以外は 'K')
 CREATE PROCEDURE [dbo].[usp_BudgetPrint]
 (
     @SegType tinyint,
@@ -2473,22 +2473,9 @@ CREATE PROCEDURE [dbo].[usp_BudgetPrint]
     DECLARE @Year smallint
     SELECT @Year = [Year] FROM B予算 WHERE BudGetID = @BudgetID3
     EXEC dbo.usp_Addup '', @Year
+    DECLARE @KS nvarchar(1) = CASE WHEN @kamokuTypeS >= 7 THEN N'S' ELSE N'K' END
     SELECT l.ItemID, l.科目名, l.大中小細, CAST(NULL AS nvarchar(1)) AS KakoS, CAST(NULL AS nvarchar(1)) AS KakoE, l.罫線,
-        CASE WHEN l.ItemID IS NULL THEN NULL ELSE (SELECT SUM(b.予算) FROM B事業区分予算明細 b
-                INNER JOIN M科目 bm ON b.ItemID = bm.ItemID
-                WHERE b.BudGetID = @BudgetID1 AND bm.科目性質ID = 2 AND LEFT(bm.科目ID, LEN(l.科目ID)) = l.科目ID
-                    AND b.事業区分ID IN (SELECT val FROM @SubSegIDList)
-                    AND (@ClearInside = 0 OR b.Insider = 0)) END AS Money1,
-        CASE WHEN l.ItemID IS NULL THEN NULL ELSE (SELECT SUM(b.予算) FROM B事業区分予算明細 b
-                INNER JOIN M科目 bm ON b.ItemID = bm.ItemID
-                WHERE b.BudGetID = @BudgetID2 AND bm.科目性質ID = 2 AND LEFT(bm.科目ID, LEN(l.科目ID)) = l.科目ID
-                    AND b.事業区分ID IN (SELECT val FROM @SubSegIDList)
-                    AND (@ClearInside = 0 OR b.Insider = 0)) END AS Money2,
-        CASE WHEN l.ItemID IS NULL THEN NULL ELSE (SELECT SUM(b.予算) FROM B事業区分予算明細 b
-                INNER JOIN M科目 bm ON b.ItemID = bm.ItemID
-                WHERE b.BudGetID = @BudgetID3 AND bm.科目性質ID = 2 AND LEFT(bm.科目ID, LEN(l.科目ID)) = l.科目ID
-                    AND b.事業区分ID IN (SELECT val FROM @SubSegIDList)
-                    AND (@ClearInside = 0 OR b.Insider = 0)) END AS Money3,
+        b.Money1, b.Money2, b.Money3,
         (SELECT TOP 1 b.備考1 FROM B事業区分予算明細 b WHERE b.BudGetID = @BudgetID3 AND b.ItemID = l.ItemID AND b.事業区分ID IN (SELECT val FROM @SubSegIDList) ORDER BY b.事業区分ID) AS 備考1,
         (SELECT TOP 1 b.備考2 FROM B事業区分予算明細 b WHERE b.BudGetID = @BudgetID3 AND b.ItemID = l.ItemID AND b.事業区分ID IN (SELECT val FROM @SubSegIDList) ORDER BY b.事業区分ID) AS 備考2,
         l.改頁, l.科目名1, l.科目名2, l.科目名3, l.科目名4, l.科目名5, l.科目名6, l.科目名7,
@@ -2515,6 +2502,19 @@ CREATE PROCEDURE [dbo].[usp_BudgetPrint]
             AND m.NonPrn = 0
             AND m.資負正収支 BETWEEN @kamokuTypeS AND @kamokuTypeE
     ) AS l
+    LEFT OUTER JOIN (
+        SELECT ItemID, SUM(CASE WHEN BudGetID = @BudgetID1 THEN 予算 END) AS Money1,
+            SUM(CASE WHEN BudGetID = @BudgetID2 THEN 予算 END) AS Money2, SUM(CASE WHEN BudGetID = @BudgetID3 THEN 予算 END) AS Money3
+        FROM QBudgetKamoku
+        WHERE BudGetID IN (@BudgetID1, @BudgetID2, @BudgetID3) AND ISNULL(KSFlg, @KS) = @KS
+            AND 事業区分ID IN (SELECT val FROM @SubSegIDList)
+            AND (@ClearInside = 0 OR Insider = 0)
+        GROUP BY ItemID
+    ) AS b ON b.ItemID = l.ItemID
+    -- 金額のある科目のみ (@PrintKamoku 1): 金額のない科目の行は除き、科目のない行は金額のある行が残るときだけ
+    WHERE @PrintKamoku <> 1 OR ISNULL(b.Money1, 0) <> 0 OR ISNULL(b.Money2, 0) <> 0 OR ISNULL(b.Money3, 0) <> 0
+        OR (l.ItemID IS NULL AND EXISTS (SELECT * FROM QBudgetKamoku x WHERE x.BudGetID IN (@BudgetID1, @BudgetID2, @BudgetID3)
+            AND x.事業区分ID IN (SELECT val FROM @SubSegIDList) AND (@ClearInside = 0 OR x.Insider = 0) AND x.予算 <> 0))
     ORDER BY l.Group1, l.Sort, l.Sort2
 GO
 

@@ -2573,7 +2573,7 @@ CREATE PROCEDURE [dbo].[usp_MonthlyCF]
         CASE WHEN l.ItemID IS NOT NULL THEN ISNULL(bud.Amount, 0) END AS Money1, act.Amount AS Money2,
         CASE WHEN @IsRemark = 1 THEN ISNULL(bud.Amount, 0) - ISNULL(act.Amount, 0) ELSE ytd.Amount END AS Money3,
         ISNULL(bud.Amount, 0) - ISNULL(ytd.Amount, 0) AS Money4,
-        CASE WHEN ISNULL(bud.Amount, 0) = 0 THEN NULL ELSE ROUND(ytd.Amount * 100 / bud.Amount, 1) END AS Ritu,
+        CASE WHEN ISNULL(bud.Amount, 0) = 0 THEN NULL ELSE ROUND(ytd.Amount * 100 / bud.Amount, 2) END AS Ritu,
         (SELECT SUM(a.Amount) FROM #Amt a WHERE a.ItemID = l.ItemID AND a.[No] = 1) AS m1,
         (SELECT SUM(a.Amount) FROM #Amt a WHERE a.ItemID = l.ItemID AND a.[No] = 2) AS m2,
         (SELECT SUM(a.Amount) FROM #Amt a WHERE a.ItemID = l.ItemID AND a.[No] = 3) AS m3,

@@ -677,5 +677,72 @@ FROM J仕訳Head h WHERE h.伝票番号 = 99901");
                 }
             }
         }
+
+        [Fact]
+        public void 予算書の当期経常増減額は収益と費用の予算から出る()
+        {
+            using (var dialogs = new DialogWatcher())
+            {
+                var form = OpenFromMenu(ConstSystem.c_BUDGET_PRINT);
+                try
+                {
+                    // 損益予算書、全体、金額列1 は当初予算 (円単位)
+                    Field<ComboBox>(form, "ucComboBudgetReport").SelectedIndex = 1;
+                    Field<Ctl.UcComboBudget>(form, "ucComboBudget1").SelectedValue = BudgetID(0);
+                    Field<Ctl.UcComboBudget>(form, "ucComboBudget2").SelectedValue = BudgetID(-1);
+                    Field<Ctl.UcComboBudget>(form, "ucComboBudget3").SelectedValue = BudgetID(0);
+                    Field<Ctl.UcBudgetPrint>(form, "ucBudgetPrintPL").checkBoxThousandYen.Checked = false;
+                    Application.DoEvents();
+                    var shown = WorkbookTexts(form.GetType().GetMethod("GetReport", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null), Preview(dialogs));
+                    // 計算式の科目 (当期経常増減額) = 収益 - 費用 の当初予算
+                    var profit = Convert.ToDecimal(ProgramDatabase.Scalar("SELECT SUM(CASE WHEN m.科目ID LIKE N'E%' THEN d.予算 ELSE -d.予算 END) FROM B事業区分予算明細 d " +
+                        "INNER JOIN M科目 m ON m.ItemID = d.ItemID WHERE d.BudGetID = " + BudgetID(0) + " AND d.Insider = 0 AND m.科目性質ID = 2 AND (m.科目ID LIKE N'E%' OR m.科目ID LIKE N'F%')"));
+                    Assert.NotEqual(0m, profit);
+                    Assert.Equal(profit.ToString("0"), shown[shown.FindIndex(t => t.Trim() == "当期経常増減額") + 1].Replace(",", "").Trim());
+                    Assert.Empty(dialogs.Messages);
+                }
+                finally
+                {
+                    form.Close();
+                    form.Dispose();
+                }
+            }
+        }
+
+        [Fact]
+        public void 事業グループ単位予算内訳表は予算額を事業区分ごとの列に置く()
+        {
+            // 公2 にも消耗品費の当初予算 (公1 は種データの 120,000)
+            string f1020 = "(SELECT ItemID FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'F1020')";
+            string clear = "DELETE FROM B事業区分予算明細 WHERE BudGetID = " + BudgetID(0) + " AND 事業区分ID = 2 AND ItemID = " + f1020;
+            ProgramDatabase.Scalar(clear + "; INSERT INTO B事業区分予算明細 (BudGetID, 事業区分ID, ItemID, 予算, Insider) SELECT " + BudgetID(0) + ", 2, " + f1020 + ", 70000, 0");
+            using (var dialogs = new DialogWatcher())
+            {
+                var form = OpenFromMenu(ConstSystem.c_MONTHLYBUDGET_UTIWAKE_PRINT);
+                try
+                {
+                    // 損益、公益目的事業グループ (列は 公1・公2・共通) の当初予算
+                    Field<ComboBox>(form, "ucComboBudgetBreakDownReport").SelectedIndex = 1;
+                    Field<ComboBox>(form, "ucComboSegItem1").SelectedValue = 1;
+                    Field<Ctl.UcBudgetBreakdown>(form, "ucBudgetBreakdownPL").ucComboBudget1.SelectedValue = BudgetID(0);
+                    Application.DoEvents();
+                    var generate = form.GetType().GetMethod("GetReport", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
+                    var report = (Report.VRpt.VBReportBase)generate.GetType().GetMethod("GetReport").Invoke(generate, null);
+                    var line = report.DataSource.Cast<System.Data.DataRowView>().Single(r => r["KamokuID"] as string == "F1020");
+                    Func<int, decimal> segment = id => Convert.ToDecimal(ProgramDatabase.Scalar("SELECT SUM(予算) FROM B事業区分予算明細 WHERE BudGetID = " + BudgetID(0) +
+                        " AND Insider = 0 AND 事業区分ID = " + id + " AND ItemID = " + f1020));
+                    Assert.Equal(segment(1), Convert.ToDecimal(line["Money1"]));
+                    Assert.Equal(70000m, Convert.ToDecimal(line["Money2"]));
+                    Assert.Equal(segment(1) + 70000m, Convert.ToDecimal(line["AmountTotal"]));
+                    Assert.Empty(dialogs.Messages);
+                }
+                finally
+                {
+                    form.Close();
+                    form.Dispose();
+                    ProgramDatabase.Scalar(clear);
+                }
+            }
+        }
     }
 }

@@ -583,5 +583,26 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 Assert.True(dialogs.Messages.Count == 0, string.Join(" | ", dialogs.Messages));
             }
         }
+
+        [Fact]
+        public void 月次帳票印刷_損益計算書の率は実績を予算で割った百分率を小数2桁に丸める()
+        {
+            Assert.True(_db.Connected);
+            // 公1 の会費収益 (当初予算 600,000) に 4 月 1,620 → 0.27%
+            Entered("2025-04-15", "A1010", "E1010", 1620m, "率テスト会費");
+            using (var dialogs = new DialogWatcher())
+            using (var form = Open(ConstSystem.c_MONTHLY_RPT))
+            {
+                Field<ComboBox>(form, "ucComboMonthlyReport").SelectedValue = (int)PrintMonthlyReport.PLComp;
+                Field<Ctl.UcSelectKbn2>(form, "ucSelectKbn").SelectedSegID = 1;
+                Field<ComboBox>(form, "ucComboMonth1").SelectedIndex = 0;
+                Field<ComboBox>(form, "ucComboMonth2").SelectedIndex = 0;
+                Key(form, "表 示");
+                var fee = Field<Data.DsPrint>(form, "dsPrint").usp_MonthlyCF.First(r => r.科目名.Trim() == "会費収益");
+                Assert.Equal(Math.Round(fee.Money3 * 100 / fee.Money1, 2), fee.Ritu);
+                Assert.Equal(fee.Ritu.ToString("0.00"), ((string)fee["DspRitu"]).Trim());
+                Assert.True(dialogs.Messages.Count == 0, string.Join(" | ", dialogs.Messages));
+            }
+        }
     }
 }

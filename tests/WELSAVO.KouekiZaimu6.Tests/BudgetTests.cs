@@ -385,10 +385,10 @@ FROM J仕訳Head h WHERE h.伝票番号 = 99901");
                     var shown = WorkbookTexts(form.GetType().GetMethod("GetReport", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null), Preview(dialogs));
                     Assert.Contains("公1 普及事業", shown);
                     Assert.Contains(shown, t => t.Replace(",", "") == "360000");
-                    // グループ (公1・公2・共通) の当期経常増減額 = 収益 - 費用 (計算式の科目の予算)
+                    // グループ (公1・公2・共通) の当期経常増減額 = 収益 - 費用 (計算式の科目の予算): 事業区分の 3 列の後の合計の列
                     var profit = Convert.ToDecimal(ProgramDatabase.Scalar("SELECT SUM(CASE WHEN m.科目ID LIKE N'E%' THEN d.予算 ELSE -d.予算 END) FROM B事業区分予算明細 d " +
                         "INNER JOIN M科目 m ON m.ItemID = d.ItemID INNER JOIN B予算 b ON b.BudGetID = d.BudGetID WHERE b.[Year] = 2025 AND b.BudGetType = 0 AND m.科目性質ID = 2 AND (m.科目ID LIKE N'E%' OR m.科目ID LIKE N'F%')"));
-                    Assert.Equal(profit.ToString("0"), shown[shown.FindIndex(t => t.Trim() == "当期経常増減額") + 1].Replace(",", ""));
+                    Assert.Equal(profit.ToString("0"), shown[shown.FindIndex(t => t.Trim() == "当期経常増減額") + 4].Replace(",", ""));
                     Assert.Empty(dialogs.Messages);
                 }
                 finally
@@ -684,6 +684,8 @@ FROM J仕訳Head h WHERE h.伝票番号 = 99901");
             using (var dialogs = new DialogWatcher())
             {
                 var form = OpenFromMenu(ConstSystem.c_BUDGET_PRINT);
+                var pl = Field<Ctl.UcBudgetPrint>(form, "ucBudgetPrintPL");
+                bool thousandYen = pl.checkBoxThousandYen.Checked;
                 try
                 {
                     // 損益予算書、全体、金額列1 は当初予算 (円単位)
@@ -691,7 +693,7 @@ FROM J仕訳Head h WHERE h.伝票番号 = 99901");
                     Field<Ctl.UcComboBudget>(form, "ucComboBudget1").SelectedValue = BudgetID(0);
                     Field<Ctl.UcComboBudget>(form, "ucComboBudget2").SelectedValue = BudgetID(-1);
                     Field<Ctl.UcComboBudget>(form, "ucComboBudget3").SelectedValue = BudgetID(0);
-                    Field<Ctl.UcBudgetPrint>(form, "ucBudgetPrintPL").checkBoxThousandYen.Checked = false;
+                    pl.checkBoxThousandYen.Checked = false;
                     Application.DoEvents();
                     var shown = WorkbookTexts(form.GetType().GetMethod("GetReport", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null), Preview(dialogs));
                     // 計算式の科目 (当期経常増減額) = 収益 - 費用 の当初予算
@@ -703,6 +705,8 @@ FROM J仕訳Head h WHERE h.伝票番号 = 99901");
                 }
                 finally
                 {
+                    // 閉じると設定に残る千円単位は元に戻す
+                    pl.checkBoxThousandYen.Checked = thousandYen;
                     form.Close();
                     form.Dispose();
                 }

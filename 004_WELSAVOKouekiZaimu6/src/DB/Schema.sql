@@ -2120,14 +2120,19 @@ CREATE PROCEDURE [dbo].[usp_BudgetBreakdownBaseDataDetail]
 
     -- 計算式 (当期経常増減額など) は収支 (科目の種類 7, 8) なら 'S'、それ以外は 'K'
     DECLARE @KS nvarchar(1) = CASE WHEN @TypeS >= 7 THEN N'S' ELSE N'K' END
+    -- 区分の単位: 事業グループ (@SegType 3) でも、一つのグループの事業区分だけを並べる事業グループ単位の内訳表は事業区分ごと
+    DECLARE @Unit tinyint = @SegType
+    IF @SegType = 3 AND NOT EXISTS (SELECT * FROM @SegIDList s WHERE NOT EXISTS (SELECT * FROM M事業区分 d WHERE d.ID = s.val))
+        AND (SELECT COUNT(DISTINCT GroupID) FROM M事業区分 WHERE ID IN (SELECT val FROM @SegIDList)) = 1
+        SET @Unit = 1
     SELECT t.id, t.SegID, t.ItemID, t.KamokuID, t.Insider, SUM(t.Amount) AS Amount
     FROM (
-    SELECT l.id, CASE @SegType WHEN 2 THEN d.会計区分ID WHEN 3 THEN d.GroupID ELSE d.ID END AS SegID, l.ItemID, l.科目ID AS KamokuID, b.Insider, b.予算 AS Amount
+    SELECT l.id, CASE @Unit WHEN 2 THEN d.会計区分ID WHEN 3 THEN d.GroupID ELSE d.ID END AS SegID, l.ItemID, l.科目ID AS KamokuID, b.Insider, b.予算 AS Amount
     FROM #Lines l
     INNER JOIN QBudgetKamoku b ON b.ItemID = l.ItemID AND b.BudGetID = @BudgetID AND ISNULL(b.KSFlg, @KS) = @KS
     INNER JOIN M事業区分 d ON b.事業区分ID = d.ID
     WHERE l.ItemID IS NOT NULL
-        AND CASE @SegType WHEN 2 THEN d.会計区分ID WHEN 3 THEN d.GroupID ELSE d.ID END IN (SELECT val FROM @SegIDList)
+        AND CASE @Unit WHEN 2 THEN d.会計区分ID WHEN 3 THEN d.GroupID ELSE d.ID END IN (SELECT val FROM @SegIDList)
     ) AS t
     GROUP BY t.id, t.SegID, t.ItemID, t.KamokuID, t.Insider
     ORDER BY t.id
@@ -2150,11 +2155,13 @@ CREATE PROCEDURE [dbo].[usp_GetCalcDataSettlement]
     DECLARE @StBalanceID int
     SELECT @StBalanceID = ID FROM M集計期間 WHERE [Year] = @Year AND TermType = 2
     -- 資産・負債・正味財産と表示用集計 (負債及び正味財産合計 = 負債 + 正味財産) は期首残高から、収益・費用は期首の後から
+    -- 前年度 (Money2) は @PrevCalcID の金額、資産・負債・正味財産と表示用集計には期首残高 (前年度末の残高) も (正味財産明細入力は @PrevCalcID が前年度決算額)
     SELECT s.ItemID,
         SUM(CASE WHEN (m.資負正収支 IN (1, 2, 3, 9) AND s.集計ID BETWEEN @StBalanceID AND @EndCalcID)
                 OR (m.資負正収支 NOT IN (1, 2, 3, 9) AND s.集計ID > @StBalanceID AND s.集計ID <= @EndCalcID)
             THEN (s.借方計 * m.正残区分) - (s.貸方計 * m.正残区分) ELSE 0 END) AS Money1,
-        SUM(CASE WHEN s.集計ID = @PrevCalcID THEN (s.借方計 * m.正残区分) - (s.貸方計 * m.正残区分) ELSE 0 END) AS Money2
+        SUM(CASE WHEN s.集計ID = @PrevCalcID OR (m.資負正収支 IN (1, 2, 3, 9) AND s.集計ID = @StBalanceID)
+            THEN (s.借方計 * m.正残区分) - (s.貸方計 * m.正残区分) ELSE 0 END) AS Money2
     FROM QKamokuCalc s
     INNER JOIN M科目 m ON s.ItemID = m.ItemID
     WHERE s.KS = CASE WHEN @IsK = 1 THEN N'K' ELSE N'S' END
@@ -2443,7 +2450,7 @@ CREATE PROCEDURE [dbo].[usp_DaylyHojyoReport]
     ORDER BY m.Sort, m.科目ID, t.HojyoID
 GO
 
--- 予算書: 印刷設定の行ごとに 3 つの予算額
+-- 予算書: 印刷設定の行ごとに 3 つの予算額 (科目の予算は QBudgetKamoku から、計算式の科目は収支 (科目の種類 7, 8) なら 'S'、それ以外は 'K')
 CREATE PROCEDURE [dbo].[usp_BudgetPrint]
 (
     @SegType tinyint,
@@ -2466,22 +2473,9 @@ CREATE PROCEDURE [dbo].[usp_BudgetPrint]
     DECLARE @Year smallint
     SELECT @Year = [Year] FROM B予算 WHERE BudGetID = @BudgetID3
     EXEC dbo.usp_Addup '', @Year
+    DECLARE @KS nvarchar(1) = CASE WHEN @kamokuTypeS >= 7 THEN N'S' ELSE N'K' END
     SELECT l.ItemID, l.科目名, l.大中小細, CAST(NULL AS nvarchar(1)) AS KakoS, CAST(NULL AS nvarchar(1)) AS KakoE, l.罫線,
-        CASE WHEN l.ItemID IS NULL THEN NULL ELSE (SELECT SUM(b.予算) FROM B事業区分予算明細 b
-                INNER JOIN M科目 bm ON b.ItemID = bm.ItemID
-                WHERE b.BudGetID = @BudgetID1 AND bm.科目性質ID = 2 AND LEFT(bm.科目ID, LEN(l.科目ID)) = l.科目ID
-                    AND b.事業区分ID IN (SELECT val FROM @SubSegIDList)
-                    AND (@ClearInside = 0 OR b.Insider = 0)) END AS Money1,
-        CASE WHEN l.ItemID IS NULL THEN NULL ELSE (SELECT SUM(b.予算) FROM B事業区分予算明細 b
-                INNER JOIN M科目 bm ON b.ItemID = bm.ItemID
-                WHERE b.BudGetID = @BudgetID2 AND bm.科目性質ID = 2 AND LEFT(bm.科目ID, LEN(l.科目ID)) = l.科目ID
-                    AND b.事業区分ID IN (SELECT val FROM @SubSegIDList)
-                    AND (@ClearInside = 0 OR b.Insider = 0)) END AS Money2,
-        CASE WHEN l.ItemID IS NULL THEN NULL ELSE (SELECT SUM(b.予算) FROM B事業区分予算明細 b
-                INNER JOIN M科目 bm ON b.ItemID = bm.ItemID
-                WHERE b.BudGetID = @BudgetID3 AND bm.科目性質ID = 2 AND LEFT(bm.科目ID, LEN(l.科目ID)) = l.科目ID
-                    AND b.事業区分ID IN (SELECT val FROM @SubSegIDList)
-                    AND (@ClearInside = 0 OR b.Insider = 0)) END AS Money3,
+        b.Money1, b.Money2, b.Money3,
         (SELECT TOP 1 b.備考1 FROM B事業区分予算明細 b WHERE b.BudGetID = @BudgetID3 AND b.ItemID = l.ItemID AND b.事業区分ID IN (SELECT val FROM @SubSegIDList) ORDER BY b.事業区分ID) AS 備考1,
         (SELECT TOP 1 b.備考2 FROM B事業区分予算明細 b WHERE b.BudGetID = @BudgetID3 AND b.ItemID = l.ItemID AND b.事業区分ID IN (SELECT val FROM @SubSegIDList) ORDER BY b.事業区分ID) AS 備考2,
         l.改頁, l.科目名1, l.科目名2, l.科目名3, l.科目名4, l.科目名5, l.科目名6, l.科目名7,
@@ -2508,6 +2502,19 @@ CREATE PROCEDURE [dbo].[usp_BudgetPrint]
             AND m.NonPrn = 0
             AND m.資負正収支 BETWEEN @kamokuTypeS AND @kamokuTypeE
     ) AS l
+    LEFT OUTER JOIN (
+        SELECT ItemID, SUM(CASE WHEN BudGetID = @BudgetID1 THEN 予算 END) AS Money1,
+            SUM(CASE WHEN BudGetID = @BudgetID2 THEN 予算 END) AS Money2, SUM(CASE WHEN BudGetID = @BudgetID3 THEN 予算 END) AS Money3
+        FROM QBudgetKamoku
+        WHERE BudGetID IN (@BudgetID1, @BudgetID2, @BudgetID3) AND ISNULL(KSFlg, @KS) = @KS
+            AND 事業区分ID IN (SELECT val FROM @SubSegIDList)
+            AND (@ClearInside = 0 OR Insider = 0)
+        GROUP BY ItemID
+    ) AS b ON b.ItemID = l.ItemID
+    -- 金額のある科目のみ (@PrintKamoku 1): 金額のない科目の行は除き、科目のない行は金額のある行が残るときだけ
+    WHERE @PrintKamoku <> 1 OR ISNULL(b.Money1, 0) <> 0 OR ISNULL(b.Money2, 0) <> 0 OR ISNULL(b.Money3, 0) <> 0
+        OR (l.ItemID IS NULL AND EXISTS (SELECT * FROM QBudgetKamoku x WHERE x.BudGetID IN (@BudgetID1, @BudgetID2, @BudgetID3)
+            AND x.事業区分ID IN (SELECT val FROM @SubSegIDList) AND (@ClearInside = 0 OR x.Insider = 0) AND x.予算 <> 0))
     ORDER BY l.Group1, l.Sort, l.Sort2
 GO
 
@@ -2566,7 +2573,7 @@ CREATE PROCEDURE [dbo].[usp_MonthlyCF]
         CASE WHEN l.ItemID IS NOT NULL THEN ISNULL(bud.Amount, 0) END AS Money1, act.Amount AS Money2,
         CASE WHEN @IsRemark = 1 THEN ISNULL(bud.Amount, 0) - ISNULL(act.Amount, 0) ELSE ytd.Amount END AS Money3,
         ISNULL(bud.Amount, 0) - ISNULL(ytd.Amount, 0) AS Money4,
-        CASE WHEN ISNULL(bud.Amount, 0) = 0 THEN NULL ELSE ROUND(ytd.Amount * 100 / bud.Amount, 1) END AS Ritu,
+        CASE WHEN ISNULL(bud.Amount, 0) = 0 THEN NULL ELSE ROUND(ytd.Amount * 100 / bud.Amount, 2) END AS Ritu,
         (SELECT SUM(a.Amount) FROM #Amt a WHERE a.ItemID = l.ItemID AND a.[No] = 1) AS m1,
         (SELECT SUM(a.Amount) FROM #Amt a WHERE a.ItemID = l.ItemID AND a.[No] = 2) AS m2,
         (SELECT SUM(a.Amount) FROM #Amt a WHERE a.ItemID = l.ItemID AND a.[No] = 3) AS m3,

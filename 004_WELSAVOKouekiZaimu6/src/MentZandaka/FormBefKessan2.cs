@@ -369,6 +369,10 @@ namespace WELSAVO.KouekiZaimu6.MentZandaka
             this.groupBox1.Controls.Add(this.gcMultiRow1);
             this.groupBox1.Controls.SetChildIndex(this.gcMultiRow1, 0);
             // 
+            // gcFunctionKey
+            // 
+            this.gcFunctionKey.Size = new System.Drawing.Size(1004, 30);
+            // 
             // gcMultiRow1
             // 
             this.gcMultiRow1.AllowUserToAddRows = false;

@@ -115,7 +115,7 @@ namespace WELSAVO.KouekiZaimu6.TaxDeclarationDoc
 			this.gcMultiRow1.Location = new System.Drawing.Point(12, 45);
 			this.gcMultiRow1.MultiSelect = false;
 			this.gcMultiRow1.Name = "gcMultiRow1";
-			this.gcMultiRow1.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+			this.gcMultiRow1.ScrollBars = System.Windows.Forms.ScrollBars.Both;
 			this.gcMultiRow1.Size = new System.Drawing.Size(838, 601);
 			this.gcMultiRow1.SplitMode = GrapeCity.Win.MultiRow.SplitMode.None;
 			this.gcMultiRow1.TabIndex = 44;

@@ -468,7 +468,7 @@ namespace GrapeCity.Win.MultiRow
             if (!needV) vbar.Value = 0;
             hbar.Maximum = Math.Max(0, ContentWidth - 1);
             hbar.LargeChange = Math.Max(1, ViewWidth);
-            if (!hbar.Visible) hbar.Value = 0;
+            if (!hbar.Visible && ContentWidth <= ViewWidth) hbar.Value = 0;
         }
 
         protected override void OnResize(EventArgs e) { base.OnResize(e); UpdateScroll(); PlaceEditor(); }
@@ -554,6 +554,15 @@ namespace GrapeCity.Win.MultiRow
             if (top || y < v) v = y;
             else if (y + RowHeight > v + area) v = y + RowHeight - area;
             vbar.Value = Math.Max(0, Math.Min(v, Math.Max(0, vbar.Maximum - vbar.LargeChange + 1)));
+        }
+
+        /// <summary>現在セルが見えるところまで横に送る（横のスクロールバーを出さない設定でも送る）</summary>
+        void ScrollToCell(Cell c)
+        {
+            int h = hbar.Value;
+            if (c.Left < h) h = c.Left;
+            else if (c.Right > h + ViewWidth) h = Math.Min(c.Left, c.Right - ViewWidth);
+            hbar.Value = Math.Max(0, Math.Min(h, Math.Min(hbar.Maximum, ContentWidth - ViewWidth)));
         }
         #endregion
 
@@ -693,6 +702,7 @@ namespace GrapeCity.Win.MultiRow
             curRow = row; curCell = cell;
             SyncPosition();
             ScrollTo(row, false);
+            ScrollToCell(Rows[row].Cells[cell]);
             Invalidate();
             CurrentCellChanged?.Invoke(this, EventArgs.Empty);
             if (row != curRow || cell != curCell) return true;

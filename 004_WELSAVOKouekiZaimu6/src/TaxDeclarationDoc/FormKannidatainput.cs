@@ -178,7 +178,8 @@ namespace WELSAVO.KouekiZaimu6.TaxDeclarationDoc
                     // and selects the combo box to match on reload.
                     if (dsTaxDeclarationDoc.T事業区分別売上高.Where(x => x.事業区分 == 999).Any())
                     {
-                        comboBoxInpKubun.SelectedValue = dsTaxDeclarationDoc.T事業区分別売上高.Where(x => x.事業区分 == 999).First().決算金額;
+                        // Mono の ComboBox は一覧の値 (Int32) と decimal を等しいとみなさないため、Int32 で渡す
+                        comboBoxInpKubun.SelectedValue = dsTaxDeclarationDoc.T事業区分別売上高.Where(x => x.事業区分 == 999).First().決算金額.ToInt32();
                     }
                     comboBoxInpKubun.Enabled = true;
                     this.grpKasi.Visible = false;

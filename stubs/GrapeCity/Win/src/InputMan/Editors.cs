@@ -443,6 +443,8 @@ namespace GrapeCity.Win.Editors
         public DateFieldCollection Fields { get; }
         public DateDisplayFieldCollection DisplayFields { get; }
         public GcDateTime_DropDownCalendar DropDownCalendar { get; } = new GcDateTime_DropDownCalendar();
+        public DateTime MinDate { get; set; } = DateTime.MinValue;
+        public DateTime MaxDate { get; set; } = DateTime.MaxValue;
         public event EventHandler ValueChanged;
 
         [Bindable(true)]
@@ -472,7 +474,10 @@ namespace GrapeCity.Win.Editors
         {
             if (!editing) return;
             if (string.IsNullOrWhiteSpace(Text)) { Value = null; return; }
-            if (DateFormat.TryParse(Text, EditPattern, out var d) && d >= DropDownCalendar.MinDate.Date && d <= DropDownCalendar.MaxDate) Value = d;
+            if (!DateFormat.TryParse(Text, EditPattern, out var d)) { ShowValue(); return; }
+            // MinDate～MaxDate の外は近い方の端にする（MaxMinBehavior の既定 AdjustToMaxMin）
+            if (d < MinDate) d = MinDate; else if (d > MaxDate) d = MaxDate;
+            if (d >= DropDownCalendar.MinDate.Date && d <= DropDownCalendar.MaxDate) Value = d;
             else ShowValue();
         }
 
@@ -489,7 +494,8 @@ namespace GrapeCity.Win.Editors
             else if (DateFormat.TryParse(Text, EditPattern, out var d)) v = d;
             if (v == value) return;
             if (!editing) { Value = v; return; }
-            // 入力中も Value を追う（表示は入力のまま）
+            // 入力中も Value を追う（表示は入力のまま）。MinDate～MaxDate の外の日付は確定まで持たない
+            if (v.HasValue && (v < MinDate || v > MaxDate)) return;
             value = v;
             ValueChanged?.Invoke(this, EventArgs.Empty);
         }

@@ -250,6 +250,7 @@ namespace GrapeCity.Win.MultiRow.InputMan
             d.DisplayFields.Clear(); if (DisplayFields.Pattern != null) d.DisplayFields.AddRange(DisplayFields.Pattern);
             d.DropDownCalendar.MinDate = MinDate > DropDownCalendar.MinDate ? MinDate : DropDownCalendar.MinDate;
             d.DropDownCalendar.MaxDate = MaxDate < DropDownCalendar.MaxDate ? MaxDate : DropDownCalendar.MaxDate;
+            d.MinDate = MinDate; d.MaxDate = MaxDate;
             d.TextAlign = GcMultiRow.Horizontal(st.TextAlign);
             d.Value = Value is DateTime dt ? dt : DateTime.TryParse(Convert.ToString(Value), out var p) ? p : (DateTime?)null;
             if (SideButtons.Count > 0 && d.SideButtons.Count == 0) d.SideButtons.Add(new Editors.DropDownButton());

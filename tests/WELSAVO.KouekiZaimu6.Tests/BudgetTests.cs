@@ -677,5 +677,34 @@ FROM J仕訳Head h WHERE h.伝票番号 = 99901");
                 }
             }
         }
+
+        [Fact]
+        public void 予算区分設定は年度の外の日付を登録しない()
+        {
+            var saved = ProgramDatabase.Scalar("SELECT 日付 FROM B予算 WHERE BudGetType = 0");
+            ProgramDatabase.Scalar("UPDATE B予算 SET 日付 = '2025-10-01' WHERE BudGetType = 0");
+            using (var dialogs = new DialogWatcher())
+            {
+                var form = OpenFromMenu(ConstSystem.c_MENT_BUDGET);
+                try
+                {
+                    // 2025年度 (2025/04/01～2026/03/31) の当初予算に 2024/03/01 を打ち、名称のセルへ移ってから登録する
+                    var grid = Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRowFurikae");
+                    grid.Focus();
+                    grid.CurrentCellPosition = new GrapeCity.Win.MultiRow.CellPosition(0, "gcDateCellBudgetDate");
+                    Keyboard.Type(grid, "20240301");
+                    grid.CurrentCellPosition = new GrapeCity.Win.MultiRow.CellPosition(0, "textBoxCellName");
+                    Field<GrapeCity.Win.Bars.GcFunctionKey>(form, "gcFunctionKey").FunctionKeyButtons[0].PerformClick();
+                    Application.DoEvents();
+                    // 範囲の外は近い方の端 (年度の初日) になる
+                    Assert.Equal(new DateTime(2025, 4, 1), Convert.ToDateTime(ProgramDatabase.Scalar("SELECT 日付 FROM B予算 WHERE BudGetType = 0")));
+                }
+                finally
+                {
+                    if (!form.IsDisposed) { form.Close(); form.Dispose(); }
+                    ProgramDatabase.Scalar("UPDATE B予算 SET 日付 = " + (saved is DateTime d ? "'" + d.ToString("yyyy-MM-dd") + "'" : "NULL") + " WHERE BudGetType = 0");
+                }
+            }
+        }
     }
 }

@@ -484,7 +484,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
             //No.
             if (!Configuration.RowMHoujin.HideSearchNo)
             {
-                XlsReportCtrl.Cell("**SearchNo").Value = "No = " + row.SearchNo;
+                XlsReportCtrl.Cell($"**SearchNo_{point}").Value = "No = " + row.SearchNo;
             }
 
             //会計区分

@@ -216,5 +216,73 @@ namespace WELSAVO.KouekiZaimu6.Tests
             }
             finally { 期首残高(0m); }
         }
+
+        [Fact]
+        public void 月次帳票印刷佐藤_合計残高試算表のA4横の印刷に見出しと科目ごとの借方貸方の額が並ぶ()
+        {
+            Assert.True(_db.Connected);
+            int paper = Properties.Settings.Default.MonthlyTotalSheetK_PaperType;
+            string title = Properties.Settings.Default.MonthlyTotalSheetK_PrintTitle;
+            期首残高(500000m);
+            try
+            {
+                // 設定で選んだ帳票タイトルと用紙 A4横 (Excel 書式)
+                Properties.Settings.Default.MonthlyTotalSheetK_PrintTitle = "合計残高試算表";
+                Properties.Settings.Default.MonthlyTotalSheetK_PaperType = 2;
+                using (var form = Open(ConstSystem.c_MONTHLY_HAYASHI_RPT))
+                {
+                    Field<ComboBox>(form, "ucComboMonthlyReport").SelectedValue = (int)PrintMonthlyReport.TotalBalanceSheetA;
+                    Field<ComboBox>(form, "ucComboMonth1").SelectedIndex = 0;
+                    Field<ComboBox>(form, "ucComboMonth2").SelectedIndex = 11;
+                    Key(form, "表 示");
+                    // 借方 残高・月計・前残、科目、貸方 前残・月計・残高 の見出し
+                    var text = Printed(form);
+                    Reads(text, "合計残高試算表", "令和7年4月1日～令和8年3月31日", @"^\s*残\s*高\s+月\s*計\s+前\s*残\s+前\s*残\s+月\s*計\s+残\s*高\s*$");
+                    // 入れた期首の普通預金 500,000 は借方の前残の見出しの下、科目名の前
+                    var head = text.Split('\n').First(l => Regex.IsMatch(l, @"^\s*残\s*高\s+月\s*計\s+前\s*残"));
+                    var m = Regex.Match(text, @"^(\s*[\d,\-]+\s+[\d,\-]+\s+)(500,000)\s+普通預金\s+0\s+[\d,\-]+\s+0\s*$", RegexOptions.Multiline);
+                    Assert.True(m.Success, text);
+                    int end = m.Groups[2].Index + m.Groups[2].Length - m.Index;
+                    var zen = Regex.Matches(head, @"前\s*残");
+                    Assert.InRange(end, zen[0].Index, zen[1].Index);
+                }
+            }
+            finally
+            {
+                Properties.Settings.Default.MonthlyTotalSheetK_PaperType = paper;
+                Properties.Settings.Default.MonthlyTotalSheetK_PrintTitle = title;
+                期首残高(0m);
+            }
+        }
+
+        [Fact]
+        public void 元帳印刷_損益予算差引簿の印刷に予算_実績_予算残高の見出しが金額の上に並ぶ()
+        {
+            Assert.True(_db.Connected);
+            var id = Slip("2025-07-07", "F1020", "A1010", 2345m, "予算差引簿印刷");
+            try
+            {
+                using (var form = Open(ConstSystem.c_MOTOCHO_RPT))
+                {
+                    Field<ComboBox>(form, "comboBoxReportType").SelectedValue = (int)PrintMotoChoReport.BudgetPL;
+                    Field<Ctl.UcSelectKbn2>(form, "ucSelectKbn").SelectedSegID = 1;
+                    var july = Convert.ToInt32(ProgramDatabase.Scalar("SELECT ID FROM M集計期間 WHERE [Year] = 2025 AND TermType = 0 AND StartDate = '2025-07-01'"));
+                    Field<ComboBox>(form, "ucComboMonth1").SelectedValue = july;
+                    Field<ComboBox>(form, "ucComboMonth2").SelectedValue = july;
+                    Field<Ctl.UcKamokuInput2>(form, "ucKamokuFrom").InputID = 702;
+                    Field<Ctl.UcKamokuInput2>(form, "ucKamokuTo").InputID = 702;
+                    Application.DoEvents();
+                    // 消耗品費の予算差引簿：7月7日の現金払い 2,345 は実績の見出しの下、予算残高の前
+                    var text = Printed(form);
+                    Reads(text, "702：消耗品費", "自令和7年7月1日至令和7年7月31日", @"^\s*日付\s+部門\s+No\s+相手科目\s+摘\s*要\s+税\s+予\s*算\s+税\s+実\s*績\s+予算残高\s*$");
+                    var head = text.Split('\n').First(l => Regex.IsMatch(l, @"予算残高\s*$"));
+                    var m = Regex.Match(text, @"^.*\s101\s+現金\s+(2,345)\s+[\d,\-]+\s*$", RegexOptions.Multiline);
+                    Assert.True(m.Success, text);
+                    int end = m.Groups[1].Index + m.Groups[1].Length - m.Index;
+                    Assert.InRange(end, Regex.Match(head, @"実\s*績").Index, head.IndexOf("予算残高"));
+                }
+            }
+            finally { ProgramDatabase.Scalar("DELETE FROM J仕訳BodyK WHERE id = " + id + "; DELETE FROM J仕訳Head WHERE id = " + id); }
+        }
     }
 }

@@ -109,6 +109,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
                     Assert.Single(ds.J仕訳HistoryManager.Where(r => r.id == id && r.EditState == 2));
                     var manager = Field<GrapeCity.Win.MultiRow.GcMultiRow>(history, "gcMultiRowManager");
                     Assert.Contains("変更", Enumerable.Range(0, manager.RowCount).Select(i => manager.GetValue(i, "labelCellEditStateName")));
+                    Assert.Equal(new object[] { 0, "" }, Enumerable.Range(0, manager.RowCount).Where(i => Convert.ToInt64(manager.GetValue(i, "labelCellID")) == id).SelectMany(i => new[] { manager.GetValue(i, "checkBoxCellISettlement"), manager.GetValue(i, "labelCell1KariRegName") }).ToArray());
                     // 修正前・修正後のヘッダは一行に並ぶ
                     var head = ds.J仕訳HeadHistory.Single(r => r.id == id);
                     Assert.Equal(new object[] { head.After_伝票番号, "管理者", "管理者" }, new object[] { head.Before_伝票番号, head.Before_upd_UserName, head.After_upd_UserName });

@@ -2810,9 +2810,11 @@ CREATE PROCEDURE [dbo].[J仕訳HistoryManagerSELECTByPrintConditionInfo]
         hm.ClientName, hm.GlobalIPAddress, DATEADD(hour, 9, hm.ins_date) AS ins_date, hm.ins_LoginUserID, u.UserName, hm.仮登録, hm.集計ID, hm.SearchNo,
         hm.Upd_method, hm.Note,
         CAST(MONTH(hm.伝票日付) AS nvarchar) + '/' + CAST(DAY(hm.伝票日付) AS nvarchar) AS YMDDSP, u.UserName AS ins_UserName,
-        CASE hm.EditState WHEN 2 THEN N'変更' WHEN 3 THEN N'削除' END AS EditStateName
+        CASE hm.EditState WHEN 2 THEN N'変更' WHEN 3 THEN N'削除' END AS EditStateName,
+        CASE WHEN k.TermType = 5 THEN 1 ELSE 0 END AS Settlement, CASE WHEN hm.仮登録 = 1 THEN N'仮' ELSE N'' END AS KariRegName
     FROM J仕訳HistoryManager hm
     LEFT OUTER JOIN LoginUser u ON hm.ins_LoginUserID = u.UserID
+    LEFT OUTER JOIN M集計期間 k ON k.ID = hm.集計ID
     WHERE (ISNULL(@SubSegID, 0) <= 0 OR hm.事業区分ID = @SubSegID)
         AND (ISNULL(@SlipIDS, 0) <= 0 OR @SlipIDS <= hm.伝票番号)
         AND (ISNULL(@SlipIDE, 0) <= 0 OR hm.伝票番号 <= @SlipIDE)

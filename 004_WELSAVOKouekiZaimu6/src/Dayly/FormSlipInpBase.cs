@@ -531,7 +531,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
                 head["資金収支手入力"] = checkBoxCF.Checked;
                 AddCalcFlag(ds, head);
                 if (Configuration.LoginUserID.HasValue) head.upd_UserID = (int)Configuration.LoginUserID.Value;
-                head.upd_date = DateTime.Now;
+                head.upd_date = DateTime.UtcNow;
 
                 SlipDetail[] rowsK = _slip_deital_base.GetInsertRow(false);
                 SlipDetail[] rowsS = _slip_deital_base.GetInsertRow(true);

@@ -723,7 +723,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
                     }
                     head.UsedSW = false;
                     if (Configuration.LoginUserID.HasValue) head.upd_UserID = (int)Configuration.LoginUserID.Value;
-                    head.upd_date = DateTime.Now;
+                    head.upd_date = DateTime.UtcNow;
                     ta.Update(new DataRow[] { head });
                     AddCalcFlag(ds, head);
                     using (var taFlag = new Data.DsSlipTableAdapters.J仕訳変更TableAdapter()) taFlag.Update(ds.J仕訳変更);

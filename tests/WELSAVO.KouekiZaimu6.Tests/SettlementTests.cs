@@ -438,6 +438,8 @@ namespace WELSAVO.KouekiZaimu6.Tests
             Assert.True(_db.Connected);
             消費税基礎(1, 1);
             連動する();
+            // 個別 after 連動処理 under 全額: 登録 adds the rows 23, 24, … that 連動処理 left out
+            消費税基礎(1, 2);
             Func<GrapeCity.Win.MultiRow.GcMultiRow, GrapeCity.Win.MultiRow.Row> 寄付金 = grid =>
                 grid.Rows.Cast<GrapeCity.Win.MultiRow.Row>().First(r => (string)r.Cells["gcTextBoxCellSectionName"].Value == "寄付金");
             using (var dialogs = new DialogWatcher())

@@ -409,6 +409,8 @@ namespace WELSAVO.KouekiZaimu6.TaxDeclarationDoc
                     DsTaxDeclarationDoc.T消費税決算数字Row row1 = dsTaxDeclarationDoc.T消費税決算数字.NewT消費税決算数字Row();
 
                     row1.消費税ID = 22;
+                    row1.Year = Configuration.Year;
+                    row1.InvoiceSegType = 0;
                     DBDataValue value = Nz.Replace(gcMultiRow1.ColumnFooters[0].Cells["summaryCell6"].Value, 0);
                     row1.決算金額 = value.ToDecimal();
 
@@ -432,6 +434,8 @@ namespace WELSAVO.KouekiZaimu6.TaxDeclarationDoc
                 {
                     DsTaxDeclarationDoc.T消費税決算数字Row row1 = dsTaxDeclarationDoc.T消費税決算数字.NewT消費税決算数字Row();
                     row1.消費税ID = 23;
+                    row1.Year = Configuration.Year;
+                    row1.InvoiceSegType = 0;
 
                     DBDataValue value = Nz.Replace(gcMultiRow1.ColumnFooters[0].Cells["summaryCell9"].Value, 0);
                     row1.決算金額 = value.ToDecimal();
@@ -465,6 +469,8 @@ namespace WELSAVO.KouekiZaimu6.TaxDeclarationDoc
                 {
                     DsTaxDeclarationDoc.T消費税決算数字Row row1 = dsTaxDeclarationDoc.T消費税決算数字.NewT消費税決算数字Row();
                     row1.消費税ID = 24;
+                    row1.Year = Configuration.Year;
+                    row1.InvoiceSegType = 0;
 
                     DBDataValue value = Nz.Replace(gcMultiRow1.ColumnFooters[0].Cells["summaryCell3"].Value, 0);
                     decimal taxin = value.ToDecimal();
@@ -496,6 +502,8 @@ namespace WELSAVO.KouekiZaimu6.TaxDeclarationDoc
                 {
                     DsTaxDeclarationDoc.T消費税決算数字Row row1 = dsTaxDeclarationDoc.T消費税決算数字.NewT消費税決算数字Row();
                     row1.消費税ID = 22;
+                    row1.Year = Configuration.Year;
+                    row1.InvoiceSegType = 0;
 
                     DBDataValue value = Nz.Replace(gcMultiRow1.ColumnFooters[0].Cells["summaryCell3"].Value, 0);
                     row1.決算金額 = value.ToDecimal();
@@ -527,6 +535,8 @@ namespace WELSAVO.KouekiZaimu6.TaxDeclarationDoc
                     DsTaxDeclarationDoc.T消費税決算数字Row row1 = dsTaxDeclarationDoc.T消費税決算数字.NewT消費税決算数字Row();
 
                     row1.消費税ID = 122;
+                    row1.Year = Configuration.Year;
+                    row1.InvoiceSegType = 0;
                     DBDataValue value = Nz.Replace(gcMultiRow1.ColumnFooters[0].Cells["summaryCell6"].Value, 0);
                     row1.決算金額 = value.ToDecimal();
 
@@ -551,6 +561,8 @@ namespace WELSAVO.KouekiZaimu6.TaxDeclarationDoc
                     DsTaxDeclarationDoc.T消費税決算数字Row row1 = dsTaxDeclarationDoc.T消費税決算数字.NewT消費税決算数字Row();
 
                     row1.消費税ID = 123;
+                    row1.Year = Configuration.Year;
+                    row1.InvoiceSegType = 0;
                     DBDataValue value = Nz.Replace(gcMultiRow1.ColumnFooters[0].Cells["summaryCell9"].Value, 0);
                     row1.決算金額 = value.ToDecimal();
 
@@ -580,6 +592,8 @@ namespace WELSAVO.KouekiZaimu6.TaxDeclarationDoc
                     DsTaxDeclarationDoc.T消費税決算数字Row row1 = dsTaxDeclarationDoc.T消費税決算数字.NewT消費税決算数字Row();
 
                     row1.消費税ID = 124;
+                    row1.Year = Configuration.Year;
+                    row1.InvoiceSegType = 0;
                     DBDataValue value = Nz.Replace(gcMultiRow1.ColumnFooters[0].Cells["summaryCell3"].Value, 0);
                     decimal taxin = value.ToDecimal();
                     value = Nz.Replace(gcMultiRow1.ColumnFooters[0].Cells["summaryCell6"].Value, 0);
@@ -611,6 +625,8 @@ namespace WELSAVO.KouekiZaimu6.TaxDeclarationDoc
                     DsTaxDeclarationDoc.T消費税決算数字Row row1 = dsTaxDeclarationDoc.T消費税決算数字.NewT消費税決算数字Row();
 
                     row1.消費税ID = 122;
+                    row1.Year = Configuration.Year;
+                    row1.InvoiceSegType = 0;
                     DBDataValue value = Nz.Replace(gcMultiRow1.ColumnFooters[0].Cells["summaryCell4"].Value, 0);
                     row1.決算金額 = value.ToDecimal();
 
@@ -640,6 +656,8 @@ namespace WELSAVO.KouekiZaimu6.TaxDeclarationDoc
                     DsTaxDeclarationDoc.T消費税決算数字Row row1 = dsTaxDeclarationDoc.T消費税決算数字.NewT消費税決算数字Row();
 
                     row1.消費税ID = 222;
+                    row1.Year = Configuration.Year;
+                    row1.InvoiceSegType = 0;
                     DBDataValue value = Nz.Replace(gcMultiRow1.ColumnFooters[0].Cells["summaryCell6"].Value, 0);
                     row1.決算金額 = value.ToDecimal();
 
@@ -664,6 +682,8 @@ namespace WELSAVO.KouekiZaimu6.TaxDeclarationDoc
                     DsTaxDeclarationDoc.T消費税決算数字Row row1 = dsTaxDeclarationDoc.T消費税決算数字.NewT消費税決算数字Row();
 
                     row1.消費税ID = 223;
+                    row1.Year = Configuration.Year;
+                    row1.InvoiceSegType = 0;
                     DBDataValue value = Nz.Replace(gcMultiRow1.ColumnFooters[0].Cells["summaryCell9"].Value, 0);
                     row1.決算金額 = value.ToDecimal();
 
@@ -694,6 +714,8 @@ namespace WELSAVO.KouekiZaimu6.TaxDeclarationDoc
                     DsTaxDeclarationDoc.T消費税決算数字Row row1 = dsTaxDeclarationDoc.T消費税決算数字.NewT消費税決算数字Row();
 
                     row1.消費税ID = 224;
+                    row1.Year = Configuration.Year;
+                    row1.InvoiceSegType = 0;
                     DBDataValue value = Nz.Replace(gcMultiRow1.ColumnFooters[0].Cells["summaryCell3"].Value, 0);
                     decimal taxin = value.ToDecimal();
                     value = Nz.Replace(gcMultiRow1.ColumnFooters[0].Cells["summaryCell6"].Value, 0);
@@ -725,6 +747,8 @@ namespace WELSAVO.KouekiZaimu6.TaxDeclarationDoc
                     DsTaxDeclarationDoc.T消費税決算数字Row row1 = dsTaxDeclarationDoc.T消費税決算数字.NewT消費税決算数字Row();
 
                     row1.消費税ID = 222;
+                    row1.Year = Configuration.Year;
+                    row1.InvoiceSegType = 0;
                     DBDataValue value = Nz.Replace(gcMultiRow1.ColumnFooters[0].Cells["summaryCell5"].Value, 0);
                     row1.決算金額 = value.ToDecimal();
 
@@ -752,6 +776,8 @@ namespace WELSAVO.KouekiZaimu6.TaxDeclarationDoc
             {
                 DsTaxDeclarationDoc.T消費税決算数字Row row1 = dsTaxDeclarationDoc.T消費税決算数字.NewT消費税決算数字Row();
                 row1.消費税ID = 25;
+                row1.Year = Configuration.Year;
+                row1.InvoiceSegType = 0;
 
                 DBDataValue value = Nz.Replace(gcMultiRow1.ColumnFooters[0].Cells["summaryCell2"].Value, 0);
                 row1.決算金額 = value.ToDecimal() - (Nz.Replace(gcMultiRow1.ColumnFooters[0].Cells["summaryCell3"].Value, 0).ToDecimal() + Nz.Replace(gcMultiRow1.ColumnFooters[0].Cells["summaryCell4"].Value, 0).ToDecimal() + Nz.Replace(gcMultiRow1.ColumnFooters[0].Cells["summaryCell5"].Value, 0).ToDecimal());

@@ -123,7 +123,7 @@ namespace WELSAVO.KouekiZaimu6.Ctl
             // 
             this.checkBoxPrintKessai.AutoSize = true;
             this.checkBoxPrintKessai.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.checkBoxPrintKessai.Location = new System.Drawing.Point(500, 6);
+            this.checkBoxPrintKessai.Location = new System.Drawing.Point(310, 39);
             this.checkBoxPrintKessai.Name = "checkBoxPrintKessai";
             this.checkBoxPrintKessai.TabIndex = 5;
             this.checkBoxPrintKessai.Text = "決裁欄を印刷する";
@@ -133,7 +133,7 @@ namespace WELSAVO.KouekiZaimu6.Ctl
             // 
             this.checkBoxIsPrintDate.AutoSize = true;
             this.checkBoxIsPrintDate.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.checkBoxIsPrintDate.Location = new System.Drawing.Point(500, 36);
+            this.checkBoxIsPrintDate.Location = new System.Drawing.Point(310, 69);
             this.checkBoxIsPrintDate.Name = "checkBoxIsPrintDate";
             this.checkBoxIsPrintDate.TabIndex = 6;
             this.checkBoxIsPrintDate.Text = "印刷日を印刷する";
@@ -143,7 +143,7 @@ namespace WELSAVO.KouekiZaimu6.Ctl
             // 
             this.checkBoxPrintSeg.AutoSize = true;
             this.checkBoxPrintSeg.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.checkBoxPrintSeg.Location = new System.Drawing.Point(500, 66);
+            this.checkBoxPrintSeg.Location = new System.Drawing.Point(310, 99);
             this.checkBoxPrintSeg.Name = "checkBoxPrintSeg";
             this.checkBoxPrintSeg.TabIndex = 7;
             this.checkBoxPrintSeg.Text = "区分名称を印刷する";

@@ -108,7 +108,7 @@ namespace WELSAVO.KouekiZaimu6.Ctl
             // 
             this.checkBoxPrintKessai.AutoSize = true;
             this.checkBoxPrintKessai.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.checkBoxPrintKessai.Location = new System.Drawing.Point(500, 6);
+            this.checkBoxPrintKessai.Location = new System.Drawing.Point(310, 39);
             this.checkBoxPrintKessai.Name = "checkBoxPrintKessai";
             this.checkBoxPrintKessai.TabIndex = 4;
             this.checkBoxPrintKessai.Text = "決裁欄を印刷する";
@@ -118,7 +118,7 @@ namespace WELSAVO.KouekiZaimu6.Ctl
             // 
             this.checkBoxIsPrintDate.AutoSize = true;
             this.checkBoxIsPrintDate.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.checkBoxIsPrintDate.Location = new System.Drawing.Point(500, 36);
+            this.checkBoxIsPrintDate.Location = new System.Drawing.Point(310, 69);
             this.checkBoxIsPrintDate.Name = "checkBoxIsPrintDate";
             this.checkBoxIsPrintDate.TabIndex = 5;
             this.checkBoxIsPrintDate.Text = "印刷日を印刷する";
@@ -128,7 +128,7 @@ namespace WELSAVO.KouekiZaimu6.Ctl
             // 
             this.checkBoxPrintSeg.AutoSize = true;
             this.checkBoxPrintSeg.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.checkBoxPrintSeg.Location = new System.Drawing.Point(500, 66);
+            this.checkBoxPrintSeg.Location = new System.Drawing.Point(310, 99);
             this.checkBoxPrintSeg.Name = "checkBoxPrintSeg";
             this.checkBoxPrintSeg.TabIndex = 6;
             this.checkBoxPrintSeg.Text = "区分名称を印刷する";
@@ -138,7 +138,7 @@ namespace WELSAVO.KouekiZaimu6.Ctl
             // 
             this.checkBoxNewLine.AutoSize = true;
             this.checkBoxNewLine.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.checkBoxNewLine.Location = new System.Drawing.Point(500, 96);
+            this.checkBoxNewLine.Location = new System.Drawing.Point(310, 129);
             this.checkBoxNewLine.Name = "checkBoxNewLine";
             this.checkBoxNewLine.TabIndex = 7;
             this.checkBoxNewLine.Text = "指定場所での改行";
@@ -148,7 +148,7 @@ namespace WELSAVO.KouekiZaimu6.Ctl
             // 
             this.checkBoxNaibuTorihiki.AutoSize = true;
             this.checkBoxNaibuTorihiki.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.checkBoxNaibuTorihiki.Location = new System.Drawing.Point(500, 126);
+            this.checkBoxNaibuTorihiki.Location = new System.Drawing.Point(310, 159);
             this.checkBoxNaibuTorihiki.Name = "checkBoxNaibuTorihiki";
             this.checkBoxNaibuTorihiki.TabIndex = 8;
             this.checkBoxNaibuTorihiki.Text = "内部取引を印刷する";
@@ -158,7 +158,7 @@ namespace WELSAVO.KouekiZaimu6.Ctl
             // 
             this.checkBoxPrintLKamokuMoney.AutoSize = true;
             this.checkBoxPrintLKamokuMoney.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.checkBoxPrintLKamokuMoney.Location = new System.Drawing.Point(500, 156);
+            this.checkBoxPrintLKamokuMoney.Location = new System.Drawing.Point(310, 189);
             this.checkBoxPrintLKamokuMoney.Name = "checkBoxPrintLKamokuMoney";
             this.checkBoxPrintLKamokuMoney.TabIndex = 9;
             this.checkBoxPrintLKamokuMoney.Text = "大科目の金額印刷";

@@ -89,7 +89,7 @@ namespace WELSAVO.KouekiZaimu6.Ctl
             // 
             this.checkBoxPrintKessai.AutoSize = true;
             this.checkBoxPrintKessai.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.checkBoxPrintKessai.Location = new System.Drawing.Point(500, 6);
+            this.checkBoxPrintKessai.Location = new System.Drawing.Point(310, 39);
             this.checkBoxPrintKessai.Name = "checkBoxPrintKessai";
             this.checkBoxPrintKessai.TabIndex = 3;
             this.checkBoxPrintKessai.Text = "決裁欄を印刷する";
@@ -99,7 +99,7 @@ namespace WELSAVO.KouekiZaimu6.Ctl
             // 
             this.checkBoxIsPrintDate.AutoSize = true;
             this.checkBoxIsPrintDate.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.checkBoxIsPrintDate.Location = new System.Drawing.Point(500, 36);
+            this.checkBoxIsPrintDate.Location = new System.Drawing.Point(310, 69);
             this.checkBoxIsPrintDate.Name = "checkBoxIsPrintDate";
             this.checkBoxIsPrintDate.TabIndex = 4;
             this.checkBoxIsPrintDate.Text = "印刷日を印刷する";
@@ -109,7 +109,7 @@ namespace WELSAVO.KouekiZaimu6.Ctl
             // 
             this.checkBoxPrintSeg.AutoSize = true;
             this.checkBoxPrintSeg.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.checkBoxPrintSeg.Location = new System.Drawing.Point(500, 66);
+            this.checkBoxPrintSeg.Location = new System.Drawing.Point(310, 99);
             this.checkBoxPrintSeg.Name = "checkBoxPrintSeg";
             this.checkBoxPrintSeg.TabIndex = 5;
             this.checkBoxPrintSeg.Text = "区分名称を印刷する";
@@ -119,7 +119,7 @@ namespace WELSAVO.KouekiZaimu6.Ctl
             // 
             this.checkBoxNaibuTorihiki.AutoSize = true;
             this.checkBoxNaibuTorihiki.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.checkBoxNaibuTorihiki.Location = new System.Drawing.Point(500, 96);
+            this.checkBoxNaibuTorihiki.Location = new System.Drawing.Point(310, 129);
             this.checkBoxNaibuTorihiki.Name = "checkBoxNaibuTorihiki";
             this.checkBoxNaibuTorihiki.TabIndex = 6;
             this.checkBoxNaibuTorihiki.Text = "内部取引を印刷する";
@@ -129,7 +129,7 @@ namespace WELSAVO.KouekiZaimu6.Ctl
             // 
             this.checkBoxPrintHojyo.AutoSize = true;
             this.checkBoxPrintHojyo.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.checkBoxPrintHojyo.Location = new System.Drawing.Point(500, 126);
+            this.checkBoxPrintHojyo.Location = new System.Drawing.Point(310, 159);
             this.checkBoxPrintHojyo.Name = "checkBoxPrintHojyo";
             this.checkBoxPrintHojyo.TabIndex = 7;
             this.checkBoxPrintHojyo.Text = "補助科目を印刷する";

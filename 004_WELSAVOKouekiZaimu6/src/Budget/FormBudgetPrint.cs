@@ -246,7 +246,7 @@ namespace WELSAVO.KouekiZaimu6.Budget
                         ucBudgetPrintCF.checkBoxThousandYen.Checked,
                         ucBudgetPrintCF.checkBoxPrintNote.Checked,
                         selectBudgetCF,
-                        ucBudgetPrintCF.numericUpDownLeft.Value
+                        ucBudgetPrintCF.numericUpDownLeft.InputValue()
 						);
 					break;
 
@@ -284,7 +284,7 @@ namespace WELSAVO.KouekiZaimu6.Budget
                         ucBudgetPrintPL.checkBoxThousandYen.Checked,
                         ucBudgetPrintPL.checkBoxPrintNote.Checked,
                         selectBudgetPL,
-                        ucBudgetPrintPL.numericUpDownLeft.Value
+                        ucBudgetPrintPL.numericUpDownLeft.InputValue()
 						);
 					break;
 			}

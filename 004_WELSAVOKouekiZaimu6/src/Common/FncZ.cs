@@ -756,6 +756,14 @@ namespace WELSAVO.KouekiZaimu6.Common
 
         #endregion 
 
+        /// <summary>
+        /// NumericUpDownに入力した値（Mono の NumericUpDown は、同じ値を表示し直した後に打った一文字を Value に反映しないため、表示している文字から読む）
+        /// </summary>
+        public static decimal InputValue(this NumericUpDown box)
+        {
+            return decimal.TryParse(box.Text, out decimal value) ? Math.Min(Math.Max(value, box.Minimum), box.Maximum) : box.Value;
+        }
+
         #region "Enum値の操作関係"
 
         /// <summary>

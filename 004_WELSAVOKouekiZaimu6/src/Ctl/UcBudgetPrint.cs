@@ -146,7 +146,7 @@ namespace WELSAVO.KouekiZaimu6.Ctl
                 }
                 // The value is a decimal with one decimal place, stepped by 0.1 mm. For example,
                 // 20.5 is stored exactly as entered.
-                Properties.Settings.Default.BudgetCF_MarginL = this.numericUpDownLeft.Value;
+                Properties.Settings.Default.BudgetCF_MarginL = this.numericUpDownLeft.InputValue();
             }
             else if (_kaikeiType == PrintSettlementReport.PLComp || _kaikeiType == PrintSettlementReport.PLComp_Fund)
             {
@@ -176,7 +176,7 @@ namespace WELSAVO.KouekiZaimu6.Ctl
                 {
                     Properties.Settings.Default.BudgetPL_PrintHeaderBudgetName = 2;
                 }
-                Properties.Settings.Default.BudgetPL_MarginL = this.numericUpDownLeft.Value;
+                Properties.Settings.Default.BudgetPL_MarginL = this.numericUpDownLeft.InputValue();
 
             }
 

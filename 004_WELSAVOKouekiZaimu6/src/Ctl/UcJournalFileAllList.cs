@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using WELSAVO.DB;
+using WELSAVO.KouekiZaimu6.Common;
 
 namespace WELSAVO.KouekiZaimu6.Ctl
 {
@@ -77,14 +78,14 @@ namespace WELSAVO.KouekiZaimu6.Ctl
         [Browsable(false)]
         public int SlipNoS
         {
-            get { return checkBoxSlipNo.Checked ? (int)numericUpDownSlipNoS.Value : -1; }
+            get { return checkBoxSlipNo.Checked ? (int)numericUpDownSlipNoS.InputValue() : -1; }
         }
 
         /// <summary>伝票番号（終了、-1は指定なし）</summary>
         [Browsable(false)]
         public int SlipNoE
         {
-            get { return checkBoxSlipNo.Checked ? (int)numericUpDownSlipNoE.Value : -1; }
+            get { return checkBoxSlipNo.Checked ? (int)numericUpDownSlipNoE.InputValue() : -1; }
         }
 
         /// <summary>保存要件（-1は全て）</summary>

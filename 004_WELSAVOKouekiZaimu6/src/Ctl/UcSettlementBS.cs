@@ -48,7 +48,7 @@ namespace WELSAVO.KouekiZaimu6.Ctl
             Settings.Default.SettlementBS_KamokuLevel = Nz.Replace(ucComboKamokuLebel.SelectedValue, 2).ToInt32();
             Settings.Default.SettlementBS_KakoM = Nz.Replace(ucComboKakoM.SelectedValue, 0).ToInt32();
             Settings.Default.SettlementBS_Diff = Nz.Replace(ucComboSai.SelectedValue, 1).ToInt32();
-            Settings.Default.SettlementBS_MarginL = numericUpDownLeft.Value;
+            Settings.Default.SettlementBS_MarginL = numericUpDownLeft.InputValue();
             Settings.Default.SettlementBS_IsKessai = checkBoxPrintKessai.Checked;
             Settings.Default.SettlementBS_PrintSeg = checkBoxPrintSeg.Checked;
             Settings.Default.SettlementBS_NewLine = checkBoxNewLine.Checked;

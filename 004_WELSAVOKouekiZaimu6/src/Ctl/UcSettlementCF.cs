@@ -84,7 +84,7 @@ namespace WELSAVO.KouekiZaimu6.Ctl
                 Settings.Default.SettlementCF_KakoM = Nz.Replace(ucComboKakoM.SelectedValue, 0).ToInt32();
                 Settings.Default.SettlementCF_BudgetID = Nz.Replace(ucComboBudget1.SelectedValue, 0).ToInt32();
                 Settings.Default.SettlementCF_Diff = Nz.Replace(ucComboSaiSettlementType.SelectedValue, 1).ToInt32();
-                Settings.Default.SettlementCF_MarginL = numericUpDownLeft.Value;
+                Settings.Default.SettlementCF_MarginL = numericUpDownLeft.InputValue();
                 Settings.Default.SettlementCF_IsKessai = checkBoxPrintKessai.Checked;
                 Settings.Default.SettlementCF_PrintSeg = checkBoxPrintSeg.Checked;
                 Settings.Default.SettlementCF_NewLine = checkBoxNewLine.Checked;
@@ -101,7 +101,7 @@ namespace WELSAVO.KouekiZaimu6.Ctl
                 Settings.Default.SettlementPLComp_KakoM = Nz.Replace(ucComboKakoM.SelectedValue, 0).ToInt32();
                 Settings.Default.SettlementPLComp_BudgetID = Nz.Replace(ucComboBudget1.SelectedValue, 0).ToInt32();
                 Settings.Default.SettlementPLComp_Diff = Nz.Replace(ucComboSaiSettlementType.SelectedValue, 1).ToInt32();
-                Settings.Default.SettlementPLComp_MarginL = numericUpDownLeft.Value;
+                Settings.Default.SettlementPLComp_MarginL = numericUpDownLeft.InputValue();
                 Settings.Default.SettlementPLComp_IsKessai = checkBoxPrintKessai.Checked;
                 Settings.Default.SettlementPLComp_PrintSeg = checkBoxPrintSeg.Checked;
                 Settings.Default.SettlementPLComp_NewLine = checkBoxNewLine.Checked;

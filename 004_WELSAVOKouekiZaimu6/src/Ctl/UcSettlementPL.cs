@@ -51,7 +51,7 @@ namespace WELSAVO.KouekiZaimu6.Ctl
             Settings.Default.SettlementPL_KakoL = Nz.Replace(ucComboKakoL.SelectedValue, 0).ToInt32();
             Settings.Default.SettlementPL_KakoM = Nz.Replace(ucComboKakoM.SelectedValue, 0).ToInt32();
             Settings.Default.SettlementPL_Diff = Nz.Replace(ucComboSai.SelectedValue, 1).ToInt32();
-            Settings.Default.SettlementPL_MarginL = numericUpDownLeft.Value;
+            Settings.Default.SettlementPL_MarginL = numericUpDownLeft.InputValue();
             Settings.Default.SettlementPL_IsKessai = checkBoxPrintKessai.Checked;
             Settings.Default.SettlementPL_PrintSeg = checkBoxPrintSeg.Checked;
             Settings.Default.SettlementPL_NewLine = checkBoxNewLine.Checked;

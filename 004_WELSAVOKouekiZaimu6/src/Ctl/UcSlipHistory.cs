@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
+using WELSAVO.KouekiZaimu6.Common;
 
 namespace WELSAVO.KouekiZaimu6.Ctl
 {
@@ -75,14 +76,14 @@ namespace WELSAVO.KouekiZaimu6.Ctl
         [Browsable(false)]
         public int SlipNoS
         {
-            get { return checkBoxSlipNo.Checked ? SlipNo(numericUpDownSlipNoS) : -1; }
+            get { return checkBoxSlipNo.Checked ? (int)numericUpDownSlipNoS.InputValue() : -1; }
         }
 
         /// <summary>伝票番号（終了、-1は指定なし）</summary>
         [Browsable(false)]
         public int SlipNoE
         {
-            get { return checkBoxSlipNo.Checked ? SlipNo(numericUpDownSlipNoE) : -1; }
+            get { return checkBoxSlipNo.Checked ? (int)numericUpDownSlipNoE.InputValue() : -1; }
         }
 
         /// <summary>登録者のログインユーザーID（-1は全て）</summary>
@@ -140,14 +141,6 @@ namespace WELSAVO.KouekiZaimu6.Ctl
             ucComboLoginUser.Enabled = false;
             dateTimePickerAddS.Checked = false;
             dateTimePickerAddE.Checked = false;
-        }
-
-        /// <summary>
-        /// 入力した伝票番号（Mono の NumericUpDown は、同じ値を表示し直した後に打った一文字を Value に反映しないため、表示している文字から読む）
-        /// </summary>
-        private static int SlipNo(NumericUpDown box)
-        {
-            return decimal.TryParse(box.Text, out decimal no) ? (int)no : (int)box.Value;
         }
 
         /// <summary>

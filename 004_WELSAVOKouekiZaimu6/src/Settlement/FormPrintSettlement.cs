@@ -263,7 +263,7 @@ namespace WELSAVO.KouekiZaimu6.Settlement
                         !this.checkBox1.Checked,
                         this._sort,
                         this.ucSelectKbn.SelectedSegID,
-                        this.ucSettlementBS1.numericUpDownLeft.Value
+                        this.ucSettlementBS1.numericUpDownLeft.InputValue()
                         );
                     break;
                 case PrintSettlementReport.PL:
@@ -288,7 +288,7 @@ namespace WELSAVO.KouekiZaimu6.Settlement
                        !this.checkBox1.Checked,
                        this._sort,
                         this.ucSelectKbn.SelectedSegID,
-                        this.ucSettlementPL1.numericUpDownLeft.Value
+                        this.ucSettlementPL1.numericUpDownLeft.InputValue()
                         );
                     break;
                 case PrintSettlementReport.CF:
@@ -316,7 +316,7 @@ namespace WELSAVO.KouekiZaimu6.Settlement
                         !this.checkBox1.Checked,
                         this._sort,
                         this.ucSelectKbn.dtSubSegIds,
-                        this.ucSettlementCF1.numericUpDownLeft.Value
+                        this.ucSettlementCF1.numericUpDownLeft.InputValue()
                         );
                     break;
                 case PrintSettlementReport.PLComp:
@@ -348,7 +348,7 @@ namespace WELSAVO.KouekiZaimu6.Settlement
                         !this.checkBox1.Checked,
                         this._sort,
                         this.ucSelectKbn.dtSubSegIds,
-                        this.ucSettlementPLComp1.numericUpDownLeft.Value
+                        this.ucSettlementPLComp1.numericUpDownLeft.InputValue()
                        );
                     break;
             }

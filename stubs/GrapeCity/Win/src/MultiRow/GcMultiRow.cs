@@ -160,7 +160,23 @@ namespace GrapeCity.Win.MultiRow
             }
         }
 
-        void BeginPrint(object sender, System.Drawing.Printing.PrintEventArgs e) { EndEdit(); printRow = 0; }
+        void BeginPrint(object sender, System.Drawing.Printing.PrintEventArgs e)
+        {
+            EndEdit();
+            printRow = 0;
+            // Mono の PrintPreviewDialog は印刷ボタンで何もしない：.NET と同じくプレビュー中の文書をプリンタへ印刷させる
+            if (((System.Drawing.Printing.PrintDocument)sender).PrintController.IsPreview)
+                foreach (var bar in Application.OpenForms.OfType<PrintPreviewDialog>().Where(f => f.Document == sender).SelectMany(f => f.Controls.OfType<ToolBar>())) { bar.ButtonClick -= PreviewPrintClick; bar.ButtonClick += PreviewPrintClick; }
+        }
+
+        /// <summary>プレビューの印刷ボタン（先頭のボタン）：プレビュー用の PrintController を外して印刷する</summary>
+        void PreviewPrintClick(object sender, ToolBarButtonClickEventArgs e)
+        {
+            if (document == null || ((ToolBar)sender).Buttons.IndexOf(e.Button) != 0) return;
+            var preview = document.PrintController;
+            document.PrintController = new System.Drawing.Printing.StandardPrintController();
+            try { document.Print(); } finally { document.PrintController = preview; }
+        }
 
         /// <summary>横向き：Mono はプレビューのページを用紙の縦横のまま作り（Landscape を見ない）余白の枠だけ横にするので、横長の用紙にして渡す</summary>
         void QueryPageSettings(object sender, System.Drawing.Printing.QueryPageSettingsEventArgs e)
@@ -608,7 +624,8 @@ namespace GrapeCity.Win.MultiRow
                 : sec is ColumnHeaderSection
                     ? new[] { c.Style, sec.DefaultCellStyle, c is HeaderCell ? t?.ColumnHeadersDefaultHeaderCellStyle : t?.ColumnHeadersDefaultCellStyle, ColumnHeadersDefaultCellStyle, t?.DefaultCellStyle }
                     : new[] { c.Style, sec.DefaultCellStyle, c is HeaderCell ? t?.ColumnFootersDefaultHeaderCellStyle : t?.ColumnFootersDefaultCellStyle, t?.DefaultCellStyle };
-            bool enabled = c.Enabled && Enabled;
+            // 印刷はセルの色のまま（Mono はプレビューのダイアログを開いている間、画面を Enabled false にする）
+            bool enabled = c.Enabled && (Enabled || printing);
             Color back = Pick(s => s.BackColor, v => !v.IsEmpty, sec.BackColor.IsEmpty ? (header ? SystemColors.Control : SystemColors.Window) : sec.BackColor, chain);
             Color fore = Pick(s => s.ForeColor, v => !v.IsEmpty, SystemColors.ControlText, chain);
             if (!enabled) { back = Pick(s => s.DisabledBackColor, v => !v.IsEmpty, back, chain); fore = Pick(s => s.DisabledForeColor, v => !v.IsEmpty, SystemColors.GrayText, chain); }

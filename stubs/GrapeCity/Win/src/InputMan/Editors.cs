@@ -36,6 +36,8 @@ namespace GrapeCity.Win.Editors
     public class SymbolButton : SideButtonBase
     {
         public int ButtonWidth { get; set; }
+        /// <summary>記号は既定の None（何も描かない）</summary>
+        internal override string Caption => "";
         public event EventHandler Click;
         internal override void OnClick(EditBase owner) => Click?.Invoke(this, EventArgs.Empty);
     }
@@ -154,6 +156,13 @@ namespace GrapeCity.Win.Editors
         bool shown = true;
         protected override void SetVisibleCore(bool value) { shown = value; base.SetVisibleCore(value); PlaceSideButtons(); }
         protected override void OnReadOnlyChanged(EventArgs e) { base.OnReadOnlyChanged(e); PlaceSideButtons(); }
+
+        /// <summary>WM_NCCALCSIZE：サイドボタンは枠の内側の右端に置くので、文字の領域（クライアント領域）からボタンの幅を除く</summary>
+        protected override void WndProc(ref Message m)
+        {
+            base.WndProc(ref m);
+            if (m.Msg == 0x83 && sideButtons.Count > 0) System.Runtime.InteropServices.Marshal.WriteInt32(m.LParam, 8, System.Runtime.InteropServices.Marshal.ReadInt32(m.LParam, 8) - sideButtons.Sum(b => b.Width));
+        }
 
         internal virtual void ShowDropDown() { }
 

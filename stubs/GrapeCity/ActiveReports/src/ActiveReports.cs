@@ -540,6 +540,21 @@ namespace GrapeCity.ActiveReports.Document.Section
         }
 
         /// <summary>
+        /// 一行の文字を枠の幅に入るだけにする（ActiveReports は枠の外を描かない。右寄せは頭を落とす）。印刷用 Graphics は切り抜くと文字を描かないので文字を減らす。
+        /// 等倍では字の幅が画素に丸められて広く測れるので、10 倍の書体で測る
+        /// </summary>
+        internal static string FitWidth(string text, Font font, float width, bool right)
+        {
+            using (var sf = new StringFormat(StringFormatFlags.NoWrap))
+            using (var big = new Font(font.FontFamily, font.Size * 10f, font.Style, font.Unit))
+                lock (measureBitmap)
+                    using (Graphics mg = Graphics.FromImage(measureBitmap))
+                        while (!string.IsNullOrEmpty(text) && mg.MeasureString(text, big, new SizeF(1000000f, 1000000f), sf).Width / 960f > width)
+                            text = right ? text.Substring(1) : text.Substring(0, text.Length - 1);
+            return text;
+        }
+
+        /// <summary>
         /// 描く。scale は 1 インチあたりのページ単位（画面なら dpi、印刷の Display 単位なら 100）。
         /// 文字が崩れないよう Graphics の変換は使わず、座標と書体の大きさを換算する
         /// </summary>
@@ -572,6 +587,8 @@ namespace GrapeCity.ActiveReports.Document.Section
                         {
                             // 縦位置は自前で揃える（文字の高さを測って上端を決める）
                             RectangleF r = op.Rect;
+                            // 枠の幅（文字の領域の外の 0.02 インチまで）
+                            if ((sf.FormatFlags & StringFormatFlags.NoWrap) != 0) text = FitWidth(text, op.Font, r.Width + (sf.Alignment == StringAlignment.Center ? 0.04f : 0.02f), sf.Alignment == StringAlignment.Far);
                             float th = MeasureHeight(text, op.Font, r.Width, (sf.FormatFlags & StringFormatFlags.NoWrap) == 0);
                             float d = r.Height - th;
                             r.Y += sf.LineAlignment == StringAlignment.Center ? d / 2 : sf.LineAlignment == StringAlignment.Far ? d : 0;

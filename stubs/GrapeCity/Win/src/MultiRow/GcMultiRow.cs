@@ -204,17 +204,17 @@ namespace GrapeCity.Win.MultiRow
             printing = true;
             try
             {
-                foreach (var s in ColumnHeaders.Where(x => x.Visible && x.Printable))
+                foreach (var s in ColumnHeaders.Where(x => x.Printable))
                 {
                     foreach (var c in s.Cells) if (c.Visible) PaintCell(g, c, new Rectangle(c.Left, y + c.Top, c.Width, c.Height), false, false, false);
                     y += s.Height;
                 }
-                int footer = FooterHeight;
+                int top = y, footer = ColumnFooters.Where(x => x.Printable).Sum(s => s.Height);
                 while (printRow < Rows.Count)
                 {
                     var row = Rows[printRow];
                     if (!row.Visible) { printRow++; continue; }
-                    if (y + RowHeight > limit - (printRow == Rows.Count - 1 ? footer : 0) && y > HeaderHeight) break;
+                    if (y + RowHeight > limit - (printRow == Rows.Count - 1 ? footer : 0) && y > top) break;
                     // 行の高さの外に置かれたセルは印刷しない（Mono の印刷用 Graphics は切り抜くと文字を描かない）
                     foreach (var c in row.Cells) if (c.Visible && c.Top < RowHeight) PaintCell(g, c, new Rectangle(c.Left, y + c.Top, c.Width, c.Height), false, false, printRow % 2 == 1);
                     y += RowHeight;
@@ -222,7 +222,7 @@ namespace GrapeCity.Win.MultiRow
                 }
                 e.HasMorePages = printRow < Rows.Count;
                 if (!e.HasMorePages)
-                    foreach (var s in ColumnFooters.Where(x => x.Visible))
+                    foreach (var s in ColumnFooters.Where(x => x.Printable))
                     {
                         foreach (var c in s.Cells) if (c.Visible) PaintCell(g, c, new Rectangle(c.Left, y + c.Top, c.Width, c.Height), false, false, false);
                         y += s.Height;

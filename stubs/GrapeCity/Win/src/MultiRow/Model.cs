@@ -507,6 +507,7 @@ namespace GrapeCity.Win.MultiRow
         public string Name { get; set; }
         bool visible = true;
         public bool Visible { get => visible; set { visible = value; grid?.RowVisibilityChanged(); } }
+        public bool Printable { get; set; } = true;
         public bool ReadOnly { get; set; }
         public bool Selectable { get; set; } = true;
         public int Index => index;
@@ -518,9 +519,8 @@ namespace GrapeCity.Win.MultiRow
 
         internal T CloneAs<T>() where T : Section, new()
         {
-            var s = new T { height = height, Width = Width, Name = Name, Visible = Visible, ReadOnly = ReadOnly, Selectable = Selectable, BackColor = BackColor, DefaultCellStyle = DefaultCellStyle };
+            var s = new T { height = height, Width = Width, Name = Name, Visible = Visible, Printable = Printable, ReadOnly = ReadOnly, Selectable = Selectable, BackColor = BackColor, DefaultCellStyle = DefaultCellStyle };
             foreach (var c in Cells) s.Cells.Add((Cell)c.Clone());
-            if (this is ColumnHeaderSection from && s is ColumnHeaderSection to) to.Printable = from.Printable;
             return s;
         }
     }
@@ -531,7 +531,7 @@ namespace GrapeCity.Win.MultiRow
         internal object DataBoundItem { get; set; }
         public bool Selected { get => selected; set { selected = value; grid?.Invalidate(); } }
     }
-    public class ColumnHeaderSection : Section { public bool Printable { get; set; } = true; }
+    public class ColumnHeaderSection : Section { }
     public class ColumnFooterSection : Section { }
 
     public class SectionCollection<T> : IEnumerable<T> where T : Section

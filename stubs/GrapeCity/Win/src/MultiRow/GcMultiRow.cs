@@ -603,8 +603,11 @@ namespace GrapeCity.Win.MultiRow
             if (st != null && (st.Multiline == MultiRowTriState.True || st.WordWrap == MultiRowTriState.True || text.Contains("\n"))) f |= TextFormatFlags.WordBreak; else f |= TextFormatFlags.SingleLine;
             var pad = st?.Padding ?? Padding.Empty;
             var rr = new Rectangle(r.X + 2 + pad.Left, r.Y + pad.Top, Math.Max(0, r.Width - 4 - pad.Horizontal), Math.Max(0, r.Height - pad.Vertical));
+            var size = TextRenderer.MeasureText(g, text, font, Size.Empty, TextFormatFlags.NoPadding);
+            // 左右 2 ピクセルの余白には入らないがセルの幅には収まる文字は、余白まで使って省略せずに描く（仕訳検索の印刷の題「伝票検索一覧」が「伝票検索…」になっていた）
+            if (size.Width > rr.Width && size.Width <= r.Width - pad.Horizontal) rr = new Rectangle(r.X + pad.Left, rr.Y, r.Width - pad.Horizontal, rr.Height);
             // Mono の DrawString は右寄せの文字を枠の右へ 1 ピクセルはみ出して描き、枠で切り抜くと末尾の字が欠ける（1,600 が 1,60C）：枠に収まる文字は切り抜かない
-            if (rr.Contains(new Rectangle(rr.Location, TextRenderer.MeasureText(g, text, font, Size.Empty, TextFormatFlags.NoPadding)))) f |= TextFormatFlags.NoClipping;
+            if (rr.Contains(new Rectangle(rr.Location, size))) f |= TextFormatFlags.NoClipping;
             TextRenderer.DrawText(g, text, font, rr, fore, f);
         }
 

@@ -166,7 +166,7 @@ namespace GrapeCity.Win.Buttons
             DropDown.Show(this, new Point(0, Height));
         }
 
-        void ItemClicked(object sender, ToolStripItemClickedEventArgs e) => DropDownItemClicked?.Invoke(this, e);
+        void ItemClicked(object sender, ToolStripItemClickedEventArgs e) { hooked.Close(ToolStripDropDownCloseReason.ItemClicked); DropDownItemClicked?.Invoke(this, e); }
 
         protected override void OnPaint(PaintEventArgs e)
         {

@@ -918,5 +918,20 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 }
             }
         }
+
+        [Fact]
+        public void 添付ファイルの詳細表示は保存した区分と書類区分を出し_そのまま返す()
+        {
+            using (var file = new DialogJournalFile { slipFile = new SlipFile { FileNo = 1, EditNo = 1, BranchNo = 1, Kubun = 3, documentKind = 2, upload_LoginUserID = 1 } })
+            {
+                file.Show();
+                Application.DoEvents();
+                Assert.Equal("その他", Field<UcComboKubun>(file, "comboKubun").Text);
+                Assert.Equal(2, Convert.ToInt32(Field<UcComboDocumentKind>(file, "comboDocumentKind").SelectedValue));
+                file.GetType().GetMethod("SetslipFilertn", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(file, null);
+                Assert.Equal(3, file.slipFilertn.Kubun);
+                Assert.Equal(2, file.slipFilertn.documentKind);
+            }
+        }
     }
 }

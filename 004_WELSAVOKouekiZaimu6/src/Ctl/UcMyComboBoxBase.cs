@@ -55,6 +55,19 @@ namespace WELSAVO.KouekiZaimu6.Ctl
         }
 
         /// <summary>
+        /// 選択値は、数値を一覧の値の型にして選ぶ（short の区分と int の一覧など。Mono は型が違うと選ばない）
+        /// </summary>
+        public new object SelectedValue
+        {
+            get { return base.SelectedValue; }
+            set
+            {
+                object item = Items.Count == 0 || string.IsNullOrEmpty(ValueMember) ? null : FilterItemOnProperty(Items[0], ValueMember);
+                base.SelectedValue = item is IConvertible && value is ValueType && value is IConvertible && value.GetType() != item.GetType() ? Convert.ChangeType(value, item.GetType()) : value;
+            }
+        }
+
+        /// <summary>
         /// 初期化処理
         /// </summary>
         protected virtual void InitializeControl()

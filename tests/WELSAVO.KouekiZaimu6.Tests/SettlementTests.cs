@@ -566,7 +566,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
         }
 
         /// <summary>Writes one of the settlement files (FormCreateSettlementFile) and returns the text of its sheets.</summary>
-        private static string 決算ファイル(string menuName)
+        private static string 決算ファイル(string menuName, Action<ClosedXML.Excel.IXLWorksheet> sheet = null)
         {
             var path = Path.Combine(Path.GetTempPath(), "kz11_file_" + Guid.NewGuid().ToString("N") + ".xlsx");
             try
@@ -578,6 +578,8 @@ namespace WELSAVO.KouekiZaimu6.Tests
                     Field<Button>(form, "buttonSave").PerformClick();
                     Assert.Equal(new[] { "ファイルが保存されました" }, dialogs.Messages);
                 }
+                if (sheet != null)
+                    using (var book = new ClosedXML.Excel.XLWorkbook(path)) sheet(book.Worksheet(1));
                 using (var zip = ZipFile.OpenRead(path))
                 {
                     return string.Concat(zip.Entries.Where(e => e.FullName.StartsWith("xl/"))
@@ -591,6 +593,27 @@ namespace WELSAVO.KouekiZaimu6.Tests
         public void 附属明細書に固定資産の科目ごとの増加額が載る()
         {
             Assert.True(_db.Connected);
+            // 什器備品 100,000 at the start of the year (科目開始残高登録, against 一般正味財産期首残高; 0 removes it)
+            Action<decimal> 開始残高 = amount =>
+            {
+                using (var dialogs = new DialogWatcher())
+                using (var form = Open(Common.ConstSystem.c_MENT_ZAN_START))
+                {
+                    try
+                    {
+                        Action<string> key = caption => form.GetType().GetMethod("FKeyClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { caption });
+                        Field<ComboBox>(form, "ucComboSegItem1").SelectedValue = 1;
+                        key("表\u3000示");
+                        var grid = Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRow1");
+                        grid.SetValue(Enumerable.Range(0, grid.RowCount).First(r => "什器備品".Equals(grid.GetValue(r, "labelCellKamokuNameL"))), "gcNumberCellMnyL", amount);
+                        grid.SetValue(Enumerable.Range(0, grid.RowCount).First(r => "一般正味財産期首残高".Equals(grid.GetValue(r, "labelCellKamokuNameR"))), "gcNumberCellMnyR", amount);
+                        key("登\u3000録");
+                    }
+                    finally { form.Close(); }
+                    Assert.Empty(dialogs.Messages);
+                }
+            };
+            開始残高(100000m);
             // 什器備品 54,321 bought in cash in April
             ProgramDatabase.Scalar(
                 "INSERT INTO J仕訳Head (UsedSW, 事業区分ID, 伝票日付, 伝票番号, 集計ID) VALUES (1, 1, '2025-04-12', 9902, " +
@@ -602,12 +625,17 @@ namespace WELSAVO.KouekiZaimu6.Tests
             集計する();
             try
             {
-                var text = 決算ファイル(Common.ConstSystem.c_MEISAI);
+                System.Collections.Generic.List<string> 什器備品 = null;
+                var text = 決算ファイル(Common.ConstSystem.c_MEISAI, sheet => 什器備品 = sheet.RowsUsed().First(r => r.Cell("A").GetString().Trim() == "什器備品")
+                    .Cells(1, 5).Select(c => c.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)).ToList());
                 Assert.Contains("什器備品", text);
                 Assert.Contains("54321", text);
+                // 科目, 期首帳簿価額, 当期増加額, 当期減少額, 期末帳簿価額: the opening balance is the 期首 only
+                Assert.Equal(new[] { "什器備品", "100000", "54321", "0", "154321" }, 什器備品.Select(v => v.Trim()));
             }
             finally
             {
+                開始残高(0m);
                 ProgramDatabase.Scalar("DELETE FROM J仕訳BodyK WHERE id IN (SELECT id FROM J仕訳Head WHERE 伝票番号 = 9902); DELETE FROM J仕訳Head WHERE 伝票番号 = 9902");
                 集計する();
             }

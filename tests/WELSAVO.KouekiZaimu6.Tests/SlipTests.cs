@@ -933,5 +933,21 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 Assert.Equal(2, file.slipFilertn.documentKind);
             }
         }
+
+        [Fact]
+        public void 保存した添付ファイルの備考だけを直すと枝番が一つ上がる()
+        {
+            using (var file = new DialogJournalFile { slipFile = new SlipFile { FileNo = 1, EditNo = 1, BranchNo = 1, Kubun = 3, documentKind = 2, upload_LoginUserID = 1, EditNoCountUpSW = true, BranchNoCountUpSW = true } })
+            {
+                file.Show();
+                Application.DoEvents();
+                Field<Control>(file, "gcTextBoxBiko").Text = "備考";
+                Field<Control>(file, "gcTextBoxBiko").Text = "備考2";
+                Assert.Equal(2m, Field<GrapeCity.Win.Editors.GcNumber>(file, "gcNumberBranchNo").Value);
+                file.GetType().GetMethod("SetslipFilertn", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(file, null);
+                Assert.Equal(1, file.slipFilertn.EditNo);
+                Assert.Equal(2, file.slipFilertn.BranchNo);
+            }
+        }
     }
 }

@@ -14,6 +14,9 @@ namespace WELSAVO.KouekiZaimu6.Ctl
     {
         private const string INI_FILE_NAME = "Setting.ini";
 
+        /// <summary>画面に載るときの結び直しの間（画面の BindingContext ができ、他のコンボも結び付く）</summary>
+        private static bool rebinding;
+
         /// <summary>
         /// Setting.ini のセクション名
         /// </summary>
@@ -101,10 +104,12 @@ namespace WELSAVO.KouekiZaimu6.Ctl
             {
                 object source = DataSource;
                 string display = DisplayMember, member = ValueMember;
+                rebinding = true;
                 DataSource = null;
                 DataSource = source;
                 DisplayMember = display;
                 ValueMember = member;
+                rebinding = false;
             }
             if (!UseIniFile)
             {
@@ -124,6 +129,22 @@ namespace WELSAVO.KouekiZaimu6.Ctl
                     break;
                 }
             }
+        }
+
+        /// <summary>
+        /// 結び直しの間は選択の変更を知らせない（一覧は画面に載る前から結び付いている）
+        /// </summary>
+        protected override void OnSelectedIndexChanged(EventArgs e)
+        {
+            if (!rebinding) base.OnSelectedIndexChanged(e);
+        }
+
+        /// <summary>
+        /// 結び直しの間は選択値の変更を知らせない
+        /// </summary>
+        protected override void OnSelectedValueChanged(EventArgs e)
+        {
+            if (!rebinding) base.OnSelectedValueChanged(e);
         }
 
         /// <summary>

@@ -47,14 +47,16 @@ namespace WELSAVO.KouekiZaimu6.Ctl
             {
                 return;
             }
-            binding.Format += (s, args) =>
-            {
-                object item = Items.Count == 0 || string.IsNullOrEmpty(ValueMember) ? null : FilterItemOnProperty(Items[0], ValueMember);
-                if (item != null && args.Value is IConvertible && args.Value.GetType() != item.GetType())
-                {
-                    args.Value = Convert.ChangeType(args.Value, item.GetType());
-                }
-            };
+            binding.Format += (s, args) => args.Value = ToListType(args.Value);
+        }
+
+        /// <summary>
+        /// 値を一覧の値の型にする（Mono は型が違うと選ばない）
+        /// </summary>
+        private object ToListType(object value)
+        {
+            object item = Items.Count == 0 || string.IsNullOrEmpty(ValueMember) ? null : FilterItemOnProperty(Items[0], ValueMember);
+            return item != null && value is IConvertible && value.GetType() != item.GetType() ? Convert.ChangeType(value, item.GetType()) : value;
         }
 
         /// <summary>
@@ -63,11 +65,7 @@ namespace WELSAVO.KouekiZaimu6.Ctl
         public new object SelectedValue
         {
             get { return base.SelectedValue; }
-            set
-            {
-                object item = Items.Count == 0 || string.IsNullOrEmpty(ValueMember) ? null : FilterItemOnProperty(Items[0], ValueMember);
-                base.SelectedValue = item is IConvertible && value is ValueType && value is IConvertible && value.GetType() != item.GetType() ? Convert.ChangeType(value, item.GetType()) : value;
-            }
+            set { base.SelectedValue = value is ValueType ? ToListType(value) : value; }
         }
 
         /// <summary>

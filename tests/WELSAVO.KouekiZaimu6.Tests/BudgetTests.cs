@@ -685,7 +685,11 @@ FROM J仕訳Head h WHERE h.伝票番号 = 99901");
             {
                 var form = OpenFromMenu(ConstSystem.c_BUDGET_PRINT);
                 var pl = Field<Ctl.UcBudgetPrint>(form, "ucBudgetPrintPL");
-                bool thousandYen = pl.checkBoxThousandYen.Checked;
+                bool thousandYen = pl.checkBoxThousandYen.Checked, moneyPrint = pl.checkBoxPrintLKamokuMoney.Checked;
+                // 公1 会費収益の前年度予算 550,000 (当初予算は種データの 600,000)
+                string e1010 = "(SELECT ItemID FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'E1010')";
+                string clear = "DELETE FROM B事業区分予算明細 WHERE BudGetID = " + BudgetID(-1) + " AND 事業区分ID = 1 AND ItemID = " + e1010;
+                ProgramDatabase.Scalar(clear + "; INSERT INTO B事業区分予算明細 (BudGetID, 事業区分ID, ItemID, 予算, Insider) SELECT " + BudgetID(-1) + ", 1, " + e1010 + ", 550000, 0");
                 try
                 {
                     // 損益予算書、全体、金額列1 は当初予算 (円単位)
@@ -694,6 +698,7 @@ FROM J仕訳Head h WHERE h.伝票番号 = 99901");
                     Field<Ctl.UcComboBudget>(form, "ucComboBudget2").SelectedValue = BudgetID(-1);
                     Field<Ctl.UcComboBudget>(form, "ucComboBudget3").SelectedValue = BudgetID(0);
                     pl.checkBoxThousandYen.Checked = false;
+                    pl.checkBoxPrintLKamokuMoney.Checked = true;
                     Application.DoEvents();
                     var shown = WorkbookTexts(form.GetType().GetMethod("GetReport", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null), Preview(dialogs));
                     // 計算式の科目 (当期経常増減額) = 収益 - 費用 の当初予算
@@ -701,14 +706,33 @@ FROM J仕訳Head h WHERE h.伝票番号 = 99901");
                         "INNER JOIN M科目 m ON m.ItemID = d.ItemID WHERE d.BudGetID = " + BudgetID(0) + " AND d.Insider = 0 AND m.科目性質ID = 2 AND (m.科目ID LIKE N'E%' OR m.科目ID LIKE N'F%')"));
                     Assert.NotEqual(0m, profit);
                     Assert.Equal(profit.ToString("0"), shown[shown.FindIndex(t => t.Trim() == "当期経常増減額") + 1].Replace(",", "").Trim());
+                    // 増減額 (Money3) は差異のとおり 金額1 - 金額2 か 金額2 - 金額1、大科目の金額印刷なしでは大科目 (E10 事業収益) の金額は空
+                    Func<string, System.Data.DataRowView> line = kamokuID =>
+                    {
+                        var generate = form.GetType().GetMethod("GetReport", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
+                        var report = (Report.VRpt.VBReportBase)generate.GetType().GetMethod("GetReport").Invoke(generate, null);
+                        string itemID = Convert.ToString(ProgramDatabase.Scalar("SELECT ItemID FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'" + kamokuID + "'"));
+                        return report.DataSource.Cast<System.Data.DataRowView>().Single(r => Convert.ToString(r["ItemID"]) == itemID);
+                    };
+                    var sai = Field<Ctl.UcComboSaiBudgetInpType>(form, "ucComboSaiBudgetInpType1");
+                    sai.SelectedValue = 1;
+                    Assert.Equal(50000m, Convert.ToDecimal(line("E1010")["Money3"]));
+                    sai.SelectedValue = 2;
+                    Assert.Equal(-50000m, Convert.ToDecimal(line("E1010")["Money3"]));
+                    Assert.NotEqual(DBNull.Value, line("E10")["Money1"]);
+                    pl.checkBoxPrintLKamokuMoney.Checked = false;
+                    Assert.All(new[] { "Money1", "Money2", "Money3" }, c => Assert.Equal(DBNull.Value, line("E10")[c]));
+                    Assert.Equal(600000m, Convert.ToDecimal(line("E1010")["Money1"]));
                     Assert.Empty(dialogs.Messages);
                 }
                 finally
                 {
-                    // 閉じると設定に残る千円単位は元に戻す
+                    // 閉じると設定に残る千円単位・大科目の金額印刷は元に戻す
                     pl.checkBoxThousandYen.Checked = thousandYen;
+                    pl.checkBoxPrintLKamokuMoney.Checked = moneyPrint;
                     form.Close();
                     form.Dispose();
+                    ProgramDatabase.Scalar(clear);
                 }
             }
         }

@@ -2450,7 +2450,8 @@ CREATE PROCEDURE [dbo].[usp_DaylyHojyoReport]
     ORDER BY m.Sort, m.科目ID, t.HojyoID
 GO
 
--- 予算書: 印刷設定の行ごとに 3 つの予算額 (科目の予算は QBudgetKamoku から、計算式の科目は収支 (科目の種類 7, 8) なら 'S'、それ以外は 'K')
+-- 予算書: 印刷設定の行ごとに 予算 1, 2 の額と差異 (@Sai 1: 金額1 - 金額2、それ以外: 金額2 - 金額1)、備考は予算 3 から (科目の予算は QBudgetKamoku から、計算式の科目は収支 (科目の種類 7, 8) なら 'S'、それ以外は 'K')
+-- 大科目の金額印刷 (@MoneyPrint) 0 では大科目 (大中小細 = 1) の金額は空
 CREATE PROCEDURE [dbo].[usp_BudgetPrint]
 (
     @SegType tinyint,
@@ -2475,7 +2476,9 @@ CREATE PROCEDURE [dbo].[usp_BudgetPrint]
     EXEC dbo.usp_Addup '', @Year
     DECLARE @KS nvarchar(1) = CASE WHEN @kamokuTypeS >= 7 THEN N'S' ELSE N'K' END
     SELECT l.ItemID, l.科目名, l.大中小細, CAST(NULL AS nvarchar(1)) AS KakoS, CAST(NULL AS nvarchar(1)) AS KakoE, l.罫線,
-        b.Money1, b.Money2, b.Money3,
+        CASE WHEN @MoneyPrint = 0 AND l.大中小細 = 1 THEN NULL ELSE b.Money1 END AS Money1,
+        CASE WHEN @MoneyPrint = 0 AND l.大中小細 = 1 THEN NULL ELSE b.Money2 END AS Money2,
+        CASE WHEN @MoneyPrint = 0 AND l.大中小細 = 1 THEN NULL ELSE b.Money3 END AS Money3,
         (SELECT TOP 1 b.備考1 FROM B事業区分予算明細 b WHERE b.BudGetID = @BudgetID3 AND b.ItemID = l.ItemID AND b.事業区分ID IN (SELECT val FROM @SubSegIDList) ORDER BY b.事業区分ID) AS 備考1,
         (SELECT TOP 1 b.備考2 FROM B事業区分予算明細 b WHERE b.BudGetID = @BudgetID3 AND b.ItemID = l.ItemID AND b.事業区分ID IN (SELECT val FROM @SubSegIDList) ORDER BY b.事業区分ID) AS 備考2,
         l.改頁, l.科目名1, l.科目名2, l.科目名3, l.科目名4, l.科目名5, l.科目名6, l.科目名7,
@@ -2504,7 +2507,8 @@ CREATE PROCEDURE [dbo].[usp_BudgetPrint]
     ) AS l
     LEFT OUTER JOIN (
         SELECT ItemID, SUM(CASE WHEN BudGetID = @BudgetID1 THEN 予算 END) AS Money1,
-            SUM(CASE WHEN BudGetID = @BudgetID2 THEN 予算 END) AS Money2, SUM(CASE WHEN BudGetID = @BudgetID3 THEN 予算 END) AS Money3
+            SUM(CASE WHEN BudGetID = @BudgetID2 THEN 予算 END) AS Money2,
+            SUM(CASE WHEN BudGetID = @BudgetID1 THEN 予算 ELSE 0 END - CASE WHEN BudGetID = @BudgetID2 THEN 予算 ELSE 0 END) * CASE WHEN @Sai = 1 THEN 1 ELSE -1 END AS Money3
         FROM QBudgetKamoku
         WHERE BudGetID IN (@BudgetID1, @BudgetID2, @BudgetID3) AND ISNULL(KSFlg, @KS) = @KS
             AND 事業区分ID IN (SELECT val FROM @SubSegIDList)

@@ -444,16 +444,18 @@ FROM J仕訳Head h WHERE h.伝票番号 = 99901");
                 var form = ShowBudgetInput();
                 try
                 {
-                    // F3 注記入力: 損益の注記を書いて登録する
-                    var errors = WhenShown<Settlement.DialogCyuukiInput>(dialog =>
+                    // F3 注記入力: 当初予算の損益の注記を書いて登録する (予算書印刷が読む B事業区分予算管理 へ。決算の注記 BCyuuki には書かない)
+                    var errors = WhenShown<Budget.DialogCyuukiInput>(dialog =>
                     {
+                        Field<Ctl.UcComboBudget>(dialog, "ucComboBudget1").SelectedValue = BudgetID(0);
                         Field<GrapeCity.Win.Editors.GcTextBox>(dialog, "gcTextBox1").Text = "公1 の予算注記";
                         Press(dialog, "登 録");
                     });
                     Press(form, "注記入力");
                     Assert.Empty(errors);
                     Assert.Equal("公1 の予算注記", ProgramDatabase.Scalar(
-                        "SELECT Content_text FROM BCyuuki WHERE [Year] = 2025 AND SegType = " + (int)SegType.JigyoKbn + " AND SegID = 1 AND ReportType = " + (int)PrintSettlementReport.PL));
+                        "SELECT 注記 FROM B事業区分予算管理 WHERE BudGetID = " + BudgetID(0) + " AND 事業区分ID = 1 AND BudGetType = " + (int)BudGetType.PL));
+                    Assert.Equal(0, Convert.ToInt32(ProgramDatabase.Scalar("SELECT COUNT(*) FROM BCyuuki")));
 
                     // F6 予算金額複写: 当初予算の金額を前年度予算の列へ写して登録する
                     Press(form, "予算金額複写");
@@ -467,7 +469,7 @@ FROM J仕訳Head h WHERE h.伝票番号 = 99901");
                 {
                     form.Close();
                     form.Dispose();
-                    ProgramDatabase.Scalar("DELETE FROM B事業区分予算明細 WHERE BudGetID = " + BudgetID(-1) + " DELETE FROM BCyuuki");
+                    ProgramDatabase.Scalar("DELETE FROM B事業区分予算明細 WHERE BudGetID = " + BudgetID(-1) + " UPDATE B事業区分予算管理 SET 注記 = NULL");
                 }
             }
         }

@@ -166,6 +166,10 @@ namespace WELSAVO.KouekiZaimu6.Tests
             // The chosen budget (当初予算) becomes the new year's 前年度予算
             Assert.Equal(Money("SELECT SUM(予算) FROM B事業区分予算明細 d INNER JOIN B予算 b ON b.BudGetID = d.BudGetID WHERE b.[Year] = 2025 AND b.BudGetType = 0"),
                 Money("SELECT SUM(予算) FROM B事業区分予算明細 d INNER JOIN B予算 b ON b.BudGetID = d.BudGetID WHERE b.[Year] = 2026 AND b.BudGetType = -1"));
+            // The new year's budget lists (予算区分) show its budgets
+            var budgets = new Data.DsBudget.B予算DataTable();
+            new Data.DsBudgetTableAdapters.B予算TableAdapter().FillByIncludeBefBudget(budgets, 2026);
+            Assert.Equal(new[] { -1, 0 }, budgets.Select(b => b.BudGetType));
 
             // A second creation is refused while a later year exists
             using (var dialogs = new DialogWatcher())

@@ -246,7 +246,7 @@ namespace WELSAVO.KouekiZaimu6.Budget
                 #endregion
                 case "注記入力":
                     #region 注記入力
-                    using (Settlement.DialogCyuukiInput dlg = new Settlement.DialogCyuukiInput(tabControl1.SelectedIndex == 0 ? PrintSettlementReport.PL : PrintSettlementReport.CF, SegType.JigyoKbn, ucSeg1.SegID))
+                    using (DialogCyuukiInput dlg = new DialogCyuukiInput(ucSeg1.SegID, tabControl1.SelectedIndex == 0 ? BudGetType.PL : BudGetType.CF))
                     {
                         dlg.ShowDialog(this);
                     }

@@ -101,11 +101,11 @@ GO
 CREATE TABLE [dbo].[B事業区分予算管理] (
     [BudGetID] int NOT NULL,
     [事業区分ID] int NOT NULL,
-    [BudGetType] int NULL,
+    [BudGetType] int NOT NULL,
     [upd_date] datetime NULL CONSTRAINT [DF_B事業区分予算管理_upd_date] DEFAULT (getdate()),
     [修正中] bit NOT NULL DEFAULT (0),
     [注記] nvarchar(200) NULL,
-    CONSTRAINT [PK_B事業区分予算管理] PRIMARY KEY ([BudGetID], [事業区分ID])
+    CONSTRAINT [PK_B事業区分予算管理] PRIMARY KEY ([BudGetID], [事業区分ID], [BudGetType])
 )
 GO
 
@@ -3285,4 +3285,21 @@ AS
     SET NOCOUNT ON
     INSERT INTO FileDeleteLog (FileID, FileName)
     SELECT FileID, FileName FROM deleted
+GO
+
+-- 予算・事業区分の登録: 事業区分予算管理の行 (BudGetType 1 損益, 2 収支) を作る
+CREATE TRIGGER [dbo].[tr_B予算Insert] ON [dbo].[B予算]
+    AFTER INSERT
+AS
+    SET NOCOUNT ON
+    INSERT INTO B事業区分予算管理 (BudGetID, 事業区分ID, BudGetType, 修正中)
+    SELECT i.BudGetID, s.ID, t.BudGetType, 0 FROM inserted i, M事業区分 s, (SELECT 1 AS BudGetType UNION ALL SELECT 2) AS t
+GO
+
+CREATE TRIGGER [dbo].[tr_M事業区分Insert] ON [dbo].[M事業区分]
+    AFTER INSERT
+AS
+    SET NOCOUNT ON
+    INSERT INTO B事業区分予算管理 (BudGetID, 事業区分ID, BudGetType, 修正中)
+    SELECT b.BudGetID, i.ID, t.BudGetType, 0 FROM B予算 b, inserted i, (SELECT 1 AS BudGetType UNION ALL SELECT 2) AS t
 GO

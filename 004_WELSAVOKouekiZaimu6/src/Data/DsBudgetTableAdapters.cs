@@ -136,6 +136,10 @@ namespace WELSAVO.KouekiZaimu6.Data.DsBudgetTableAdapters {
                 @"DELETE FROM B事業区分予算管理 WHERE 事業区分ID = @SegID") {
         }
 
+        protected override void InitAdapter(global::System.Data.SqlClient.SqlDataAdapter adapter) {
+            adapter.UpdateCommand = this.SourceCommand(@"UPDATE [B事業区分予算管理] SET [注記] = @注記 WHERE [BudGetID] = @Original_BudGetID AND [事業区分ID] = @Original_事業区分ID AND [BudGetType] = @Original_BudGetType");
+        }
+
         public virtual int FillByYearSegIDBudGetType(DsBudget.B事業区分予算管理DataTable dataTable, int SegID, byte BudGetType, int Year) {
             return this.FillBy(0, dataTable, SegID, BudGetType, Year);
         }

@@ -1437,7 +1437,7 @@ CREATE TABLE [dbo].[MSeg16Year] (
 GO
 
 CREATE TABLE [dbo].[M摘要] (
-    [ID] int IDENTITY(1,1) NOT NULL,
+    [ID] int NOT NULL,
     [事業区分ID] int NULL,
     [Seq] int NULL,
     [摘要1] nvarchar(40) NULL,

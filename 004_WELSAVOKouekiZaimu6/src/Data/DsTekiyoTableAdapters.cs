@@ -14,7 +14,8 @@ namespace WELSAVO.KouekiZaimu6.Data.DsTekiyoTableAdapters {
         }
 
         protected override void InitAdapter(global::System.Data.SqlClient.SqlDataAdapter adapter) {
-            adapter.InsertCommand = this.SourceCommand(@"INSERT INTO M摘要 (事業区分ID, 摘要1, 摘要2, よみ, Seq, 修正中) VALUES (@事業区分ID, @摘要1, @摘要2, @よみ, @Seq, @修正中); SELECT * FROM M摘要 WHERE ID = SCOPE_IDENTITY()");
+            // ID は画面の採番 (事業区分 × 1000 + 1 からの連番)、採番していない行 (仮の負の ID) は同じ採番を SQL で行う
+            adapter.InsertCommand = this.SourceCommand(@"INSERT INTO M摘要 (ID, 事業区分ID, 摘要1, 摘要2, よみ, Seq, 修正中) SELECT CASE WHEN 0 < @ID THEN @ID ELSE ISNULL(MAX(ID), @事業区分ID * 1000) + 1 END, @事業区分ID, @摘要1, @摘要2, @よみ, @Seq, @修正中 FROM M摘要 WHERE 事業区分ID = @事業区分ID; SELECT * FROM M摘要 WHERE ID = CASE WHEN 0 < @ID THEN @ID ELSE (SELECT MAX(ID) FROM M摘要 WHERE 事業区分ID = @事業区分ID) END");
             adapter.UpdateCommand = this.SourceCommand(@"UPDATE M摘要 SET 事業区分ID = @事業区分ID, 摘要1 = @摘要1, 摘要2 = @摘要2, よみ = @よみ, Seq = @Seq, 修正中 = @修正中 WHERE ID = @Original_ID");
             adapter.DeleteCommand = this.SourceCommand(@"DELETE FROM M摘要 WHERE ID = @Original_ID");
         }

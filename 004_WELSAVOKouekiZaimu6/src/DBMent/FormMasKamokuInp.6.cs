@@ -77,7 +77,23 @@ namespace WELSAVO.KouekiZaimu6.DBMent
                         this.gcNumInpID.Value = row.入力ID;
                     }
                     this.checkBoxHojyoFlg.Checked = row.補助FLG;
-                    this.checkBoxSikin.Checked = row.資金収支;
+                    this.checkBoxSikin.Checked = (bool)row["資金"];
+                    // 登録 (MKamokuUPDATE) が書く残りの項目も登録済みの内容を表示
+                    this.checkBoxCashReport.Checked = (bool)row["現預金"];
+                    this.checkBoxCash.Checked = (bool)row["現金同等"];
+                    if (!row.IsNull("正残区分")) this.ucComboZanKubun1.SelectedValue = Convert.ToInt16(row["正残区分"]);
+                    this.checkBoxInsider.Checked = (bool)row["内部取引"];
+                    if (!row.IsCrCFItemIDNull()) this.ucKamokuDr.ItemID = row.CrCFItemID;
+                    if (!row.IsDrCFItemIDNull()) this.ucKamokuCr.ItemID = row.DrCFItemID;
+                    this.checkBoxDrMinusCr.Checked = (bool)row["借方発生_貸方ﾏｲﾅｽ"];
+                    this.checkBoxCrMinusDr.Checked = (bool)row["貸方発生_借方ﾏｲﾅｽ"];
+                    this.checkBoxDownKamokuNonPrn.Checked = (bool)row["DownKamokuNonPrn"];
+                    this.checkBoxExpect.Checked = (bool)row["Expect"];
+                    // 消費税は登録と同じく法人設定の方式の列 (科目別は簡易)
+                    string tax = Configuration.RowMHoujin.消費税 == (byte)Configuration.ConsumptionTaxTypeEnum.科目別 ? "簡易"
+                        : Configuration.RowMHoujin.一括個別 == (byte)Configuration.TaxTypeEnum.一括 ? "一括" : "個別";
+                    if (!row.IsNull("借" + tax)) this.ucTaxIdDr.TaxID = (int)row["借" + tax];
+                    if (!row.IsNull("貸" + tax)) this.ucTaxIdCr.TaxID = (int)row["貸" + tax];
                 }
             }
             // 新規は空の名称で始める（デザイナの見本の文字を残さない）

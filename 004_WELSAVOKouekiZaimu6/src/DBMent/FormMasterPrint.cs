@@ -489,9 +489,9 @@ namespace WELSAVO.KouekiZaimu6.DBMent
                     frm.IsPreview = IsPreview;
                     using (var arpt = new ArptTekiyoList())
                     {
-                        // The report gets a view sorted by SegID, then Seq, よみ (摘要登録's order), so rows print grouped
+                        // The report gets a view sorted by SegID, then ID, so rows print grouped
                         // by segment whatever order the fill returns.
-                        arpt.DataSource = new DataView(Data, "", "SegID, Seq, よみ", DataViewRowState.CurrentRows);
+                        arpt.DataSource = new DataView(Data, "", "SegID, ID", DataViewRowState.CurrentRows);
                         frm.rpt = arpt;
                         frm.ShowDialog(this);
                     }

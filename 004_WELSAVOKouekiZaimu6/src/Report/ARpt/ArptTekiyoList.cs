@@ -43,14 +43,14 @@ namespace WELSAVO.KouekiZaimu6.Report.ARpt
         /// </summary>
         private void Detail_Format(object sender, System.EventArgs e)
         {
-            // 事業区分名は区分の最初の行だけ印刷する (SegID 0 は全事業区分共通)
+            // 事業区分名は区分の最初の行だけ印刷する (SegID 0 は事業区分の設定なし、摘要登録と同じ「(設定なし)」)
             if (_SegPrint == false)
             {
                 textBoxSegName.Text = null;
             }
             else if (Convert.ToInt32(this.Fields["SegID"].Value) == 0)
             {
-                textBoxSegName.Text = "共通";
+                textBoxSegName.Text = "(設定なし)";
             }
             _SegPrint = false;
         }

@@ -226,6 +226,10 @@ namespace WELSAVO.KouekiZaimu6.Tests
         [Fact]
         public void 勘定科目設定_修正した名称が保存される()
         {
+            // 画面表示だけの修正は正残区分 (貸方残) と対応科目を変えない
+            const string kept = "SELECT CONCAT(正残区分, ' ', DrCFItemID, ' ', CrCFItemID) FROM M科目 WHERE [Year] = 2025 AND 科目ID = 'E1020'";
+            var before = ProgramDatabase.Scalar(kept);
+            Assert.StartsWith("-1 ", (string)before);
             using (var dialogs = new DialogWatcher())
             using (var form = Open(ConstSystem.c_MENT_KAMOKU))
             {
@@ -245,6 +249,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
             }
             Assert.Equal("受託事業収益", ProgramDatabase.Scalar("SELECT 科目表示用 FROM M科目 WHERE [Year] = 2025 AND 科目ID = 'E1020'"));
             Assert.Equal("事業収益", ProgramDatabase.Scalar("SELECT 名称 FROM M科目 WHERE [Year] = 2025 AND 科目ID = 'E1020'"));
+            Assert.Equal(before, ProgramDatabase.Scalar(kept));
         }
 
         [Fact]
@@ -400,18 +405,23 @@ namespace WELSAVO.KouekiZaimu6.Tests
         [Fact]
         public void 摘要登録_追加_修正_削除が保存される()
         {
+            object[] ids;
             using (var dialogs = new DialogWatcher())
             using (var form = Open(ConstSystem.c_MENT_TEKIYO))
             {
                 try
                 {
-                    // (設定なし) の摘要
+                    // (設定なし) の摘要を二つ追加して一度に登録
                     Field<ComboBox>(form, "ucComboSegItem1").SelectedValue = 0;
                     FKey(form, "表\u3000示");
                     Type(form, "gcTextBoxTekiyo1", "会議費支払");
                     Type(form, "gcTextBoxYomi", "ｶｲｷﾞ");
                     Field<Button>(form, "buttonAddExec").PerformClick();
+                    Type(form, "gcTextBoxTekiyo1", "印刷代");
+                    Field<Button>(form, "buttonAddExec").PerformClick();
                     var grid = Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRow");
+                    // 画面が採番した ID
+                    ids = new[] { "会議費支払", "印刷代" }.Select(t => grid.Rows.First(r => t.Equals(r.Cells["textBoxCellTekiyo1"].Value)).Cells["labelCellID"].Value).ToArray();
                     grid.Rows.First(r => "電話料金".Equals(r.Cells["textBoxCellTekiyo1"].Value)).Cells["textBoxCellTekiyo1"].Value = "電話・FAX料金";
                     Row(form, grid.Rows.First(r => "事務用品購入".Equals(r.Cells["textBoxCellTekiyo1"].Value)).Index);
                     FKey(form, "選択行削除");
@@ -420,7 +430,8 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 finally { form.Close(); }
                 Assert.Equal(new[] { "更新を行います。宜しいですか？" }, dialogs.Messages);
             }
-            Assert.Equal(1, Count("SELECT COUNT(*) FROM M摘要 WHERE 事業区分ID = 0 AND 摘要1 = N'会議費支払' AND よみ = N'ｶｲｷﾞ'"));
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM M摘要 WHERE 事業区分ID = 0 AND 摘要1 = N'会議費支払' AND よみ = N'ｶｲｷﾞ' AND ID = " + ids[0]));
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM M摘要 WHERE 事業区分ID = 0 AND 摘要1 = N'印刷代' AND ID = " + ids[1]));
             Assert.Equal(1, Count("SELECT COUNT(*) FROM M摘要 WHERE 摘要1 = N'電話・FAX料金'"));
             Assert.Equal(0, Count("SELECT COUNT(*) FROM M摘要 WHERE 摘要1 IN (N'電話料金', N'事務用品購入')"));
         }

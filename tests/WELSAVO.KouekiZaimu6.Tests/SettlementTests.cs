@@ -622,7 +622,8 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 "SELECT h.id, 1, d.ItemID, 0, 0, 54321, c.ItemID, 0, 0, 54321 FROM J仕訳Head h " +
                 "INNER JOIN M科目 d ON d.Year = 2025 AND d.科目ID = N'A3010' INNER JOIN M科目 c ON c.Year = 2025 AND c.科目ID = N'A1010' " +
                 "WHERE h.伝票番号 = 9902");
-            集計する();
+            // the slip's period is flagged as 仕訳入力 does; 附属明細書 runs with no statement (nor 集計) before it
+            ProgramDatabase.Scalar("INSERT INTO J仕訳変更 (集計ID, 事業区分ID) SELECT ID, 1 FROM M集計期間 WHERE Year = 2025 AND TermName = N'4月'");
             try
             {
                 System.Collections.Generic.List<string> 什器備品 = null;

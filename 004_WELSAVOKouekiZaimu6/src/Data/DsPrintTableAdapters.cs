@@ -8,7 +8,7 @@ namespace WELSAVO.KouekiZaimu6.Data.DsPrintTableAdapters {
     public partial class FuzokuMeisaiDetailsDataTableAdapter : global::WELSAVO.KouekiZaimu6.Data.DsTableAdapterBase {
 
         public FuzokuMeisaiDetailsDataTableAdapter() : base("FuzokuMeisaiDetailsData",
-                @"SELECT M科目.科目ID, M科目.名称, ISNULL(SB.Amount, 0) AS StartBalance, ISNULL(S.Dr, 0) AS Increment, ISNULL(S.Cr, 0) AS Decrease, CAST(M科目.Expect AS int) AS Expect FROM M科目 LEFT OUTER JOIN (SELECT ItemID, SUM(DrAmount - CrAmount) AS Amount FROM KStartBalanceK GROUP BY ItemID) AS SB ON SB.ItemID = M科目.ItemID LEFT OUTER JOIN (SELECT ItemID, SUM(借方計) AS Dr, SUM(貸方計) AS Cr FROM S科目集計K WHERE 集計ID IN (SELECT ID FROM M集計期間 WHERE [Year] = @Year AND TermType IN (0, 5)) GROUP BY ItemID) AS S ON S.ItemID = M科目.ItemID WHERE M科目.[Year] = @Year AND M科目.資負正収支 IN (1, 2) AND M科目.科目性質ID = 2 ORDER BY M科目.科目ID") {
+                @"EXEC dbo.usp_Addup '', @Year SELECT M科目.科目ID, M科目.名称, ISNULL(SB.Amount, 0) AS StartBalance, ISNULL(S.Dr, 0) AS Increment, ISNULL(S.Cr, 0) AS Decrease, CAST(M科目.Expect AS int) AS Expect FROM M科目 LEFT OUTER JOIN (SELECT ItemID, SUM(DrAmount - CrAmount) AS Amount FROM KStartBalanceK GROUP BY ItemID) AS SB ON SB.ItemID = M科目.ItemID LEFT OUTER JOIN (SELECT ItemID, SUM(借方計) AS Dr, SUM(貸方計) AS Cr FROM S科目集計K WHERE 集計ID IN (SELECT ID FROM M集計期間 WHERE [Year] = @Year AND TermType IN (0, 5)) GROUP BY ItemID) AS S ON S.ItemID = M科目.ItemID WHERE M科目.[Year] = @Year AND M科目.資負正収支 IN (1, 2) AND M科目.科目性質ID = 2 ORDER BY M科目.科目ID") {
         }
 
         public virtual int Fill(DsPrint.FuzokuMeisaiDetailsDataDataTable dataTable, short Year) {

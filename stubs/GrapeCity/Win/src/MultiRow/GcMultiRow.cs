@@ -600,7 +600,8 @@ namespace GrapeCity.Win.MultiRow
             var f = TextFormatFlags.EndEllipsis | TextFormatFlags.NoPrefix;
             f |= (a & 0x444) != 0 ? TextFormatFlags.Right : (a & 0x222) != 0 ? TextFormatFlags.HorizontalCenter : TextFormatFlags.Left;
             f |= (a & 0x7) != 0 ? TextFormatFlags.Top : (a & 0x700) != 0 ? TextFormatFlags.Bottom : TextFormatFlags.VerticalCenter;
-            if (st != null && (st.Multiline == MultiRowTriState.True || st.WordWrap == MultiRowTriState.True || text.Contains("\n"))) f |= TextFormatFlags.WordBreak; else f |= TextFormatFlags.SingleLine;
+            // 折り返すセルに省略記号は付けない：Mono の印刷では WordBreak と EndEllipsis の組が一行に「…」で描く（仕訳検索の明細単位の印刷で事業区分が「公1 普及…」になっていた）
+            if (st != null && (st.Multiline == MultiRowTriState.True || st.WordWrap == MultiRowTriState.True || text.Contains("\n"))) f = f & ~TextFormatFlags.EndEllipsis | TextFormatFlags.WordBreak; else f |= TextFormatFlags.SingleLine;
             var pad = st?.Padding ?? Padding.Empty;
             var rr = new Rectangle(r.X + 2 + pad.Left, r.Y + pad.Top, Math.Max(0, r.Width - 4 - pad.Horizontal), Math.Max(0, r.Height - pad.Vertical));
             var size = TextRenderer.MeasureText(g, text, font, Size.Empty, TextFormatFlags.NoPadding);

@@ -100,7 +100,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
         }
 
         /// <summary>Creates 2026 through 次年度データ作成処理; the backup asked first goes to the given folder.</summary>
-        private static DialogWatcher CreateNextYear(string backupDir)
+        private static DialogWatcher CreateNextYear(string backupDir, int startBalanceSegId = -1)
         {
             var s = Properties.Settings.Default;
             s.SqlPackageInstallPath = Path.Combine(Root, "stubs/SqlPackage/bin/Debug/SqlPackage.exe");
@@ -120,6 +120,8 @@ namespace WELSAVO.KouekiZaimu6.Tests
             timer.Start();
             using (var form = new FormCreateNextYear(CreateNextType.NextCreate))
             {
+                // 開始残高設定先, chosen once the screen has filled its list
+                if (startBalanceSegId > 0) form.Load += (o, e) => ((ComboBox)form.GetType().GetField("ucComboSegItem1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).SelectedValue = startBalanceSegId;
                 Press(form, "実 行");
             }
             timer.Dispose();
@@ -151,15 +153,20 @@ namespace WELSAVO.KouekiZaimu6.Tests
         {
             DiscardIfThere();
             EnterSlip(10000, "5月");
+            // 公2's opening balance (現金 3,000), which 開始残高設定先 公1 gathers under 公1 with the rest
+            Exec("INSERT INTO KStartBalanceK (事業区分ID, ItemID, DrAmount, CrAmount) SELECT 2, ItemID, 3000 * (1 + 正残区分) / 2, 3000 * (1 - 正残区分) / 2 FROM M科目 WHERE [Year] = 2025 AND 科目ID IN (N'A1010', N'C6010')");
+            Exec("INSERT INTO J仕訳変更 (集計ID, 事業区分ID) SELECT ID, 2 FROM M集計期間 WHERE [Year] = 2025 AND TermType = 2");
             var dir = TempDir();
-            using (var dialogs = CreateNextYear(dir))
+            using (var dialogs = CreateNextYear(dir, 1))
             {
                 Assert.Contains("処理が終了しました。", dialogs.Messages);
             }
             Assert.True(NextYearExists());
             Assert.Contains(Directory.GetFiles(dir, "*.bacpac"), f => new FileInfo(f).Length > 0);
             Assert.Equal(Money("SELECT COUNT(*) FROM M科目 WHERE [Year] = 2025"), Money("SELECT COUNT(*) FROM M科目 WHERE [Year] = 2026"));
-            Assert.Equal(CashTotal2025(), NextYearCash());
+            Assert.Equal(Money("SELECT SUM(s.借方計 - s.貸方計) FROM S科目集計K s INNER JOIN M科目 m ON m.ItemID = s.ItemID INNER JOIN M集計期間 c ON c.ID = s.集計ID " +
+                "WHERE m.[Year] = 2025 AND m.科目ID = N'A1010' AND s.Insider = 0 AND c.TermType IN (0, 2, 5)"), NextYearCash());
+            Assert.Equal(0m, Money("SELECT COUNT(*) FROM KStartBalanceK k INNER JOIN M科目 m ON m.ItemID = k.ItemID WHERE m.[Year] = 2026 AND k.事業区分ID <> 1"));
             // The opening balance sheet balances: 一般正味財産期首残高 takes the closing 一般正味財産
             Assert.Equal(Money("SELECT SUM(k.DrAmount) FROM KStartBalanceK k INNER JOIN M科目 m ON m.ItemID = k.ItemID WHERE m.[Year] = 2026 AND m.科目性質ID = 2"),
                 Money("SELECT SUM(k.CrAmount) FROM KStartBalanceK k INNER JOIN M科目 m ON m.ItemID = k.ItemID WHERE m.[Year] = 2026 AND m.科目性質ID = 2"));
@@ -188,6 +195,15 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 Assert.Contains("処理が終了しました。", dialogs.Messages);
             }
             Assert.Equal(CashTotal2025(), NextYearCash());
+            // The year made from 2026 opens at 2026's closing (no slips: its opening), without 強制再計算
+            Configuration.Year = 2026;
+            using (CreateNextYear(TempDir()))
+            {
+                var cash2027 = Money("SELECT SUM(DrAmount - CrAmount) FROM KStartBalanceK k INNER JOIN M科目 m ON m.ItemID = k.ItemID WHERE m.[Year] = 2027 AND m.科目ID = N'A1010' AND k.事業区分ID = 1");
+                Configuration.Year = 2027;
+                using (var discard = new DiscardNextYear()) discard.Execute();
+                Assert.Equal(NextYearCash(), cash2027);
+            }
         }
 
         [Fact]

@@ -253,7 +253,13 @@ namespace WELSAVO.KouekiZaimu6.NextYear
                     "union " +
                     "select 集計ID, 事業区分ID  from J仕訳Head" +
                     string.Format(" where 集計ID in (select ID from M集計期間 where [Year] = {0})", nextYear) +
-                    " group by 集計ID, 事業区分ID"
+                    " group by 集計ID, 事業区分ID " +
+                    // 作成時と同じ全期間・使用する事業区分（まだ集計していない年度の開始残高も集計されるように）
+                    "union " +
+                    "select M集計期間.ID, M事業区分_ID from M事業区分Year, M集計期間" +
+                    string.Format(" where M事業区分Year.[Year] = {0}", nextYear) +
+                    string.Format(" and M集計期間.[Year] = {0}", nextYear) +
+                    " and UsedSW = 1"
                 );
 
                 WELSAVO.KouekiZaimu6.DB.ManipulationOfDB.executeUpdateQuery(queries);
@@ -1010,6 +1016,11 @@ namespace WELSAVO.KouekiZaimu6.NextYear
             if (startBalanceSetupSegID <= 0)
             {
                 strSelect += " GROUP BY src.事業区分ID";
+            }
+            else
+            {
+                // 集計のない科目の組では（GROUP BY のときと同じく）行を作らない
+                strSelect += " HAVING COUNT(*) > 0";
             }
 
             // UseFund selects which set of account pairs is carried forward. The C2010/C11 pair is

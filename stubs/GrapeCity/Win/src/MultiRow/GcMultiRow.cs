@@ -600,13 +600,14 @@ namespace GrapeCity.Win.MultiRow
             var f = TextFormatFlags.EndEllipsis | TextFormatFlags.NoPrefix;
             f |= (a & 0x444) != 0 ? TextFormatFlags.Right : (a & 0x222) != 0 ? TextFormatFlags.HorizontalCenter : TextFormatFlags.Left;
             f |= (a & 0x7) != 0 ? TextFormatFlags.Top : (a & 0x700) != 0 ? TextFormatFlags.Bottom : TextFormatFlags.VerticalCenter;
-            // 折り返すセルに省略記号は付けない：Mono の印刷では WordBreak と EndEllipsis の組が一行に「…」で描く（仕訳検索の明細単位の印刷で事業区分が「公1 普及…」になっていた）
-            if (st != null && (st.Multiline == MultiRowTriState.True || st.WordWrap == MultiRowTriState.True || text.Contains("\n"))) f = f & ~TextFormatFlags.EndEllipsis | TextFormatFlags.WordBreak; else f |= TextFormatFlags.SingleLine;
+            if (st != null && (st.Multiline == MultiRowTriState.True || st.WordWrap == MultiRowTriState.True || text.Contains("\n"))) f |= TextFormatFlags.WordBreak; else f |= TextFormatFlags.SingleLine;
             var pad = st?.Padding ?? Padding.Empty;
             var rr = new Rectangle(r.X + 2 + pad.Left, r.Y + pad.Top, Math.Max(0, r.Width - 4 - pad.Horizontal), Math.Max(0, r.Height - pad.Vertical));
             var size = TextRenderer.MeasureText(g, text, font, Size.Empty, TextFormatFlags.NoPadding);
             // 左右 2 ピクセルの余白には入らないがセルの幅には収まる文字は、余白まで使って省略せずに描く（仕訳検索の印刷の題「伝票検索一覧」が「伝票検索…」になっていた）
             if (size.Width > rr.Width && size.Width <= r.Width - pad.Horizontal) rr = new Rectangle(r.X + pad.Left, rr.Y, r.Width - pad.Horizontal, rr.Height);
+            // 折り返した文字が枠の高さに収まるときだけ省略記号を外す（Mono の印刷は WordBreak と EndEllipsis の組を一行に「…」で描く：明細単位の事業区分）。収まらないときは外さない（外すと上下が切れる：伝票単位の一行の事業区分）
+            if ((f & TextFormatFlags.WordBreak) != 0 && TextRenderer.MeasureText(g, text, font, new Size(rr.Width, 0), TextFormatFlags.WordBreak | TextFormatFlags.NoPadding).Height <= rr.Height) f &= ~TextFormatFlags.EndEllipsis;
             // Mono の DrawString は右寄せの文字を枠の右へ 1 ピクセルはみ出して描き、枠で切り抜くと末尾の字が欠ける（1,600 が 1,60C）：枠に収まる文字は切り抜かない
             if (rr.Contains(new Rectangle(rr.Location, size))) f |= TextFormatFlags.NoClipping;
             TextRenderer.DrawText(g, text, font, rr, fore, f);

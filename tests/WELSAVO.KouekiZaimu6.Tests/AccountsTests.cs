@@ -227,7 +227,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
         public void 勘定科目設定_修正した名称が保存される()
         {
             // 画面表示だけの修正は正残区分 (貸方残) と対応科目を変えない
-            const string kept = "SELECT CONCAT(正残区分, ' ', DrCFItemID, ' ', CrCFItemID) FROM M科目 WHERE [Year] = 2025 AND 科目ID = 'E1020'";
+            const string kept = "SELECT CONCAT(正残区分, ' ', DrCFItemID, ' ', CrCFItemID) FROM M科目 WHERE [Year] = 2025 AND 科目ID = 'D1020'";
             var before = ProgramDatabase.Scalar(kept);
             Assert.StartsWith("-1 ", (string)before);
             using (var dialogs = new DialogWatcher())
@@ -239,16 +239,16 @@ namespace WELSAVO.KouekiZaimu6.Tests
                     Key(inp, "登 録");
                     if (inp.Visible) inp.Close();
                 });
-                // 区分 E の中科目 2 行目（事業収益）をダブルクリック
-                Division(form, "E");
+                // 区分 D（経常 収益）の中科目 2 行目（事業収益）をダブルクリック
+                Division(form, "D");
                 OpenMiddle(form, 1);
                 // 保存後の一覧はすぐに新しい表示名を出す
                 Assert.Equal("受託事業収益", Field<FarPoint.Win.Spread.FpSpread>(form, "fpSpread2").Sheets[0].GetValue(1, 1));
                 form.Close();
                 Assert.Equal(new string[0], dialogs.Messages);
             }
-            Assert.Equal("受託事業収益", ProgramDatabase.Scalar("SELECT 科目表示用 FROM M科目 WHERE [Year] = 2025 AND 科目ID = 'E1020'"));
-            Assert.Equal("事業収益", ProgramDatabase.Scalar("SELECT 名称 FROM M科目 WHERE [Year] = 2025 AND 科目ID = 'E1020'"));
+            Assert.Equal("受託事業収益", ProgramDatabase.Scalar("SELECT 科目表示用 FROM M科目 WHERE [Year] = 2025 AND 科目ID = 'D1020'"));
+            Assert.Equal("事業収益", ProgramDatabase.Scalar("SELECT 名称 FROM M科目 WHERE [Year] = 2025 AND 科目ID = 'D1020'"));
             Assert.Equal(before, ProgramDatabase.Scalar(kept));
         }
 
@@ -264,7 +264,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
                     var spread = Field<FarPoint.Win.Spread.FpSpread>(list, "fpSpread1");
                     var sheet = spread.ActiveSheet;
                     int inp = (int)FormMasKamokuIchiran.ColIndex.InpID;
-                    var row = Enumerable.Range(0, sheet.RowCount).Single(r => "E1020".Equals(sheet.GetValue(r, (int)FormMasKamokuIchiran.ColIndex.KamokuID)));
+                    var row = Enumerable.Range(0, sheet.RowCount).Single(r => "D1020".Equals(sheet.GetValue(r, (int)FormMasKamokuIchiran.ColIndex.KamokuID)));
                     sheet.ActiveColumnIndex = inp;
                     sheet.ActiveRowIndex = row;
                     Edit(spread, "601"); // 会費収益の入力ID
@@ -278,7 +278,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 form.Close();
                 Assert.Equal(new[] { "会費収益の入力IDとして既に使用されています。" }, dialogs.Messages);
             }
-            Assert.Equal(608, Count("SELECT 入力ID FROM M科目 WHERE [Year] = 2025 AND 科目ID = 'E1020'"));
+            Assert.Equal(608, Count("SELECT 入力ID FROM M科目 WHERE [Year] = 2025 AND 科目ID = 'D1020'"));
         }
 
         [Fact]
@@ -304,8 +304,8 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 Assert.Equal(new[] { "保存しました。" }, dialogs.Messages);
             }
             Assert.Equal("会費収入", shown);
-            Assert.Equal("L1030", ProgramDatabase.Scalar("SELECT cf.科目ID FROM M科目 m INNER JOIN M科目 cf ON cf.ItemID = m.DrCFItemID WHERE m.[Year] = 2025 AND m.科目ID = 'E1020'"));
-            Assert.Equal(1, Count("SELECT 借方発生_貸方ﾏｲﾅｽ FROM M科目 WHERE [Year] = 2025 AND 科目ID = 'E1020'"));
+            Assert.Equal("L1030", ProgramDatabase.Scalar("SELECT cf.科目ID FROM M科目 m INNER JOIN M科目 cf ON cf.ItemID = m.DrCFItemID WHERE m.[Year] = 2025 AND m.科目ID = 'D1020'"));
+            Assert.Equal(1, Count("SELECT 借方発生_貸方ﾏｲﾅｽ FROM M科目 WHERE [Year] = 2025 AND 科目ID = 'D1020'"));
         }
 
         [Fact]
@@ -319,13 +319,13 @@ namespace WELSAVO.KouekiZaimu6.Tests
                     Key(inp, "削 除");
                     if (inp.Visible) inp.Close();
                 });
-                // 区分 F の中科目の先頭（給料手当：配分マスタが使う）をダブルクリック
-                Division(form, "F");
+                // 区分 E（経常 費用）の中科目の先頭（給料手当：配分マスタが使う）をダブルクリック
+                Division(form, "E");
                 OpenMiddle(form, 0);
                 form.Close();
                 Assert.Equal(new[] { "配分明細（標準）\r\nで使用されているため削除できません" }, dialogs.Messages);
             }
-            Assert.Equal(1, Count("SELECT COUNT(*) FROM M科目 WHERE [Year] = 2025 AND 科目ID = 'F1010'"));
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM M科目 WHERE [Year] = 2025 AND 科目ID = 'E1010'"));
         }
 
         [Fact]

@@ -117,7 +117,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 int row = -1;
                 for (int i = 0; i < grid.RowCount; i++)
                 {
-                    if ((grid[i, "labelCellKamokuID"].Value as string) == "E1010") row = i;
+                    if ((grid[i, "labelCellKamokuID"].Value as string) == "D1010") row = i;
                 }
                 Assert.True(row >= 0, string.Join("\n", dialogs.Messages));
                 grid[row, "gcNumCellMoney1"].Value = 345000m;
@@ -125,7 +125,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 form.Close();
                 form.Dispose();
                 Assert.Equal(345000m, Convert.ToDecimal(ProgramDatabase.Scalar(
-                    "SELECT SUM(d.予算) FROM B事業区分予算明細 d INNER JOIN M科目 m ON m.ItemID = d.ItemID WHERE d.事業区分ID = 2 AND m.科目ID = N'E1010'")));
+                    "SELECT SUM(d.予算) FROM B事業区分予算明細 d INNER JOIN M科目 m ON m.ItemID = d.ItemID WHERE d.事業区分ID = 2 AND m.科目ID = N'D1010'")));
             }
         }
     
@@ -138,7 +138,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 Field<Ctl.UcSubSeg>(form, "ucSeg1").SegCD = 2;
                 Press(form, "表 示");
                 var grid = Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRowPL");
-                int row = grid.Rows.First(r => (r.Cells["labelCellKamokuID"].Value as string) == "E1030").Index;
+                int row = grid.Rows.First(r => (r.Cells["labelCellKamokuID"].Value as string) == "D1030").Index;
                 // 当初予算のセルに打つ：最初のキーで編集が始まり、続くキーは編集中のセルへ
                 grid.Focus();
                 grid.CurrentCellPosition = new GrapeCity.Win.MultiRow.CellPosition(row, "gcNumCellMoney2");
@@ -149,7 +149,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 form.Close();
                 form.Dispose();
                 Assert.Equal(500000m, Convert.ToDecimal(ProgramDatabase.Scalar(
-                    "SELECT SUM(d.予算) FROM B事業区分予算明細 d INNER JOIN M科目 m ON m.ItemID = d.ItemID WHERE d.事業区分ID = 2 AND m.科目ID = N'E1030'")));
+                    "SELECT SUM(d.予算) FROM B事業区分予算明細 d INNER JOIN M科目 m ON m.ItemID = d.ItemID WHERE d.事業区分ID = 2 AND m.科目ID = N'D1030'")));
             }
         }
 
@@ -208,7 +208,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
 INSERT INTO J仕訳Head (事業区分ID, 集計ID, 伝票日付, 伝票番号, 仮登録)
 SELECT 3, ID, '2025-04-25', 99901, 0 FROM M集計期間 WHERE [Year] = 2025 AND StartDate = '2025-04-01'
 INSERT INTO J仕訳BodyK (id, Seq, DrItemID, CrItemID, 借金額, 貸金額)
-SELECT MAX(h.id), 1, (SELECT ItemID FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'F1010'), (SELECT ItemID FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'A1020'), 100001, 100001
+SELECT MAX(h.id), 1, (SELECT ItemID FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'E1010'), (SELECT ItemID FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'A1020'), 100001, 100001
 FROM J仕訳Head h WHERE h.伝票番号 = 99901");
             try
             {
@@ -289,7 +289,7 @@ FROM J仕訳Head h WHERE h.伝票番号 = 99901");
                     Key(form, "登　録");
                     Assert.True(dialogs.Messages.Count == 0, string.Join(" | ", dialogs.Messages));
                     Assert.Equal(240000m, Convert.ToDecimal(ProgramDatabase.Scalar(
-                        "SELECT SUM(b.予算) FROM B補助予算 b INNER JOIN M科目 m ON m.ItemID = b.ItemID WHERE b.事業区分ID = 1 AND m.科目ID = N'F1030'")));
+                        "SELECT SUM(b.予算) FROM B補助予算 b INNER JOIN M科目 m ON m.ItemID = b.ItemID WHERE b.事業区分ID = 1 AND m.科目ID = N'E1030'")));
 
                     // 印刷: 保存した補助科目予算が帳票に出る
                     Key(form, "表　示");
@@ -386,8 +386,8 @@ FROM J仕訳Head h WHERE h.伝票番号 = 99901");
                     Assert.Contains("公1 普及事業", shown);
                     Assert.Contains(shown, t => t.Replace(",", "") == "360000");
                     // グループ (公1・公2・共通) の当期経常増減額 = 収益 - 費用 (計算式の科目の予算): 事業区分の 3 列の後の合計の列
-                    var profit = Convert.ToDecimal(ProgramDatabase.Scalar("SELECT SUM(CASE WHEN m.科目ID LIKE N'E%' THEN d.予算 ELSE -d.予算 END) FROM B事業区分予算明細 d " +
-                        "INNER JOIN M科目 m ON m.ItemID = d.ItemID INNER JOIN B予算 b ON b.BudGetID = d.BudGetID WHERE b.[Year] = 2025 AND b.BudGetType = 0 AND m.科目性質ID = 2 AND (m.科目ID LIKE N'E%' OR m.科目ID LIKE N'F%')"));
+                    var profit = Convert.ToDecimal(ProgramDatabase.Scalar("SELECT SUM(CASE WHEN m.科目ID LIKE N'D%' THEN d.予算 ELSE -d.予算 END) FROM B事業区分予算明細 d " +
+                        "INNER JOIN M科目 m ON m.ItemID = d.ItemID INNER JOIN B予算 b ON b.BudGetID = d.BudGetID WHERE b.[Year] = 2025 AND b.BudGetType = 0 AND m.科目性質ID = 2 AND (m.科目ID LIKE N'D%' OR m.科目ID LIKE N'E%')"));
                     Assert.Equal(profit.ToString("0"), shown[shown.FindIndex(t => t.Trim() == "当期経常増減額") + 4].Replace(",", ""));
                     Assert.Empty(dialogs.Messages);
                 }
@@ -463,7 +463,7 @@ FROM J仕訳Head h WHERE h.伝票番号 = 99901");
                     Assert.Equal(new[] { name(0) + "の金額を" + name(-1) + "に複写します", "処理が終了しました" }, dialogs.Messages);
                     Press(form, "登 録");
                     Assert.Equal(600000m, Convert.ToDecimal(ProgramDatabase.Scalar(
-                        "SELECT d.予算 FROM B事業区分予算明細 d INNER JOIN M科目 m ON m.ItemID = d.ItemID WHERE d.BudGetID = " + BudgetID(-1) + " AND d.事業区分ID = 1 AND m.科目ID = N'E1010'")));
+                        "SELECT d.予算 FROM B事業区分予算明細 d INNER JOIN M科目 m ON m.ItemID = d.ItemID WHERE d.BudGetID = " + BudgetID(-1) + " AND d.事業区分ID = 1 AND m.科目ID = N'D1010'")));
                 }
                 finally
                 {
@@ -484,7 +484,7 @@ FROM J仕訳Head h WHERE h.伝票番号 = 99901");
                 {
                     // 損益タブで受取寄付金の当初予算を入れ、F5 予算反映で損益から収支へ金額1 と備考を反映する (→ 寄付金収入)
                     var pl = Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRowPL");
-                    pl[Enumerable.Range(0, pl.RowCount).Single(i => (pl[i, "labelCellKamokuID"].Value as string) == "E1030"), "gcNumCellMoney1"].Value = 50000m;
+                    pl[Enumerable.Range(0, pl.RowCount).Single(i => (pl[i, "labelCellKamokuID"].Value as string) == "D1030"), "gcNumCellMoney1"].Value = 50000m;
                     var errors = WhenShown<Budget.DialogBudgetReflection>(dialog =>
                     {
                         Field<RadioButton>(dialog, "radioButtonPLtoCF").Checked = true;
@@ -509,7 +509,7 @@ FROM J仕訳Head h WHERE h.伝票番号 = 99901");
                     form.Dispose();
                     // 登録で書いた行を消し、種データ (公1 当初予算の 3 科目) に戻す
                     ProgramDatabase.Scalar("DELETE FROM B事業区分予算明細 WHERE 事業区分ID = 1 AND (BudGetID = " + BudgetID(-1) + " OR BudGetID = " + BudgetID(0) +
-                        " AND ItemID NOT IN (SELECT ItemID FROM M科目 WHERE [Year] = 2025 AND 科目ID IN (N'E1010', N'F1020', N'F1030')))");
+                        " AND ItemID NOT IN (SELECT ItemID FROM M科目 WHERE [Year] = 2025 AND 科目ID IN (N'D1010', N'E1020', N'E1030')))");
                 }
             }
         }
@@ -689,9 +689,9 @@ FROM J仕訳Head h WHERE h.伝票番号 = 99901");
                 var pl = Field<Ctl.UcBudgetPrint>(form, "ucBudgetPrintPL");
                 bool thousandYen = pl.checkBoxThousandYen.Checked, moneyPrint = pl.checkBoxPrintLKamokuMoney.Checked;
                 // 公1 会費収益の前年度予算 550,000 (当初予算は種データの 600,000)
-                string e1010 = "(SELECT ItemID FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'E1010')";
-                string clear = "DELETE FROM B事業区分予算明細 WHERE BudGetID = " + BudgetID(-1) + " AND 事業区分ID = 1 AND ItemID = " + e1010;
-                ProgramDatabase.Scalar(clear + "; INSERT INTO B事業区分予算明細 (BudGetID, 事業区分ID, ItemID, 予算, Insider) SELECT " + BudgetID(-1) + ", 1, " + e1010 + ", 550000, 0");
+                string d1010 = "(SELECT ItemID FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'D1010')";
+                string clear = "DELETE FROM B事業区分予算明細 WHERE BudGetID = " + BudgetID(-1) + " AND 事業区分ID = 1 AND ItemID = " + d1010;
+                ProgramDatabase.Scalar(clear + "; INSERT INTO B事業区分予算明細 (BudGetID, 事業区分ID, ItemID, 予算, Insider) SELECT " + BudgetID(-1) + ", 1, " + d1010 + ", 550000, 0");
                 try
                 {
                     // 損益予算書、全体、金額列1 は当初予算 (円単位)
@@ -704,11 +704,11 @@ FROM J仕訳Head h WHERE h.伝票番号 = 99901");
                     Application.DoEvents();
                     var shown = WorkbookTexts(form.GetType().GetMethod("GetReport", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null), Preview(dialogs));
                     // 計算式の科目 (当期経常増減額) = 収益 - 費用 の当初予算
-                    var profit = Convert.ToDecimal(ProgramDatabase.Scalar("SELECT SUM(CASE WHEN m.科目ID LIKE N'E%' THEN d.予算 ELSE -d.予算 END) FROM B事業区分予算明細 d " +
-                        "INNER JOIN M科目 m ON m.ItemID = d.ItemID WHERE d.BudGetID = " + BudgetID(0) + " AND d.Insider = 0 AND m.科目性質ID = 2 AND (m.科目ID LIKE N'E%' OR m.科目ID LIKE N'F%')"));
+                    var profit = Convert.ToDecimal(ProgramDatabase.Scalar("SELECT SUM(CASE WHEN m.科目ID LIKE N'D%' THEN d.予算 ELSE -d.予算 END) FROM B事業区分予算明細 d " +
+                        "INNER JOIN M科目 m ON m.ItemID = d.ItemID WHERE d.BudGetID = " + BudgetID(0) + " AND d.Insider = 0 AND m.科目性質ID = 2 AND (m.科目ID LIKE N'D%' OR m.科目ID LIKE N'E%')"));
                     Assert.NotEqual(0m, profit);
                     Assert.Equal(profit.ToString("0"), shown[shown.FindIndex(t => t.Trim() == "当期経常増減額") + 1].Replace(",", "").Trim());
-                    // 増減額 (Money3) は差異のとおり 金額1 - 金額2 か 金額2 - 金額1、大科目の金額印刷なしでは大科目 (E10 事業収益) の金額は空
+                    // 増減額 (Money3) は差異のとおり 金額1 - 金額2 か 金額2 - 金額1、大科目の金額印刷なしでは大科目 (D10 事業収益) の金額は空
                     Func<string, System.Data.DataRowView> line = kamokuID =>
                     {
                         var generate = form.GetType().GetMethod("GetReport", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
@@ -718,13 +718,13 @@ FROM J仕訳Head h WHERE h.伝票番号 = 99901");
                     };
                     var sai = Field<Ctl.UcComboSaiBudgetInpType>(form, "ucComboSaiBudgetInpType1");
                     sai.SelectedValue = 1;
-                    Assert.Equal(50000m, Convert.ToDecimal(line("E1010")["Money3"]));
+                    Assert.Equal(50000m, Convert.ToDecimal(line("D1010")["Money3"]));
                     sai.SelectedValue = 2;
-                    Assert.Equal(-50000m, Convert.ToDecimal(line("E1010")["Money3"]));
-                    Assert.NotEqual(DBNull.Value, line("E10")["Money1"]);
+                    Assert.Equal(-50000m, Convert.ToDecimal(line("D1010")["Money3"]));
+                    Assert.NotEqual(DBNull.Value, line("D10")["Money1"]);
                     pl.checkBoxPrintLKamokuMoney.Checked = false;
-                    Assert.All(new[] { "Money1", "Money2", "Money3" }, c => Assert.Equal(DBNull.Value, line("E10")[c]));
-                    Assert.Equal(600000m, Convert.ToDecimal(line("E1010")["Money1"]));
+                    Assert.All(new[] { "Money1", "Money2", "Money3" }, c => Assert.Equal(DBNull.Value, line("D10")[c]));
+                    Assert.Equal(600000m, Convert.ToDecimal(line("D1010")["Money1"]));
                     Assert.Empty(dialogs.Messages);
                 }
                 finally
@@ -743,9 +743,9 @@ FROM J仕訳Head h WHERE h.伝票番号 = 99901");
         public void 事業グループ単位予算内訳表は予算額を事業区分ごとの列に置く()
         {
             // 公2 にも消耗品費の当初予算 (公1 は種データの 120,000)
-            string f1020 = "(SELECT ItemID FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'F1020')";
-            string clear = "DELETE FROM B事業区分予算明細 WHERE BudGetID = " + BudgetID(0) + " AND 事業区分ID = 2 AND ItemID = " + f1020;
-            ProgramDatabase.Scalar(clear + "; INSERT INTO B事業区分予算明細 (BudGetID, 事業区分ID, ItemID, 予算, Insider) SELECT " + BudgetID(0) + ", 2, " + f1020 + ", 70000, 0");
+            string e1020 = "(SELECT ItemID FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'E1020')";
+            string clear = "DELETE FROM B事業区分予算明細 WHERE BudGetID = " + BudgetID(0) + " AND 事業区分ID = 2 AND ItemID = " + e1020;
+            ProgramDatabase.Scalar(clear + "; INSERT INTO B事業区分予算明細 (BudGetID, 事業区分ID, ItemID, 予算, Insider) SELECT " + BudgetID(0) + ", 2, " + e1020 + ", 70000, 0");
             using (var dialogs = new DialogWatcher())
             {
                 var form = OpenFromMenu(ConstSystem.c_MONTHLYBUDGET_UTIWAKE_PRINT);
@@ -758,9 +758,9 @@ FROM J仕訳Head h WHERE h.伝票番号 = 99901");
                     Application.DoEvents();
                     var generate = form.GetType().GetMethod("GetReport", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
                     var report = (Report.VRpt.VBReportBase)generate.GetType().GetMethod("GetReport").Invoke(generate, null);
-                    var line = report.DataSource.Cast<System.Data.DataRowView>().Single(r => r["KamokuID"] as string == "F1020");
+                    var line = report.DataSource.Cast<System.Data.DataRowView>().Single(r => r["KamokuID"] as string == "E1020");
                     Func<int, decimal> segment = id => Convert.ToDecimal(ProgramDatabase.Scalar("SELECT SUM(予算) FROM B事業区分予算明細 WHERE BudGetID = " + BudgetID(0) +
-                        " AND Insider = 0 AND 事業区分ID = " + id + " AND ItemID = " + f1020));
+                        " AND Insider = 0 AND 事業区分ID = " + id + " AND ItemID = " + e1020));
                     Assert.Equal(segment(1), Convert.ToDecimal(line["Money1"]));
                     Assert.Equal(70000m, Convert.ToDecimal(line["Money2"]));
                     Assert.Equal(segment(1) + 70000m, Convert.ToDecimal(line["AmountTotal"]));

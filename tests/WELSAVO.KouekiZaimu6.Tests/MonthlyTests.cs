@@ -128,8 +128,8 @@ namespace WELSAVO.KouekiZaimu6.Tests
         public void 元帳印刷_科目範囲の元帳に入力した仕訳と残高が載る()
         {
             Assert.True(_db.Connected);
-            var first = Slip("2025-07-03", "F1020", "A1010", 3000m, "元帳テスト文具");
-            var second = Slip("2025-07-20", "F1020", "A1010", 700m, "元帳テスト用紙");
+            var first = Slip("2025-07-03", "E1020", "A1010", 3000m, "元帳テスト文具");
+            var second = Slip("2025-07-20", "E1020", "A1010", 700m, "元帳テスト用紙");
             Func<long, int> no = id => Convert.ToInt32(ProgramDatabase.Scalar("SELECT 伝票番号 FROM J仕訳Head WHERE id = " + id));
             using (new DialogWatcher())
             using (var form = Open(ConstSystem.c_MOTOCHO_RPT))
@@ -192,8 +192,8 @@ namespace WELSAVO.KouekiZaimu6.Tests
         public void 月次帳票印刷_各帳票を表示し試算表は貸借が一致しプレビューできる()
         {
             Assert.True(_db.Connected);
-            Entered("2026-01-05", "F1030", "A1010", 1700m, "月次テスト切手");
-            Entered("2026-01-20", "A1010", "E1010", 5200m, "月次テスト会費");
+            Entered("2026-01-05", "E1030", "A1010", 1700m, "月次テスト切手");
+            Entered("2026-01-20", "A1010", "D1010", 5200m, "月次テスト会費");
             using (var dialogs = new DialogWatcher())
             using (var form = Open(ConstSystem.c_MONTHLY_RPT))
             {
@@ -248,7 +248,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
         public void 月次帳票印刷_試算表の行から元帳を開き元帳の行から伝票を開く()
         {
             Assert.True(_db.Connected);
-            var id = Entered("2025-09-09", "F1030", "A1010", 880m, "月次テスト切手");
+            var id = Entered("2025-09-09", "E1030", "A1010", 880m, "月次テスト切手");
             using (var dialogs = new DialogWatcher())
             using (var form = Open(ConstSystem.c_MONTHLY_RPT))
             {
@@ -256,7 +256,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 FullYear(form);
                 Key(form, "表 示");
                 var bs = Field<BindingSource>(form, "bindingSource");
-                int item = Convert.ToInt32(ProgramDatabase.Scalar("SELECT ItemID FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'F1030'"));
+                int item = Convert.ToInt32(ProgramDatabase.Scalar("SELECT ItemID FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'E1030'"));
                 int row = Enumerable.Range(0, bs.Count).Single(i => ((DataRowView)bs[i])["ItemID"].Equals(item));
                 List<DataRow> ledger = null;
                 object opened = null;
@@ -288,7 +288,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
         public void 元帳参照_元帳を表示し総勘定元帳は仕訳ごとに残高を積み上げる()
         {
             Assert.True(_db.Connected);
-            var id = Entered("2025-10-02", "F1010", "A1010", 30000m, "元帳参照テスト給料");
+            var id = Entered("2025-10-02", "E1010", "A1010", 30000m, "元帳参照テスト給料");
             using (var dialogs = new DialogWatcher())
             {
                 foreach (var menu in new[] { ConstSystem.c_MOTOCHO_A_DSP, ConstSystem.c_MOTOCHO_B_DSP, ConstSystem.c_MOTOCHO_ITEMTAX_DSP, ConstSystem.c_MOTOCHO_TAX_DSP, ConstSystem.c_MOTOCHO_BUDGET_PL_DSP, ConstSystem.c_MOTOCHO_BUDGET_CF_DSP })
@@ -298,7 +298,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
                         FullYear(form);
                         Field<Ctl.UcSelectKbn2>(form, "ucSelectKbn").SelectedSegID = 1;
                         Application.DoEvents();
-                        string code = menu == ConstSystem.c_MOTOCHO_TAX_DSP ? "A1099" : menu == ConstSystem.c_MOTOCHO_B_DSP || menu == ConstSystem.c_MOTOCHO_BUDGET_CF_DSP ? "M1010" : "F1010";
+                        string code = menu == ConstSystem.c_MOTOCHO_TAX_DSP ? "A1099" : menu == ConstSystem.c_MOTOCHO_B_DSP || menu == ConstSystem.c_MOTOCHO_BUDGET_CF_DSP ? "M1010" : "E1010";
                         Field<Ctl.UcKamokuHojyo>(form, "ucKamokuHojyo1").InputID = Convert.ToInt32(ProgramDatabase.Scalar("SELECT 入力ID FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'" + code + "'"));
                         Key(form, "表 示");
                         Assert.True(Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRow1").RowCount > 0, menu);
@@ -320,8 +320,8 @@ namespace WELSAVO.KouekiZaimu6.Tests
         public void 集計_当期経常増減額は収益から費用を引いた額になる()
         {
             Assert.True(_db.Connected);
-            Entered("2025-11-11", "A1010", "E1020", 9000m, "集計テスト収益");
-            Entered("2025-11-12", "F1030", "A1010", 2500m, "集計テスト費用");
+            Entered("2025-11-11", "A1010", "D1020", 9000m, "集計テスト収益");
+            Entered("2025-11-12", "E1030", "A1010", 2500m, "集計テスト費用");
             using (new DialogWatcher())
             using (var form = Open(ConstSystem.c_MONTHLY_RPT))
             {
@@ -382,20 +382,20 @@ namespace WELSAVO.KouekiZaimu6.Tests
         public void 予算差引簿_残額は予算から実績の累計を引いた額になる()
         {
             Assert.True(_db.Connected);
-            Entered("2025-10-03", "F1030", "A1010", 12000m, "予算差引テスト");
+            Entered("2025-10-03", "E1030", "A1010", 12000m, "予算差引テスト");
             using (new DialogWatcher())
             using (var form = Open(ConstSystem.c_MOTOCHO_BUDGET_PL_DSP))
             {
                 FullYear(form);
                 Field<Ctl.UcSelectKbn2>(form, "ucSelectKbn").SelectedSegID = 1;
                 Application.DoEvents();
-                Field<Ctl.UcKamokuHojyo>(form, "ucKamokuHojyo1").InputID = Convert.ToInt32(ProgramDatabase.Scalar("SELECT 入力ID FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'F1030'"));
+                Field<Ctl.UcKamokuHojyo>(form, "ucKamokuHojyo1").InputID = Convert.ToInt32(ProgramDatabase.Scalar("SELECT 入力ID FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'E1030'"));
                 Key(form, "表 示");
                 var rows = Field<BindingSource>(form, "usp_MotoChoBindingSource").Cast<DataRowView>().ToList();
                 Func<DataRowView, string, decimal> m = (r, c) => r[c] is DBNull ? 0m : Convert.ToDecimal(r[c]);
                 // 予算の行 (recordType 0) は公1 の通信運搬費の予算
                 var budget = m(rows.Single(r => Convert.ToInt32(r["recordType"]) == 0), "balance");
-                Assert.Equal(Convert.ToDecimal(ProgramDatabase.Scalar("SELECT SUM(d.予算) FROM B事業区分予算明細 d INNER JOIN M科目 m ON m.ItemID = d.ItemID WHERE d.事業区分ID = 1 AND m.科目ID = N'F1030'")), budget);
+                Assert.Equal(Convert.ToDecimal(ProgramDatabase.Scalar("SELECT SUM(d.予算) FROM B事業区分予算明細 d INNER JOIN M科目 m ON m.ItemID = d.ItemID WHERE d.事業区分ID = 1 AND m.科目ID = N'E1030'")), budget);
                 // 伝票の行 (recordType 2) の残額 = 予算 - その行までの実績
                 var slips = rows.Where(r => Convert.ToInt32(r["recordType"]) == 2).ToList();
                 Assert.Contains(slips, r => m(r, "crAmo") == 12000m);
@@ -454,10 +454,10 @@ namespace WELSAVO.KouekiZaimu6.Tests
             TrialBalance(ConstSystem.c_MONTHLY_RPT, form =>
             {
                 // 表示のあとの伝票は 登録（再計算） で試算表に入る
-                Entered("2025-12-01", "F1030", "A1010", 777m, "設定テスト");
+                Entered("2025-12-01", "E1030", "A1010", 777m, "設定テスト");
                 Settings(form, 2, "登録（再計算）");
                 Assert.Equal(2, Properties.Settings.Default.MonthlyTotalSheetK_PaperType);
-                int item = Convert.ToInt32(ProgramDatabase.Scalar("SELECT ItemID FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'F1030'"));
+                int item = Convert.ToInt32(ProgramDatabase.Scalar("SELECT ItemID FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'E1030'"));
                 var line = Field<Data.DsPrint>(form, "dsPrint").usp_TotalBalanceSheet.Single(r => !r.IsItemIDNull() && r.ItemID == item && Convert.ToInt32(r["補助ID"]) == 0);
                 Assert.True((decimal)line["Money2"] >= 777m);
                 // A4横 は Excel 書式 (VBReport) のプレビュー
@@ -480,7 +480,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
         public void 月次帳票印刷佐藤_試算表の用紙にB4があり詳細書式で印刷プレビューする()
         {
             Assert.True(_db.Connected);
-            Entered("2025-12-02", "F1030", "A1010", 555m, "佐藤テスト");
+            Entered("2025-12-02", "E1030", "A1010", 555m, "佐藤テスト");
             TrialBalance(ConstSystem.c_MONTHLY_HAYASHI_RPT, form =>
             {
                 Assert.Contains("B4", Settings(form, 5, "登 録"));
@@ -611,7 +611,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
         {
             Assert.True(_db.Connected);
             // 公1 の会費収益 (当初予算 600,000) に 4 月 1,620 → 0.27%
-            Entered("2025-04-15", "A1010", "E1010", 1620m, "率テスト会費");
+            Entered("2025-04-15", "A1010", "D1010", 1620m, "率テスト会費");
             using (var dialogs = new DialogWatcher())
             using (var form = Open(ConstSystem.c_MONTHLY_RPT))
             {

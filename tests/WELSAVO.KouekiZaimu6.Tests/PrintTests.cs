@@ -93,7 +93,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
         public void 元帳印刷_印刷で元帳のページがプリンタに出る()
         {
             Assert.True(_db.Connected);
-            var id = Slip("2025-08-05", "F1020", "A1010", 1200m, "印刷テスト");
+            var id = Slip("2025-08-05", "E1020", "A1010", 1200m, "印刷テスト");
             try
             {
                 using (var form = Open(ConstSystem.c_MOTOCHO_RPT))
@@ -115,7 +115,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
         public void 元帳印刷_消費税元帳の印刷に課税仕入の取引金額と消費税が並ぶ()
         {
             Assert.True(_db.Connected);
-            var id = Slip("2025-04-21", "F1020", "A1010", 3300m, "消費税元帳印刷");
+            var id = Slip("2025-04-21", "E1020", "A1010", 3300m, "消費税元帳印刷");
             // 課税仕入 10%
             ProgramDatabase.Scalar("UPDATE J仕訳BodyK SET 借消費税ID = 290 WHERE id = " + id);
             try
@@ -137,7 +137,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
         public void 日計表印刷_印刷に期間と科目ごとの当日の借方貸方が並ぶ()
         {
             Assert.True(_db.Connected);
-            var id = Slip("2025-11-11", "F1020", "A1010", 4321m, "日計表印刷");
+            var id = Slip("2025-11-11", "E1020", "A1010", 4321m, "日計表印刷");
             try
             {
                 using (var form = Open(ConstSystem.c_DAYLY_REPORT))
@@ -236,7 +236,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
         public void 月次帳票印刷_貸借対照表と損益計算書の印刷に見出しと科目の額が同じ列で並ぶ()
         {
             Assert.True(_db.Connected);
-            var id = 集計伝票("2025-04-14", "F1020", "A1010", 4567m);
+            var id = 集計伝票("2025-04-14", "E1020", "A1010", 4567m);
             // 帳票タイトルは設定の既定 (プログラムの app.config) のもの
             Properties.Settings.Default.MonthlyBS_PrintTitle = "貸借対照表";
             Properties.Settings.Default.MonthlyPLComp_PrintTitle = "損益計算書";
@@ -268,8 +268,8 @@ namespace WELSAVO.KouekiZaimu6.Tests
         public void 月次帳票印刷_損益推移表の印刷に月の見出しが月の順で額の上に並ぶ()
         {
             Assert.True(_db.Connected);
-            var april = 集計伝票("2025-04-15", "F1020", "A1010", 4567m);
-            var may = 集計伝票("2025-05-15", "F1020", "A1010", 12345m);
+            var april = 集計伝票("2025-04-15", "E1020", "A1010", 4567m);
+            var may = 集計伝票("2025-05-15", "E1020", "A1010", 12345m);
             var settings = Properties.Settings.Default;
             settings.TransitionReportPL_DiffShowType = false;
             settings.TransitionReportPL_PaperType = 1;
@@ -340,7 +340,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
         public void 元帳印刷_損益予算差引簿の印刷に予算_実績_予算残高の見出しが金額の上に並ぶ()
         {
             Assert.True(_db.Connected);
-            var id = Slip("2025-07-07", "F1020", "A1010", 2345m, "予算差引簿印刷");
+            var id = Slip("2025-07-07", "E1020", "A1010", 2345m, "予算差引簿印刷");
             try
             {
                 using (var form = Open(ConstSystem.c_MOTOCHO_RPT))

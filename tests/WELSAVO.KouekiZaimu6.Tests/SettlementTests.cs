@@ -93,7 +93,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 "INSERT INTO J仕訳BodyK (id, Seq, DrItemID, 借消費税ID, DrInvoiceSegType, 借金額, CrItemID, 貸消費税ID, CrInvoiceSegType, 貸金額) " +
                 "SELECT h.id, s.Seq, d.ItemID, 290, s.Inv, s.Mny, c.ItemID, 0, 0, s.Mny FROM J仕訳Head h " +
                 "CROSS JOIN (SELECT 1 AS Seq, 0 AS Inv, 11000 AS Mny UNION ALL SELECT 2, 1, 2200) s " +
-                "INNER JOIN M科目 d ON d.Year = 2025 AND d.科目ID = N'F1020' INNER JOIN M科目 c ON c.Year = 2025 AND c.科目ID = N'A1010' " +
+                "INNER JOIN M科目 d ON d.Year = 2025 AND d.科目ID = N'E1020' INNER JOIN M科目 c ON c.Year = 2025 AND c.科目ID = N'A1010' " +
                 "WHERE h.伝票番号 = 9901");
         }
 
@@ -689,7 +689,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
                     // The 仕入等 page of the preview (F9) is built from this table.
                     var dt = (DataTable)form.GetType().GetMethod("GetPrintDataSourceSisyutu", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
                     Assert.Empty(dialogs.Messages);
-                    var row = dt.Rows.Cast<DataRow>().FirstOrDefault(r => (string)r["科目ID"] == "F1020");
+                    var row = dt.Rows.Cast<DataRow>().FirstOrDefault(r => (string)r["科目ID"] == "E1020");
                     return row == null ? 0m : Convert.ToDecimal(row[column]);
                 }
             };

@@ -483,7 +483,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
                     var all = preview((int)Common.DaylyReportType.type1);
                     Assert.Equal(sums("A3010"), day(all, "  什器備品"));
                     Assert.Equal(sums("B1020"), day(all, "  預り金"));
-                    Assert.Equal(sums("F1020"), day(all, "  消耗品費"));
+                    Assert.Equal(sums("E1020"), day(all, "  消耗品費"));
                     Assert.Equal(sums("A1020"), day(all, "  普通預金"));
                     // 現預金日計表: 現金預金の科目だけ
                     var cash = preview((int)Common.DaylyReportType.type2);

@@ -66,7 +66,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
                  "SELECT StartDate, 900, 1, ID, 1, 0 FROM M集計期間 WHERE [Year] = 2025 AND TermName = @p0", month);
             Exec("INSERT INTO J仕訳BodyK (id, Seq, DrItemID, CrItemID, 借事業区分ID, 貸事業区分ID, 借金額, 貸金額, 借消費税ID, 貸消費税ID) " +
                  "SELECT (SELECT MAX(id) FROM J仕訳Head), 1, " +
-                 "(SELECT ItemID FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'A1010'), (SELECT ItemID FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'E1010'), 1, 1, @p0, @p0, 0, 21", amount);
+                 "(SELECT ItemID FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'A1010'), (SELECT ItemID FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'D1010'), 1, 1, @p0, @p0, 0, 21", amount);
             Exec("INSERT INTO J仕訳変更 (集計ID, 事業区分ID) SELECT ID, 1 FROM M集計期間 WHERE [Year] = 2025 AND TermName = @p0", month);
         }
 

@@ -85,7 +85,7 @@ UPDATE M事業グループ SET Del = 1 WHERE ID IN (SELECT GroupID FROM M事業�
 GO
 
 -- 記号: 科目ID 先頭文字の並び
-INSERT INTO MAlphabetSeq (Code, Seq) VALUES (N'A', 1), (N'B', 2), (N'C', 3), (N'E', 5), (N'F', 6), (N'Z', 9)
+INSERT INTO MAlphabetSeq (Code, Seq) VALUES (N'A', 1), (N'B', 2), (N'C', 3), (N'D', 5), (N'E', 6), (N'Z', 9)
 GO
 
 -- 消費税
@@ -103,6 +103,7 @@ INSERT INTO M請求書区分 (InvoiceSegType, InvoiceSegName, InvoiceSegNameShor
 GO
 
 -- 勘定科目 (大中小細: 0 科目識別 1 大 2 中 (科目IDの桁数 = 大中小細 × 2 + 1)、科目性質ID: 1 集計 2 実在 3 非入力実在 4 正味財産明細、資負正収支: 1 資産 2 負債 3 正味 5 収益 6 費用 7 収入 8 支出 9 表示用集計)
+-- 科目ID の先頭文字は勘定科目設定の区分 (Tpl/tplKamokuDivision): D 経常収益 E 経常費用 F 経常外収益 G 経常外費用 H 法人税等 W 他会計振替額 J 指定正味財産増減 K 基金増減 (仕訳入力・元帳は A～K, W の区分の科目を読む)。区分ごとに大科目を置き、勘定科目設定で科目を追加できるようにする
 INSERT INTO M科目 ([Year], 科目ID, 入力ID, 大中小細, 名称, 略称, 科目表示用, 科目性質ID, 資負正収支, 正残区分, Sort,
     資金, 現預金, 総勘定, 資金収支, 補助FLG, システム, 借一括, 借個別, 借簡易, 貸一括, 貸個別, 貸簡易) VALUES
 (2025, N'A', NULL, 0, N'資産の部', N'資産の部', N'資産の部', 1, 1, 1, 100, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
@@ -126,22 +127,27 @@ INSERT INTO M科目 ([Year], 科目ID, 入力ID, 大中小細, 名称, 略称, �
 (2025, N'C1030', NULL, 2, N'（うち基本財産への充当額）', N'うち基本財産充当額', N'（うち基本財産への充当額）', 4, 3, -1, 313, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0),
 (2025, N'C2010', NULL, 2, N'指定正味財産', N'指定正味財産', N'指定正味財産', 3, 3, -1, 320, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
 (2025, N'C50', NULL, 0, N'一般正味財産期末残高', N'一般正味期末', N'一般正味財産期末残高', 3, 9, -1, 360, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
-(2025, N'E', NULL, 0, N'経常収益', N'経常収益', N'経常収益', 1, 5, -1, 500, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
-(2025, N'E10', NULL, 1, N'事業収益', N'事業収益', N'事業収益', 1, 5, -1, 510, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
-(2025, N'E1010', 601, 2, N'会費収益', N'会費収益', N'会費収益', 2, 5, -1, 511, 0, 0, 1, 1, 0, 0, 0, 0, 0, 21, 21, 21),
-(2025, N'E1020', 602, 2, N'事業収益', N'事業収益', N'事業収益', 2, 5, -1, 512, 0, 0, 1, 1, 0, 0, 0, 0, 0, 205, 205, 205),
-(2025, N'E1030', 603, 2, N'受取寄付金', N'受取寄付金', N'受取寄付金', 2, 5, -1, 513, 0, 0, 1, 1, 0, 0, 0, 0, 0, 0, 0, 0),
-(2025, N'F', NULL, 0, N'経常費用', N'経常費用', N'経常費用', 1, 6, 1, 600, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
-(2025, N'F10', NULL, 1, N'事業費', N'事業費', N'事業費', 1, 6, 1, 610, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
-(2025, N'F1010', 701, 2, N'給料手当', N'給料手当', N'給料手当', 2, 6, 1, 611, 0, 0, 1, 1, 0, 0, 58, 58, 58, 0, 0, 0),
-(2025, N'F1020', 702, 2, N'消耗品費', N'消耗品費', N'消耗品費', 2, 6, 1, 612, 0, 0, 1, 1, 0, 0, 290, 290, 290, 0, 0, 0),
-(2025, N'F1030', 703, 2, N'通信運搬費', N'通信運搬費', N'通信運搬費', 2, 6, 1, 613, 0, 0, 1, 1, 0, 0, 290, 290, 290, 0, 0, 0),
-(2025, N'D', NULL, 0, N'指定正味財産の部', N'指定正味財産の部', N'指定正味財産の部', 1, 3, -1, 350, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
-(2025, N'G', NULL, 0, N'経常外収益', N'経常外収益', N'経常外収益', 1, 5, -1, 700, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
-(2025, N'H', NULL, 0, N'経常外費用', N'経常外費用', N'経常外費用', 1, 6, 1, 750, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
-(2025, N'J', NULL, 0, N'他会計振替額', N'他会計振替額', N'他会計振替額', 1, 9, -1, 800, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
-(2025, N'K', NULL, 0, N'指定正味財産増減の部', N'指定正味財産増減の部', N'指定正味財産増減の部', 1, 3, -1, 850, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
-(2025, N'W', NULL, 0, N'その他', N'その他', N'その他', 1, 9, -1, 890, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
+(2025, N'D', NULL, 0, N'経常収益', N'経常収益', N'経常収益', 1, 5, -1, 500, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
+(2025, N'D10', NULL, 1, N'事業収益', N'事業収益', N'事業収益', 1, 5, -1, 510, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
+(2025, N'D1010', 601, 2, N'会費収益', N'会費収益', N'会費収益', 2, 5, -1, 511, 0, 0, 1, 1, 0, 0, 0, 0, 0, 21, 21, 21),
+(2025, N'D1020', 602, 2, N'事業収益', N'事業収益', N'事業収益', 2, 5, -1, 512, 0, 0, 1, 1, 0, 0, 0, 0, 0, 205, 205, 205),
+(2025, N'D1030', 603, 2, N'受取寄付金', N'受取寄付金', N'受取寄付金', 2, 5, -1, 513, 0, 0, 1, 1, 0, 0, 0, 0, 0, 0, 0, 0),
+(2025, N'E', NULL, 0, N'経常費用', N'経常費用', N'経常費用', 1, 6, 1, 600, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
+(2025, N'E10', NULL, 1, N'事業費', N'事業費', N'事業費', 1, 6, 1, 610, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
+(2025, N'E1010', 701, 2, N'給料手当', N'給料手当', N'給料手当', 2, 6, 1, 611, 0, 0, 1, 1, 0, 0, 58, 58, 58, 0, 0, 0),
+(2025, N'E1020', 702, 2, N'消耗品費', N'消耗品費', N'消耗品費', 2, 6, 1, 612, 0, 0, 1, 1, 0, 0, 290, 290, 290, 0, 0, 0),
+(2025, N'E1030', 703, 2, N'通信運搬費', N'通信運搬費', N'通信運搬費', 2, 6, 1, 613, 0, 0, 1, 1, 0, 0, 290, 290, 290, 0, 0, 0),
+(2025, N'F', NULL, 0, N'経常外収益', N'経常外収益', N'経常外収益', 1, 5, -1, 700, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
+(2025, N'F10', NULL, 1, N'経常外収益', N'経常外収益', N'経常外収益', 1, 5, -1, 710, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
+(2025, N'G', NULL, 0, N'経常外費用', N'経常外費用', N'経常外費用', 1, 6, 1, 750, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
+(2025, N'G10', NULL, 1, N'経常外費用', N'経常外費用', N'経常外費用', 1, 6, 1, 760, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
+(2025, N'H', NULL, 0, N'法人税等', N'法人税等', N'法人税等', 1, 6, 1, 780, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
+(2025, N'W', NULL, 0, N'他会計振替額', N'他会計振替額', N'他会計振替額', 1, 9, -1, 800, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
+(2025, N'W10', NULL, 1, N'他会計振替額', N'他会計振替額', N'他会計振替額', 1, 9, -1, 810, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
+(2025, N'J', NULL, 0, N'指定正味財産増減の部', N'指定正味財産増減の部', N'指定正味財産増減の部', 1, 3, -1, 850, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
+(2025, N'J10', NULL, 1, N'指定正味財産増減', N'指定正味財産増減', N'指定正味財産増減', 1, 3, -1, 860, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
+(2025, N'K', NULL, 0, N'基金増減', N'基金増減', N'基金増減', 1, 3, -1, 870, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
+(2025, N'K10', NULL, 1, N'基金増減', N'基金増減', N'基金増減', 1, 3, -1, 880, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
 (2025, N'L', NULL, 0, N'事業活動収入', N'事業活動収入', N'事業活動収入', 1, 7, -1, 1010, 0, 0, 0, 1, 0, 1, 0, 0, 0, 0, 0, 0),
 (2025, N'M', NULL, 0, N'事業活動支出', N'事業活動支出', N'事業活動支出', 1, 8, 1, 1020, 0, 0, 0, 1, 0, 1, 0, 0, 0, 0, 0, 0),
 (2025, N'N', NULL, 0, N'投資活動収入', N'投資活動収入', N'投資活動収入', 1, 7, -1, 1030, 0, 0, 0, 1, 0, 1, 0, 0, 0, 0, 0, 0),
@@ -174,8 +180,8 @@ GO
 -- 収支の相手: 収益・費用は仕訳の収支タブで対応する収入・支出科目になる
 UPDATE e SET DrCFItemID = c.ItemID, CrCFItemID = c.ItemID, 資金収支 = 0
 FROM M科目 e
-INNER JOIN (SELECT N'E1010' AS 科目ID, N'L1010' AS CF科目ID UNION ALL SELECT N'E1020', N'L1020' UNION ALL SELECT N'E1030', N'L1030'
-    UNION ALL SELECT N'F1010', N'M1010' UNION ALL SELECT N'F1020', N'M1020' UNION ALL SELECT N'F1030', N'M1030') AS r ON r.科目ID = e.科目ID
+INNER JOIN (SELECT N'D1010' AS 科目ID, N'L1010' AS CF科目ID UNION ALL SELECT N'D1020', N'L1020' UNION ALL SELECT N'D1030', N'L1030'
+    UNION ALL SELECT N'E1010', N'M1010' UNION ALL SELECT N'E1020', N'M1020' UNION ALL SELECT N'E1030', N'M1030') AS r ON r.科目ID = e.科目ID
 INNER JOIN M科目 c ON c.[Year] = e.[Year] AND c.科目ID = r.CF科目ID
 WHERE e.[Year] = 2025
 GO
@@ -184,11 +190,11 @@ GO
 INSERT INTO M計算 (KSFlg, 計算順, ItemID, 加算1, 加算2, ReverseCalc1, ReverseCalc2)
 SELECT N'K', 1, t.ItemID, a.ItemID, b.ItemID, 0, 0
 FROM M科目 t, M科目 a, M科目 b
-WHERE t.[Year] = 2025 AND t.科目ID = N'C1020' AND a.[Year] = 2025 AND a.科目ID = N'E' AND b.[Year] = 2025 AND b.科目ID = N'F'
+WHERE t.[Year] = 2025 AND t.科目ID = N'C1020' AND a.[Year] = 2025 AND a.科目ID = N'D' AND b.[Year] = 2025 AND b.科目ID = N'E'
 INSERT INTO M計算 (KSFlg, 計算順, ItemID, 加算1, 加算2, ReverseCalc1, ReverseCalc2)
 SELECT N'K', 2, t.ItemID, a.ItemID, b.ItemID, 0, 0
 FROM M科目 t, M科目 a, M科目 b
-WHERE t.[Year] = 2025 AND t.科目ID = N'Z10' AND a.[Year] = 2025 AND a.科目ID = N'E' AND b.[Year] = 2025 AND b.科目ID = N'F'
+WHERE t.[Year] = 2025 AND t.科目ID = N'Z10' AND a.[Year] = 2025 AND a.科目ID = N'D' AND b.[Year] = 2025 AND b.科目ID = N'E'
 -- 一般正味財産 = 期首残高 + 当期増減額 (内書きの正味財産明細は加えない)、正味財産の部 = 一般正味財産
 INSERT INTO M計算 (KSFlg, 計算順, ItemID, 加算1, 加算2, ReverseCalc1, ReverseCalc2)
 SELECT N'K', 3, t.ItemID, a.ItemID, b.ItemID, 0, 0
@@ -225,11 +231,11 @@ INSERT INTO M補助 (ItemID, HojyoCD, 名称, 略称)
 SELECT ItemID, 1, N'社会保険料', N'社保' FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'B1020'
 GO
 -- 通信運搬費は補助科目 (電話料・郵送料) ごとに予算を立てる
-UPDATE M科目 SET 補助FLG = 1 WHERE [Year] = 2025 AND 科目ID = N'F1030'
+UPDATE M科目 SET 補助FLG = 1 WHERE [Year] = 2025 AND 科目ID = N'E1030'
 INSERT INTO M補助 (ItemID, HojyoCD, 名称, 略称)
-SELECT ItemID, 1, N'電話料', N'電話料' FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'F1030'
+SELECT ItemID, 1, N'電話料', N'電話料' FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'E1030'
 INSERT INTO M補助 (ItemID, HojyoCD, 名称, 略称)
-SELECT ItemID, 2, N'郵送料', N'郵送料' FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'F1030'
+SELECT ItemID, 2, N'郵送料', N'郵送料' FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'E1030'
 GO
 
 -- 事業区分別の使用科目 (全事業区分で全科目を使用)
@@ -259,12 +265,12 @@ GO
 INSERT INTO M定型Head ([Year], FixCD, 事業区分ID, 伝票種類, 名称, よみ) VALUES (2025, 1, NULL, 3, N'電話代支払', N'ﾃﾞﾝﾜﾀﾞｲ')
 INSERT INTO M定型BodyK (ID, Seq, DrItemID, CrItemID, 借金額, 貸金額, 摘要1, 摘要2)
 SELECT h.ID, 1, dr.ItemID, cr.ItemID, 8800, 8800, N'電話代', N'' FROM M定型Head h, M科目 dr, M科目 cr
-WHERE h.FixCD = 1 AND dr.[Year] = 2025 AND dr.科目ID = N'F1030' AND cr.[Year] = 2025 AND cr.科目ID = N'A1020'
+WHERE h.FixCD = 1 AND dr.[Year] = 2025 AND dr.科目ID = N'E1030' AND cr.[Year] = 2025 AND cr.科目ID = N'A1020'
 GO
 
 -- 配分率: 共通 (3) の給料手当を 公1 60% / 公2 40% (端数は公1)
 INSERT INTO MAllocationHead (SegID, ItemID, HojyoID)
-SELECT 3, ItemID, NULL FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'F1010'
+SELECT 3, ItemID, NULL FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'E1010'
 GO
 INSERT INTO MAllocationBody (SettingID, AllocationSegID, AllocationItemID, AllocationHojyoID, Allocation, RoundUp)
 SELECT h.SettingID, 1, h.ItemID, NULL, 60, 1 FROM MAllocationHead h
@@ -285,16 +291,16 @@ SELECT 2025, 11, 0, 0, N'3', 31, 5, NULL, NULL, ItemID, 3, NULL, NULL, NULL, 0, 
 INSERT INTO P印刷 ([Year], 帳票, 月次除外, 非印刷, Group1, Sort, 項目, 色, 科目名1, 科目置換, 大中小細, 金額置換, 金額加算, 罫線, 改頁, UtiwakeAbsolute, DspMnyAbsolute, HideMoney, 決算除外)
 SELECT 2025, 11, 0, 0, N'4', 40, 1, NULL, N'負債及び正味財産合計', NULL, 1, ItemID, NULL, N'1', 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'Z30'
 INSERT INTO P印刷 ([Year], 帳票, 月次除外, 非印刷, Group1, Sort, 項目, 色, 科目名1, 科目置換, 大中小細, 金額置換, 金額加算, 罫線, 改頁, UtiwakeAbsolute, DspMnyAbsolute, HideMoney, 決算除外)
-SELECT 2025, 21, 0, 0, N'1', 10, 5, NULL, NULL, ItemID, 1, NULL, NULL, NULL, 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'E'
+SELECT 2025, 21, 0, 0, N'1', 10, 5, NULL, NULL, ItemID, 1, NULL, NULL, NULL, 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'D'
 INSERT INTO P印刷 ([Year], 帳票, 月次除外, 非印刷, Group1, Sort, 項目, 色, 科目名1, 科目置換, 大中小細, 金額置換, 金額加算, 罫線, 改頁, UtiwakeAbsolute, DspMnyAbsolute, HideMoney, 決算除外)
-SELECT 2025, 21, 0, 0, N'2', 20, 5, NULL, NULL, ItemID, 1, NULL, NULL, NULL, 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'F'
+SELECT 2025, 21, 0, 0, N'2', 20, 5, NULL, NULL, ItemID, 1, NULL, NULL, NULL, 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'E'
 INSERT INTO P印刷 ([Year], 帳票, 月次除外, 非印刷, Group1, Sort, 項目, 色, 科目名1, 科目置換, 大中小細, 金額置換, 金額加算, 罫線, 改頁, UtiwakeAbsolute, DspMnyAbsolute, HideMoney, 決算除外)
 SELECT 2025, 21, 0, 0, N'3', 30, 1, NULL, N'当期経常増減額', NULL, 1, ItemID, NULL, N'1', 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'Z10'
 -- 区分の合計行 (金額置換: 科目識別の科目)
 INSERT INTO P印刷 ([Year], 帳票, 月次除外, 非印刷, Group1, Sort, 項目, 色, 科目名1, 科目置換, 大中小細, 金額置換, 金額加算, 罫線, 改頁, UtiwakeAbsolute, DspMnyAbsolute, HideMoney, 決算除外)
 SELECT 2025, r.帳票, 0, 0, r.Group1, r.Sort, 1, NULL, r.科目名1, NULL, 1, m.ItemID, NULL, N'1', 0, 0, 0, 0, 0
 FROM (SELECT 11 AS 帳票, N'1' AS Group1, 15 AS Sort, N'資産合計' AS 科目名1, N'A' AS 科目ID UNION ALL SELECT 11, N'2', 25, N'負債合計', N'B'
-    UNION ALL SELECT 11, N'3', 35, N'正味財産合計', N'C' UNION ALL SELECT 21, N'1', 15, N'経常収益計', N'E' UNION ALL SELECT 21, N'2', 25, N'経常費用計', N'F') AS r
+    UNION ALL SELECT 11, N'3', 35, N'正味財産合計', N'C' UNION ALL SELECT 21, N'1', 15, N'経常収益計', N'D' UNION ALL SELECT 21, N'2', 25, N'経常費用計', N'E') AS r
 INNER JOIN M科目 m ON m.[Year] = 2025 AND m.科目ID = r.科目ID
 GO
 -- 内訳表・損益計算書の印刷設定は貸借対照表 (11)・正味財産増減計算書 (21) と同じ行
@@ -322,9 +328,9 @@ GO
 INSERT INTO B予算 ([Year], 名称, 日付, BudGetType, 修正中) VALUES (2025, N'当初予算', '2025-04-01', 0, 0)
 GO
 INSERT INTO B事業区分予算明細 (BudGetID, 事業区分ID, ItemID, 予算, Insider)
-SELECT b.BudGetID, 1, m.ItemID, CASE m.科目ID WHEN N'E1010' THEN 600000 WHEN N'F1020' THEN 120000 ELSE 240000 END, 0
+SELECT b.BudGetID, 1, m.ItemID, CASE m.科目ID WHEN N'D1010' THEN 600000 WHEN N'E1020' THEN 120000 ELSE 240000 END, 0
 FROM B予算 b, M科目 m
-WHERE b.[Year] = 2025 AND m.[Year] = 2025 AND m.科目ID IN (N'E1010', N'F1020', N'F1030')
+WHERE b.[Year] = 2025 AND m.[Year] = 2025 AND m.科目ID IN (N'D1010', N'E1020', N'E1030')
 GO
 -- 前年度予算 (BudGetType -1): 次年度作成で選んだ予算が入る
 INSERT INTO B予算 ([Year], 名称, 日付, BudGetType, 修正中) VALUES (2025, N'前年度予算', NULL, -1, 0)

@@ -206,7 +206,8 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 {
                     adp.FillByAKaikei(picker, 2025);
                 }
-                Assert.Contains(picker, x => x.科目ID == "A1040" && x.入力ID == 104);
+                // 区分 0 (法人全体) の一覧 (F6) にも出る
+                Assert.Contains(picker, x => x.科目ID == "A1040" && x.入力ID == 104 && x.SegID == 0);
 
                 // 追加した科目（流動資産の末尾）をダブルクリックして削除
                 OnShown<FormMasKamokuInp>(inp =>
@@ -226,8 +227,8 @@ namespace WELSAVO.KouekiZaimu6.Tests
         [Fact]
         public void 勘定科目設定_修正した名称が保存される()
         {
-            // 画面表示だけの修正は正残区分 (貸方残) と対応科目を変えない
-            const string kept = "SELECT CONCAT(正残区分, ' ', DrCFItemID, ' ', CrCFItemID) FROM M科目 WHERE [Year] = 2025 AND 科目ID = 'E1020'";
+            // 画面表示と対応科目だけの修正は正残区分 (貸方残)・もう一方の対応科目・使っていない方式を含む消費税の区分を変えない
+            const string kept = "SELECT CONCAT(正残区分, ' ', CrCFItemID, ' ', 借一括, ' ', 借個別, ' ', 借簡易, ' ', 貸一括, ' ', 貸個別, ' ', 貸簡易) FROM M科目 WHERE [Year] = 2025 AND 科目ID = 'E1020'";
             var before = ProgramDatabase.Scalar(kept);
             Assert.StartsWith("-1 ", (string)before);
             using (var dialogs = new DialogWatcher())
@@ -236,6 +237,8 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 OnShown<FormMasKamokuInp>(inp =>
                 {
                     Type(inp, "gcTextDisplayName", "受託事業収益");
+                    // 貸方入力時の対応科目を入力ID で打つ (812 事業収入)
+                    Field<Control>(Field<Control>(inp, "ucKamokuCr"), "gcTextBoxID").Text = "812";
                     Key(inp, "登 録");
                     if (inp.Visible) inp.Close();
                 });
@@ -250,6 +253,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
             Assert.Equal("受託事業収益", ProgramDatabase.Scalar("SELECT 科目表示用 FROM M科目 WHERE [Year] = 2025 AND 科目ID = 'E1020'"));
             Assert.Equal("事業収益", ProgramDatabase.Scalar("SELECT 名称 FROM M科目 WHERE [Year] = 2025 AND 科目ID = 'E1020'"));
             Assert.Equal(before, ProgramDatabase.Scalar(kept));
+            Assert.Equal("L1020", ProgramDatabase.Scalar("SELECT cf.科目ID FROM M科目 m INNER JOIN M科目 cf ON cf.ItemID = m.DrCFItemID WHERE m.[Year] = 2025 AND m.科目ID = 'E1020'"));
         }
 
         [Fact]

@@ -108,11 +108,11 @@ namespace WELSAVO.KouekiZaimu6.Ctl {
             } else if (dsZei.M消費税.Where(x => x.ID == gcNumID.Value).Any()) {
                 this.gcTxtName.Text = dsZei.M消費税.Where(x => x.ID == gcNumID.Value).First().略称;
             }
-            // A positive ID with no matching row shows "Err". A null, 0 or negative ID with no
+            // A positive ID with no matching row shows "ERR". A null, 0 or negative ID with no
             // match leaves the name blank, because a comparison with null is false.
             if (this.gcTxtName.Text == string.Empty) {
                 if (0 < gcNumID.Value) {
-                    this.gcTxtName.Text = "Err";
+                    this.gcTxtName.Text = Common.ConstSystem.ERR_STRING;
                 }
             }
         }

@@ -1730,7 +1730,7 @@ AS
     ORDER BY 入力ID
 GO
 
--- 科目の追加 (事業区分別科目は使用中の全事業区分で使用)
+-- 科目の追加 (事業区分別科目は使用中の全事業区分と区分 0 で使用)
 CREATE PROCEDURE [dbo].[MKamokuADD]
     @ItemID int OUTPUT, @Year smallint, @科目ID nvarchar(13), @資負正収支 tinyint, @入力ID int, @大中小細 tinyint,
     @名称 nvarchar(50), @略称 nvarchar(20), @科目表示用 nvarchar(100), @CalcUpItemID int,
@@ -1751,9 +1751,11 @@ AS
     SET @ItemID = SCOPE_IDENTITY()
     INSERT INTO M事業区分別科目 (事業区分ID, ItemID, UsedSW)
     SELECT M事業区分_ID, @ItemID, 1 FROM M事業区分Year WHERE [Year] = @Year AND UsedSW = 1
+    -- 区分 0 (法人全体) でも選べる
+    INSERT INTO M事業区分別科目 (事業区分ID, ItemID, UsedSW) VALUES (0, @ItemID, 1)
 GO
 
--- 科目の修正
+-- 科目の修正 (消費税の区分は NULL が送られた列を変えない)
 CREATE PROCEDURE [dbo].[MKamokuUPDATE]
     @ItemID int, @資負正収支 tinyint, @入力ID int, @名称 nvarchar(50), @略称 nvarchar(20), @科目表示用 nvarchar(100),
     @現預金 bit, @資金 bit, @現金同等 bit, @資金収支 bit, @科目性質ID tinyint, @正残区分 int, @補助FLG bit, @内部取引 bit,
@@ -1765,7 +1767,8 @@ AS
         現預金 = @現預金, 資金 = @資金, 現金同等 = @現金同等, 資金収支 = @資金収支, 科目性質ID = @科目性質ID, 正残区分 = @正残区分,
         補助FLG = @補助FLG, 内部取引 = @内部取引, CrCFItemID = @CrCFItemID, 借方発生_貸方ﾏｲﾅｽ = @借方発生_貸方ﾏｲﾅｽ,
         DrCFItemID = @DrCFItemID, 貸方発生_借方ﾏｲﾅｽ = @貸方発生_借方ﾏｲﾅｽ, DownKamokuNonPrn = @DownKamokuNonPrn,
-        借簡易 = @借簡易, 借個別 = @借個別, 借一括 = @借一括, 貸簡易 = @貸簡易, 貸個別 = @貸個別, 貸一括 = @貸一括,
+        借簡易 = ISNULL(@借簡易, 借簡易), 借個別 = ISNULL(@借個別, 借個別), 借一括 = ISNULL(@借一括, 借一括),
+        貸簡易 = ISNULL(@貸簡易, 貸簡易), 貸個別 = ISNULL(@貸個別, 貸個別), 貸一括 = ISNULL(@貸一括, 貸一括),
         Expect = @Expect, システム = @システム
     WHERE ItemID = @ItemID
 GO

@@ -61,6 +61,17 @@ namespace WELSAVO.KouekiZaimu6.DBMent
         /// </summary>
         protected override void InitializeForm()
         {
+            // 対応科目は資金収支の科目、消費税は法人設定の方式の区分から選ぶ（値を表示する前に読み込む）
+            this.ucKamokuDr.year = Configuration.Year;
+            this.ucKamokuDr.ABKaikei = ABKaikeiType.BKaikei;
+            this.ucKamokuDr.fill();
+            this.ucKamokuCr.year = Configuration.Year;
+            this.ucKamokuCr.ABKaikei = ABKaikeiType.BKaikei;
+            this.ucKamokuCr.fill();
+            this.ucTaxIdDr.TaxType = FncZ.GetUseSyouhizeiType((SyouhizeiType)Configuration.RowMHoujin.消費税, (SyouhizeiHaibunType)Configuration.RowMHoujin.一括個別);
+            this.ucTaxIdDr.fill();
+            this.ucTaxIdCr.TaxType = this.ucTaxIdDr.TaxType;
+            this.ucTaxIdCr.fill();
             this.m科目TableAdapter.FillByYear(this.dsKamokuRef.M科目, Configuration.Year);
             var row = this.dsKamokuRef.M科目.Where(x => x.ItemID == this.itemId).FirstOrDefault();
             if (row != null)
@@ -98,6 +109,8 @@ namespace WELSAVO.KouekiZaimu6.DBMent
             }
             // 新規は空の名称で始める（デザイナの見本の文字を残さない）
             if (_moveMode == MoveModeType.New) { this.gcTextName.Text = string.Empty; }
+            // 修正は見出しを「修正」にする
+            if (_moveMode != MoveModeType.New) { this.lblMode.Text = "修正"; }
             _isParentKamoku = 0 < this.parentItemId;
             this.gcTextKamokuID.Text = this.kamokuId;
             this.ucComboKamokuType1.SelectedValue = this.kamokuType;

@@ -228,7 +228,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
         public void 勘定科目設定_修正した名称が保存される()
         {
             // 画面表示と対応科目だけの修正は正残区分 (貸方残)・もう一方の対応科目・使っていない方式を含む消費税の区分を変えない
-            const string kept = "SELECT CONCAT(正残区分, ' ', CrCFItemID, ' ', 借一括, ' ', 借個別, ' ', 借簡易, ' ', 貸一括, ' ', 貸個別, ' ', 貸簡易) FROM M科目 WHERE [Year] = 2025 AND 科目ID = 'D1020'";
+            const string kept = "SELECT CONCAT(正残区分, ' ', DrCFItemID, ' ', 借一括, ' ', 借個別, ' ', 借簡易, ' ', 貸一括, ' ', 貸個別, ' ', 貸簡易) FROM M科目 WHERE [Year] = 2025 AND 科目ID = 'D1020'";
             var before = ProgramDatabase.Scalar(kept);
             Assert.StartsWith("-1 ", (string)before);
             using (var dialogs = new DialogWatcher())
@@ -253,7 +253,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
             Assert.Equal("受託事業収益", ProgramDatabase.Scalar("SELECT 科目表示用 FROM M科目 WHERE [Year] = 2025 AND 科目ID = 'D1020'"));
             Assert.Equal("事業収益", ProgramDatabase.Scalar("SELECT 名称 FROM M科目 WHERE [Year] = 2025 AND 科目ID = 'D1020'"));
             Assert.Equal(before, ProgramDatabase.Scalar(kept));
-            Assert.Equal("L1020", ProgramDatabase.Scalar("SELECT cf.科目ID FROM M科目 m INNER JOIN M科目 cf ON cf.ItemID = m.DrCFItemID WHERE m.[Year] = 2025 AND m.科目ID = 'D1020'"));
+            Assert.Equal("L1020", ProgramDatabase.Scalar("SELECT cf.科目ID FROM M科目 m INNER JOIN M科目 cf ON cf.ItemID = m.CrCFItemID WHERE m.[Year] = 2025 AND m.科目ID = 'D1020'"));
         }
 
         [Fact]

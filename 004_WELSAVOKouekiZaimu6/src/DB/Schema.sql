@@ -1735,7 +1735,7 @@ CREATE PROCEDURE [dbo].[MKamokuADD]
     @ItemID int OUTPUT, @Year smallint, @科目ID nvarchar(13), @資負正収支 tinyint, @入力ID int, @大中小細 tinyint,
     @名称 nvarchar(50), @略称 nvarchar(20), @科目表示用 nvarchar(100), @CalcUpItemID int,
     @現預金 bit, @資金 bit, @現金同等 bit, @総勘定 bit, @資金収支 bit, @科目性質ID tinyint, @正残区分 int, @補助FLG bit, @内部取引 bit,
-    @CrCFItemID int, @借方発生_貸方ﾏｲﾅｽ bit, @DrCFItemID int, @貸方発生_借方ﾏｲﾅｽ bit, @Sort int, @DownKamokuNonPrn bit,
+    @DrCFItemID int, @借方発生_貸方ﾏｲﾅｽ bit, @CrCFItemID int, @貸方発生_借方ﾏｲﾅｽ bit, @Sort int, @DownKamokuNonPrn bit,
     @借簡易 int, @借個別 int, @借一括 int, @貸簡易 int, @貸個別 int, @貸一括 int,
     @Fund bit, @Expect bit, @IsParentKamoku bit, @ins_UserID int
 AS
@@ -1759,7 +1759,7 @@ GO
 CREATE PROCEDURE [dbo].[MKamokuUPDATE]
     @ItemID int, @資負正収支 tinyint, @入力ID int, @名称 nvarchar(50), @略称 nvarchar(20), @科目表示用 nvarchar(100),
     @現預金 bit, @資金 bit, @現金同等 bit, @資金収支 bit, @科目性質ID tinyint, @正残区分 int, @補助FLG bit, @内部取引 bit,
-    @CrCFItemID int, @借方発生_貸方ﾏｲﾅｽ bit, @DrCFItemID int, @貸方発生_借方ﾏｲﾅｽ bit, @DownKamokuNonPrn bit,
+    @DrCFItemID int, @借方発生_貸方ﾏｲﾅｽ bit, @CrCFItemID int, @貸方発生_借方ﾏｲﾅｽ bit, @DownKamokuNonPrn bit,
     @借簡易 int, @借個別 int, @借一括 int, @貸簡易 int, @貸個別 int, @貸一括 int, @Expect bit, @システム bit
 AS
     SET NOCOUNT ON

@@ -94,8 +94,8 @@ namespace WELSAVO.KouekiZaimu6.DBMent
                     this.checkBoxCash.Checked = (bool)row["現金同等"];
                     if (!row.IsNull("正残区分")) this.ucComboZanKubun1.SelectedValue = Convert.ToInt16(row["正残区分"]);
                     this.checkBoxInsider.Checked = (bool)row["内部取引"];
-                    if (!row.IsCrCFItemIDNull()) this.ucKamokuDr.ItemID = row.CrCFItemID;
-                    if (!row.IsDrCFItemIDNull()) this.ucKamokuCr.ItemID = row.DrCFItemID;
+                    if (!row.IsDrCFItemIDNull()) this.ucKamokuDr.ItemID = row.DrCFItemID;
+                    if (!row.IsCrCFItemIDNull()) this.ucKamokuCr.ItemID = row.CrCFItemID;
                     this.checkBoxDrMinusCr.Checked = (bool)row["借方発生_貸方ﾏｲﾅｽ"];
                     this.checkBoxCrMinusDr.Checked = (bool)row["貸方発生_借方ﾏｲﾅｽ"];
                     this.checkBoxDownKamokuNonPrn.Checked = (bool)row["DownKamokuNonPrn"];

@@ -456,11 +456,31 @@ FROM J仕訳Head h WHERE h.伝票番号 = 99901");
                     Assert.Equal("公1 の予算注記", ProgramDatabase.Scalar(
                         "SELECT 注記 FROM B事業区分予算管理 WHERE BudGetID = " + BudgetID(0) + " AND 事業区分ID = 1 AND BudGetType = " + (int)BudGetType.PL));
                     Assert.Equal(0, Convert.ToInt32(ProgramDatabase.Scalar("SELECT COUNT(*) FROM BCyuuki")));
+                    // 予算書印刷 (損益、公1、金額列1 当初予算・金額列2 日付のない前年度予算、注記を印刷する) に当初予算の注記が載る
+                    var print = OpenFromMenu(ConstSystem.c_BUDGET_PRINT);
+                    var pl = Field<Ctl.UcBudgetPrint>(print, "ucBudgetPrintPL");
+                    bool printNote = pl.checkBoxPrintNote.Checked;
+                    try
+                    {
+                        Field<ComboBox>(print, "ucComboBudgetReport").SelectedIndex = 1;
+                        Field<Ctl.UcSelectKbn2>(print, "ucSelectKbn").SelectedSegID = 1;
+                        Field<Ctl.UcComboBudget>(print, "ucComboBudget1").SelectedValue = BudgetID(0);
+                        Field<Ctl.UcComboBudget>(print, "ucComboBudget2").SelectedValue = BudgetID(-1);
+                        pl.checkBoxPrintNote.Checked = true;
+                        Application.DoEvents();
+                        Assert.Contains(WorkbookTexts(print.GetType().GetMethod("GetReport", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(print, null), Preview(dialogs)),
+                            t => t.Contains("公1 の予算注記"));
+                    }
+                    finally
+                    {
+                        pl.checkBoxPrintNote.Checked = printNote;
+                        print.Close();
+                        print.Dispose();
+                    }
 
-                    // F6 予算金額複写: 当初予算の金額を前年度予算の列へ写して登録する
+                    // F6 予算金額複写: 当初予算の金額を前年度予算の列へ写して登録する (前年度予算は当初予算より前の BudGetID なので確認が出る)
                     Press(form, "予算金額複写");
-                    Func<int, object> name = type => ProgramDatabase.Scalar("SELECT 名称 FROM B予算 WHERE [Year] = 2025 AND BudGetType = " + type);
-                    Assert.Equal(new[] { name(0) + "の金額を" + name(-1) + "に複写します", "処理が終了しました" }, dialogs.Messages);
+                    Assert.Equal(new[] { "以前の補正予算に複写しようとしています。\r\n本当によろしいですか？", "処理が終了しました" }, dialogs.Messages);
                     Press(form, "登 録");
                     Assert.Equal(600000m, Convert.ToDecimal(ProgramDatabase.Scalar(
                         "SELECT d.予算 FROM B事業区分予算明細 d INNER JOIN M科目 m ON m.ItemID = d.ItemID WHERE d.BudGetID = " + BudgetID(-1) + " AND d.事業区分ID = 1 AND m.科目ID = N'E1010'")));

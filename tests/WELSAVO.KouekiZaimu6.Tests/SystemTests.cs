@@ -213,7 +213,17 @@ namespace WELSAVO.KouekiZaimu6.Tests
         [Fact]
         public void 年次繰越の取消で次年度が削除される()
         {
-            if (!NextYearExists()) CreateNextYear(TempDir()).Dispose();
+            // 2026 made from 2025 as it stands now
+            DiscardIfThere();
+            CreateNextYear(TempDir()).Dispose();
+            // 2026's opening balances and budgets (count and sums), to be made again after the cancel
+            Func<decimal[]> made = () => new[] {
+                Money("SELECT COUNT(*) FROM KStartBalanceK k INNER JOIN M科目 m ON m.ItemID = k.ItemID WHERE m.[Year] = 2026"),
+                Money("SELECT SUM(k.DrAmount) FROM KStartBalanceK k INNER JOIN M科目 m ON m.ItemID = k.ItemID WHERE m.[Year] = 2026"),
+                Money("SELECT SUM(k.CrAmount) FROM KStartBalanceK k INNER JOIN M科目 m ON m.ItemID = k.ItemID WHERE m.[Year] = 2026"),
+                Money("SELECT COUNT(*) FROM B事業区分予算明細 d INNER JOIN B予算 b ON b.BudGetID = d.BudGetID WHERE b.[Year] = 2026"),
+                Money("SELECT SUM(d.予算 * (2 + b.BudGetType)) FROM B事業区分予算明細 d INNER JOIN B予算 b ON b.BudGetID = d.BudGetID WHERE b.[Year] = 2026") };
+            var before = made();
             // The roll-over is cancelled from the new year
             Configuration.Year = 2026;
             using (var dialogs = new DialogWatcher())
@@ -225,6 +235,23 @@ namespace WELSAVO.KouekiZaimu6.Tests
             Assert.False(NextYearExists());
             Assert.Equal(2025, Configuration.Year);
             Assert.Equal(0m, Money("SELECT COUNT(*) FROM M科目 WHERE [Year] = 2026"));
+            // The removed parents' rows go with them (参照整合): no row points at a removed parent
+            var orphans = new[] {
+                "M定型BodyK c WHERE NOT EXISTS (SELECT * FROM M定型Head p WHERE p.ID = c.ID)",
+                "B事業区分予算明細 c WHERE NOT EXISTS (SELECT * FROM B予算 p WHERE p.BudGetID = c.BudGetID)",
+                "B事業区分予算管理 c WHERE NOT EXISTS (SELECT * FROM B予算 p WHERE p.BudGetID = c.BudGetID)",
+                "B補助予算 c WHERE NOT EXISTS (SELECT * FROM B予算 p WHERE p.BudGetID = c.BudGetID)",
+                "MAllocationBody c WHERE NOT EXISTS (SELECT * FROM MAllocationHead p WHERE p.SettingID = c.SettingID)",
+                "M補助 c WHERE c.ItemID IS NOT NULL AND NOT EXISTS (SELECT * FROM M科目 p WHERE p.ItemID = c.ItemID)",
+                "M計算 c WHERE NOT EXISTS (SELECT * FROM M科目 p WHERE p.ItemID = c.ItemID)",
+                "M事業区分別科目 c WHERE NOT EXISTS (SELECT * FROM M科目 p WHERE p.ItemID = c.ItemID)" };
+            Assert.Empty(orphans.Where(o => Money("SELECT COUNT(*) FROM " + o) != 0m));
+            // Made again, 2026 opens with the same balances and budgets
+            using (var dialogs = CreateNextYear(TempDir()))
+            {
+                Assert.Contains("処理が終了しました。", dialogs.Messages);
+            }
+            Assert.Equal(before, made());
         }
 
         [Fact]

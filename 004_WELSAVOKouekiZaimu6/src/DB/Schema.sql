@@ -1489,6 +1489,24 @@ CREATE TABLE [dbo].[ZipCodeTable] (
 )
 GO
 
+-- 参照整合: 親の行を削除すると子の行も削除される (年次繰越の取消 DiscardCreatedNextYear は親だけを削除する)
+ALTER TABLE [dbo].[M定型BodyK] ADD CONSTRAINT [FK_M定型BodyK_M定型Head] FOREIGN KEY ([ID]) REFERENCES [dbo].[M定型Head] ([ID]) ON DELETE CASCADE
+GO
+ALTER TABLE [dbo].[B事業区分予算明細] ADD CONSTRAINT [FK_B事業区分予算明細_B予算] FOREIGN KEY ([BudGetID]) REFERENCES [dbo].[B予算] ([BudGetID]) ON DELETE CASCADE
+GO
+ALTER TABLE [dbo].[B事業区分予算管理] ADD CONSTRAINT [FK_B事業区分予算管理_B予算] FOREIGN KEY ([BudGetID]) REFERENCES [dbo].[B予算] ([BudGetID]) ON DELETE CASCADE
+GO
+ALTER TABLE [dbo].[B補助予算] ADD CONSTRAINT [FK_B補助予算_B予算] FOREIGN KEY ([BudGetID]) REFERENCES [dbo].[B予算] ([BudGetID]) ON DELETE CASCADE
+GO
+ALTER TABLE [dbo].[MAllocationBody] ADD CONSTRAINT [FK_MAllocationBody_MAllocationHead] FOREIGN KEY ([SettingID]) REFERENCES [dbo].[MAllocationHead] ([SettingID]) ON DELETE CASCADE
+GO
+ALTER TABLE [dbo].[M補助] ADD CONSTRAINT [FK_M補助_M科目] FOREIGN KEY ([ItemID]) REFERENCES [dbo].[M科目] ([ItemID]) ON DELETE CASCADE
+GO
+ALTER TABLE [dbo].[M計算] ADD CONSTRAINT [FK_M計算_M科目] FOREIGN KEY ([ItemID]) REFERENCES [dbo].[M科目] ([ItemID]) ON DELETE CASCADE
+GO
+ALTER TABLE [dbo].[M事業区分別科目] ADD CONSTRAINT [FK_M事業区分別科目_M科目] FOREIGN KEY ([ItemID]) REFERENCES [dbo].[M科目] ([ItemID]) ON DELETE CASCADE
+GO
+
 CREATE VIEW [dbo].[QKamokuCalc]
 AS
 SELECT 'K' AS KS, 集計ID, 事業区分ID, ItemID, 借方計, 貸方計, Insider FROM S科目集計K

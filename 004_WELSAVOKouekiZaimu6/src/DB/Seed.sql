@@ -318,14 +318,14 @@ SELECT 2025, 31, 0, 0, CASE 科目ID WHEN N'L' THEN N'1' ELSE N'2' END, CASE 科
 FROM M科目 WHERE [Year] = 2025 AND 科目ID IN (N'L', N'M')
 GO
 
+-- 前年度予算 (BudGetType -1): 次年度作成で選んだ予算が入る。日付がないので日付のある予算より前に (小さい BudGetID で) 作る
+INSERT INTO B予算 ([Year], 名称, 日付, BudGetType, 修正中) VALUES (2025, N'前年度予算', NULL, -1, 0)
+GO
 -- 予算: 当初予算 (BudGetType 0) と公1 の予算額 (事業区分ごとの管理行は tr_B予算Insert が作る)
 INSERT INTO B予算 ([Year], 名称, 日付, BudGetType, 修正中) VALUES (2025, N'当初予算', '2025-04-01', 0, 0)
 GO
 INSERT INTO B事業区分予算明細 (BudGetID, 事業区分ID, ItemID, 予算, Insider)
 SELECT b.BudGetID, 1, m.ItemID, CASE m.科目ID WHEN N'E1010' THEN 600000 WHEN N'F1020' THEN 120000 ELSE 240000 END, 0
 FROM B予算 b, M科目 m
-WHERE b.[Year] = 2025 AND m.[Year] = 2025 AND m.科目ID IN (N'E1010', N'F1020', N'F1030')
-GO
--- 前年度予算 (BudGetType -1): 次年度作成で選んだ予算が入る
-INSERT INTO B予算 ([Year], 名称, 日付, BudGetType, 修正中) VALUES (2025, N'前年度予算', NULL, -1, 0)
+WHERE b.[Year] = 2025 AND b.BudGetType = 0 AND m.[Year] = 2025 AND m.科目ID IN (N'E1010', N'F1020', N'F1030')
 GO

@@ -145,6 +145,8 @@ CREATE FUNCTION tsql_datepart(p text, d timestamp) RETURNS int IMMUTABLE LANGUAG
   WHEN p IN ('second','ss','s') THEN floor(extract(second from d)) ELSE extract(day from d) END::int $$;
 CREATE FUNCTION tsql_capture() RETURNS trigger LANGUAGE plpgsql AS $$ BEGIN
   IF to_regclass('pg_temp.inserted') IS NULL THEN RETURN NULL; END IF;
+  -- only the statement's table: rows that a foreign key's ON DELETE CASCADE removes from a child table are not its deleted rows
+  IF TG_RELID::text <> current_setting('tsql.capture_rel', true) THEN RETURN NULL; END IF;
   IF TG_OP IN ('INSERT', 'UPDATE') THEN EXECUTE 'INSERT INTO pg_temp.""inserted"" SELECT * FROM _n'; END IF;
   IF TG_OP IN ('DELETE', 'UPDATE') THEN EXECUTE 'INSERT INTO pg_temp.""deleted"" SELECT * FROM _o'; END IF;
   RETURN NULL; END $$;

@@ -757,7 +757,7 @@ namespace SqlServerStandIn.Engine
             var triggers = name.StartsWith("#") || name.StartsWith("@") ? null : TriggersOf(name, op).Where(o => sc.TriggerLevel == 0 || o.Name != sc.Proc).ToList();
             if (triggers != null && triggers.Count > 0)
             {
-                Pg($"DROP TABLE IF EXISTS pg_temp.\"inserted\"; DROP TABLE IF EXISTS pg_temp.\"deleted\"; CREATE TEMP TABLE \"inserted\" (LIKE {target}); CREATE TEMP TABLE \"deleted\" (LIKE {target})");
+                Pg($"DROP TABLE IF EXISTS pg_temp.\"inserted\"; DROP TABLE IF EXISTS pg_temp.\"deleted\"; CREATE TEMP TABLE \"inserted\" (LIKE {target}); CREATE TEMP TABLE \"deleted\" (LIKE {target}); SELECT set_config('tsql.capture_rel', to_regclass('{target.Replace("'", "''")}')::oid::text, false)");
             }
             long n;
             try { n = DmlRun(sc, sql, ps, name, target, op); }

@@ -252,6 +252,8 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 Assert.Contains("処理が終了しました。", dialogs.Messages);
             }
             Assert.Equal(before, made());
+            // Left cancelled, as the other tests expect
+            DiscardIfThere();
         }
 
         [Fact]

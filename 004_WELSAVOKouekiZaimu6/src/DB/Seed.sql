@@ -326,6 +326,6 @@ INSERT INTO B予算 ([Year], 名称, 日付, BudGetType, 修正中) VALUES (2025
 GO
 INSERT INTO B事業区分予算明細 (BudGetID, 事業区分ID, ItemID, 予算, Insider)
 SELECT b.BudGetID, 1, m.ItemID, CASE m.科目ID WHEN N'E1010' THEN 600000 WHEN N'F1020' THEN 120000 ELSE 240000 END, 0
-FROM B予算 b, M科目 m
-WHERE b.[Year] = 2025 AND b.BudGetType = 0 AND m.[Year] = 2025 AND m.科目ID IN (N'E1010', N'F1020', N'F1030')
+FROM (SELECT BudGetID, [Year] FROM B予算 WHERE BudGetType = 0) b, M科目 m
+WHERE b.[Year] = 2025 AND m.[Year] = 2025 AND m.科目ID IN (N'E1010', N'F1020', N'F1030')
 GO

@@ -103,14 +103,14 @@ INSERT INTO M請求書区分 (InvoiceSegType, InvoiceSegName, InvoiceSegNameShor
 GO
 
 -- 勘定科目 (大中小細: 0 科目識別 1 大 2 中 (科目IDの桁数 = 大中小細 × 2 + 1)、科目性質ID: 1 集計 2 実在 3 非入力実在 4 正味財産明細、資負正収支: 1 資産 2 負債 3 正味 5 収益 6 費用 7 収入 8 支出 9 表示用集計)
--- 科目ID の先頭文字は勘定科目設定の区分 (Tpl/tplKamokuDivision): D 経常収益 E 経常費用 F 経常外収益 G 経常外費用 H 法人税等 W 他会計振替額 J 指定正味財産増減 K 基金増減 (仕訳入力・元帳は A～K, W の区分の科目を読む)。区分ごとに大科目を置き、勘定科目設定で科目を追加できるようにする
+-- 科目ID の先頭文字は勘定科目設定の区分 (Tpl/tplKamokuDivision): D 経常収益 E 経常費用 F 経常外収益 G 経常外費用 H 法人税等 W 他会計振替額 J 指定正味財産増減 K 基金増減 (仕訳入力・元帳は A～K, W の区分の科目を読む)。集計先のある区分 (H・J・K を除く) に大科目を置き、勘定科目設定で科目を追加できるようにする
 INSERT INTO M科目 ([Year], 科目ID, 入力ID, 大中小細, 名称, 略称, 科目表示用, 科目性質ID, 資負正収支, 正残区分, Sort,
     資金, 現預金, 総勘定, 資金収支, 補助FLG, システム, 借一括, 借個別, 借簡易, 貸一括, 貸個別, 貸簡易) VALUES
 (2025, N'A', NULL, 0, N'資産の部', N'資産の部', N'資産の部', 1, 1, 1, 100, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
 (2025, N'A10', NULL, 1, N'流動資産', N'流動資産', N'流動資産', 1, 1, 1, 110, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
 (2025, N'A1010', 101, 2, N'現金', N'現金', N'現金', 2, 1, 1, 111, 1, 1, 1, 1, 0, 0, 0, 0, 0, 0, 0, 0),
 (2025, N'A1020', 102, 2, N'普通預金', N'普通預金', N'普通預金', 2, 1, 1, 112, 1, 1, 1, 1, 1, 0, 0, 0, 0, 0, 0, 0),
-(2025, N'A1030', 103, 2, N'未収金', N'未収金', N'未収金', 2, 1, 1, 113, 1, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0),
+(2025, N'A1030', 103, 2, N'未収金', N'未収金', N'未収金', 2, 1, 1, 113, 1, 0, 1, 1, 0, 0, 0, 0, 0, 0, 0, 0),
 (2025, N'A1099', 997, 2, N'仮払消費税', N'仮払消費税', N'仮払消費税', 2, 1, 1, 119, 0, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0),
 (2025, N'A30', NULL, 1, N'固定資産', N'固定資産', N'固定資産', 1, 1, 1, 130, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
 (2025, N'A3010', 301, 2, N'什器備品', N'什器備品', N'什器備品', 2, 1, 1, 131, 0, 0, 1, 0, 0, 0, 290, 290, 290, 0, 0, 0),
@@ -118,7 +118,7 @@ INSERT INTO M科目 ([Year], 科目ID, 入力ID, 大中小細, 名称, 略称, �
 (2025, N'B', NULL, 0, N'負債の部', N'負債の部', N'負債の部', 1, 2, -1, 200, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
 (2025, N'B10', NULL, 1, N'流動負債', N'流動負債', N'流動負債', 1, 2, -1, 210, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
 (2025, N'B1010', 401, 2, N'未払金', N'未払金', N'未払金', 2, 2, -1, 211, 1, 0, 1, 1, 0, 0, 0, 0, 0, 0, 0, 0),
-(2025, N'B1020', 402, 2, N'預り金', N'預り金', N'預り金', 2, 2, -1, 212, 1, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0),
+(2025, N'B1020', 402, 2, N'預り金', N'預り金', N'預り金', 2, 2, -1, 212, 1, 0, 1, 1, 0, 0, 0, 0, 0, 0, 0, 0),
 (2025, N'B1099', 998, 2, N'仮受消費税', N'仮受消費税', N'仮受消費税', 2, 2, -1, 219, 0, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0),
 (2025, N'C', NULL, 0, N'正味財産の部', N'正味財産の部', N'正味財産の部', 1, 3, -1, 300, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
 (2025, N'C10', NULL, 1, N'一般正味財産', N'一般正味財産', N'一般正味財産', 1, 3, -1, 310, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
@@ -145,9 +145,7 @@ INSERT INTO M科目 ([Year], 科目ID, 入力ID, 大中小細, 名称, 略称, �
 (2025, N'W', NULL, 0, N'他会計振替額', N'他会計振替額', N'他会計振替額', 1, 9, -1, 800, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
 (2025, N'W10', NULL, 1, N'他会計振替額', N'他会計振替額', N'他会計振替額', 1, 9, -1, 810, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
 (2025, N'J', NULL, 0, N'指定正味財産増減の部', N'指定正味財産増減の部', N'指定正味財産増減の部', 1, 3, -1, 850, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
-(2025, N'J10', NULL, 1, N'指定正味財産増減', N'指定正味財産増減', N'指定正味財産増減', 1, 3, -1, 860, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
 (2025, N'K', NULL, 0, N'基金増減', N'基金増減', N'基金増減', 1, 3, -1, 870, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
-(2025, N'K10', NULL, 1, N'基金増減', N'基金増減', N'基金増減', 1, 3, -1, 880, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
 (2025, N'L', NULL, 0, N'事業活動収入', N'事業活動収入', N'事業活動収入', 1, 7, -1, 1010, 0, 0, 0, 1, 0, 1, 0, 0, 0, 0, 0, 0),
 (2025, N'M', NULL, 0, N'事業活動支出', N'事業活動支出', N'事業活動支出', 1, 8, 1, 1020, 0, 0, 0, 1, 0, 1, 0, 0, 0, 0, 0, 0),
 (2025, N'N', NULL, 0, N'投資活動収入', N'投資活動収入', N'投資活動収入', 1, 7, -1, 1030, 0, 0, 0, 1, 0, 1, 0, 0, 0, 0, 0, 0),
@@ -186,11 +184,13 @@ INNER JOIN M科目 c ON c.[Year] = e.[Year] AND c.科目ID = r.CF科目ID
 WHERE e.[Year] = 2025
 GO
 
--- 計算式: 当期増減 = 経常収益 - 経常費用、負債及び正味財産合計 = 負債 + 正味財産
-INSERT INTO M計算 (KSFlg, 計算順, ItemID, 加算1, 加算2, ReverseCalc1, ReverseCalc2)
-SELECT N'K', 1, t.ItemID, a.ItemID, b.ItemID, 0, 0
-FROM M科目 t, M科目 a, M科目 b
+-- 計算式: 当期経常増減額 = 経常収益 - 経常費用、当期一般正味財産増減額 = それに経常外収益・経常外費用・他会計振替額を加えた額、
+-- 負債及び正味財産合計 = 負債 + 正味財産
+INSERT INTO M計算 (KSFlg, 計算順, ItemID, 加算1, 加算2, 加算3, 加算4, 加算5, ReverseCalc1, ReverseCalc2, ReverseCalc3, ReverseCalc4, ReverseCalc5)
+SELECT N'K', 1, t.ItemID, a.ItemID, b.ItemID, f.ItemID, g.ItemID, w.ItemID, 0, 0, 0, 0, 0
+FROM M科目 t, M科目 a, M科目 b, M科目 f, M科目 g, M科目 w
 WHERE t.[Year] = 2025 AND t.科目ID = N'C1020' AND a.[Year] = 2025 AND a.科目ID = N'D' AND b.[Year] = 2025 AND b.科目ID = N'E'
+    AND f.[Year] = 2025 AND f.科目ID = N'F' AND g.[Year] = 2025 AND g.科目ID = N'G' AND w.[Year] = 2025 AND w.科目ID = N'W'
 INSERT INTO M計算 (KSFlg, 計算順, ItemID, 加算1, 加算2, ReverseCalc1, ReverseCalc2)
 SELECT N'K', 2, t.ItemID, a.ItemID, b.ItemID, 0, 0
 FROM M科目 t, M科目 a, M科目 b
@@ -296,11 +296,19 @@ INSERT INTO P印刷 ([Year], 帳票, 月次除外, 非印刷, Group1, Sort, 項�
 SELECT 2025, 21, 0, 0, N'2', 20, 5, NULL, NULL, ItemID, 1, NULL, NULL, NULL, 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'E'
 INSERT INTO P印刷 ([Year], 帳票, 月次除外, 非印刷, Group1, Sort, 項目, 色, 科目名1, 科目置換, 大中小細, 金額置換, 金額加算, 罫線, 改頁, UtiwakeAbsolute, DspMnyAbsolute, HideMoney, 決算除外)
 SELECT 2025, 21, 0, 0, N'3', 30, 1, NULL, N'当期経常増減額', NULL, 1, ItemID, NULL, N'1', 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'Z10'
+-- 経常外収益・経常外費用・他会計振替額と当期一般正味財産増減額
+INSERT INTO P印刷 ([Year], 帳票, 月次除外, 非印刷, Group1, Sort, 項目, 色, 科目名1, 科目置換, 大中小細, 金額置換, 金額加算, 罫線, 改頁, UtiwakeAbsolute, DspMnyAbsolute, HideMoney, 決算除外)
+SELECT 2025, 21, 0, 0, r.Group1, r.Sort, 5, NULL, NULL, m.ItemID, 1, NULL, NULL, NULL, 0, 0, 0, 0, 0
+FROM (SELECT N'4' AS Group1, 40 AS Sort, N'F' AS 科目ID UNION ALL SELECT N'5', 50, N'G' UNION ALL SELECT N'6', 60, N'W') AS r
+INNER JOIN M科目 m ON m.[Year] = 2025 AND m.科目ID = r.科目ID
+INSERT INTO P印刷 ([Year], 帳票, 月次除外, 非印刷, Group1, Sort, 項目, 色, 科目名1, 科目置換, 大中小細, 金額置換, 金額加算, 罫線, 改頁, UtiwakeAbsolute, DspMnyAbsolute, HideMoney, 決算除外)
+SELECT 2025, 21, 0, 0, N'7', 70, 1, NULL, N'当期一般正味財産増減額', NULL, 1, ItemID, NULL, N'1', 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'C1020'
 -- 区分の合計行 (金額置換: 科目識別の科目)
 INSERT INTO P印刷 ([Year], 帳票, 月次除外, 非印刷, Group1, Sort, 項目, 色, 科目名1, 科目置換, 大中小細, 金額置換, 金額加算, 罫線, 改頁, UtiwakeAbsolute, DspMnyAbsolute, HideMoney, 決算除外)
 SELECT 2025, r.帳票, 0, 0, r.Group1, r.Sort, 1, NULL, r.科目名1, NULL, 1, m.ItemID, NULL, N'1', 0, 0, 0, 0, 0
 FROM (SELECT 11 AS 帳票, N'1' AS Group1, 15 AS Sort, N'資産合計' AS 科目名1, N'A' AS 科目ID UNION ALL SELECT 11, N'2', 25, N'負債合計', N'B'
-    UNION ALL SELECT 11, N'3', 35, N'正味財産合計', N'C' UNION ALL SELECT 21, N'1', 15, N'経常収益計', N'D' UNION ALL SELECT 21, N'2', 25, N'経常費用計', N'E') AS r
+    UNION ALL SELECT 11, N'3', 35, N'正味財産合計', N'C' UNION ALL SELECT 21, N'1', 15, N'経常収益計', N'D' UNION ALL SELECT 21, N'2', 25, N'経常費用計', N'E'
+    UNION ALL SELECT 21, N'4', 45, N'経常外収益計', N'F' UNION ALL SELECT 21, N'5', 55, N'経常外費用計', N'G') AS r
 INNER JOIN M科目 m ON m.[Year] = 2025 AND m.科目ID = r.科目ID
 GO
 -- 内訳表・損益計算書の印刷設定は貸借対照表 (11)・正味財産増減計算書 (21) と同じ行

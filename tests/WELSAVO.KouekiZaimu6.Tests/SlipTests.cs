@@ -68,7 +68,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
             using (var form = NewSlip(new DateTime(2026, 3, 31)))
             {
                 var detail = Field<UcSlipDetailNomal>(form, "ucSlipDetail");
-                Line(detail, 0, "301", "402", 1100, "備品" + tag);
+                Line(detail, 0, "702", "402", 1100, "備品" + tag);
                 detail.gcMultiRowFurikae.SetValue(0, "gcNumCellKariInv", 1);
                 Line(detail, 1, "103", "402", 500, "立替" + tag);
                 Key(form, "登　録");
@@ -181,7 +181,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
             {
                 var detail = Field<UcSlipDetailNomal>(form, "ucSlipDetail");
                 var g = detail.gcMultiRowFurikae;
-                Line(detail, 0, "301", null, 700, "クリック" + tag);
+                Line(detail, 0, "702", null, 700, "クリック" + tag);
                 // 借方科目の下に重なる貸方科目の下段をクリックして打つ
                 g.Focus();
                 Click(g, 0, "gcTextCellKasiKamoku");
@@ -262,7 +262,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
             using (var form = NewSlip(date))
             {
                 var detail = Field<UcSlipDetailNomal>(form, "ucSlipDetail");
-                Line(detail, 0, "301", "402", 1100, "備品" + tag);
+                Line(detail, 0, "702", "402", 1100, "備品" + tag);
                 Line(detail, 1, "103", "402", 500, "立替" + tag);
                 Key(form, "登　録");
                 Assert.True(dialogs.Messages.Count == 0, string.Join(" | ", dialogs.Messages));
@@ -383,7 +383,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
                     Assert.True(dialogs.Messages.Count == 0, string.Join(" | ", dialogs.Messages));
                     // 伝票番号で選んだ一枚: 二行の科目・金額・摘要と貸借の合計
                     Assert.Contains(no.ToString(), texts);
-                    Assert.Contains("301　什器備品", texts);
+                    Assert.Contains("702　消耗品費", texts);
                     Assert.Contains("備品" + tag, texts);
                     Assert.Contains("立替" + tag, texts);
                     Assert.Equal(2, texts.Count(t => t == "1,100"));
@@ -419,7 +419,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
                         Func<int, int> lines = money => Count("SELECT COUNT(*) FROM J仕訳BodyK b JOIN J仕訳Head h ON h.id = b.id WHERE h.UsedSW = 1 AND h.伝票日付 = '2025-09-09' AND b.借金額 = " + money);
                         Assert.Equal(2 * lines(1100), texts.Count(t => t == "1,100"));
                         Assert.Equal(2 * lines(500), texts.Count(t => t == "500"));
-                        Assert.Equal(new[] { "什器備品", "未収金", "預り金" }, new[] { "什器備品", "未収金", "預り金" }.Where(texts.Contains));
+                        Assert.Equal(new[] { "消耗品費", "未収金", "預り金" }, new[] { "消耗品費", "未収金", "預り金" }.Where(texts.Contains));
                     }
                     // 資金収支日記帳: 収支タブの仕訳だけ
                     Field<ComboBox>(form, "comboBoxReportType").SelectedValue = 2;
@@ -428,7 +428,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
                     {
                         Key(form, "プレビュー");
                     }
-                    Assert.True(cf.Contains("普通預金") && cf.Contains("消耗品費支出") && !cf.Contains("什器備品"), string.Join(" / ", cf));
+                    Assert.True(cf.Contains("普通預金") && cf.Contains("消耗品費支出") && !cf.Contains("消耗品費"), string.Join(" / ", cf));
                     Assert.Equal(2 * Count("SELECT COUNT(*) FROM J仕訳BodyS b JOIN J仕訳Head h ON h.id = b.id WHERE h.UsedSW = 1 AND h.伝票日付 = '2025-09-09' AND b.借金額 = 2000"), cf.Count(t => t == "2,000"));
                 }
             }
@@ -481,14 +481,14 @@ namespace WELSAVO.KouekiZaimu6.Tests
 
                     // 日計表: 全科目
                     var all = preview((int)Common.DaylyReportType.type1);
-                    Assert.Equal(sums("A3010"), day(all, "  什器備品"));
+                    Assert.Equal(sums("A1030"), day(all, "  未収金"));
                     Assert.Equal(sums("B1020"), day(all, "  預り金"));
                     Assert.Equal(sums("E1020"), day(all, "  消耗品費"));
                     Assert.Equal(sums("A1020"), day(all, "  普通預金"));
                     // 現預金日計表: 現金預金の科目だけ
                     var cash = preview((int)Common.DaylyReportType.type2);
                     Assert.Equal(sums("A1020"), day(cash, "  普通預金"));
-                    Assert.DoesNotContain("  什器備品", cash);
+                    Assert.DoesNotContain("  消耗品費", cash);
                     // 補助科目日報: 補助を持つ科目と補助ごと
                     var hojyo = preview((int)Common.DaylyReportType.type4);
                     Assert.Equal(sums("A1020"), day(hojyo, "　みどり銀行 本店"));
@@ -497,7 +497,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
                     var cf = preview((int)Common.DaylyReportType.type3);
                     Assert.Equal(sumsOf("J仕訳BodyS", "A1020"), day(cf, "  普通預金"));
                     Assert.Equal(sumsOf("J仕訳BodyS", "M1020"), day(cf, "  消耗品費支出"));
-                    Assert.DoesNotContain("  什器備品", cf);
+                    Assert.DoesNotContain("  消耗品費", cf);
                     // 資金補助科目日報
                     var cfHojyo = preview((int)Common.DaylyReportType.type5);
                     Assert.Equal(sumsOf("J仕訳BodyS", "A1020"), day(cfHojyo, "　みどり銀行 本店"));
@@ -606,7 +606,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 using (var form = NewSlip(new DateTime(2025, 12, 10)))
                 {
                     var detail = Field<UcSlipDetailNomal>(form, "ucSlipDetail");
-                    Line(detail, 0, "301", "402", 1100, "証憑" + tag);
+                    Line(detail, 0, "702", "402", 1100, "証憑" + tag);
                     // 添付ファイル → 新規 → ファイル選択「PCから」→ 書類の情報を入れて OK
                     using (new WhenShown<DialogJournalFileList>(list =>
                     {
@@ -751,7 +751,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 {
                     var detail = Field<UcSlipDetailNomal>(form, "ucSlipDetail");
                     var g = detail.gcMultiRowFurikae;
-                    Line(detail, 0, "301", "402", 1100, "税込" + tag);
+                    Line(detail, 0, "301", "501", 1100, "税込" + tag);
                     // 什器備品の借方税区分は科目から 課税仕入10%
                     Assert.Equal(290, Convert.ToInt32(g.GetValue(0, "gcNumCellKariZei")));
                     // 借方科目で↓を押して次の行へ
@@ -804,7 +804,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 int no = next(2);
                 Assert.Equal(no, Convert.ToInt32(slipNo.Value));
                 var detail = Field<UcSlipDetailNomal>(form, "ucSlipDetail");
-                Line(detail, 0, "301", "402", 700, "番号" + tag);
+                Line(detail, 0, "702", "402", 700, "番号" + tag);
                 Key(form, "登　録");
                 Assert.True(dialogs.Messages.Count == 0, string.Join(" | ", dialogs.Messages));
                 Assert.Equal(1, Count("SELECT COUNT(*) FROM J仕訳Head h JOIN J仕訳BodyK b ON b.id = h.id WHERE b.摘要1 = N'番号" + tag + "' AND h.事業区分ID = 2 AND h.伝票番号 = " + no));

@@ -225,6 +225,85 @@ namespace WELSAVO.KouekiZaimu6.Tests
         }
 
         [Fact]
+        public void 勘定科目設定_経常外収益に追加した科目の伝票は当期一般正味財産増減額に入り貸借対照表が一致する()
+        {
+            Assert.True(_db.Connected);
+            using (var dialogs = new DialogWatcher())
+            {
+                using (var form = Open(ConstSystem.c_MENT_KAMOKU))
+                {
+                    OnShown<DialogKamokuAdd>(dlg =>
+                    {
+                        dlg.IdControl.Value = 10;
+                        Key(dlg, "実 行");
+                    });
+                    OnShown<FormMasKamokuInp>(inp =>
+                    {
+                        Type(inp, "gcTextName", "雑収益");
+                        Type(inp, "gcTextShortName", "雑収益");
+                        Type(inp, "gcTextDisplayName", "雑収益");
+                        Field<ComboBox>(inp, "ucComboZanKubun1").SelectedIndex = 1;
+                        Field<GrapeCity.Win.Editors.GcNumber>(inp, "gcNumInpID").Value = 651;
+                        Field<Control>(Field<Control>(inp, "ucKamokuCr"), "gcTextBoxID").Text = "812";
+                        Key(inp, "登 録");
+                        if (inp.Visible) inp.Close();
+                    });
+                    // 区分「経常外 収益」の大科目 (F10) の右クリックメニュー「中科目追加」
+                    Division(form, "F");
+                    Field<FarPoint.Win.Spread.FpSpread>(form, "fpSpread1").ContextMenuStrip.Items[1].PerformClick();
+                    Application.DoEvents();
+                    form.Close();
+                }
+                Assert.Equal("雑収益", ProgramDatabase.Scalar("SELECT 名称 FROM M科目 WHERE [Year] = 2025 AND 科目ID = 'F1010'"));
+                try
+                {
+                    // 現金 / 雑収益 1,000 を仕訳入力で登録
+                    using (var slip = Open(ConstSystem.c_SLIP_INP))
+                    {
+                        FKey(slip, "新規入力");
+                        Field<Ctl.UcDate_MD>(slip, "ucDate_MD1").YMD = new DateTime(2025, 10, 6);
+                        var g = Field<Ctl.UcSlipDetailNomal>(slip, "ucSlipDetail").gcMultiRowFurikae;
+                        g.SetValue(0, "gcTextCellKariKamoku", "101");
+                        g.SetValue(0, "gcTextCellKasiKamoku", "651");
+                        g.SetValue(0, "gcNumCellKariMoney", 1000m);
+                        g.SetValue(0, "gcNumCellKasiMoney", 1000m);
+                        g.SetValue(0, "gcTextCellTekiyo1", "経常外収益テスト");
+                        Application.DoEvents();
+                        FKey(slip, "登　録");
+                    }
+                    using (var form = Open(ConstSystem.c_MONTHLY_RPT))
+                    {
+                        var rows = Field<Data.DsPrint>(form, "dsPrint").usp_MonthlyBS;
+                        Func<PrintMonthlyReport, Func<string, Data.DsPrint.usp_MonthlyBSRow>> show = kind =>
+                        {
+                            Field<ComboBox>(form, "ucComboMonthlyReport").SelectedValue = (int)kind;
+                            var m = Field<ComboBox>(form, "ucComboMonth1");
+                            m.SelectedValue = Convert.ToInt32(ProgramDatabase.Scalar("SELECT ID FROM M集計期間 WHERE [Year] = 2025 AND TermType = 0 AND StartDate = '2025-10-01'"));
+                            Field<ComboBox>(form, "ucComboMonth2").SelectedValue = m.SelectedValue;
+                            Key(form, "表 示");
+                            return name => rows.First(x => x.科目名.Trim() == name);
+                        };
+                        // 当月の貸方 - 借方: 当期一般正味財産増減額 = 当期経常増減額 + 経常外収益
+                        Func<Data.DsPrint.usp_MonthlyBSRow, decimal> month = r => (r.IsMoney3Null() ? 0 : r.Money3) - (r.IsMoney2Null() ? 0 : r.Money2);
+                        var pl = show(PrintMonthlyReport.PL);
+                        Assert.Equal(1000m, month(pl("経常外収益計")));
+                        Assert.Equal(month(pl("当期経常増減額")) + 1000m, month(pl("当期一般正味財産増減額")));
+                        var bs = show(PrintMonthlyReport.BS);
+                        Assert.Equal(bs("資産合計").Money4, bs("負債及び正味財産合計").Money4);
+                    }
+                    Assert.True(dialogs.Messages.Count == 0, string.Join(" | ", dialogs.Messages));
+                }
+                finally
+                {
+                    ProgramDatabase.Scalar("DECLARE @id bigint = (SELECT MAX(id) FROM J仕訳BodyK WHERE 摘要1 = N'経常外収益テスト'); " +
+                        "DELETE FROM J仕訳BodyK WHERE id = @id; DELETE FROM J仕訳BodyS WHERE id = @id; DELETE FROM J仕訳Head WHERE id = @id; " +
+                        "DELETE FROM M科目 WHERE [Year] = 2025 AND 科目ID = 'F1010'; " +
+                        "INSERT INTO J仕訳変更 (集計ID, 事業区分ID) SELECT ID, 1 FROM M集計期間 WHERE [Year] = 2025 AND TermType = 0 AND StartDate = '2025-10-01'");
+                }
+            }
+        }
+
+        [Fact]
         public void 勘定科目設定_修正した名称が保存される()
         {
             // 画面表示と対応科目だけの修正は正残区分 (貸方残)・もう一方の対応科目・使っていない方式を含む消費税の区分を変えない

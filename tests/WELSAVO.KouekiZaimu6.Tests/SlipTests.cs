@@ -751,6 +751,8 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 {
                     var detail = Field<UcSlipDetailNomal>(form, "ucSlipDetail");
                     var g = detail.gcMultiRowFurikae;
+                    // 什器備品には収支の科目 (投資活動支出) があり一般正味財産期首残高にはない: 資金収支手入力で収支の行を置かない
+                    Field<CheckBox>(form, "checkBoxCF").Checked = true;
                     Line(detail, 0, "301", "501", 1100, "税込" + tag);
                     // 什器備品の借方税区分は科目から 課税仕入10%
                     Assert.Equal(290, Convert.ToInt32(g.GetValue(0, "gcNumCellKariZei")));

@@ -1645,6 +1645,22 @@ INNER JOIN M科目 bm ON bm.[Year] = a.[Year] AND bm.科目性質ID = 2 AND LEFT
 INNER JOIN B事業区分予算明細 b ON b.ItemID = bm.ItemID
 GO
 
+-- 科目の並び: 科目識別 (Sort0) から科目 (大中小細の桁) までの集計先それぞれの Sort、科目は集計先の下に兄弟の Sort の順
+CREATE VIEW [dbo].[QKamokuSort]
+AS
+SELECT m.ItemID,
+    CASE m.大中小細 WHEN 0 THEN m.Sort WHEN 1 THEN u1.Sort WHEN 2 THEN u2.Sort WHEN 3 THEN u3.Sort ELSE u4.Sort END AS Sort0,
+    CASE m.大中小細 WHEN 0 THEN 0 WHEN 1 THEN m.Sort WHEN 2 THEN u1.Sort WHEN 3 THEN u2.Sort ELSE u3.Sort END AS Sort1,
+    CASE m.大中小細 WHEN 2 THEN m.Sort WHEN 3 THEN u1.Sort WHEN 4 THEN u2.Sort ELSE 0 END AS Sort2,
+    CASE m.大中小細 WHEN 3 THEN m.Sort WHEN 4 THEN u1.Sort ELSE 0 END AS Sort3,
+    CASE m.大中小細 WHEN 4 THEN m.Sort ELSE 0 END AS Sort4
+FROM M科目 m
+LEFT OUTER JOIN M科目 u1 ON u1.ItemID = m.CalcUpItemID
+LEFT OUTER JOIN M科目 u2 ON u2.ItemID = u1.CalcUpItemID
+LEFT OUTER JOIN M科目 u3 ON u3.ItemID = u2.CalcUpItemID
+LEFT OUTER JOIN M科目 u4 ON u4.ItemID = u3.CalcUpItemID
+GO
+
 -- 定型仕訳一覧: 定型仕訳の見出しと会計明細
 CREATE VIEW [dbo].[TeikeiList]
 AS
@@ -2329,8 +2345,9 @@ CREATE PROCEDURE [dbo].[usp_BudgetInp]
             WHERE c.BudGetID = @BudgetID3 AND c.事業区分ID = @SegID AND c.Insider = 0 AND cm.[Year] = @Year AND cm.科目性質ID = 2
                 AND LEFT(cm.科目ID, LEN(m.科目ID)) = m.科目ID) ELSE b3.予算 END AS 予算3,
         ISNULL(b3.備考1, N'') AS 備考1, ISNULL(b3.備考2, N'') AS 備考2,
-        m.Sort AS Seq, 0 AS Sort1, 0 AS Sort2, 0 AS Sort3, 0 AS Sort4, 0 AS Sort5, 0 AS Sort6
+        k.Sort0 AS Seq, k.Sort1, k.Sort2, k.Sort3, k.Sort4, 0 AS Sort5, 0 AS Sort6
     FROM M科目 m
+    INNER JOIN QKamokuSort k ON k.ItemID = m.ItemID
     LEFT OUTER JOIN B事業区分予算明細 b1 ON b1.BudGetID = @BudgetID1 AND b1.事業区分ID = @SegID AND b1.ItemID = m.ItemID AND b1.Insider = 0
     LEFT OUTER JOIN B事業区分予算明細 b2 ON b2.BudGetID = @BudgetID2 AND b2.事業区分ID = @SegID AND b2.ItemID = m.ItemID AND b2.Insider = 0
     LEFT OUTER JOIN B事業区分予算明細 b3 ON b3.BudGetID = @BudgetID3 AND b3.事業区分ID = @SegID AND b3.ItemID = m.ItemID AND b3.Insider = 0
@@ -2338,7 +2355,7 @@ CREATE PROCEDURE [dbo].[usp_BudgetInp]
         AND m.資負正収支 BETWEEN @KamokuTypeS AND @KamokuTypeE
         AND m.DspOff = 0
         AND (m.科目性質ID = 1 OR EXISTS (SELECT * FROM M事業区分別科目 u WHERE u.ItemID = m.ItemID AND u.事業区分ID = @SegID AND u.UsedSW = 1))
-    ORDER BY m.Sort, m.科目ID
+    ORDER BY k.Sort0, k.Sort1, k.Sort2, k.Sort3, k.Sort4, m.科目ID
 GO
 
 -- 補助科目開始残高: 補助科目を持つ科目の開始残高と補助ごとの残高
@@ -2513,13 +2530,15 @@ CREATE PROCEDURE [dbo].[usp_BudgetPrint]
         LEFT OUTER JOIN M科目 m ON p.金額置換 = m.ItemID
         WHERE p.[Year] = @Year AND p.帳票 = @ReportType AND p.非印刷 = 0 AND p.科目置換 IS NULL
         UNION ALL
-        SELECT CAST(p.Group1 AS nvarchar(3)), p.Sort, CAST(m.科目ID AS nvarchar(30)), m.Sort, p.AddNo, p.改頁,
+        SELECT CAST(p.Group1 AS nvarchar(3)), p.Sort, CAST(m.科目ID AS nvarchar(30)),
+            CAST(ROW_NUMBER() OVER(ORDER BY k.Sort0, k.Sort1, k.Sort2, k.Sort3, k.Sort4, m.科目ID) AS int), p.AddNo, p.改頁,
             m.ItemID, m.科目ID, m.科目性質ID, m.大中小細, p.罫線, m.名称,
             CASE WHEN m.大中小細 = 1 THEN m.名称 END, CASE WHEN m.大中小細 = 2 THEN m.名称 END,
             CASE WHEN m.大中小細 = 3 THEN m.名称 END, CASE WHEN m.大中小細 = 4 THEN m.名称 END, NULL, NULL, NULL
         FROM P印刷 p
         INNER JOIN M科目 r ON p.科目置換 = r.ItemID
         INNER JOIN M科目 m ON m.[Year] = @Year AND LEFT(m.科目ID, LEN(r.科目ID)) = r.科目ID
+        INNER JOIN QKamokuSort k ON k.ItemID = m.ItemID
         WHERE p.[Year] = @Year AND p.帳票 = @ReportType AND p.非印刷 = 0
             AND m.大中小細 >= p.大中小細
             AND (m.システム = 1 OR m.大中小細 <= @KamokuSize)

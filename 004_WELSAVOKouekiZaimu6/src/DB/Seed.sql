@@ -84,8 +84,9 @@ GO
 UPDATE M事業グループ SET Del = 1 WHERE ID IN (SELECT GroupID FROM M事業区分 WHERE Del = 0 AND GroupID IS NOT NULL)
 GO
 
--- 記号: 科目ID 先頭文字の並び
-INSERT INTO MAlphabetSeq (Code, Seq) VALUES (N'A', 1), (N'B', 2), (N'C', 3), (N'D', 5), (N'E', 6), (N'Z', 9)
+-- 記号: 科目ID 先頭文字の並び (科目の Sort の順、集計の Z は最後)
+INSERT INTO MAlphabetSeq (Code, Seq) VALUES (N'A', 1), (N'B', 2), (N'C', 3), (N'D', 5), (N'E', 6), (N'F', 7), (N'G', 8), (N'H', 9),
+    (N'W', 10), (N'J', 11), (N'K', 12), (N'L', 13), (N'M', 14), (N'N', 15), (N'O', 16), (N'P', 17), (N'Q', 18), (N'Z', 19)
 GO
 
 -- 消費税
@@ -160,6 +161,8 @@ INSERT INTO M科目 ([Year], 科目ID, 入力ID, 大中小細, 名称, 略称, �
 (2025, N'M1010', 821, 2, N'給料手当支出', N'給料手当支出', N'給料手当支出', 2, 8, 1, 1022, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0),
 (2025, N'M1020', 822, 2, N'消耗品費支出', N'消耗品費支出', N'消耗品費支出', 2, 8, 1, 1023, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0),
 (2025, N'M1030', 823, 2, N'通信運搬費支出', N'通信運搬支出', N'通信運搬費支出', 2, 8, 1, 1024, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0),
+(2025, N'O10', NULL, 1, N'固定資産取得支出', N'固定資産取得支出', N'固定資産取得支出', 1, 8, 1, 1041, 0, 0, 0, 1, 0, 1, 0, 0, 0, 0, 0, 0),
+(2025, N'O1010', 841, 2, N'什器備品購入支出', N'什器備品購入支出', N'什器備品購入支出', 2, 8, 1, 1042, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0),
 (2025, N'Z10', NULL, 1, N'当期経常増減額', N'当期経常増減額', N'当期経常増減額', 1, 9, -1, 900, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
 (2025, N'Z20', NULL, 1, N'前期繰越収支差額', N'前期繰越差額', N'前期繰越収支差額', 1, 9, -1, 920, 0, 0, 0, 1, 0, 1, 0, 0, 0, 0, 0, 0),
 (2025, N'Z30', NULL, 1, N'負債及び正味財産合計', N'負債及び正味合計', N'負債及び正味財産合計', 1, 9, -1, 930, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0),
@@ -182,6 +185,8 @@ INNER JOIN (SELECT N'D1010' AS 科目ID, N'L1010' AS CF科目ID UNION ALL SELECT
     UNION ALL SELECT N'E1010', N'M1010' UNION ALL SELECT N'E1020', N'M1020' UNION ALL SELECT N'E1030', N'M1030') AS r ON r.科目ID = e.科目ID
 INNER JOIN M科目 c ON c.[Year] = e.[Year] AND c.科目ID = r.CF科目ID
 WHERE e.[Year] = 2025
+-- 什器備品の購入 (借方) は投資活動支出
+UPDATE e SET DrCFItemID = c.ItemID FROM M科目 e INNER JOIN M科目 c ON c.[Year] = e.[Year] AND c.科目ID = N'O1010' WHERE e.[Year] = 2025 AND e.科目ID = N'A3010'
 GO
 
 -- 計算式: 当期経常増減額 = 経常収益 - 経常費用、当期一般正味財産増減額 = それに経常外収益・経常外費用・他会計振替額を加えた額、
@@ -215,11 +220,12 @@ SELECT N'K', 6, t.ItemID, a.ItemID, 0
 FROM M科目 t, M科目 a
 WHERE t.[Year] = 2025 AND t.科目ID = N'C50' AND a.[Year] = 2025 AND a.科目ID = N'C10'
 UPDATE M科目 SET NonPrn = 1 WHERE [Year] = 2025 AND 科目ID = N'C50'
--- 収支の計算式: 当期収支差額 (Z10) = 収入 (L) - 支出 (M)
-INSERT INTO M計算 (KSFlg, 計算順, ItemID, 加算1, 加算2, ReverseCalc1, ReverseCalc2)
-SELECT N'S', 1, t.ItemID, a.ItemID, b.ItemID, 0, 0
-FROM M科目 t, M科目 a, M科目 b
+-- 収支の計算式: 当期収支差額 (Z10) = 収入 (L) - 支出 (M) - 投資活動支出 (O)
+INSERT INTO M計算 (KSFlg, 計算順, ItemID, 加算1, 加算2, 加算3, ReverseCalc1, ReverseCalc2, ReverseCalc3)
+SELECT N'S', 1, t.ItemID, a.ItemID, b.ItemID, o.ItemID, 0, 0, 0
+FROM M科目 t, M科目 a, M科目 b, M科目 o
 WHERE t.[Year] = 2025 AND t.科目ID = N'Z10' AND a.[Year] = 2025 AND a.科目ID = N'L' AND b.[Year] = 2025 AND b.科目ID = N'M'
+    AND o.[Year] = 2025 AND o.科目ID = N'O'
 GO
 
 -- 補助科目
@@ -319,17 +325,19 @@ INNER JOIN (SELECT 11 AS 元, 12 AS 帳票 UNION ALL SELECT 21, 22 UNION ALL SEL
 WHERE p.[Year] = 2025
 GO
 
--- 収支計算書 (31): 収入・支出の科目と当期収支差額
+-- 収支計算書 (31): 収入・支出・投資活動支出の科目と当期収支差額
 INSERT INTO P印刷 ([Year], 帳票, 月次除外, 非印刷, Group1, Sort, 項目, 色, 科目名1, 科目置換, 大中小細, 金額置換, 金額加算, 罫線, 改頁, UtiwakeAbsolute, DspMnyAbsolute, HideMoney, 決算除外)
 SELECT 2025, 31, 0, 0, N'1', 10, 1, NULL, NULL, ItemID, 1, NULL, NULL, NULL, 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'L'
 INSERT INTO P印刷 ([Year], 帳票, 月次除外, 非印刷, Group1, Sort, 項目, 色, 科目名1, 科目置換, 大中小細, 金額置換, 金額加算, 罫線, 改頁, UtiwakeAbsolute, DspMnyAbsolute, HideMoney, 決算除外)
 SELECT 2025, 31, 0, 0, N'2', 20, 1, NULL, NULL, ItemID, 1, NULL, NULL, NULL, 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'M'
 INSERT INTO P印刷 ([Year], 帳票, 月次除外, 非印刷, Group1, Sort, 項目, 色, 科目名1, 科目置換, 大中小細, 金額置換, 金額加算, 罫線, 改頁, UtiwakeAbsolute, DspMnyAbsolute, HideMoney, 決算除外)
-SELECT 2025, 31, 0, 0, N'3', 30, 1, NULL, N'当期収支差額', NULL, 1, ItemID, NULL, N'1', 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'Z10'
+SELECT 2025, 31, 0, 0, N'3', 30, 1, NULL, NULL, ItemID, 1, NULL, NULL, NULL, 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'O'
 INSERT INTO P印刷 ([Year], 帳票, 月次除外, 非印刷, Group1, Sort, 項目, 色, 科目名1, 科目置換, 大中小細, 金額置換, 金額加算, 罫線, 改頁, UtiwakeAbsolute, DspMnyAbsolute, HideMoney, 決算除外)
-SELECT 2025, 31, 0, 0, CASE 科目ID WHEN N'L' THEN N'1' ELSE N'2' END, CASE 科目ID WHEN N'L' THEN 15 ELSE 25 END, 1, NULL,
-    CASE 科目ID WHEN N'L' THEN N'事業活動収入計' ELSE N'事業活動支出計' END, NULL, 1, ItemID, NULL, N'1', 0, 0, 0, 0, 0
-FROM M科目 WHERE [Year] = 2025 AND 科目ID IN (N'L', N'M')
+SELECT 2025, 31, 0, 0, N'4', 40, 1, NULL, N'当期収支差額', NULL, 1, ItemID, NULL, N'1', 0, 0, 0, 0, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'Z10'
+INSERT INTO P印刷 ([Year], 帳票, 月次除外, 非印刷, Group1, Sort, 項目, 色, 科目名1, 科目置換, 大中小細, 金額置換, 金額加算, 罫線, 改頁, UtiwakeAbsolute, DspMnyAbsolute, HideMoney, 決算除外)
+SELECT 2025, 31, 0, 0, CASE 科目ID WHEN N'L' THEN N'1' WHEN N'M' THEN N'2' ELSE N'3' END, CASE 科目ID WHEN N'L' THEN 15 WHEN N'M' THEN 25 ELSE 35 END, 1, NULL,
+    CASE 科目ID WHEN N'L' THEN N'事業活動収入計' WHEN N'M' THEN N'事業活動支出計' ELSE N'投資活動支出計' END, NULL, 1, ItemID, NULL, N'1', 0, 0, 0, 0, 0
+FROM M科目 WHERE [Year] = 2025 AND 科目ID IN (N'L', N'M', N'O')
 GO
 
 -- 前年度予算 (BudGetType -1): 次年度作成で選んだ予算が入る。日付がないので日付のある予算より前に (小さい BudGetID で) 作る

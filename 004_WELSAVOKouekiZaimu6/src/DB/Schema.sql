@@ -1645,7 +1645,15 @@ INNER JOIN M科目 bm ON bm.[Year] = a.[Year] AND bm.科目性質ID = 2 AND LEFT
 INNER JOIN B事業区分予算明細 b ON b.ItemID = bm.ItemID
 GO
 
--- 科目の並び: 科目識別 (Sort0) から科目 (大中小細の桁) までの集計先それぞれの Sort、科目は集計先の下に兄弟の Sort の順
+-- 科目の兄弟の中の順位: 集計先ごとに Sort、同じ Sort は科目ID の順
+CREATE VIEW [dbo].[QKamokuRank]
+AS
+SELECT ItemID, CalcUpItemID, 大中小細,
+    CAST(ROW_NUMBER() OVER(PARTITION BY [Year], CalcUpItemID ORDER BY Sort, 科目ID) AS int) AS Sort
+FROM M科目
+GO
+
+-- 科目の並び: 科目識別 (Sort0) から科目 (大中小細の桁) までの集計先それぞれの兄弟の中の順位、科目は集計先の下に兄弟の順
 CREATE VIEW [dbo].[QKamokuSort]
 AS
 SELECT m.ItemID,
@@ -1654,11 +1662,11 @@ SELECT m.ItemID,
     CASE m.大中小細 WHEN 2 THEN m.Sort WHEN 3 THEN u1.Sort WHEN 4 THEN u2.Sort ELSE 0 END AS Sort2,
     CASE m.大中小細 WHEN 3 THEN m.Sort WHEN 4 THEN u1.Sort ELSE 0 END AS Sort3,
     CASE m.大中小細 WHEN 4 THEN m.Sort ELSE 0 END AS Sort4
-FROM M科目 m
-LEFT OUTER JOIN M科目 u1 ON u1.ItemID = m.CalcUpItemID
-LEFT OUTER JOIN M科目 u2 ON u2.ItemID = u1.CalcUpItemID
-LEFT OUTER JOIN M科目 u3 ON u3.ItemID = u2.CalcUpItemID
-LEFT OUTER JOIN M科目 u4 ON u4.ItemID = u3.CalcUpItemID
+FROM QKamokuRank m
+LEFT OUTER JOIN QKamokuRank u1 ON u1.ItemID = m.CalcUpItemID
+LEFT OUTER JOIN QKamokuRank u2 ON u2.ItemID = u1.CalcUpItemID
+LEFT OUTER JOIN QKamokuRank u3 ON u3.ItemID = u2.CalcUpItemID
+LEFT OUTER JOIN QKamokuRank u4 ON u4.ItemID = u3.CalcUpItemID
 GO
 
 -- 定型仕訳一覧: 定型仕訳の見出しと会計明細

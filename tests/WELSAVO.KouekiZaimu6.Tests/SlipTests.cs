@@ -751,9 +751,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 {
                     var detail = Field<UcSlipDetailNomal>(form, "ucSlipDetail");
                     var g = detail.gcMultiRowFurikae;
-                    // 什器備品には収支の科目 (投資活動支出) があり一般正味財産期首残高にはない: 資金収支手入力で収支の行を置かない
-                    Field<CheckBox>(form, "checkBoxCF").Checked = true;
-                    Line(detail, 0, "301", "501", 1100, "税込" + tag);
+                    Line(detail, 0, "301", "101", 1100, "税込" + tag);
                     // 什器備品の借方税区分は科目から 課税仕入10%
                     Assert.Equal(290, Convert.ToInt32(g.GetValue(0, "gcNumCellKariZei")));
                     // 借方科目で↓を押して次の行へ
@@ -766,19 +764,18 @@ namespace WELSAVO.KouekiZaimu6.Tests
                     Assert.Equal("997", Convert.ToString(g.GetValue(1, "gcTextCellKariKamoku")));
                     Assert.Equal(100m, Convert.ToDecimal(g.GetValue(1, "gcNumCellKariMoney")));
                     Assert.Equal("税込" + tag, g.GetValue(1, "gcTextCellTekiyo1"));
-                    // 1対1 のままでは借方だけの行を登録できない: F5 で 1対多 にして登録する
-                    Key(form, "登　録");
-                    Assert.Equal(new[] { "配分仕訳は1対1で入力して下さい。\r\n2行目" }, dialogs.Messages);
-                    dialogs.Messages.Clear();
-                    Key(form, "入力モード切替");
-                    Assert.Equal(Common.SlipInpModeType.OneToMany, Field<UcSlipInpMode>(form, "ucSlipInpMode").CurrentMode);
+                    // 1対1 のまま、借方だけの消費税の行と共に登録できる
+                    Assert.Equal(Common.SlipInpModeType.OneToOne, Field<UcSlipInpMode>(form, "ucSlipInpMode").CurrentMode);
                     Key(form, "登　録");
                     Assert.True(dialogs.Messages.Count == 0, string.Join(" | ", dialogs.Messages));
                 }
                 long id = Convert.ToInt64(ProgramDatabase.Scalar("SELECT MAX(id) FROM J仕訳BodyK WHERE 摘要1 = N'税込" + tag + "'"));
-                Assert.True(Count("SELECT 伝票種類 FROM J仕訳Head WHERE id = " + id) < 0);
                 Assert.Equal(1, Count("SELECT COUNT(*) FROM J仕訳BodyK b JOIN M科目 m ON m.ItemID = b.DrItemID WHERE b.id = " + id + " AND b.Seq = 1 AND m.科目ID = N'A3010' AND b.借金額 = 1000 AND b.貸金額 = 1100 AND b.借消費税ID = 290"));
                 Assert.Equal(1, Count("SELECT COUNT(*) FROM J仕訳BodyK b JOIN M科目 m ON m.ItemID = b.DrItemID WHERE b.id = " + id + " AND b.Seq = 2 AND m.科目ID = N'A1099' AND b.借金額 = 100"));
+                // 収支の行: 什器備品購入支出 1,000 と仮払消費税 100 / 現金 1,100
+                Assert.Equal(1000, Count("SELECT SUM(b.借金額) FROM J仕訳BodyS b JOIN M科目 m ON m.ItemID = b.DrItemID WHERE b.id = " + id + " AND m.入力ID = 841"));
+                Assert.Equal(100, Count("SELECT SUM(b.借金額) FROM J仕訳BodyS b JOIN M科目 m ON m.ItemID = b.DrItemID WHERE b.id = " + id + " AND m.入力ID = 997"));
+                Assert.Equal(1100, Count("SELECT SUM(b.貸金額) FROM J仕訳BodyS b JOIN M科目 m ON m.ItemID = b.CrItemID WHERE b.id = " + id + " AND m.入力ID = 101"));
             }
             finally
             {

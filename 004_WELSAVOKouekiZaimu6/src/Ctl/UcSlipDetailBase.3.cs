@@ -324,8 +324,11 @@ namespace WELSAVO.KouekiZaimu6.Ctl
                 bool isExistKamokuKari = (Nz.Replace(cellKariKamokuCD.Value, "").ToString() == "" ? false : true);
                 bool isExistKamokuKasi = (Nz.Replace(cellKasiKamokuCD.Value, "").ToString() == "" ? false : true);
 
-                // A row may have both sides or neither, but never just one side.
-                if ((isExistKamokuKari == true && isExistKamokuKasi == false) || (isExistKamokuKari == false && isExistKamokuKasi == true))
+                // A row may have both sides or neither, but never just one side, except a consumption tax
+                // row (997 or 998), which one-to-one input leaves one-sided.
+                string kamoku = Nz.Replace(cellKariKamokuCD.Value, "").ToString() + Nz.Replace(cellKasiKamokuCD.Value, "").ToString();
+                if (((isExistKamokuKari == true && isExistKamokuKasi == false) || (isExistKamokuKari == false && isExistKamokuKasi == true))
+                    && kamoku != "997" && kamoku != "998")
                 {
                     // The row number is shown 1-based to match the screen.
                     retVal = string.Format("配分仕訳は1対1で入力して下さい。\r\n{0}行目", (rowIndex + 1).ToString());

@@ -1,4 +1,4 @@
-﻿using System;
+using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
@@ -448,14 +448,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
             string msg = _slip_deital_base.CheckLineBalance();
             if (msg.Length == 0 && ucSlipInpMode.CurrentMode == SlipInpModeType.OneToOne)
             {
-                // 片側だけの行は消費税 (997・998) の行に限る (1対1 でも消費税の行には相手の金額を写さない)
-                var grid = _slip_deital_base.gcMultiRowFurikae;
-                for (int i = 0; i < grid.RowCount && msg.Length == 0; i++)
-                {
-                    var kamoku = new[] { "gcTextCellKariKamoku", "gcTextCellKasiKamoku" }.Select(c => Convert.ToString(grid.GetValue(i, c))).ToArray();
-                    if ((kamoku[0] == "") != (kamoku[1] == "") && !kamoku.Contains("997") && !kamoku.Contains("998"))
-                        msg = string.Format("配分仕訳は1対1で入力して下さい。\r\n{0}行目", i + 1);
-                }
+                msg = _slip_deital_base.CheckOneToOne(false);
             }
             if (msg.Length != 0)
             {

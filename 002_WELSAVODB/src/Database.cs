@@ -389,7 +389,7 @@ namespace WELSAVO.DB
         {
             using (DataTable dataTable = this.GetDataTable(selectStatement))
             {
-                return rowIndex < dataTable.Rows.Count ? dataTable.Rows[rowIndex] : null;
+                return dataTable != null && rowIndex < dataTable.Rows.Count ? dataTable.Rows[rowIndex] : null;
             }
         }
 
@@ -428,7 +428,7 @@ namespace WELSAVO.DB
 
                 try
                 {
-                    return command.ExecuteReader();
+                    return command.ExecuteReader(CommandBehavior.CloseConnection);
                 }
                 catch (DataException e)
                 {

@@ -37,8 +37,7 @@ namespace WELSAVO.DB.Sql
             command.Transaction = transaction;
             try
             {
-                command.ExecuteNonQuery();
-                command.CommandText = "SELECT SCOPE_IDENTITY() AS [SCOPE_IDENTITY];";
+                command.CommandText = sqlInsertStatement + "\nSELECT SCOPE_IDENTITY() AS [SCOPE_IDENTITY];";
                 outputValue = command.ExecuteScalar();
                 transaction.Commit();
                 isComplete = true;

@@ -165,7 +165,7 @@ namespace WELSAVO.DB.Sql
         /// </summary>
         public void Close()
         {
-            if (this.Connection != null && this.State != ConnectionState.Closed)
+            if (this._Connection != null && this.State != ConnectionState.Closed)
             {
                 this._Connection.Close();
             }

@@ -104,7 +104,7 @@ namespace WELSAVO.DB.Sql
             try
             {
                 string sql = "";
-                sql += "DECLARE @Cmd nvarchar(260) SET @Cmd = 'Copy \"" + EscapeFileName(sSourceFileName) + "\" \"" + EscapeFileName(sTargetFileName) + "\"'";
+                sql += "DECLARE @Cmd nvarchar(4000) SET @Cmd = 'Copy \"" + EscapeFileName(sSourceFileName) + "\" \"" + EscapeFileName(sTargetFileName) + "\"'";
                 sql += " EXECUTE master..xp_cmdshell @Cmd";
                 this.Execute(sql);
             }
@@ -177,7 +177,7 @@ namespace WELSAVO.DB.Sql
             try
             {
                 string sql = "";
-                sql = "DECLARE @p smallint";
+                sql = "DECLARE @p smallint, @s varchar(20)";
                 sql += " DECLARE cur CURSOR FAST_FORWARD FOR";
                 sql += " SELECT spid FROM master..sysprocesses WITH(NOLOCK)";
                 sql += " WHERE dbid = DB_ID('" + EscapeLiteral(sDBName) + "')";
@@ -185,7 +185,7 @@ namespace WELSAVO.DB.Sql
                 sql += " FETCH NEXT FROM cur INTO @p";
                 sql += " WHILE (@@FETCH_STATUS <> -1)";
                 sql += " BEGIN";
-                sql += " EXEC('KILL ' + @p)";
+                sql += " SET @s = 'KILL ' + CONVERT(varchar(10), @p) EXEC(@s)";
                 sql += " FETCH NEXT FROM cur INTO @p";
                 sql += " END";
                 sql += " CLOSE CUR";

@@ -136,7 +136,8 @@ namespace WELSAVO.Function.v20
                     prsPPJResize.StartInfo.FileName = sPath;
                     prsPPJResize.StartInfo.Arguments = arg;
                     prsPPJResize.Start();
-                    // The Process object is never disposed or waited on; true only means that the
+                    prsPPJResize.Dispose();
+                    // The child process is not waited on; true only means that the
                     // start succeeded.
                     bFlag = true;
                 }
@@ -277,9 +278,8 @@ namespace WELSAVO.Function.v20
         {
             try
             {
-                // ChangeExtension only returns a new path string; nothing on disk is renamed, and
-                // that result is discarded.
-                System.IO.Path.ChangeExtension(sFile, sExtension);
+                // ChangeExtension only returns a new path string; the file on disk is renamed to it.
+                File.Move(sFile, System.IO.Path.ChangeExtension(sFile, sExtension));
                 return true;
             }
             catch (Exception e)
@@ -494,6 +494,7 @@ namespace WELSAVO.Function.v20
 
             // プロセスが終了するまで待機する
             proc.WaitForExit();
+            proc.Dispose();
 
             // The command's output is read but not returned to the caller.
             return;

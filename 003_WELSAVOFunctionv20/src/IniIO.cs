@@ -102,9 +102,9 @@ namespace WELSAVO.Function.v20
         /// <returns>指定した値に対応した数値か規定値</returns>
         public static int ReadInt(string sIniPath, string sectionName, string keyName, int defaultValue)
         {
-            // Convert.ToInt32 throws OverflowException for results above int.MaxValue, which
-            // includes negative values stored in the file.
-            return Convert.ToInt32(
+            // Results above int.MaxValue, which include negative values stored in the file,
+            // are reinterpreted bit for bit as int.
+            return unchecked((int)
                 IniFileHandler.GetPrivateProfileInt(sectionName, keyName, defaultValue, sIniPath)
                 );
         }

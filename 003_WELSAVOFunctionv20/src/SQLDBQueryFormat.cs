@@ -2,6 +2,7 @@
 
 using System;
 using System.Data;
+using System.Globalization;
 #endregion 使用する名前空間の宣言
 
 namespace WELSAVO.Function.v20
@@ -23,9 +24,9 @@ namespace WELSAVO.Function.v20
         /// <returns>'{0}'</returns>
         public static string Date(DateTime dateValue)
         {
-            // ToShortDateString follows the current thread culture, so the literal's order and
-            // separators change with the machine's regional settings.
-            return string.Format("'{0}'", dateValue.ToShortDateString());
+            // The literal is written as yyyyMMdd with the invariant culture, a form the server reads
+            // the same way whatever the machine's regional settings.
+            return string.Format("'{0}'", dateValue.ToString("yyyyMMdd", CultureInfo.InvariantCulture));
         }
 
         /// <summary>
@@ -172,9 +173,8 @@ namespace WELSAVO.Function.v20
         /// <returns></returns>
         public static string DateYYYYMMDD(string fieldName)
         {
-            // Parts are not zero-padded, e.g. 2012-02-05 gives "201225", so results differ in
-            // length and don't sort as dates.
-            return string.Format("CAST(YEAR({0}) AS NVARCHAR) + CAST(MONTH({0}) AS NVARCHAR) + CAST(DAY({0}) AS NVARCHAR)", fieldName);
+            // Style 112 gives zero-padded yyyyMMdd, e.g. 2012-02-05 gives "20120205".
+            return string.Format("CONVERT(NVARCHAR(8), {0}, 112)", fieldName);
         }
 
         /// <summary>
@@ -293,7 +293,7 @@ namespace WELSAVO.Function.v20
         public static string ConvertToDbTypeFromSqlDataType(SqlDbType dataType)
         {
             // All character types are mapped to NVarChar, and Money is mapped to Decimal. Types
-            // not listed, such as Date or VarBinary, fall through to "Variant".
+            // not listed, such as Date or VarBinary, use their own names; Variant becomes sql_variant.
             switch (dataType)
             {
                 case SqlDbType.BigInt:
@@ -325,7 +325,7 @@ namespace WELSAVO.Function.v20
                 case SqlDbType.SmallInt:
                     return "SmallInt";
                 default:
-                    return "Variant";
+                    return dataType == SqlDbType.Variant ? "sql_variant" : dataType.ToString();
             }
         }
 

@@ -254,6 +254,7 @@ namespace WELSAVO.KouekiZaimu6.Allocation
             {
                 MessageDialog.ShowInformation("配分マスタが未設定です。\n先にマスタの設定を行って下さい。");
                 this.Close();
+                return;
             }
 
             AlterProcess(ExecProcess.StartPage);
@@ -617,10 +618,10 @@ namespace WELSAVO.KouekiZaimu6.Allocation
                                             // 借方・貸方のどちらにも配分部門設定科目が使用されていなければ累積配分予定件数を加算する
                                             if (dsAllocation.MAllocationHead.Where(
                                                     x => x.SegID == (int)this.ucComboSubSegAllocation1.SelectedValue
-                                                                        && x.ItemID == BaseBodyKRows[i].DrItemID
-                                                                        && x.HojyoID == BaseBodyKRows[i].DrHojyoID
-                                                         || x.ItemID == BaseBodyKRows[i].CrItemID
-                                                                        && x.HojyoID == BaseBodyKRows[i].CrHojyoID).Any() == false)
+                                                                        && ((x.ItemID == BaseBodyKRows[i].DrItemID
+                                                                        && x.HojyoID == BaseBodyKRows[i].DrHojyoID)
+                                                         || (x.ItemID == BaseBodyKRows[i].CrItemID
+                                                                        && x.HojyoID == BaseBodyKRows[i].CrHojyoID))).Any() == false)
                                             {
                                                 // A line counts as moved only when no
                                                 // allocation-master entry of the allocating segment
@@ -767,14 +768,14 @@ namespace WELSAVO.KouekiZaimu6.Allocation
                             {
                                 res = dsAllocation.MAllocationHead.Where(
                                     x => x.SegID == (int)this.ucComboSubSegAllocation1.SelectedValue
-                                                        && x.ItemID == BaseBodyKRows[i].DrItemID).Count();
+                                                        && x.ItemID == BaseBodyKRows[i].DrItemID).Any() ? 1 : 0;
                             }
                             else
                             {
                                 res = dsAllocation.MAllocationHead.Where(
                                     x => x.SegID == (int)this.ucComboSubSegAllocation1.SelectedValue
                                                         && x.ItemID == BaseBodyKRows[i].DrItemID
-                                                        && x.HojyoID == BaseBodyKRows[i].DrHojyoID).Count();
+                                                        && x.HojyoID == BaseBodyKRows[i].DrHojyoID).Any() ? 1 : 0;
                             }
 
                             // 貸方に配分部門設定科目が使用されているか
@@ -782,14 +783,14 @@ namespace WELSAVO.KouekiZaimu6.Allocation
                             {
                                 res += dsAllocation.MAllocationHead.Where(
                                         x => x.SegID == (int)this.ucComboSubSegAllocation1.SelectedValue
-                                                            && x.ItemID == BaseBodyKRows[i].CrItemID).Count();
+                                                            && x.ItemID == BaseBodyKRows[i].CrItemID).Any() ? 1 : 0;
                             }
                             else
                             {
                                 res += dsAllocation.MAllocationHead.Where(
                                         x => x.SegID == (int)this.ucComboSubSegAllocation1.SelectedValue
                                                             && x.ItemID == BaseBodyKRows[i].CrItemID
-                                                            && x.HojyoID == BaseBodyKRows[i].CrHojyoID).Count();
+                                                            && x.HojyoID == BaseBodyKRows[i].CrHojyoID).Any() ? 1 : 0;
                             }
 
                             // 貸借双方に設定科目が存在する場合伝票番号を取得する

@@ -521,14 +521,18 @@ namespace WELSAVO.KouekiZaimu6.Allocation
             foreach (int calcID in calcIDs)
             {
                 // Each selected month runs two passes. This first pass covers the allocated
-                // entries (按分 = 1 with an Allocation_id) posted for that 集計ID, across all
-                // departments.
+                // entries (按分 = 1 with an Allocation_id) posted for that 集計ID from slips of the
+                // chosen allocating department only.
                 jSlipHeadBindingSource.Filter = string.Format("集計ID = {0} AND 按分 = 1 AND 0 < Allocation_id", calcID);
 
                 foreach (DataRowView drv in jSlipHeadBindingSource)
                 {
                     DataRowView row = drv as DataRowView;
                     var BaseHeadRow = row.Row as Data.DsSlip.J仕訳HeadRow;
+                    // Allocation_id is the id of the allocated source slip, which belongs to the
+                    // allocating department.
+                    var OrgHeadRow = dsSlip.J仕訳Head.Rows.Find(BaseHeadRow.Allocation_id) as Data.DsSlip.J仕訳HeadRow;
+                    if (OrgHeadRow == null || OrgHeadRow.事業区分ID != AllocationSegID) continue;
 
                     // Clearing UsedSW, the slip number and the search number marks each allocated
                     // entry as no longer in use. The second pass then tests UsedSW on the rows it

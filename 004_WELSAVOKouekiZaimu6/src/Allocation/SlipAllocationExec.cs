@@ -288,7 +288,7 @@ namespace WELSAVO.KouekiZaimu6.Allocation
                                         {
                                             //貸方科目の場合は借方からの変換によるものであり、対応する予算科目については伝票装飾画面から再取得
                                             //そのため配分先２件目以降の予算科目については不定となる可能性あり
-                                            CreateSlipBody(ref dsSlipIns, rows[j], OrgHeadRow, BaseBodyKRows[i], BaseBodySRows.Count() == 0 ? null : BaseBodySRows[i], ISDrBasedSide, wkm[j], count);
+                                            CreateSlipBody(ref dsSlipIns, rows[j], OrgHeadRow, BaseBodyKRows[i], BaseBodySRows.Length <= i ? null : BaseBodySRows[i], ISDrBasedSide, wkm[j], count);
                                             count++;
                                         }
                                     }
@@ -297,7 +297,7 @@ namespace WELSAVO.KouekiZaimu6.Allocation
                             else
                             {
                                 //配分設定に該当しない場合は不能ルールに基づいて仕訳作成
-                                CreateNonAllocationSlip(ref dsSlipIns, OrgHeadRow, BaseBodyKRows[i], BaseBodySRows.Count() == 0 ? null : BaseBodySRows[i], count);
+                                CreateNonAllocationSlip(ref dsSlipIns, OrgHeadRow, BaseBodyKRows[i], BaseBodySRows.Length <= i ? null : BaseBodySRows[i], count);
                                 count++;
                             }
                         }

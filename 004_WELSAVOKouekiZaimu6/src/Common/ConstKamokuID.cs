@@ -115,7 +115,7 @@ namespace WELSAVO.KouekiZaimu6.Common
         public const string c_SiteiSyoumiZou = "C2020";
 
         /// <summary> 基金</summary>
-        public const string c_FundZou = "C6020";
+        public const string c_FundZou = "C0620";
 
         /// <summary> 当期収支差額</summary>
         public const string CurSyuusiSagaku = "Z10";

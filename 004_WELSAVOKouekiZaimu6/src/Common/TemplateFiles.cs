@@ -117,12 +117,15 @@ namespace WELSAVO.KouekiZaimu6.Common
                     SearchOption.TopDirectoryOnly))
                 {
                     //ファイル読込
-                    var fs1 = new FileStream(SingleFile, FileMode.OpenOrCreate, FileAccess.Read);
-                    var fileContent = new byte[fs1.Length];
-                    // Each file is read whole into memory; Convert.ToInt32 throws for a file
-                    // larger than Int32.MaxValue bytes, which aborts the whole backup.
-                    fs1.Read(fileContent, 0, Convert.ToInt32(fs1.Length));
-                    fs1.Close();
+                    byte[] fileContent;
+                    using (var fs1 = new FileStream(SingleFile, FileMode.OpenOrCreate, FileAccess.Read))
+                    {
+                        fileContent = new byte[fs1.Length];
+                        // Each file is read whole into memory; Convert.ToInt32 throws for a file
+                        // larger than Int32.MaxValue bytes, which aborts the whole backup.
+                        fs1.Read(fileContent, 0, Convert.ToInt32(fs1.Length));
+                        fs1.Close();
+                    }
 
                     //データセットに追加
                     var detailRow = dsTemplateFiles.TemplateFilesDetails.NewTemplateFilesDetailsRow();
@@ -263,9 +266,11 @@ namespace WELSAVO.KouekiZaimu6.Common
                                 Directory.CreateDirectory(restorePath);
 
                             //指定フォルダにダウンロード
-                            var fs2 = new FileStream(restorePath + d.file_name, FileMode.OpenOrCreate, FileAccess.Write);
-                            fs2.Write(imageContent, 0, imageContentLength);
-                            fs2.Close();
+                            using (var fs2 = new FileStream(restorePath + d.file_name, FileMode.OpenOrCreate, FileAccess.Write))
+                            {
+                                fs2.Write(imageContent, 0, imageContentLength);
+                                fs2.Close();
+                            }
                         }
                     }
                 }

@@ -22,6 +22,16 @@ namespace WELSAVO.KouekiZaimu6.Common
         /// </summary>
         public String Description { get; set; }
 
+        /// <summary>
+        /// 待機中に実行した処理の戻り値を取得します.
+        /// </summary>
+        public int Result { get; private set; }
+
+        /// <summary>
+        /// 待機中に実行した処理で発生した例外を取得します.
+        /// </summary>
+        public Exception Error { get; private set; }
+
         #endregion
 
         #region 変数
@@ -105,13 +115,22 @@ namespace WELSAVO.KouekiZaimu6.Common
         private void backgroundWorker_DoWork(object sender, DoWorkEventArgs e)
         {
             // _func runs on a worker thread, so it must not touch this form's controls; its return
-            // value is stored but not read.
+            // value is stored and exposed through Result.
             e.Result = _func();
         }
 
         private void backgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             // The dialog closes on the UI thread whether _func returned or threw.
+            if (e.Error != null)
+            {
+                this.Error = e.Error;
+                this.DialogResult = DialogResult.Abort;
+            }
+            else
+            {
+                this.Result = (int)e.Result;
+            }
             this.Close();
         }
 

@@ -239,8 +239,10 @@ namespace WELSAVO.KouekiZaimu6
             _year = Properties.Settings.Default.Year;
 
             //Configに出力した情報から接続文字列を作成する
-            var csb = new DB.ConnectionStringBuilder(ServerName, DataBaseName,
-                UserID, Password);
+            var csb = WindowsAuthentication
+                ? new DB.ConnectionStringBuilder(ServerName, DataBaseName)
+                : new DB.ConnectionStringBuilder(ServerName, DataBaseName,
+                    UserID, Password);
 
             //作成した接続文字列をConfigファイルに出力する
             Properties.Settings.Default.FZ_ConnectionString = csb.getConnectionString();

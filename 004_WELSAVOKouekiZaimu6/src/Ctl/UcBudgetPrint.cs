@@ -45,7 +45,7 @@ namespace WELSAVO.KouekiZaimu6.Ctl
                 // title and saves, the default comes back on the next load.
                 if(gcTextBoxTitle.Text.Length == 0)
                 {
-                    this.gcTextBoxTitle.Text = "収支計算書";
+                    this.gcTextBoxTitle.Text = "収支予算書";
                 }
                 checkBoxPrintLKamokuMoney.Checked = Properties.Settings.Default.BudgetCF_PrintLKamokuMoney;
                 ucComboKakoL.SelectedValue = Properties.Settings.Default.BudgetCF_KakoL;

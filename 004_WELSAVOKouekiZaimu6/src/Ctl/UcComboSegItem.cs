@@ -102,10 +102,12 @@ namespace WELSAVO.KouekiZaimu6.Ctl
                     var row = dsSeg.QMasSubSegDsp.FindByID((int)SelectedValue);
                     // Fills a fresh M会計区分 table from the database on every get. dsSeg.M会計区分 is
                     // filled only for KaikeiKbn, so it cannot be relied on here.
+                    if (row != null && !row.IsNull("会計区分ID"))
                     using (var dt = new DsSeg.M会計区分DataTable())
                     {
                         m会計区分TableAdapter.Fill(dt);
-                        ret = dt.FindByID(row.会計区分ID).名称;
+                        var kRow = dt.FindByID(row.会計区分ID);
+                        if (kRow != null) ret = kRow.名称;
                     }
                 }
                 return ret;

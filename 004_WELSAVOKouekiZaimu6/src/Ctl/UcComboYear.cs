@@ -56,9 +56,9 @@ namespace WELSAVO.KouekiZaimu6.Ctl
             // Fill queries the database, so every layout pass reloads the year list.
             Fill();
 
-            // Rows are sorted newest first, so the last index is the oldest year. With no rows
+            // Rows are sorted newest first, so index 0 is the newest year. With no rows
             // this becomes -1, which clears the selection.
-            this.SelectedIndex = Items.Count - 1;
+            this.SelectedIndex = Items.Count > 0 ? 0 : -1;
         }
 
         #region テーブルフィル処理

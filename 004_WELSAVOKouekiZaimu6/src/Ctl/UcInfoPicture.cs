@@ -24,6 +24,8 @@ namespace WELSAVO.KouekiZaimu6.Ctl
 		private System.ComponentModel.IContainer components;
 		public System.Windows.Forms.PictureBox pictureBox;
 		private GrapeCity.Win.Components.GcBalloonTip gcBalloonTip;
+		private readonly System.Drawing.Font _BTICaptionFont = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Bold);
+		private readonly System.Drawing.Font _BTITextFont = new System.Drawing.Font("メイリオ", 9F);
 				
 		/// <summary>
 		/// Both values start empty, so a click before the host screen sets them shows a balloon
@@ -79,6 +81,12 @@ namespace WELSAVO.KouekiZaimu6.Ctl
 				{
 					components.Dispose();
 				}
+				if (gcBalloonTip != null)
+				{
+					gcBalloonTip.Dispose();
+				}
+				_BTICaptionFont.Dispose();
+				_BTITextFont.Dispose();
 			}
 			base.Dispose(disposing);
 		}
@@ -162,8 +170,8 @@ namespace WELSAVO.KouekiZaimu6.Ctl
 			gcBalloonTipInformation1.BackColor = System.Drawing.Color.PeachPuff;
 			gcBalloonTipInformation1.IconType = GrapeCity.Win.Components.IconType.Information;
 			gcBalloonTipInformation1.UseVisualStyleBackColor = false;
-			gcBalloonTipInformation1.CaptionFont = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Bold);
-			gcBalloonTipInformation1.TextFont = new System.Drawing.Font("メイリオ", 9F);
+			gcBalloonTipInformation1.CaptionFont = this._BTICaptionFont;
+			gcBalloonTipInformation1.TextFont = this._BTITextFont;
 			// The click handler rebuilds the settings on every click, so a caption or text changed
 			// since the last click takes effect when the balloon next opens.
 			this.gcBalloonTip.SetBalloonTipInformation(this.pictureBox, gcBalloonTipInformation1);

@@ -486,6 +486,7 @@ namespace WELSAVO.KouekiZaimu6.Ctl
             {
                 // Setting the text raises TextChanged, so ValueChanged reaches the host before
                 // SearchSelected.
+                _ItemID = this.dsKamoku.usp_KamokuInputSelect.Where(x => x.科目ID == e.ID).First().ItemID;
                 gcTextBoxID.Text = e.ID;
                 this.updateName();
                 //SearchSelectedイベントを実行

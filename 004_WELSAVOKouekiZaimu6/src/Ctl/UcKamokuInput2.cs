@@ -276,10 +276,8 @@ namespace WELSAVO.KouekiZaimu6.Ctl
                 // Non-numeric text becomes 0 through Nz.Replace, so a string such as "12a" looks
                 // up 入力ID 0.
                 int id = Nz.Replace(this.gcTextBoxID.Text, 0).ToInt32();
-                // The DataTable.Select expression only decides whether a match exists. The row
-                // itself is taken by the LINQ query below, which does not apply
-                // _kamokuSeisituFilter. With several matching rows the two can pick different
-                // rows.
+                // The DataTable.Select expression decides the match, including
+                // _kamokuSeisituFilter, and the first row it returns supplies the ID and name.
                 string filterExpression = $"SegID = {this.subSegId} AND 入力ID = {id}";
                 if (!string.IsNullOrEmpty(this._kamokuSeisituFilter))
                 {
@@ -289,10 +287,12 @@ namespace WELSAVO.KouekiZaimu6.Ctl
                     // = 101 AND " plus the filter text.
                     filterExpression = text + " AND " + this._kamokuSeisituFilter;
                 }
-                if (this.dsKamoku.usp_KamokuInputSelect.Select(filterExpression).Any<System.Data.DataRow>())
+                System.Data.DataRow[] matchedRows = this.dsKamoku.usp_KamokuInputSelect.Select(filterExpression);
+                if (matchedRows.Any<System.Data.DataRow>())
                 {
-                    this._ItemID = this.dsKamoku.usp_KamokuInputSelect.Where((WELSAVO.KouekiZaimu6.Data.DsKamoku.usp_KamokuInputSelectRow x) => !x.IsSegIDNull() && x.SegID == this.subSegId && !x.Is入力IDNull() && x.入力ID == id).First<WELSAVO.KouekiZaimu6.Data.DsKamoku.usp_KamokuInputSelectRow>().ItemID;
-                    this.gcTxtName.Text = this.dsKamoku.usp_KamokuInputSelect.Where((WELSAVO.KouekiZaimu6.Data.DsKamoku.usp_KamokuInputSelectRow x) => !x.IsSegIDNull() && x.SegID == this.subSegId && !x.Is入力IDNull() && x.入力ID == id).First<WELSAVO.KouekiZaimu6.Data.DsKamoku.usp_KamokuInputSelectRow>().科目表示用;
+                    WELSAVO.KouekiZaimu6.Data.DsKamoku.usp_KamokuInputSelectRow matchedRow = (WELSAVO.KouekiZaimu6.Data.DsKamoku.usp_KamokuInputSelectRow)matchedRows[0];
+                    this._ItemID = matchedRow.ItemID;
+                    this.gcTxtName.Text = matchedRow.科目表示用;
                 }
                 // Typed text that matches no row shows "ERR" in the name box while ItemID stays 0.
                 if (this.gcTxtName.Text == string.Empty && 0 < this.gcTextBoxID.Text.Length)

@@ -152,6 +152,7 @@ namespace WELSAVO.KouekiZaimu6.Ctl
                             if (TopKariMoney < nowKariMoney)
                             {
                                 TopKariKamokuCD = Nz.Replace(cellKasiKamokuCD.Value, "").ToString();
+                                TopKariHojyoCD = Nz.Replace(cellKasiHojyoCD.Value, 0).ToInt32();
                                 TopKariMoney = nowKariMoney;
                             }
 
@@ -160,6 +161,7 @@ namespace WELSAVO.KouekiZaimu6.Ctl
                             if (TopKasiMoney < nowKasiMoney)
                             {
                                 TopKasiKamokuCD = Nz.Replace(cellKariKamokuCD.Value, "").ToString();
+                                TopKasiHojyoCD = Nz.Replace(cellKariHojyoCD.Value, 0).ToInt32();
                                 TopKasiMoney = nowKasiMoney;
                             }
                             break;

@@ -1813,9 +1813,9 @@ namespace WELSAVO.KouekiZaimu6.Ctl
             }
             // Every cell is copied, including the hidden codes and names, before SetDetailState
             // updates the row.
-            foreach (GrapeCity.Win.MultiRow.Cell cell in this.gcMultiRowFurikae.Rows[_current_Row - 1].Cells)
+            foreach (GrapeCity.Win.MultiRow.Cell cell in wMultiRow.Rows[_current_Row - 1].Cells)
             {
-                this.gcMultiRowFurikae.Rows[_current_Row].Cells[cell.CellIndex].Value = cell.Value;
+                wMultiRow.Rows[_current_Row].Cells[cell.CellIndex].Value = cell.Value;
             }
             SetDetailState(wMultiRow, _current_Row);
 

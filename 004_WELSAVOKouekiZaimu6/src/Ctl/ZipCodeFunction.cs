@@ -320,7 +320,7 @@ namespace WELSAVO.KouekiZaimu6.Ctl
         /// </summary>
         public override bool CanConvertTo(ITypeDescriptorContext context, Type destinationType)
         {
-            if (destinationType.Equals(typeof(ZipCodeFunction))) return true;
+            if (destinationType.Equals(typeof(string))) return true;
             return base.CanConvertTo(context, destinationType);
         }
 

@@ -35,7 +35,7 @@ namespace WELSAVO.KouekiZaimu6.DB
                 , QuoteArgument(workPath + "\\data.bacpac"));
 
                 // The export is waited on so the bacpac exists before it is moved.
-                Process.Start(new ProcessStartInfo()
+                using (var process = Process.Start(new ProcessStartInfo()
                 {
                     WorkingDirectory = path,
                     FileName = sqlpackagePath,
@@ -43,7 +43,15 @@ namespace WELSAVO.KouekiZaimu6.DB
                     CreateNoWindow = true,
                     UseShellExecute = false,
                     Verb = "RunAs"
-                }).WaitForExit();
+                }))
+                {
+                    process.WaitForExit();
+                    if (process.ExitCode != 0)
+                    {
+                        MessageDialog.ShowError("バックアップに失敗しました。");
+                        return false;
+                    }
+                }
 
 
                 // File.Move fails if the target exists, so an earlier backup at the same path is

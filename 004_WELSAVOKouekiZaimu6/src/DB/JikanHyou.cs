@@ -138,6 +138,8 @@ namespace WELSAVO.KouekiZaimu6.DB
 			// range throws OverflowException.
 			paramList[0] = SqlDataUtil.CreateSqlParameter("JikanHyouNo", SqlDbType.Int, Int32.MinValue,System.Convert.ToInt32( JikanHyouNo));
 			SqlDataReader dr = ManipulationOfDB1.executeQuery(wSQL, paramList);
+			try
+			{
 			if(dr.Read())
 			{
 				// Keys match column names except unitint and unitstr further down. The reader
@@ -184,7 +186,11 @@ namespace WELSAVO.KouekiZaimu6.DB
 		        ret_table.Add("recompute", DBHelper.getIntItem(dr, "recompute"));
 
 			}
-			dr.Close(); 
+			}
+			finally
+			{
+				dr.Close();
+			}
 
 			return ret_table;
 		}
@@ -203,6 +209,8 @@ namespace WELSAVO.KouekiZaimu6.DB
 			wSQL = "exec " + SQL.With("LOCK") + " LoadJikanHyouName";
 			Hashtable paramList = new Hashtable();
 			SqlDataReader dr = ManipulationOfDB1.executeQuery(wSQL, paramList);
+			try
+			{
 			while(dr.Read())
 			{  
 				Hashtable item = new Hashtable();
@@ -214,7 +222,11 @@ namespace WELSAVO.KouekiZaimu6.DB
 				// same page make the method throw.
 				data.Add(DBHelper.getIntItem(dr,"page"),item);
 			}
-			dr.Close();
+			}
+			finally
+			{
+				dr.Close();
+			}
 			dr = null;
 
 			return data;       

@@ -36,6 +36,7 @@ namespace WELSAVO.KouekiZaimu6.DB
 				SqlParameter[] paramList = new SqlParameter[1];
 				paramList[0] = SqlDataUtil.CreateSqlParameter("SettlementNo", SqlDbType.Int, Int32.MinValue, no);
 				SqlDataReader dr = ManipulationOfDB.executeQuery(wSQL, paramList);
+				dr.Close();
 			}
 			finally
 			{
@@ -99,6 +100,7 @@ namespace WELSAVO.KouekiZaimu6.DB
 				paramList[27] = SqlDataUtil.CreateSqlParameter("ColumnFrameMinus2", SqlDbType.Bit, SqlBoolean.Null, columnFrameMinus2);
 				paramList[28] = SqlDataUtil.CreateSqlParameter("ColumnAutoSizeOff", SqlDbType.Bit, SqlBoolean.Null, columnAutoSizeOff);
 				SqlDataReader dr = ManipulationOfDB.executeQuery(wSQL, paramList);
+				dr.Close();
 			}
 			finally
 			{

@@ -1802,6 +1802,7 @@ namespace WELSAVO.KouekiZaimu6.DB
             cmdStr += "        AND w.Sort = p.Sort\r\n";
             cmdStr += "    WHERE p.HideMoney = 1\r\n";
             cmdStr += "        AND p.帳票 = @ReportType\r\n";
+            cmdStr += "        AND p.[Year] = @Year\r\n";
             cmdStr += "\r\n";
             cmdStr += "    --\r\n";
             // Copies KamokuName into the KamokuNameN column named by 項目, now for 項目 3 to 9 and

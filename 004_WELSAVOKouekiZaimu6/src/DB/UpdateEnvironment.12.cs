@@ -835,7 +835,7 @@ select @startBalanceId = ID from M集計期間 where [Year] = @year and TermType
                                 and 貸借区分 = -1
                             	--and id in (select w.id from #usp_MotoChoData w where w.baseItemId = @itemId group by w.id having count (*) > 1)
                             	--and id in (SELECT id FROM J仕訳BodyK where 0 < ISNULL(DrItemID, 0) group by id HAVING count (*) > 1)
-								and id in (SELECT id FROM J仕訳BodyK where 0 < ISNULL(CrItemID, 0) group by id HAVING count (*) > 1)
+								and id in (SELECT id FROM J仕訳BodyK where 0 < ISNULL(DrItemID, 0) group by id HAVING count (*) > 1)
                                 and id in (select j.id 
                                             from J仕訳BodyK j
                                             inner join 
@@ -998,6 +998,7 @@ select @startBalanceId = ID from M集計期間 where [Year] = @year and TermType
                                                 order by Seq asc)
                                         where id = @wid
                                         and (partnerItemID is null)
+                                        and 貸借区分 = @wflg
 
                                     Else
 
@@ -1018,6 +1019,7 @@ select @startBalanceId = ID from M集計期間 where [Year] = @year and TermType
                                                 order by Seq asc)
                                         where id = @wid
                                         and (partnerItemID is null)
+                                        and 貸借区分 = @wflg
 
                                 End
 

@@ -78,7 +78,7 @@ namespace WELSAVO.KouekiZaimu6.DB {
                 // 当期指定正味財産増減額.
                 sqlCommands.Add("update M科目 set 略称 = N'当期指定正味財産増減' where 科目ID = 'C2020' and 略称 = N'当期指定正味財産増減額'");
                 sqlCommands.Add("update M科目 set 略称 = N'(うち基本財産への充' where 科目ID = 'C2030' and 略称 = N'(うち基本財産への充当額)'");
-                sqlCommands.Add("update M科目 set 略称 = N'(うち特定財産への充' where 科目ID = 'C2040' and 略称 = N'(うち特定資産への充当額)'");
+                sqlCommands.Add("update M科目 set 略称 = N'(うち特定資産への充' where 科目ID = 'C2040' and 略称 = N'(うち特定資産への充当額)'");
                 sqlCommands.Add("update M科目 set 略称 = N'当期一般正味財産増減' where 科目ID = 'C6020' and 略称 = N'当期一般正味財産増減額'");
                 sqlCommands.Add("update M科目 set 略称 = N'(うち基本財産への充' where 科目ID = 'C6030' and 略称 = N'(うち基本財産への充当額)'");
                 sqlCommands.Add("update M科目 set 略称 = N'(うち基本財産への充' where 科目ID = 'C0630' and 略称 = N'(うち基本財産への充当額)'");

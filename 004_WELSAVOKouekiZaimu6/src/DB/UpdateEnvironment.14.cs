@@ -5,8 +5,8 @@
  * list that adds 法人名称カナ to M法人設定. Both steps send their statements one by one through
  * ManipulationOfDB.executeUpdateQuery on the caller's connection and transaction, so the caller
  * decides whether to commit or roll back. Any exception is caught inside the step, shown with
- * MessageDialog.ShowError under the step's name, and not rethrown, so the step always returns
- * normally.
+ * MessageDialog.ShowError under the step's name, and then rethrown, so the caller learns that
+ * the step failed.
  */
 using System;
 using System.Collections.Generic;
@@ -172,10 +172,11 @@ namespace WELSAVO.KouekiZaimu6.DB
             }
             catch (Exception ex)
             {
-                // The error is displayed but not rethrown, so the caller gets no signal that the
-                // step failed. The method name heads the message on its own line to tell the two
+                // The error is displayed and then rethrown, so the caller learns that the step
+                // failed. The method name heads the message on its own line to tell the two
                 // steps apart.
                 KouekiZaimu6.Common.MessageDialog.ShowError("update_11_0_29_M消費税" + "\r\n" + ex.Message);
+                throw;
             }
         }
 
@@ -206,9 +207,10 @@ namespace WELSAVO.KouekiZaimu6.DB
             }
             catch (Exception ex)
             {
-                // As in the M消費税 step, a failure is only displayed, with the step name on the
-                // first line of the message.
+                // As in the M消費税 step, a failure is displayed, with the step name on the
+                // first line of the message, and then rethrown.
                 KouekiZaimu6.Common.MessageDialog.ShowError("alter_11_0_30_M法人設定" + "\r\n" + ex.Message);
+                throw;
             }
         }
     }

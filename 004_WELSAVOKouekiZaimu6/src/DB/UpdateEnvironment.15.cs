@@ -478,7 +478,8 @@ namespace WELSAVO.KouekiZaimu6.DB
 " + @"                LEFT OUTER JOIN #WorkPrint ON M科目.ItemID = #WorkPrint.ItemID
 " + @"                WHERE #WorkPrint.ItemID IS NULL
 " + @"                    AND M科目.CalcUpItemID IN (SELECT ItemID FROM M科目 WHERE M科目.[Year] = @Year AND 科目ID = 'C10')
-" + @"                    AND (Money1 <> 0 AND Money2 <> 0)
+" + @"                    AND M科目.科目性質ID = 4
+" + @"                    AND M科目.ItemID IN (SELECT ItemID FROM S科目集計K WHERE 事業区分ID IN (SELECT val FROM @SubSegIDList) AND (集計ID = @EndCalcID OR 集計ID IN (SELECT ID FROM M集計期間 WHERE [Year] = @Year AND TermType = 1)) GROUP BY ItemID, 集計ID HAVING SUM(貸方計) <> 0)
 " + @"            else
 " + @"                INSERT INTO #WorkPrint
 " + @"                (

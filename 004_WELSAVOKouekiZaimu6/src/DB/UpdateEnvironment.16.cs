@@ -56,9 +56,10 @@ namespace WELSAVO.KouekiZaimu6.DB
 			}
 			catch (Exception ex)
 			{
-				// The error is shown with the method name and the exception message, and it is not
-				// rethrown, so control returns normally to the caller.
+				// The error is shown with the method name and the exception message, and it is then
+				// rethrown to the caller.
 				MessageDialog.ShowError("update_11_0_35_P印刷" + "\r\n" + ex.Message);
+				throw;
 			}
 		}
 		/// <summary>

@@ -79,6 +79,7 @@ delete j from J仕訳変更 j
 inner join LockYear l on j.事業区分ID = l.事業区分ID
 where [Year] = @Year
 and IsLocked = 1
+and j.集計ID IN (select ID FROM M集計期間 where [Year] = @Year)
 
 --
 delete j from J仕訳変更 j
@@ -99,9 +100,11 @@ and IsLocked = 1
 --意図しない集計処理が走らないようにする
 delete j from J仕訳変更 j
 where j.事業区分ID in (select M事業区分_ID from M事業区分Year where [Year] = @Year and isnull(UsedSW, 0) = 0)
+and j.集計ID IN (select ID FROM M集計期間 where [Year] = @Year)
 
 delete j from B予算変更 j
 where j.事業区分ID in (select M事業区分_ID from M事業区分Year where [Year] = @Year and isnull(UsedSW, 0) = 0)
+and j.BudGetID IN (select BudGetID from B予算 where [Year] = @Year)
 
 --
     --一時テーブル作成
@@ -876,7 +879,10 @@ where j.事業区分ID in (select M事業区分_ID from M事業区分Year where 
                             SET @Ret = @@ERROR
 
                             if @Ret <> 0
-                                return
+                                begin
+                                    DELETE FROM S処理中 WHERE 処理名 = '集計'
+                                    return
+                                end
 
                             SET @KamokuLevel = @KamokuLevel - 1
 
@@ -937,7 +943,10 @@ where j.事業区分ID in (select M事業区分_ID from M事業区分Year where 
                             SET @Ret = @@ERROR
 
                             if @Ret <> 0
-                                return
+                                begin
+                                    DELETE FROM S処理中 WHERE 処理名 = '集計'
+                                    return
+                                end
 
                             SET @KamokuLevel = @KamokuLevel + 1
 
@@ -1025,7 +1034,10 @@ where j.事業区分ID in (select M事業区分_ID from M事業区分Year where 
                     SET @Ret = @@ERROR
 
                     if @Ret <> 0
-                        return
+                        begin
+                            DELETE FROM S処理中 WHERE 処理名 = '集計'
+                            return
+                        end
 
 					------
 					--DELETE FROM WorkAddUp
@@ -1132,7 +1144,12 @@ where j.事業区分ID in (select M事業区分_ID from M事業区分Year where 
                                     SET @Ret = @@ERROR
 
                                     if @Ret <> 0
-                                        return
+                                        begin
+                                            CLOSE Data
+                                            DEALLOCATE Data
+                                            DELETE FROM S処理中 WHERE 処理名 = '集計'
+                                            return
+                                        end
                                 END
 
                             FETCH Data INTO @curItemID, 
@@ -1279,6 +1296,9 @@ where j.事業区分ID in (select M事業区分_ID from M事業区分Year where 
                         BEGIN CATCH
                             ROLLBACK TRAN
 
+                            IF CURSOR_STATUS('local', 'Data') >= -1 OR CURSOR_STATUS('global', 'Data') >= -1
+                                DEALLOCATE Data
+
                             DECLARE @ErrMessage nvarchar(4000)
                                 , @ErrNumber int
                                 , @ErrSeverity int
@@ -1305,6 +1325,10 @@ where j.事業区分ID in (select M事業区分_ID from M事業区分Year where 
                                 , @ErrProcedure
                                 , @ErrLine
                             );
+
+                            SET @Ret = @ErrNumber
+                            DELETE FROM S処理中 WHERE 処理名 = '集計'
+                            return
                         END CATCH
 
                     else
@@ -1401,6 +1425,7 @@ where j.事業区分ID in (select M事業区分_ID from M事業区分Year where 
                                                 
                                                 INSERT INTO SqlErrLog (SqlString, ProcName)
                                                 VALUES (@SQL, 'usp_Addup')
+                                                DELETE FROM S処理中 WHERE 処理名 = '集計'
                                                 
                                                 RETURN
                                             End
@@ -1601,6 +1626,7 @@ where j.事業区分ID in (select M事業区分_ID from M事業区分Year where 
                                             from KStartBalanceHojyoK
                                             inner join M補助 on KStartBalanceHojyoK.HojyoID = M補助.HojyoID
                                             where M補助.ItemID in (select ItemID from M科目 where [Year] = @Year)
+                                                and KStartBalanceHojyoK.事業区分ID in (select 事業区分ID from J仕訳変更 where 集計ID = @CalcIDS)
                                         end
                                     else
                                         begin
@@ -1625,6 +1651,7 @@ where j.事業区分ID in (select M事業区分_ID from M事業区分Year where 
                                             from KStartBalanceHojyoS
                                             inner join M補助 on KStartBalanceHojyoS.HojyoID = M補助.HojyoID
                                             where M補助.ItemID in (select ItemID from M科目 where [Year] = @Year)
+                                                and KStartBalanceHojyoS.事業区分ID in (select 事業区分ID from J仕訳変更 where 集計ID = @CalcIDS)
                                         
                                         
                                         end

@@ -1,7 +1,7 @@
 /*
  * Adds a nullable integer HojyoID column to WorkAddUp only when it is missing, running the
  * statement on the caller's connection and transaction, and reports any failure in an error dialog
- * instead of rethrowing.
+ * and then rethrows it.
  */
 using WELSAVO.KouekiZaimu6.Common;
 using System;
@@ -36,9 +36,10 @@ namespace WELSAVO.KouekiZaimu6.DB
             }
             catch (Exception ex)
             {
-                // The exception stops here, so this method never rolls back the caller's
+                // The exception is passed on, so the caller decides whether to roll back its
                 // transaction.
                 MessageDialog.ShowError("alter_11_0_44_WorkAddUp" + "\r\n" + ex.Message);
+                throw;
             }
         }
 

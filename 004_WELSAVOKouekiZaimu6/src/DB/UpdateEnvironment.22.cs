@@ -1600,6 +1600,7 @@ where j.事業区分ID in (select M事業区分_ID from M事業区分Year where 
                                             from KStartBalanceHojyoK
                                             inner join M補助 on KStartBalanceHojyoK.HojyoID = M補助.HojyoID
                                             where M補助.ItemID in (select ItemID from M科目 where [Year] = @Year)
+                                                and 事業区分ID in (select 事業区分ID from J仕訳変更 where 集計ID = @CalcIDS)
                                         end
                                     else
                                         begin
@@ -1624,6 +1625,7 @@ where j.事業区分ID in (select M事業区分_ID from M事業区分Year where 
                                             from KStartBalanceHojyoS
                                             inner join M補助 on KStartBalanceHojyoS.HojyoID = M補助.HojyoID
                                             where M補助.ItemID in (select ItemID from M科目 where [Year] = @Year)
+                                                and 事業区分ID in (select 事業区分ID from J仕訳変更 where 集計ID = @CalcIDS)
                                         
                                         
                                         end

@@ -572,6 +572,7 @@ WHILE (@@fetch_status = 0)
                 , slipNo
                 --, aiteKamokuId
                 , aiteItemId
+                , drcrType
                 , aiteHojyoId
                 , baseItemId
                 , payeeId
@@ -592,6 +593,7 @@ WHILE (@@fetch_status = 0)
                 , TermName
                 , s.伝票番号
                 , CASE WHEN s.借金額 = s.貸金額 THEN s.CrItemID ELSE NULL END
+                , 0
                 , CrHojyoID
                 , @itemId
                 , s.借取引先ID
@@ -618,6 +620,7 @@ WHILE (@@fetch_status = 0)
                 , TermName
                 , s.伝票番号
                 , CASE WHEN s.貸金額 = s.借金額 THEN s.DrItemID ELSE NULL END
+                , 1
                 , DrHojyoID
                 , @itemId
                 , s.貸取引先ID
@@ -647,6 +650,7 @@ WHILE (@@fetch_status = 0)
                 , slipNo
                 --, aiteKamokuId
                 , aiteItemId
+                , drcrType
                 , aiteHojyoId
                 , baseItemId
                 , payeeId
@@ -667,6 +671,7 @@ WHILE (@@fetch_status = 0)
                 , TermName
                 , s.伝票番号
                 , CASE WHEN @aite < 3 AND s.借金額 = s.貸金額 THEN CrItemID ELSE NULL END
+                , 0
                 , CrHojyoID
                 , @itemId
                 , s.借取引先ID
@@ -693,6 +698,7 @@ WHILE (@@fetch_status = 0)
                 , TermName
                 , s.伝票番号
                 , CASE WHEN @aite < 3 AND s.貸金額 = s.借金額 THEN DrItemID ELSE NULL END
+                , 1
                 , DrHojyoID
                 , @itemId
                 , s.貸取引先ID
@@ -914,7 +920,7 @@ WHILE (@@fetch_status = 0)
                 WHERE B予算.BudGetID = @hyBudgetId
                     AND B予算.[Year] = @Year
 
-            set @saveAmount = (@hyAmount - @saveAmount)
+            set @saveAmount = @hyAmount
 
             FETCH NEXT FROM hyCursor into @hyBudgetId, @hyAmount, @hyBudGetType
 
@@ -1174,7 +1180,7 @@ WHILE (@@fetch_status = 0)
                      order by itemId
                          --, recordType
                          , slipDate desc
-                         , recordType 
+                         , recordType desc
                          ,[idcol]  desc
 
                      --

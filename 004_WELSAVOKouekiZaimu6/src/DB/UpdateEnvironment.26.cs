@@ -1063,7 +1063,10 @@ namespace WELSAVO.KouekiZaimu6.DB
             sbDDL.Append("                            SET @Ret = @@ERROR" + "\r\n");
             sbDDL.Append("" + "\r\n");
             sbDDL.Append("                            if @Ret <> 0" + "\r\n");
-            sbDDL.Append("                                return" + "\r\n");
+            sbDDL.Append("                                begin" + "\r\n");
+            sbDDL.Append("                                    DELETE FROM S処理中 WHERE 処理名 = '集計'" + "\r\n");
+            sbDDL.Append("                                    return" + "\r\n");
+            sbDDL.Append("                                end" + "\r\n");
             sbDDL.Append("" + "\r\n");
             sbDDL.Append("                            SET @KamokuLevel = @KamokuLevel - 1" + "\r\n");
             sbDDL.Append("" + "\r\n");
@@ -1135,7 +1138,10 @@ namespace WELSAVO.KouekiZaimu6.DB
             sbDDL.Append("                            SET @Ret = @@ERROR" + "\r\n");
             sbDDL.Append("" + "\r\n");
             sbDDL.Append("                            if @Ret <> 0" + "\r\n");
-            sbDDL.Append("                                return" + "\r\n");
+            sbDDL.Append("                                begin" + "\r\n");
+            sbDDL.Append("                                    DELETE FROM S処理中 WHERE 処理名 = '集計'" + "\r\n");
+            sbDDL.Append("                                    return" + "\r\n");
+            sbDDL.Append("                                end" + "\r\n");
             sbDDL.Append("" + "\r\n");
             sbDDL.Append("                            SET @KamokuLevel = @KamokuLevel + 1" + "\r\n");
             sbDDL.Append("" + "\r\n");
@@ -1233,7 +1239,10 @@ namespace WELSAVO.KouekiZaimu6.DB
             sbDDL.Append("                    SET @Ret = @@ERROR" + "\r\n");
             sbDDL.Append("" + "\r\n");
             sbDDL.Append("                    if @Ret <> 0" + "\r\n");
-            sbDDL.Append("                        return" + "\r\n");
+            sbDDL.Append("                        begin" + "\r\n");
+            sbDDL.Append("                            DELETE FROM S処理中 WHERE 処理名 = '集計'" + "\r\n");
+            sbDDL.Append("                            return" + "\r\n");
+            sbDDL.Append("                        end" + "\r\n");
             sbDDL.Append("" + "\r\n");
             sbDDL.Append("\t\t\t\t\t------" + "\r\n");
             sbDDL.Append("\t\t\t\t\t--DELETE FROM WorkAddUp" + "\r\n");
@@ -1360,7 +1369,10 @@ namespace WELSAVO.KouekiZaimu6.DB
             sbDDL.Append("                                    SET @Ret = @@ERROR" + "\r\n");
             sbDDL.Append("" + "\r\n");
             sbDDL.Append("                                    if @Ret <> 0" + "\r\n");
-            sbDDL.Append("                                        return" + "\r\n");
+            sbDDL.Append("                                        begin" + "\r\n");
+            sbDDL.Append("                                            DELETE FROM S処理中 WHERE 処理名 = '集計'" + "\r\n");
+            sbDDL.Append("                                            return" + "\r\n");
+            sbDDL.Append("                                        end" + "\r\n");
             sbDDL.Append("                                END" + "\r\n");
             sbDDL.Append("" + "\r\n");
             sbDDL.Append("                            FETCH Data INTO @curItemID, " + "\r\n");
@@ -1683,6 +1695,7 @@ namespace WELSAVO.KouekiZaimu6.DB
             sbDDL.Append("                                                INSERT INTO SqlErrLog (SqlString, ProcName)" + "\r\n");
             sbDDL.Append("                                                VALUES (@SQL, 'usp_Addup')" + "\r\n");
             sbDDL.Append("                                                " + "\r\n");
+            sbDDL.Append("                                                DELETE FROM S処理中 WHERE 処理名 = '集計'" + "\r\n");
             sbDDL.Append("                                                RETURN" + "\r\n");
             sbDDL.Append("                                            End" + "\r\n");
             sbDDL.Append("                                    END" + "\r\n");
@@ -1902,6 +1915,7 @@ namespace WELSAVO.KouekiZaimu6.DB
             sbDDL.Append("                                            from KStartBalanceHojyoK" + "\r\n");
             sbDDL.Append("                                            inner join M補助 on KStartBalanceHojyoK.HojyoID = M補助.HojyoID" + "\r\n");
             sbDDL.Append("                                            where M補助.ItemID in (select ItemID from M科目 where [Year] = @Year)" + "\r\n");
+            sbDDL.Append("                                                and KStartBalanceHojyoK.事業区分ID in (select 事業区分ID from J仕訳変更 where 集計ID = @CalcIDS)" + "\r\n");
             sbDDL.Append("                                        end" + "\r\n");
             sbDDL.Append("                                    else" + "\r\n");
             sbDDL.Append("                                        begin" + "\r\n");
@@ -1927,6 +1941,7 @@ namespace WELSAVO.KouekiZaimu6.DB
             sbDDL.Append("                                            from KStartBalanceHojyoS" + "\r\n");
             sbDDL.Append("                                            inner join M補助 on KStartBalanceHojyoS.HojyoID = M補助.HojyoID" + "\r\n");
             sbDDL.Append("                                            where M補助.ItemID in (select ItemID from M科目 where [Year] = @Year)" + "\r\n");
+            sbDDL.Append("                                                and KStartBalanceHojyoS.事業区分ID in (select 事業区分ID from J仕訳変更 where 集計ID = @CalcIDS)" + "\r\n");
             sbDDL.Append("                                        " + "\r\n");
             sbDDL.Append("                                        " + "\r\n");
             sbDDL.Append("                                        end" + "\r\n");

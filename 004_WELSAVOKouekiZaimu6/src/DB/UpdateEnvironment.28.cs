@@ -87,7 +87,7 @@ namespace WELSAVO.KouekiZaimu6.DB
             sql += "    --" + SQL_NL;
             // Scratch table holding every output row for all accounts. It is created inside the
             // procedure, so it disappears when the procedure ends. Detail rows are inserted with
-            // zeros and filled in by the later UPDATE steps. The final SELECT returns this table
+            // raw amounts and zero tax and totals, and filled in by the later UPDATE steps. The final SELECT returns this table
             // with lookups joined on.
             sql += "    CREATE TABLE #Work" + SQL_NL;
             sql += "    (" + SQL_NL;
@@ -863,8 +863,8 @@ namespace WELSAVO.KouekiZaimu6.DB
 
             sql += "" + SQL_NL;
             // Loads every line of this account within @calcIds..@calcIde: one row per debit-side
-            // match and one per credit-side match. Amounts, tax and total start at 0 and are
-            // filled by the tax-mode blocks below. checkFLG starts at 1 and baseItemId is this
+            // match and one per credit-side match. Amounts start at the line's own amount, tax
+            // and total start at 0, and all are filled by the tax-mode blocks below. checkFLG starts at 1 and baseItemId is this
             // account.
             sql += "            INSERT INTO #Work" + SQL_NL;
             sql += "            (" + SQL_NL;
@@ -901,7 +901,7 @@ namespace WELSAVO.KouekiZaimu6.DB
             sql += "                , J仕訳BodyK.摘要2" + SQL_NL;
             sql += "                , 借消費税ID" + SQL_NL;
             sql += "                , 0" + SQL_NL;
-            sql += "                , 0" + SQL_NL;
+            sql += "                , 借金額" + SQL_NL;
             sql += "                , 0" + SQL_NL;
             sql += "                , 0" + SQL_NL;
             sql += "                , 0" + SQL_NL;
@@ -946,7 +946,7 @@ namespace WELSAVO.KouekiZaimu6.DB
             sql += "                , 貸消費税ID" + SQL_NL;
             sql += "                , 0" + SQL_NL;
             sql += "                , 0" + SQL_NL;
-            sql += "                , 0" + SQL_NL;
+            sql += "                , 貸金額" + SQL_NL;
             sql += "                , 0" + SQL_NL;
             sql += "                , 0" + SQL_NL;
             sql += "                , J仕訳Head.id" + SQL_NL;

@@ -1219,7 +1219,7 @@ exec dbo.usp_Addup '', @Year
 
                     --
                     update #Work set
-                        total = crAmo * 正残区分
+                        total = crAmo * (正残区分 * -1)
                         , taxAmo = 0
                     from #Work
                     inner join M科目 on #Work.itemId = M科目.ItemID

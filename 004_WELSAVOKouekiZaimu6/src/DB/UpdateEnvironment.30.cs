@@ -574,6 +574,7 @@ namespace WELSAVO.KouekiZaimu6.DB
         "                , termName\r\n" +
         "                , slipNo\r\n" +
         "                --, aiteKamokuId\r\n" +
+        "                , drcrType\r\n" +
         "                , aiteItemId\r\n" +
         "                , aiteHojyoId\r\n" +
         "                , baseItemId\r\n" +
@@ -594,6 +595,7 @@ namespace WELSAVO.KouekiZaimu6.DB
         "                , 集計ID\r\n" +
         "                , TermName\r\n" +
         "                , s.伝票番号\r\n" +
+        "                , 0\r\n" +
         "                , CASE WHEN s.借金額 = s.貸金額 THEN s.CrItemID ELSE NULL END\r\n" +
         "                , CrHojyoID\r\n" +
         "                , @itemId\r\n" +
@@ -620,6 +622,7 @@ namespace WELSAVO.KouekiZaimu6.DB
         "                , 集計ID\r\n" +
         "                , TermName\r\n" +
         "                , s.伝票番号\r\n" +
+        "                , 1\r\n" +
         "                , CASE WHEN s.貸金額 = s.借金額 THEN s.DrItemID ELSE NULL END\r\n" +
         "                , DrHojyoID\r\n" +
         "                , @itemId\r\n" +
@@ -649,6 +652,7 @@ namespace WELSAVO.KouekiZaimu6.DB
         "                , termName\r\n" +
         "                , slipNo\r\n" +
         "                --, aiteKamokuId\r\n" +
+        "                , drcrType\r\n" +
         "                , aiteItemId\r\n" +
         "                , aiteHojyoId\r\n" +
         "                , baseItemId\r\n" +
@@ -669,6 +673,7 @@ namespace WELSAVO.KouekiZaimu6.DB
         "                , 集計ID\r\n" +
         "                , TermName\r\n" +
         "                , s.伝票番号\r\n" +
+        "                , 0\r\n" +
         "                , CASE WHEN @aite < 3 AND s.借金額 = s.貸金額 THEN CrItemID ELSE NULL END\r\n" +
         "                , CrHojyoID\r\n" +
         "                , @itemId\r\n" +
@@ -695,6 +700,7 @@ namespace WELSAVO.KouekiZaimu6.DB
         "                , 集計ID\r\n" +
         "                , TermName\r\n" +
         "                , s.伝票番号\r\n" +
+        "                , 1\r\n" +
         "                , CASE WHEN @aite < 3 AND s.貸金額 = s.借金額 THEN DrItemID ELSE NULL END\r\n" +
         "                , DrHojyoID\r\n" +
         "                , @itemId\r\n" +
@@ -917,7 +923,7 @@ namespace WELSAVO.KouekiZaimu6.DB
         "                WHERE B予算.BudGetID = @hyBudgetId\r\n" +
         "                    AND B予算.[Year] = @Year\r\n" +
         "\r\n" +
-        "            set @saveAmount = (@hyAmount - @saveAmount)\r\n" +
+        "            set @saveAmount = @hyAmount\r\n" +
         "\r\n" +
         "            FETCH NEXT FROM hyCursor into @hyBudgetId, @hyAmount, @hyBudGetType\r\n" +
         "\r\n" +
@@ -1170,6 +1176,7 @@ namespace WELSAVO.KouekiZaimu6.DB
         "\r\n" +
         "                     select top 1 @month_zan = balance \r\n" +
         "                     from #Work\r\n" +
+        "                     left outer join M事業区分 on #Work.subSegId = M事業区分.ID\r\n" +
         "                     where recordType in (0, 1, 2)\r\n" +
         "                         and itemId = @itemId\r\n" +
         "                         and calcId = @ybId\r\n" +
@@ -1177,7 +1184,10 @@ namespace WELSAVO.KouekiZaimu6.DB
         "                     order by itemId\r\n" +
         "                         --, recordType\r\n" +
         "                         , slipDate desc\r\n" +
-        "                         , recordType \r\n" +
+        "                         , calcId desc\r\n" +
+        "                         , M事業区分.Sort desc\r\n" +
+        "                         , M事業区分.DspID desc\r\n" +
+        "                         , slipNo desc\r\n" +
         "                         ,[idcol]  desc\r\n" +
         "\r\n" +
         "                     --\r\n" +

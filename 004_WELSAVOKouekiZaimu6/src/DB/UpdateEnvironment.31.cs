@@ -77,6 +77,7 @@ declare @budgetName nvarchar(26)
     CREATE TABLE #Slip
     (
         [id] [int],
+        Seq [int],
         事業区分ID [int],
         伝票番号 [int],
         伝票日付 [date],
@@ -123,7 +124,8 @@ declare @budgetName nvarchar(26)
             借取引先ID,
             貸取引先ID,
             借取引先名,
-            貸取引先名
+            貸取引先名,
+            Seq
         )
         SELECT h.[id],
             事業区分ID,
@@ -145,7 +147,8 @@ declare @budgetName nvarchar(26)
             借取引先ID,
             貸取引先ID,
             借取引先名,
-            貸取引先名
+            貸取引先名,
+            b.Seq
         FROM J仕訳Head h
         INNER JOIN J仕訳BodyK AS b ON h.id =  b.id
         --WHERE 集計ID Between @calcIds And @calcIde
@@ -176,7 +179,8 @@ declare @budgetName nvarchar(26)
             借取引先ID,
             貸取引先ID,
             借取引先名,
-            貸取引先名
+            貸取引先名,
+            Seq
         )
         SELECT h.[id],
             事業区分ID,
@@ -198,7 +202,8 @@ declare @budgetName nvarchar(26)
             借取引先ID,
             貸取引先ID,
             借取引先名,
-            貸取引先名
+            貸取引先名,
+            b.Seq
         FROM J仕訳Head h
         INNER JOIN J仕訳BodyS AS b ON h.id = b.id
         INNER JOIN J仕訳BodyK ON b.id = J仕訳BodyK.id AND b.Seq = J仕訳BodyK.Seq
@@ -442,6 +447,7 @@ begin
                     , payeeName
                     , payeeNameShort
                     , invoiceSegType
+                    , drcrType
                 )
                 SELECT 事業区分ID
                     , @itemId
@@ -463,6 +469,7 @@ begin
                     , s.借取引先名
                     , s.借取引先名
                     , DrInvoiceSegType
+                    , 0
                 FROM #Slip s
                 INNER JOIN M科目 ON DrItemID = ItemID
                 INNER JOIN M集計期間 ON s.集計ID = M集計期間.ID
@@ -491,6 +498,7 @@ begin
                     , s.貸取引先名
                     , s.貸取引先名
                     , CrInvoiceSegType
+                    , 1
                 FROM #Slip s
                 INNER JOIN M科目 ON CrItemID = ItemID
                 INNER JOIN M集計期間 ON s.集計ID = M集計期間.ID
@@ -522,6 +530,7 @@ begin
 						, payeeName
 						, payeeNameShort
 						, invoiceSegType
+						, drcrType
 					)
 					SELECT 事業区分ID
 						, @itemId
@@ -543,6 +552,7 @@ begin
 						, s.借取引先名
 						, s.借取引先名
 						, DrInvoiceSegType
+						, 0
 					FROM #Slip s
 					INNER JOIN M科目 ON DrItemID = ItemID
 					INNER JOIN M集計期間 ON s.集計ID = M集計期間.ID
@@ -571,6 +581,7 @@ begin
 						, s.貸取引先名
 						, s.貸取引先名
 						, CrInvoiceSegType
+						, 1
 					FROM #Slip s
 					INNER JOIN M科目 ON CrItemID = ItemID
 					INNER JOIN M集計期間 ON s.集計ID = M集計期間.ID
@@ -774,7 +785,7 @@ begin
             declare @hyBudGetType as smallint
 				--declare @hyDate as date
 
-            declare @saveAmount as money = 0
+            declare @saveAmount as money = isnull(@kingaku, 0)
 
             open hyCursor
             FETCH NEXT FROM hyCursor into @hyBudgetId, @hyAmount, @hyBudGetType
@@ -802,7 +813,7 @@ begin
                         WHERE B予算.BudGetID = @hyBudgetId
                             AND B予算.[Year] = @Year
 
-                    set @saveAmount = (@hyAmount - @saveAmount)
+                    set @saveAmount = @hyAmount
 
                     FETCH NEXT FROM hyCursor into @hyBudgetId, @hyAmount, @hyBudGetType
 
@@ -1039,7 +1050,7 @@ begin
             declare @ybId int
             declare @ybStartDate date
 
-            declare @month_zan money
+            declare @month_zan money = isnull(@kingaku, 0) - (isnull(@drAmo, 0) - isnull(@crAmo, 0))
 
             OPEN ybCursor
 
@@ -1076,7 +1087,7 @@ begin
                             order by itemId
                             	--, recordType
                                 , slipDate desc
-                                , recordType 
+                                , recordType desc
                                 ,[idcol]  desc
 
                             --

@@ -30,9 +30,10 @@ namespace WELSAVO.KouekiZaimu6.DB
             }
             catch (Exception ex)
             {
-                // The error is shown and then swallowed, so the caller goes on as if the step
-                // succeeded.
+                // The error is shown and then rethrown, so the caller sees that the step
+                // failed.
                 Common.MessageDialog.ShowError("update_11_0_53_M消費税" + "\r\n" + ex.Message);
+                throw;
             }
         }
         #endregion update 11.0.53
@@ -67,6 +68,7 @@ namespace WELSAVO.KouekiZaimu6.DB
             catch (Exception ex)
             {
                 Common.MessageDialog.ShowError("alter_11_0_54_LoginUser" + "\r\n" + ex.Message);
+                throw;
             }
         }
         #endregion Alter 11.0.54

@@ -580,6 +580,7 @@ namespace WELSAVO.KouekiZaimu6.DB
 "                , termName" + Environment.NewLine +
 "                , slipNo" + Environment.NewLine +
 "                --, aiteKamokuId" + Environment.NewLine +
+"                , drcrType" + Environment.NewLine +
 "                , aiteItemId" + Environment.NewLine +
 "                , aiteHojyoId" + Environment.NewLine +
 "                , baseItemId" + Environment.NewLine +
@@ -600,6 +601,7 @@ namespace WELSAVO.KouekiZaimu6.DB
 "                , 集計ID" + Environment.NewLine +
 "                , TermName" + Environment.NewLine +
 "                , s.伝票番号" + Environment.NewLine +
+"                , 0" + Environment.NewLine +
 "                , CASE WHEN s.借金額 = s.貸金額 THEN s.CrItemID ELSE NULL END" + Environment.NewLine +
 "                , CrHojyoID" + Environment.NewLine +
 "                , @itemId" + Environment.NewLine +
@@ -626,6 +628,7 @@ namespace WELSAVO.KouekiZaimu6.DB
 "                , 集計ID" + Environment.NewLine +
 "                , TermName" + Environment.NewLine +
 "                , s.伝票番号" + Environment.NewLine +
+"                , 1" + Environment.NewLine +
 "                , CASE WHEN s.貸金額 = s.借金額 THEN s.DrItemID ELSE NULL END" + Environment.NewLine +
 "                , DrHojyoID" + Environment.NewLine +
 "                , @itemId" + Environment.NewLine +
@@ -655,6 +658,7 @@ namespace WELSAVO.KouekiZaimu6.DB
 "                , termName" + Environment.NewLine +
 "                , slipNo" + Environment.NewLine +
 "                --, aiteKamokuId" + Environment.NewLine +
+"                , drcrType" + Environment.NewLine +
 "                , aiteItemId" + Environment.NewLine +
 "                , aiteHojyoId" + Environment.NewLine +
 "                , baseItemId" + Environment.NewLine +
@@ -675,6 +679,7 @@ namespace WELSAVO.KouekiZaimu6.DB
 "                , 集計ID" + Environment.NewLine +
 "                , TermName" + Environment.NewLine +
 "                , s.伝票番号" + Environment.NewLine +
+"                , 0" + Environment.NewLine +
 "                , CASE WHEN @aite < 3 AND s.借金額 = s.貸金額 THEN CrItemID ELSE NULL END" + Environment.NewLine +
 "                , CrHojyoID" + Environment.NewLine +
 "                , @itemId" + Environment.NewLine +
@@ -701,6 +706,7 @@ namespace WELSAVO.KouekiZaimu6.DB
 "                , 集計ID" + Environment.NewLine +
 "                , TermName" + Environment.NewLine +
 "                , s.伝票番号" + Environment.NewLine +
+"                , 1" + Environment.NewLine +
 "                , CASE WHEN @aite < 3 AND s.貸金額 = s.借金額 THEN DrItemID ELSE NULL END" + Environment.NewLine +
 "                , DrHojyoID" + Environment.NewLine +
 "                , @itemId" + Environment.NewLine +
@@ -828,6 +834,7 @@ namespace WELSAVO.KouekiZaimu6.DB
 "                                                order by Seq asc)" + Environment.NewLine +
 "                                where id = @wid" + Environment.NewLine +
 "                                    and (aiteItemID is null)" + Environment.NewLine +
+"                                    and drcrType = @wflg" + Environment.NewLine +
 "" + Environment.NewLine +
 "                            Else" + Environment.NewLine +
 "" + Environment.NewLine +
@@ -848,6 +855,7 @@ namespace WELSAVO.KouekiZaimu6.DB
 "                                                order by Seq asc)" + Environment.NewLine +
 "                                where id = @wid" + Environment.NewLine +
 "                                    and (aiteItemID is null)" + Environment.NewLine +
+"                                    and drcrType = @wflg" + Environment.NewLine +
 "" + Environment.NewLine +
 "                        End" + Environment.NewLine +
 "" + Environment.NewLine +
@@ -923,7 +931,7 @@ namespace WELSAVO.KouekiZaimu6.DB
 "                WHERE B予算.BudGetID = @hyBudgetId" + Environment.NewLine +
 "                    AND B予算.[Year] = @Year" + Environment.NewLine +
 "" + Environment.NewLine +
-"            set @saveAmount = (@hyAmount - @saveAmount)" + Environment.NewLine +
+"            set @saveAmount = @hyAmount" + Environment.NewLine +
 "" + Environment.NewLine +
 "            FETCH NEXT FROM hyCursor into @hyBudgetId, @hyAmount, @hyBudGetType" + Environment.NewLine +
 "" + Environment.NewLine +
@@ -1039,7 +1047,7 @@ namespace WELSAVO.KouekiZaimu6.DB
 "                        --2024/05/23" + Environment.NewLine +
 "                        --set @zan += (@yzBudget - @yzPerformance)" + Environment.NewLine +
 "                        if (@yzRecordType = 1)" + Environment.NewLine +
-"                            set @zan += (@yzPerformance)" + Environment.NewLine +
+"                            set @zan += (@yzBudget)" + Environment.NewLine +
 "                        else" + Environment.NewLine +
 "                            set @zan += (@yzBudget - @yzPerformance)" + Environment.NewLine +
 "" + Environment.NewLine +

@@ -97,9 +97,9 @@ namespace WELSAVO.KouekiZaimu6.DB
     else
         begin
             SET @WhereSlipDate = ' ((J仕訳Head.伝票日付 Between '
-            SET @WhereSlipDate = @WhereSlipDate + '''' + CAST(@SlipDateS as nvarchar) + ''''
+            SET @WhereSlipDate = @WhereSlipDate + ISNULL('''' + CAST(@SlipDateS as nvarchar) + '''', 'J仕訳Head.伝票日付')
             SET @WhereSlipDate = @WhereSlipDate + ' AND '
-            SET @WhereSlipDate = @WhereSlipDate + '''' + CAST(@SlipDateE as nvarchar) + ''''
+            SET @WhereSlipDate = @WhereSlipDate + ISNULL('''' + CAST(@SlipDateE as nvarchar) + '''', 'J仕訳Head.伝票日付')
             SET @WhereSlipDate = @WhereSlipDate + ')'
             SET @WhereSlipDate = @WhereSlipDate + ' AND J仕訳Head.集計ID IN (SELECT ID FROM M集計期間 WHERE TermType = 0 AND [Year] = ' + CAST(@Year as nvarchar) + '))'
         end
@@ -115,11 +115,11 @@ namespace WELSAVO.KouekiZaimu6.DB
             ' OR J仕訳Head.集計ID IN (SELECT ID FROM M集計期間 WHERE TermType = 5 AND [Year] = ' + CAST(@Year as nvarchar) +
             ' AND ' +
             '(' +
-            '''' + CAST(@SlipDateS as nvarchar) + '''' +
+            ISNULL('''' + CAST(@SlipDateS as nvarchar) + '''', 'StartDate') +
             ' <= StartDate ' +
             ' AND ' +
             ' EndDate <= ' +
-            '''' + CAST(@SlipDateE as nvarchar) + '''' +
+            ISNULL('''' + CAST(@SlipDateE as nvarchar) + '''', 'EndDate') +
             ')' +
             ')'
 
@@ -290,6 +290,12 @@ namespace WELSAVO.KouekiZaimu6.DB
 		
     if 0 < @SearchNoE
         SET @WhereSearchNoE = ' J仕訳Head.SearchNo <= ' + CAST(@SearchNoE as nvarchar)
+
+    if @WhereSearchNoS <> ''
+        SET @Where = @Where + dbo.Conjunction(@Where) + @WhereSearchNoS
+
+    if @WhereSearchNoE <> ''
+        SET @Where = @Where + dbo.Conjunction(@Where) + @WhereSearchNoE
 
 	----
 	--INSERT INTO SqlErrLog (SqlString) VALUES (@Where)

@@ -76,9 +76,10 @@ namespace WELSAVO.KouekiZaimu6.DB
             }
             catch (System.Exception ex)
             {
-                // The exception is shown and not rethrown, so the caller carries on; the method
+                // The exception is shown and then rethrown, so the caller does not carry on; the method
                 // name at the start of the message tells the user which step failed.
                 MessageDialog.ShowError("create_11_0_64_TemplateFiles" + Environment.NewLine + ex.Message);
+                throw;
             }
         }
         // No.65	2023/09/18 TemplateFilesDetails 新規作成
@@ -133,8 +134,9 @@ namespace WELSAVO.KouekiZaimu6.DB
             }
             catch (System.Exception ex)
             {
-                // As in the TemplateFiles step, the exception ends here and the caller continues.
+                // As in the TemplateFiles step, the exception is shown and then rethrown to the caller.
                 MessageDialog.ShowError("create_11_0_65_TemplateFilesDetails" + Environment.NewLine + ex.Message);
+                throw;
             }
         }
 

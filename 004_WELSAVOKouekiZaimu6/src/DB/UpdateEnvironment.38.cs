@@ -571,6 +571,7 @@ namespace WELSAVO.KouekiZaimu6.DB
                 "                , slipNo\r\n" +
                 "                --, aiteKamokuId\r\n" +
                 "                , aiteItemId\r\n" +
+                "                , drcrType\r\n" +
                 "                , aiteHojyoId\r\n" +
                 "                , baseItemId\r\n" +
                 "                , payeeId\r\n" +
@@ -591,6 +592,7 @@ namespace WELSAVO.KouekiZaimu6.DB
                 "                , TermName\r\n" +
                 "                , s.伝票番号\r\n" +
                 "                , CASE WHEN s.借金額 = s.貸金額 THEN s.CrItemID ELSE NULL END\r\n" +
+                "                , 0\r\n" +
                 "                , CrHojyoID\r\n" +
                 "                , @itemId\r\n" +
                 "                , s.借取引先ID\r\n" +
@@ -617,6 +619,7 @@ namespace WELSAVO.KouekiZaimu6.DB
                 "                , TermName\r\n" +
                 "                , s.伝票番号\r\n" +
                 "                , CASE WHEN s.貸金額 = s.借金額 THEN s.DrItemID ELSE NULL END\r\n" +
+                "                , 1\r\n" +
                 "                , DrHojyoID\r\n" +
                 "                , @itemId\r\n" +
                 "                , s.貸取引先ID\r\n" +
@@ -646,6 +649,7 @@ namespace WELSAVO.KouekiZaimu6.DB
                 "                , slipNo\r\n" +
                 "                --, aiteKamokuId\r\n" +
                 "                , aiteItemId\r\n" +
+                "                , drcrType\r\n" +
                 "                , aiteHojyoId\r\n" +
                 "                , baseItemId\r\n" +
                 "                , payeeId\r\n" +
@@ -666,6 +670,7 @@ namespace WELSAVO.KouekiZaimu6.DB
                 "                , TermName\r\n" +
                 "                , s.伝票番号\r\n" +
                 "                , CASE WHEN @aite < 3 AND s.借金額 = s.貸金額 THEN CrItemID ELSE NULL END\r\n" +
+                "                , 0\r\n" +
                 "                , CrHojyoID\r\n" +
                 "                , @itemId\r\n" +
                 "                , s.借取引先ID\r\n" +
@@ -692,6 +697,7 @@ namespace WELSAVO.KouekiZaimu6.DB
                 "                , TermName\r\n" +
                 "                , s.伝票番号\r\n" +
                 "                , CASE WHEN @aite < 3 AND s.貸金額 = s.借金額 THEN DrItemID ELSE NULL END\r\n" +
+                "                , 1\r\n" +
                 "                , DrHojyoID\r\n" +
                 "                , @itemId\r\n" +
                 "                , s.貸取引先ID\r\n" +
@@ -915,7 +921,7 @@ namespace WELSAVO.KouekiZaimu6.DB
                 "                WHERE B予算.BudGetID = @hyBudgetId\r\n" +
                 "                    AND B予算.[Year] = @Year\r\n" +
                 "\r\n" +
-                "            set @saveAmount = (@hyAmount - @saveAmount)\r\n" +
+                "            set @saveAmount = @hyAmount\r\n" +
                 "\r\n" +
                 "            FETCH NEXT FROM hyCursor into @hyBudgetId, @hyAmount, @hyBudGetType\r\n" +
                 "\r\n" +

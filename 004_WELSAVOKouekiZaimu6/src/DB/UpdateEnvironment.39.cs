@@ -126,6 +126,7 @@ namespace WELSAVO.KouekiZaimu6.DB
 			sql += "    CREATE TABLE #Slip" + "\r\n";
 			sql += "    (" + "\r\n";
 			sql += "        [id] [int]," + "\r\n";
+			sql += "        Seq [int]," + "\r\n";
 			sql += "        事業区分ID [int]," + "\r\n";
 			sql += "        伝票番号 [int]," + "\r\n";
 			sql += "        伝票日付 [date]," + "\r\n";
@@ -155,6 +156,7 @@ namespace WELSAVO.KouekiZaimu6.DB
 			sql += "        INSERT INTO #Slip " + "\r\n";
 			sql += "        (" + "\r\n";
 			sql += "            [id]," + "\r\n";
+			sql += "            Seq," + "\r\n";
 			sql += "            事業区分ID," + "\r\n";
 			sql += "            伝票番号," + "\r\n";
 			sql += "            伝票日付," + "\r\n";
@@ -177,6 +179,7 @@ namespace WELSAVO.KouekiZaimu6.DB
 			sql += "            貸取引先名" + "\r\n";
 			sql += "        )" + "\r\n";
 			sql += "        SELECT h.[id]," + "\r\n";
+			sql += "            b.Seq," + "\r\n";
 			sql += "            事業区分ID," + "\r\n";
 			sql += "            伝票番号," + "\r\n";
 			sql += "            伝票日付," + "\r\n";
@@ -216,6 +219,7 @@ namespace WELSAVO.KouekiZaimu6.DB
 			// line in J仕訳BodyK.
 			sql += "        INSERT INTO #Slip (" + "\r\n";
 			sql += "            [id]," + "\r\n";
+			sql += "            Seq," + "\r\n";
 			sql += "            事業区分ID," + "\r\n";
 			sql += "            伝票番号," + "\r\n";
 			sql += "            伝票日付," + "\r\n";
@@ -238,6 +242,7 @@ namespace WELSAVO.KouekiZaimu6.DB
 			sql += "            貸取引先名" + "\r\n";
 			sql += "        )" + "\r\n";
 			sql += "        SELECT h.[id]," + "\r\n";
+			sql += "            b.Seq," + "\r\n";
 			sql += "            事業区分ID," + "\r\n";
 			sql += "            伝票番号," + "\r\n";
 			sql += "            伝票日付," + "\r\n";
@@ -534,6 +539,7 @@ namespace WELSAVO.KouekiZaimu6.DB
 			sql += "                    , remark1" + "\r\n";
 			sql += "                    , remark2" + "\r\n";
 			sql += "                    , taxId" + "\r\n";
+			sql += "                    , drcrType" + "\r\n";
 			sql += "                    , performance" + "\r\n";
 			sql += "                    , id" + "\r\n";
 			sql += "                    , calcId" + "\r\n";
@@ -556,6 +562,7 @@ namespace WELSAVO.KouekiZaimu6.DB
 			sql += "                    , s.摘要1" + "\r\n";
 			sql += "                    , s.摘要2" + "\r\n";
 			sql += "                    , 借消費税ID" + "\r\n";
+			sql += "                    , 0" + "\r\n";
 			// Debit amounts are signed by 正残区分, and credit amounts below by its negation. With
 			// 正残区分 of 1, a debit of 30,000 adds 30,000 of performance and a credit of 10,000 gives
 			// -10,000.
@@ -592,6 +599,7 @@ namespace WELSAVO.KouekiZaimu6.DB
 			sql += "                    , s.摘要1" + "\r\n";
 			sql += "                    , s.摘要2" + "\r\n";
 			sql += "                    , 貸消費税ID" + "\r\n";
+			sql += "                    , 1" + "\r\n";
 			// Multiplying by 正残区分 * -1 gives credits the opposite sign from debits. A credit then
 			// lowers performance and raises the running budget balance.
 			sql += "                    , s.貸金額 * (正残区分 * -1)" + "\r\n";
@@ -626,6 +634,7 @@ namespace WELSAVO.KouekiZaimu6.DB
 			sql += "                    , remark1" + "\r\n";
 			sql += "                    , remark2" + "\r\n";
 			sql += "                    , taxId" + "\r\n";
+			sql += "                    , drcrType" + "\r\n";
 			sql += "                    , performance" + "\r\n";
 			sql += "                    , id" + "\r\n";
 			sql += "                    , calcId" + "\r\n";
@@ -648,6 +657,7 @@ namespace WELSAVO.KouekiZaimu6.DB
 			sql += "                    , s.摘要1" + "\r\n";
 			sql += "                    , s.摘要2" + "\r\n";
 			sql += "                    , 借消費税ID" + "\r\n";
+			sql += "                    , 0" + "\r\n";
 			sql += "                    , s.借金額 * 正残区分" + "\r\n";
 			sql += "                    , s.id" + "\r\n";
 			sql += "                    , 集計ID" + "\r\n";
@@ -679,6 +689,7 @@ namespace WELSAVO.KouekiZaimu6.DB
 			sql += "                    , s.摘要1" + "\r\n";
 			sql += "                    , s.摘要2" + "\r\n";
 			sql += "                    , 貸消費税ID" + "\r\n";
+			sql += "                    , 1" + "\r\n";
 			sql += "                    , s.貸金額 * (正残区分 * -1)" + "\r\n";
 			sql += "                    , s.id" + "\r\n";
 			sql += "                    , 集計ID" + "\r\n";
@@ -963,9 +974,9 @@ namespace WELSAVO.KouekiZaimu6.DB
 			sql += "                        WHERE B予算.BudGetID = @hyBudgetId" + "\r\n";
 			sql += "                            AND B予算.[Year] = @Year" + "\r\n";
 			sql += "" + "\r\n";
-			// @saveAmount is set to the difference just computed, and the next budget's difference
+			// @saveAmount is set to the total just read, and the next budget's difference
 			// is measured against that value.
-			sql += "                    set @saveAmount = (@hyAmount - @saveAmount)" + "\r\n";
+			sql += "                    set @saveAmount = @hyAmount" + "\r\n";
 			sql += "" + "\r\n";
 			sql += "                    FETCH NEXT FROM hyCursor into @hyBudgetId, @hyAmount, @hyBudGetType" + "\r\n";
 			sql += "" + "\r\n";

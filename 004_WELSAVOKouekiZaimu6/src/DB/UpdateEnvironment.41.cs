@@ -142,7 +142,7 @@ namespace WELSAVO.KouekiZaimu6.DB
 [Year] ASC
 )WITH(PAD_INDEX = OFF, STATISTICS_NORECOMPUTE = OFF, IGNORE_DUP_KEY = OFF, ALLOW_ROW_LOCKS = ON, ALLOW_PAGE_LOCKS = ON) ON[PRIMARY]
 ) ON [PRIMARY]");
-                    // These ALTER statements add DEFAULT 0 to 17 columns and must come after the
+                    // These ALTER statements add DEFAULT 0 to 18 columns and must come after the
                     // CREATE above, since they name the new table. With them, an INSERT that
                     // omits, say, 仕入税1 stores 0 there instead of NULL. Columns without a default
                     // still become NULL when omitted, and an explicit NULL in an INSERT is stored
@@ -155,6 +155,7 @@ namespace WELSAVO.KouekiZaimu6.DB
                     query.Add(@"ALTER TABLE[dbo].[M消費税基礎] ADD CONSTRAINT[DF_M消費税基礎_特収税1]  DEFAULT((0)) FOR[特収税1]");
                     query.Add(@"ALTER TABLE[dbo].[M消費税基礎] ADD CONSTRAINT[DF_M消費税基礎_共特税1]  DEFAULT((0)) FOR[共特税1]");
                     query.Add(@"ALTER TABLE[dbo].[M消費税基礎] ADD CONSTRAINT[DF_M消費税基礎_調整子2]  DEFAULT((0)) FOR[調整子2]");
+                    query.Add(@"ALTER TABLE[dbo].[M消費税基礎] ADD CONSTRAINT[DF_M消費税基礎_調整母2]  DEFAULT((0)) FOR[調整母2]");
                     query.Add(@"ALTER TABLE[dbo].[M消費税基礎] ADD CONSTRAINT[DF_M消費税基礎_控除別2]  DEFAULT((0)) FOR[控除別2]");
                     query.Add(@"ALTER TABLE[dbo].[M消費税基礎] ADD CONSTRAINT[DF_M消費税基礎_課税割2]  DEFAULT((0)) FOR[課税割2]");
                     query.Add(@"ALTER TABLE[dbo].[M消費税基礎] ADD CONSTRAINT[DF_M消費税基礎_仕入税2]  DEFAULT((0)) FOR[仕入税2]");
@@ -166,7 +167,7 @@ namespace WELSAVO.KouekiZaimu6.DB
                     query.Add(@"ALTER TABLE[dbo].[M消費税基礎] ADD CONSTRAINT[DF_M消費税基礎_税計算方法仕入2]  DEFAULT((0)) FOR[税計算方法仕入2]");
                 }
 
-                // For a new table the list holds 18 statements: one CREATE plus 17 ALTERs. If the
+                // For a new table the list holds 19 statements: one CREATE plus 18 ALTERs. If the
                 // CREATE fails, none of the ALTERs are sent.
                 for (int i = 0; i < query.Count; i++)
                 {

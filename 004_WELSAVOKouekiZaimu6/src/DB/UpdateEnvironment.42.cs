@@ -179,7 +179,7 @@ namespace WELSAVO.KouekiZaimu6.DB
         /// Returns two kinds of rows: the own base totals of level-3 accounts, and QTaxCalcKL4
         /// totals rolled onto their CalcUpItemID when that parent is a level-3 account. For
         /// example, level-4 accounts holding 500 and 300 under the same parent give one rolled-up
-        /// row of 800. UNION does not regroup, so one level-3 account can appear twice, once for
+        /// row of 800. UNION ALL does not regroup, so one level-3 account can appear twice, once for
         /// its direct postings and once for its children; later SUMs add these together.
         /// </summary>
         private static void create_11_0_85_QTaxCalcKL3(SqlConnection con, SqlTransaction txn)
@@ -207,7 +207,7 @@ namespace WELSAVO.KouekiZaimu6.DB
                "    , q.ItemID\r\n" +
                "    , q.消費税ID\r\n" +
                "    , q.InvoiceSegType\r\n" +
-               "UNION\r\n" +
+               "UNION ALL\r\n" +
                "SELECT q.事業区分ID\r\n" +
                "    , q.集計ID\r\n" +
                "    , M科目.CalcUpItemID AS ItemID\r\n" +
@@ -259,7 +259,7 @@ namespace WELSAVO.KouekiZaimu6.DB
                "    , q.ItemID\r\n" +
                "    , q.消費税ID\r\n" +
                "    , q.InvoiceSegType\r\n" +
-               "UNION\r\n" +
+               "UNION ALL\r\n" +
                "SELECT q.事業区分ID\r\n" +
                "    , q.集計ID\r\n" +
                "    , M科目.CalcUpItemID as 科目ID\r\n" +
@@ -317,7 +317,7 @@ namespace WELSAVO.KouekiZaimu6.DB
                "    , q.ItemID\r\n" +
                "    , q.消費税ID\r\n" +
                "    , q.InvoiceSegType\r\n" +
-               "UNION\r\n" +
+               "UNION ALL\r\n" +
                "SELECT q.事業区分ID\r\n" +
                "    , q.集計ID\r\n" +
                "    --, M科目.集計先1 as 科目ID\r\n" +
@@ -380,7 +380,7 @@ namespace WELSAVO.KouekiZaimu6.DB
                "        , 税抜金額\r\n" +
                "        , 経過措置税区分税額\r\n" +
                "    from QTaxCalcKL4\r\n" +
-               "    union\r\n" +
+               "    union all\r\n" +
                "    select 事業区分ID\r\n" +
                "        , 集計ID\r\n" +
                "        --, 科目ID\r\n" +
@@ -392,7 +392,7 @@ namespace WELSAVO.KouekiZaimu6.DB
                "        , 税抜金額\r\n" +
                "        , 経過措置税区分税額\r\n" +
                "    from QTaxCalcKL3\r\n" +
-               "    union\r\n" +
+               "    union all\r\n" +
                "    select 事業区分ID\r\n" +
                "        , 集計ID\r\n" +
                "        --, 科目ID\r\n" +
@@ -404,7 +404,7 @@ namespace WELSAVO.KouekiZaimu6.DB
                "        , 税抜金額\r\n" +
                "        , 経過措置税区分税額\r\n" +
                "    from QTaxCalcKL2\r\n" +
-               "    union\r\n" +
+               "    union all\r\n" +
                "    select 事業区分ID\r\n" +
                "        , 集計ID\r\n" +
                "        --, 科目ID\r\n" +

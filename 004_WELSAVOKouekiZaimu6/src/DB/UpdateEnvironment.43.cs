@@ -377,10 +377,11 @@ namespace WELSAVO.KouekiZaimu6.DB
             }
             catch(Exception e)
             {
-                // The exception is shown in an error dialog and not rethrown, so the caller
-                // carries on. Statements that already ran stay in the open transaction unless the
+                // The exception is shown in an error dialog and then rethrown, so the caller
+                // stops. Statements that already ran stay in the open transaction unless the
                 // caller rolls it back.
                 MessageDialog.ShowError("update_11_0_86_M消費税\r\n" + e.Message);
+                throw;
             }
         }
     }

@@ -581,6 +581,7 @@ namespace WELSAVO.KouekiZaimu6.DB
                 "                , termName\r\n" +
                 "                , slipNo\r\n" +
                 "                --, aiteKamokuId\r\n" +
+                "                , drcrType\r\n" +
                 "                , aiteItemId\r\n" +
                 "                , aiteHojyoId\r\n" +
                 "                , baseItemId\r\n" +
@@ -601,6 +602,7 @@ namespace WELSAVO.KouekiZaimu6.DB
                 "                , 集計ID\r\n" +
                 "                , TermName\r\n" +
                 "                , s.伝票番号\r\n" +
+                "                , 0\r\n" +
                 "                , CASE WHEN s.借金額 = s.貸金額 THEN s.CrItemID ELSE NULL END\r\n" +
                 "                , CrHojyoID\r\n" +
                 "                , @itemId\r\n" +
@@ -627,6 +629,7 @@ namespace WELSAVO.KouekiZaimu6.DB
                 "                , 集計ID\r\n" +
                 "                , TermName\r\n" +
                 "                , s.伝票番号\r\n" +
+                "                , 1\r\n" +
                 "                , CASE WHEN s.貸金額 = s.借金額 THEN s.DrItemID ELSE NULL END\r\n" +
                 "                , DrHojyoID\r\n" +
                 "                , @itemId\r\n" +
@@ -656,6 +659,7 @@ namespace WELSAVO.KouekiZaimu6.DB
                 "                , termName\r\n" +
                 "                , slipNo\r\n" +
                 "                --, aiteKamokuId\r\n" +
+                "                , drcrType\r\n" +
                 "                , aiteItemId\r\n" +
                 "                , aiteHojyoId\r\n" +
                 "                , baseItemId\r\n" +
@@ -676,6 +680,7 @@ namespace WELSAVO.KouekiZaimu6.DB
                 "                , 集計ID\r\n" +
                 "                , TermName\r\n" +
                 "                , s.伝票番号\r\n" +
+                "                , 0\r\n" +
                 "                , CASE WHEN @aite < 3 AND s.借金額 = s.貸金額 THEN CrItemID ELSE NULL END\r\n" +
                 "                , CrHojyoID\r\n" +
                 "                , @itemId\r\n" +
@@ -702,6 +707,7 @@ namespace WELSAVO.KouekiZaimu6.DB
                 "                , 集計ID\r\n" +
                 "                , TermName\r\n" +
                 "                , s.伝票番号\r\n" +
+                "                , 1\r\n" +
                 "                , CASE WHEN @aite < 3 AND s.貸金額 = s.借金額 THEN DrItemID ELSE NULL END\r\n" +
                 "                , DrHojyoID\r\n" +
                 "                , @itemId\r\n" +
@@ -929,7 +935,7 @@ namespace WELSAVO.KouekiZaimu6.DB
                 "            --2024/09/18 up\r\n" +
                 "            --↓だと二次補正以降がうまくいかない\r\n" +
                 "            --set @saveAmount = (@hyAmount - @saveAmount)\r\n" +
-                "            set @saveAmount = @hyAmount\r\n" +
+                "            set @saveAmount = isnull(@hyAmount, 0)\r\n" +
                 "\r\n" +
                 "            FETCH NEXT FROM hyCursor into @hyBudgetId, @hyAmount, @hyBudGetType\r\n" +
                 "\r\n" +
@@ -1416,7 +1422,7 @@ namespace WELSAVO.KouekiZaimu6.DB
                 "        from #Work\r\n" +
                 "        where ItemID not in (select ItemID from #Work where recordType = 2)\r\n" +
                 "            and ItemID in (select ItemID from #Work where recordType = 0 and balance = 0)\r\n" +
-                "            and ItemID in (select ItemID from #Work where recordType = 1 and balance = 0)\r\n" +
+                "            and ItemID not in (select ItemID from #Work where recordType = 1 and balance <> 0)\r\n" +
                 "        group by ItemID\r\n" +
                 "    )\r\n" +
                 "\r\n" +

@@ -603,6 +603,7 @@ namespace WELSAVO.KouekiZaimu6.DB
                 "                , payeeName\r\n" +
                 "                , payeeNameShort\r\n" +
                 "                , invoiceSegType\r\n" +
+                "                , drcrType\r\n" +
                 "            )\r\n" +
                 "            SELECT 事業区分ID\r\n" +
                 "                , @itemId\r\n" +
@@ -623,6 +624,7 @@ namespace WELSAVO.KouekiZaimu6.DB
                 "                , s.借取引先名\r\n" +
                 "                , s.借取引先名\r\n" +
                 "                , DrInvoiceSegType\r\n" +
+                "                , 0\r\n" +
                 "            FROM #Slip s\r\n" +
                 "            INNER JOIN M科目 ON DrItemID = ItemID\r\n" +
                 "            INNER JOIN M集計期間 ON s.集計ID = M集計期間.ID\r\n" +
@@ -649,6 +651,7 @@ namespace WELSAVO.KouekiZaimu6.DB
                 "                , s.貸取引先名\r\n" +
                 "                , s.貸取引先名\r\n" +
                 "                , CrInvoiceSegType\r\n" +
+                "                , 1\r\n" +
                 "            FROM #Slip s\r\n" +
                 "            INNER JOIN M科目 ON CrItemID = ItemID\r\n" +
                 "            INNER JOIN M集計期間 ON s.集計ID = M集計期間.ID\r\n" +
@@ -678,6 +681,7 @@ namespace WELSAVO.KouekiZaimu6.DB
                 "                , payeeName\r\n" +
                 "                , payeeNameShort\r\n" +
                 "                , invoiceSegType\r\n" +
+                "                , drcrType\r\n" +
                 "            )\r\n" +
                 "            SELECT 事業区分ID\r\n" +
                 "                , @itemId\r\n" +
@@ -698,6 +702,7 @@ namespace WELSAVO.KouekiZaimu6.DB
                 "                , s.借取引先名\r\n" +
                 "                , s.借取引先名\r\n" +
                 "                , DrInvoiceSegType\r\n" +
+                "                , 0\r\n" +
                 "            FROM #Slip s\r\n" +
                 "            INNER JOIN M科目 ON DrItemID = ItemID\r\n" +
                 "            INNER JOIN M集計期間 ON s.集計ID = M集計期間.ID\r\n" +
@@ -724,6 +729,7 @@ namespace WELSAVO.KouekiZaimu6.DB
                 "                , s.貸取引先名\r\n" +
                 "                , s.貸取引先名\r\n" +
                 "                , CrInvoiceSegType\r\n" +
+                "                , 1\r\n" +
                 "            FROM #Slip s\r\n" +
                 "            INNER JOIN M科目 ON CrItemID = ItemID\r\n" +
                 "            INNER JOIN M集計期間 ON s.集計ID = M集計期間.ID\r\n" +
@@ -847,6 +853,7 @@ namespace WELSAVO.KouekiZaimu6.DB
                 "                                                order by Seq asc)\r\n" +
                 "                                where id = @wid\r\n" +
                 "                                    and (aiteItemID is null)\r\n" +
+                "                                    and drcrType = @wflg\r\n" +
                 "\r\n" +
                 "                            Else\r\n" +
                 "\r\n" +
@@ -867,6 +874,7 @@ namespace WELSAVO.KouekiZaimu6.DB
                 "                                                order by Seq asc)\r\n" +
                 "                                where id = @wid\r\n" +
                 "                                    and (aiteItemID is null)\r\n" +
+                "                                    and drcrType = @wflg\r\n" +
                 "\r\n" +
                 "                        End\r\n" +
                 "\r\n" +
@@ -1262,6 +1270,7 @@ namespace WELSAVO.KouekiZaimu6.DB
                 "                            --, recordType \r\n" +
                 "\r\n" +
                 "                            , recordType desc\r\n" +
+                "                            , slipNo desc\r\n" +
                 "                            ,[idcol] desc\r\n" +
                 "                    else\r\n" +
                 "                        select top 1 @month_zan = balance\r\n" +
@@ -1450,7 +1459,7 @@ namespace WELSAVO.KouekiZaimu6.DB
                 "        from #Work\r\n" +
                 "        where ItemID not in (select ItemID from #Work where recordType = 2)\r\n" +
                 "            and ItemID in (select ItemID from #Work where recordType = 0 and balance = 0)\r\n" +
-                "            and ItemID in (select ItemID from #Work where recordType = 1 and balance = 0)\r\n" +
+                "            and ItemID not in (select ItemID from #Work where recordType = 1 and balance <> 0)\r\n" +
                 "        group by ItemID\r\n" +
                 "    )\r\n" +
                 "\r\n" +

@@ -51,7 +51,7 @@ namespace WELSAVO.KouekiZaimu6.DB
                                "    --insert into SqlErrLog (SqlString, ProcName) select '①', 'tr_M事業区分Update'" + "\r\n" +
                                "" + "\r\n" +
                                "    --変更なしの場合は抜ける" + "\r\n" +
-                               "    IF (@名称Before = @名称After AND @略称Before = @略称After AND @CDBefore = @CDAfter) " + "\r\n" +
+                               "    IF NOT EXISTS (SELECT * FROM inserted INNER JOIN deleted ON inserted.ID = deleted.ID WHERE CASE WHEN (inserted.名称 = deleted.名称 AND inserted.略称 = deleted.略称 AND inserted.DspID = deleted.DspID) THEN 0 ELSE 1 END = 1) " + "\r\n" +
                                "        RETURN;" + "\r\n" +
                                "" + "\r\n" +
                                "--insert into SqlErrLog (SqlString, ProcName) select cast(@事業区分ID as nvarchar(50)), 'tr_M事業区分Update'" + "\r\n" +
@@ -69,7 +69,7 @@ namespace WELSAVO.KouekiZaimu6.DB
                                "    FROM (" + "\r\n" +
                                "        SELECT J仕訳Head.id AS JournalID" + "\r\n" +
                                "        FROM   J仕訳Head" + "\r\n" +
-                               "        WHERE 事業区分ID = @事業区分ID" + "\r\n" +
+                               "        WHERE 事業区分ID IN (SELECT inserted.ID FROM inserted INNER JOIN deleted ON inserted.ID = deleted.ID WHERE CASE WHEN (inserted.名称 = deleted.名称 AND inserted.略称 = deleted.略称 AND inserted.DspID = deleted.DspID) THEN 0 ELSE 1 END = 1)" + "\r\n" +
                                "    ) AS JournalInfo" + "\r\n" +
                                "    INNER JOIN (" + "\r\n" +
                                "        SELECT J仕訳HistoryManager.id AS JournalID" + "\r\n" +

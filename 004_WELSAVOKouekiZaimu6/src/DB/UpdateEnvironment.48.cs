@@ -193,7 +193,7 @@ namespace WELSAVO.KouekiZaimu6.DB
          SET @SQL = @SQL + '       ,JournalFileDetailHistory.Mny5                    AS Mny5'
          SET @SQL = @SQL + '       ,JournalFileDetailHistory.Biko                    AS Biko'
          SET @SQL = @SQL + '       ,JournalFileDetailHistory.HorizontalResolution    AS HorizontalResolution'
-         SET @SQL = @SQL + '       ,JournalFileDetailHistory.VerticalResolution      AS EditBeforeAfter'
+         SET @SQL = @SQL + '       ,JournalFileDetailHistory.VerticalResolution      AS VerticalResolution'
          SET @SQL = @SQL + '       ,JournalFileDetailHistory.pixelWidth              AS pixelWidth'
          SET @SQL = @SQL + '       ,JournalFileDetailHistory.pixelHeight             AS pixelHeight'
          SET @SQL = @SQL + '       ,JournalFileDetailHistory.Kaityo                  AS Kaityo'

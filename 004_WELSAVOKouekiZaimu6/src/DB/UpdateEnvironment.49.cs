@@ -1058,7 +1058,7 @@ AS
                     FROM inserted
                     INNER JOIN  M事業区分 ON inserted.事業区分ID = M事業区分.ID
 
-                    SELECT @id = SCOPE_IDENTITY();
+                    SELECT @historyId = SCOPE_IDENTITY();
 
                     INSERT INTO J仕訳HeadHistory(
                         HistoryID

@@ -291,6 +291,12 @@ namespace WELSAVO.KouekiZaimu6.DB
             "    if 0 < @SearchNoE\r\n" +
             "        SET @WhereSearchNoE = ' J仕訳Head.SearchNo <= ' + CAST(@SearchNoE as nvarchar)\r\n" +
             "\r\n" +
+            "    if @WhereSearchNoS <> ''\r\n" +
+            "        SET @Where = @Where + dbo.Conjunction(@Where) + @WhereSearchNoS\r\n" +
+            "\r\n" +
+            "    if @WhereSearchNoE <> ''\r\n" +
+            "        SET @Where = @Where + dbo.Conjunction(@Where) + @WhereSearchNoE\r\n" +
+            "\r\n" +
             "\t----\r\n" +
             "\t--INSERT INTO SqlErrLog (SqlString) VALUES (@Where)\r\n" +
             "\r\n" +

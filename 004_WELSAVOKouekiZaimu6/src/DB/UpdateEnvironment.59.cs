@@ -56,10 +56,19 @@ namespace WELSAVO.KouekiZaimu6.DB
 "declare @CDBefore as int = 0\r\n" +
 "declare @CDAfter as int = 0\r\n" +
 "\r\n" +
+"declare HojyoCursor cursor local fast_forward for\r\n" +
+"SELECT inserted.HojyoID FROM inserted\r\n" +
+"open HojyoCursor\r\n" +
+"while 1 = 1\r\n" +
+"begin\r\n" +
+"fetch next from HojyoCursor into @HojyoID\r\n" +
+"if @@FETCH_STATUS <> 0\r\n" +
+"    BREAK; \r\n" +
+"\r\n" +
 "SELECT @ItemNAMEBefore = deleted.名称 \r\n" +
 "    , @ItemNAMEShortBefore = deleted.略称 \r\n" +
 "    , @CDBefore = deleted.HojyoCD\r\n" +
-"FROM deleted;\r\n" +
+"FROM deleted WHERE deleted.HojyoID = @HojyoID;\r\n" +
 "\r\n" +
 "--2025/03/19 up\r\n" +
 "if (@CDBefore < 0)\r\n" +
@@ -70,9 +79,9 @@ namespace WELSAVO.KouekiZaimu6.DB
 "    , @ItemNAMEAfter = inserted.名称 \r\n" +
 "    , @ItemNAMEShortAfter = inserted.略称\r\n" +
 "    , @CDAfter = inserted.HojyoCD\r\n" +
-"FROM inserted; \r\n" +
+"FROM inserted WHERE inserted.HojyoID = @HojyoID; \r\n" +
 "IF (@ItemNAMEBefore = @ItemNAMEAfter AND @ItemNAMEShortBefore = @ItemNAMEShortAfter AND @CDBefore = @CDAfter)\r\n" +
-"    RETURN; \r\n" +
+"    CONTINUE; \r\n" +
 "CREATE TABLE #Slip  \r\n" +
 "( \r\n" +
 "    id bigint, \r\n" +
@@ -121,7 +130,10 @@ namespace WELSAVO.KouekiZaimu6.DB
 "SELECT @RowCount = COUNT(*) \r\n" +
 "FROM #Slip; \r\n" +
 "if @RowCount = 0 \r\n" +
-"    RETURN; \r\n" +
+"begin \r\n" +
+"    DROP TABLE #Slip\r\n" +
+"    CONTINUE; \r\n" +
+"end \r\n" +
 "declare @ClientName as nvarchar(max) =''  \r\n" +
 "SELECT @ClientName = HOST_NAME() \r\n" +
 "declare @GlobalIPAddress as nvarchar(max) = '' \r\n" +
@@ -963,7 +975,14 @@ namespace WELSAVO.KouekiZaimu6.DB
 "        ,JournalFileDetail.upd_LoginUserID AS upd_LoginUserID \r\n" +
 "    FROM #JournalHistoryCurrent  \r\n" +
 "    INNER JOIN JournalFileDetail ON #JournalHistoryCurrent.id = JournalFileDetail.id \r\n" +
-"end\r\n", con, txn);
+"end\r\n" +
+"\r\n" +
+"DROP TABLE #Slip\r\n" +
+"DROP TABLE #JournalHistoryBefore\r\n" +
+"DROP TABLE #JournalHistoryCurrent\r\n" +
+"end\r\n" +
+"close HojyoCursor\r\n" +
+"deallocate HojyoCursor\r\n", con, txn);
         }
         #endregion
     }

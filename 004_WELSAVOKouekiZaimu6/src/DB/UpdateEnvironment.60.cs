@@ -460,6 +460,7 @@ namespace WELSAVO.KouekiZaimu6.DB
                     "                and ISNULL(仮登録, 0) = 0\r\n" +
                     "        )\r\n" +
                     "            AND #Body.Direction = 0\r\n" +
+                    "            AND 0 < ISNULL(#Body.HojyoID, 0)\r\n" +
                     "        GROUP BY #Body.ItemID, #Body.HojyoID\r\n" +
                     "        UNION ALL\r\n" +
                     "        SELECT #Body.ItemID, #Body.HojyoID, 0, SUM(Mny), 0, 0, NULL\r\n" +
@@ -475,6 +476,7 @@ namespace WELSAVO.KouekiZaimu6.DB
                     "                and ISNULL(仮登録, 0) = 0\r\n" +
                     "        )\r\n" +
                     "            AND #Body.Direction = 1\r\n" +
+                    "            AND 0 < ISNULL(#Body.HojyoID, 0)\r\n" +
                     "        GROUP BY #Body.ItemID, #Body.HojyoID\r\n" +
                     "end\r\n" +
                     "\r\n" +

@@ -1,7 +1,7 @@
 /*
  * Adds the T特定収入支出先 table for the 11.0.109 upgrade step when the database lacks it, using the
  * caller's connection and transaction. The DDL is queued in a list and run in order, and any
- * failure is shown in a dialog rather than passed back to the caller.
+ * failure is shown in a dialog and then passed back to the caller.
  */
 using System.Collections.Generic;
 using System.Data.SqlClient;
@@ -89,9 +89,10 @@ namespace WELSAVO.KouekiZaimu6.DB
             }
             catch (System.Exception e)
             {
-                // The exception is not rethrown, so the caller goes on; the method name in the
+                // The exception is rethrown so the caller can roll back; the method name in the
                 // message shows where it failed.
                 MessageDialog.ShowError("create_11_0_109_T特定収入支出先\r\n" + e.Message);
+                throw;
             }
 
         }

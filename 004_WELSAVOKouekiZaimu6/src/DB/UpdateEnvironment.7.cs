@@ -187,7 +187,7 @@ namespace WELSAVO.KouekiZaimu6.DB
                 "        END\r\n" +
                 "    END\r\n" +
                 "    --伝票日付\r\n" +
-                "    if @WhereSlipDate <> ''\r\n" +
+                "    if @WhereSlipDate <> '' AND @FileUsedSW <> 0\r\n" +
                 "    BEGIN\r\n" +
                 "        SET @Where = @Where + dbo.Conjunction(@Where)\r\n" +
                 "        SET @Where = @Where + '(' + @WhereSlipDate + ')'\r\n" +

@@ -562,6 +562,7 @@ namespace WELSAVO.KouekiZaimu6.DB
     "                subSegId" + Environment.NewLine +
     "                , itemId" + Environment.NewLine +
     "                , recordType" + Environment.NewLine +
+    "                , drcrType" + Environment.NewLine +
     "                , slipDate" + Environment.NewLine +
     "                , remark1" + Environment.NewLine +
     "                , remark2" + Environment.NewLine +
@@ -583,6 +584,7 @@ namespace WELSAVO.KouekiZaimu6.DB
     "            SELECT 事業区分ID" + Environment.NewLine +
     "                , @itemId" + Environment.NewLine +
     "                , 2" + Environment.NewLine +
+    "                , 0" + Environment.NewLine +
     "                , 伝票日付" + Environment.NewLine +
     "                , s.摘要1" + Environment.NewLine +
     "                , s.摘要2" + Environment.NewLine +
@@ -609,6 +611,7 @@ namespace WELSAVO.KouekiZaimu6.DB
     "            SELECT 事業区分ID" + Environment.NewLine +
     "                , @itemId" + Environment.NewLine +
     "                , 2" + Environment.NewLine +
+    "                , 1" + Environment.NewLine +
     "                , 伝票日付" + Environment.NewLine +
     "                , s.摘要1" + Environment.NewLine +
     "                , s.摘要2" + Environment.NewLine +
@@ -637,6 +640,7 @@ namespace WELSAVO.KouekiZaimu6.DB
     "                subSegId" + Environment.NewLine +
     "                , itemId" + Environment.NewLine +
     "                , recordType" + Environment.NewLine +
+    "                , drcrType" + Environment.NewLine +
     "                , slipDate" + Environment.NewLine +
     "                , remark1" + Environment.NewLine +
     "                , remark2" + Environment.NewLine +
@@ -658,6 +662,7 @@ namespace WELSAVO.KouekiZaimu6.DB
     "            SELECT 事業区分ID" + Environment.NewLine +
     "                , @itemId" + Environment.NewLine +
     "                , 2" + Environment.NewLine +
+    "                , 0" + Environment.NewLine +
     "                , 伝票日付" + Environment.NewLine +
     "                , s.摘要1" + Environment.NewLine +
     "                , s.摘要2" + Environment.NewLine +
@@ -684,6 +689,7 @@ namespace WELSAVO.KouekiZaimu6.DB
     "            SELECT 事業区分ID" + Environment.NewLine +
     "                , @itemId" + Environment.NewLine +
     "                , 2" + Environment.NewLine +
+    "                , 1" + Environment.NewLine +
     "                , 伝票日付" + Environment.NewLine +
     "                , s.摘要1" + Environment.NewLine +
     "                , s.摘要2" + Environment.NewLine +
@@ -917,7 +923,7 @@ namespace WELSAVO.KouekiZaimu6.DB
     "                WHERE B予算.BudGetID = @hyBudgetId" + Environment.NewLine +
     "                    AND B予算.[Year] = @Year" + Environment.NewLine +
     "" + Environment.NewLine +
-    "            set @saveAmount = (@hyAmount - @saveAmount)" + Environment.NewLine +
+    "            set @saveAmount = @hyAmount" + Environment.NewLine +
     "" + Environment.NewLine +
     "            FETCH NEXT FROM hyCursor into @hyBudgetId, @hyAmount, @hyBudGetType" + Environment.NewLine +
     "" + Environment.NewLine +

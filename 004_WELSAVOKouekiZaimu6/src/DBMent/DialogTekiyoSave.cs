@@ -90,9 +90,9 @@ namespace WELSAVO.KouekiZaimu6.DBMent
                             e.tekiyo1 = gcTextBoxTekiyo1.Text;
                             e.tekiyo2 = gcTextBoxTekiyo2.Text;
                             e.yomi = gcTextBoxYomi.Text;
-                            // Unboxes directly to int, so the combo's value must be an int at this
-                            // point.
-                            e.subSegId = (int)ucComboSegItem1.SelectedValue;
+                            // With nothing selected, zero (no segment) is saved; otherwise the
+                            // combo's value must be an int at this point.
+                            e.subSegId = ucComboSegItem1.SelectedValue == null ? 0 : (int)ucComboSegItem1.SelectedValue;
                             // The handler runs before Close, so the caller gets the values while
                             // the dialog is still open.
                             this.remarkAddResult((object)this, e);

@@ -164,6 +164,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
                     this.dsLock.LockMonth.Clear();
                     this.dsLock.LockBudGet.Clear();
                     this.dsLock.LockYear.Clear();
+                    this.dsLock.LockYearALL.Clear();
                     //事業区分選択コンボを有効
                     this.comboFacilitiesItem.Enabled = true;
                     //☆年度ロック

@@ -208,7 +208,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
 
                 // *** 終了ボタン ***
                 case "終　了":
-                    this.Dispose();
+                    this.Close();
                     break;
             }
  

@@ -860,6 +860,12 @@ namespace WELSAVO.KouekiZaimu6.DBMent
                 // The suggested code is the parent's ID followed by "XX". For example, the parent
                 // A20 gives A20XX.
                 defaultID = Nz.Replace(parentSpread.Sheets[0].GetValue(parentSpread.Sheets[0].ActiveRowIndex, (int)ColIndex.ID), string.Empty).ToString() + "XX";
+
+                //内部コード採番するしないのフラグ
+                if (!this.CheckInnerCode(defaultID))
+                {
+                    defaultID = NOT_CREATE_INNER_CODE;
+                }
             }
 
             else if (hierarchy == 2)

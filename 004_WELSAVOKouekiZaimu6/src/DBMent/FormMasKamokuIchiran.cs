@@ -562,8 +562,8 @@ namespace WELSAVO.KouekiZaimu6.DBMent
 				var encoding = Encoding.GetEncoding("Shift_JIS");
 				// Names longer than 30 Shift_JIS bytes must contain a line break, and the first
 				// line must fit in 30 bytes. Example: 20 full-width characters is 40 bytes, so the
-				// name needs a break within its first 15 characters. IndexOf counts characters,
-				// not bytes, so an all-half-width first line can still pass at up to 30
+				// name needs a break within its first 15 characters. The first line is measured in
+				// bytes, so an all-half-width first line can still pass at up to 30
 				// characters.
 				if (30 < encoding.GetByteCount(formalName))
 				{
@@ -572,7 +572,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
 						MessageDialog.ShowExclamation("科目名が長い場合は改行を使用して下さい。");
 						return;
 					}
-					else if (30 < formalName.IndexOf("\r\n"))
+					else if (30 < encoding.GetByteCount(formalName.Substring(0, formalName.IndexOf("\r\n"))))
 					{
 						MessageDialog.ShowExclamation("改行を使用する場合は１行目は１５文字以内にして下さい。");
 						return;
@@ -858,10 +858,27 @@ namespace WELSAVO.KouekiZaimu6.DBMent
 			SendKeys.Send("{TAB}");
 			Application.DoEvents();
 			//保存
-			if (_isLock == false)
+			if (_isLock == false && IsRowValid(rowIndex))
 			{
 				Save(rowIndex);
 			}
+		}
+
+		private bool IsRowValid(int rowIndex)
+		{
+			var itemId = Nz.Replace(this.fpSpread1.ActiveSheet.GetValue(rowIndex, (int)ColIndex.ItemID), 0).ToInt32(); // ItemID
+			if (this._settingMode == SettingMode.InpID)
+			{
+				var inputId = Nz.Replace(this.fpSpread1.ActiveSheet.GetValue(rowIndex, (int)ColIndex.InpID), 0).ToInt32(); // 入力ID
+				return inputId <= 0 || !this.m科目DataTable.Where(x => x.ItemID != itemId && !(x.Is入力IDNull()) && (x.入力ID == inputId)).Any();
+			}
+			if (this._settingMode == SettingMode.Tax)
+			{
+				var drTaxId = Nz.Replace(this.fpSpread1.ActiveSheet.GetValue(rowIndex, (int)ColIndex.DrTaxID), 0).ToInt32(); // 借消費税ID
+				var crTaxId = Nz.Replace(this.fpSpread1.ActiveSheet.GetValue(rowIndex, (int)ColIndex.CrTaxID), 0).ToInt32(); // 貸消費税ID
+				return this.m消費税DataTable.Where(x => x.ID == drTaxId).Any() && this.m消費税DataTable.Where(x => x.ID == crTaxId).Any();
+			}
+			return true;
 		}
 
 		private void formSearchTax_IDSelected(object sender, Event.SelectedIdEventArgs e)

@@ -158,7 +158,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
             // limit of their own text box.
             for (int ix = 0; ix < 3; ix++) {
                 // Type 5 turns revenue wording into income wording. "収益" is replaced outright. A
-                // bare "益" is replaced only when the result fits, measured here in characters.
+                // bare "益" is replaced only when the result fits, measured in Shift_JIS bytes.
                 // Otherwise "受取" is removed and "収入" is appended when the Shift_JIS byte count
                 // allows. For example, "受取利息" becomes "利息収入".
                 if (Nz.Replace(this.ucComboKamokuType1.SelectedValue, 0).ToInt32() == 5) {
@@ -167,7 +167,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
                         NRDisp[ix] = NRDisp[ix].Replace("収益", "収入");
                     }
                     else if (NRDisp[ix].IndexOf("益") > -1) {
-                        if (NRDisp[ix].Replace("益", "収入").Length <= lenLimt[ix]) {
+                        if (Encoding.GetEncoding("Shift_JIS").GetByteCount(NRDisp[ix].Replace("益", "収入")) <= lenLimt[ix]) {
                             NRDisp[ix] = NRDisp[ix].Replace("益", "収入");
                         }
                     }

@@ -76,7 +76,8 @@ namespace WELSAVO.KouekiZaimu6.DBMent
                             if (dsKamokuRef.M科目.Where(x => x.ItemID == cfKamokuId).Any())
                             {
                                 cfParentKamokuId =
-                                    dsKamokuRef.M科目.Where(x => x.ItemID == cfKamokuId).First().CalcUpItemID;
+                                    dsKamokuRef.M科目.Where(x => x.ItemID == cfKamokuId)
+                                    .Select(x => x.IsCalcUpItemIDNull() ? (int?)null : x.CalcUpItemID).First();
                                 //使ってるのが
                                 //　①　自分自身のみで且つ、
                                 //　　　他で使われていない場合と、
@@ -136,7 +137,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
                             !x.IsCalcUpItemIDNull() && x.CalcUpItemID == cfParentKamokuId
                             && x.ItemID != cfKamokuId).Any();
                     }
-                    sqls.AddRange(DeleteMain(cfKamokuId.Value, cfParentKamokuId.Value, deleteParent));
+                    sqls.AddRange(DeleteMain(cfKamokuId.Value, cfParentKamokuId.GetValueOrDefault(), deleteParent));
                 }
 
                 //資金収支科目を消し終わったら科目・補助科目マスタを
@@ -260,7 +261,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
                 adapter.Fill(dt, Configuration.Year);
                 if (dt.Where(x => x.ItemID == itemId && x.HojyoID == hojyoId).Any())
                 {
-                    userTable = "配分マスタ" + "\r\n";
+                    userTable += "配分マスタ" + "\r\n";
                 }
             }
 
@@ -272,7 +273,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
                 adapter.Fill(dt, Configuration.Year);
                 if (dt.Where(x => x.AllocationItemID == itemId && x.AllocationHojyoID == hojyoId).Any())
                 {
-                    userTable = "配分明細" + "\r\n";
+                    userTable += "配分明細" + "\r\n";
                 }
             }
 

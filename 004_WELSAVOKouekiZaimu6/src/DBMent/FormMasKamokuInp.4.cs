@@ -59,7 +59,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
 				tmpAdapter2.Fill(tmpDsTeikeiSlipZ);
 				if (tmpDsTeikeiSlipZ.Where(x => (!x.IsDrItemIDNull() && x.DrItemID == itemId) || (!x.IsCrItemIDNull() && x.CrItemID == itemId)).Any())
 				{
-					retTableNames = "定型仕訳入力\r\n";
+					retTableNames += "定型仕訳入力\r\n";
 				}
 			}
 
@@ -72,7 +72,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
 				// A budget line counts as a use only when its amount is not zero.
 				if (tmpDsBudget.B事業区分予算明細.Where(x => x.ItemID == itemId && x.予算 != 0).Any())
 				{
-					retTableNames = "予算入力\r\n";
+					retTableNames += "予算入力\r\n";
 				}
 			}
 
@@ -85,7 +85,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
 				tmpAdapter2.Fill(tmpDsAllocation, Configuration.Year);
 				if (tmpDsAllocation.Where(x => x.ItemID == itemId).Any())
 				{
-					retTableNames = "配分マスタ（標準）\r\n";
+					retTableNames += "配分マスタ（標準）\r\n";
 				}
 			}
 
@@ -96,7 +96,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
 				tmpAdapter2.Fill(tmpDsAllocation, (int)Configuration.Year);
 				if (tmpDsAllocation.Where(x => x.AllocationItemID == itemId).Any())
 				{
-					retTableNames = "配分明細（標準）\r\n";
+					retTableNames += "配分明細（標準）\r\n";
 				}
 			}
 
@@ -304,7 +304,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
 						if (!string.IsNullOrEmpty(this.checkUserTableNameHojyo(this.itemId, hojyoId)))
 						{
 							isAnyRemove = true;
-							break;
+							continue;
 						}
 					}
 				}

@@ -154,10 +154,9 @@ namespace WELSAVO.KouekiZaimu6.DBMent
                     ret = false;
                 }
 
-                // IndexOf counts characters, not bytes. A name is rejected when its first break
-                // comes at character 31 or later. A name with no break returns -1 and is caught
-                // only by the check above.
-                if (31 <= kamokuName.IndexOf("\r\n"))
+                // The first line is measured in bytes as well, so it may hold 15 double-byte or
+                // 30 single-byte characters.
+                else if (30 < utf8Enc.GetByteCount(kamokuName.Substring(0, kamokuName.IndexOf("\r\n"))))
                 {
                     this.errorProvider1.SetError(gcTextName, "改行を使用する場合は１行目は１５文字以内にして下さい。");
                     gcTextName.Focus();

@@ -137,9 +137,9 @@ namespace WELSAVO.KouekiZaimu6.DBMent
                     }
                     break;
                 case "終\u3000了":
-                    // Dispose closes the form without running Cancel, so unsaved edits are dropped
+                    // Close closes the form without running Cancel, so unsaved edits are dropped
                     // without a prompt.
-                    this.Dispose();
+                    this.Close();
                     break;
             }
         }

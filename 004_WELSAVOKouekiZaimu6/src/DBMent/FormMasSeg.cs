@@ -250,6 +250,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
                     break;
 
                 case "終　了":
+                    WELSAVO.KouekiZaimu6.Common.FncZ.UseFlgOffZ(_ControlProcName);
                     Dispose();
                     break;
             }

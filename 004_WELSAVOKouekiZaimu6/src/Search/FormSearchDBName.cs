@@ -94,7 +94,9 @@ namespace WELSAVO.KouekiZaimu6.Search {
         protected override void InitializeForm() {
 
             // Always reads from the common database named here, not from a per-session database.
-            DB.ConnectionStringBuilder csb = new DB.ConnectionStringBuilder(Configuration.ServerName, "WELSAVO_KOUEKI_COMMON", Configuration.UserID, Configuration.Password);
+            DB.ConnectionStringBuilder csb = Configuration.WindowsAuthentication
+                ? new DB.ConnectionStringBuilder(Configuration.ServerName, "WELSAVO_KOUEKI_COMMON")
+                : new DB.ConnectionStringBuilder(Configuration.ServerName, "WELSAVO_KOUEKI_COMMON", Configuration.UserID, Configuration.Password);
             // The columns are declared before filling. This way the Filter on DBName/UserName and
             // the Sort on UserName stay valid even when the query fails and the table stays empty.
             DataTable dt = new DataTable();

@@ -127,6 +127,8 @@ namespace WELSAVO.KouekiZaimu6.DB
 			// 0, and non-numeric text throws FormatException.
 			paramList[0] = SqlDataUtil.CreateSqlParameter("SettlementNo", SqlDbType.Int, Int32.MinValue,System.Convert.ToInt32( SettlementNo));
 			SqlDataReader dr = ManipulationOfDB.executeQuery(wSQL, paramList);
+			try
+			{
 			if(dr.Read())
 			{
 				ret_table.Add("Title", DBHelper.getStringItem(dr,"Title"));
@@ -165,7 +167,11 @@ namespace WELSAVO.KouekiZaimu6.DB
                 ret_table.Add("ColumnFrameMinus2", DBHelper.getIntItem(dr, "ColumnFrameMinus2"));
                 ret_table.Add("ColumnAutoSizeOff", DBHelper.getIntItem(dr, "ColumnAutoSizeOff"));
             }
-			dr.Close(); 
+			}
+			finally
+			{
+				dr.Close();
+			}
 
 			return ret_table;
 		}
@@ -184,6 +190,8 @@ namespace WELSAVO.KouekiZaimu6.DB
 			wSQL = "exec " + SQL.With("LOCK") + " LoadSettlementName";
 			Hashtable paramList = new Hashtable();
 			SqlDataReader dr = ManipulationOfDB.executeQuery(wSQL, paramList);
+			try
+			{
 			while(dr.Read())
 			{  
 				Hashtable item = new Hashtable();
@@ -194,7 +202,11 @@ namespace WELSAVO.KouekiZaimu6.DB
 				// Hashtable.Add throws ArgumentException when two rows share the same no value.
 				data.Add(DBHelper.getIntItem(dr,"no"),item);
 			}
-			dr.Close();
+			}
+			finally
+			{
+				dr.Close();
+			}
 			dr = null;
 
 			return data;

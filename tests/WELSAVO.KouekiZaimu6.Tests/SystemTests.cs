@@ -301,6 +301,21 @@ namespace WELSAVO.KouekiZaimu6.Tests
         }
 
         [Fact]
+        public void 次年度前のバックアップの書き出しに失敗しても前回のバックアップが残る()
+        {
+            var backup = Path.Combine(TempDir(), "x.bacpac");
+            File.WriteAllText(backup, "前回のバックアップ");
+            using (var dialogs = new DialogWatcher())
+            {
+                // The server cannot be reached (nothing listens on port 1)
+                Assert.False(DB.BackUpDataBaseAzureDataBase.Exec(backup, Path.Combine(Root, "stubs/SqlPackage/bin/Debug/SqlPackage.exe"),
+                    "127.0.0.1,1", Configuration.DataBaseName, Configuration.UserID, Configuration.Password, TempDir()));
+                Assert.Equal("前回のバックアップ", File.ReadAllText(backup));
+                Assert.Contains("バックアップに失敗しました。", dialogs.Messages);
+            }
+        }
+
+        [Fact]
         public void データバックアップでフォルダにファイルができる()
         {
             var dir = TempDir();

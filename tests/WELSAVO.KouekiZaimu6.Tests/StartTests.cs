@@ -29,5 +29,22 @@ namespace WELSAVO.KouekiZaimu6.Tests
             DB.UpdateEnvironment.Update();
             Assert.Equal(logged, (int)ProgramDatabase.Scalar("SELECT COUNT(*) FROM update_log"));
         }
+
+        [Fact]
+        public void Windows認証の設定で起動するとテーブルアダプターもWindows認証で接続する()
+        {
+            var s = Properties.Settings.Default;
+            try
+            {
+                s.WindowsAuthentication = true;
+                Configuration.Initialize();
+                Assert.Equal(Configuration.GetConnectionString(), s.FZ_ConnectionString);
+            }
+            finally
+            {
+                s.WindowsAuthentication = false;
+                Configuration.Initialize();
+            }
+        }
     }
 }

@@ -402,11 +402,11 @@ namespace WELSAVO.KouekiZaimu6.Tests
                     Key(inp, "削 除");
                     if (inp.Visible) inp.Close();
                 });
-                // 区分 E（経常 費用）の中科目の先頭（給料手当：配分マスタが使う）をダブルクリック
+                // 区分 E（経常 費用）の中科目の先頭（給料手当：配分マスタ・配分明細が使う）をダブルクリック
                 Division(form, "E");
                 OpenMiddle(form, 0);
                 form.Close();
-                Assert.Equal(new[] { "配分明細（標準）\r\nで使用されているため削除できません" }, dialogs.Messages);
+                Assert.Equal(new[] { "配分マスタ（標準）\r\n配分明細（標準）\r\nで使用されているため削除できません" }, dialogs.Messages);
             }
             Assert.Equal(1, Count("SELECT COUNT(*) FROM M科目 WHERE [Year] = 2025 AND 科目ID = 'E1010'"));
         }

@@ -540,6 +540,39 @@ namespace WELSAVO.KouekiZaimu6.Tests
             }
         }
 
+        [Fact]
+        public void データロック_全体で中止して破棄した年度ロックは事業区分の実行で登録しない()
+        {
+            try
+            {
+                using (var dialogs = new DialogWatcher())
+                using (var form = Open(ConstSystem.c_DATA_LOCK))
+                {
+                    var segs = Field<ComboBox>(form, "comboFacilitiesItem");
+                    segs.SelectedValue = 0;   // （全体）
+                    Key(form, "表\u3000示");
+                    var years = Field<BindingSource>(form, "yearALLBindingSource");
+                    Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRowYear").SetValue(years.Find("事業区分ID", 2), "checkBoxCellIsLocked", true);
+                    Key(form, "中\u3000止");
+                    segs.SelectedValue = 1;
+                    Key(form, "表\u3000示");
+                    Key(form, "実\u3000行");
+                    Key(form, "終\u3000了");
+                    Assert.Equal(new[] { "作業中の内容は破棄されます。宜しいですか？", "表示内容でロック処理を行います。宜しいですか？" }, dialogs.Messages);
+                }
+                Assert.False(Configuration.IsLockYear(2));
+            }
+            finally
+            {
+                using (var cn = new SqlConnection(Configuration.GetConnectionString()))
+                using (var cmd = new SqlCommand("DELETE FROM LockYear WHERE 事業区分ID = 2", cn))
+                {
+                    cn.Open();
+                    cmd.ExecuteNonQuery();
+                }
+            }
+        }
+
         /// <summary>仕訳入力で事業区分・日付に一行の仕訳を登録し、表示されたメッセージを返す</summary>
         private static List<string> EnterSlip(int segId, DateTime date)
         {

@@ -573,6 +573,31 @@ namespace WELSAVO.KouekiZaimu6.Tests
             }
         }
 
+        [Fact]
+        public void 権限マスタメンテ_権限付与_会計区分設定は終了キーで閉じると使用中を解除する()
+        {
+            var screens = new[] { ConstSystem.c_MENT_AUTORITY, ConstSystem.c_MENT_AUTORYTY_PROVIDE, ConstSystem.c_MENT_SEG };
+            var flags = new[] { "権限マスタメンテ", "権限付与", "区分マスタメンテ" };
+            try
+            {
+                using (new DialogWatcher())
+                {
+                    for (int i = 0; i < screens.Length; i++)
+                    {
+                        var form = Open(screens[i]);
+                        Assert.False(FncZ.UseFlgCheckZ(flags[i]));
+                        Key(form, "終\u3000了");
+                        Assert.True(form.IsDisposed);
+                        Assert.True(FncZ.UseFlgCheckZ(flags[i]), screens[i]);
+                    }
+                }
+            }
+            finally
+            {
+                FncZ.UseFlgOffZ(flags);
+            }
+        }
+
         /// <summary>仕訳入力で事業区分・日付に一行の仕訳を登録し、表示されたメッセージを返す</summary>
         private static List<string> EnterSlip(int segId, DateTime date)
         {

@@ -365,6 +365,33 @@ namespace WELSAVO.KouekiZaimu6.Tests
         }
 
         [Fact]
+        public void 勘定科目一覧修正_重複する入力IDは行を離れずに閉じても保存しない()
+        {
+            var before = Count("SELECT 入力ID FROM M科目 WHERE [Year] = 2025 AND 科目ID = 'D1020'");
+            using (var dialogs = new DialogWatcher())
+            using (var form = Open(ConstSystem.c_MENT_KAMOKU))
+            {
+                OnShown<FormMasKamokuIchiran>(list =>
+                {
+                    Key(list, "入力ID入力");
+                    var spread = Field<FarPoint.Win.Spread.FpSpread>(list, "fpSpread1");
+                    var sheet = spread.ActiveSheet;
+                    var row = Enumerable.Range(0, sheet.RowCount).Single(r => "D1020".Equals(sheet.GetValue(r, (int)FormMasKamokuIchiran.ColIndex.KamokuID)));
+                    sheet.ActiveColumnIndex = (int)FormMasKamokuIchiran.ColIndex.InpID;
+                    sheet.ActiveRowIndex = row;
+                    Edit(spread, "601"); // 会費収益の入力ID
+                    // 閉じるをマウスで押す：一覧を離れて入力は確定するが、行は変わらない
+                    Field<Control>(list, "gcFunctionKey").Focus();
+                    Application.DoEvents();
+                    list.Close();
+                });
+                Key(form, "一覧修正");
+                form.Close();
+            }
+            Assert.Equal(before, Count("SELECT 入力ID FROM M科目 WHERE [Year] = 2025 AND 科目ID = 'D1020'"));
+        }
+
+        [Fact]
         public void 対応設定_登録済みの資金収支科目を表示し_入力IDで選んだ科目を保存する()
         {
             object shown = null;

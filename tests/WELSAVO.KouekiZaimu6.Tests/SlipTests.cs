@@ -337,6 +337,32 @@ namespace WELSAVO.KouekiZaimu6.Tests
             }
         }
 
+        [Fact]
+        public void 仕訳検索で検索番号の範囲を指定すると_その範囲の仕訳だけが出る()
+        {
+            string tag = DateTime.Now.ToString("HHmmssfff");
+            using (var dialogs = new DialogWatcher())
+            {
+                long first = Enter(dialogs, new DateTime(2025, 5, 21), tag);
+                long second = Enter(dialogs, new DateTime(2025, 5, 21), tag);
+                int no = Count("SELECT SearchNo FROM J仕訳Head WHERE id = " + first);
+                Assert.NotEqual(no, Count("SELECT SearchNo FROM J仕訳Head WHERE id = " + second));
+                using (var form = Open(Common.ConstSystem.c_SLIP_SEARCH))
+                {
+                    var cond = Field<UcSearchSlip>(form, "ucSearchSlip1");
+                    Field<CheckBox>(cond, "checkBoxRemark").Checked = true;
+                    Field<Control>(cond, "gcTextBoxTekiyo").Text = tag;
+                    Field<CheckBox>(cond, "checkBoxSearchNo").Checked = true;
+                    Field<GrapeCity.Win.Editors.GcNumber>(cond, "gcNumberSearchNoS").Value = no;
+                    Field<GrapeCity.Win.Editors.GcNumber>(cond, "gcNumberSearchNoE").Value = no;
+                    Key(form, "伝票単位検索");
+                    Assert.True(dialogs.Messages.Count == 0, string.Join(" | ", dialogs.Messages));
+                    var grid = Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRow1");
+                    Assert.Equal(new[] { first }, Enumerable.Range(0, grid.RowCount).Select(i => Convert.ToInt64(grid.Rows[i].Cells["gcNumCellid"].Value)));
+                }
+            }
+        }
+
         /// <summary>The texts the VBReport preview's pages show (the filled sheets' cells).</summary>
         private static string[] SheetTexts(Report.VRpt.FormVBReportViewer viewer)
         {

@@ -407,6 +407,29 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 }
             }
         }
+
+        [Fact]
+        public void 予算差引簿_月計の予算残高は月の最後の伝票の残額になる()
+        {
+            Assert.True(_db.Connected);
+            // 月末の同じ日に 戻し (貸方) と、あとの番号の支払 (借方)
+            Entered("2026-01-30", "A1010", "E1030", 500m, "予算差引テスト戻し");
+            var last = Entered("2026-01-30", "E1030", "A1010", 2000m, "予算差引テスト月末");
+            using (new DialogWatcher())
+            using (var form = Open(ConstSystem.c_MOTOCHO_BUDGET_PL_DSP))
+            {
+                FullYear(form);
+                Field<Ctl.UcSelectKbn2>(form, "ucSelectKbn").SelectedSegID = 1;
+                Application.DoEvents();
+                Field<Ctl.UcKamokuHojyo>(form, "ucKamokuHojyo1").InputID = Convert.ToInt32(ProgramDatabase.Scalar("SELECT 入力ID FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'E1030'"));
+                Key(form, "表 示");
+                var rows = Field<BindingSource>(form, "usp_MotoChoBindingSource").Cast<DataRowView>().ToList();
+                var slip = rows.Single(r => !(r["id"] is DBNull) && Convert.ToInt64(r["id"]) == last && Convert.ToInt32(r["recordType"]) == 2);
+                // 1月計 (recordType 3) の予算残高は 1月30日の最後の伝票 (番号の大きい支払) の残額
+                var month = rows.Single(r => Convert.ToInt32(r["recordType"]) == 3 && r["calcId"].Equals(slip["calcId"]));
+                Assert.Equal(Convert.ToDecimal(slip["balance"]), Convert.ToDecimal(month["balance"]));
+            }
+        }
             /// <summary>F7 on the shown report: in 設定, the paper size at the given value, then the given key.</summary>
         private static List<string> Settings(Form form, int paper, string key)
         {

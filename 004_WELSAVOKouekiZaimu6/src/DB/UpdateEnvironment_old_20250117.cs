@@ -453,6 +453,7 @@ begin
                     , payeeName
                     , payeeNameShort
                     , invoiceSegType
+                    , drcrType
                 )
                 SELECT 事業区分ID
                     , @itemId
@@ -474,6 +475,7 @@ begin
                     , s.借取引先名
                     , s.借取引先名
                     , DrInvoiceSegType
+                    , 0
                 FROM #Slip s
                 INNER JOIN M科目 ON DrItemID = ItemID
                 INNER JOIN M集計期間 ON s.集計ID = M集計期間.ID
@@ -502,6 +504,7 @@ begin
                     , s.貸取引先名
                     , s.貸取引先名
                     , CrInvoiceSegType
+                    , 1
                 FROM #Slip s
                 INNER JOIN M科目 ON CrItemID = ItemID
                 INNER JOIN M集計期間 ON s.集計ID = M集計期間.ID
@@ -533,6 +536,7 @@ begin
                     , payeeName
                     , payeeNameShort
                     , invoiceSegType
+                    , drcrType
                 )
                 SELECT 事業区分ID
                     , @itemId
@@ -554,6 +558,7 @@ begin
                     , s.借取引先名
                     , s.借取引先名
                     , DrInvoiceSegType
+                    , 0
                 FROM #Slip s
                 INNER JOIN M科目 ON DrItemID = ItemID
                 INNER JOIN M集計期間 ON s.集計ID = M集計期間.ID
@@ -582,6 +587,7 @@ begin
                     , s.貸取引先名
                     , s.貸取引先名
                     , CrInvoiceSegType
+                    , 1
                 FROM #Slip s
                 INNER JOIN M科目 ON CrItemID = ItemID
                 INNER JOIN M集計期間 ON s.集計ID = M集計期間.ID
@@ -704,6 +710,7 @@ begin
                                                 order by Seq asc)
                                         where id = @wid
                                             and (aiteItemID is null)
+                                            and drcrType = @wflg
 
                                     Else
 
@@ -724,6 +731,7 @@ begin
                                                 order by Seq asc)
                                         where id = @wid
                                             and (aiteItemID is null)
+                                            and drcrType = @wflg
 
                                 End
 

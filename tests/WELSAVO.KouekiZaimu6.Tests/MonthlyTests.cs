@@ -430,6 +430,39 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 Assert.Equal(Convert.ToDecimal(slip["balance"]), Convert.ToDecimal(month["balance"]));
             }
         }
+
+        [Fact]
+        public void 予算差引簿_補助科目の複合仕訳の相手科目は相手方の科目になる()
+        {
+            Assert.True(_db.Connected);
+            // 通信運搬費（電話料）1,000 を 現金 600 と 普通預金 400 で払う
+            var id = Entered("2025-10-06", "E1030", "A1010", 600m, "相手科目テスト");
+            ProgramDatabase.Scalar("UPDATE J仕訳BodyK SET 借金額 = 1000, DrHojyoID = (SELECT HojyoID FROM M補助 WHERE 名称 = N'電話料') WHERE id = " + id +
+                "; INSERT INTO J仕訳BodyK (id, Seq, 借金額, CrItemID, 貸金額, 貸事業区分ID) SELECT " + id + ", 2, 0, ItemID, 400, 1 FROM M科目 WHERE [Year] = 2025 AND 科目ID = N'A1020'");
+            var aite = ProgramDatabase.Scalar("SELECT 相手科目 FROM M法人設定");
+            try
+            {
+                // 相手方の1行目 (2)・最大金額 (3) のどちらでも 現金
+                foreach (var setting in new[] { 2, 3 })
+                {
+                    ProgramDatabase.Scalar("UPDATE M法人設定 SET 相手科目 = " + setting);
+                    using (new DialogWatcher())
+                    using (var form = Open(ConstSystem.c_MOTOCHO_BUDGET_PL_DSP))
+                    {
+                        FullYear(form);
+                        Field<Ctl.UcSelectKbn2>(form, "ucSelectKbn").SelectedSegID = 1;
+                        Application.DoEvents();
+                        var kamoku = Field<Ctl.UcKamokuHojyo>(form, "ucKamokuHojyo1");
+                        kamoku.InputID = 703;
+                        kamoku.HojyoID = Convert.ToInt32(ProgramDatabase.Scalar("SELECT HojyoID FROM M補助 WHERE 名称 = N'電話料'"));
+                        Key(form, "表 示");
+                        var row = Field<BindingSource>(form, "usp_MotoChoBindingSource").Cast<DataRowView>().Single(r => Convert.ToInt32(r["recordType"]) == 2 && Convert.ToInt64(r["id"]) == id);
+                        Assert.Equal(101, Convert.ToInt32(row["aiteInpId"] is DBNull ? 0 : row["aiteInpId"]));
+                    }
+                }
+            }
+            finally { ProgramDatabase.Scalar("UPDATE M法人設定 SET 相手科目 = " + aite); }
+        }
             /// <summary>F7 on the shown report: in 設定, the paper size at the given value, then the given key.</summary>
         private static List<string> Settings(Form form, int paper, string key)
         {

@@ -701,6 +701,102 @@ FROM J仕訳Head h WHERE h.伝票番号 = 99901");
         }
 
         [Fact]
+        public void 配分取消は選んだ配分部門の配分伝票だけを消す()
+        {
+            string tag = DateTime.Now.ToString("HHmmssfff");
+            int calcID = Convert.ToInt32(ProgramDatabase.Scalar("SELECT ID FROM M集計期間 WHERE [Year] = 2025 AND StartDate = '2025-05-01'"));
+            long src2 = 0, src3 = 0;
+            var forms = new List<Form>();
+            // 公2 も配分部門にして、消耗品費 (702) を 公1 へ 100% 配分する
+            ProgramDatabase.Scalar("UPDATE M事業区分 SET AllocationSeg = 1 WHERE ID = 2 INSERT INTO MAllocationHead (SegID, ItemID, HojyoID) SELECT 2, ItemID, NULL FROM M科目 WHERE [Year] = 2025 AND 入力ID = 702");
+            ProgramDatabase.Scalar("INSERT INTO MAllocationBody (SettingID, AllocationSegID, AllocationItemID, AllocationHojyoID, Allocation, RoundUp) SELECT SettingID, 1, ItemID, NULL, 100, 1 FROM MAllocationHead WHERE SegID = 2");
+            // 月の一覧には配分部門ごとの行があるので、選んだ部門の 5 月だけにチェックする
+            Action<Form, int> tick = (form, seg) =>
+            {
+                var grid = Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRow");
+                var states = Field<Data.DsAllocation>(form, "dsAllocation").usp_AllocationStateEverySeg;
+                for (int i = 0; i < grid.RowCount; i++)
+                {
+                    if (states[i].SegID == seg && Convert.ToInt32(states[i]["CalcID"]) == calcID) grid[i, "checkBoxCellSelect"].Value = true;
+                }
+            };
+            using (var dialogs = new DialogWatcher())
+            {
+                try
+                {
+                    // 5 月の伝票を仕訳入力で登録 (収支は手入力で空)
+                    Func<int, string, string, long> enter = (seg, kari, tekiyo) =>
+                    {
+                        var slip = new Dayly.FormSlipInpNormal2();
+                        forms.Add(slip);
+                        slip.Show();
+                        Application.DoEvents();
+                        Field<Ctl.UcSubSeg>(slip, "ucSeg1").SegCD = seg;
+                        slip.GetType().GetMethod("FKeyClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(slip, new object[] { "新規入力" });
+                        Field<Ctl.UcDate_MD>(slip, "ucDate_MD1").YMD = new DateTime(2025, 5, 25);
+                        Field<CheckBox>(slip, "checkBoxCF").Checked = true;
+                        var g = Field<Ctl.UcSlipDetailNomal>(slip, "ucSlipDetail").gcMultiRowFurikae;
+                        g.SetValue(0, "gcTextCellKariKamoku", kari);
+                        g.SetValue(0, "gcTextCellKasiKamoku", "101");
+                        g.SetValue(0, "gcNumCellKariMoney", 30000m);
+                        g.SetValue(0, "gcNumCellKasiMoney", 30000m);
+                        g.SetValue(0, "gcTextCellTekiyo1", tekiyo);
+                        Application.DoEvents();
+                        slip.GetType().GetMethod("FKeyClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(slip, new object[] { "登　録" });
+                        Application.DoEvents();
+                        Assert.True(dialogs.Messages.Count == 0, string.Join(" | ", dialogs.Messages));
+                        return Convert.ToInt64(ProgramDatabase.Scalar("SELECT id FROM J仕訳BodyK WHERE 摘要1 = N'" + tekiyo + "'"));
+                    };
+                    // 配分処理: 配分部門を選び、5 月にチェックして自動採番で実行
+                    Action<int> allocate = seg =>
+                    {
+                        var form = OpenFromMenu(ConstSystem.c_ALLOCATION_EXEC);
+                        forms.Add(form);
+                        Field<ComboBox>(form, "ucComboSubSegAllocation1").SelectedValue = seg;
+                        Click(form, "buttonNext");
+                        Click(form, "buttonNext");
+                        tick(form, seg);
+                        Click(form, "buttonNext");
+                        Click(form, "buttonNext");
+                        Click(form, "buttonNext");
+                        Click(form, "buttonEnter");
+                        Assert.Equal(new[] { "処理が終了しました。" }, dialogs.Messages);
+                        dialogs.Messages.Clear();
+                        form.Close();
+                    };
+                    src2 = enter(2, "702", "消耗品" + tag);
+                    src3 = enter(3, "701", "給料" + tag);
+                    allocate(2);
+                    allocate(3);
+                    string slips2 = "SELECT COUNT(*) FROM J仕訳Head WHERE UsedSW = 1 AND 伝票番号 IS NOT NULL AND Allocation_id = " + src2;
+                    int before = Convert.ToInt32(ProgramDatabase.Scalar(slips2));
+                    Assert.True(0 < before);
+
+                    // 共通の 5 月の配分を取り消しても、公2 の配分伝票は残る
+                    var delete = OpenFromMenu(ConstSystem.c_ALLOCATION_DELETE);
+                    forms.Add(delete);
+                    Click(delete, "buttonNext");
+                    Field<ComboBox>(delete, "ucComboSubSegAllocation1").SelectedValue = 3;
+                    Click(delete, "buttonNext");
+                    tick(delete, 3);
+                    Click(delete, "buttonNext");
+                    Click(delete, "buttonEnter");
+                    Assert.Equal("配分取消が終了しました。", dialogs.Messages.FirstOrDefault());
+                    Assert.Equal(0, Convert.ToInt32(ProgramDatabase.Scalar("SELECT COUNT(*) FROM J仕訳Head WHERE UsedSW = 1 AND Allocation_id = " + src3)));
+                    Assert.Equal(before, Convert.ToInt32(ProgramDatabase.Scalar(slips2)));
+                    Assert.Equal(1, Convert.ToInt32(ProgramDatabase.Scalar("SELECT COUNT(*) FROM JAllocationManage WHERE SegID = 2 AND CalcID = " + calcID)));
+                }
+                finally
+                {
+                    foreach (var f in forms) { if (!f.IsDisposed) { f.Close(); f.Dispose(); } }
+                    string ours = "SELECT id FROM J仕訳Head WHERE id IN (" + src2 + ", " + src3 + ") OR Allocation_id IN (" + src2 + ", " + src3 + ")";
+                    ProgramDatabase.Scalar("DELETE FROM J仕訳BodyK WHERE id IN (" + ours + ") DELETE FROM J仕訳BodyS WHERE id IN (" + ours + ") DELETE FROM J仕訳Head WHERE id IN (" + ours + ")");
+                    ProgramDatabase.Scalar("DELETE FROM JAllocationManage WHERE CalcID = " + calcID + " DELETE FROM MAllocationHead WHERE SegID = 2 UPDATE M事業区分 SET AllocationSeg = 0 WHERE ID = 2");
+                }
+            }
+        }
+
+        [Fact]
         public void 予算書の当期経常増減額は収益と費用の予算から出る()
         {
             using (var dialogs = new DialogWatcher())

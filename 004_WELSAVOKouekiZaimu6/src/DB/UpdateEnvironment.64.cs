@@ -118,7 +118,7 @@ namespace WELSAVO.KouekiZaimu6.DB
             "        [MoneySum4] [money] null,\r\n" +
             "        [MoneySum5] [money] null,\r\n" +
             "        [MoneySum6] [money] null,\r\n" +
-            "    CONSTRAINT [PK_#WorkPrint] PRIMARY KEY CLUSTERED \r\n" +
+            "    PRIMARY KEY CLUSTERED \r\n" +
             "    (\r\n" +
             "        [RowID] ASC\r\n" +
             "    )WITH (PAD_INDEX  = OFF, STATISTICS_NORECOMPUTE  = OFF, IGNORE_DUP_KEY = OFF, ALLOW_ROW_LOCKS  = ON, ALLOW_PAGE_LOCKS  = ON) ON [PRIMARY]\r\n" +

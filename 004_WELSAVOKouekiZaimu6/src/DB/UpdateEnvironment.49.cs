@@ -95,6 +95,8 @@ AS
                 )
                 BEGIN
                     RAISERROR(N'伝票番号が重複しています。', 16, 10);
+                    ROLLBACK TRANSACTION;
+                    RETURN;
                 END
         end
 

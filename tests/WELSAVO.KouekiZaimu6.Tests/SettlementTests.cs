@@ -565,6 +565,33 @@ namespace WELSAVO.KouekiZaimu6.Tests
             finally { 伝票を消す(); }
         }
 
+        [Fact]
+        public void 決算書印刷の貸借対照表は金額のある科目のみで前年度だけ登録した正味財産明細を載せる()
+        {
+            Assert.True(_db.Connected);
+            try
+            {
+                // 前年度 250,000 only, 当年度 left blank
+                正味財産明細入力((grid, dialog) =>
+                {
+                    grid.Rows.Cast<GrapeCity.Win.MultiRow.Row>().First(r => ((string)r.Cells["txtKamokuName"].Value).Contains("基本財産への充当額")).Cells["gcNumCellMoney2"].Value = 250000m;
+                    FnKey(dialog, "登 録");
+                });
+                var bs = PreviewOf(Common.ConstSystem.c_SETTLEMENT_REPORT, form =>
+                {
+                    Field<ComboBox>(form, "ucComboSettlementReport1").SelectedValue = (int)Common.PrintSettlementReport.BS;
+                    Field<Ctl.UcSelectKbn2>(form, "ucSelectKbn").SelectedSegID = 1;
+                    Field<Ctl.UcSettlementBS>(form, "ucSettlementBS1").ucComboKamokuLebel.SelectedValue = 3;
+                    Field<Ctl.UcSettlementBS>(form, "ucSettlementBS1").ucComboPrintKamoku.SelectedValue = 1;
+                });
+                Assert.Equal(250000m, Amount(bs, "B", "（うち基本財産への充当額）", "AJ"));
+            }
+            finally
+            {
+                ProgramDatabase.Scalar("DELETE FROM S科目集計K WHERE ItemID IN (SELECT ItemID FROM M科目 WHERE 科目ID = N'C1030')");
+            }
+        }
+
         /// <summary>Writes one of the settlement files (FormCreateSettlementFile) and returns the text of its sheets.</summary>
         private static string 決算ファイル(string menuName, Action<ClosedXML.Excel.IXLWorksheet> sheet = null)
         {

@@ -369,6 +369,46 @@ FROM J仕訳Head h WHERE h.伝票番号 = 99901");
         }
 
         [Fact]
+        public void 予算内訳表は他の年度の印刷設定で金額を隠した行にも予算額を出す()
+        {
+            // 損益予算書の内訳表、当初予算に出る 600,000 (公1 会費収益) の数
+            Func<int> count = () =>
+            {
+                using (var dialogs = new DialogWatcher())
+                {
+                    var form = OpenFromMenu(ConstSystem.c_BUDGETBREAKDOWN_REPORT);
+                    try
+                    {
+                        Field<ComboBox>(form, "ucComboBudgetBreakDownReport").SelectedIndex = 1;
+                        var pl = Field<Ctl.UcBudgetBreakdown>(form, "ucBudgetBreakdownPL");
+                        pl.ucComboBudget1.SelectedValue = Convert.ToInt32(ProgramDatabase.Scalar("SELECT BudGetID FROM B予算 WHERE [Year] = 2025 AND BudGetType = 0"));
+                        pl.checkBoxThousandYen.Checked = false;
+                        Application.DoEvents();
+                        var shown = WorkbookTexts(form.GetType().GetMethod("GetReport", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null), Preview(dialogs));
+                        Assert.Empty(dialogs.Messages);
+                        return shown.Count(t => t.Replace(",", "") == "600000");
+                    }
+                    finally
+                    {
+                        form.Close();
+                        form.Dispose();
+                    }
+                }
+            };
+            int before = count();
+            // 2024 年度の印刷設定は全行の金額を隠す
+            ProgramDatabase.Scalar("INSERT INTO P印刷 ([Year], 帳票, Group1, Sort, HideMoney) SELECT 2024, 帳票, Group1, Sort, 1 FROM P印刷 WHERE [Year] = 2025");
+            try
+            {
+                Assert.Equal(before, count());
+            }
+            finally
+            {
+                ProgramDatabase.Scalar("DELETE FROM P印刷 WHERE [Year] = 2024");
+            }
+        }
+
+        [Fact]
         public void 事業グループ単位予算内訳表のプレビューに予算額が出る()
         {
             using (var dialogs = new DialogWatcher())

@@ -97,9 +97,9 @@ namespace WELSAVO.KouekiZaimu6.DBMent
         {
             int id;
             if (_MyMentType == MyMentType.Group)
-                id = m事業グループTableAdapter.GetNonUseMinID().Value.Replace(1).ToInt32();
+                id = m事業グループTableAdapter.GetNonUseMinID().Replace(1).ToInt32();
             else
-                id = mSeg16YearTableAdapter.GetNonUseMinID().Value.Replace(1).ToInt32();
+                id = mSeg16YearTableAdapter.GetNonUseMinID().Replace(1).ToInt32();
             return id;
         }
 
@@ -323,9 +323,9 @@ namespace WELSAVO.KouekiZaimu6.DBMent
             // 入力用コードが重複していれば警告
             for (int i = 0; i < this.gcMultiRow.RowCount; i++)
             {
-                // The row under the cursor is skipped so that a row being revised is not compared
-                // with its own input code.
-                if (gcMultiRow.CurrentRow.Index != i)
+                // Outside New mode, the row under the cursor is skipped so that a row being revised
+                // is not compared with its own input code.
+                if (MoveMode == MoveModeType.New || gcMultiRow.CurrentRow.Index != i)
                 {
                     if (Convert.ToDecimal(gcMultiRow[i, "textBoxCellDspID"].Value) == gcNumberDspID.Value)
                     {

@@ -396,7 +396,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
         {
             // GetNonUseMinID supplies the smallest unused ID. When it returns null, 1 is used as
             // the first ID.
-            return Nz.Replace(this.qMasSubSegDspTableAdapter.GetNonUseMinID().Value, 1).ToInt32();
+            return Nz.Replace(this.qMasSubSegDspTableAdapter.GetNonUseMinID(), 1).ToInt32();
         }
 
         /// <summary>

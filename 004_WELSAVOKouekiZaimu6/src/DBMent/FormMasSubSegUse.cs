@@ -266,9 +266,9 @@ namespace WELSAVO.KouekiZaimu6.DBMent {
 					using (var dt = new Data.DsCalc.S科目集計KDataTable())
 					using (var da = new Data.DsCalcTableAdapters.S科目集計KTableAdapter()) {
 						da.FillByYearSegID(dt, id, Configuration.Year);
-						// Both the debit total and the credit total must be nonzero for a row to
-						// block the change. A row with only one side filled does not block it.
-						if (dt.Where(x => 0 != x.借方計 && 0 != x.貸方計).Any()) {
+						// A row blocks the change when either the debit total or the credit
+						// total is nonzero.
+						if (dt.Where(x => 0 != x.借方計 || 0 != x.貸方計).Any()) {
 							MessageDialog.ShowExclamation("残高が存在するため削除できません。");
 							cb.EditingCellFormattedValue = true;
 							return;
@@ -279,9 +279,9 @@ namespace WELSAVO.KouekiZaimu6.DBMent {
 					using (var da = new Data.DsStartBalanceTableAdapters.KStartBalanceKTableAdapter())
 					using (var dt = new Data.DsStartBalance.KStartBalanceKDataTable()) {
 						da.FillByYearSegID(dt, id, Configuration.Year);
-						// As with the tallies above, a row blocks the change only when both
-						// amounts are nonzero.
-						if (dt.Where(x => 0 != x.DrAmount && 0 != x.CrAmount).Any()) {
+						// As with the tallies above, a row blocks the change when either
+						// amount is nonzero.
+						if (dt.Where(x => 0 != x.DrAmount || 0 != x.CrAmount).Any()) {
 							MessageDialog.ShowExclamation("開始残高が存在するため削除できません。");
 							cb.EditingCellFormattedValue = true;
 							return;
@@ -292,7 +292,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent {
 					using (var da = new Data.DsStartBalanceTableAdapters.KBeforeBalanceKTableAdapter())
 					using (var dt = new Data.DsStartBalance.KBeforeBalanceKDataTable()) {
 						da.FillByYearSegID(dt, id, Configuration.Year);
-						if (dt.Where(x => x.DrAmount != 0 && x.CrAmount != 0).Any()) {
+						if (dt.Where(x => x.DrAmount != 0 || x.CrAmount != 0).Any()) {
 							MessageDialog.ShowExclamation("前年度決算額が存在するため削除できません。");
 							cb.EditingCellFormattedValue = true;
 							return;

@@ -273,7 +273,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
 				//ユーザIDの重複チェック
 				for (int rowIndex = 0; rowIndex < this.gcMultiRow.RowCount; rowIndex++)
 				{
-						if ((this.gcMultiRow.CurrentRow.Index != rowIndex) && ((gcMultiRow[rowIndex, "textBoxCellLoginID"]).ToString() == gcTextBoxLoginID.Text))
+						if ((this.gcMultiRow.CurrentRow.Index != rowIndex) && (Convert.ToString(gcMultiRow[rowIndex, "textBoxCellLoginID"].Value) == gcTextBoxLoginID.Text))
 						{
 								MessageDialog.ShowExclamation("ユーザID" + gcTextBoxLoginID.Text + "は既に使用されてます");
 								gcTextBoxLoginID.Focus();

@@ -43,7 +43,10 @@ namespace WELSAVO.KouekiZaimu6.DBOperation
             }
 
             // データベースのバックアップを行う。
-            BackUp(databaseName, strBackupPath, false);
+            if (BackUp(databaseName, strBackupPath, false) == false)
+            {
+                return false;
+            }
 
             // システムDB が配置されている共有フォルダが ローカルPCの場合チェックしない
             if (Configuration.getServerNameExceptInstance() == Environment.MachineName)

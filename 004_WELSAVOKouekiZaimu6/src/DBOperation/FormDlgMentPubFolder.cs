@@ -71,7 +71,7 @@ namespace WELSAVO.KouekiZaimu6.DBOperation
                 }
             }
             //ディレクトリの存在チェック
-            if (!Directory.Exists(this.gcTextBoxPath.Text))
+            if (this.gcTextBoxPath.Text != "" && !Directory.Exists(this.gcTextBoxPath.Text))
             {
                 // Nothing is saved when the folder does not exist, and the dialog stays open for
                 // correction.
@@ -80,13 +80,13 @@ namespace WELSAVO.KouekiZaimu6.DBOperation
             }
 
             //パスの最後が「\」ならそのまま
-            if (FncZ.Right(this.gcTextBoxPath.Text, 1) == "\\")
+            if (this.gcTextBoxPath.Text == "" || FncZ.Right(this.gcTextBoxPath.Text, 1) == "\\")
             {
                 Settings.Default.PublicFolder = this.gcTextBoxPath.Text;
             }
             else
             {
-                // The stored folder always ends with a backslash, e.g. "D:\tmp" is saved as
+                // A non-empty stored folder always ends with a backslash, e.g. "D:\tmp" is saved as
                 // "D:\tmp\".
                 Settings.Default.PublicFolder = this.gcTextBoxPath.Text + "\\";
             }

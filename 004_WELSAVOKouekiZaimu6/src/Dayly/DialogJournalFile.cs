@@ -619,14 +619,16 @@ namespace WELSAVO.KouekiZaimu6.Dayly
                         if (reault == true)
                         {
                             // The whole file is read into memory. Convert.ToInt32 limits this to
-                            // files under 2 GB. The stream is closed only on the normal path
-                            // below.
+                            // files under 2 GB. The stream is closed as soon as the bytes have
+                            // been read.
                             System.IO.FileStream headerFs = new System.IO.FileStream(frm.FullPath, System.IO.FileMode.OpenOrCreate, System.IO.FileAccess.Read);
 
                             var FileLength = headerFs.Length;
 
                             byte[] OpenByte = new byte[headerFs.Length];
                             headerFs.Read(OpenByte, 0, Convert.ToInt32(headerFs.Length));
+
+                            headerFs.Close();
 
                             string fileName = frm.FileName;
                             if (fileName.ToLower().Contains(".bmp") || fileName.ToLower().Contains(".png") || fileName.ToLower().Contains(".jpg") || fileName.ToLower().Contains(".jpeg") || fileName.ToLower().Contains(".tif") || fileName.ToLower().Contains(".tiff"))
@@ -637,14 +639,15 @@ namespace WELSAVO.KouekiZaimu6.Dayly
                                 // bitmap, not from the file name. A file that is named as an image
                                 // but cannot be decoded throws here, and the outer catch shows the
                                 // upload failure.
-                                Bitmap img = new Bitmap(frm.FullPath);
-
-                                gcNumberHorizontalResolution.Value = Nz.Replace(img.HorizontalResolution, 0).ToInt32();
-                                gcNumberVerticalResolution.Value   = Nz.Replace(img.VerticalResolution, 0).ToInt32();
-                                gcNumberpixel.Value                = Nz.Replace(img.Width, 0).ToInt32() * Nz.Replace(img.Height, 0).ToInt32();
-                                gcNumberpixelWidth.Value           = Nz.Replace(img.Width, 0).ToInt32();
-                                gcNumberpixelHeight.Value          = Nz.Replace(img.Height, 0).ToInt32();
-                                gcNumberKaityo.Value               = Image.GetPixelFormatSize(img.PixelFormat);
+                                using (Bitmap img = new Bitmap(frm.FullPath))
+                                {
+                                    gcNumberHorizontalResolution.Value = Nz.Replace(img.HorizontalResolution, 0).ToInt32();
+                                    gcNumberVerticalResolution.Value   = Nz.Replace(img.VerticalResolution, 0).ToInt32();
+                                    gcNumberpixel.Value                = Nz.Replace(img.Width, 0).ToInt32() * Nz.Replace(img.Height, 0).ToInt32();
+                                    gcNumberpixelWidth.Value           = Nz.Replace(img.Width, 0).ToInt32();
+                                    gcNumberpixelHeight.Value          = Nz.Replace(img.Height, 0).ToInt32();
+                                    gcNumberKaityo.Value               = Image.GetPixelFormatSize(img.PixelFormat);
+                                }
                             }
                             else
                             {
@@ -657,8 +660,6 @@ namespace WELSAVO.KouekiZaimu6.Dayly
                                 gcNumberpixelHeight.Clear();
                                 gcNumberKaityo.Clear();
                             }
-
-                            headerFs.Close();
 
                             // A FileID of 0 marks data read from the PC, while the cloud path
                             // keeps the FileID from the search dialog.
@@ -724,14 +725,16 @@ namespace WELSAVO.KouekiZaimu6.Dayly
 
                                 // The bitmap is decoded from the bytes in memory because no local
                                 // path exists for data chosen from the cloud.
-                                Bitmap img = new Bitmap(new System.IO.MemoryStream(OpenByte));
-
-                                gcNumberHorizontalResolution.Value = Nz.Replace(img.HorizontalResolution, 0).ToInt32();
-                                gcNumberVerticalResolution.Value = Nz.Replace(img.VerticalResolution, 0).ToInt32();
-                                gcNumberpixel.Value = Nz.Replace(img.Width, 0).ToInt32() * Nz.Replace(img.Height, 0).ToInt32();
-                                gcNumberpixelWidth.Value = Nz.Replace(img.Width, 0).ToInt32();
-                                gcNumberpixelHeight.Value = Nz.Replace(img.Height, 0).ToInt32();
-                                gcNumberKaityo.Value = Image.GetPixelFormatSize(img.PixelFormat);
+                                using (System.IO.MemoryStream imgStream = new System.IO.MemoryStream(OpenByte))
+                                using (Bitmap img = new Bitmap(imgStream))
+                                {
+                                    gcNumberHorizontalResolution.Value = Nz.Replace(img.HorizontalResolution, 0).ToInt32();
+                                    gcNumberVerticalResolution.Value = Nz.Replace(img.VerticalResolution, 0).ToInt32();
+                                    gcNumberpixel.Value = Nz.Replace(img.Width, 0).ToInt32() * Nz.Replace(img.Height, 0).ToInt32();
+                                    gcNumberpixelWidth.Value = Nz.Replace(img.Width, 0).ToInt32();
+                                    gcNumberpixelHeight.Value = Nz.Replace(img.Height, 0).ToInt32();
+                                    gcNumberKaityo.Value = Image.GetPixelFormatSize(img.PixelFormat);
+                                }
                             }
                             else
                             {

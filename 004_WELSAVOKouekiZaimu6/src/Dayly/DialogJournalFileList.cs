@@ -664,9 +664,11 @@ namespace WELSAVO.KouekiZaimu6.Dayly
                         intCount = bytesArray.GetUpperBound(0) + 1;
                         // FileMode.Create truncates an existing file at the chosen path, so the
                         // download replaces it completely.
-                        FileStream Stream = new FileStream(dialog.FullPath, FileMode.Create, FileAccess.Write);
-                        Stream.Write(bytesArray, 0, intCount);
-                        Stream.Close();
+                        using (FileStream Stream = new FileStream(dialog.FullPath, FileMode.Create, FileAccess.Write))
+                        {
+                            Stream.Write(bytesArray, 0, intCount);
+                            Stream.Close();
+                        }
                     };
                     dialog.ExitResult += eventExitResult.Invoke;
                     dialog.FileName = value.FileName;
@@ -765,9 +767,11 @@ namespace WELSAVO.KouekiZaimu6.Dayly
                 intCount = bytesArray.GetUpperBound(0) + 1;
                 // OpenOrCreate does not truncate the file. This is reached only after any existing
                 // file was deleted above.
-                FileStream Stream = new FileStream(fName, FileMode.OpenOrCreate, FileAccess.Write);
-                Stream.Write(bytesArray, 0, intCount);
-                Stream.Close();
+                using (FileStream Stream = new FileStream(fName, FileMode.OpenOrCreate, FileAccess.Write))
+                {
+                    Stream.Write(bytesArray, 0, intCount);
+                    Stream.Close();
+                }
                 bool_Ret = true;
             }
             catch (Exception)

@@ -136,6 +136,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
             {
                 //件数
                 this.labelTotal.Text = "ファイル件数：0件";
+                this.gcMultiRow.ResumeLayout();
                 Common.MessageDialog.ShowExclamation("検索条件に合致するデータは存在しません。");
                 return;
             }
@@ -176,6 +177,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
             //一覧表に描画
             this.JournalFileSearchBindingSource.Sort = sql;
             this.gcMultiRow.DataSource = this.JournalFileSearchBindingSource;
+            this.gcMultiRow.ResumeLayout();
         }
         #region cellダブルクリック
         /// <summary>
@@ -426,12 +428,12 @@ namespace WELSAVO.KouekiZaimu6.Dayly
                     System.Diagnostics.Process.Start(fPath);    //プログラムでファイルを開く
                 }
 
-                // On an exception the catch returns without restoring the cursor, so it stays a
-                // wait cursor until something else resets it.
+                // The cursor is restored here, or in the catch on an exception.
                 this.Cursor = Cursors.Default;
             }
             catch (Exception ex)
             {
+                this.Cursor = Cursors.Default;
                 WELSAVO.KouekiZaimu6.Common.MessageDialog.ShowExclamation("ファイルオープンに失敗しました。\r\n" + ex.Message);
                 return;
             }

@@ -225,18 +225,23 @@ namespace WELSAVO.KouekiZaimu6.Dayly
                     // adds to the list without checking for duplicates.
                     foreach (string filename in  openFileDialog.FileNames)
                     {
-                        System.IO.FileStream fs = new System.IO.FileStream(filename, System.IO.FileMode.OpenOrCreate, System.IO.FileAccess.Read);
-                        long fileSize = fs.Length;
-                        byte[] bData = new byte[fs.Length];
-                        fs.Read(bData, 0, System.Convert.ToInt32(fs.Length));
-                        string f = System.IO.Path.GetFileName(filename);
-                        // The folder of the first chosen file becomes the next starting folder. It
-                        // is saved only if at least one file was picked.
-                        if (strIniDir == "")
+                        long fileSize;
+                        byte[] bData;
+                        string f;
+                        using (System.IO.FileStream fs = new System.IO.FileStream(filename, System.IO.FileMode.OpenOrCreate, System.IO.FileAccess.Read))
                         {
-                            strIniDir = System.IO.Path.GetDirectoryName(filename);
+                            fileSize = fs.Length;
+                            bData = new byte[fs.Length];
+                            fs.Read(bData, 0, System.Convert.ToInt32(fs.Length));
+                            f = System.IO.Path.GetFileName(filename);
+                            // The folder of the first chosen file becomes the next starting
+                            // folder. It is saved only if at least one file was picked.
+                            if (strIniDir == "")
+                            {
+                                strIniDir = System.IO.Path.GetDirectoryName(filename);
+                            }
+                            fs.Close();
                         }
-                        fs.Close();
 
                         _slipFile.FileData = bData;
                         _slipFile.FileSize = fileSize;

@@ -131,14 +131,13 @@ namespace WELSAVO.KouekiZaimu6.Dayly
             }
 
             // The 決 boxes appear only if the year has a TermType 5 period. GetReport and
-            // changeKessanCheckState call First() on that period, and hidden boxes stay unchecked
-            // unless the else branch below checks them.
+            // changeKessanCheckState call First() on that period, so hidden boxes stay unchecked.
             this.checkBoxKessan1S.Visible = m集計期間DataTable.Where(x => x.TermType == 5).Any();
 
             this.checkBoxKessan1E.Visible = this.checkBoxKessan1S.Visible;
 
             // If today falls inside the year, both dates default to today. Otherwise they default
-            // to the year's end date and both 決 boxes are checked.
+            // to the year's end date and both 決 boxes are checked when they are shown.
             if (this._startDate <= DateTime.Now.Date && DateTime.Now.Date <= this._endDate)
             {
                 this.ucDate_MD1.YMD = DateTime.Now.Date;
@@ -148,8 +147,8 @@ namespace WELSAVO.KouekiZaimu6.Dayly
             {
                 this.ucDate_MD1.YMD = this._endDate;
                 this.ucDate_MD2.YMD = this._endDate;
-                this.checkBoxKessan1S.Checked = true;
-                this.checkBoxKessan1E.Checked = true;
+                this.checkBoxKessan1S.Checked = m集計期間DataTable.Where(x => x.TermType == 5).Any();
+                this.checkBoxKessan1E.Checked = this.checkBoxKessan1S.Checked;
             }
 
             // This runs after the default dates are set, so the 決 boxes can override those dates
@@ -421,7 +420,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
                 int kamokuIdS = this.ucKamokuFrom.InputID.HasValue ? this.ucKamokuFrom.InputID.Value : 0;
                 int kamokuIdE = this.ucKamokuTo.InputID.HasValue ? this.ucKamokuTo.InputID.Value : 0;
 
-                if (kamokuIdE < kamokuIdS)
+                if (kamokuIdE != 0 && kamokuIdE < kamokuIdS)
                 {
                     kamokuIdS = this.ucKamokuTo.ItemID;
                     kamokuIdE = this.ucKamokuFrom.ItemID;

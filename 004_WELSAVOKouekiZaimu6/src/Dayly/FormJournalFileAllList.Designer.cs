@@ -271,7 +271,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
             this.btnUnSelect.TabIndex = 130;
             this.btnUnSelect.Text = "選択行解除";
             this.btnUnSelect.UseVisualStyleBackColor = false;
-            this.btnUnSelect.MouseCaptureChanged += new System.EventHandler(this.btnUnSelect_Click);
+            this.btnUnSelect.Click += new System.EventHandler(this.btnUnSelect_Click);
             // 
             // btnSelect
             // 

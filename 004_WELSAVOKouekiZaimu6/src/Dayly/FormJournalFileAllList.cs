@@ -321,13 +321,15 @@ namespace WELSAVO.KouekiZaimu6.Dayly
                     rowIndex++;
 
                 }
-                // ResumeLayout sits inside the try block, so if a row throws, the error is shown
-                // and layout stays suspended.
-                gcMultiRow.ResumeLayout();
+                // ResumeLayout runs in the finally block, so layout resumes even if a row throws.
             }
             catch (Exception ex)
             {
                 MessageDialog.ShowError(ex.Message);
+            }
+            finally
+            {
+                gcMultiRow.ResumeLayout();
             }
         }
 
@@ -391,7 +393,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
             this.ucJournalFileAllList.Initialize();
 
             //設定ファイルから情報取得
-            this.trackBar.Value = Settings.Default.SlipHistory_Zoom;
+            this.trackBar.Value = Settings.Default.JournalFileAllList_Zoom;
 
             this.btnEnabledSet();
 
@@ -472,13 +474,15 @@ namespace WELSAVO.KouekiZaimu6.Dayly
                     System.Diagnostics.Process.Start(tmp_FileName);
                 }
 
-                // The cursor is reset only on the success path; on an exception it stays as the
-                // wait cursor.
-                this.Cursor = Cursors.Default;
+                // The cursor is reset in the finally block, on success and on an exception.
             }
             catch (Exception ex)
             {
                 MessageDialog.ShowExclamation("ファイルオープンに失敗しました。\r\n" + ex.Message);
+            }
+            finally
+            {
+                this.Cursor = Cursors.Default;
             }
 
         }
@@ -505,10 +509,11 @@ namespace WELSAVO.KouekiZaimu6.Dayly
 
                 // Because the old file is deleted first, OpenOrCreate always starts with an empty
                 // file here; without that delete, a shorter blob would leave old bytes at the end.
-                var wFileStream = new System.IO.FileStream(fName, System.IO.FileMode.OpenOrCreate, System.IO.FileAccess.Write);
-
-                wFileStream.Write(fileData, 0, FileLength);
-                wFileStream.Close();
+                using (var wFileStream = new System.IO.FileStream(fName, System.IO.FileMode.OpenOrCreate, System.IO.FileAccess.Write))
+                {
+                    wFileStream.Write(fileData, 0, FileLength);
+                    wFileStream.Close();
+                }
 
                 retValue = true;
 

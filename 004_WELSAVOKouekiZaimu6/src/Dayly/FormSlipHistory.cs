@@ -322,6 +322,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
             {
                 labelTotal.Text = "履歴件数：0件";
                 Msg.ShowExclamation("検索条件に合致するデータは存在しません。");
+                gcMultiRowManager.ResumeLayout();
                 return;
             }
             else
@@ -346,7 +347,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
             // FillDetail read at Position 0.
             JournalHistoryManagerBindingSource.Sort = strSorttxt;
             gcMultiRowManager.DataSource = JournalHistoryManagerBindingSource;
-            gcMultiRowHead.ResumeLayout();
+            gcMultiRowManager.ResumeLayout();
 
             // FillHead must run before FillDetail, because FillDetail writes its counts into row 0
             // of the head grid.

@@ -322,7 +322,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
         {
             // Only the editable modes ask before closing. Declining cancels the close, and
             // settings are not saved in that case.
-            if (this.MoveMode == MoveModeType.New || this.MoveMode == MoveModeType.Revise || this.MoveMode == MoveModeType.Selected)
+            if (this.MoveMode == MoveModeType.New || this.MoveMode == MoveModeType.Revise || this.MoveMode == MoveModeType.Selected || this.MoveMode == MoveModeType.Sort)
             {
                 if (!IsCancel())
                 {
@@ -664,12 +664,12 @@ namespace WELSAVO.KouekiZaimu6.Dayly
                 // for replacement. Both lines of that row are shown.
                 foreach (DsTeikeiSlipZ.Q定型BodyKRow rowBodK in teikeiBodyKTable.Where(x => x.ID == e.ID).OrderBy(x => x.Seq))
                 {
-                    if (-1 < rowBodK.摘要1.IndexOf("_"))
+                    if (!rowBodK.Is摘要1Null() && -1 < rowBodK.摘要1.IndexOf("_"))
                     {
                         str摘要 = rowBodK.摘要1 + "\r\n" + (rowBodK.Is摘要2Null() ? string.Empty : rowBodK.摘要2);
                         break;
                     }
-                    if (-1 < rowBodK.摘要2.IndexOf("_"))
+                    if (!rowBodK.Is摘要2Null() && -1 < rowBodK.摘要2.IndexOf("_"))
                     {
                         str摘要 = (rowBodK.Is摘要1Null() ? string.Empty : rowBodK.摘要1) + "\r\n" + rowBodK.摘要2;
                         break;
@@ -705,16 +705,16 @@ namespace WELSAVO.KouekiZaimu6.Dayly
                     int endNum = teikeiBodyKTable.Where(x => x.ID == e.ID).Max(x => x.Seq);
 
                     int currentRow = ((ucSlipDetail.gcMultiRowFurikae.CurrentRow as Section).Index);
-                    // Each row from the current one up to endNum is removed from both grids, and
-                    // one blank row is appended to each. The row count stays the same while the
-                    // two grids stay in step.
-                    for (int i = currentRow; i < endNum; i++)
+                    // Each row the template fills, from the current one on, is replaced by a
+                    // blank row in both grids. The rows below keep their place, and the two grids
+                    // stay in step.
+                    for (int i = currentRow; i < currentRow + endNum; i++)
                     {
                         ucSlipDetail.gcMultiRowFurikae.Rows.RemoveAt(i);
                         ucSlipDetail.gcMultiRowSyuusi.Rows.RemoveAt(i);
 
-                        ucSlipDetail.gcMultiRowFurikae.Rows.Add(1);
-                        ucSlipDetail.gcMultiRowSyuusi.Rows.Add(1);
+                        ucSlipDetail.gcMultiRowFurikae.Rows.Insert(i);
+                        ucSlipDetail.gcMultiRowSyuusi.Rows.Insert(i);
                     }
 
                     // The template is filled starting at the current row, and only from there

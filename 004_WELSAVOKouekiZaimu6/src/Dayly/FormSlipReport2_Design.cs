@@ -181,6 +181,11 @@ namespace WELSAVO.KouekiZaimu6.Dayly {
 			// Sorting keeps the ID list ascending, so Min() and Max() below pick the first and
 			// last periods even when the closing ID was added first.
 			lsCalcId.Sort();
+			if (lsCalcId.Count == 0) {
+				WELSAVO.KouekiZaimu6.Common.MessageDialog.ShowInformation("印刷対象のデータはありませんでした。");
+				this.Cursor = System.Windows.Forms.Cursors.Default;
+				return;
+			}
 
 
 			string reportTitle = string.Empty;
@@ -328,6 +333,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly {
 					this.Hide();
 					docSetViewer.ShowDialog(this);
 					this.Show();
+					docSetViewer.Dispose();
 				}
 
 			} else {

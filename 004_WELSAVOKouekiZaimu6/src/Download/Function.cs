@@ -102,7 +102,10 @@ namespace WELSAVO.KouekiZaimu6.Download
                 CreateNoWindow = true,
                 Arguments = "/c " + sCommand
             };
-            System.Diagnostics.Process.Start(psInfo).WaitForExit();
+            using (var process = System.Diagnostics.Process.Start(psInfo))
+            {
+                process.WaitForExit();
+            }
         }
 
         /// <summary>
@@ -156,12 +159,10 @@ namespace WELSAVO.KouekiZaimu6.Download
             }
             catch (Exception ex)
             {
+                File.Delete(sOutPutPath);
                 throw ex;
             }
-            finally
-            {
-                File.Delete(sFilePath);
-            }
+            File.Delete(sFilePath);
 
             return sOutPutPath;
         }

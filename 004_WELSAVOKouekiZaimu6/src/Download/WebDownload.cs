@@ -38,8 +38,10 @@ namespace WELSAVO.KouekiZaimu6.Download
                 return;
             }
 
-            var webClient = new WebClient();
-            webClient.DownloadFile(this.strSourceUrl, this.strDestinationPath);
+            using (var webClient = new WebClient())
+            {
+                webClient.DownloadFile(this.strSourceUrl, this.strDestinationPath);
+            }
         }
     }
 }

@@ -46,7 +46,7 @@ namespace WELSAVO.KouekiZaimu6.Fkey
                     fk.FunctionKeyButtons[4].Text = "印　刷";
                     fk.FunctionKeyButtons[4].Enabled = true;
                     fk.FunctionKeyButtons[4].Visible = true;
-                    // Tooltips are assigned only in this branch. Revise never writes ToolTipText.
+                    // Tooltip text is assigned in this branch. Revise only clears the slot 5 tooltip.
                     fk.FunctionKeyButtons[4].ToolTipText = "選択されている配分事業の一覧を印刷します。";
                     fk.FunctionKeyButtons[5].Text = "プレビュー";
                     fk.FunctionKeyButtons[5].Enabled = true;
@@ -79,6 +79,7 @@ namespace WELSAVO.KouekiZaimu6.Fkey
                     fk.FunctionKeyButtons[4].Enabled = false;
                     fk.FunctionKeyButtons[4].Visible = true;
                     fk.FunctionKeyButtons[5].Text = "未設定確認";
+                    fk.FunctionKeyButtons[5].ToolTipText = "";
                     fk.FunctionKeyButtons[5].Enabled = true;
                     fk.FunctionKeyButtons[5].Visible = true;
                     fk.FunctionKeyButtons[6].Text = "";

@@ -385,7 +385,6 @@ namespace WELSAVO.KouekiZaimu6.MentZandaka
                 case "プレビュー":
                     // プレビュー
                     this.PrintReport(true);
-                    this.HasModified = false;
                     break;
 
                 case "印\u3000刷":

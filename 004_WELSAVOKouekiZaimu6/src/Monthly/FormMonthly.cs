@@ -1787,6 +1787,7 @@ namespace WELSAVO.KouekiZaimu6.Monthly
                     viewer.ShowDialog(this);
                     this.Show();
                 }
+                viewer.Dispose();
             }
             else
             {

@@ -166,6 +166,7 @@ namespace WELSAVO.KouekiZaimu6.Monthly
                     this.Hide();
                     frm.ShowDialog(this);
                     Show();
+                    frm.Dispose();
                 }
             }
             else

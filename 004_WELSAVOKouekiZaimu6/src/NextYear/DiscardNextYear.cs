@@ -170,6 +170,11 @@ namespace WELSAVO.KouekiZaimu6.NextYear
             {
                 this.yearTableAdapter.Dispose();
             }
+
+            if (this.queryTableAdapter != null)
+            {
+                this.queryTableAdapter.Dispose();
+            }
         }
 
         #endregion

@@ -881,6 +881,8 @@ namespace WELSAVO.KouekiZaimu6.NextYear
                         string.Format(" and 集計ID in (select ID from M集計期間 where TermType in ({0}, {1}, {2}) and [Year] = {3})", 0, 2, 5, current_year)
                         + " and 事業区分ID in (select ID from M事業区分) and s.Insider = 0 group by 事業区分ID, m2.ItemID");
 
+            queries.Add(string.Format("delete from S科目集計K where 集計ID in (select ID from M集計期間 where TermType in ({0}) and [Year] = {1})", (byte)1, next_year) +
+                        string.Format(" and ItemID in (select ItemID from M科目 where [Year] = {0} and 科目性質ID = {1})", next_year, 4));
             // Rows with 科目性質ID 4 are copied as they are into the next-year period with TermType 1,
             // for segments that have UsedSW = 1 in the next year. The period subquery must return
             // exactly one ID.
@@ -1159,7 +1161,7 @@ namespace WELSAVO.KouekiZaimu6.NextYear
                         strSelect += string.Format(" and M科目.[Year] = {0}", Configuration.Year);
                         strSelect += string.Format(" and 科目集計.集計ID in (select ID from M集計期間 where TermType in ({0}, {1}, {2}) and [Year] = {3})", 0, 2, 5, Configuration.Year);
                         strSelect += " and 科目集計.insider = 0";
-                        strSelect += " union";
+                        strSelect += " union all";
                         // 資負正収支 = 2 の科目を他会計単位ごとに集め、資金収支科目の 借方計-貸方計を求める
                         strSelect += " select sum(借方計 - 貸方計) as KIN";
                         strSelect += " from M科目";

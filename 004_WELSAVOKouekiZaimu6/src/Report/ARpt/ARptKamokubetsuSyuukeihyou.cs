@@ -113,6 +113,11 @@ namespace WELSAVO.KouekiZaimu6.Report.ARpt {
         private decimal m_sumE1;
         #endregion
 
+        /// <summary>
+        /// 科目名の字サイズ用フォント
+        /// </summary>
+        private Font m_kamokuFont;
+
         #endregion
 
         /// <summary>
@@ -243,7 +248,7 @@ namespace WELSAVO.KouekiZaimu6.Report.ARpt {
                 FieldE1.BackColor = Color.LightGray;            //その他
 
                 //科目名の字サイズ
-                FieldKamoku.Font = new Font(FieldKamoku.Font.FontFamily, 9.0F);
+                FieldKamoku.Font = m_kamokuFont ?? (m_kamokuFont = new Font(FieldKamoku.Font.FontFamily, 9.0F));
 
                 //区切り線表示
                 Line1.Visible = true;
@@ -275,7 +280,7 @@ namespace WELSAVO.KouekiZaimu6.Report.ARpt {
                 FieldE1.BackColor = Color.Transparent;        //その他
 
                 //科目名の字サイズ
-                FieldKamoku.Font = new Font(FieldKamoku.Font.FontFamily, 9.0F);
+                FieldKamoku.Font = m_kamokuFont ?? (m_kamokuFont = new Font(FieldKamoku.Font.FontFamily, 9.0F));
 
                 //区切り線非表示
                 Line1.Visible = false;
@@ -306,7 +311,7 @@ namespace WELSAVO.KouekiZaimu6.Report.ARpt {
                 FieldE1.BackColor = Color.Transparent;        //その他
 
                 //科目名の字サイズ
-                FieldKamoku.Font = new Font(FieldKamoku.Font.FontFamily, 9.0F);
+                FieldKamoku.Font = m_kamokuFont ?? (m_kamokuFont = new Font(FieldKamoku.Font.FontFamily, 9.0F));
 
                 //区切り線非表示
                 Line1.Visible = false;
@@ -337,7 +342,7 @@ namespace WELSAVO.KouekiZaimu6.Report.ARpt {
                 FieldE1.BackColor = Color.Transparent;        //その他
 
                 //科目名の字サイズ
-                FieldKamoku.Font = new Font(FieldKamoku.Font.FontFamily, 9.0F);
+                FieldKamoku.Font = m_kamokuFont ?? (m_kamokuFont = new Font(FieldKamoku.Font.FontFamily, 9.0F));
 
                 //区切り線非表示
                 Line1.Visible = false;
@@ -346,10 +351,14 @@ namespace WELSAVO.KouekiZaimu6.Report.ARpt {
         #endregion
 
         /// <summary>
-        /// No extra resources are held, so disposal is left to the base report.
+        /// The cached account-name font is released after the base report is disposed.
         /// </summary>
         protected override void Dispose( bool disposing ) {
 			base.Dispose( disposing );
+			if (disposing && m_kamokuFont != null) {
+				m_kamokuFont.Dispose();
+				m_kamokuFont = null;
+			}
 		}
 
 		#region ActiveReports デザイナで生成されたコード

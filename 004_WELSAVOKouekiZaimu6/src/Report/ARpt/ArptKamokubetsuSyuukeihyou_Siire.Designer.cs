@@ -30,6 +30,7 @@ namespace WELSAVO.KouekiZaimu6.Report.ARpt
         private decimal m_sumB2_10_80;
         private decimal m_sumC1;
         private decimal m_sumE1;
+        private System.Drawing.Font m_kamokuFont;
 
         public ArptKamokubetsuSyuukeihyou_Siire()
         {
@@ -136,7 +137,7 @@ namespace WELSAVO.KouekiZaimu6.Report.ARpt
                 FieldE1.BackColor = System.Drawing.Color.LightGray;
 
                 // 項目フォント設定
-                FieldKamoku.Font = new System.Drawing.Font(FieldKamoku.Font.FontFamily, 9);
+                SetKamokuFont();
 
                 // 区分線表示／非表示
                 Line1.Visible = true;
@@ -170,7 +171,7 @@ namespace WELSAVO.KouekiZaimu6.Report.ARpt
                 FieldE1.BackColor = System.Drawing.Color.Transparent;
 
                 // フォント
-                FieldKamoku.Font = new System.Drawing.Font(FieldKamoku.Font.FontFamily, 9);
+                SetKamokuFont();
 
                 // 区分行表示
                 Line1.Visible = false;
@@ -204,7 +205,7 @@ namespace WELSAVO.KouekiZaimu6.Report.ARpt
                 FieldE1.BackColor = System.Drawing.Color.Transparent;
 
                 // フォント
-                FieldKamoku.Font = new System.Drawing.Font(FieldKamoku.Font.FontFamily, 9);
+                SetKamokuFont();
 
                 // 区分行表示
                 Line1.Visible = false;
@@ -238,15 +239,29 @@ namespace WELSAVO.KouekiZaimu6.Report.ARpt
                 FieldE1.BackColor = System.Drawing.Color.Transparent;
 
                 // フォント
-                FieldKamoku.Font = new System.Drawing.Font(FieldKamoku.Font.FontFamily, 9);
+                SetKamokuFont();
 
                 // 区分行表示
                 Line1.Visible = false;
             }
         }
 
+        private void SetKamokuFont()
+        {
+            if (m_kamokuFont == null)
+            {
+                m_kamokuFont = new System.Drawing.Font(FieldKamoku.Font.FontFamily, 9);
+            }
+            FieldKamoku.Font = m_kamokuFont;
+        }
+
         protected override void Dispose(bool disposing)
         {
+            if (disposing && m_kamokuFont != null)
+            {
+                m_kamokuFont.Dispose();
+                m_kamokuFont = null;
+            }
             base.Dispose(disposing);
         }
 

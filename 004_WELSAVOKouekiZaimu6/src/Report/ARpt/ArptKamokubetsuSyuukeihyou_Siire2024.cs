@@ -291,7 +291,8 @@ namespace WELSAVO.KouekiZaimu6.Report.ARpt
                 this.FieldE1.BackColor = Color.LightGray;
                 // The font is set again on each row for the same reason: the control is shared
                 // across rows.
-                this.FieldKamoku.Font = new Font(FieldKamoku.Font.FontFamily, 9f);
+                if (this.FieldKamoku.Font.Size != 9f)
+                    this.FieldKamoku.Font = new Font(FieldKamoku.Font.FontFamily, 9f);
                 // A rule line is drawn above level 1 rows only, which separates each top-level
                 // group.
                 this.Line1.Visible = true;
@@ -325,7 +326,8 @@ namespace WELSAVO.KouekiZaimu6.Report.ARpt
                 this.FieldB2_10_50.BackColor = Color.Transparent;
                 this.FieldC.BackColor = Color.Transparent;
                 this.FieldE1.BackColor = Color.Transparent;
-                this.FieldKamoku.Font = new Font(FieldKamoku.Font.FontFamily, 9f);
+                if (this.FieldKamoku.Font.Size != 9f)
+                    this.FieldKamoku.Font = new Font(FieldKamoku.Font.FontFamily, 9f);
                 this.Line1.Visible = false;
             }
             else if (wOutputKubun == 3)
@@ -353,7 +355,8 @@ namespace WELSAVO.KouekiZaimu6.Report.ARpt
                 this.FieldB2_10_50.BackColor = Color.Transparent;
                 this.FieldC.BackColor = Color.Transparent;
                 this.FieldE1.BackColor = Color.Transparent;
-                this.FieldKamoku.Font = new Font(FieldKamoku.Font.FontFamily, 9f);
+                if (this.FieldKamoku.Font.Size != 9f)
+                    this.FieldKamoku.Font = new Font(FieldKamoku.Font.FontFamily, 9f);
                 this.Line1.Visible = false;
             }
             else
@@ -383,7 +386,8 @@ namespace WELSAVO.KouekiZaimu6.Report.ARpt
                 this.FieldB2_10_50.BackColor = Color.Transparent;
                 this.FieldC.BackColor = Color.Transparent;
                 this.FieldE1.BackColor = Color.Transparent;
-                this.FieldKamoku.Font = new Font(FieldKamoku.Font.FontFamily, 9f);
+                if (this.FieldKamoku.Font.Size != 9f)
+                    this.FieldKamoku.Font = new Font(FieldKamoku.Font.FontFamily, 9f);
                 this.Line1.Visible = false;
             }
         }

@@ -96,11 +96,10 @@ namespace WELSAVO.KouekiZaimu6.Report.ARpt
         public string segName2 = string.Empty;
 
         /// <summary>
-        /// Static, so every instance of this report shares one value. The constructor resets it to
-        /// 0, so building a second instance while one is printing would disturb the first one's
-        /// blanking.
+        /// Held per instance, so each report keeps its own value. The constructor resets it to
+        /// 0.
         /// </summary>
-        private static int beforeId;
+        private int beforeId;
 
         public ArptSlipReport()
         {

@@ -88,11 +88,11 @@ namespace WELSAVO.KouekiZaimu6.Report.ARpt
         private int _MeisaiCount;
 
         /// <summary>
-        /// Static, so it is shared by every instance of this report. The constructor resets it to
+        /// Held per instance of this report. The constructor resets it to
         /// 0, which makes a first row with id 0 look like a repeat once the page has more than one
         /// row.
         /// </summary>
-        private static int beforeId;
+        private int beforeId;
 
 
         /// <summary>

@@ -80,8 +80,8 @@ namespace WELSAVO.KouekiZaimu6.Report.ARpt
             if (_dt.Where(x => x.RowState != DataRowState.Deleted && x.Group1 == "ZZZ").Any())
             {
                 // Deletes an earlier total row so that repeated calls leave a single total. This
-                // relies on the first "ZZZ" match being the live row.
-                _dt.Where(x => x.Group1 == "ZZZ").First().Delete();
+                // skips rows already in deleted state.
+                _dt.Where(x => x.RowState != DataRowState.Deleted && x.Group1 == "ZZZ").First().Delete();
             }
             DsPrint.usp_TotalBalanceSheetRow _total = _dt.Newusp_TotalBalanceSheetRow();
             _total.Group1 = "ZZZ";
@@ -97,12 +97,12 @@ namespace WELSAVO.KouekiZaimu6.Report.ARpt
             _total.科目名5 = "合計";
             // MoneySum columns are summed into Money columns. Rows whose MoneySum is null are left
             // out, so a table with no non-null values gives a total of 0.
-            _total.Money1 = _dt.Where(x => !x.IsMoneySum1Null()).Sum(x => x.MoneySum1);
-            _total.Money2 = _dt.Where(x => !x.IsMoneySum2Null()).Sum(x => x.MoneySum2);
-            _total.Money3 = _dt.Where(x => !x.IsMoneySum3Null()).Sum(x => x.MoneySum3);
-            _total.Money4 = _dt.Where(x => !x.IsMoneySum4Null()).Sum(x => x.MoneySum4);
-            _total.Money5 = _dt.Where(x => !x.IsMoneySum5Null()).Sum(x => x.MoneySum5);
-            _total.Money6 = _dt.Where(x => !x.IsMoneySum6Null()).Sum(x => x.MoneySum6);
+            _total.Money1 = _dt.Where(x => x.RowState != DataRowState.Deleted && !x.IsMoneySum1Null()).Sum(x => x.MoneySum1);
+            _total.Money2 = _dt.Where(x => x.RowState != DataRowState.Deleted && !x.IsMoneySum2Null()).Sum(x => x.MoneySum2);
+            _total.Money3 = _dt.Where(x => x.RowState != DataRowState.Deleted && !x.IsMoneySum3Null()).Sum(x => x.MoneySum3);
+            _total.Money4 = _dt.Where(x => x.RowState != DataRowState.Deleted && !x.IsMoneySum4Null()).Sum(x => x.MoneySum4);
+            _total.Money5 = _dt.Where(x => x.RowState != DataRowState.Deleted && !x.IsMoneySum5Null()).Sum(x => x.MoneySum5);
+            _total.Money6 = _dt.Where(x => x.RowState != DataRowState.Deleted && !x.IsMoneySum6Null()).Sum(x => x.MoneySum6);
             // Adding the row changes the caller's DataTable in place, and the new row stays there
             // after the report is built.
             _dt.Addusp_TotalBalanceSheetRow(_total);

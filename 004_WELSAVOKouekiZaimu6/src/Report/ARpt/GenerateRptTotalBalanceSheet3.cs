@@ -79,9 +79,9 @@ namespace WELSAVO.KouekiZaimu6.Report.ARpt
             if (_dt.Where(x => x.RowState != DataRowState.Deleted && x.Group1 == "ZZZ").Any())
             {
                 // Only the first "ZZZ" row is dropped, so at most one earlier total is removed per
-                // call. The query does not skip deleted rows, so a second "ZZZ" row that was
-                // already deleted can make First() pick it again.
-                _dt.Where(x => x.Group1 == "ZZZ").First().Delete();
+                // call. The query skips deleted rows, so a second "ZZZ" row that was
+                // already deleted is not picked again by First().
+                _dt.Where(x => x.RowState != DataRowState.Deleted && x.Group1 == "ZZZ").First().Delete();
             }
             DsPrint.usp_TotalBalanceSheetRow _total = _dt.Newusp_TotalBalanceSheetRow();
             _total.Group1 = "ZZZ";
@@ -97,12 +97,12 @@ namespace WELSAVO.KouekiZaimu6.Report.ARpt
             _total.科目名5 = "合計";
             // Null sums are skipped rather than counted as zero. If every row is null in a column,
             // the total for that column is 0.
-            _total.Money1 = _dt.Where(x => !x.IsMoneySum1Null()).Sum(x => x.MoneySum1);
-            _total.Money2 = _dt.Where(x => !x.IsMoneySum2Null()).Sum(x => x.MoneySum2);
-            _total.Money3 = _dt.Where(x => !x.IsMoneySum3Null()).Sum(x => x.MoneySum3);
-            _total.Money4 = _dt.Where(x => !x.IsMoneySum4Null()).Sum(x => x.MoneySum4);
-            _total.Money5 = _dt.Where(x => !x.IsMoneySum5Null()).Sum(x => x.MoneySum5);
-            _total.Money6 = _dt.Where(x => !x.IsMoneySum6Null()).Sum(x => x.MoneySum6);
+            _total.Money1 = _dt.Where(x => x.RowState != DataRowState.Deleted && !x.IsMoneySum1Null()).Sum(x => x.MoneySum1);
+            _total.Money2 = _dt.Where(x => x.RowState != DataRowState.Deleted && !x.IsMoneySum2Null()).Sum(x => x.MoneySum2);
+            _total.Money3 = _dt.Where(x => x.RowState != DataRowState.Deleted && !x.IsMoneySum3Null()).Sum(x => x.MoneySum3);
+            _total.Money4 = _dt.Where(x => x.RowState != DataRowState.Deleted && !x.IsMoneySum4Null()).Sum(x => x.MoneySum4);
+            _total.Money5 = _dt.Where(x => x.RowState != DataRowState.Deleted && !x.IsMoneySum5Null()).Sum(x => x.MoneySum5);
+            _total.Money6 = _dt.Where(x => x.RowState != DataRowState.Deleted && !x.IsMoneySum6Null()).Sum(x => x.MoneySum6);
             // The new total row is added to _dt itself, so the caller's table is changed. Calling
             // again replaces this row rather than adding a second one.
             _dt.Addusp_TotalBalanceSheetRow(_total);

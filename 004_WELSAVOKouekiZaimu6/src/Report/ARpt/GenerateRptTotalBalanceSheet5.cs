@@ -88,8 +88,8 @@ namespace WELSAVO.KouekiZaimu6.Report.ARpt
             using (var ta = new Data.DsPrintTableAdapters.usp_TotalBalanceSheetRalvilorTableAdapter())
             {
                 // The loader always returns 0, and every failure is reported here in a dialog and
-                // then swallowed. After an error, dt keeps whatever Fill managed to load, possibly
-                // nothing, and the caller only finds out through the empty check further down.
+                // then swallowed. After an error, dt is emptied of whatever Fill managed to load,
+                // and the caller only finds out through the empty check further down.
                 Func<int> action = () =>
                 {
                     try
@@ -107,6 +107,7 @@ namespace WELSAVO.KouekiZaimu6.Report.ARpt
                     }
                     catch (System.Data.SqlClient.SqlException sqlEx)
                     {
+                        dt.Clear();
                         // In SqlClient, number -2 is a command timeout. It gets its own
                         // retry-later message, and every other SQL error shows the server text.
                         if (sqlEx.Number == -2) //送信がタイムアウトしました
@@ -120,6 +121,7 @@ namespace WELSAVO.KouekiZaimu6.Report.ARpt
                     }
                     catch (Exception ex)
                     {
+                        dt.Clear();
                         MessageDialog.ShowError("データの取得に失敗しました。" + Environment.NewLine + ex.Message);
                     }
                     return 0;

@@ -126,10 +126,15 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
 
 
         /// <summary>
-        /// Starts empty; GetReport fills it from the database only while it has no rows, so a table
-        /// passed to the second constructor skips the query.
+        /// Starts empty; GetReport fills it from the database unless a table was passed to the second
+        /// constructor.
         /// </summary>
         Data.DsPrint.usp_MotoChoDataTable _datasource = new Data.DsPrint.usp_MotoChoDataTable();
+
+        /// <summary>
+        /// True when the data table was handed to the second constructor.
+        /// </summary>
+        protected bool _isPreparedData;
         /// <summary>
         /// 帳票生成クラスのコンストラクタ
         /// </summary>
@@ -212,6 +217,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
             // This constructor takes prepared data and never sets the item IDs, level table, calc
             // IDs or hojyo flag, which are only needed when GetReport queries the database.
             _datasource = datasource;
+            _isPreparedData = true;
             _kaikeiType = rpttype;
             _dtSubSegIds = dtSubSegIds;
             _printDateS = dateS;
@@ -258,8 +264,8 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
 
             var r = new VrptMotoCho();
 
-            // A preloaded data table with rows bypasses the query and its waiting dialog entirely.
-            if (_datasource.Rows.Count == 0)
+            // A preloaded data table bypasses the query and its waiting dialog entirely.
+            if (_datasource.Rows.Count == 0 && !_isPreparedData)
             {
                 using (var ta = new Data.DsPrintTableAdapters.usp_MotoChoTableAdapter())
                 {

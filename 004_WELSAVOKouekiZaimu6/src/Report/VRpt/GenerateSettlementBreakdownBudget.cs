@@ -218,6 +218,11 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                             lstData.Add(new KeyValuePair<int, string>(u.GroupID, u.GroupNameShort));
                             segCnt += 1;
                         }
+                        //最後の会計区分の小計を追加
+                        if (1 < segCnt)
+                        {
+                            lstData.Add(new KeyValuePair<int, string>(980, "小計"));
+                        }
                     }
                 }
             }

@@ -138,8 +138,8 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                     int preKbnId = 0;
                     int subTotalCount = 0;
 
-                    // The group branch inserts subtotals at boundaries inside the loop but adds no
-                    // trailing subtotal for the last division, unlike the division branch.
+                    // The group branch inserts subtotals at boundaries inside the loop and adds a
+                    // trailing subtotal for the last division, like the division branch.
                     foreach (var dr in groupTable.Where(x => !x.AllocationSeg || x.AllocationSeg == this._isInnerStyle).OrderBy(x => x.会計区分ID).ThenBy(x => x.GroupSort))
                     {
                         if (preKbnId != dr.会計区分ID)
@@ -157,6 +157,11 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                         lsSeg.Add(dr.GroupID);
                         group.Add(new KeyValuePair<int, string>(dr.GroupID, dr.GroupNameShort));
                         subTotalCount++;
+                    }
+                    if (1 < subTotalCount)
+                    {
+                        lsSeg.Add(980);
+                        group.Add(new KeyValuePair<int, string>(980, "小計"));
                     }
                 }
             }

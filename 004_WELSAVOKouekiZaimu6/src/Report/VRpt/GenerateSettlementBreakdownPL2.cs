@@ -127,6 +127,11 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                         sumSeg_idNames.Add(new KeyValuePair<int, string>(dr.GroupID, dr.GroupNameShort));
                         cnt++;
                     }
+                    if (1 < cnt)
+                    {
+                        lsSeg.Add(980);
+                        sumSeg_idNames.Add(new KeyValuePair<int, string>(980, "小計"));
+                    }
                 }
             }
             // Elimination (990) and total (1000) are added only to the display names, not to

@@ -406,7 +406,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                         XlsReportCtrl.Cell($"**cr_total_{point}").Value = cr_total;
 
                         //最後の伝票の余った空白領域を削除する為のポイントを算出
-                        for (int i = point + 1; i < 4; i++)
+                        for (int i = point + 1; XlsReportCtrl.GetVarNamePos($"**start{i}", 0).Y != -1; i++)
                         {
                             Point pointStart = XlsReportCtrl.GetVarNamePos($"**start{i}", 0);
                             Point pointEnd = XlsReportCtrl.GetVarNamePos($"**end{i}", 0);

@@ -170,9 +170,6 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt {
                             // first member access throws.
                             var row = r.Row as usp_MonthlyHojyoRow;
 
-                            if (!String.IsNullOrEmpty(oldGroup1)) {
-                                oldGroup1 = row.Group1;
-                            }
                             // 改ページ処理
                             if (gapPos <= rowC) {
                                 // 欄外に罫線を伸ばして出力されないようにする
@@ -256,6 +253,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt {
                                 // 36.
                                 rowC += gapPos;
                             }
+                            oldGroup1 = row.Group1;
                             rowC++;
                         }
 

@@ -89,7 +89,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                         this.XlsReportCtrl.Page.Start(Designer.SheetName, "1");
 
                         // TimeStamp
-                        this.XlsReportCtrl.Cell("**timestamp").Value = System.DateTime.Now.ToString();
+                        string _timestamp = System.DateTime.Now.ToString();
                         
                         // Cell positions come from named variables in the designer sheet, so
                         // moving a cell in the template needs no code change; rows are offset from
@@ -157,6 +157,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
 
                                 // 対象書式変数セット
                                 this.XlsReportCtrl.Cell("**page").Value = string.Format("{0}/{1}", _curPage, _pageCnt);
+                                this.XlsReportCtrl.Cell("**timestamp").Value = _timestamp;
 
                                 // ヘッダ部
                                 setHeader(row.itemId);

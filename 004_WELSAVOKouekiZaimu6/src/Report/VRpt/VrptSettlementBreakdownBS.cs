@@ -62,6 +62,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                             progressBar.StartPosition = FormStartPosition.CenterScreen;
                             progressBar.Show();
                             int rowOffset = 0;
+                            bool forcedBreak = false;
                             string sheetName = string.Empty;
                             // The sheet name is the template name plus the segment count, e.g. 3
                             // segments gives the name + "3". A designer file without that sheet
@@ -147,6 +148,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                                     rowsPerPage = pointMaxRow2.Y - pointMinRow.Y;
                                     this.setHeader();
                                     rowOffset = 0;
+                                    forcedBreak = false;
                                 }
                                 // Joins the ten name levels with full-width spaces, one space per
                                 // level. A null level becomes an empty string but keeps its
@@ -248,13 +250,17 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                                         this.XlsReportCtrl.Pos(pointKamoku.X, pointKamoku.Y + rowOffset).Attr.LineBottom(BorderStyle.Thin, xlColor.BorderLineGray);
                                     }
                                     rowOffset += rowsPerPage;
+                                    forcedBreak = true;
                                 }
                                 rowOffset++;
                             }
                             // Closes the name column under the last row written. The rule spans
                             // only up to the column before the first period column, because those
                             // columns get their rules per row.
-                            this.XlsReportCtrl.Pos(pointKamoku.X, pointKamoku.Y + rowOffset, pointKakoS1.X - 1, pointKamoku.Y + rowOffset).Attr.LineTop(BorderStyle.Thin, xlColor.BorderLineGray);
+                            if (!forcedBreak)
+                            {
+                                this.XlsReportCtrl.Pos(pointKamoku.X, pointKamoku.Y + rowOffset, pointKakoS1.X - 1, pointKamoku.Y + rowOffset).Attr.LineTop(BorderStyle.Thin, xlColor.BorderLineGray);
+                            }
                             this.XlsReportCtrl.Page.Next(false);
                             this.XlsReportCtrl.Page.End();
                         }

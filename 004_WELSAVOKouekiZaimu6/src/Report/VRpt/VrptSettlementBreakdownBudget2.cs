@@ -518,8 +518,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                                 // visible.
                                 this.XlsReportCtrl.Pos(0, pointKamoku.Y + currentLine).RowHeight = 27d;
                                 // A two-line row uses the height of two, so the detail capacity
-                                // shrinks by one for the rest of the report, not only the current
-                                // page.
+                                // shrinks by one for the current page.
                                 pageMaxRow--;
                             }
 
@@ -574,6 +573,8 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                                 // the increment below the next row lands pageMaxRow + 1 lines
                                 // further down. This only happens when newLine is set.
                                 currentLine += pageMaxRow;
+                                // 次ページの明細行数を元に戻す
+                                pageMaxRow = MaxRow.Y - MinRow.Y;
                             }
                             #endregion
                             currentLine++;

@@ -144,6 +144,8 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                         if (XlsReportCtrl.ErrorNo == VBReport.ErrorNo.NotExistSheet)
                         {
                             ShowErrorDialog($"シート「{pageName}」は存在しません。");
+                            XlsReportCtrl.Page.End();
+                            XlsReportCtrl.Report.End();
                             return;
                         }
 

@@ -74,7 +74,7 @@ namespace WELSAVO.KouekiZaimu6.Search
             _subSegId = subSegId;
 
             // The checkbox starts hidden in the designer and is shown only when the caller asks
-            // for it. The checkbox value is still saved on close, even when it is hidden.
+            // for it. The checkbox value is saved on close only while it is shown.
             if (showCheckBox)
             {
                 this.checkBox1.Visible = true;
@@ -165,8 +165,11 @@ namespace WELSAVO.KouekiZaimu6.Search
         private void FormSearchFixSlip_FormClosing(object sender, FormClosingEventArgs e)
         {
             //ユーザ設定の変更を保存する
-            Properties.Settings.Default.FrmSearchFixSlip_EveryShow = this.checkBox1.Checked;
-            Properties.Settings.Default.Save();
+            if (this.checkBox1.Visible)
+            {
+                Properties.Settings.Default.FrmSearchFixSlip_EveryShow = this.checkBox1.Checked;
+                Properties.Settings.Default.Save();
+            }
         }
 
         #region IDisposable Support

@@ -544,6 +544,10 @@ namespace WELSAVO.KouekiZaimu6.Search
                 {
                     Console.WriteLine("選択されている行: {0}", row.Index);
                 }
+                if (gcMultiRow.CurrentRow == null)
+                {
+                    return;
+                }
                 if (this.IdDataField == "科目ID")
                 {
                     string kamokuID = Nz.Replace(gcMultiRow.Rows[gcMultiRow.CurrentRow.Index].Cells["textCellID"].Value, string.Empty).ToString();

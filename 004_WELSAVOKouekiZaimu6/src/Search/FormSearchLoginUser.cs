@@ -40,8 +40,8 @@ namespace WELSAVO.KouekiZaimu6.Search
         protected override void TextFilter(object sender)
         {
             var tb = (TextBox)sender;
-            // Replaces the whole filter; typed text matches anywhere in UserName.
-            this.bindingSource.Filter = " ([UserName] like '*" + RowFilterText.EscapeLike(tb.Text) + "*')";
+            // Keeps deleted rows hidden; typed text matches anywhere in UserName.
+            this.bindingSource.Filter = "DeleteFlg = 0 AND ([UserName] like '*" + RowFilterText.EscapeLike(tb.Text) + "*')";
 
         }
 

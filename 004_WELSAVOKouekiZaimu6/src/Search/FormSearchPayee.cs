@@ -57,11 +57,11 @@ namespace WELSAVO.KouekiZaimu6.Search
         {
             TextBox txtRowFilter = (TextBox)sender;
             string filterText = EscapeLikeValue(txtRowFilter.Text);
-            // This filter replaces the whole expression, so the "UsedSW = 1" restriction is lost
-            // once the user types anything. The search matches on Name or NameShort.
+            // The "UsedSW = 1" restriction is kept as part of this filter
+            // while the user types. The search matches on Name or NameShort.
             this.bindingSource.Filter =
-                  " ([Name] like '*" + filterText + "*')"
-                + " OR ([NameShort] like '*" + filterText + "*')";
+                  "UsedSW = 1 AND (([Name] like '*" + filterText + "*')"
+                + " OR ([NameShort] like '*" + filterText + "*'))";
         }
 
         /// <summary>

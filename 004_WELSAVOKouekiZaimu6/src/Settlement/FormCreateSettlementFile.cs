@@ -88,9 +88,12 @@ namespace WELSAVO.KouekiZaimu6.Settlement
             // The current path serves both as the initial folder source and, through GetFileName,
             // as the suggested file name.
             string fileName = System.IO.Path.GetFileName(gcTextBoxPath.Text);
-            // A cancelled dialog returns String.Empty, so cancelling clears the path box rather
-            // than keeping the previous path.
-            this.gcTextBoxPath.Text = getSaveFilePath(gcTextBoxPath.Text, fileName);
+            // A cancelled dialog returns String.Empty, so the previous path is kept in that case.
+            string selectedPath = getSaveFilePath(gcTextBoxPath.Text, fileName);
+            if (!String.IsNullOrEmpty(selectedPath))
+            {
+                this.gcTextBoxPath.Text = selectedPath;
+            }
         }
         /// <summary>
         /// 実行ボタン押下

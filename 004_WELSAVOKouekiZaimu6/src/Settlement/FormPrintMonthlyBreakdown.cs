@@ -319,6 +319,7 @@ namespace WELSAVO.KouekiZaimu6.Settlement
                         break;
                     }
                 case PrintSettlementBreakdownReport.PL:
+                case PrintSettlementBreakdownReport.PL_Fund:
                     {
                         this.ucSettlementBreakdownBS1.Visible = false;
                         this.ucSettlementBreakdownPL.Visible = true;

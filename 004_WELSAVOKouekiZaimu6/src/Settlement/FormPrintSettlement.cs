@@ -69,21 +69,20 @@ namespace WELSAVO.KouekiZaimu6.Settlement
                 using (DsBudget.B予算DataTable dt = new DsBudget.B予算DataTable())
                 {
                     adap.FillByYear(dt, Configuration.Year);
+                    var latestBudget = dt.Where(x => !x.Is日付Null()).OrderByDescending(x => x.日付).FirstOrDefault();
 
-                    if (this.ucSettlementCF1.ucComboBudget1.SelectedValue == null)
+                    if (this.ucSettlementCF1.ucComboBudget1.SelectedValue == null && latestBudget != null)
                     {
-                        // First() throws InvalidOperationException when the year has no budget row
-                        // with a date. Opening this screen therefore requires at least one dated
-                        // budget for Configuration.Year. Of the dated budgets, the one with the
-                        // latest 日付 becomes the default.
-                        this.ucSettlementCF1.ucComboBudget1.SelectedValue = dt.Where(x => !x.Is日付Null()).OrderByDescending(x => x.日付).First().BudGetID;
+                        // When the year has no budget row with a date, no default is set. Of the
+                        // dated budgets, the one with the latest 日付 becomes the default.
+                        this.ucSettlementCF1.ucComboBudget1.SelectedValue = latestBudget.BudGetID;
                     }
-                    if (this.ucSettlementPLComp1.ucComboBudget1.SelectedValue == null)
+                    if (this.ucSettlementPLComp1.ucComboBudget1.SelectedValue == null && latestBudget != null)
                     {
                         // The comparison panel gets the same default budget as the CF panel. It is
                         // set only when settingRead left no budget selected, so a saved choice is
                         // kept.
-                        this.ucSettlementPLComp1.ucComboBudget1.SelectedValue = dt.Where(x => !x.Is日付Null()).OrderByDescending(x => x.日付).First().BudGetID;
+                        this.ucSettlementPLComp1.ucComboBudget1.SelectedValue = latestBudget.BudGetID;
                     }
                 }
             }

@@ -334,6 +334,7 @@ namespace WELSAVO.KouekiZaimu6.Settlement
                     this.gcFunctionKey.FunctionKeyButtons[6].DisplayStyle = ToolStripItemDisplayStyle.None;
                     break;
                 case PrintSettlementBreakdownReport.PL:
+                case PrintSettlementBreakdownReport.PL_Fund:
                     ucSettlementBreakdownBS1.Visible = false;
                     ucSettlementBreakdownPL.Visible = true;
                     ucSettlementBreakdownCF.Visible = false;

@@ -600,6 +600,18 @@ namespace WELSAVO.KouekiZaimu6.Settlement
                     frm.ShowDialog(this);
                     this.Show();
                 }
+
+                frm.Dispose();
+
+                if (rpt2 != null)
+                {
+                    rpt2.Dispose();
+                }
+
+                if (rpt1 != null)
+                {
+                    rpt1.Dispose();
+                }
             }
             else
             {

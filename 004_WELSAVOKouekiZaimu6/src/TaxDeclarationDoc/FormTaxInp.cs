@@ -759,7 +759,7 @@ namespace WELSAVO.KouekiZaimu6.TaxDeclarationDoc
                             taxInpRow.Set訂正後金額Null();
                             taxInpRow.税込金額 = ryousyuuKingaku.Value;
                         }
-                        else if (kouseiRyousyuuKingaku == taxPrice)
+                        else if (kouseiRyousyuuKingaku == ryousyuuKingaku)
                         {
                             taxInpRow.Set訂正後金額Null();
                             taxInpRow.税込金額 = ryousyuuKingaku.Value;

@@ -283,7 +283,8 @@ namespace WELSAVO.KouekiZaimu6.TaxDeclarationDoc
             }
             catch (Exception ex)
             {
-                Console.WriteLine(ex.Message);
+                MessageDialog.ShowError("更新に失敗しました。" + Environment.NewLine + ex.Message);
+                return false;
             }
             try
             {

@@ -253,7 +253,7 @@ namespace WELSAVO.KouekiZaimu6.Tpl {
             this.columnHeaderCell11.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.columnHeaderCell11.Location = new System.Drawing.Point(1187, 0);
             this.columnHeaderCell11.Name = "columnHeaderCell11";
-            this.columnHeaderCell11.Size = new System.Drawing.Size(100, 22);
+            this.columnHeaderCell11.Size = new System.Drawing.Size(101, 22);
             cellStyle10.BackColor = System.Drawing.Color.AliceBlue;
             cellStyle10.DisabledForeColor = System.Drawing.Color.AliceBlue;
             cellStyle10.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 128);

@@ -1086,7 +1086,7 @@ namespace WELSAVO.KouekiZaimu6.Tpl
 			((GrapeCity.Win.MultiRow.Cell)(this.comboBoxCelldocumentKind)).Name = "comboBoxCelldocumentKind";
 			((GrapeCity.Win.MultiRow.Cell)(this.comboBoxCelldocumentKind)).ReadOnly = true;
 			this.comboBoxCelldocumentKind.ShowDropDownButton = GrapeCity.Win.MultiRow.CellButtonVisibility.ShowForCurrentCell;
-			((GrapeCity.Win.MultiRow.Cell)(this.comboBoxCelldocumentKind)).Size = new System.Drawing.Size(101, 22);
+			((GrapeCity.Win.MultiRow.Cell)(this.comboBoxCelldocumentKind)).Size = new System.Drawing.Size(100, 22);
 			cellStyle60.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.comboBoxCelldocumentKind.Style = cellStyle60;
 			this.comboBoxCelldocumentKind.TabIndex = 5;

@@ -206,7 +206,7 @@ namespace WELSAVO.KouekiZaimu6.Tpl
             this.columnHeaderCell11.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.columnHeaderCell11.Location = new System.Drawing.Point(501, 0);
             this.columnHeaderCell11.Name = "columnHeaderCell11";
-            this.columnHeaderCell11.Size = new System.Drawing.Size(100, 22);
+            this.columnHeaderCell11.Size = new System.Drawing.Size(101, 22);
             this.columnHeaderCell11.Style = new GrapeCity.Win.MultiRow.CellStyle() {
                 BackColor = System.Drawing.Color.AliceBlue,
                 DisabledForeColor = System.Drawing.Color.AliceBlue,

@@ -239,7 +239,7 @@ namespace WELSAVO.KouekiZaimu6.Tpl
             // columnHeaderCell15
             // 
             this.columnHeaderCell15.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.columnHeaderCell15.Location = new System.Drawing.Point(80, 69);
+            this.columnHeaderCell15.Location = new System.Drawing.Point(80, 92);
             this.columnHeaderCell15.Name = "columnHeaderCell15";
             this.columnHeaderCell15.Size = new System.Drawing.Size(305, 23);
             this.columnHeaderCell15.Style = new GrapeCity.Win.MultiRow.CellStyle() { BackColor = System.Drawing.Color.AliceBlue, Border = new GrapeCity.Win.MultiRow.Border() { Outline = new GrapeCity.Win.MultiRow.Line(GrapeCity.Win.MultiRow.LineStyle.Thin, System.Drawing.Color.Black) }, DisabledBackColor = System.Drawing.Color.AliceBlue, Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128))) };
@@ -288,7 +288,7 @@ namespace WELSAVO.KouekiZaimu6.Tpl
             // columnHeaderCell9
             // 
             this.columnHeaderCell9.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.columnHeaderCell9.Location = new System.Drawing.Point(385, 69);
+            this.columnHeaderCell9.Location = new System.Drawing.Point(385, 92);
             this.columnHeaderCell9.Name = "columnHeaderCell9";
             this.columnHeaderCell9.Size = new System.Drawing.Size(305, 23);
             this.columnHeaderCell9.Style = new GrapeCity.Win.MultiRow.CellStyle() { BackColor = System.Drawing.Color.AliceBlue, Border = new GrapeCity.Win.MultiRow.Border() { Outline = new GrapeCity.Win.MultiRow.Line(GrapeCity.Win.MultiRow.LineStyle.Thin, System.Drawing.Color.Black) }, DisabledBackColor = System.Drawing.Color.AliceBlue, Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128))) };
@@ -298,7 +298,7 @@ namespace WELSAVO.KouekiZaimu6.Tpl
             // columnHeaderCell11
             // 
             this.columnHeaderCell11.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.columnHeaderCell11.Location = new System.Drawing.Point(80, 92);
+            this.columnHeaderCell11.Location = new System.Drawing.Point(80, 69);
             this.columnHeaderCell11.Name = "columnHeaderCell11";
             this.columnHeaderCell11.Size = new System.Drawing.Size(305, 23);
             this.columnHeaderCell11.Style = new GrapeCity.Win.MultiRow.CellStyle() { BackColor = System.Drawing.Color.AliceBlue, Border = new GrapeCity.Win.MultiRow.Border() { Outline = new GrapeCity.Win.MultiRow.Line(GrapeCity.Win.MultiRow.LineStyle.Thin, System.Drawing.Color.Black) }, DisabledBackColor = System.Drawing.Color.AliceBlue, Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128))) };
@@ -308,7 +308,7 @@ namespace WELSAVO.KouekiZaimu6.Tpl
             // columnHeaderCell12
             // 
             this.columnHeaderCell12.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.columnHeaderCell12.Location = new System.Drawing.Point(385, 92);
+            this.columnHeaderCell12.Location = new System.Drawing.Point(385, 69);
             this.columnHeaderCell12.Name = "columnHeaderCell12";
             this.columnHeaderCell12.Size = new System.Drawing.Size(305, 23);
             this.columnHeaderCell12.Style = new GrapeCity.Win.MultiRow.CellStyle() { BackColor = System.Drawing.Color.AliceBlue, Border = new GrapeCity.Win.MultiRow.Border() { Outline = new GrapeCity.Win.MultiRow.Line(GrapeCity.Win.MultiRow.LineStyle.Thin, System.Drawing.Color.Black) }, DisabledBackColor = System.Drawing.Color.AliceBlue, Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128))) };

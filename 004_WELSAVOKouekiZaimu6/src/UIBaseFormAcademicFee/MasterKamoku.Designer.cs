@@ -162,7 +162,8 @@ namespace WELSAVO.KouekiZaimu6.UIBaseFormAcademicFee
                     fk.FunctionKeyButtons[6].Visible = true;
                     //並び替え終了
                     fk.FunctionKeyButtons[7].Text = "並び替え終了";
-                    fk.FunctionKeyButtons[7].Font = new System.Drawing.Font(fk.FunctionKeyButtons[7].Font.Name, 8F);
+                    if (fk.FunctionKeyButtons[7].Font.Size != 8F)
+                        fk.FunctionKeyButtons[7].Font = new System.Drawing.Font(fk.FunctionKeyButtons[7].Font.Name, 8F);
                     fk.FunctionKeyButtons[7].Image = WELSAVO.KouekiZaimu6.Properties.Resources.Exit;
                     fk.FunctionKeyButtons[7].Enabled = true;
                     fk.FunctionKeyButtons[7].Visible = true;

@@ -668,8 +668,8 @@ namespace JalvoRia.Svg
 								using(MemoryStream msImage2 = new MemoryStream())
 								{
 									bitmap2.Save(msImage2, encoderInfo, null);
-									string imageString = "data:" + mimeType + ";base64," + 
-										System.Convert.ToBase64String(msImage2.GetBuffer());
+									string imageString = "data:image/png;base64," + 
+										System.Convert.ToBase64String(msImage2.ToArray());
 									return imageString;            
 								}
 							}
@@ -1070,6 +1070,7 @@ namespace JalvoRia.Svg
                 if (e.Order.Equals(MatrixOrder.Append))
                 {
                     _clipChanged = true;
+                    matrix.Dispose();
                     return;
                 }
                 
@@ -1121,8 +1122,8 @@ namespace JalvoRia.Svg
             ArrayList clipPath = new ArrayList();
             RectangleF rectBounds;
 
-            // A screen Graphics is used only for measuring. In the else branch it is neither
-            // restored nor disposed.
+            // A screen Graphics is used only for measuring. Both branches restore and dispose
+            // it.
             Graphics g = Graphics.FromHwnd(IntPtr.Zero);
             System.Drawing.Drawing2D.GraphicsState gs = g.Save();
 
@@ -1145,13 +1146,15 @@ namespace JalvoRia.Svg
                 rectClip.Height += 2;
 
                 ArrayList points = new ArrayList();
-                points.Add(new Point((int)rectClip.Left, (int)rectClip.Top));
-                points.Add(new Point((int)rectClip.Left, (int)rectClip.Bottom));
-                points.Add(new Point((int)rectClip.Right, (int)rectClip.Bottom));
-                points.Add(new Point((int)rectClip.Right, (int)rectClip.Top));
-                points.Add(new Point((int)rectClip.Left, (int)rectClip.Top));
+                points.Add(new Point((int)(rectClip.Left * magnification), (int)(rectClip.Top * magnification)));
+                points.Add(new Point((int)(rectClip.Left * magnification), (int)(rectClip.Bottom * magnification)));
+                points.Add(new Point((int)(rectClip.Right * magnification), (int)(rectClip.Bottom * magnification)));
+                points.Add(new Point((int)(rectClip.Right * magnification), (int)(rectClip.Top * magnification)));
+                points.Add(new Point((int)(rectClip.Left * magnification), (int)(rectClip.Top * magnification)));
 
                 clipPath.Add(points);
+                g.Restore(gs);
+                g.Dispose();
             }
 
             // Only the 36-byte branch reaches this point with an empty list. Its bounds are

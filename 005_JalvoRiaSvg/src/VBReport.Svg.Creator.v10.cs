@@ -41,7 +41,7 @@ namespace JalvoRia.Svg
         public SvgPage(SvgDefs defs, float version)
         {
             memoryStream = new MemoryStream();
-            writer = new StreamWriter(memoryStream, Encoding.Default);
+            writer = new StreamWriter(memoryStream, utf8wobomEncoding);
             svgGraphics = new SvgGraphics(writer,defs);
             sheetName = "";
             paperSize = new SizeF(0, 0);
@@ -95,7 +95,7 @@ namespace JalvoRia.Svg
             {
                 writer.Flush();
 
-                data = Encoding.Default.GetString(memoryStream.ToArray());
+                data = Encoding.UTF8.GetString(memoryStream.ToArray());
                 isFlush = true;
             }
         }
@@ -178,7 +178,7 @@ namespace JalvoRia.Svg
             }
             writer.Flush();
 
-            data = Encoding.Default.GetString(memoryStream.ToArray());
+            data = Encoding.UTF8.GetString(memoryStream.ToArray());
             isFlush = true;
         }
 
@@ -194,7 +194,7 @@ namespace JalvoRia.Svg
             }
             writer.Flush();
 
-            data = Encoding.Default.GetString(memoryStream.ToArray());
+            data = Encoding.UTF8.GetString(memoryStream.ToArray());
             isFlush = true;
             return memoryStream.ToArray();
         }
@@ -275,7 +275,7 @@ namespace JalvoRia.Svg
             {
                 return;
             }
-            excelStream = pdfStream = "";
+            stream.Flush();
 
         }
         public void Close()

@@ -373,7 +373,8 @@ namespace WELSAVO.KouekiZaimu6.Report.ARpt
                 FieldE1.BackColor = Color.LightGray;
 
                 // フォントサイズ
-                FieldKamoku.Font = new Font(FieldKamoku.Font.FontFamily, 9f);
+                if (FieldKamoku.Font.Size != 9f)
+                    FieldKamoku.Font = new Font(FieldKamoku.Font.FontFamily, 9f);
 
                 // A rule line is drawn above each parent row to separate one account group from
                 // the next.
@@ -417,7 +418,8 @@ namespace WELSAVO.KouekiZaimu6.Report.ARpt
                 FieldE1.BackColor = Color.Transparent;
 
                 // フォントサイズ
-                FieldKamoku.Font = new Font(FieldKamoku.Font.FontFamily, 9f);
+                if (FieldKamoku.Font.Size != 9f)
+                    FieldKamoku.Font = new Font(FieldKamoku.Font.FontFamily, 9f);
 
                 // The parent rule line is hidden again, because the Line1 control keeps its
                 // visibility from the previous row.
@@ -461,7 +463,8 @@ namespace WELSAVO.KouekiZaimu6.Report.ARpt
                 FieldE1.BackColor = Color.Transparent;
 
                 // フォントサイズ
-                FieldKamoku.Font = new Font(FieldKamoku.Font.FontFamily, 9f);
+                if (FieldKamoku.Font.Size != 9f)
+                    FieldKamoku.Font = new Font(FieldKamoku.Font.FontFamily, 9f);
 
                 // Hidden, for the same carry-over reason as level 2.
                 Line1.Visible = false;
@@ -503,7 +506,8 @@ namespace WELSAVO.KouekiZaimu6.Report.ARpt
                 FieldE1.BackColor = Color.Transparent;
 
                 // フォントサイズ
-                FieldKamoku.Font = new Font(FieldKamoku.Font.FontFamily, 9f);
+                if (FieldKamoku.Font.Size != 9f)
+                    FieldKamoku.Font = new Font(FieldKamoku.Font.FontFamily, 9f);
 
                 // Hidden, for the same carry-over reason as level 2.
                 Line1.Visible = false;

@@ -59,9 +59,9 @@ namespace WELSAVO.KouekiZaimu6.Report.ARpt
 		private int _PrintCount = 0;
 		private int _MeisaiCount = 0;
 		/// <summary>
-		/// Static, so it is shared across instances; the constructor resets it for each new report.
+		/// Held per instance; the constructor resets it for each new report.
 		/// </summary>
-		private static int beforeId = 0;
+		private int beforeId = 0;
 
 		public ArptSlipReport3()
 		{

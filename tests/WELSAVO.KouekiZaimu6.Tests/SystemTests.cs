@@ -211,6 +211,28 @@ namespace WELSAVO.KouekiZaimu6.Tests
         }
 
         [Fact]
+        public void 次年度繰越再設定を繰り返しても前年度決算額の正味財産明細は一度だけ載る()
+        {
+            if (!NextYearExists()) CreateNextYear(TempDir()).Dispose();
+            // 2025's 正味財産明細 (うち基本財産への充当額) 1,000 in 公1
+            Exec("INSERT INTO S科目集計K (集計ID, 事業区分ID, ItemID, 借方計, 貸方計) SELECT c.ID, 1, m.ItemID, 0, 1000 FROM M集計期間 c, M科目 m " +
+                 "WHERE c.[Year] = 2025 AND c.TermType = 5 AND m.[Year] = 2025 AND m.科目ID = N'C1030'");
+            try
+            {
+                for (int i = 0; i < 2; i++)
+                    using (var dialogs = new DialogWatcher())
+                    using (var form = new FormCreateNextYear(CreateNextType.ReCreate))
+                    {
+                        Press(form, "実 行");
+                        Assert.Contains("処理が終了しました。", dialogs.Messages);
+                    }
+                Assert.Equal(1000m, Money("SELECT SUM(s.貸方計) FROM S科目集計K s INNER JOIN M科目 m ON m.ItemID = s.ItemID INNER JOIN M集計期間 c ON c.ID = s.集計ID " +
+                    "WHERE m.[Year] = 2026 AND m.科目ID = N'C1030' AND c.[Year] = 2026 AND c.TermType = 1"));
+            }
+            finally { Exec("DELETE FROM S科目集計K WHERE ItemID IN (SELECT ItemID FROM M科目 WHERE 科目ID = N'C1030')"); }
+        }
+
+        [Fact]
         public void 年次繰越の取消で次年度が削除される()
         {
             // 2026 made from 2025 as it stands now

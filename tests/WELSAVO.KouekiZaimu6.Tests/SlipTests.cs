@@ -588,6 +588,50 @@ namespace WELSAVO.KouekiZaimu6.Tests
         }
 
         [Fact]
+        public void 複数入力可で定型仕訳を二行目から読み込むと_その下の行の明細はそのまま残る()
+        {
+            string tag = DateTime.Now.ToString("HHmmssfff");
+            Configuration.RowMHoujin.FixSlipContinuousInp = 2;
+            using (var dialogs = new DialogWatcher())
+            using (var form = NewSlip(new DateTime(2025, 11, 5)))
+            {
+                var detail = Field<UcSlipDetailNomal>(form, "ucSlipDetail");
+                var g = detail.gcMultiRowFurikae;
+                Line(detail, 0, "301", "402", 1100, "定型一" + tag);
+                Line(detail, 1, "103", "402", 500, "定型二" + tag);
+                int fixCd = 0;
+                using (new WhenShown<DBMent.DialogTeikeiSave>(d =>
+                {
+                    Field<Button>(d, "buttonAutoNo").PerformClick();
+                    fixCd = Convert.ToInt32(Field<GrapeCity.Win.Editors.GcNumber>(d, "gcNumberID").Value);
+                    Field<Control>(d, "gcTextBoxName").Text = "定型" + tag;
+                    Field<CheckBox>(d, "checkBoxRevising").Checked = true;
+                    Key(d, "実 行");
+                }))
+                {
+                    Key(form, "定型仕訳登録");
+                }
+                // 四行にし、二行目から二行の定型仕訳を読み込む
+                Line(detail, 2, "702", "402", 200, "消える" + tag);
+                Line(detail, 3, "702", "402", 300, "残る" + tag);
+                g.CurrentCellPosition = new GrapeCity.Win.MultiRow.CellPosition(1, "gcTextCellTekiyo1");
+                using (new WhenShown<Search.FormSearchFixSlip>(search =>
+                {
+                    var grid = Field<GrapeCity.Win.MultiRow.GcMultiRow>(search, "GcMultiRow");
+                    var row = grid.Rows.Cast<GrapeCity.Win.MultiRow.Row>().First(r => Convert.ToInt32(r.Cells[1].Value) == fixCd);
+                    grid.CurrentCellPosition = new GrapeCity.Win.MultiRow.CellPosition(row.Index, 1);
+                    search.GetType().GetMethod("GcMultiRow_KeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(search, new object[] { grid, new KeyPressEventArgs('\r') });
+                }))
+                {
+                    Field<Button>(form, "buttonSearchFixSlip").PerformClick();
+                }
+                Assert.True(dialogs.Messages.Count == 0, string.Join(" | ", dialogs.Messages));
+                Assert.Equal(new[] { "定型一" + tag, "定型一" + tag, "定型二" + tag, "残る" + tag }, Enumerable.Range(0, 4).Select(i => Convert.ToString(g.GetValue(i, "gcTextCellTekiyo1"))));
+                Assert.Equal(300m, Convert.ToDecimal(g.GetValue(3, "gcNumCellKariMoney")));
+            }
+        }
+
+        [Fact]
         public void 明細の摘要登録で摘要マスタに加わる()
         {
             string tag = DateTime.Now.ToString("HHmmssfff");

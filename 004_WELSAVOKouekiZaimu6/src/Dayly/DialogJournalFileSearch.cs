@@ -472,9 +472,11 @@ namespace WELSAVO.KouekiZaimu6.Dayly
                 filesize = stream.GetUpperBound(0) + 1;
                 // OpenOrCreate does not truncate, which is why the old file is deleted above;
                 // otherwise a shorter attachment would leave trailing bytes of the earlier one.
-                FileStream filewrite = new FileStream(fName, FileMode.OpenOrCreate, FileAccess.Write);
-                filewrite.Write(stream, 0, filesize);
-                filewrite.Close();
+                using (FileStream filewrite = new FileStream(fName, FileMode.OpenOrCreate, FileAccess.Write))
+                {
+                    filewrite.Write(stream, 0, filesize);
+                    filewrite.Close();
+                }
 
                 rtn = true;
 

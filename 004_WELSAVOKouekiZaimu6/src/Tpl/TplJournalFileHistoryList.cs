@@ -395,7 +395,7 @@ namespace WELSAVO.KouekiZaimu6.Tpl
       this.columnHeaderCell11.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
       this.columnHeaderCell11.Location = new System.Drawing.Point(362, 0);
       this.columnHeaderCell11.Name = "columnHeaderCell11";
-      this.columnHeaderCell11.Size = new System.Drawing.Size(100, 22);
+      this.columnHeaderCell11.Size = new System.Drawing.Size(101, 22);
       cellStyle16.BackColor = System.Drawing.Color.AliceBlue;
       cellStyle16.DisabledForeColor = System.Drawing.Color.AliceBlue;
       cellStyle16.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));

@@ -110,7 +110,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly {
 			this.checkBoxKessan1E.Visible = this.checkBoxKessan1S.Visible;
 
 			// When today falls inside the fiscal year, both dates default to today. Otherwise they
-			// cover the whole year and end in the closing period.
+			// cover the whole year and end in the closing period, if the year has one.
 			if (this._startDate <= System.DateTime.Now.Date
 				&& System.DateTime.Now.Date <= this._endDate) {
 				this.ucDate_MD1.YMD = DateTime.Now.Date;
@@ -118,7 +118,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly {
 			} else {
 				this.ucDate_MD1.YMD = this._startDate;
 				this.ucDate_MD2.YMD = this._endDate;
-				this.checkBoxKessan1E.Checked = true;
+				this.checkBoxKessan1E.Checked = this.m集計期間DataTable.Where(x => x.TermType == 5).Any();
 			}
 			// This call must come after the dates are set, because a checked closing box
 			// overwrites them.

@@ -119,8 +119,8 @@ namespace WELSAVO.KouekiZaimu6.Dayly
             this.checkBoxKessan1E.Visible = this.m集計期間DataTable.Where(x => x.TermType == 5).Any();
 
             // If today is inside the fiscal year, both dates become today. Otherwise the start is
-            // the fiscal start and the end closing box is checked, which moves the end date to the
-            // closing period start.
+            // the fiscal start and the end closing box is checked when the year has a closing
+            // period, which moves the end date to the closing period start.
             if ((_startDate <= DateTime.Now.Date && DateTime.Now.Date <= _endDate))
             {
                 ucDate_MD1.YMD = DateTime.Now.Date;
@@ -130,7 +130,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
             else
             {
                 ucDate_MD1.YMD = _startDate;
-                checkBoxKessan1E.Checked = true;
+                checkBoxKessan1E.Checked = this.m集計期間DataTable.Where(x => x.TermType == 5).Any();
             }
 
             // Applies the closing-box rules to the initial state, because the date and checkbox

@@ -241,7 +241,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
         private void print(Boolean isPreview)
         {
             GenerateReportBase genReport = GetReport();
-            IReport report = genReport.GetReport();
+            IReport report = genReport == null ? null : genReport.GetReport();
 
             // A null report means no data matched the conditions.
             if (report == null)
@@ -315,12 +315,17 @@ namespace WELSAVO.KouekiZaimu6.Dayly
             // Sorting matters because lsCalcId[0] below has to be the lowest ID. The TermType 5 ID
             // is added first but may sort after the ordinary periods.
             lsCalcId.Sort();
+            // A start date in a later period than the end date leaves the list empty, and no
+            // report is made.
+            if (lsCalcId.Count == 0)
+            {
+                return null;
+            }
 
             DataTable dtPrevCalcId = new DataTable();
             dtPrevCalcId.Columns.Add("val", typeof(Int32));
             // The prior-period list covers every period from the TermType 2 row up to, but not
-            // including, the first printed period. lsCalcId is never empty here: either the 決
-            // branch or the loop adds at least one ID.
+            // including, the first printed period.
             foreach (var kikan in this.m集計期間DataTable.Where(x => startZanId <= x.ID && x.ID < lsCalcId[0]))
             {
                 // The TermType 5 period is left out of the prior-period sums unless one of the 決

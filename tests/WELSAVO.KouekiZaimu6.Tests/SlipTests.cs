@@ -532,6 +532,31 @@ namespace WELSAVO.KouekiZaimu6.Tests
         }
 
         [Fact]
+        public void 補助科目日報で開始の科目だけを入れると_その科目から後の補助が出る()
+        {
+            string tag = DateTime.Now.ToString("HHmmssfff");
+            using (var dialogs = new DialogWatcher())
+            {
+                BankSlip(dialogs, new DateTime(2025, 10, 14), 2000m, "振込" + tag);
+                using (var form = Open(Common.ConstSystem.c_DAYLY_REPORT))
+                {
+                    Dates(form, new DateTime(2025, 10, 14), new DateTime(2025, 10, 14));
+                    Field<ComboBox>(form, "comboBoxReportType").SelectedValue = (int)Common.DaylyReportType.type4;
+                    Application.DoEvents();
+                    // 開始は 102 普通預金 (ItemID 4)、終了は空欄
+                    Field<UcKamokuInput2>(form, "ucKamokuFrom").InputID = 102;
+                    string[] texts = null;
+                    using (new WhenShown<Report.VRpt.FormVBReportViewer>(v => texts = SheetTexts(v)))
+                    {
+                        Key(form, "プレビュー");
+                    }
+                    Assert.True(dialogs.Messages.Count == 0, string.Join(" | ", dialogs.Messages));
+                    Assert.Contains("　みどり銀行 本店", texts);
+                }
+            }
+        }
+
+        [Fact]
         public void 定型仕訳登録で保存し_定型仕訳検索で読み込んで置換文字を埋める()
         {
             string tag = DateTime.Now.ToString("HHmmssfff");

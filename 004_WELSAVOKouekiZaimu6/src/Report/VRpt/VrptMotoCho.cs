@@ -83,7 +83,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                         int row = 0;
 
                         XlsReportCtrl.Page.Start(Designer.SheetName, "1");
-                        XlsReportCtrl.Cell("**timestamp").Value = System.DateTime.Now.ToString();
+                        string timestamp = System.DateTime.Now.ToString();
 
                         Point pointMin = XlsReportCtrl.GetVarNamePos("**MinRow", 0);
                         Point pointMax = XlsReportCtrl.GetVarNamePos("**MaxRow", 0);
@@ -149,6 +149,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                                 // changes, and the text is written as current/total.
                                 prevOutputPage++;
                                 XlsReportCtrl.Cell("**page").Value = $"{prevOutputPage}/{prevPageCount}";
+                                XlsReportCtrl.Cell("**timestamp").Value = timestamp;
 
                                 setHeader(printRow.ItemID, printRow.HojyoID);
                                 row = 0;

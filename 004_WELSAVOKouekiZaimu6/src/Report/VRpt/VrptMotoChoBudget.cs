@@ -75,7 +75,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                         int totalCount = 0;
 
                         this.XlsReportCtrl.Page.Start(Designer.SheetName, "1");
-                        this.XlsReportCtrl.Cell("**timestamp").Value = DateTime.Now.ToString();
+                        string timestamp = DateTime.Now.ToString();
 
                         var posMinRow = XlsReportCtrl.GetVarNamePos("**MinRow", 0);
                         var posMaxRow = XlsReportCtrl.GetVarNamePos("**MaxRow", 0);
@@ -144,6 +144,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                                 pageCount++;
 
                                 this.XlsReportCtrl.Cell("**page").Value = string.Format("{0}/{1}", pageCount, maxPage);
+                                this.XlsReportCtrl.Cell("**timestamp").Value = timestamp;
 
                                 this.setHeader(row.itemId);
 

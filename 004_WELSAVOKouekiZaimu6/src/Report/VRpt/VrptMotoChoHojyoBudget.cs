@@ -80,11 +80,11 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt {
 
                         // 処理開始
                         int pageC = 0;
-                        // The timestamp is set once, right after the page starts and before any
-                        // repeat, using the current culture's date format.
+                        // The timestamp is taken once, in the current culture's date format, and
+                        // written on every page.
                         XlsReportCtrl.Page.Start(Designer.SheetName, "1");
                         // タイムスタンプ
-                        XlsReportCtrl.Cell("**timestamp").Value = DateTime.Now.ToString();
+                        string timestamp = DateTime.Now.ToString();
 
                         // 最小行、最大行、最大列あたりを取得
                         System.Drawing.Point min = XlsReportCtrl.GetVarNamePos("**MinRow");                 // 印刷ページ上端（ページ数、タイトル欄上端）
@@ -151,6 +151,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt {
                                 // DataSource. For example, 35 rows at 16 per page round up to 3
                                 // pages, shown as "1/3".
                                 XlsReportCtrl.Cell("**page").Value = string.Format("{0}/{1}", pageNum, pageMaxNum);
+                                XlsReportCtrl.Cell("**timestamp").Value = timestamp;
 
                                 // The header is written after the repeat, so it fills the fresh
                                 // copy of the page.

@@ -79,11 +79,11 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
 
                         ///明細データの件数カウント変数
                         int n = 0;
-                        // The timestamp is written once after the first page starts. Pages added
-                        // later repeat rows from the first page.
+                        // The timestamp is taken once after the first page starts and written on
+                        // every page.
                         XlsReportCtrl.Page.Start(Designer.SheetName, "1");
                         // ﾀｲﾑｽﾀﾝﾌﾟ
-                        XlsReportCtrl.Cell("**timestamp").Value = DateTime.Now.ToString();
+                        string timestamp = DateTime.Now.ToString();
 
                         Point minRow = XlsReportCtrl.GetVarNamePos("**MinRow");
                         Point maxRow = XlsReportCtrl.GetVarNamePos("**MaxRow");
@@ -137,6 +137,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
 
                                 page++;
                                 XlsReportCtrl.Cell("**page").Value = string.Format("{0}/{1}", page, pageTotal);
+                                XlsReportCtrl.Cell("**timestamp").Value = timestamp;
 
                                 // Header cells are rewritten on each new page because the account
                                 // can differ from the previous page.

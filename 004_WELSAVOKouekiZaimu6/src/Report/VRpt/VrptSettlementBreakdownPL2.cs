@@ -387,8 +387,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                             if (lineFlg)
                             {
                                 // A height of 27 fits the wrapped name. backHeight is reduced for
-                                // the rest of the run, so every later page jump is one row shorter
-                                // for each tall row seen.
+                                // the current page.
                                 XlsReportCtrl.Pos(0, pointKamoku.Y + currentBook).RowHeight = 27;
                                 backHeight -= 1;
                             }
@@ -443,6 +442,8 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                                 // Skipping backHeight rows puts the next row at the start of the
                                 // next page block. The extra 1 below still applies.
                                 currentBook += backHeight;
+                                // 次ページの明細行数を元に戻す
+                                backHeight = pointMaxRow.Y - pointMinRow.Y;
                             }
 
                             currentBook += 1;

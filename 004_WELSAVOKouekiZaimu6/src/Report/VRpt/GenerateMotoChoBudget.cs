@@ -66,13 +66,14 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
 
         /// <summary>
         /// Constructor for data already loaded by the caller; calculation ids, item ids and level
-        /// filters stay unset because GetReport skips the query when the table has rows.
+        /// filters stay unset because GetReport skips the query for this table.
         /// </summary>
         public GenerateMotoChoBudget(Data.DsPrint.usp_MotoChoBudgetDataTable datasource, Common.ABKaikeiType rpttype, DataTable dtSubSegIds, string dateS, string dateE,
             string printSegNameTop, string printSegNameBottom, string title, string strOrder, Ctl.UcPrintDateOption.PrintOutDateOption printOutDateOption, int paperType,
             Common.SegType segType) : this()
         {
             _datasource = datasource;
+            _isPreparedData = true;
             _kaikeiType = rpttype;
             _dtSubSegIds = dtSubSegIds;
             _printDateS = dateS;
@@ -105,9 +106,9 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
         public override IReport GetReport()
         {
             var rpt = new VrptMotoChoBudget();
-            // Only queries when the table is empty, so a caller-supplied table with rows is
-            // printed as is.
-            if (_datasource.Rows.Count == 0)
+            // Only queries when no table was supplied, so a caller-supplied table is printed as
+            // is.
+            if (_datasource.Rows.Count == 0 && !_isPreparedData)
             {
                 using (var ta = new Data.DsPrintTableAdapters.usp_MotoChoBudgetTableAdapter())
                 {

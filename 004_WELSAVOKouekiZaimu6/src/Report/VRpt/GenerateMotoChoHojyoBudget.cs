@@ -100,10 +100,10 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
         public GenerateMotoChoHojyoBudget(DsPrint.usp_MotoChoHojyoBudgetDataTable datasource, ABKaikeiType rpttype, DataTable dtSubSegIds, string dateS, string dateE, string printSegNameTop, string printSegNameBottom, string title, string strOrder, string strHojyoIDFilter, UcPrintDateOption.PrintOutDateOption printOutDateOption,int paperType, SegType segType)
             : this()
         {
-            // A caller that passes a table with rows skips the database fetch in GetReport. An
-            // empty table is fetched again using the calc and item fields, which this constructor
-            // leaves unset.
+            // A caller that passes a table skips the database fetch in GetReport, which needs the
+            // calc and item fields that this constructor leaves unset.
             this._datasource = datasource;
+            this._isPreparedData = true;
             this._kaikeiType = rpttype;
             this._dtSubSegIds = dtSubSegIds;
             this._printDateS = dateS;
@@ -135,9 +135,9 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
         {
             VrptMotoChoHojyoBudget vrpt = new VrptMotoChoHojyoBudget();
 
-            // Data is fetched only when no rows were supplied, so supplied data is reused as it
+            // Data is fetched only when no table was supplied, so supplied data is reused as it
             // is.
-            if (_datasource.Rows.Count == 0)
+            if (_datasource.Rows.Count == 0 && !_isPreparedData)
             {
 
                 using (var ta = new usp_MotoChoHojyoBudgetTableAdapter())

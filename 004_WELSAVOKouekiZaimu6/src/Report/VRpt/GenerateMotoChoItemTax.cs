@@ -60,14 +60,15 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
         }
 
         /// <summary>
-        /// Pre-loaded constructor; the query arguments stay unset because a table with rows skips
-        /// the fetch.
+        /// Pre-loaded constructor; the query arguments stay unset because a passed table skips the
+        /// fetch.
         /// </summary>
         public GenerateMotoChoItemTax(Data.DsPrint.usp_MotoChoItemTaxDataTable datasource, Common.ABKaikeiType rpttype, DataTable dtSubSegIds, string dateS, string dateE,
            string printSegNameTop, string printSegNameBottom, string title, string strOrder, Ctl.UcPrintDateOption.PrintOutDateOption printOutDateOption, int paperType,
            Common.SegType segType) : this()
         {
             _datasource = datasource;
+            _isPreparedData = true;
             _kaikeiType = rpttype;
             _dtSubSegIds = dtSubSegIds;
             _printDateS = dateS;
@@ -99,8 +100,8 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
         public override IReport GetReport()
         {
             var rpt = new VrptMotoChoItemTax();
-            // Queries only when the supplied table is empty.
-            if (_datasource.Rows.Count == 0)
+            // Queries only when no table was supplied.
+            if (_datasource.Rows.Count == 0 && !_isPreparedData)
             {
                 using (var ta = new Data.DsPrintTableAdapters.usp_MotoChoItemTaxTableAdapter())
                 {

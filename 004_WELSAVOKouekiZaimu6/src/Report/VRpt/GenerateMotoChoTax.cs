@@ -76,10 +76,10 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
         public GenerateMotoChoTax(usp_MotoChoTaxDataTable datasource, ABKaikeiType rpttype, DataTable dtSubSegIds, string dateS, string dateE, string printSegNameTop, string printSegNameBottom, string title, string strOrder, PrintOutDateOption printOutDateOption, int paperType, SegType segType)
             : this()
         {
-            // A caller-supplied table that already has rows skips the database fetch in GetReport;
-            // an empty one is refilled from the item and calc ranges, which this overload never
-            // sets.
+            // A caller-supplied table skips the database fetch in GetReport, which needs the item
+            // and calc ranges that this overload never sets.
             _datasource = datasource;
+            _isPreparedData = true;
             _kaikeiType = rpttype;
             _dtSubSegIds = dtSubSegIds;
             _printDateS = dateS;
@@ -115,7 +115,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
             VrptMotoChoTax report = new VrptMotoChoTax();
 
             //データが取得できていなければ取得
-            if (_datasource.Rows.Count == 0)
+            if (_datasource.Rows.Count == 0 && !_isPreparedData)
             {
                 using (usp_MotoChoTaxTableAdapter taMotocho = new usp_MotoChoTaxTableAdapter())
                 {

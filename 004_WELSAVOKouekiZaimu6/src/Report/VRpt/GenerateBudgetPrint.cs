@@ -154,6 +154,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
 					}
 					// Any failure is already shown to the user; returning 0 leaves dt empty and
 					// GetReport returns null.
+					dt.Clear();
 					return 0;
 				};
 

@@ -92,6 +92,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                     {
                         MessageDialog.ShowError("データの取得に失敗しました。\r\n" + ex.Message);
                     }
+                    dt.Clear();
                     return 0;
                 };
 

@@ -146,6 +146,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                     {
                         MessageDialog.ShowError("データの取得に失敗しました。" + "\r\n" + e.Message);
                     }
+                    dt.Clear();
                     return 0;
                 };
                 // 待機中処理

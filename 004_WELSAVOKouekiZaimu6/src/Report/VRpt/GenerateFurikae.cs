@@ -166,6 +166,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
 						}
 						// After any error the dialog is already shown and the fill returns 0 rows,
 						// so the report ends up returning null.
+						_datasource.Clear();
 						return 0;
 					};
 

@@ -130,6 +130,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                     {
                         MessageDialog.ShowError("データの取得に失敗しました。\r\n" + ex.Message);
                     }
+                    dt2.Clear();
                     return 0;
                 };
 

@@ -298,6 +298,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
 
                         // After an error the table stays empty and the filter below leaves no
                         // rows, so null is returned.
+                        _datasource.Clear();
                         return 0;
                     };
 

@@ -182,6 +182,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                         }
                         // After an error the function returns 0, and the view below stays empty,
                         // so null is returned.
+                        _datasource.Clear();
                         return 0;
                     };
 

@@ -133,6 +133,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                             Common.MessageDialog.ShowError("データの取得に失敗しました。\r\n" + ex.Message);
                         }
                         // On failure the table stays empty and GetReport returns null.
+                        _datasource.Clear();
                         return 0;
                     };
                     using (Ctl.FormWaiting frm = new Ctl.FormWaiting())

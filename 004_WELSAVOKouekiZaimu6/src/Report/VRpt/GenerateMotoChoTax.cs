@@ -159,6 +159,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                             MessageDialog.ShowError("データの取得に失敗しました。" +
                                 "\r\n" + ex.Message);
                         }
+                        _datasource.Clear();
                         return 0;
                     });
 

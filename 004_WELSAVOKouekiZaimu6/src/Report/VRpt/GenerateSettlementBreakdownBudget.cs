@@ -106,6 +106,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                     {
                         Common.MessageDialog.ShowError("データの取得に失敗しました。\r\n" + ex.Message);
                     }
+                    dt.Clear();
                     return 0;
                 };
                 using (Ctl.FormWaiting frm = new Ctl.FormWaiting())

@@ -176,6 +176,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
 
                     // Every failure path returns 0 and leaves dt1 empty, so GetReport falls
                     // through and returns null.
+                    dt1.Clear();
                     return 0;
                 };
 

@@ -164,6 +164,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
 
                     }
 
+                    dt.Clear();
                     return 0;
                 };
 

@@ -145,6 +145,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                     }
                     // Reached only after an error was shown, so the report ends empty and returns
                     // null.
+                    dt.Clear();
                     return 0;
                 };
                 using (var f = new Ctl.FormWaiting())

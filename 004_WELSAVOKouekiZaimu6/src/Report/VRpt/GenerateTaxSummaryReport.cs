@@ -60,6 +60,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                     }
                     // Reached only after an error was shown; the empty table then makes GetReport
                     // return null.
+                    dt.Clear();
                     return 0;
                 };
 

@@ -365,5 +365,27 @@ namespace WELSAVO.KouekiZaimu6.Tests
             }
             finally { ProgramDatabase.Scalar("DELETE FROM J仕訳BodyK WHERE id = " + id + "; DELETE FROM J仕訳Head WHERE id = " + id); }
         }
+
+        [Fact]
+        public void 振替伝票印刷_2型の印刷で伝票の借方と貸方の金額が並ぶ()
+        {
+            Assert.True(_db.Connected);
+            var id = Slip("2025-09-09", "E1020", "A1010", 6789m, "振替伝票印刷");
+            ProgramDatabase.Scalar("UPDATE J仕訳Head SET SearchNo = id WHERE id = " + id);
+            try
+            {
+                using (var form = Open(ConstSystem.c_SLIP_PRINT))
+                {
+                    Field<Ctl.UcDate_MD>(form, "ucDate_MD1").YMD = new DateTime(2025, 9, 9);
+                    Field<Ctl.UcDate_MD>(form, "ucDate_MD2").YMD = new DateTime(2025, 9, 9);
+                    // ②型は 1 頁に 2 枚：1 枚だけの頁の残りの枠は消す
+                    Field<ComboBox>(form, "ucComboSlipRptTypeSetting").SelectedValue = 2;
+                    Application.DoEvents();
+                    Assert.Matches(new Regex(@"^\s*702\s+消耗品費\s+6,789\s+101\s+現金\s+6,789\s*$", RegexOptions.Multiline), Printed(form));
+                }
+            }
+            finally { ProgramDatabase.Scalar("DELETE FROM J仕訳BodyK WHERE id = " + id + "; DELETE FROM J仕訳Head WHERE id = " + id); }
+        }
+
     }
 }

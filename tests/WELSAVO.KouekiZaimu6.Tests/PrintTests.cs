@@ -387,5 +387,36 @@ namespace WELSAVO.KouekiZaimu6.Tests
             finally { ProgramDatabase.Scalar("DELETE FROM J仕訳BodyK WHERE id = " + id + "; DELETE FROM J仕訳Head WHERE id = " + id); }
         }
 
+        [Fact]
+        public void 決算内訳表印刷_事業グループ別の印刷で最後の会計区分にも小計の列が並ぶ()
+        {
+            Assert.True(_db.Connected);
+            // 公2 を 2 つめの事業グループ「研究」にし、公2 で消耗品費 2,000
+            ProgramDatabase.Scalar("INSERT INTO M事業グループ (ID, DspID, 名称, 略称, Sort, Del, 修正中) VALUES (9, 9, N'研究グループ', N'研究', 2, 1, 0); UPDATE M事業区分 SET GroupID = 9 WHERE ID = 2");
+            var id = Slip("2025-06-11", "E1020", "A1010", 2000m, "グループ小計");
+            ProgramDatabase.Scalar("UPDATE J仕訳Head SET 事業区分ID = 2 WHERE id = " + id + "; UPDATE J仕訳BodyK SET 借事業区分ID = 2, 貸事業区分ID = 2 WHERE id = " + id);
+            集計の印(id);
+            try
+            {
+                using (var form = Open(ConstSystem.c_SETTLEMENTBREAKDOWN_REPORT))
+                {
+                    Field<ComboBox>(form, "ucComboSettlementBreakdownReport").SelectedValue = (int)PrintSettlementBreakdownReport.PL;
+                    // 区分は 事業区分・事業グループ の順
+                    Field<ComboBox>(form, "ucComboSeg1").SelectedIndex = 1;
+                    Application.DoEvents();
+                    // 公益目的事業会計の 公益・研究 の後に小計 (会計区分は一つなので合計と同じ)
+                    var text = Printed(form);
+                    Assert.Matches(new Regex(@"^\s*公益\s+研究\s+小計\s*$", RegexOptions.Multiline), text);
+                    var m = Regex.Match(text, @"^\s*消耗品費\s+([\d,]+)\s+([\d,]+)\s+([\d,]+)\s+0\s+\3\s*$", RegexOptions.Multiline);
+                    Assert.True(m.Success, text);
+                    Assert.Equal(decimal.Parse(m.Groups[1].Value) + decimal.Parse(m.Groups[2].Value), decimal.Parse(m.Groups[3].Value));
+                }
+            }
+            finally
+            {
+                ProgramDatabase.Scalar("UPDATE M事業区分 SET GroupID = 1 WHERE ID = 2; DELETE FROM M事業グループ WHERE ID = 9");
+                集計の印(id, true);
+            }
+        }
     }
 }

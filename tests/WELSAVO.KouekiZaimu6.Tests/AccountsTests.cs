@@ -483,6 +483,27 @@ namespace WELSAVO.KouekiZaimu6.Tests
         }
 
         [Fact]
+        public void 事業グループ設定_選んでいる行と同じ入力用コードでは追加しない()
+        {
+            using (var dialogs = new DialogWatcher())
+            using (var form = Open(ConstSystem.c_MENT_SEGGROUP))
+            {
+                try
+                {
+                    // 一覧で選んでいるのは先頭の行（入力用コード 1）
+                    FKey(form, "追\u3000加");
+                    Field<GrapeCity.Win.Editors.GcNumber>(form, "gcNumberDspID").Value = 1;
+                    Type(form, "gcTextBoxName", "重複事業");
+                    Type(form, "gcTextBoxShortName", "重複");
+                    FKey(form, "追加登録");
+                }
+                finally { form.Close(); }
+                Assert.Equal(new[] { "入力用コード1は既に使用されてます" }, dialogs.Messages);
+            }
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM M事業グループ WHERE DspID = 1"));
+        }
+
+        [Fact]
         public void 事業区分設定_追加_未使用の削除_使用中は削除しない()
         {
             using (var dialogs = new DialogWatcher())

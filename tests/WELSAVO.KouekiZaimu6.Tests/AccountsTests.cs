@@ -851,6 +851,58 @@ namespace WELSAVO.KouekiZaimu6.Tests
         }
 
         [Fact]
+        public void 事業区分使用設定_借方だけの開始残高がある区分は使用を外せない()
+        {
+            int id;
+            using (new DialogWatcher())
+            using (var form = Open(ConstSystem.c_MENT_SUBSEG))
+            {
+                try
+                {
+                    NewSegment(form, 7, "公7 残高事業", "公7");
+                    FKey(form, "追加登録");
+                }
+                finally { form.Close(); }
+                id = Count("SELECT ID FROM M事業区分 WHERE 名称 = N'公7 残高事業'");
+            }
+            // 使用中の区分に、普通預金（借方）だけの開始残高
+            ProgramDatabase.Scalar("DELETE FROM M事業区分Year WHERE [Year] = 2025 AND M事業区分_ID = " + id
+                + "; INSERT INTO M事業区分Year ([Year], M事業区分_ID, UsedSW) VALUES (2025, " + id + ", 1)"
+                + "; INSERT INTO KStartBalanceK (事業区分ID, ItemID, DrAmount, CrAmount) SELECT " + id + ", ItemID, 1000, 0 FROM M科目 WHERE [Year] = 2025 AND 科目ID = 'A1020'");
+            try
+            {
+                using (var dialogs = new DialogWatcher())
+                {
+                    using (var form = Open(ConstSystem.c_MENT_SUBSEGYEAR))
+                    {
+                        try
+                        {
+                            FKey(form, "修\u3000正");
+                            ToggleUse(form, id);
+                            FKey(form, "登\u3000録");
+                        }
+                        finally { form.Close(); }
+                    }
+                    Assert.Equal("開始残高が存在するため削除できません。", dialogs.Messages[0]);
+                }
+                Assert.Equal(1, Count("SELECT UsedSW FROM M事業区分Year WHERE [Year] = 2025 AND M事業区分_ID = " + id));
+            }
+            finally
+            {
+                ProgramDatabase.Scalar("DELETE FROM KStartBalanceK WHERE 事業区分ID = " + id);
+                using (new DialogWatcher())
+                using (var form = Open(ConstSystem.c_MENT_SUBSEG))
+                {
+                    var rows = Field<Data.DsSeg>(form, "dsSeg").QMasSubSegDsp;
+                    Row(form, rows.Rows.IndexOf(rows.First(r => r.ID == id)));
+                    FKey(form, "削\u3000除");
+                    form.Close();
+                }
+            }
+            Assert.Equal(0, Count("SELECT COUNT(*) FROM M事業区分 WHERE ID = " + id));
+        }
+
+        [Fact]
         public void 事業区分設定_入力したまま登録した略称が保存される()
         {
             using (var dialogs = new DialogWatcher())

@@ -752,9 +752,9 @@ namespace WELSAVO.KouekiZaimu6.DBMent
                 using (S科目集計KTableAdapter adapter = new S科目集計KTableAdapter())
                 {
                     adapter.Fill(dt);
-                    // A totals row blocks deletion only when both debit and credit totals are
-                    // non-zero. A row with just one side non-zero does not block it.
-                    if (dt.Where(x => x.事業区分ID == intSegID && (x.借方計 != 0 && x.貸方計 != 0)).Any())
+                    // A totals row blocks deletion when either its debit or its credit total is
+                    // non-zero.
+                    if (dt.Where(x => x.事業区分ID == intSegID && (x.借方計 != 0 || x.貸方計 != 0)).Any())
                     {
                         MessageDialog.ShowExclamation("残高（過年度含む）が存在するため削除できません。");
                         return false;
@@ -768,8 +768,8 @@ namespace WELSAVO.KouekiZaimu6.DBMent
                 using (KStartBalanceKTableAdapter adapter = new KStartBalanceKTableAdapter())
                 {
                     adapter.Fill(dt);
-                    // The same both-sides rule applies to opening balances.
-                    if (dt.Where(x => x.事業区分ID == intSegID && (x.DrAmount != 0 && x.CrAmount != 0)).Any())
+                    // The same rule applies to opening balances.
+                    if (dt.Where(x => x.事業区分ID == intSegID && (x.DrAmount != 0 || x.CrAmount != 0)).Any())
                     {
                         MessageDialog.ShowExclamation("開始残高（過年度含む）が存在するため削除できません。");
                         return false;
@@ -783,8 +783,8 @@ namespace WELSAVO.KouekiZaimu6.DBMent
                 using (KBeforeBalanceKTableAdapter adapter = new KBeforeBalanceKTableAdapter())
                 {
                     adapter.Fill(dt);
-                    // The same both-sides rule applies to prior-year balances.
-                    if (dt.Where(x => x.事業区分ID == intSegID && (x.DrAmount != 0 && x.CrAmount != 0)).Any())
+                    // The same rule applies to prior-year balances.
+                    if (dt.Where(x => x.事業区分ID == intSegID && (x.DrAmount != 0 || x.CrAmount != 0)).Any())
                     {
                         MessageDialog.ShowExclamation("前年度決算額（過年度含む）が存在するため削除できません。");
                         return false;

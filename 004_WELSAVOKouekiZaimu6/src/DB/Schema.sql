@@ -1179,7 +1179,7 @@ CREATE TABLE [dbo].[WorkPrintCF] (
     [DspMoney3] money NULL,
     [DspMoney4] money NULL,
     [DspRitu] decimal(9,4) NULL,
-    [Group1] int NULL,
+    [Group1] nvarchar(13) NULL,
     [ItemID] int NULL,
     [Money1] money NULL,
     [Money2] money NULL,

@@ -245,6 +245,29 @@ namespace WELSAVO.KouekiZaimu6.Tests
         }
 
         [Fact]
+        public void 月次帳票印刷_損益補助科目予算表は補助科目の行を並べてプレビューできる()
+        {
+            Assert.True(_db.Connected);
+            var id = Entered("2025-10-06", "E1030", "A1010", 600m, "補助予算表テスト");
+            ProgramDatabase.Scalar("UPDATE J仕訳BodyK SET DrHojyoID = (SELECT MIN(HojyoID) FROM M補助 WHERE 名称 = N'電話料') WHERE id = " + id);
+            using (var dialogs = new DialogWatcher())
+            using (var form = Open(ConstSystem.c_MONTHLY_RPT))
+            {
+                Field<ComboBox>(form, "ucComboMonthlyReport").SelectedValue = (int)PrintMonthlyReport.HojyoPL;
+                FullYear(form);
+                Key(form, "表 示");
+                Assert.Contains(Field<BindingSource>(form, "bindingSource").Cast<DataRowView>(), r => Convert.ToString(r["科目名"]).Contains("電話料"));
+                bool shown = false;
+                using (WhenShown<Report.VRpt.FormVBReportViewer>(v => { shown = true; v.Close(); }))
+                {
+                    Key(form, "プレビュー");
+                }
+                Assert.True(shown);
+                Assert.True(dialogs.Messages.Count == 0, string.Join(" | ", dialogs.Messages));
+            }
+        }
+
+        [Fact]
         public void 月次帳票印刷_試算表の行から元帳を開き元帳の行から伝票を開く()
         {
             Assert.True(_db.Connected);

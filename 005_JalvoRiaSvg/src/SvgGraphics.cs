@@ -650,7 +650,7 @@ namespace JalvoRia.Svg
 					}
 					else if(image.RawFormat.Equals(ImageFormat.Emf))
 					{
-						mimeType = "image/x-emf";
+						mimeType = "image/png";
                         
 						// The metafile is rasterized at its own pixel size onto a 32 bpp ARGB
 						// bitmap and embedded as PNG data, so the viewer needs no metafile
@@ -668,7 +668,7 @@ namespace JalvoRia.Svg
 								using(MemoryStream msImage2 = new MemoryStream())
 								{
 									bitmap2.Save(msImage2, encoderInfo, null);
-									string imageString = "data:image/png;base64," + 
+									string imageString = "data:" + mimeType + ";base64," + 
 										System.Convert.ToBase64String(msImage2.ToArray());
 									return imageString;            
 								}

@@ -94,8 +94,8 @@ namespace SqlServerStandIn.Engine
                         foreach (var p in ps.Skip(2))
                         {
                             string nm = dt[i].V; i++; if (dt[i].Kw("AS")) i++;
-                            var ty = TType.Parse(dt, ref i); bool isOut = false;
-                            while (dt[i].K == TK.Ident) { if (dt[i].Kw("OUT") || dt[i].Kw("OUTPUT")) isOut = true; i++; }
+                            var ty = TType.Parse(dt, ref i);
+                            while (dt[i].K == TK.Ident) i++;
                             if (dt[i].Op(",")) i++;
                             sc.Vars[Lexer.Fold(p.Name != "" && p.Name != null ? p.Name : nm)] = BindParam(sc, ty, p);
                         }
@@ -652,7 +652,7 @@ namespace SqlServerStandIn.Engine
                 long total = 0;
                 foreach (var row in cap.Rows)
                 {
-                    var ps = new List<NpgsqlParameter>(); var tx2 = new Tx(this, sc, t);
+                    var tx2 = new Tx(this, sc, t);
                     string vals = string.Join(", ", row.Select((v, k) => tx2.P(v, cap.Types[k])));
                     total += NonQuery($"INSERT INTO {target} {cols} VALUES ({vals})", tx2.Ps);
                 }

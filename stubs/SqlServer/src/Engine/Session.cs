@@ -379,7 +379,7 @@ namespace SqlServerStandIn.Engine
             else if (x.K == TK.Var) o = x.V.ToLowerInvariant() switch
             {
                 "@@fetch_status" => FetchStatus, "@@rowcount" => RowCount, "@@error" => LastError, "@@trancount" => TranCount,
-                _ => sc.Get(x.V) is Var vr && vr.Table == null && !vr.Type.IsString && vr.Type.Name != "date" && !vr.Type.Name.Contains("time") ? vr.Value : (object)"x"
+                _ => sc.Get(x.V) is Var vr && vr.Table == null && !vr.Type.IsString && vr.Type.Name != "date" && !vr.Type.Name.Contains("time") ? vr.Value : "x"
             };
             else return false;
             if (o is DBNull) return true;
@@ -397,7 +397,7 @@ namespace SqlServerStandIn.Engine
                 if (x.K == TK.Var && !x.V.StartsWith("@@") && sc.Get(x.V) is Var v && v.Table == null) return v.Value;
                 if (x.Kw("NULL")) return DBNull.Value;
             }
-            if (b - a == 2 && t[a].Op("-") && t[a + 1].K == TK.Num) return EvalRange(sc, t, a + 1, b) is int n ? -n : -(decimal)Convert.ToDecimal(EvalRange(sc, t, a + 1, b));
+            if (b - a == 2 && t[a].Op("-") && t[a + 1].K == TK.Num) return EvalRange(sc, t, a + 1, b) is int n ? -n : -Convert.ToDecimal(EvalRange(sc, t, a + 1, b));
             var tx = new Tx(this, sc, t);
             return Scalar("SELECT " + tx.Range(a, b), tx.Ps);
         }

@@ -281,7 +281,7 @@ namespace SqlServerStandIn.Engine
             return ph;
         }
 
-        static string Part(Tok p) => Lexer.Fold(p.K == TK.Str ? p.V : p.V);
+        static string Part(Tok p) => Lexer.Fold(p.V);
 
         string Call(string name, int open, int close, int line)
         {

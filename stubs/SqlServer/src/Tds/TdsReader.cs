@@ -14,8 +14,6 @@ namespace SqlServerStandIn.Tds
         public Encoding Ansi;      // for char/varchar/text, from the collation
         public ColumnInfo Column = new ColumnInfo();
         public string TypeName;    // TVP
-        public List<WireType> TvpColumns;
-        public List<bool> TvpDefault;
     }
 
     sealed class TdsReader

@@ -235,8 +235,7 @@ namespace GrapeCity.Win.MultiRow
             {
                 if (owner is Row r && r.DataBoundItem != null && !string.IsNullOrEmpty(DataField))
                 {
-                    var v = Binding.Get(r.DataBoundItem, DataField);
-                    return v;
+                    return Binding.Get(r.DataBoundItem, DataField);
                 }
                 return this is SummaryCell s && s.Calculation != null && Grid != null ? s.Calculation.Calculate(s) : value;
             }

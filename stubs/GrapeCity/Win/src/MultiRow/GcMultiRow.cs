@@ -905,7 +905,7 @@ namespace GrapeCity.Win.MultiRow
             finally { committing = false; }
         }
 
-        static object NormalizeEmpty(object v) => v == null || v is DBNull || "".Equals(v) ? null : v is decimal m ? (object)m : v is int i ? (decimal)i : v is long l ? (decimal)l : v is double db ? (decimal)db : v;
+        static object NormalizeEmpty(object v) => v == null || v is DBNull || "".Equals(v) ? null : v is decimal m ? m : v is int i ? (decimal)i : v is long l ? (decimal)l : v is double db ? (decimal)db : v;
 
         internal bool CancelEdit()
         {

@@ -410,7 +410,7 @@ namespace GrapeCity.Win.MultiRow
         {
             var cb = (ComboBoxEditingControl)c;
             if (cb.DataSource != null && !string.IsNullOrEmpty(ValueMember)) return cb.SelectedValue;
-            return cb.SelectedItem ?? (object)cb.Text;
+            return cb.SelectedItem ?? cb.Text;
         }
         internal override void Paint(Graphics g, Rectangle r, CellStyle st, Color fore, Font font)
         {

@@ -1034,7 +1034,7 @@ namespace SqlServerStandIn.Engine
             var enabled = Scalar("SELECT string_agg(tgname, ',') FROM pg_trigger WHERE tgrelid = to_regclass($1) AND tgname LIKE 'tsql_capture%' AND tgenabled <> 'D'", new List<NpgsqlParameter> { new NpgsqlParameter { Value = target } });
             if (enabled is DBNull) return;
             int seq = ++tempSeq; string ins = $"\"inserted_{seq}\"", del = $"\"deleted_{seq}\"";
-            Pg($"ALTER TABLE pg_temp.\"inserted\" RENAME TO {ins.Trim()}; ALTER TABLE pg_temp.\"deleted\" RENAME TO {del}");
+            Pg($"ALTER TABLE pg_temp.\"inserted\" RENAME TO {ins}; ALTER TABLE pg_temp.\"deleted\" RENAME TO {del}");
             var tsc = new Scope { Parent = sc, TriggerLevel = sc.TriggerLevel + 1 };
             tsc.Temps["inserted"] = ins; tsc.Temps["deleted"] = del;
             tempCols[ins.Trim('"')] = tempCols[del.Trim('"')] = cat.Cols.TryGetValue(target.Trim('"'), out var cc) ? cc : new Dictionary<string, (string, TType)>();

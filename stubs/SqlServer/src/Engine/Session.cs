@@ -787,7 +787,7 @@ namespace SqlServerStandIn.Engine
         string IdentityOf(string target)
         {
             if (identityCols.TryGetValue(target, out var c)) return c;
-            var r = Scalar($"SELECT quote_ident(attname) FROM pg_attribute WHERE attrelid = to_regclass($1) AND attidentity <> ''", new List<NpgsqlParameter> { new NpgsqlParameter { Value = target } });
+            var r = Scalar("SELECT quote_ident(attname) FROM pg_attribute WHERE attrelid = to_regclass($1) AND attidentity <> ''", new List<NpgsqlParameter> { new NpgsqlParameter { Value = target } });
             string col = r is DBNull ? null : (string)r;
             if (!target.Contains('#')) identityCols[target] = col; // #temp tables of the same name come and go
             return col;
@@ -1309,7 +1309,7 @@ CREATE TRIGGER tsql_capture_d AFTER DELETE ON {target} REFERENCING OLD TABLE AS 
             if (csb.Password != null) psi.Environment["PGPASSWORD"] = csb.Password;
             using var pr = System.Diagnostics.Process.Start(psi); string err = pr.StandardError.ReadToEnd(); pr.WaitForExit();
             if (pr.ExitCode != 0) throw new TsqlError(3201, $"Cannot open backup device '{path}'. {err.Trim()}") { Severity = 16 };
-            sink.Info(3014, $"BACKUP DATABASE successfully processed.");
+            sink.Info(3014, "BACKUP DATABASE successfully processed.");
         }
     }
 }

@@ -115,7 +115,7 @@ namespace GrapeCity.Win.Editors
             for (int guard = 0; guard < 1000; guard++)
             {
                 c = top.GetNextControl(c, forward);
-                if (c == null) { c = null; break; }
+                if (c == null) break;
                 if (c == from || IsInside(c, from)) continue;
                 if (c.CanSelect && c.TabStop && Visible(c)) { c.Select(); return; }
             }

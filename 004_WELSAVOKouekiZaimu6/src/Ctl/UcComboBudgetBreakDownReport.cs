@@ -33,18 +33,18 @@ namespace WELSAVO.KouekiZaimu6.Ctl
             //Item
             var list = new List<KeyValuePair<int, string>>
             {
-                new KeyValuePair<int, string>(31,"収支予算書")
+                new KeyValuePair<int, string>((int)PrintBudgetBreakdownReport.CF,"収支予算書")
             };
-            // The budget report ID depends on whether the corporation uses funds: 230 when UseFund
-            // is true, 23 otherwise, while the label stays the same, so callers must compare
+            // The budget report ID depends on whether the corporation uses funds: PL_Fund when UseFund
+            // is true, PL otherwise, while the label stays the same, so callers must compare
             // against both IDs.
             if (Configuration.RowMHoujin.UseFund == true)
             {
-                list.Add(new KeyValuePair<int, string>(230, "損益予算書"));
+                list.Add(new KeyValuePair<int, string>((int)PrintBudgetBreakdownReport.PL_Fund, "損益予算書"));
             }
             else
             {
-                list.Add(new KeyValuePair<int, string>(23, "損益予算書"));
+                list.Add(new KeyValuePair<int, string>((int)PrintBudgetBreakdownReport.PL, "損益予算書"));
             }
 
             // Name is added before ID here, unlike most other lists; binding is by column name, so

@@ -55,23 +55,21 @@ namespace WELSAVO.KouekiZaimu6.Ctl
             if (CanOtherSet)
             {
                 // [0]=その他
-                list.Add(new KeyValuePair<int, string>(0, Common.LabeledEnumAttribute.GetLabel(Common.DocumentKindType.Type0_Other)));
+                list.Add(new KeyValuePair<int, string>((int)Common.DocumentKindType.Type0_Other, Common.LabeledEnumAttribute.GetLabel(Common.DocumentKindType.Type0_Other)));
             }
 
             // [1]=重要書類
-            list.Add(new KeyValuePair<int, string>(1, Common.LabeledEnumAttribute.GetLabel(Common.DocumentKindType.Type1_Important)));
+            list.Add(new KeyValuePair<int, string>((int)Common.DocumentKindType.Type1_Important, Common.LabeledEnumAttribute.GetLabel(Common.DocumentKindType.Type1_Important)));
 
             // [2]=通常書類
-            list.Add(new KeyValuePair<int, string>(2, Common.LabeledEnumAttribute.GetLabel(Common.DocumentKindType.Type2_General)));
+            list.Add(new KeyValuePair<int, string>((int)Common.DocumentKindType.Type2_General, Common.LabeledEnumAttribute.GetLabel(Common.DocumentKindType.Type2_General)));
 
             // [3]=旧重要
-            list.Add(new KeyValuePair<int, string>(3, Common.LabeledEnumAttribute.GetLabel(Common.DocumentKindType.Type3_OldImportant)));
+            list.Add(new KeyValuePair<int, string>((int)Common.DocumentKindType.Type3_OldImportant, Common.LabeledEnumAttribute.GetLabel(Common.DocumentKindType.Type3_OldImportant)));
 
             foreach (var item in list)
             {
                 System.Data.DataRow dtrow = dt.NewRow();
-                // The IDs are written out by hand beside the enum members; keep them in step with
-                // DocumentKindType when a kind is added.
                 dtrow["ID"] = item.Key; ;
                 dtrow["Name"] = item.Value;
                 dt.Rows.Add(dtrow);

@@ -48,18 +48,16 @@ namespace WELSAVO.KouekiZaimu6.Ctl
             dt.Columns.Add("ID", typeof (int));
             dt.Columns.Add("Name", typeof (string));
 
-            // The keys are fixed numbers, not casts of the enum values, so reordering the enum
-            // does not change the stored IDs.
             var list = new List<KeyValuePair<int, string>>
             {
                 //1=スキャナ
-                new KeyValuePair<int, string>(1, Common.LabeledEnumAttribute.GetLabel(Common.FilekubunType.Type1_Scanner)),
+                new KeyValuePair<int, string>((int)Common.FilekubunType.Type1_Scanner, Common.LabeledEnumAttribute.GetLabel(Common.FilekubunType.Type1_Scanner)),
              
                 //2=電子請求
-                new KeyValuePair<int, string>(2, Common.LabeledEnumAttribute.GetLabel(Common.FilekubunType.Type2_ElectronicTrading)),
+                new KeyValuePair<int, string>((int)Common.FilekubunType.Type2_ElectronicTrading, Common.LabeledEnumAttribute.GetLabel(Common.FilekubunType.Type2_ElectronicTrading)),
                 
                 //3=その他
-                new KeyValuePair<int, string>(3, Common.LabeledEnumAttribute.GetLabel(Common.FilekubunType.Type3_Other)),
+                new KeyValuePair<int, string>((int)Common.FilekubunType.Type3_Other, Common.LabeledEnumAttribute.GetLabel(Common.FilekubunType.Type3_Other)),
             };
 
             foreach (var item in list)

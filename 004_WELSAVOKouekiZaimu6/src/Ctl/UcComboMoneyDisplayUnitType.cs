@@ -34,12 +34,10 @@ namespace WELSAVO.KouekiZaimu6.Ctl
             dt.Columns.Add("ID", typeof(int));
             dt.Columns.Add("Name", typeof(string));
 
-            // IDs are written by hand beside type1 and type2; keep them in step if the enum gains
-            // a unit.
             var list = new List<KeyValuePair<int, string>>
             {
-                new KeyValuePair<int, string>(1, LabeledEnumAttribute.GetLabel(MoneyDisplayUnitType.type1)),
-                new KeyValuePair<int, string>(2, LabeledEnumAttribute.GetLabel(MoneyDisplayUnitType.type2))
+                new KeyValuePair<int, string>((int)MoneyDisplayUnitType.type1, LabeledEnumAttribute.GetLabel(MoneyDisplayUnitType.type1)),
+                new KeyValuePair<int, string>((int)MoneyDisplayUnitType.type2, LabeledEnumAttribute.GetLabel(MoneyDisplayUnitType.type2))
             };
             foreach (var item in list)
             {

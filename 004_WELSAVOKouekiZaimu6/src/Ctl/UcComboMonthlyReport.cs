@@ -44,31 +44,29 @@ namespace WELSAVO.KouekiZaimu6.Ctl
 
             List<KeyValuePair<int, string>> items = new List<KeyValuePair<int, string>>();
             // When funds are in use, BS, PL and the comparison report are swapped for their fund
-            // variants, which have different IDs. CF keeps 031 in both branches.
+            // variants, which have different IDs. CF is the same in both branches.
             if (Configuration.RowMHoujin.UseFund == true)
             {
-                items.Add(new KeyValuePair<int, string>(110, Common.LabeledEnumAttribute.GetLabel(Common.PrintMonthlyReport.BS_Fund)));
-                items.Add(new KeyValuePair<int, string>(210, Common.LabeledEnumAttribute.GetLabel(Common.PrintMonthlyReport.PL_Fund)));
-                // C# has no octal literals, so 031 is decimal 31. The leading zero only aligns the
-                // codes.
-                items.Add(new KeyValuePair<int, string>(031, Common.LabeledEnumAttribute.GetLabel(Common.PrintMonthlyReport.CF)));
-                items.Add(new KeyValuePair<int, string>(410, Common.LabeledEnumAttribute.GetLabel(Common.PrintMonthlyReport.PLComp_Fund)));
+                items.Add(new KeyValuePair<int, string>((int)Common.PrintMonthlyReport.BS_Fund, Common.LabeledEnumAttribute.GetLabel(Common.PrintMonthlyReport.BS_Fund)));
+                items.Add(new KeyValuePair<int, string>((int)Common.PrintMonthlyReport.PL_Fund, Common.LabeledEnumAttribute.GetLabel(Common.PrintMonthlyReport.PL_Fund)));
+                items.Add(new KeyValuePair<int, string>((int)Common.PrintMonthlyReport.CF, Common.LabeledEnumAttribute.GetLabel(Common.PrintMonthlyReport.CF)));
+                items.Add(new KeyValuePair<int, string>((int)Common.PrintMonthlyReport.PLComp_Fund, Common.LabeledEnumAttribute.GetLabel(Common.PrintMonthlyReport.PLComp_Fund)));
             }
             else
             {
-                items.Add(new KeyValuePair<int, string>(011, Common.LabeledEnumAttribute.GetLabel(Common.PrintMonthlyReport.BS)));
-                items.Add(new KeyValuePair<int, string>(021, Common.LabeledEnumAttribute.GetLabel(Common.PrintMonthlyReport.PL)));
-                items.Add(new KeyValuePair<int, string>(031, Common.LabeledEnumAttribute.GetLabel(Common.PrintMonthlyReport.CF)));
-                items.Add(new KeyValuePair<int, string>(041, Common.LabeledEnumAttribute.GetLabel(Common.PrintMonthlyReport.PLComp)));
+                items.Add(new KeyValuePair<int, string>((int)Common.PrintMonthlyReport.BS, Common.LabeledEnumAttribute.GetLabel(Common.PrintMonthlyReport.BS)));
+                items.Add(new KeyValuePair<int, string>((int)Common.PrintMonthlyReport.PL, Common.LabeledEnumAttribute.GetLabel(Common.PrintMonthlyReport.PL)));
+                items.Add(new KeyValuePair<int, string>((int)Common.PrintMonthlyReport.CF, Common.LabeledEnumAttribute.GetLabel(Common.PrintMonthlyReport.CF)));
+                items.Add(new KeyValuePair<int, string>((int)Common.PrintMonthlyReport.PLComp, Common.LabeledEnumAttribute.GetLabel(Common.PrintMonthlyReport.PLComp)));
             }
             // These six entries are added in both modes after the four mode-specific ones, so the
             // list always has ten items.
-            items.Add(new KeyValuePair<int, string>(099, Common.LabeledEnumAttribute.GetLabel(Common.PrintMonthlyReport.TotalBalanceSheetA)));
-            items.Add(new KeyValuePair<int, string>(100, Common.LabeledEnumAttribute.GetLabel(Common.PrintMonthlyReport.TotalBalanceSheetB)));
-            items.Add(new KeyValuePair<int, string>(101, Common.LabeledEnumAttribute.GetLabel(Common.PrintMonthlyReport.TransitionReportCF)));
-            items.Add(new KeyValuePair<int, string>(102, Common.LabeledEnumAttribute.GetLabel(Common.PrintMonthlyReport.TransitionReportPL)));
-            items.Add(new KeyValuePair<int, string>(161, Common.LabeledEnumAttribute.GetLabel(Common.PrintMonthlyReport.HojyoCF)));
-            items.Add(new KeyValuePair<int, string>(162, Common.LabeledEnumAttribute.GetLabel(Common.PrintMonthlyReport.HojyoPL)));
+            items.Add(new KeyValuePair<int, string>((int)Common.PrintMonthlyReport.TotalBalanceSheetA, Common.LabeledEnumAttribute.GetLabel(Common.PrintMonthlyReport.TotalBalanceSheetA)));
+            items.Add(new KeyValuePair<int, string>((int)Common.PrintMonthlyReport.TotalBalanceSheetB, Common.LabeledEnumAttribute.GetLabel(Common.PrintMonthlyReport.TotalBalanceSheetB)));
+            items.Add(new KeyValuePair<int, string>((int)Common.PrintMonthlyReport.TransitionReportCF, Common.LabeledEnumAttribute.GetLabel(Common.PrintMonthlyReport.TransitionReportCF)));
+            items.Add(new KeyValuePair<int, string>((int)Common.PrintMonthlyReport.TransitionReportPL, Common.LabeledEnumAttribute.GetLabel(Common.PrintMonthlyReport.TransitionReportPL)));
+            items.Add(new KeyValuePair<int, string>((int)Common.PrintMonthlyReport.HojyoCF, Common.LabeledEnumAttribute.GetLabel(Common.PrintMonthlyReport.HojyoCF)));
+            items.Add(new KeyValuePair<int, string>((int)Common.PrintMonthlyReport.HojyoPL, Common.LabeledEnumAttribute.GetLabel(Common.PrintMonthlyReport.HojyoPL)));
 
             // ComboBoxの項目
             DataTable dataTable = new DataTable();

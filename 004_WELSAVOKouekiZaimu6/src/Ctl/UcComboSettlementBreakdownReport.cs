@@ -47,15 +47,13 @@ namespace WELSAVO.KouekiZaimu6.Ctl
             {
                 items.Add(new KeyValuePair<int, string>((int)PrintSettlementBreakdownReport.BS_Fund, LabeledEnumAttribute.GetLabel(PrintSettlementBreakdownReport.BS_Fund)));
                 items.Add(new KeyValuePair<int, string>((int)PrintSettlementBreakdownReport.PL_Fund, LabeledEnumAttribute.GetLabel(PrintSettlementBreakdownReport.PL_Fund)));
-                // The cash-flow entry uses the literal 31 rather than the enum value; callers must
-                // test for 31, which differs from the 32 used by the HMA variant.
-                items.Add(new KeyValuePair<int, string>(31, LabeledEnumAttribute.GetLabel(PrintSettlementBreakdownReport.CF)));
+                items.Add(new KeyValuePair<int, string>((int)PrintSettlementBreakdownReport.CF, LabeledEnumAttribute.GetLabel(PrintSettlementBreakdownReport.CF)));
             }
             else
             {
                 items.Add(new KeyValuePair<int, string>((int)PrintSettlementBreakdownReport.BS, LabeledEnumAttribute.GetLabel(PrintSettlementBreakdownReport.BS)));
                 items.Add(new KeyValuePair<int, string>((int)PrintSettlementBreakdownReport.PL, LabeledEnumAttribute.GetLabel(PrintSettlementBreakdownReport.PL)));
-                items.Add(new KeyValuePair<int, string>(31, LabeledEnumAttribute.GetLabel(PrintSettlementBreakdownReport.CF)));
+                items.Add(new KeyValuePair<int, string>((int)PrintSettlementBreakdownReport.CF, LabeledEnumAttribute.GetLabel(PrintSettlementBreakdownReport.CF)));
             }
 
             var dt = new DataTable();

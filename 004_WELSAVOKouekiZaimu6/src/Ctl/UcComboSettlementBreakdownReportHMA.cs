@@ -47,15 +47,14 @@ namespace WELSAVO.KouekiZaimu6.Ctl
             {
                 items.Add(new KeyValuePair<int, string>((int)PrintSettlementBreakdownReport.BS_Fund, LabeledEnumAttribute.GetLabel(PrintSettlementBreakdownReport.BS_Fund)));
                 items.Add(new KeyValuePair<int, string>((int)PrintSettlementBreakdownReport.PL_Fund, LabeledEnumAttribute.GetLabel(PrintSettlementBreakdownReport.PL_Fund)));
-                // The cash-flow entry uses the literal 32 rather than the enum value, so its ID
-                // may differ from PrintSettlementBreakdownReport.CF; callers must match 32.
-                items.Add(new KeyValuePair<int, string>(32, LabeledEnumAttribute.GetLabel(PrintSettlementBreakdownReport.CF)));
+                // The cash-flow entry's ID is CF_HMA; its label is CF's.
+                items.Add(new KeyValuePair<int, string>((int)PrintSettlementBreakdownReport.CF_HMA, LabeledEnumAttribute.GetLabel(PrintSettlementBreakdownReport.CF)));
             }
             else
             {
                 items.Add(new KeyValuePair<int, string>((int)PrintSettlementBreakdownReport.BS, LabeledEnumAttribute.GetLabel(PrintSettlementBreakdownReport.BS)));
                 items.Add(new KeyValuePair<int, string>((int)PrintSettlementBreakdownReport.PL, LabeledEnumAttribute.GetLabel(PrintSettlementBreakdownReport.PL)));
-                items.Add(new KeyValuePair<int, string>(32, LabeledEnumAttribute.GetLabel(PrintSettlementBreakdownReport.CF)));
+                items.Add(new KeyValuePair<int, string>((int)PrintSettlementBreakdownReport.CF_HMA, LabeledEnumAttribute.GetLabel(PrintSettlementBreakdownReport.CF)));
             }
 
             var dt = new DataTable();

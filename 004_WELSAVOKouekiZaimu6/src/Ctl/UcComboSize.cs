@@ -47,24 +47,22 @@ namespace WELSAVO.KouekiZaimu6.Ctl
             dt.Columns.Add("ID", typeof(int));
             dt.Columns.Add("Name", typeof(string));
 
-            // IDs 0 to 4 are fixed here and paired with the FileSizeType members, not taken from
-            // the enum values.
             var list = new List<KeyValuePair<int, string>>
             {
                 //0=指定なし
-                new KeyValuePair<int, string>(0, Common.LabeledEnumAttribute.GetLabel(Common.FileSizeType.Type0_Non)),
+                new KeyValuePair<int, string>((int)Common.FileSizeType.Type0_Non, Common.LabeledEnumAttribute.GetLabel(Common.FileSizeType.Type0_Non)),
 
                 //1=入力用
-                new KeyValuePair<int, string>(1, Common.LabeledEnumAttribute.GetLabel(Common.FileSizeType.Type1_Input)),
+                new KeyValuePair<int, string>((int)Common.FileSizeType.Type1_Input, Common.LabeledEnumAttribute.GetLabel(Common.FileSizeType.Type1_Input)),
 
                 //2=A4
-                new KeyValuePair<int, string>(2, Common.LabeledEnumAttribute.GetLabel(Common.FileSizeType.Type2_A4)),
+                new KeyValuePair<int, string>((int)Common.FileSizeType.Type2_A4, Common.LabeledEnumAttribute.GetLabel(Common.FileSizeType.Type2_A4)),
 
                 //3=A3
-                new KeyValuePair<int, string>(3, Common.LabeledEnumAttribute.GetLabel(Common.FileSizeType.Type3_A3)),
+                new KeyValuePair<int, string>((int)Common.FileSizeType.Type3_A3, Common.LabeledEnumAttribute.GetLabel(Common.FileSizeType.Type3_A3)),
 
                 //4=B4
-                new KeyValuePair<int, string>(4, Common.LabeledEnumAttribute.GetLabel(Common.FileSizeType.Type4_B4)),
+                new KeyValuePair<int, string>((int)Common.FileSizeType.Type4_B4, Common.LabeledEnumAttribute.GetLabel(Common.FileSizeType.Type4_B4)),
             };
 
             foreach (var item in list)

@@ -167,11 +167,11 @@ namespace WELSAVO.KouekiZaimu6.Ctl
             dataTable.Columns.Add("ID", typeof(int));
 
             List<KeyValuePair<int, string>> list = new List<KeyValuePair<int, string>>();
-            foreach (DsCalc.M集計期間Row row in m集計期間DataTable.Where(x => x.TermType == 0 || x.TermType == 5))
+            foreach (DsCalc.M集計期間Row row in m集計期間DataTable.Where(x => x.TermType == (int)Common.TermType.Month || x.TermType == (int)Common.TermType.Kessan1))
             {
                 // 表示名を作る
                 string viewName = string.Empty;
-                if (row.TermType == 0)
+                if (row.TermType == (int)Common.TermType.Month)
                 {
                     // A month is labelled by the month of its start date; for example, a period
                     // starting on 1 April shows as "4月".

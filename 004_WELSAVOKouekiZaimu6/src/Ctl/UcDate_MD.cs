@@ -202,9 +202,9 @@ namespace WELSAVO.KouekiZaimu6.Ctl
 					// Only TermType 0 periods starting in the typed month are used; when none
 					// matches or the day is outside the period's day range, the calendar opens on
 					// its current date.
-					if(m集計期間DataTable.Where(x => x.TermType == 0 && x.StartDate.Month == m).Any())
+					if(m集計期間DataTable.Where(x => x.TermType == (int)Common.TermType.Month && x.StartDate.Month == m).Any())
 					{
-						var _m集計期間 = m集計期間DataTable.Where(x => x.TermType == 0 && x.StartDate.Month == m).First();
+						var _m集計期間 = m集計期間DataTable.Where(x => x.TermType == (int)Common.TermType.Month && x.StartDate.Month == m).First();
 						if (_m集計期間.StartDate.Day <= d && d <= _m集計期間.EndDate.Day)
 						{
 							y = _m集計期間.StartDate.Year;

@@ -489,10 +489,10 @@ namespace WELSAVO.KouekiZaimu6.Ctl
             this.ucSeg1.AllTotalString = "(全区分)";
             this.ucSeg1.fill(Configuration.Year);
 
-            // Term type 5 marks the closing-adjustment period. Without such a row the closing
+            // Term type Kessan1 marks the closing-adjustment period. Without such a row the closing
             // checkboxes are hidden, which keeps changeKessanCheckState from calling First() on an
             // empty sequence.
-            bool isExistKessan = m集計期間DataTable.Where(x => x.TermType == 5).Any();
+            bool isExistKessan = m集計期間DataTable.Where(x => x.TermType == (int)Common.TermType.Kessan1).Any();
             this.checkBoxKessan1S.Visible = isExistKessan;
             this.checkBoxKessan1E.Visible = isExistKessan;
 
@@ -672,14 +672,14 @@ namespace WELSAVO.KouekiZaimu6.Ctl
             this.ucDate_MD2.Enabled = true;
             if (this.checkBoxKessan1S.Checked)
             {
-                this.ucDate_MD1.YMD = this.m集計期間DataTable.Where(x => x.TermType == 5).First().StartDate;
+                this.ucDate_MD1.YMD = this.m集計期間DataTable.Where(x => x.TermType == (int)Common.TermType.Kessan1).First().StartDate;
                 this.ucDate_MD1.Enabled = false;
             }
             if (this.checkBoxKessan1E.Checked)
             {
                 // The end bound also takes the period's start date, not an end date, so both
                 // bounds can point to the same day.
-                this.ucDate_MD2.YMD = this.m集計期間DataTable.Where(x => x.TermType == 5).First().StartDate;
+                this.ucDate_MD2.YMD = this.m集計期間DataTable.Where(x => x.TermType == (int)Common.TermType.Kessan1).First().StartDate;
                 this.ucDate_MD2.Enabled = false;
             }
 

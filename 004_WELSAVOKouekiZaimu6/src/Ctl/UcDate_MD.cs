@@ -235,7 +235,7 @@ namespace WELSAVO.KouekiZaimu6.Ctl
 				if (_termStart.Year < _termEnd.Year)
 				{
 					//年度終了月以下の月のとき、年をインクリメントする
-					if((decimal)gcNumberMonth.Value <= (decimal)_termEnd.Month)
+					if((decimal)gcNumberMonth.Value <= _termEnd.Month)
 					{
 						iY++;
 					}
@@ -244,11 +244,11 @@ namespace WELSAVO.KouekiZaimu6.Ctl
 				int iM_D = System.DateTime.DaysInMonth(iY, iM);
 				// A day already past the new month's end is pulled down to it before the maximum
 				// is lowered.
-				if (gcNumberDay.Value != null && (decimal)gcNumberDay.Value > (decimal)iM_D)
+				if (gcNumberDay.Value != null && (decimal)gcNumberDay.Value > iM_D)
 				{
-					gcNumberDay.Value = (decimal)iM_D;
+					gcNumberDay.Value = iM_D;
 				}
-				gcNumberDay.MaxValue = (decimal)iM_D;
+				gcNumberDay.MaxValue = iM_D;
 			}
 
 			// ValueChanged is raised only for user input in this field, not when another handler
@@ -303,8 +303,8 @@ namespace WELSAVO.KouekiZaimu6.Ctl
 		/// </summary>
 		private void dateTimePicker_ValueChanged(object sender, EventArgs e)
 		{
-			gcNumberMonth.Value = (decimal)dateTimePicker.Value.Month;
-			gcNumberDay.Value = (decimal)dateTimePicker.Value.Day;
+			gcNumberMonth.Value = dateTimePicker.Value.Month;
+			gcNumberDay.Value = dateTimePicker.Value.Day;
 
 			if (ValueChanged != null) { ValueChanged(this, new SelectedDateEventArgs()); }
 		}
@@ -336,8 +336,8 @@ namespace WELSAVO.KouekiZaimu6.Ctl
 		private void dateTimePicker_DropDown(object sender, EventArgs e)
 		{
 			// Refreshes the fields from the picker when the calendar opens.
-			gcNumberMonth.Value = (decimal)dateTimePicker.Value.Month;
-			gcNumberDay.Value = (decimal)dateTimePicker.Value.Day;
+			gcNumberMonth.Value = dateTimePicker.Value.Month;
+			gcNumberDay.Value = dateTimePicker.Value.Day;
 		}
 	}
 }

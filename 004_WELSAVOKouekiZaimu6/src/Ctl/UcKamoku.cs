@@ -187,7 +187,7 @@ namespace WELSAVO.KouekiZaimu6.Ctl
                 // Returns false when no ItemID is set or its row is not loaded.
                 if (_ItemID != null && this.dsKamoku.usp_KamokuInputSelect.Where(x => x.ItemID == _ItemID).Any())
                 {
-                    kamokuHojyoFlg = (bool)this.dsKamoku.usp_KamokuInputSelect.Where(x => x.ItemID == _ItemID).First().補助FLG;
+                    kamokuHojyoFlg = this.dsKamoku.usp_KamokuInputSelect.Where(x => x.ItemID == _ItemID).First().補助FLG;
                 }
                 return kamokuHojyoFlg;
             }

@@ -17,7 +17,7 @@ namespace WELSAVO.KouekiZaimu6.Ctl {
         public int? PayeeCD {
             get {
                 if (gcNumItemCD.Value != null) {
-                    return (int)WELSAVO.DB.Nz.Replace(gcNumItemCD.Value, 0).ToInt32();
+                    return WELSAVO.DB.Nz.Replace(gcNumItemCD.Value, 0).ToInt32();
                 }
                 return null;
             }

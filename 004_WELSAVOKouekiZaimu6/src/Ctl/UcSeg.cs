@@ -16,7 +16,7 @@ namespace WELSAVO.KouekiZaimu6.Ctl {
                 // Value is null when the box is cleared; MinValue 1 and MaxDigits 4 otherwise keep
                 // it at 1..9999 with no decimals.
                 if (gcNumItemCD.Value != null) {
-                    return (int)WELSAVO.DB.Nz.Replace(gcNumItemCD.Value, 0).ToInt32();
+                    return WELSAVO.DB.Nz.Replace(gcNumItemCD.Value, 0).ToInt32();
                 }
                 return null;
             }

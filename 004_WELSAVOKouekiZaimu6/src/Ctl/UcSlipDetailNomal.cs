@@ -868,13 +868,13 @@ namespace WELSAVO.KouekiZaimu6.Ctl
             if (e.CellName == CELL_KARI_PAYEE_NAME)
             {
                 // 取引先コードの値【借方】
-                int shiw_cd = Nz.Replace(this.gcMultiRowFurikae.CurrentRow[CELL_KARI_PAYEE_CD].Value, 0).ToInt32();
+                int payeeCd = Nz.Replace(this.gcMultiRowFurikae.CurrentRow[CELL_KARI_PAYEE_CD].Value, 0).ToInt32();
                 // 取引先名称の値【借方】
-                string shiw_result_name = Nz.Replace(this.gcMultiRowFurikae.CurrentRow[CELL_KARI_PAYEE_NAME].Value, string.Empty).ToString();
+                string payeeName = Nz.Replace(this.gcMultiRowFurikae.CurrentRow[CELL_KARI_PAYEE_NAME].Value, string.Empty).ToString();
 
                 // Focus moves on past the payee name only when a payee code is set and its name
                 // did not resolve to "ERR". Otherwise the cursor stays so the name can be typed.
-                if (shiw_cd == 0 || shiw_result_name == "ERR")
+                if (payeeCd == 0 || payeeName == "ERR")
                 {
                     return;
                 }
@@ -885,11 +885,11 @@ namespace WELSAVO.KouekiZaimu6.Ctl
             else if (e.CellName == CELL_KASI_PAYEE_NAME)
             {
                 // 取引先コードの値【貸方】
-                int shiw_cd = Nz.Replace(this.gcMultiRowFurikae.CurrentRow[CELL_KASI_PAYEE_CD].Value, 0).ToInt32();
+                int payeeCd = Nz.Replace(this.gcMultiRowFurikae.CurrentRow[CELL_KASI_PAYEE_CD].Value, 0).ToInt32();
                 // 取引先名称の値【貸方】
-                string shiw_result_name = Nz.Replace(this.gcMultiRowFurikae.CurrentRow[CELL_KASI_PAYEE_NAME].Value, string.Empty).ToString();
+                string payeeName = Nz.Replace(this.gcMultiRowFurikae.CurrentRow[CELL_KASI_PAYEE_NAME].Value, string.Empty).ToString();
 
-                if (shiw_cd == 0 || shiw_result_name == "ERR")
+                if (payeeCd == 0 || payeeName == "ERR")
                 {
                     return;
                 }

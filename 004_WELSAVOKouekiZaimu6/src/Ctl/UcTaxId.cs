@@ -148,10 +148,10 @@ namespace WELSAVO.KouekiZaimu6.Ctl {
         private void gcNumItemCD_ValueChanged(object sender, EventArgs e) {
             this.updateName();
             if (ValueChanged != null) {
-                var vsender = new SelectedTaxIdEventArgs();
-                vsender.ID = TaxID;
-                vsender.IsInvoice = IsInvoice;
-                ValueChanged(this, vsender);
+                var args = new SelectedTaxIdEventArgs();
+                args.ID = TaxID;
+                args.IsInvoice = IsInvoice;
+                ValueChanged(this, args);
             }
         }
 

@@ -319,13 +319,13 @@ namespace WELSAVO.KouekiZaimu6.Ctl
                 // A code is valid only if it is positive, has 科目性質ID 2 and belongs to _subSegId in
                 // this grid's own input list.
                 ret = dsKamoku1.usp_KamokuInputSelect.Where(x => !x.Is入力IDNull() && x.入力ID > 0
-                    && x.入力ID == code && x.科目性質ID == 2 && x.SegID == _subSegId).Any();
+                    && x.入力ID == code && x.科目性質ID == (byte)Common.KamokuSeisituType.Jituzai && x.SegID == _subSegId).Any();
             }
             else if (gcMultiRow == gcMultiRowSyuusi)
             {
                 // The 収支 grid checks against its own list, dsKamoku2.
                 ret = dsKamoku2.usp_KamokuInputSelect.Where(x => !x.Is入力IDNull() && x.入力ID > 0
-                    && x.入力ID == code && x.科目性質ID == 2 && x.SegID == _subSegId).Any();
+                    && x.入力ID == code && x.科目性質ID == (byte)Common.KamokuSeisituType.Jituzai && x.SegID == _subSegId).Any();
             }
 
             if (ret)
@@ -334,7 +334,7 @@ namespace WELSAVO.KouekiZaimu6.Ctl
                 // Assumes a code accepted above also has a 科目性質ID 2 row in M科目. First() throws if
                 // none does.
                 drKamoku = dsKamoku3.M科目.Where(x => !x.Is入力IDNull() && x.入力ID == code
-                    && x.科目性質ID == 2).First();
+                    && x.科目性質ID == (byte)Common.KamokuSeisituType.Jituzai).First();
 
                 // 科目名称
                 gcMultiRow.Rows[e.RowIndex].Cells[kamokuCell].Value = drKamoku.科目表示用;

@@ -32,10 +32,10 @@ namespace WELSAVO.KouekiZaimu6.Ctl
 
                 // Only accounts whose 入力ID is set and positive and whose 科目性質ID is 2 are mapped;
                 // any other code is handled as unknown.
-                if (this.dsKamoku3.M科目.Where(x => !x.Is入力IDNull() && 0 < x.入力ID && x.入力ID == drInpId && x.科目性質ID == 2).Any())
+                if (this.dsKamoku3.M科目.Where(x => !x.Is入力IDNull() && 0 < x.入力ID && x.入力ID == drInpId && x.科目性質ID == (byte)Common.KamokuSeisituType.Jituzai).Any())
                 {
                     // When several accounts share the same 入力ID, the first match wins.
-                    var mKamoku = this.dsKamoku3.M科目.Where(x => !x.Is入力IDNull() && x.入力ID == drInpId && x.科目性質ID == 2).First();
+                    var mKamoku = this.dsKamoku3.M科目.Where(x => !x.Is入力IDNull() && x.入力ID == drInpId && x.科目性質ID == (byte)Common.KamokuSeisituType.Jituzai).First();
 
                     // Always true on the left side, so in practice only DirectCF decides whether
                     // the cash-flow slip is written; when DirectCF is set, only the ERR marking on
@@ -95,9 +95,9 @@ namespace WELSAVO.KouekiZaimu6.Ctl
                 drInpId = multiRowFurikae.Rows[i].Cells[CELL_KASI_KAMOKU_CD].Value.Replace(0).ToInt32();
                 drHojyoCd = multiRowFurikae.Rows[i].Cells[CELL_KASI_HOJYO_CD].Value.Replace(0).ToInt32();
 
-                if (this.dsKamoku3.M科目.Where(x => !x.Is入力IDNull() && 0 < x.入力ID && x.入力ID == drInpId && x.科目性質ID == 2).Any())
+                if (this.dsKamoku3.M科目.Where(x => !x.Is入力IDNull() && 0 < x.入力ID && x.入力ID == drInpId && x.科目性質ID == (byte)Common.KamokuSeisituType.Jituzai).Any())
                 {
-                    var mKamoku = this.dsKamoku3.M科目.Where(x => !x.Is入力IDNull() && x.入力ID == drInpId && x.科目性質ID == 2).First();
+                    var mKamoku = this.dsKamoku3.M科目.Where(x => !x.Is入力IDNull() && x.入力ID == drInpId && x.科目性質ID == (byte)Common.KamokuSeisituType.Jituzai).First();
 
                     if (multiRowFurikae == gcMultiRowFurikae && !this.DirectCF)
                     {
@@ -175,9 +175,9 @@ namespace WELSAVO.KouekiZaimu6.Ctl
                 int drInpId = multiRowFurikae.Rows[i].Cells[CELL_KARI_KAMOKU_CD].Value.Replace(0).ToInt32();
                 int drHojyoCd = multiRowFurikae.Rows[i].Cells[CELL_KARI_HOJYO_CD].Value.Replace(0).ToInt32();
 
-                if (this.dsKamoku3.M科目.Where(x => !x.Is入力IDNull() && 0 < x.入力ID && x.入力ID == drInpId && x.科目性質ID == 2).Any())
+                if (this.dsKamoku3.M科目.Where(x => !x.Is入力IDNull() && 0 < x.入力ID && x.入力ID == drInpId && x.科目性質ID == (byte)Common.KamokuSeisituType.Jituzai).Any())
                 {
-                    var mKamoku = this.dsKamoku3.M科目.Where(x => !x.Is入力IDNull() && x.入力ID == drInpId && x.科目性質ID == 2).First();
+                    var mKamoku = this.dsKamoku3.M科目.Where(x => !x.Is入力IDNull() && x.入力ID == drInpId && x.科目性質ID == (byte)Common.KamokuSeisituType.Jituzai).First();
 
                     if (multiRowFurikae == gcMultiRowFurikae && !this.DirectCF)
                     {
@@ -226,9 +226,9 @@ namespace WELSAVO.KouekiZaimu6.Ctl
                 drInpId = multiRowFurikae.Rows[i].Cells[CELL_KASI_KAMOKU_CD].Value.Replace(0).ToInt32();
                 drHojyoCd = multiRowFurikae.Rows[i].Cells[CELL_KASI_HOJYO_CD].Value.Replace(0).ToInt32();
 
-                if (this.dsKamoku3.M科目.Where(x => !x.Is入力IDNull() && 0 < x.入力ID && x.入力ID == drInpId && x.科目性質ID == 2).Any())
+                if (this.dsKamoku3.M科目.Where(x => !x.Is入力IDNull() && 0 < x.入力ID && x.入力ID == drInpId && x.科目性質ID == (byte)Common.KamokuSeisituType.Jituzai).Any())
                 {
-                    var mKamoku = this.dsKamoku3.M科目.Where(x => !x.Is入力IDNull() && x.入力ID == drInpId && x.科目性質ID == 2).First();
+                    var mKamoku = this.dsKamoku3.M科目.Where(x => !x.Is入力IDNull() && x.入力ID == drInpId && x.科目性質ID == (byte)Common.KamokuSeisituType.Jituzai).First();
 
                     if (multiRowFurikae == gcMultiRowFurikae && !this.DirectCF)
                     {

@@ -255,7 +255,7 @@ namespace WELSAVO.KouekiZaimu6.Ctl
                     {           
                         int drKamoku = Nz.Replace(gcMultiRow.Rows[e.RowIndex].Cells[CELL_KARI_KAMOKU_CD].Value, 0).ToInt32();
                         // Accounts 997 and 998 are excluded from the auto-fill.
-                        if (((drKamoku != 997) && (drKamoku != 998)))
+                        if (((drKamoku != Common.ConstKamokuID.ProvisionalPayTaxCd) && (drKamoku != Common.ConstKamokuID.ProvisionalReceivedTaxCd)))
                                 gcMultiRow.Rows[e.RowIndex].Cells[CELL_KASI_MONEY].Value
                             = gcMultiRow.Rows[e.RowIndex].Cells[CELL_KARI_MONEY].Value;
                     }
@@ -284,7 +284,7 @@ namespace WELSAVO.KouekiZaimu6.Ctl
                     if (Nz.Replace(gcMultiRow.Rows[e.RowIndex].Cells[CELL_KARI_MONEY].Value, 0M).ToDecimal() == 0)
                     {
                         int crKamoku = Nz.Replace(gcMultiRow.Rows[e.RowIndex].Cells[CELL_KASI_KAMOKU_CD].Value, 0).ToInt32();
-                        if (((crKamoku != 997) && (crKamoku != 998)))
+                        if (((crKamoku != Common.ConstKamokuID.ProvisionalPayTaxCd) && (crKamoku != Common.ConstKamokuID.ProvisionalReceivedTaxCd)))
                           gcMultiRow.Rows[e.RowIndex].Cells[CELL_KARI_MONEY].Value
                            = gcMultiRow.Rows[e.RowIndex].Cells[CELL_KASI_MONEY].Value;
                     }

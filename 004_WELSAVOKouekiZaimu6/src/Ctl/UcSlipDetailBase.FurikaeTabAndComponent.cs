@@ -123,13 +123,13 @@ namespace WELSAVO.KouekiZaimu6.Ctl
                                     // Codes in the listed sales-side ranges get account 997 and
                                     // all others get 998; the account goes into the same debit or
                                     // credit column the tax code was taken from.
-                                    this.gcMultiRowFurikae.Rows[e.NewCellPosition.RowIndex].Cells[tmpKamokuCell].Value = 997;
+                                    this.gcMultiRowFurikae.Rows[e.NewCellPosition.RowIndex].Cells[tmpKamokuCell].Value = Common.ConstKamokuID.ProvisionalPayTaxCd;
                                 }
                                 else
                                 {
                                     // Only the chosen side is written, so the other column of the
                                     // new row keeps whatever it held.
-                                    this.gcMultiRowFurikae.Rows[e.NewCellPosition.RowIndex].Cells[tmpKamokuCell].Value = 998;
+                                    this.gcMultiRowFurikae.Rows[e.NewCellPosition.RowIndex].Cells[tmpKamokuCell].Value = Common.ConstKamokuID.ProvisionalReceivedTaxCd;
                                 }
 
                                 // 金額 (税込処理)
@@ -167,13 +167,13 @@ namespace WELSAVO.KouekiZaimu6.Ctl
                                 {
                                     // Same account choice as in the inclusive branch; keep both
                                     // lists of ranges identical when changing either.
-                                    this.gcMultiRowFurikae.Rows[e.NewCellPosition.RowIndex].Cells[tmpKamokuCell].Value = 997;
+                                    this.gcMultiRowFurikae.Rows[e.NewCellPosition.RowIndex].Cells[tmpKamokuCell].Value = Common.ConstKamokuID.ProvisionalPayTaxCd;
                                 }
                                 else
                                 {
                                     // Unlike the inclusive branch, the source amount is not
                                     // reduced here, so the new row adds to the slip total.
-                                    this.gcMultiRowFurikae.Rows[e.NewCellPosition.RowIndex].Cells[tmpKamokuCell].Value = 998;
+                                    this.gcMultiRowFurikae.Rows[e.NewCellPosition.RowIndex].Cells[tmpKamokuCell].Value = Common.ConstKamokuID.ProvisionalReceivedTaxCd;
                                 }
 
                                 // 金額

@@ -149,20 +149,17 @@ namespace WELSAVO.KouekiZaimu6.Ctl
                     // code 0.
                     if (0 < this.gcTextBoxID.TextLength)
                     {
-                        DBDataValue dBDataValue = Nz.Replace(this.gcTextBoxID.Text, 0);
-                        result = new int?(dBDataValue.ToInt32());
+                        result = Nz.Replace(this.gcTextBoxID.Text, 0).ToInt32();
                     }
                     else
                     {
-                        int? num = null;
-                        result = num;
+                        result = null;
                     }
                 }
                 catch (System.Exception ex)
                 {
                     System.Console.WriteLine(ex.Message);
-                    int? num = null;
-                    result = num;
+                    result = null;
                 }
                 return result;
             }

@@ -65,8 +65,6 @@ namespace JalvoRia.Svg
             _operationList = new ArrayList();
             _stackState = new GraphicStateStack();
             _clipChanged = false;
-
-            GraphicState state = new GraphicState();
         }
 
         public TextRenderingHint TextRenderingHint
@@ -180,7 +178,6 @@ namespace JalvoRia.Svg
 			StringBuilder sb;
 			if(brush is TextureBrush)
 			{
-				TextureBrush textureBrush = (TextureBrush)brush;
 				// A texture brush on a polygon is written as a plain white fill; the texture
 				// itself is not rendered.
 				sb = new StringBuilder(string.Format("fill=\"{0}\" points=\"{1}\"", 
@@ -225,7 +222,6 @@ namespace JalvoRia.Svg
 			StringBuilder sb;
 			if(brush is TextureBrush)
 			{
-				TextureBrush textureBrush = (TextureBrush)brush;
 				sb = new StringBuilder(string.Format("fill=\"{0}\" points=\"{1}\"", 
 					GetHexColor(System.Drawing.Color.White),
 					strPoints.ToString().TrimEnd(new char [] {})));
@@ -266,7 +262,6 @@ namespace JalvoRia.Svg
 			StringBuilder sb;
 			if(brush is TextureBrush)
 			{
-				TextureBrush textureBrush = (TextureBrush)brush;
 				sb = new StringBuilder(string.Format("fill=\"{0}\" points=\"{1}\"", 
 					GetHexColor(System.Drawing.Color.White),
 					strPoints.ToString().TrimEnd(new char [] {})));
@@ -307,7 +302,6 @@ namespace JalvoRia.Svg
 			StringBuilder sb;
 			if(brush is TextureBrush)
 			{
-				TextureBrush textureBrush = (TextureBrush)brush;
 				sb = new StringBuilder(string.Format("fill=\"{0}\" points=\"{1}\"", 
 					GetHexColor(System.Drawing.Color.White),
 					strPoints.ToString().TrimEnd(new char [] { })));

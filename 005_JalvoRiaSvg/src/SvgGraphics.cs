@@ -108,12 +108,12 @@ namespace JalvoRia.Svg
 			FillRectangle(brush, rc.X, rc.Y, rc.Width, rc.Height);
 		}
 
-		public void FillRectangle(System.Drawing.Brush brush, int sx, int sy, int ex, int ey)
+		public void FillRectangle(System.Drawing.Brush brush, int x, int y, int width, int height)
 		{
-			FillRectangle(brush, (float)sx, (float)sy, (float)ex, (float)ey);
+			FillRectangle(brush, (float)x, (float)y, (float)width, (float)height);
 		}
 		
-		public void FillRectangle(System.Drawing.Brush brush, float sx, float sy, float ex, float ey)
+		public void FillRectangle(System.Drawing.Brush brush, float x, float y, float width, float height)
 		{
 			float ptFactorX = SvgDocument.PointFactor(pageUnit, dpiX);
 			float ptFactorY = SvgDocument.PointFactor(pageUnit, dpiY);
@@ -121,19 +121,19 @@ namespace JalvoRia.Svg
 			if(brush is TextureBrush)
 			{
 				TextureBrush textureBrush = (TextureBrush)brush;
-				// The bitmap is sized in 96-DPI pixels. For example, ex = 200 at dpiX = 192 gives
+				// The bitmap is sized in 96-DPI pixels. For example, width = 200 at dpiX = 192 gives
 				// a 100 px wide bitmap, and the image element then stretches it to the scaled
 				// width.
-				Bitmap image = new Bitmap((int)(ex*96/dpiX), (int)(ey*96/dpiY));
+				Bitmap image = new Bitmap((int)(width*96/dpiX), (int)(height*96/dpiY));
 				Graphics g = Graphics.FromImage(image);
-                g.FillRectangle(textureBrush, 0, 0, (int)(ex*96/dpiX), (int)(ey*96/dpiY));
+                g.FillRectangle(textureBrush, 0, 0, (int)(width*96/dpiX), (int)(height*96/dpiY));
                 ImageConverter converter = new ImageConverter();
 				byte[] imageData = (byte[])converter.ConvertTo(image, typeof(byte[]));
 				string svgstr = "data:" + GetImageMimeType(imageData) + ";base64," + System.Convert.ToBase64String(imageData);
 				// preserveAspectRatio="none" lets the tile bitmap stretch to exactly the
 				// rectangle, even after its pixel size was truncated to an integer.
 				writer.WriteLine(String.Format("<image x=\"{0}\" y=\"{1}\" width=\"{2}\" height=\"{3}\" preserveAspectRatio=\"none\" xlink:href=\"{4}\" />",
-					sx*ptFactorX, sy*ptFactorY, ex*ptFactorX, ey*ptFactorY, svgstr));
+					x*ptFactorX, y*ptFactorY, width*ptFactorX, height*ptFactorY, svgstr));
 
                 g.Dispose();
 				image.Dispose();
@@ -145,7 +145,7 @@ namespace JalvoRia.Svg
 				// an InvalidCastException.
 				SolidBrush solidBrush = (SolidBrush)brush;
 				sb = new StringBuilder(String.Format("x=\"{0}\" y=\"{1}\" width=\"{2}\" height=\"{3}\" fill=\"{4}\"", 
-					sx*ptFactorX, sy*ptFactorY, ex*ptFactorX, ey*ptFactorY,
+					x*ptFactorX, y*ptFactorY, width*ptFactorX, height*ptFactorY,
 					GetHexColor(solidBrush.Color)));
 				if(transform != null)
 				{
@@ -338,22 +338,19 @@ namespace JalvoRia.Svg
 			DrawLine(pen, pt1.X, pt1.Y, pt2.X, pt2.Y);
 		}
 		
-		public void DrawLine(Pen pen, int x, int y, int width, int height)
+		public void DrawLine(Pen pen, int x1, int y1, int x2, int y2)
 		{
-			DrawLine(pen, (float)x, (float)y, (float)width, (float)height);
+			DrawLine(pen, (float)x1, (float)y1, (float)x2, (float)y2);
 		}
 
-		/// <summary>
-		/// The width and height parameters are the end point (x2, y2), not a size.
-		/// </summary>
-		public void DrawLine(Pen pen, float x, float y, float width, float height)
+		public void DrawLine(Pen pen, float x1, float y1, float x2, float y2)
 		{
 			float ptFactorX = SvgDocument.PointFactor(pageUnit, dpiX);
 			float ptFactorY = SvgDocument.PointFactor(pageUnit, dpiY);
 			// The stroke width is scaled by the X factor only, so lines keep one thickness
 			// whatever their direction.
 			StringBuilder sb = new StringBuilder(String.Format("x1=\"{0}\" y1=\"{1}\" x2=\"{2}\" y2=\"{3}\" stroke=\"{4}\" stroke-width=\"{5}\"",
-				x*ptFactorX, y*ptFactorY, width*ptFactorX, height*ptFactorY,
+				x1*ptFactorX, y1*ptFactorY, x2*ptFactorX, y2*ptFactorY,
 				GetHexColor(pen.Color), (pen.Width*ptFactorX).ToString()));
 			if(transform != null)
 			{

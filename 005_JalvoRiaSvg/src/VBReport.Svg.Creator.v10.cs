@@ -22,7 +22,7 @@ namespace JalvoRia.Svg
         /// <summary>
         /// Default version used in the wrapper when no constructor or setter supplies one.
         /// </summary>
-        private float version = (float)1.1;
+        private float version = 1.1f;
         private string data = "";
         private SvgDefs svgDefs;
 

@@ -43,8 +43,8 @@ namespace WELSAVO.Function.v20
             JapaneseCalendar wareki = new JapaneseCalendar();
             // Converts using the current era's offset, so an input year from an earlier era gives
             // the wrong Western year.
-            int shouwaYear = Convert.ToInt32(sYear) + DateTime.Now.Year - wareki.GetYear(DateTime.Now);
-            return shouwaYear.ToString();
+            int seirekiYear = Convert.ToInt32(sYear) + DateTime.Now.Year - wareki.GetYear(DateTime.Now);
+            return seirekiYear.ToString();
         }
 
         /// <summary>
@@ -151,7 +151,7 @@ namespace WELSAVO.Function.v20
             try
             {
                 //dateの属する年号を取得
-                int year = dtfi.Calendar.GetEra(dte);
+                int era = dtfi.Calendar.GetEra(dte);
                 //年号の略称「A,B,C,。。」
                 string ryaku = "ABCDEFGHIJKLMNOPQRSTUVWXYZ";
                 // All 26 letters are checked and no break is taken, so if several letters match,
@@ -160,7 +160,7 @@ namespace WELSAVO.Function.v20
                 {
                     // DateTimeFormatInfo.GetEra returns -1 for letters that are not era
                     // abbreviations.
-                    if (dtfi.GetEra(ryaku[i].ToString()) == year)
+                    if (dtfi.GetEra(ryaku[i].ToString()) == era)
                     {
                         eraGengou = ryaku[i].ToString();
                     }

@@ -91,13 +91,13 @@ namespace WELSAVO.Function.v20
             {
                 try
                 {
-                    Process prsPPJResize = new Process();
-                    prsPPJResize.StartInfo.FileName = sPath;
-                    prsPPJResize.StartInfo.Arguments = arg;
-                    prsPPJResize.Start();
+                    Process process = new Process();
+                    process.StartInfo.FileName = sPath;
+                    process.StartInfo.Arguments = arg;
+                    process.Start();
                     // Blocks the calling thread until the child process exits; on the UI thread,
                     // the form stops responding meanwhile.
-                    prsPPJResize.WaitForExit();
+                    process.WaitForExit();
                     bFlag = true;
                 }
                 catch (Exception e)
@@ -132,11 +132,11 @@ namespace WELSAVO.Function.v20
             {
                 try
                 {
-                    Process prsPPJResize = new Process();
-                    prsPPJResize.StartInfo.FileName = sPath;
-                    prsPPJResize.StartInfo.Arguments = arg;
-                    prsPPJResize.Start();
-                    prsPPJResize.Dispose();
+                    Process process = new Process();
+                    process.StartInfo.FileName = sPath;
+                    process.StartInfo.Arguments = arg;
+                    process.Start();
+                    process.Dispose();
                     // The child process is not waited on; true only means that the
                     // start succeeded.
                     bFlag = true;

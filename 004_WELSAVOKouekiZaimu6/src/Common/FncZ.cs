@@ -413,13 +413,13 @@ namespace WELSAVO.KouekiZaimu6.Common
             // The argument is bytes; each step divides by 1024, so 1048576 bytes gives 1 as Mega.
             if (bytevalue == 0)
                 return 0;
-            var kilo = (float)(bytevalue / (float)1024);
+            var kilo = bytevalue / 1024;
             if (byteChengeType == ByteChengeType.Type1_Kiro)
                 return kilo;
-            var mega = (float)(kilo / (float)1024);
+            var mega = kilo / 1024;
             if (byteChengeType == ByteChengeType.Type2_Mega)
                 return mega;
-            var giga = (float)(mega / (float)1024);
+            var giga = mega / 1024;
             return giga;
         }
         public static bool ChkBanString(string filename,string banstring)
@@ -863,7 +863,7 @@ namespace WELSAVO.KouekiZaimu6.Common
             foreach (var p in ls)
             {
                 DataRow dr = dt.NewRow();
-                dr["val"] = Convert.ToInt32(p);
+                dr["val"] = p;
                 dt.Rows.Add(dr);
             }
 

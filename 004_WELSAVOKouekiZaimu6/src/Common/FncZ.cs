@@ -32,12 +32,12 @@ namespace WELSAVO.KouekiZaimu6.Common
         {
             // Nonzero count means some screen already holds the lock row for this name, so the
             // caller should refuse to start.
-            int idat = 0;
+            int iCount = 0;
             using (var ta = new WELSAVO.KouekiZaimu6.Data.DsDisposalTableAdapters.S処理中TableAdapter()) 
             {
-                idat = (int)ta.GetCountSyori(ProcName);
+                iCount = (int)ta.GetCountSyori(ProcName);
             }
-            return (idat == 0);
+            return (iCount == 0);
         }
         /// <summary>
         /// 排他ON
@@ -459,17 +459,17 @@ namespace WELSAVO.KouekiZaimu6.Common
         public static DateTime? RetYMD(int fiscalYear, int imonth, int iDay,
                                                 DateTime? DefDate = null)
         {
-            int iwk = fiscalYear;
+            int iYear = fiscalYear;
             // Months 1 to 3 belong to the next calendar year for an April-start fiscal year;
             // fiscal 2022 month 2 is February 2023.
             if (imonth <= 3)
-                iwk += 1;
+                iYear += 1;
             DateTime dteTest;
             // TryParse rejects dates such as 2023/2/30, so an invalid day returns DefDate instead
             // of the constructor throwing.
-            if (DateTime.TryParse(iwk.ToString() + "/" + imonth.ToString() + "/" + iDay.ToString(), out dteTest))
+            if (DateTime.TryParse(iYear.ToString() + "/" + imonth.ToString() + "/" + iDay.ToString(), out dteTest))
             {
-                return new DateTime(iwk, imonth, iDay);
+                return new DateTime(iYear, imonth, iDay);
             }
             else
             {
@@ -480,27 +480,27 @@ namespace WELSAVO.KouekiZaimu6.Common
                                                 DateTime termStart, DateTime termEnd,
                                                 DateTime? DefDate = null)
         {
-            int iwk = fiscalYear;
-            string strFullPath = string.Empty;
+            int iYear = fiscalYear;
+            string strDate = string.Empty;
             //期首日と期末日の年が一緒の場合 例：2022年4月～2023年3月
             if (termStart.Year == termEnd.Year)
             {
-                strFullPath = iwk.ToString() + "/" + imonth.ToString() + "/" + iDay.ToString();
+                strDate = iYear.ToString() + "/" + imonth.ToString() + "/" + iDay.ToString();
             }
             else
             {
                 // For a term crossing the year end, months up to the term-end month fall in the
                 // following year; a term ending in March moves months 1 to 3.
                 if (imonth <= termEnd.Month)
-                    iwk += 1;
+                    iYear += 1;
 
-                strFullPath = iwk.ToString() + "/" + imonth.ToString() + "/" + iDay.ToString();
+                strDate = iYear.ToString() + "/" + imonth.ToString() + "/" + iDay.ToString();
             }
 
             DateTime dteTest;
-            if (DateTime.TryParse(strFullPath, out dteTest))
+            if (DateTime.TryParse(strDate, out dteTest))
             {
-                return new DateTime(iwk, imonth, iDay);
+                return new DateTime(iYear, imonth, iDay);
             }
             else
             {

@@ -58,7 +58,7 @@ namespace WELSAVO.KouekiZaimu6.Notice
 
 			// The checkbox is set after the data is loaded, so the filter its CheckedChanged
 			// handler applies has rows to act on.
-			this.dsCFInfomation.ReadXml(Path.Combine(Application.StartupPath, "KZInfomation.xml"));
+			this.dsCFInfomation.ReadXml(Path.Combine(Application.StartupPath, Common.ConstSystem.KZ_INFOMATION_XML));
 
 			this.cFInfomatiionBindingSource.Sort = "occurrence_date desc";
 
@@ -97,7 +97,7 @@ namespace WELSAVO.KouekiZaimu6.Notice
 								// file is rewritten.
 								notice.AcceptChanges();
 
-								this.dsCFInfomation.WriteXml(Path.Combine(Application.StartupPath, "KZInfomation.xml"));
+								this.dsCFInfomation.WriteXml(Path.Combine(Application.StartupPath, Common.ConstSystem.KZ_INFOMATION_XML));
 								// Only the first unread row with this manage number is marked
 								// read, and the file is written once.
 								return;
@@ -130,7 +130,7 @@ namespace WELSAVO.KouekiZaimu6.Notice
 					notice.is_read = string.Empty;
 					notice.AcceptChanges();
 				}
-				this.dsCFInfomation.WriteXml(Path.Combine(Application.StartupPath, "KZInfomation.xml"));
+				this.dsCFInfomation.WriteXml(Path.Combine(Application.StartupPath, Common.ConstSystem.KZ_INFOMATION_XML));
 			}
 		}
 	}

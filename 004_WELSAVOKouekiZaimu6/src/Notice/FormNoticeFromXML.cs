@@ -31,7 +31,7 @@ namespace WELSAVO.KouekiZaimu6.Notice
 
 		private void formatGcDateTimeCell()
 		{
-			Template template = (Template)gcMultiRow1.Template;
+			Template template = gcMultiRow1.Template;
 
 			// An error on the date cell is shown to the user and the rest of the form still loads.
 			Action<string> formatGcDateTimeCellAction = (strGcDateTimeCellName) =>
@@ -76,11 +76,11 @@ namespace WELSAVO.KouekiZaimu6.Notice
 				SectionCell sectionCell = gcmRow.Rows[e.RowIndex].Cells[e.CellIndex];
 				if (sectionCell is LinkLabelCell)
 				{
-					var txtURL = ((object)(gcmRow[e.RowIndex, "labelCell_url"] as LabelCell).Value).ToString();
+					var txtURL = (gcmRow[e.RowIndex, "labelCell_url"] as LabelCell).Value.ToString();
 					if (!string.IsNullOrEmpty(txtURL)) Process.Start(txtURL);
 
 					// "未" in is_read marks a notice unread; an empty string marks it read.
-					if (((object)(gcmRow[e.RowIndex, "labelCell_is_read"] as LabelCell).Value).ToString() == "未")
+					if ((gcmRow[e.RowIndex, "labelCell_is_read"] as LabelCell).Value.ToString() == "未")
 					{
 						LabelCell labelCellManageNo = gcmRow[e.RowIndex, "labelCell_manage_no"] as LabelCell;
 						// A missing manage number becomes 0, which matches no notice unless one

@@ -88,7 +88,7 @@ namespace WELSAVO.KouekiZaimu6.UserCtrl
             this.SearchForm();
         }
 
-        private void gcTextItemL_KeyDown(object sender, KeyEventArgs e)
+        private void gcTextDBName_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyData == (Keys.Space)) {
                 this.SearchForm();
@@ -158,7 +158,7 @@ namespace WELSAVO.KouekiZaimu6.UserCtrl
             gcTextDBName.SideButtons.AddRange(new GrapeCity.Win.Editors.SideButtonBase[] { smblBtn });
             gcTextDBName.Size = new Size(300, 36);
             gcTextDBName.TabIndex = 0;
-            gcTextDBName.KeyDown += new KeyEventHandler(gcTextItemL_KeyDown);
+            gcTextDBName.KeyDown += new KeyEventHandler(gcTextDBName_KeyDown);
             // 
             // smblBtn
             // 

@@ -43,7 +43,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
         public override IReport GetReport()
         {
 
-            //決算日の取得 #17652
+            //決算日の取得
             int startZanId = 0;
             using (DsCalc.M集計期間DataTable dt = new DsCalc.M集計期間DataTable())
             using (Data.DsCalcTableAdapters.M集計期間TableAdapter ta = new Data.DsCalcTableAdapters.M集計期間TableAdapter())
@@ -206,7 +206,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                 // Numbering is applied only to rows whose 大中小細 is 1.
                 AddNo(dt1, string.Format("大中小細 = {0}", 1));
 
-                //---自治体へのデータ出力対応 #22239 Start
+                //---自治体へのデータ出力対応 Start
                 SetDspMoneyStyle(dt1, this._kakoL, this._kakoM);
 
                 DataView dv1 = new DataView(dt1);
@@ -215,7 +215,6 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                 // An empty view after FilterView returns null, the same as an empty result.
                 if (dv1.Count > 0)
                 {
-                    ///#29031_CS11対応
                     dv1.Sort = this._sort;
 
                     report.Designer = this.Designer;
@@ -230,7 +229,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                     report.EndDate = this._printDateE;
                     report.isSummaryStyle = this._isSummaryStyle;
 
-                    //---自治体へのデータ出力対応 #22239 End
+                    //---自治体へのデータ出力対応 End
 
                     report.Title = this.Title;
                     report.DocumentName = this.Title;

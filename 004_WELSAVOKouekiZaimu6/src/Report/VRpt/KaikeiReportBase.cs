@@ -12,7 +12,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
         public KaikeiReportBase()
         {
             this.IsSyounin = false;
-            this.PaperType = 1;
+            this.PaperType = (int)PrintPaperType.A4;
             this.StartDate = "";
             this.EndDate = "";
             this.ReportTitle = "";

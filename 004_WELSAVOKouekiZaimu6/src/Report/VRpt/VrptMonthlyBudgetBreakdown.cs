@@ -79,7 +79,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                         // "Kbn4A3" when PaperType is 2; the template must contain every block that
                         // can be requested.
                         string kbn = "Kbn" + this.segItems.Count;
-                        if (this.PaperType == 2)
+                        if (this.PaperType == (int)PrintPaperType.A3)
                         {
                             kbn = "Kbn" + this.segItems.Count + "A3";
                         }

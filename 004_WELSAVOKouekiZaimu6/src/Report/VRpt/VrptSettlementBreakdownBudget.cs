@@ -97,7 +97,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
 						// "A3" for A3 paper and "Sum" for the summary style. The designer file
 						// must contain a sheet with that exact name.
 						string shime = $"Kbn{segItems.Count}";
-						if (PaperType == 2)	// A3
+						if (PaperType == (int)PrintPaperType.A3)	// A3
 						{
 							shime = $"Kbn{segItems.Count}A3";
 						}

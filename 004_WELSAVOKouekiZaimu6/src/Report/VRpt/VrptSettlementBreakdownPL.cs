@@ -127,7 +127,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                         //ページ取得
                         string pageName = $"Kbn{segItems.Count}";
 
-                        if (PaperType == 2)
+                        if (PaperType == (int)PrintPaperType.A3)
                         {
                             pageName = $"Kbn{segItems.Count}A3";
                         }

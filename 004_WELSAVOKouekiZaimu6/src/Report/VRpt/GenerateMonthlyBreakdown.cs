@@ -102,7 +102,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
             }
 
             // 項目が１つもないときにはここで終了
-            if (segItems.Count > 0) { segItems.Add(new KeyValuePair<int, string>(1000, "合計")); }
+            if (segItems.Count > 0) { segItems.Add(new KeyValuePair<int, string>((int)Common.BreakdownBaseColIdType.total, "合計")); }
             else { return null; }
 
             #endregion

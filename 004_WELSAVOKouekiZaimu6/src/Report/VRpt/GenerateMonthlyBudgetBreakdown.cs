@@ -88,7 +88,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
             // appended, so segItems holds one more entry than lsSeg (3 segments give 4 columns).
             if (0 < segItems.Count)
             {
-                segItems.Add(new KeyValuePair<int, string>(1000, "合計"));
+                segItems.Add(new KeyValuePair<int, string>((int)Common.BreakdownBaseColIdType.total, "合計"));
             }
             else
             {

@@ -178,7 +178,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                                 //小計の追加
                                 if (0 < pKbn && 1 < segCnt)
                                 {
-                                    lstData.Add(new KeyValuePair<int, string>(980, "小計"));
+                                    lstData.Add(new KeyValuePair<int, string>((int)Common.BreakdownBaseColIdType.subTotal, "小計"));
                                 }
                                 pKbn = u.会計区分ID;
                                 segCnt = 0;
@@ -189,7 +189,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                         //最後の会計区分の小計を追加
                         if (1 < segCnt)
                         {
-                            lstData.Add(new KeyValuePair<int, string>(980, "小計"));
+                            lstData.Add(new KeyValuePair<int, string>((int)Common.BreakdownBaseColIdType.subTotal, "小計"));
                         }
                     }
                 }
@@ -211,7 +211,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                                 // groups.
                                 if (0 < pKbn && 1 < segCnt)
                                 {
-                                    lstData.Add(new KeyValuePair<int, string>(980, "小計"));
+                                    lstData.Add(new KeyValuePair<int, string>((int)Common.BreakdownBaseColIdType.subTotal, "小計"));
                                 }
                                 pKbn = u.会計区分ID;
                                 segCnt = 0;
@@ -222,7 +222,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                         //最後の会計区分の小計を追加
                         if (1 < segCnt)
                         {
-                            lstData.Add(new KeyValuePair<int, string>(980, "小計"));
+                            lstData.Add(new KeyValuePair<int, string>((int)Common.BreakdownBaseColIdType.subTotal, "小計"));
                         }
                     }
                 }
@@ -230,9 +230,9 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
 
             // Always added, even when neither segment type matched, so the list has at least these
             // two entries.
-            lstData.Add(new KeyValuePair<int, string>(990, "内部取引等消去"));
+            lstData.Add(new KeyValuePair<int, string>((int)Common.BreakdownBaseColIdType.insider, "内部取引等消去"));
 
-            lstData.Add(new KeyValuePair<int, string>(1000, "合計"));
+            lstData.Add(new KeyValuePair<int, string>((int)Common.BreakdownBaseColIdType.total, "合計"));
 
             return lstData;
         }

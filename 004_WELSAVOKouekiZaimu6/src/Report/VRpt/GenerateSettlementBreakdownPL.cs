@@ -107,8 +107,8 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                             // 2 members give 3+小計, 1, 2+小計.
                             if (0 < preKbnId && 1 < subTotalCount)
                             {
-                                lsSeg.Add(980);
-                                group.Add(new KeyValuePair<int, string>(980, "小計"));
+                                lsSeg.Add((int)Common.BreakdownBaseColIdType.subTotal);
+                                group.Add(new KeyValuePair<int, string>((int)Common.BreakdownBaseColIdType.subTotal, "小計"));
                             }
 
                             preKbnId = dr.会計区分ID;
@@ -123,8 +123,8 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                     // the loop.
                     if (1 < subTotalCount)
                     {
-                        lsSeg.Add(980);
-                        group.Add(new KeyValuePair<int, string>(980, "小計"));
+                        lsSeg.Add((int)Common.BreakdownBaseColIdType.subTotal);
+                        group.Add(new KeyValuePair<int, string>((int)Common.BreakdownBaseColIdType.subTotal, "小計"));
                     }
 
                 }
@@ -146,8 +146,8 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                         {
                             if (0 < preKbnId && 1 < subTotalCount)
                             {
-                                lsSeg.Add(980);
-                                group.Add(new KeyValuePair<int, string>(980, "小計"));
+                                lsSeg.Add((int)Common.BreakdownBaseColIdType.subTotal);
+                                group.Add(new KeyValuePair<int, string>((int)Common.BreakdownBaseColIdType.subTotal, "小計"));
                             }
 
                             preKbnId = dr.会計区分ID;
@@ -160,16 +160,16 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                     }
                     if (1 < subTotalCount)
                     {
-                        lsSeg.Add(980);
-                        group.Add(new KeyValuePair<int, string>(980, "小計"));
+                        lsSeg.Add((int)Common.BreakdownBaseColIdType.subTotal);
+                        group.Add(new KeyValuePair<int, string>((int)Common.BreakdownBaseColIdType.subTotal, "小計"));
                     }
                 }
             }
 
             // Elimination (990) and total (1000) are added to the captions only, not to lsSeg,
             // because they are not sent to the procedure.
-            group.Add(new KeyValuePair<int, string>(990, "内部取引等消去"));
-            group.Add(new KeyValuePair<int, string>(1000, "合計"));
+            group.Add(new KeyValuePair<int, string>((int)Common.BreakdownBaseColIdType.insider, "内部取引等消去"));
+            group.Add(new KeyValuePair<int, string>((int)Common.BreakdownBaseColIdType.total, "合計"));
 
             // The template holds at most 15 columns including elimination and total. Above that
             // the user is told to use Excel output, and null is returned.

@@ -79,8 +79,8 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                             // 21.
                             if (0 < kbn && 1 < cnt)
                             {
-                                lsSeg.Add(980);
-                                sumSeg_idNames.Add(new KeyValuePair<int, string>(980, "小計"));
+                                lsSeg.Add((int)Common.BreakdownBaseColIdType.subTotal);
+                                sumSeg_idNames.Add(new KeyValuePair<int, string>((int)Common.BreakdownBaseColIdType.subTotal, "小計"));
                             }
                             kbn = dr.会計区分ID;
                             cnt = 0;
@@ -94,8 +94,8 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                     // group change follows it. Group B with 21 and 22 ends as 21, 22, 980.
                     if (1 < cnt)
                     {
-                        lsSeg.Add(980);
-                        sumSeg_idNames.Add(new KeyValuePair<int, string>(980, "小計"));
+                        lsSeg.Add((int)Common.BreakdownBaseColIdType.subTotal);
+                        sumSeg_idNames.Add(new KeyValuePair<int, string>((int)Common.BreakdownBaseColIdType.subTotal, "小計"));
                     }
                 }
             }
@@ -116,8 +116,8 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                             // is added only after a 会計区分 with two or more groups.
                             if (0 < kbn && 1 < cnt)
                             {
-                                lsSeg.Add(980);
-                                sumSeg_idNames.Add(new KeyValuePair<int, string>(980, "小計"));
+                                lsSeg.Add((int)Common.BreakdownBaseColIdType.subTotal);
+                                sumSeg_idNames.Add(new KeyValuePair<int, string>((int)Common.BreakdownBaseColIdType.subTotal, "小計"));
                             }
                             kbn = dr.会計区分ID;
                             cnt = 0;
@@ -129,15 +129,15 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                     }
                     if (1 < cnt)
                     {
-                        lsSeg.Add(980);
-                        sumSeg_idNames.Add(new KeyValuePair<int, string>(980, "小計"));
+                        lsSeg.Add((int)Common.BreakdownBaseColIdType.subTotal);
+                        sumSeg_idNames.Add(new KeyValuePair<int, string>((int)Common.BreakdownBaseColIdType.subTotal, "小計"));
                     }
                 }
             }
             // Elimination (990) and total (1000) are added only to the display names, not to
             // lsSeg, so they are never sent to the stored procedure as segment IDs.
-            sumSeg_idNames.Add(new KeyValuePair<int, string>(990, "内部取引等消去"));
-            sumSeg_idNames.Add(new KeyValuePair<int, string>(1000, "合計"));
+            sumSeg_idNames.Add(new KeyValuePair<int, string>((int)Common.BreakdownBaseColIdType.insider, "内部取引等消去"));
+            sumSeg_idNames.Add(new KeyValuePair<int, string>((int)Common.BreakdownBaseColIdType.total, "合計"));
 
             //データ取得
             DsPrint.usp_SettlementBreakdownDataTable dt1 = new DsPrint.usp_SettlementBreakdownDataTable();

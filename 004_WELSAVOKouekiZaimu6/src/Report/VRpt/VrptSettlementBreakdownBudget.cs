@@ -239,7 +239,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
 										// Key 980 marks a subtotal column. It receives the running
 										// subtotal and starts a new one. It has no Money value of
 										// its own.
-										if (seg.Key == 980) // 科目
+										if (seg.Key == (int)Common.BreakdownBaseColIdType.subTotal) // 科目
 										{
 											if (kakoGokei != null)
 											{
@@ -276,7 +276,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
 									for (int i = 0; i < this.segItems.Count - 2; i++)
 									{
 										var seg = this.segItems[i];
-										if (seg.Key == 980) // 科目
+										if (seg.Key == (int)Common.BreakdownBaseColIdType.subTotal) // 科目
 										{
 											if (kakoGokei != null)
 											{
@@ -317,7 +317,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
 									{
 										int id = 0;
 										var seg = this.segItems[i];
-										if (seg.Key == 980) // 科目
+										if (seg.Key == (int)Common.BreakdownBaseColIdType.subTotal) // 科目
 										{
 											if (kakoGokei != null)
 											{
@@ -344,7 +344,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
 									for (int i = 0; i < this.segItems.Count - 2; i++)
 									{
 										var seg = this.segItems[i];
-										if (seg.Key == 980) // 科目
+										if (seg.Key == (int)Common.BreakdownBaseColIdType.subTotal) // 科目
 										{
 											if (kakoGokei != null)
 											{
@@ -479,14 +479,14 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
 				int cnt = 1;
 				foreach (var r in this.segItems)
 				{
-					if (r.Key < 990)
+					if (r.Key < (int)Common.BreakdownBaseColIdType.insider)
 					{
 						XlsReportCtrl.Cell($"**SubSegS{cnt}").Value = r.Value;
 						int segId = 0;
 						// The subtotal column closes the open category: its name is written on the
 						// upper row, merged from the category's first column to here. The next
 						// category starts after this column.
-						if (r.Key == 980) // 科目
+						if (r.Key == (int)Common.BreakdownBaseColIdType.subTotal) // 科目
 						{
 							string name = string.Empty;
 							name = this.m会計区分DataTable.Where(x => x.ID == saveId).First().名称;
@@ -579,11 +579,11 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
 				int cnt = 1;
 				foreach (var r in this.segItems)
 				{
-					if (r.Key < 990)
+					if (r.Key < (int)Common.BreakdownBaseColIdType.insider)
 					{
 						XlsReportCtrl.Cell($"**SubSegS{cnt}").Value = r.Value;
 						int segId = 0;
-						if (r.Key == 980) // 科目
+						if (r.Key == (int)Common.BreakdownBaseColIdType.subTotal) // 科目
 						{
 							string name = string.Empty;
 							name = this.m会計区分DataTable.Where(x => x.ID == saveId).First().名称;

@@ -225,7 +225,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                                             // A key of 980 marks a subtotal column. It receives
                                             // the running sum and then resets it, and it stays
                                             // blank when nothing was added since the last reset.
-                                            if (segID.Key == 980)
+                                            if (segID.Key == (int)Common.BreakdownBaseColIdType.subTotal)
                                             {
                                                 if (totalTemp.HasValue)
                                                 {
@@ -297,7 +297,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
 
                                             // 小計列(980)の場合は小計を出力
                                             var segID = this.segItems[i];
-                                            if (segID.Key == 980)
+                                            if (segID.Key == (int)Common.BreakdownBaseColIdType.subTotal)
                                             {
                                                 if (totalTemp.HasValue)
                                                 {
@@ -386,7 +386,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
 
                                             // 小計列(980)の場合は小計を出力
                                             var segID = this.segItems[i];
-                                            if (segID.Key == 980)
+                                            if (segID.Key == (int)Common.BreakdownBaseColIdType.subTotal)
                                             {
                                                 if (totalTemp.HasValue)
                                                 {
@@ -445,7 +445,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
 
                                             // 小計列(980)の場合は小計を出力
                                             var segID = this.segItems[i];
-                                            if (segID.Key == 980)
+                                            if (segID.Key == (int)Common.BreakdownBaseColIdType.subTotal)
                                             {
                                                 if (totalTemp.HasValue)
                                                 {

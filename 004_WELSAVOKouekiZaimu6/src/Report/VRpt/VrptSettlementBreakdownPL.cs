@@ -283,7 +283,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                                     KeyValuePair<int, string> item = segItems[i];
 
                                     //固定の合計
-                                    if (item.Key == 980)
+                                    if (item.Key == (int)Common.BreakdownBaseColIdType.subTotal)
                                     {
                                         if (kei != null)
                                         {
@@ -332,7 +332,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                                     KeyValuePair<int, string> item = segItems[i];
 
                                     //固定の合計
-                                    if (item.Key == 980)
+                                    if (item.Key == (int)Common.BreakdownBaseColIdType.subTotal)
                                     {
                                         if (kei != null)
                                         {
@@ -516,7 +516,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                 {
                     // Keys below 990 are division or subtotal columns, and they share a division
                     // header cell with their neighbours.
-                    if (item.Key < 990)
+                    if (item.Key < (int)Common.BreakdownBaseColIdType.insider)
                     {
                         // 一行目のデータ書き込み
                         XlsReportCtrl.Cell($"**SubSegS{baseSegs}").Value = item.Value;
@@ -526,7 +526,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                         // A subtotal column closes the current division. It writes the division
                         // name, merges the header from the pending start up to this column's SegE,
                         // and moves the start to the next column.
-                        if (item.Key == 980)
+                        if (item.Key == (int)Common.BreakdownBaseColIdType.subTotal)
                         {
                             //一行め出力
                             string segName = string.Empty;
@@ -658,14 +658,14 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
 
                 foreach (var item in segItems)
                 {
-                    if (item.Key < 990)
+                    if (item.Key < (int)Common.BreakdownBaseColIdType.insider)
                     {
                         // 一行目のデータ書き込み
                         XlsReportCtrl.Cell($"**SubSegS{baseSegs}").Value = item.Value;
 
 
                         int segID = 0;
-                        if (item.Key == 980)
+                        if (item.Key == (int)Common.BreakdownBaseColIdType.subTotal)
                         {
                             //一行め出力
                             string segName = string.Empty;

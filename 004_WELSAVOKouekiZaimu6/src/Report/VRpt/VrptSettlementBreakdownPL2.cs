@@ -256,7 +256,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                                         var segItem = segItems[i];
 
                                         //セグメントがNullの場合
-                                        if (segItem.Key == 980)
+                                        if (segItem.Key == (int)Common.BreakdownBaseColIdType.subTotal)
                                         {
                                             //セグメント金額の計算用変数が設定されていたら
                                             if (calcAmount != null)
@@ -331,7 +331,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                                         var segItem = segItems[i];
 
                                         //セグメントがNullの場合
-                                        if (segItem.Key == 980)
+                                        if (segItem.Key == (int)Common.BreakdownBaseColIdType.subTotal)
                                         {
                                             //セグメント金額の計算用変数が設定されていたら
                                             if (calcAmount != null)
@@ -536,7 +536,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                 {
                     // Keys below 990 are segment columns. Keys of 990 and above are summary
                     // columns that span both heading rows.
-                    if (item.Key < 990)
+                    if (item.Key < (int)Common.BreakdownBaseColIdType.insider)
                     {
                         //科目名称を表示する
                         XlsReportCtrl.Cell("**SubSegS" + i).Value = item.Value;
@@ -545,7 +545,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                         int segId = 0;
 
                         //セグメントがNULLであるか。
-                        if (item.Key == 980)
+                        if (item.Key == (int)Common.BreakdownBaseColIdType.subTotal)
                         {
                             //名称をセットして終了
                             name = "";
@@ -689,7 +689,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
 
                 foreach (var item in segItems)
                 {
-                    if (item.Key < 990)
+                    if (item.Key < (int)Common.BreakdownBaseColIdType.insider)
                     {
                         //科目名称を表示する
                         XlsReportCtrl.Cell("**SubSegS" + i).Value = item.Value;
@@ -698,7 +698,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                         int segId = 0;
 
                         //セグメントがNULLであるか。
-                        if (item.Key == 980)
+                        if (item.Key == (int)Common.BreakdownBaseColIdType.subTotal)
                         {
                             //名称をセットして終了
                             name = "";

@@ -40,7 +40,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                     // Settings columns Stamp01 to Stamp08 pair with cells 1 to 8; a blank or
                     // whitespace value leaves that cell with no box.
                     string stamp = Configuration.RowMHoujin["Stamp0" + j.ToString()].ToString();
-                    if (stamp.Trim().ToString() != "")
+                    if (stamp.Trim() != "")
                     {
                         base.XlsReportCtrl.Cell("**Syounin" + j.ToString()).Value = stamp;
                         // Each stamp takes a 6-column by 4-row block from its cell, e.g. a cell at

@@ -467,7 +467,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                 string stampNo = "Stamp" + FncZ.Right("0" + i.ToString(), 2);
                 string data = Configuration.RowMHoujin[stampNo].ToString();
 
-                if (data.Trim().ToString() != "")
+                if (data.Trim() != "")
                 {
                     // Blank stamp names leave their approval cell as the template shows it.
                     XlsReportCtrl.Cell("**Syounin" + i.ToString()).Value = data;

@@ -362,7 +362,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                         // the note does not fit below the last row, it moves to a new page.
                         if (!string.IsNullOrEmpty(cyuuki))
                         {
-                            int gyosuu = (System.Text.RegularExpressions.Regex.Matches(cyuuki.Trim().ToString(), "\n").Count + 1);
+                            int gyosuu = (System.Text.RegularExpressions.Regex.Matches(cyuuki.Trim(), "\n").Count + 1);
                             if (minusH <= (row - 1) + gyosuu)
                             {
                                 this.XlsReportCtrl.Page.Next(true);

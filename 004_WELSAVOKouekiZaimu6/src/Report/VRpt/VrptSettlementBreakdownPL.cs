@@ -198,7 +198,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                         };
 
                         //１行当りの使用行数
-                        int pathSiteCount = pointMaxRow.Y - pointMinRow.Y;   //  縦に伸ばす必要があるLine数
+                        int rowsPerPage = pointMaxRow.Y - pointMinRow.Y;   //  縦に伸ばす必要があるLine数
                         if (IsSyounin)
                         {
                             //  行数調整
@@ -207,7 +207,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                         else
                         {
                             XlsReportCtrl.Pos(0, 0, 0, 6).RowHeight = 0;
-                            pathSiteCount = pointMaxRow2.Y - pointMinRow.Y;
+                            rowsPerPage = pointMaxRow2.Y - pointMinRow.Y;
                         }
 
                         //ヘッダ情報をセットする。
@@ -220,15 +220,15 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                             Application.DoEvents();
 
                             DsPrint.usp_SettlementBreakdownRow cRow = row.Row as DsPrint.usp_SettlementBreakdownRow;
-                            bool woudou = false;
+                            bool isMultiLine = false;
 
                             //  印刷領域のサイズに達したら改ページチェックを行う
-                            if (pathSiteCount <= intIndex)
+                            if (rowsPerPage <= intIndex)
                             {
                                 XlsReportCtrl.Page.Next(true);
                                 XlsReportCtrl.Page.Repeat(1);
                                 XlsReportCtrl.Pos(0, 0, 0, 6).RowHeight = 0;
-                                pathSiteCount = pointMaxRow2.Y - pointMinRow.Y;   //  縦に伸ばす必要があるLine数
+                                rowsPerPage = pointMaxRow2.Y - pointMinRow.Y;   //  縦に伸ばす必要があるLine数
                                 setHeader();
                                 intIndex = 0;
                             }
@@ -259,7 +259,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                                 string strafter = "".PadLeft(strIndex2, '　') + kamoku.Substring(strIndex + 2).TrimEnd();
                                 kamoku = strbefore + "\r\n" + strafter;
 
-                                woudou = true;
+                                isMultiLine = true;
                             }
 
                             //  科目表示
@@ -382,12 +382,12 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                             }
 
                             //  科目表示が改行していたら行高調整
-                            if (woudou)
+                            if (isMultiLine)
                             {
                                 // A wrapped name takes a row of height 27, so one fewer row fits
                                 // on this page.
                                 XlsReportCtrl.Pos(0, pointKamoku.Y + intIndex).RowHeight = 27;
-                                pathSiteCount--;
+                                rowsPerPage--;
                             }
 
                             //  開始日
@@ -440,9 +440,9 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                                 }
 
                                 // Adding the remaining capacity pushes intIndex past
-                                // pathSiteCount, so the next record starts a new page. This only
+                                // rowsPerPage, so the next record starts a new page. This only
                                 // happens when newLine is set.
-                                intIndex += pathSiteCount;
+                                intIndex += rowsPerPage;
                             }
                             intIndex++;
                         }   //  データテーブルの行数分ループ

@@ -539,7 +539,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
             {
                 filterdView.Sort = this._sort;
 
-                var power = new VrptSettlementBreakdownBudget2()
+                var report = new VrptSettlementBreakdownBudget2()
                 {
                     Designer = this.Designer,
                     DataSource = filterdView,
@@ -557,7 +557,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                     DocumentName = this.Title,
                 };
 
-                return power;
+                return report;
             }
 
             return null;

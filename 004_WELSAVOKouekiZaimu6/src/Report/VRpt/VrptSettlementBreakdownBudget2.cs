@@ -601,10 +601,10 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                         this.XlsReportCtrl.Page.End();
                         this.XlsReportCtrl.Report.End();
                     }
-                    catch (Exception existp)
+                    catch (Exception exEnd)
                     {
                         // ページ終了立ち上がらずに失敗したらとりあえずコンソールに出してみる
-                        Console.WriteLine(existp.Message);
+                        Console.WriteLine(exEnd.Message);
                     }
 
                     // 強制終了する時のエラー

@@ -1334,9 +1334,9 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                         XlsReportCtrl.Page.End();
                         XlsReportCtrl.Report.End();
                     }
-                    catch (Exception Sub)
+                    catch (Exception exEnd)
                     {
-                        Console.WriteLine(Sub.Message);
+                        Console.WriteLine(exEnd.Message);
                     }
 
                     // The user sees the message of the original exception, not of the cleanup.

@@ -596,12 +596,12 @@ namespace WELSAVO.KouekiZaimu6.Report.ARpt
         private void ArptKamokubetsuSyuukeihyou2024_ReportStart(object sender, EventArgs e)
         {
             // 科目の取得
-            using (Data.DsKamokuTableAdapters.M科目TableAdapter rmA = new Data.DsKamokuTableAdapters.M科目TableAdapter())
+            using (Data.DsKamokuTableAdapters.M科目TableAdapter adapter = new Data.DsKamokuTableAdapters.M科目TableAdapter())
             {
                 // The account master is loaded for Configuration.Year. If no accounts exist for
                 // that year, the parent-row rollup finds no tax-calculation accounts and shows
                 // zeros.
-                rmA.FillByYear(this.m科目DataTable, Configuration.Year);
+                adapter.FillByYear(this.m科目DataTable, Configuration.Year);
             }
         }
         #endregion

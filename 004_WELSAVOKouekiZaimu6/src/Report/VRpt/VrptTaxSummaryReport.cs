@@ -82,9 +82,9 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                         // only. Lower levels are already included in their parent amounts, so
                         // adding them would double-count. For example, a level-1 row of 1000 with
                         // level-2 children of 600 and 400 gives a total of 1000, not 2000.
-                        decimal classification = 0;
+                        decimal kessanTotal = 0;
                         // Each taxTotal variable belongs to exactly one sheet column. It follows
-                        // the same level-1-only rule as classification, because setTax returns
+                        // the same level-1-only rule as kessanTotal, because setTax returns
                         // zero for any other level. A null cell adds nothing and leaves the cell
                         // blank rather than writing 0.
                         decimal taxTotal0 = 0;
@@ -288,7 +288,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                                 }
 
                                 // A null 決算額 leaves column 3 blank without its hair-line border.
-                                // It also adds nothing to classification, even for a level-1 row.
+                                // It also adds nothing to kessanTotal, even for a level-1 row.
                                 if (!data.Is決算額Null())
                                 {
                                     XlsReportCtrl.Pos(3, row).Value = data.決算額;
@@ -296,7 +296,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                                     // The same top-level-only rule that setTax applies to the tax
                                     // columns.
                                     if (data.大中小細 == 1)
-                                        classification += data.決算額;
+                                        kessanTotal += data.決算額;
                                 }
                                 // Tax columns run from 4 to 163 in the fixed order below. That
                                 // order must match the designer's headers, the setTotal sequence,
@@ -1117,7 +1117,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                         XlsReportCtrl.Pos(1, row).Value = "合　計";
                         // The sum of level-1 決算額 from printed rows only. It is 0 if none
                         // qualified.
-                        XlsReportCtrl.Pos(3, row).Value = classification;
+                        XlsReportCtrl.Pos(3, row).Value = kessanTotal;
                         // The totals row reuses colCount from 4, so each setTotal call must stay
                         // in the same order as the per-row blocks above.
                         colCount = 4;

@@ -213,14 +213,14 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                             //科目4以下が存在する場合の特殊処理
                             if (-1 < kamokuItems.IndexOf("\r\n"))
                             {
-                                var dummyIdx1 = kamokuItems.IndexOf("\r\n");
-                                var dummyIdx2 = kamokuItems.IndexOf(kamokuItems.TrimStart().Substring(0, 1));
+                                var crlfIndex = kamokuItems.IndexOf("\r\n");
+                                var indent = kamokuItems.IndexOf(kamokuItems.TrimStart().Substring(0, 1));
 
-                                var dummy1 = kamokuItems.Substring(0, dummyIdx1);
+                                var firstLine = kamokuItems.Substring(0, crlfIndex);
                                 // The text after the first CRLF is re-indented and trailing blanks
                                 // are trimmed. Only the first line break is treated this way.
-                                var dummy2 = "".PadLeft(dummyIdx2, '\u3000') + kamokuItems.Substring(dummyIdx1 + 2).TrimEnd();
-                                kamokuItems = dummy1 + "\r\n" + dummy2;
+                                var secondLine = "".PadLeft(indent, '\u3000') + kamokuItems.Substring(crlfIndex + 2).TrimEnd();
+                                kamokuItems = firstLine + "\r\n" + secondLine;
 
                                 // The flag later makes the row taller and shortens the page jump
                                 // by one row.

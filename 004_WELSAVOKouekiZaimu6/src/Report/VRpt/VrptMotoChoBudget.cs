@@ -103,7 +103,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                         int pageCount = 0;
                         // Account id of the previous entry; it starts at 0, so an account id of 0
                         // would not force a break on its own.
-                        int hk = 0;
+                        int prevItemId = 0;
                         int maxPage = 0;
 
                         foreach (DataRowView tmpRow in DataSource)
@@ -116,7 +116,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                             var row = tmpRow.Row as usp_MotoChoBudgetRow;
 
                             //ページの改行制御
-                            if (rowLimit <= lineNo || lineNo == 0 || hk != row.baseItemId)
+                            if (rowLimit <= lineNo || lineNo == 0 || prevItemId != row.baseItemId)
                             {
                                 // No page is open yet before the first entry is placed, so the
                                 // page advance is skipped on the first pass; later, the filled
@@ -132,7 +132,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                                 // The page total is counted over the whole table, not only the
                                 // rows DataSource shows, and only when the account id changes; the
                                 // counter restarts at 0 for the new account.
-                                if (hk != row.baseItemId)
+                                if (prevItemId != row.baseItemId)
                                 {
                                     // Page total for the current account: its entry count over
                                     // entries per page, rounded up; e.g. 45 entries with 21 per
@@ -152,7 +152,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                                 // Output rows count from the page's first entry row, so this
                                 // offset restarts on every new page.
                                 totalCount = 0;
-                                hk = row.baseItemId;
+                                prevItemId = row.baseItemId;
                             }
 
                             if (!row.IsslipDateDspStyleNull())

@@ -96,17 +96,17 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
 						// The template sheet name is chosen by the number of segment columns, with
 						// "A3" for A3 paper and "Sum" for the summary style. The designer file
 						// must contain a sheet with that exact name.
-						string shime = $"Kbn{segItems.Count}";
+						string sheetName = $"Kbn{segItems.Count}";
 						if (PaperType == (int)PrintPaperType.A3)	// A3
 						{
-							shime = $"Kbn{segItems.Count}A3";
+							sheetName = $"Kbn{segItems.Count}A3";
 						}
 						if (this.isSummaryStyle)
 						{
-							shime += "Sum";
+							sheetName += "Sum";
 						}
 
-						XlsReportCtrl.Page.Start(shime, "1");
+						XlsReportCtrl.Page.Start(sheetName, "1");
 
 						if (IsSyounin)
 						{

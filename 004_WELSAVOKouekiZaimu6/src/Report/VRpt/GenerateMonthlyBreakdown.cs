@@ -97,7 +97,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                     ta.FillByYear(t, Configuration.Year);
                     // This is the TermType 2 period passed as the opening carry-forward ID.
                     // First() throws if the year has no such row.
-                    startZanId = t.Where(x => x.TermType == 2).First().ID;
+                    startZanId = t.Where(x => x.TermType == (int)Common.TermType.Start).First().ID;
                 }
             }
 

@@ -71,7 +71,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
             using (var ta = new M集計期間TableAdapter())
             {
                 ta.FillByYear(termTable, Configuration.Year);
-                startZanId = termTable.Where(x => x.TermType == 2).First().ID;
+                startZanId = termTable.Where(x => x.TermType == (int)Common.TermType.Start).First().ID;
             }
 
             var lsSeg = new List<int>();

@@ -78,7 +78,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                 ta.FillByYear(termTable, Configuration.Year);
                 // The opening-balance term is the first term of the year with TermType 2. First()
                 // throws if the year has none.
-                startZanId = termTable.Where(x => x.TermType == 2).First().ID;
+                startZanId = termTable.Where(x => x.TermType == (int)Common.TermType.Start).First().ID;
             }
 
             // lsSeg holds the ids sent to the procedure, and group holds the id/caption pairs for

@@ -233,9 +233,9 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt {
             // 期首残高 is used as the heading only when calcIds equals the ID of the earliest TermType
             // 0 period, ordered by StartDate. If the table has no TermType 0 period, the template
             // heading is kept.
-            if(m集計期間DataTable.Where(x=>x.TermType == 0).Count() > 0 )
+            if(m集計期間DataTable.Where(x=>x.TermType == (int)Common.TermType.Month).Count() > 0 )
             {
-                var First期間Row = m集計期間DataTable.Where(x => x.TermType == 0).OrderBy(x => x.StartDate).First();
+                var First期間Row = m集計期間DataTable.Where(x => x.TermType == (int)Common.TermType.Month).OrderBy(x => x.StartDate).First();
                 int FirstID = First期間Row.ID;
                 if(calcIds == FirstID)
                 {

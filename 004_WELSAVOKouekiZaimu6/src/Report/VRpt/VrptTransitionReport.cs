@@ -204,7 +204,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
             // Only periods with TermType 0 give month headings, taken in ID order, so **titleN
             // follows that order and not calendar order. The twelfth period also fills the
             // combined **title1213 heading.
-            foreach (var row in m集計期間DataTable.Where(x => x.TermType == 0).OrderBy(x => x.ID))
+            foreach (var row in m集計期間DataTable.Where(x => x.TermType == (int)Common.TermType.Month).OrderBy(x => x.ID))
             {
                 XlsReportCtrl.Cell($"**title{i}").Value = $"{row.StartDate.Month}月";
 

@@ -162,7 +162,7 @@ namespace WELSAVO.KouekiZaimu6.Report.ARpt
                     foreach (DataRowView drv in iDv)
                     {
                         // 課税計上対象科目
-                        if (m科目DataTable.Where(X => X.科目ID == WELSAVO.DB.Nz.Replace(drv["科目ID"], "").ToString() && X.科目性質ID == 2).Any())
+                        if (m科目DataTable.Where(X => X.科目ID == WELSAVO.DB.Nz.Replace(drv["科目ID"], "").ToString() && X.科目性質ID == (byte)Common.KamokuSeisituType.Jituzai).Any())
                         {
                             // ２．税計算項目の集計
                             wTaxRateEight += WELSAVO.DB.Nz.Replace(drv["課税8_税"], 0M).ToDecimal();
@@ -200,7 +200,7 @@ namespace WELSAVO.KouekiZaimu6.Report.ARpt
                     foreach (DataRowView drv in iDv)
                     {
                         // 課税計上対象科目
-                        if (m科目DataTable.Where(X => X.科目ID == WELSAVO.DB.Nz.Replace(drv["科目ID"], "").ToString() && X.科目性質ID == 2).Any())
+                        if (m科目DataTable.Where(X => X.科目ID == WELSAVO.DB.Nz.Replace(drv["科目ID"], "").ToString() && X.科目性質ID == (byte)Common.KamokuSeisituType.Jituzai).Any())
                         {
                             // ２．税計算項目の集計
                             wTaxRateEight += WELSAVO.DB.Nz.Replace(drv["課税8_税"], 0M).ToDecimal();
@@ -233,7 +233,7 @@ namespace WELSAVO.KouekiZaimu6.Report.ARpt
                     foreach (DataRowView drv in iDv)
                     {
                         // 課税計上対象科目
-                        if (m科目DataTable.Where(X => X.科目ID == WELSAVO.DB.Nz.Replace(drv["科目ID"], "").ToString() && X.科目性質ID == 2).Any())
+                        if (m科目DataTable.Where(X => X.科目ID == WELSAVO.DB.Nz.Replace(drv["科目ID"], "").ToString() && X.科目性質ID == (byte)Common.KamokuSeisituType.Jituzai).Any())
                         {
                             // ２．税計算項目の集計
                             wTaxRateEight += WELSAVO.DB.Nz.Replace(drv["課税8_税"], 0M).ToDecimal();

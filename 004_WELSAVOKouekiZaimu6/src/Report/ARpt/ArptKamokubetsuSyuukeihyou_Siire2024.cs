@@ -144,7 +144,7 @@ namespace WELSAVO.KouekiZaimu6.Report.ARpt
                         // This depends on ReportStart having filled m科目Table for
                         // Configuration.Year before the first detail row is formatted. The Any
                         // test scans the whole table for every child row.
-                        if (this.m科目Table.Where(x => x.科目ID == Nz.Replace(drvChild["科目ID"], "").ToString() && x.科目性質ID == 2).Any())
+                        if (this.m科目Table.Where(x => x.科目ID == Nz.Replace(drvChild["科目ID"], "").ToString() && x.科目性質ID == (byte)Common.KamokuSeisituType.Jituzai).Any())
                         {
                             wB2_8 += Nz.Replace(drvChild["課税8_税"], Decimal.Zero).ToDecimal();
                             wB2_light8 += Nz.Replace(drvChild["課税軽8_税"], Decimal.Zero).ToDecimal();
@@ -178,7 +178,7 @@ namespace WELSAVO.KouekiZaimu6.Report.ARpt
                 {
                     foreach (DataRowView drvChild in dvChild)
                     {
-                        if (this.m科目Table.Where(x => x.科目ID == Nz.Replace(drvChild["科目ID"], "").ToString() && x.科目性質ID == 2).Any())
+                        if (this.m科目Table.Where(x => x.科目ID == Nz.Replace(drvChild["科目ID"], "").ToString() && x.科目性質ID == (byte)Common.KamokuSeisituType.Jituzai).Any())
                         {
                             wB2_8 += Nz.Replace(drvChild["課税8_税"], Decimal.Zero).ToDecimal();
                             wB2_light8 += Nz.Replace(drvChild["課税軽8_税"], Decimal.Zero).ToDecimal();
@@ -209,7 +209,7 @@ namespace WELSAVO.KouekiZaimu6.Report.ARpt
                 {
                     foreach (DataRowView drvChild in dvChild)
                     {
-                        if (this.m科目Table.Where(x => x.科目ID == Nz.Replace(drvChild["科目ID"], "").ToString() && x.科目性質ID == 2).Any())
+                        if (this.m科目Table.Where(x => x.科目ID == Nz.Replace(drvChild["科目ID"], "").ToString() && x.科目性質ID == (byte)Common.KamokuSeisituType.Jituzai).Any())
                         {
                             wB2_8 += Nz.Replace(drvChild["課税8_税"], Decimal.Zero).ToDecimal();
                             wB2_light8 += Nz.Replace(drvChild["課税軽8_税"], Decimal.Zero).ToDecimal();

@@ -167,7 +167,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                 return null;
             }
 
-            AddNo(dt, string.Format("大中小細 = {0}",1));
+            AddNo(dt, string.Format("大中小細 = {0}", (int)Common.LMSN.Large));
             SetDspMoneyStyle(dt, _kakoL, _kakoM);
 
 

@@ -147,7 +147,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
             }
 
             //行番号付加
-            AddNo(dt2,"大中小細 = " + 1);
+            AddNo(dt2,"大中小細 = " + (int)Common.LMSN.Large);
 
             SetDspMoneyStyle(dt2, this._kakoL, this._kakoM);
 

@@ -120,7 +120,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
             // Stops before numbering and formatting when the fetch failed or found nothing.
             if (dt.Rows.Count <= 0) return null;
             // Numbers only the top-level rows (level 1).
-            AddNo(dt, string.Format("大中小細 = {0}", 1));
+            AddNo(dt, string.Format("大中小細 = {0}", (int)Common.LMSN.Large));
             // Must run before the view is built so the formatted values are what gets printed.
             SetDspMoneyStyle(dt, _kakoL, _kakoM);
 

@@ -232,7 +232,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
 
             // Circled numbers go only on level 1 rows. Numbering must happen before the brackets
             // are set, and the sort is applied to the view afterwards.
-            AddNo(dt, string.Format("大中小細 = {0}", 1));
+            AddNo(dt, string.Format("大中小細 = {0}", (int)Common.LMSN.Large));
             SetDspMoneyStyle(dt, this._kakoL, this._kakoM);
 
             DataView dv = new DataView(dt);

@@ -204,7 +204,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                 }
 
                 // Numbering is applied only to rows whose 大中小細 is 1.
-                AddNo(dt1, string.Format("大中小細 = {0}", 1));
+                AddNo(dt1, string.Format("大中小細 = {0}", (int)Common.LMSN.Large));
 
                 //---自治体へのデータ出力対応 Start
                 SetDspMoneyStyle(dt1, this._kakoL, this._kakoM);

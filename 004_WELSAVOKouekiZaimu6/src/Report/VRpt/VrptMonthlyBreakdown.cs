@@ -526,7 +526,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
             }
 
             // The interpolation gives the literal condition "大中小細 = 1".
-            AddNo(dt, $"大中小細 = {1}");
+            AddNo(dt, $"大中小細 = {(int)Common.LMSN.Large}");
             // Money formatting depends on _kakoL and _kakoM, and it is applied before filtering,
             // so every row is formatted.
             SetDspMoneyStyle(dt, _kakoL, _kakoM);

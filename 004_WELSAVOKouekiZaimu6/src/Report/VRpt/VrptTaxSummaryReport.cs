@@ -277,11 +277,11 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                                     // for level 2, two for level 3, three for level 4. Level 1 and
                                     // any other value get no indent.
                                     string balancePrefix = string.Empty;
-                                    if (data.大中小細 == 2)
+                                    if (data.大中小細 == (int)Common.LMSN.Middle)
                                         balancePrefix = "　";
-                                    if (data.大中小細 == 3)
+                                    if (data.大中小細 == (int)Common.LMSN.Small)
                                         balancePrefix = "　　";
-                                    if (data.大中小細 == 4)
+                                    if (data.大中小細 == (int)Common.LMSN.Narrow)
                                         balancePrefix = "　　　";
                                     XlsReportCtrl.Pos(1, row).Value = balancePrefix + data.科目表示用;
                                     XlsReportCtrl.Pos(1, row).Attr.LineLeft(BorderStyle.Thin, xlColor.Black);
@@ -295,7 +295,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                                     XlsReportCtrl.Pos(3, row).Attr.LineLeft(BorderStyle.Hair, xlColor.Black);
                                     // The same top-level-only rule that setTax applies to the tax
                                     // columns.
-                                    if (data.大中小細 == 1)
+                                    if (data.大中小細 == (int)Common.LMSN.Large)
                                         kessanTotal += data.決算額;
                                 }
                                 // Tax columns run from 4 to 163 in the fixed order below. That

@@ -146,9 +146,9 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
 			// Rows needed: one per middle-level (大中小細 == 2) subject whose ID contains kamokuId,
 			// plus one extra for each name holding a CRLF, since such names take two rows.
 			var count = m科目DataTable.Where(
-				x => x.科目ID.Contains(kamokuId) && x.大中小細 == 2).Count();
+				x => x.科目ID.Contains(kamokuId) && x.大中小細 == (int)Common.LMSN.Middle).Count();
 			foreach (var row in m科目DataTable.Where(
-				x => x.科目ID.Contains(kamokuId) && x.大中小細 == 2))
+				x => x.科目ID.Contains(kamokuId) && x.大中小細 == (int)Common.LMSN.Middle))
 			{
 				if (row.名称.IndexOf("\r\n") > -1)
 				{
@@ -168,7 +168,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
 
 			var i = 0;
 			foreach (var row in m科目DataTable.Where(
-				x => x.科目ID.Contains(kamokuId) && x.大中小細 == 2))
+				x => x.科目ID.Contains(kamokuId) && x.大中小細 == (int)Common.LMSN.Middle))
 			{
 				// Only the first CRLF splits the name; text after it goes to the next row, so the
 				// row count above must include it.

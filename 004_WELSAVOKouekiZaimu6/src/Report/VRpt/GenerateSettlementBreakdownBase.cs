@@ -113,14 +113,14 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
 
             foreach (DataRow dr in dt.Rows)
             {
-                int fontKakko = Nz.Replace(dr["大中小細"], LMSN.Sikibetu).ToInt32();
+                int level = Nz.Replace(dr["大中小細"], LMSN.Sikibetu).ToInt32();
                 string rule = Nz.Replace(dr["罫線"], string.Empty).ToString();
                 // Only levels 1 and 2 take the configured brackets. Any other level whose 罫線
                 // contains "K" gets plain parentheses, and all remaining rows get none.
-                if (1 <= fontKakko && fontKakko <= 2)
+                if (1 <= level && level <= 2)
                 {
-                    dr["KakoS"] = kakoS[fontKakko - 1];
-                    dr["KakoE"] = kakoE[fontKakko - 1];
+                    dr["KakoS"] = kakoS[level - 1];
+                    dr["KakoE"] = kakoE[level - 1];
                 }
                 else if (-1 < rule.IndexOf("K"))
                 {

@@ -1363,7 +1363,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
             decimal ret = 0;
             XlsReportCtrl.Pos(colCount, rowCount).Value = tax;
             XlsReportCtrl.Pos(colCount, rowCount).Attr.LineLeft(BorderStyle.Hair, xlColor.Black);
-            if (itemSize == 1)
+            if (itemSize == (int)Common.LMSN.Large)
             {
                 ret = tax;
             }

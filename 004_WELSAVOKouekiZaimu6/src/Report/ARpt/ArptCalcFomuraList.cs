@@ -77,8 +77,7 @@ namespace WELSAVO.KouekiZaimu6.Report.ARpt
 			// would be used instead.
 			this.PageSettings.DefaultPaperSize = false;
 			this.PageSettings.PaperKind = System.Drawing.Printing.PaperKind.B4;
-			GrapeCity.ActiveReports.Document.Section.PageOrientation pageOrient = GrapeCity.ActiveReports.Document.Section.PageOrientation.Landscape;
-			this.PageSettings.Orientation = pageOrient;
+			this.PageSettings.Orientation = GrapeCity.ActiveReports.Document.Section.PageOrientation.Landscape;
 		}
 		#region ActiveReports デザイナで生成されたコード
 

@@ -110,7 +110,7 @@ namespace WELSAVO.KouekiZaimu6.Report.ARpt {
             if (this.ReportHeader.Visible) {
                 // The approval block uses the space of two rows on the first page, so 13 becomes
                 // 11.
-                _MeisaiRowNum = _MeisaiRowNum - 2;// No2277 ok
+                _MeisaiRowNum = _MeisaiRowNum - 2;
             }
 
             _PrintCount = 0;
@@ -127,7 +127,7 @@ namespace WELSAVO.KouekiZaimu6.Report.ARpt {
                 this.txtDrTaxName.DataField = string.Format("借{0}略称Symbol", gstUse);
                 this.txtCrTaxName.DataField = string.Format("貸{0}略称Symbol", gstUse);
             }
-            //No5509課税取引ONOFFに対する対応
+            //課税取引ONOFFに対する対応
             if (!isPrintZei) {
                 this.lblKariZei.Visible = false;
                 this.lblKasiZei.Visible = false;
@@ -136,7 +136,7 @@ namespace WELSAVO.KouekiZaimu6.Report.ARpt {
                 this.txtCrTaxID.Visible = false;
                 this.txtCrTaxName.Visible = false;
             }
-            //No5509課税取引ONOFFに対する対応
+            //課税取引ONOFFに対する対応
 
             //検索番号表示制御
             if (Configuration.RowMHoujin.HideSearchNo) {

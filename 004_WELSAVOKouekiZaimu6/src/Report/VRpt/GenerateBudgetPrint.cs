@@ -209,7 +209,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
 						using (Data.DsBudget.B予算DataTable yosanDataTable =
                             new Data.DsBudget.B予算DataTable())
 						{
-							ta.FillByYear(yosanDataTable, (short)Configuration.Year);
+							ta.FillByYear(yosanDataTable, Configuration.Year);
 
                             DateTime? dtDate1 = null;
                             if (yosanDataTable.Where(x => x.BudGetID == _budgetId1 && !x.Is日付Null()).Any())
@@ -252,7 +252,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                             ta.FillByYearSegIDBudGetType(segBudgetTable,
                                 _segId,
                                 (byte)(_printSettlementReport == PrintSettlementReport.CF ? 2 : 1),
-                                (int)Configuration.Year);
+                                Configuration.Year);
 
                             // Only a non-null note for the chosen budget is used; otherwise cyuuki
                             // is left as set by VrptBudgetPrint.

@@ -194,7 +194,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                 r.kamokuSize = _kamokuSize;
                 r.clearInside = _clearInside;
                 r.segId = _segId;
-                r.printKamoku = (int)_printKamoku;
+                r.printKamoku = _printKamoku;
                 r.moneyPrint = _moneyPrint;
                 r.dtSubSeg = _dtSubSeg;
                 r.sai = _sai;

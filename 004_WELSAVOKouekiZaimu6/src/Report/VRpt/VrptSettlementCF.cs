@@ -146,7 +146,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                         #region 印刷処理
                         int row = 0;
                         XlsReportCtrl.Page.Start(Designer.SheetName, "1");
-                        XlsReportCtrl.Page.Attr.Margin((int)this.marginLeft, 5, 15, 10, (double)13, (double)3);
+                        XlsReportCtrl.Page.Attr.Margin((int)this.marginLeft, 5, 15, 10, 13, 3);
                         #region 承認印
                         if (this.IsSyounin)
                         {

@@ -102,7 +102,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                         XlsReportCtrl.Cell("**HoujinName").Value = Configuration.RowMHoujin.法人名称;
 
                         //シート選択
-                        if (slipTemplateType == 1)
+                        if (slipTemplateType == (int)Common.SlipTemplateType.Furikae1)
                         {
                             // Counts the configured approval stamps Stamp01 to Stamp08 to choose
                             // the wider layout when five or more are set.
@@ -126,17 +126,17 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
 
                             possible_cnt = 3;
                         }
-                        else if (slipTemplateType == 2)
+                        else if (slipTemplateType == (int)Common.SlipTemplateType.Furikae2)
                         {
                             sheetName = "Furikae2";
                             possible_cnt = 2;
                         }
-                        else if (slipTemplateType == 3)
+                        else if (slipTemplateType == (int)Common.SlipTemplateType.Furikae3)
                         {
                             sheetName = "Furikae3";
                             possible_cnt = 3;
                         }
-                        else if (slipTemplateType == 4)
+                        else if (slipTemplateType == (int)Common.SlipTemplateType.Furikae4)
                         {
 
                             sheetName = "Furikae4";
@@ -168,7 +168,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                         // Types 1 and 3 have 5 detail lines per block and the other types have 7.
                         // This value also sets how many lines fill a block before a continuation
                         // block starts.
-                        if (slipTemplateType == 1 || slipTemplateType == 3)
+                        if (slipTemplateType == (int)Common.SlipTemplateType.Furikae1 || slipTemplateType == (int)Common.SlipTemplateType.Furikae3)
                         {
                             tax_row = 5;
                         }

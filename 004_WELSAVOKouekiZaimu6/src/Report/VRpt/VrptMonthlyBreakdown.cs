@@ -114,7 +114,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                         // Error 205 is reported when the named sheet is absent from the template.
                         // That case stops here with a message instead of writing into a missing
                         // page.
-                        if ((int)XlsReportCtrl.ErrorNo == 205)
+                        if (XlsReportCtrl.ErrorNo == JalvoRia.VBReport.ErrorNo.NotExistSheet)
                         {
                             ShowErrorDialog($"シート「{KbnName}」は存在しません。");
                             return;

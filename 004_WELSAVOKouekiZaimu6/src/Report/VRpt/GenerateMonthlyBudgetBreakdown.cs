@@ -107,10 +107,8 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                     {
                         // CF reports pass 7 and 8 in these two arguments, all other report types
                         // pass 5 and 6.
-                        int ret = ta.Fill(dt2, (byte)this._segType, this._kamokuSize, this._printKamoku, this._moneyPrint, (int)this._printBudgetBreakdownReport,
+                        return ta.Fill(dt2, (byte)this._segType, this._kamokuSize, this._printKamoku, this._moneyPrint, (int)this._printBudgetBreakdownReport,
                                     FncZ.GetDataTable_intValueListFormat(lsSeg), this._budgetId, this._printBudgetBreakdownReport == PrintBudgetBreakdownReport.CF ? 7 : 5, this._printBudgetBreakdownReport == PrintBudgetBreakdownReport.CF ? 8 : 6, false);
-
-                        return ret;
                     }
                     catch (SqlException sex)
                     {

@@ -151,7 +151,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                         {
                             // The first argument is true only for the AKaikei type. The item ID
                             // list is turned into a table-valued parameter.
-                            var result = ta.Fill(_datasource,
+                            return ta.Fill(_datasource,
                                 _kaikeiType == ABKaikeiType.AKaikei,
                                 _calcIds,
                                 _calcIde,
@@ -161,8 +161,6 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                                 _excludeNoDataMonth,
                                 _printKamoku,
                                 false);
-
-                            return result;
                             
                         }
                         catch (System.Data.SqlClient.SqlException ex)

@@ -176,10 +176,10 @@ namespace WELSAVO.KouekiZaimu6.TaxDeclarationDoc
 
                     // Category 999 stores the input mode (0 tax-excluded, 1 tax-included) in 決算金額
                     // and selects the combo box to match on reload.
-                    if (dsTaxDeclarationDoc.T事業区分別売上高.Where(x => x.事業区分 == 999).Any())
+                    if (dsTaxDeclarationDoc.T事業区分別売上高.Where(x => x.事業区分 == (int)KannidataJigyoKubun.TaxInpType).Any())
                     {
                         // Mono の ComboBox は一覧の値 (Int32) と decimal を等しいとみなさないため、Int32 で渡す
-                        comboBoxInpKubun.SelectedValue = dsTaxDeclarationDoc.T事業区分別売上高.Where(x => x.事業区分 == 999).First().決算金額.ToInt32();
+                        comboBoxInpKubun.SelectedValue = dsTaxDeclarationDoc.T事業区分別売上高.Where(x => x.事業区分 == (int)KannidataJigyoKubun.TaxInpType).First().決算金額.ToInt32();
                     }
                     comboBoxInpKubun.Enabled = true;
                     this.grpKasi.Visible = false;
@@ -191,7 +191,7 @@ namespace WELSAVO.KouekiZaimu6.TaxDeclarationDoc
                     // The grid's amount cells are rebound to the tax-excluded or tax-included
                     // columns to match the chosen mode; the combo box is then locked so the
                     // binding stays fixed while editing.
-                    if (Nz.Replace(comboBoxInpKubun.SelectedValue, 0).ToInt32() == 0)
+                    if (Nz.Replace(comboBoxInpKubun.SelectedValue, 0).ToInt32() == (int)TaxInpKubun.Exclude)
                     {
                         template.Row.Cells["gcNumCellUri4"].DataField = "税抜金額5";
                         template.Row.Cells["gcNumCellUri63"].DataField = "税抜金額8";
@@ -222,34 +222,34 @@ namespace WELSAVO.KouekiZaimu6.TaxDeclarationDoc
                         }
                     }
                     //貸し倒れ
-                    if (dsTaxDeclarationDoc.T事業区分別売上高.Where(x => x.事業区分 == 998 && !x.Is決算金額8Null()).Any())
+                    if (dsTaxDeclarationDoc.T事業区分別売上高.Where(x => x.事業区分 == (int)KannidataJigyoKubun.KashiDaoreTax && !x.Is決算金額8Null()).Any())
                     {
-                        gcNumKashi63.Value = dsTaxDeclarationDoc.T事業区分別売上高.Where(x => x.事業区分 == 998).First().決算金額8;
+                        gcNumKashi63.Value = dsTaxDeclarationDoc.T事業区分別売上高.Where(x => x.事業区分 == (int)KannidataJigyoKubun.KashiDaoreTax).First().決算金額8;
                     }
-                    if (dsTaxDeclarationDoc.T事業区分別売上高.Where(x => x.事業区分 == 998 && !x.Is決算金額軽8Null()).Any())
+                    if (dsTaxDeclarationDoc.T事業区分別売上高.Where(x => x.事業区分 == (int)KannidataJigyoKubun.KashiDaoreTax && !x.Is決算金額軽8Null()).Any())
                     {
-                        gcNumKashi624.Value = dsTaxDeclarationDoc.T事業区分別売上高.Where(x => x.事業区分 == 998).First().決算金額軽8;
+                        gcNumKashi624.Value = dsTaxDeclarationDoc.T事業区分別売上高.Where(x => x.事業区分 == (int)KannidataJigyoKubun.KashiDaoreTax).First().決算金額軽8;
                     }
-                    if (dsTaxDeclarationDoc.T事業区分別売上高.Where(x => x.事業区分 == 998 && !x.Is決算金額10Null()).Any())
+                    if (dsTaxDeclarationDoc.T事業区分別売上高.Where(x => x.事業区分 == (int)KannidataJigyoKubun.KashiDaoreTax && !x.Is決算金額10Null()).Any())
                     {
-                        gcNumKashi78.Value = dsTaxDeclarationDoc.T事業区分別売上高.Where(x => x.事業区分 == 998).First().決算金額10;
+                        gcNumKashi78.Value = dsTaxDeclarationDoc.T事業区分別売上高.Where(x => x.事業区分 == (int)KannidataJigyoKubun.KashiDaoreTax).First().決算金額10;
                     }
                     //貸し倒れ回収
-                    if (dsTaxDeclarationDoc.T事業区分別売上高.Where(x => x.事業区分 == 997 && !x.Is決算金額8Null()).Any())
+                    if (dsTaxDeclarationDoc.T事業区分別売上高.Where(x => x.事業区分 == (int)KannidataJigyoKubun.KashiDaoreKaisyuTax && !x.Is決算金額8Null()).Any())
                     {
-                        gcNumKaisyu63.Value = dsTaxDeclarationDoc.T事業区分別売上高.Where(x => x.事業区分 == 997).First().決算金額8;
+                        gcNumKaisyu63.Value = dsTaxDeclarationDoc.T事業区分別売上高.Where(x => x.事業区分 == (int)KannidataJigyoKubun.KashiDaoreKaisyuTax).First().決算金額8;
                     }
-                    if (dsTaxDeclarationDoc.T事業区分別売上高.Where(x => x.事業区分 == 997 && !x.Is決算金額軽8Null()).Any())
+                    if (dsTaxDeclarationDoc.T事業区分別売上高.Where(x => x.事業区分 == (int)KannidataJigyoKubun.KashiDaoreKaisyuTax && !x.Is決算金額軽8Null()).Any())
                     {
-                        gcNumKaisyu624.Value = dsTaxDeclarationDoc.T事業区分別売上高.Where(x => x.事業区分 == 997).First().決算金額軽8;
+                        gcNumKaisyu624.Value = dsTaxDeclarationDoc.T事業区分別売上高.Where(x => x.事業区分 == (int)KannidataJigyoKubun.KashiDaoreKaisyuTax).First().決算金額軽8;
                     }
-                    if (dsTaxDeclarationDoc.T事業区分別売上高.Where(x => x.事業区分 == 997 && !x.Is決算金額10Null()).Any())
+                    if (dsTaxDeclarationDoc.T事業区分別売上高.Where(x => x.事業区分 == (int)KannidataJigyoKubun.KashiDaoreKaisyuTax && !x.Is決算金額10Null()).Any())
                     {
-                        gcNumKaisyu78.Value = dsTaxDeclarationDoc.T事業区分別売上高.Where(x => x.事業区分 == 997).First().決算金額10;
+                        gcNumKaisyu78.Value = dsTaxDeclarationDoc.T事業区分別売上高.Where(x => x.事業区分 == (int)KannidataJigyoKubun.KashiDaoreKaisyuTax).First().決算金額10;
                     }
                     // Only the business-category rows, codes 6 and below, show in the grid; the
                     // 997 to 999 rows are edited through the controls outside it.
-                    taxInpBindingSource.Filter = "事業区分 <= " + 6;
+                    taxInpBindingSource.Filter = "事業区分 <= " + (int)KannidataJigyoKubun.Kubun6;
                     taxInpBindingSource.Sort = "事業区分";
                     comboBoxInpKubun.Enabled = false;
                     this.grpKasi.Visible = true;
@@ -274,8 +274,8 @@ namespace WELSAVO.KouekiZaimu6.TaxDeclarationDoc
             (template.Row.Cells["gcNumCellUri78"] as GcNumberCell).Style.BackColor = Configuration.RowMHoujin.ColorEnter.ConvertColorFromVB6Color();
 
             var listComboBoxKubun = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<int, string>>();
-            listComboBoxKubun.Add(new System.Collections.Generic.KeyValuePair<int, string>(0, LabeledEnumAttribute.GetLabel(TaxInpKubun.Exclude)));
-            listComboBoxKubun.Add(new System.Collections.Generic.KeyValuePair<int, string>(1, LabeledEnumAttribute.GetLabel(TaxInpKubun.Include)));
+            listComboBoxKubun.Add(new System.Collections.Generic.KeyValuePair<int, string>((int)TaxInpKubun.Exclude, LabeledEnumAttribute.GetLabel(TaxInpKubun.Exclude)));
+            listComboBoxKubun.Add(new System.Collections.Generic.KeyValuePair<int, string>((int)TaxInpKubun.Include, LabeledEnumAttribute.GetLabel(TaxInpKubun.Include)));
             FncZ.SettingComboBox(comboBoxInpKubun, listComboBoxKubun);
             listComboBoxKubun.Clear();
 
@@ -368,14 +368,14 @@ namespace WELSAVO.KouekiZaimu6.TaxDeclarationDoc
             DBDataValue inputKbn;
 
             //入力区分保存
-            foreach (DsTaxDeclarationDoc.T事業区分別売上高Row row in dsTaxDeclarationDoc.T事業区分別売上高.Where(x => x.事業区分 == 999))
+            foreach (DsTaxDeclarationDoc.T事業区分別売上高Row row in dsTaxDeclarationDoc.T事業区分別売上高.Where(x => x.事業区分 == (int)KannidataJigyoKubun.TaxInpType))
             {
                 // An unselected input mode is saved as 0, meaning tax-excluded.
                 inputKbn = Nz.Replace(comboBoxInpKubun.SelectedValue, 0);
                 row.決算金額 = inputKbn.ToInt32();
             }
             //貸し倒れ保存
-            foreach (DsTaxDeclarationDoc.T事業区分別売上高Row row in dsTaxDeclarationDoc.T事業区分別売上高.Where(x => x.事業区分 == 998))
+            foreach (DsTaxDeclarationDoc.T事業区分別売上高Row row in dsTaxDeclarationDoc.T事業区分別売上高.Where(x => x.事業区分 == (int)KannidataJigyoKubun.KashiDaoreTax))
             {
                 // Empty bad-debt boxes are stored as 0 rather than null.
                 row.決算金額8 = this.gcNumKashi63.Value ?? 0;
@@ -386,7 +386,7 @@ namespace WELSAVO.KouekiZaimu6.TaxDeclarationDoc
                 row.決算金額 = row.決算金額8 + row.決算金額軽8 + row.決算金額10;
             }
             //貸し倒れ回収
-            foreach (DsTaxDeclarationDoc.T事業区分別売上高Row row in dsTaxDeclarationDoc.T事業区分別売上高.Where(x => x.事業区分 == 997))
+            foreach (DsTaxDeclarationDoc.T事業区分別売上高Row row in dsTaxDeclarationDoc.T事業区分別売上高.Where(x => x.事業区分 == (int)KannidataJigyoKubun.KashiDaoreKaisyuTax))
             {
                 row.決算金額8 = this.gcNumKaisyu63.Value ?? 0;
                 row.決算金額軽8 = this.gcNumKaisyu624.Value ?? 0;
@@ -397,7 +397,7 @@ namespace WELSAVO.KouekiZaimu6.TaxDeclarationDoc
 
             //0:税抜 1:税込
             inputKbn = Nz.Replace(comboBoxInpKubun.SelectedValue, 0);
-            if (inputKbn.ToInt32() == 0)
+            if (inputKbn.ToInt32() == (int)TaxInpKubun.Exclude)
             {
                 //税抜は為念クリア
                 foreach (DataRowView drv in taxInpBindingSource)

@@ -132,7 +132,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
 
             // The 決 boxes appear only if the year has a TermType 5 period. GetReport and
             // changeKessanCheckState call First() on that period, so hidden boxes stay unchecked.
-            this.checkBoxKessan1S.Visible = m集計期間DataTable.Where(x => x.TermType == 5).Any();
+            this.checkBoxKessan1S.Visible = m集計期間DataTable.Where(x => x.TermType == (int)TermType.Kessan1).Any();
 
             this.checkBoxKessan1E.Visible = this.checkBoxKessan1S.Visible;
 
@@ -147,7 +147,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
             {
                 this.ucDate_MD1.YMD = this._endDate;
                 this.ucDate_MD2.YMD = this._endDate;
-                this.checkBoxKessan1S.Checked = m集計期間DataTable.Where(x => x.TermType == 5).Any();
+                this.checkBoxKessan1S.Checked = m集計期間DataTable.Where(x => x.TermType == (int)TermType.Kessan1).Any();
                 this.checkBoxKessan1E.Checked = this.checkBoxKessan1S.Checked;
             }
 
@@ -284,22 +284,22 @@ namespace WELSAVO.KouekiZaimu6.Dayly
             // Both dates must fall inside a TermType 0 period of the loaded year. First() throws
             // InvalidOperationException when no row matches, so a date outside the year's periods
             // stops the report here.
-            int calcIdS = this.m集計期間DataTable.Where(x => x.StartDate <= this.ucDate_MD1.YMD.Value && this.ucDate_MD1.YMD.Value <= x.EndDate && x.TermType == 0).First().ID;
-            int calcIdE = this.m集計期間DataTable.Where(x => x.StartDate <= this.ucDate_MD2.YMD.Value && this.ucDate_MD2.YMD.Value <= x.EndDate && x.TermType == 0).First().ID;
+            int calcIdS = this.m集計期間DataTable.Where(x => x.StartDate <= this.ucDate_MD1.YMD.Value && this.ucDate_MD1.YMD.Value <= x.EndDate && x.TermType == (int)TermType.Month).First().ID;
+            int calcIdE = this.m集計期間DataTable.Where(x => x.StartDate <= this.ucDate_MD2.YMD.Value && this.ucDate_MD2.YMD.Value <= x.EndDate && x.TermType == (int)TermType.Month).First().ID;
             // The TermType 2 row is the lower bound for the prior-period list built below. The
             // year must have one, or First() throws.
-            int startZanId = this.m集計期間DataTable.Where(x => x.TermType == 2).First().ID;
+            int startZanId = this.m集計期間DataTable.Where(x => x.TermType == (int)TermType.Start).First().ID;
 
             // When either 決 box is checked, the TermType 5 period is always in the list, even if
             // the date range does not reach it.
             if (this.checkBoxKessan1S.Checked || this.checkBoxKessan1E.Checked)
             {
-                lsCalcId.Add(this.m集計期間DataTable.Where(x => x.TermType == 5).First().ID);
+                lsCalcId.Add(this.m集計期間DataTable.Where(x => x.TermType == (int)TermType.Kessan1).First().ID);
                 // With the start box checked, the range starts at the TermType 5 period. The loop
                 // below is then skipped, so the list holds only that one ID.
                 if (this.checkBoxKessan1S.Checked)
                 {
-                    calcIdS = this.m集計期間DataTable.Where(x => x.TermType == 5).First().ID;
+                    calcIdS = this.m集計期間DataTable.Where(x => x.TermType == (int)TermType.Kessan1).First().ID;
                 }
             }
 
@@ -330,7 +330,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
             {
                 // The TermType 5 period is left out of the prior-period sums unless one of the 決
                 // boxes is checked.
-                if (kikan.TermType == 5 && this.checkBoxKessan1S.Checked == false && this.checkBoxKessan1E.Checked == false)
+                if (kikan.TermType == (int)TermType.Kessan1 && this.checkBoxKessan1S.Checked == false && this.checkBoxKessan1E.Checked == false)
                 {
                     continue;
                 }
@@ -567,7 +567,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
         {
             if (this.checkBoxKessan1S.Checked)
             {
-                this.ucDate_MD1.YMD = this.m集計期間DataTable.Where(x => x.TermType == 5).First().StartDate;
+                this.ucDate_MD1.YMD = this.m集計期間DataTable.Where(x => x.TermType == (int)TermType.Kessan1).First().StartDate;
                 this.ucDate_MD2.YMD = this.ucDate_MD1.YMD;
                 // Setting Checked raises checkBoxKessan1E_CheckedChanged, which re-enters this
                 // method. The first branch runs again with the same values, so the result does not
@@ -578,7 +578,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
             }
             else if (this.checkBoxKessan1E.Checked)
             {
-                this.ucDate_MD2.YMD = this.m集計期間DataTable.Where(x => x.TermType == 5).First().StartDate;
+                this.ucDate_MD2.YMD = this.m集計期間DataTable.Where(x => x.TermType == (int)TermType.Kessan1).First().StartDate;
                 this.ucDate_MD2.Enabled = false;
             }
 

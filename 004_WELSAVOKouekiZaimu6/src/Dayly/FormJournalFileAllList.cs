@@ -146,9 +146,9 @@ namespace WELSAVO.KouekiZaimu6.Dayly
                     adpM集計期間.FillByYear(tblM集計期間, Configuration.Year);
                     // The first term of type 5 in the year is used; if the year has none, TermID
                     // stays 0 and the search still runs.
-                    if (tblM集計期間.Where(x => x.TermType == 5).Any())
+                    if (tblM集計期間.Where(x => x.TermType == (int)TermType.Kessan1).Any())
                     {
-                        TermID = tblM集計期間.Where(x => x.TermType == 5).First().ID;
+                        TermID = tblM集計期間.Where(x => x.TermType == (int)TermType.Kessan1).First().ID;
                     }
                 }
             }

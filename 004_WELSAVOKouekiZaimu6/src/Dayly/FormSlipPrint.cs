@@ -114,9 +114,9 @@ namespace WELSAVO.KouekiZaimu6.Dayly
             }
 
             // The closing checkboxes are shown only when the year has a TermType 5 period.
-            this.checkBoxKessan1S.Visible = this.m集計期間DataTable.Where(x => x.TermType == 5).Any();
+            this.checkBoxKessan1S.Visible = this.m集計期間DataTable.Where(x => x.TermType == (int)TermType.Kessan1).Any();
 
-            this.checkBoxKessan1E.Visible = this.m集計期間DataTable.Where(x => x.TermType == 5).Any();
+            this.checkBoxKessan1E.Visible = this.m集計期間DataTable.Where(x => x.TermType == (int)TermType.Kessan1).Any();
 
             // If today is inside the fiscal year, both dates become today. Otherwise the start is
             // the fiscal start and the end closing box is checked when the year has a closing
@@ -130,7 +130,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
             else
             {
                 ucDate_MD1.YMD = _startDate;
-                checkBoxKessan1E.Checked = this.m集計期間DataTable.Where(x => x.TermType == 5).Any();
+                checkBoxKessan1E.Checked = this.m集計期間DataTable.Where(x => x.TermType == (int)TermType.Kessan1).Any();
             }
 
             // Applies the closing-box rules to the initial state, because the date and checkbox
@@ -215,8 +215,8 @@ namespace WELSAVO.KouekiZaimu6.Dayly
 
             // Both dates must fall inside a period with TermType 0, or First() throws; a date
             // covered only by the closing period has no match here.
-            int calcIdS = m集計期間DataTable.Where(x => x.StartDate <= ucDate_MD1.YMD && ucDate_MD1.YMD <= x.EndDate && x.TermType == 0).First().ID;
-            int calcIdE = m集計期間DataTable.Where(x => x.StartDate <= ucDate_MD2.YMD && ucDate_MD2.YMD <= x.EndDate && x.TermType == 0).First().ID;
+            int calcIdS = m集計期間DataTable.Where(x => x.StartDate <= ucDate_MD1.YMD && ucDate_MD1.YMD <= x.EndDate && x.TermType == (int)TermType.Month).First().ID;
+            int calcIdE = m集計期間DataTable.Where(x => x.StartDate <= ucDate_MD2.YMD && ucDate_MD2.YMD <= x.EndDate && x.TermType == (int)TermType.Month).First().ID;
 
             //決算期間
             if (checkBoxKessan1S.Checked || checkBoxKessan1E.Checked)
@@ -224,7 +224,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
                 // The closing period (TermType 5) is added when either closing box is checked.
                 // First() throws if the year has no such period, but both boxes are hidden in that
                 // case.
-                list.Add(this.m集計期間DataTable.Where(x => x.TermType == 5).First().ID);
+                list.Add(this.m集計期間DataTable.Where(x => x.TermType == (int)TermType.Kessan1).First().ID);
             }
 
             //決算期間がチェックではない場合は、通常期間を追加する。
@@ -305,7 +305,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
         {
             if (checkBoxKessan1S.Checked)
             {
-                this.ucDate_MD1.YMD = this.m集計期間DataTable.Where(x => x.TermType == 5).First().StartDate;
+                this.ucDate_MD1.YMD = this.m集計期間DataTable.Where(x => x.TermType == (int)TermType.Kessan1).First().StartDate;
                 this.ucDate_MD2.YMD = this.ucDate_MD1.YMD;
 
                 // Checking this box raises its CheckedChanged event, which calls this method
@@ -317,7 +317,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
             }
             else if (checkBoxKessan1E.Checked)
             {
-                this.ucDate_MD2.YMD = this.m集計期間DataTable.Where(x => x.TermType == 5).First().StartDate;
+                this.ucDate_MD2.YMD = this.m集計期間DataTable.Where(x => x.TermType == (int)TermType.Kessan1).First().StartDate;
 
                 this.ucDate_MD2.Enabled = false;
             }

@@ -106,7 +106,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly {
 				}
 			}
 			// 年度またぎか
-			this.checkBoxKessan1S.Visible = this.m集計期間DataTable.Where(x => x.TermType == 5).Any();
+			this.checkBoxKessan1S.Visible = this.m集計期間DataTable.Where(x => x.TermType == (int)Common.TermType.Kessan1).Any();
 			this.checkBoxKessan1E.Visible = this.checkBoxKessan1S.Visible;
 
 			// When today falls inside the fiscal year, both dates default to today. Otherwise they
@@ -118,7 +118,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly {
 			} else {
 				this.ucDate_MD1.YMD = this._startDate;
 				this.ucDate_MD2.YMD = this._endDate;
-				this.checkBoxKessan1E.Checked = this.m集計期間DataTable.Where(x => x.TermType == 5).Any();
+				this.checkBoxKessan1E.Checked = this.m集計期間DataTable.Where(x => x.TermType == (int)Common.TermType.Kessan1).Any();
 			}
 			// This call must come after the dates are set, because a checked closing box
 			// overwrites them.

@@ -639,7 +639,7 @@ namespace WELSAVO.KouekiZaimu6.Monthly
             // cnt is the number of regular monthly periods (TermType 0 or 5) up to the end month,
             // and so the number of m1..mN columns the loops below rewrite. For example, an end
             // period of ID 6 with six type-0 periods before or at it gives cnt = 6.
-            int cnt = m集計期間DataTable.Where(x => x.ID <= calc_month && (x.TermType == 0 || x.TermType == 5)).Count();
+            int cnt = m集計期間DataTable.Where(x => x.ID <= calc_month && (x.TermType == (int)TermType.Month || x.TermType == (int)TermType.Kessan1)).Count();
 
             //1000円単位設定
             if (unit == 1)
@@ -931,7 +931,7 @@ namespace WELSAVO.KouekiZaimu6.Monthly
             // when the merged difference column is in use.
             int k = 4;
             var tplate = gcMultiRow1.Template;
-            foreach (var dr in m集計期間DataTable.Where(x => x.TermType == 0).OrderBy(x => x.ID))
+            foreach (var dr in m集計期間DataTable.Where(x => x.TermType == (int)TermType.Month).OrderBy(x => x.ID))
             {
                 if (k == 15 && diffShowType)
                 {

@@ -878,16 +878,16 @@ namespace WELSAVO.KouekiZaimu6.NextYear
                         " M科目 m2 on m.科目ID = m2.科目ID" +
                         string.Format(" and m2.Year = {0}", next_year) +
                         string.Format(" where m.[Year] = {0}", current_year) +
-                        string.Format(" and 集計ID in (select ID from M集計期間 where TermType in ({0}, {1}, {2}) and [Year] = {3})", 0, 2, 5, current_year)
+                        string.Format(" and 集計ID in (select ID from M集計期間 where TermType in ({0}, {1}, {2}) and [Year] = {3})", (int)Common.TermType.Month, (int)Common.TermType.Start, (int)Common.TermType.Kessan1, current_year)
                         + " and 事業区分ID in (select ID from M事業区分) and s.Insider = 0 group by 事業区分ID, m2.ItemID");
 
-            queries.Add(string.Format("delete from S科目集計K where 集計ID in (select ID from M集計期間 where TermType in ({0}) and [Year] = {1})", (byte)1, next_year) +
+            queries.Add(string.Format("delete from S科目集計K where 集計ID in (select ID from M集計期間 where TermType in ({0}) and [Year] = {1})", (byte)Common.TermType.Bef, next_year) +
                         string.Format(" and ItemID in (select ItemID from M科目 where [Year] = {0} and 科目性質ID = {1})", next_year, 4));
             // Rows with 科目性質ID 4 are copied as they are into the next-year period with TermType 1,
             // for segments that have UsedSW = 1 in the next year. The period subquery must return
             // exactly one ID.
             queries.Add("insert into S科目集計K (集計ID, 事業区分ID, ItemID, 借方計, 貸方計)" +
-                        string.Format(" select (select ID from M集計期間 where TermType in ({0}) and [Year] = {1})", (byte)1, next_year) +
+                        string.Format(" select (select ID from M集計期間 where TermType in ({0}) and [Year] = {1})", (byte)Common.TermType.Bef, next_year) +
                         ", 事業区分ID, m2.ItemID, 借方計, 貸方計 from S科目集計K as s inner join" +
                         " M科目 m on s.ItemID = m.ItemID inner join" +
                         " M科目 m2 on m.科目ID = m2.科目ID" +
@@ -964,7 +964,7 @@ namespace WELSAVO.KouekiZaimu6.NextYear
                 strSelect += string.Format(" AND m.資負正収支 in ({0}, {1})", 1, 2);
                 // Totals are read only from current-year periods with TermType 0, 2 or 5, and only
                 // for rows with Insider = 0.
-                strSelect += string.Format(" AND src.集計ID in (select ID from M集計期間 where TermType in ({0}, {1}, {2}) and [Year] = {3})", 0, 2, 5, current_year);
+                strSelect += string.Format(" AND src.集計ID in (select ID from M集計期間 where TermType in ({0}, {1}, {2}) and [Year] = {3})", (int)Common.TermType.Month, (int)Common.TermType.Start, (int)Common.TermType.Kessan1, current_year);
                 strSelect += " AND Insider = 0";
                 strSelect += " AND src.事業区分ID IN (select ID from M事業区分)";
 
@@ -1011,7 +1011,7 @@ namespace WELSAVO.KouekiZaimu6.NextYear
             // Where
             strSelect += string.Format(" WHERE src.ItemID IN (select ItemID from M科目 where [Year] = {0}", current_year) + " and 科目ID = '{1}')";
 
-            strSelect += string.Format(" AND src.集計ID in (select ID from M集計期間 where TermType in ({0}, {1}, {2}) and [Year] = {3})", 0, 2, 5, current_year);
+            strSelect += string.Format(" AND src.集計ID in (select ID from M集計期間 where TermType in ({0}, {1}, {2}) and [Year] = {3})", (int)Common.TermType.Month, (int)Common.TermType.Start, (int)Common.TermType.Kessan1, current_year);
             strSelect += " AND Insider = 0";
             strSelect += " AND src.事業区分ID IN (select ID from M事業区分)";
 
@@ -1074,7 +1074,7 @@ namespace WELSAVO.KouekiZaimu6.NextYear
                 strSelect += string.Format(" where m.[Year] = {0}", next_year);
                 strSelect += " ) m2 on m.科目ID = m2.科目ID and m.HojyoCD = m2.HojyoCD";
                 // where部
-                strSelect += string.Format(" where src.集計ID in (select ID from M集計期間 where TermType in ({0}, {1}, {2}) and [Year] = {3})", 0, 2, 5, current_year);
+                strSelect += string.Format(" where src.集計ID in (select ID from M集計期間 where TermType in ({0}, {1}, {2}) and [Year] = {3})", (int)Common.TermType.Month, (int)Common.TermType.Start, (int)Common.TermType.Kessan1, current_year);
                 strSelect += string.Format(" and m2.資負正収支 in ({0}, {1})", 1, 2);
                 strSelect += " and Insider = 0";
                 strSelect += " AND src.事業区分ID IN (select ID from M事業区分)";
@@ -1109,7 +1109,7 @@ namespace WELSAVO.KouekiZaimu6.NextYear
                 strSelect += string.Format(" where m.[Year] = {0}", next_year);
                 strSelect += " ) m2 on m.科目ID = m2.科目ID and m.HojyoCD = m2.HojyoCD";
                 // where部
-                strSelect += string.Format(" where src.集計ID in (select ID from M集計期間 where TermType in ({0}, {1}, {2}) and [Year] = {3})", 0, 2, 5, current_year);
+                strSelect += string.Format(" where src.集計ID in (select ID from M集計期間 where TermType in ({0}, {1}, {2}) and [Year] = {3})", (int)Common.TermType.Month, (int)Common.TermType.Start, (int)Common.TermType.Kessan1, current_year);
                 strSelect += string.Format(" and m2.資負正収支 in ({0}, {1})", 1, 2);
                 strSelect += " and Insider = 0";
                 strSelect += " AND src.事業区分ID IN (select ID from M事業区分)";
@@ -1159,7 +1159,7 @@ namespace WELSAVO.KouekiZaimu6.NextYear
                         strSelect += string.Format(" and 資負正収支 = {0}", 1);
                         strSelect += " and M科目.資金収支 = 1";
                         strSelect += string.Format(" and M科目.[Year] = {0}", Configuration.Year);
-                        strSelect += string.Format(" and 科目集計.集計ID in (select ID from M集計期間 where TermType in ({0}, {1}, {2}) and [Year] = {3})", 0, 2, 5, Configuration.Year);
+                        strSelect += string.Format(" and 科目集計.集計ID in (select ID from M集計期間 where TermType in ({0}, {1}, {2}) and [Year] = {3})", (int)Common.TermType.Month, (int)Common.TermType.Start, (int)Common.TermType.Kessan1, Configuration.Year);
                         strSelect += " and 科目集計.insider = 0";
                         strSelect += " union all";
                         // 資負正収支 = 2 の科目を他会計単位ごとに集め、資金収支科目の 借方計-貸方計を求める
@@ -1171,7 +1171,7 @@ namespace WELSAVO.KouekiZaimu6.NextYear
                         strSelect += string.Format(" and 資負正収支 = {0}", 2);
                         strSelect += " and M科目.資金収支 = 1";
                         strSelect += string.Format(" and M科目.[Year] = {0}", Configuration.Year);
-                        strSelect += string.Format(" and 科目集計.集計ID in (select ID from M集計期間 where TermType in ({0}, {1}, {2}) and [Year] = {3})", 0, 2, 5, Configuration.Year);
+                        strSelect += string.Format(" and 科目集計.集計ID in (select ID from M集計期間 where TermType in ({0}, {1}, {2}) and [Year] = {3})", (int)Common.TermType.Month, (int)Common.TermType.Start, (int)Common.TermType.Kessan1, Configuration.Year);
                         strSelect += " and 科目集計.insider = 0";
                         strSelect += ") AS tmp";
 

@@ -197,8 +197,8 @@ namespace WELSAVO.KouekiZaimu6.Settlement
                     // Must run before fill(), which passes _startId and _prevId to the query.
                     // First() throws if the year has no period with TermType 2 or TermType 1.
                     adapter.FillByYear(table, Configuration.Year);
-                    this._startId = table.Where<DsCalc.M集計期間Row>(x => (x.TermType == 2)).First<DsCalc.M集計期間Row>().ID;
-                    this._prevId = table.Where<DsCalc.M集計期間Row>(x => (x.TermType == 1)).First<DsCalc.M集計期間Row>().ID;
+                    this._startId = table.Where<DsCalc.M集計期間Row>(x => (x.TermType == (int)TermType.Start)).First<DsCalc.M集計期間Row>().ID;
+                    this._prevId = table.Where<DsCalc.M集計期間Row>(x => (x.TermType == (int)TermType.Bef)).First<DsCalc.M集計期間Row>().ID;
                 }
             }
             this.fill();

@@ -464,8 +464,8 @@ namespace WELSAVO.KouekiZaimu6.TaxDeclarationDoc {
                 // First() throws when the year has no period of type 0 or type 5, which stops the
                 // run before anything is deleted. When there are several periods of one type, the
                 // lowest ID is used.
-                term = dtTerm.Where(x => (byte)x.TermType == 0).OrderBy(x => x.ID).First().ID;
-                getTerm = dtTerm.Where(x => (byte)x.TermType == 5).OrderBy(x => x.ID).First().ID;
+                term = dtTerm.Where(x => x.TermType == (int)TermType.Month).OrderBy(x => x.ID).First().ID;
+                getTerm = dtTerm.Where(x => x.TermType == (int)TermType.Kessan1).OrderBy(x => x.ID).First().ID;
             }
 
             //消費税から指定年度のデータを取得

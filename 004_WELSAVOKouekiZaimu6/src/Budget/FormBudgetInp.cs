@@ -481,7 +481,7 @@ namespace WELSAVO.KouekiZaimu6.Budget
                     }
                 }
 
-                if (r.科目性質ID == 2)
+                if (r.科目性質ID == (int)KamokuSeisituType.Jituzai)
                 {
                     if (!checkBoxMoney1Input.Checked)
                     {

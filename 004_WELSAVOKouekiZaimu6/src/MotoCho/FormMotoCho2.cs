@@ -278,7 +278,7 @@ namespace WELSAVO.KouekiZaimu6.MotoCho
                 }
 
                 // 科目の設定 -- 予算区分ごとに指定できる科目数が違う(2012年減捨投入により)
-                string kamokuSeisituFilter = string.Format("科目性質ID = {0}", 2);
+                string kamokuSeisituFilter = string.Format("科目性質ID = {0}", (int)KamokuSeisituType.Jituzai);
                 this.ucKamokuHojyo1.kamokuSeisituFilter = kamokuSeisituFilter;
                 this.ucKamokuHojyo1.ABKaikei = ABKaikeiType.AKaikei;
                 this.ucKamokuHojyo1.SegType = SegType.JigyoKbn;
@@ -300,7 +300,7 @@ namespace WELSAVO.KouekiZaimu6.MotoCho
                 }
 
                 // 科目の設定 -- 予算区分ごとに指定できる科目数が違う(2012年減捨投入により)
-                string kamokuSeisituFilter = string.Format("科目性質ID = {0}", 2);
+                string kamokuSeisituFilter = string.Format("科目性質ID = {0}", (int)KamokuSeisituType.Jituzai);
                 this.ucKamokuHojyo1.kamokuSeisituFilter = kamokuSeisituFilter;
                 this.ucKamokuHojyo1.ABKaikei = ABKaikeiType.BKaikei;
                 this.ucKamokuHojyo1.SegType = SegType.JigyoKbn;

@@ -677,8 +677,8 @@ namespace WELSAVO.KouekiZaimu6.MotoCho
                 foreach (usp_KamokuInputSelectRow row in dt
                     .Where(x => !x.IsSegIDNull() && x.SegID == seg && !x.Is入力IDNull() &&
                                 (inpIdS <= x.入力ID && x.入力ID <= inpIdE) &&
-                                x.科目性質ID == 2 &&
-                                (5 <= x.資負正収支 && x.資負正収支 <= 6)))
+                                x.科目性質ID == (int)KamokuSeisituType.Jituzai &&
+                                ((int)KamokuType.Syuueki <= x.資負正収支 && x.資負正収支 <= (int)KamokuType.Hiyou)))
                 {
                     ret.Add(row.ItemID);
                 }
@@ -717,8 +717,8 @@ namespace WELSAVO.KouekiZaimu6.MotoCho
                 foreach (usp_KamokuInputSelectRow row in dt
                     .Where(x => !x.IsSegIDNull() && x.SegID == seg && !x.Is入力IDNull() &&
                                 (inpIdS <= x.入力ID && x.入力ID <= inpIdE) &&
-                                x.科目性質ID == 2 &&
-                                (7 <= x.資負正収支 && x.資負正収支 <= 8)))
+                                x.科目性質ID == (int)KamokuSeisituType.Jituzai &&
+                                ((int)KamokuType.Syuunyuu <= x.資負正収支 && x.資負正収支 <= (int)KamokuType.Sisyutu)))
                 {
                     ret.Add(row.ItemID);
                 }
@@ -756,7 +756,7 @@ namespace WELSAVO.KouekiZaimu6.MotoCho
                 foreach (usp_KamokuInputSelectRow row in dt
                     .Where(x => !x.IsSegIDNull() && x.SegID == seg && !x.Is入力IDNull() &&
                                 (inpIdS <= x.入力ID && x.入力ID <= inpIdE) &&
-                                x.科目性質ID == 2 &&
+                                x.科目性質ID == (int)KamokuSeisituType.Jituzai &&
                                 x.補助FLG == true))
                 {
                     ret.Add(row.ItemID);
@@ -796,7 +796,7 @@ namespace WELSAVO.KouekiZaimu6.MotoCho
                 foreach (usp_KamokuInputSelectRow row in dt
                     .Where(x => !x.IsSegIDNull() && x.SegID == seg && !x.Is入力IDNull() &&
                                 (inpIdS <= x.入力ID && x.入力ID <= inpIdE) &&
-                                x.科目性質ID == 2 &&
+                                x.科目性質ID == (int)KamokuSeisituType.Jituzai &&
                                 x.補助FLG == true))
                 {
                     ret.Add(row.ItemID);
@@ -835,9 +835,9 @@ namespace WELSAVO.KouekiZaimu6.MotoCho
                 foreach (usp_KamokuInputSelectRow row in dt
                     .Where(x => !x.IsSegIDNull() && x.SegID == seg && !x.Is入力IDNull() &&
                                 (inpIdS <= x.入力ID && x.入力ID <= inpIdE) &&
-                                x.科目性質ID == 2 &&
+                                x.科目性質ID == (int)KamokuSeisituType.Jituzai &&
                                 x.補助FLG == true &&
-                                (5 <= x.資負正収支 && x.資負正収支 <= 6)))
+                                ((int)KamokuType.Syuueki <= x.資負正収支 && x.資負正収支 <= (int)KamokuType.Hiyou)))
                 {
                     ret.Add(row.ItemID);
                 }
@@ -877,9 +877,9 @@ namespace WELSAVO.KouekiZaimu6.MotoCho
                 foreach (usp_KamokuInputSelectRow row in dt
                     .Where(x => !x.IsSegIDNull() && x.SegID == seg && !x.Is入力IDNull() &&
                                 (inpIdS <= x.入力ID && x.入力ID <= inpIdE) &&
-                                x.科目性質ID == 2 &&
+                                x.科目性質ID == (int)KamokuSeisituType.Jituzai &&
                                 x.補助FLG == true &&
-                                (7 <= x.資負正収支 && x.資負正収支 <= 8)))
+                                ((int)KamokuType.Syuunyuu <= x.資負正収支 && x.資負正収支 <= (int)KamokuType.Sisyutu)))
                 {
                     ret.Add(row.ItemID);
                 }
@@ -1108,7 +1108,7 @@ namespace WELSAVO.KouekiZaimu6.MotoCho
 
                     // Property 2 only; GetReport and getItemIDList narrow it further by the 資負正収支
                     // range.
-                    string actPLFilter = string.Format("科目性質ID = {0}", 2);
+                    string actPLFilter = string.Format("科目性質ID = {0}", (int)KamokuSeisituType.Jituzai);
 
                     ucKamokuFrom.year = Configuration.Year;
                     ucKamokuFrom.IsFill = false;
@@ -1149,7 +1149,7 @@ namespace WELSAVO.KouekiZaimu6.MotoCho
                         shizKanaKbn.Add(new KeyValuePair<string, string>("Q", kamoku.GetKamokuName("Q")));
                     }
 
-                    string shizan = string.Format("科目性質ID = {0}", 2);
+                    string shizan = string.Format("科目性質ID = {0}", (int)KamokuSeisituType.Jituzai);
 
                     ucKamokuFrom.year = Configuration.Year;
                     ucKamokuFrom.IsFill = false;
@@ -1188,7 +1188,7 @@ namespace WELSAVO.KouekiZaimu6.MotoCho
                     ucKamokuFrom.ABKaikei = ABKaikeiType.AKaikei;
                     ucKamokuFrom.SegType = ucSelectKbn.SelectedSegType;
                     ucKamokuFrom.subSegId = ucSelectKbn.SelectedSegID;
-                    ucKamokuFrom.kamokuSeisituFilter = string.Format("科目性質ID = {0} AND 補助FLG = 1", 2);
+                    ucKamokuFrom.kamokuSeisituFilter = string.Format("科目性質ID = {0} AND 補助FLG = 1", (int)KamokuSeisituType.Jituzai);
                     ucKamokuFrom.itemsKamokuFirstChar = null;
                     ucKamokuFrom.IsFill = true;
                     ucKamokuFrom.fill();
@@ -1199,7 +1199,7 @@ namespace WELSAVO.KouekiZaimu6.MotoCho
                     ucKamokuTo.ABKaikei = ABKaikeiType.AKaikei;
                     ucKamokuTo.SegType = ucSelectKbn.SelectedSegType;
                     ucKamokuTo.subSegId = ucSelectKbn.SelectedSegID;
-                    ucKamokuTo.kamokuSeisituFilter = string.Format("科目性質ID = {0} AND 補助FLG = 1", 2);
+                    ucKamokuTo.kamokuSeisituFilter = string.Format("科目性質ID = {0} AND 補助FLG = 1", (int)KamokuSeisituType.Jituzai);
                     ucKamokuTo.itemsKamokuFirstChar = null;
                     ucKamokuTo.IsFill = true;
                     ucKamokuTo.fill();
@@ -1226,7 +1226,7 @@ namespace WELSAVO.KouekiZaimu6.MotoCho
                     ucKamokuFrom.ABKaikei = ABKaikeiType.BKaikei;
                     ucKamokuFrom.SegType = ucSelectKbn.SelectedSegType;
                     ucKamokuFrom.subSegId = ucSelectKbn.SelectedSegID;
-                    ucKamokuFrom.kamokuSeisituFilter = string.Format("科目性質ID = {0} AND 補助FLG = 1", 2);
+                    ucKamokuFrom.kamokuSeisituFilter = string.Format("科目性質ID = {0} AND 補助FLG = 1", (int)KamokuSeisituType.Jituzai);
                     ucKamokuFrom.itemsKamokuFirstChar = null;
                     ucKamokuFrom.IsFill = true;
                     ucKamokuFrom.fill();
@@ -1237,7 +1237,7 @@ namespace WELSAVO.KouekiZaimu6.MotoCho
                     ucKamokuTo.ABKaikei = ABKaikeiType.BKaikei;
                     ucKamokuTo.SegType = ucSelectKbn.SelectedSegType;
                     ucKamokuTo.subSegId = ucSelectKbn.SelectedSegID;
-                    ucKamokuTo.kamokuSeisituFilter = string.Format("科目性質ID = {0} AND 補助FLG = 1", 2);
+                    ucKamokuTo.kamokuSeisituFilter = string.Format("科目性質ID = {0} AND 補助FLG = 1", (int)KamokuSeisituType.Jituzai);
                     ucKamokuTo.itemsKamokuFirstChar = null;
                     ucKamokuTo.IsFill = true;
                     ucKamokuTo.fill();
@@ -1273,7 +1273,7 @@ namespace WELSAVO.KouekiZaimu6.MotoCho
                         shizActkanaKbn.Add(new KeyValuePair<string, string>("W", kamoku.GetKamokuName("W")));
                     }
 
-                    string shizActan = string.Format("科目性質ID = {0} AND 補助FLG = 1", 2);
+                    string shizActan = string.Format("科目性質ID = {0} AND 補助FLG = 1", (int)KamokuSeisituType.Jituzai);
 
                     ucKamokuFrom.year = Configuration.Year;
                     ucKamokuFrom.IsFill = false;
@@ -1324,7 +1324,7 @@ namespace WELSAVO.KouekiZaimu6.MotoCho
 
                     }
 
-                    string shizanH = string.Format("科目性質ID = {0} AND 補助FLG = 1", 2);
+                    string shizanH = string.Format("科目性質ID = {0} AND 補助FLG = 1", (int)KamokuSeisituType.Jituzai);
 
                     ucKamokuFrom.year = Configuration.Year;
                     ucKamokuFrom.IsFill = false;

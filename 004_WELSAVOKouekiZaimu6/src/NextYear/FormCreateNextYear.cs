@@ -882,7 +882,7 @@ namespace WELSAVO.KouekiZaimu6.NextYear
                         + " and 事業区分ID in (select ID from M事業区分) and s.Insider = 0 group by 事業区分ID, m2.ItemID");
 
             queries.Add(string.Format("delete from S科目集計K where 集計ID in (select ID from M集計期間 where TermType in ({0}) and [Year] = {1})", (byte)Common.TermType.Bef, next_year) +
-                        string.Format(" and ItemID in (select ItemID from M科目 where [Year] = {0} and 科目性質ID = {1})", next_year, 4));
+                        string.Format(" and ItemID in (select ItemID from M科目 where [Year] = {0} and 科目性質ID = {1})", next_year, (int)Common.KamokuSeisituType.SyoumiMeisai));
             // Rows with 科目性質ID 4 are copied as they are into the next-year period with TermType 1,
             // for segments that have UsedSW = 1 in the next year. The period subquery must return
             // exactly one ID.
@@ -895,7 +895,7 @@ namespace WELSAVO.KouekiZaimu6.NextYear
                         string.Format(" where m.[Year] = {0}", current_year) +
                         string.Format(" and 事業区分ID in (select M事業区分_ID from M事業区分Year where [Year] = {0} and UsedSW = 1)", next_year) +
                         string.Format(" and s.ItemID in (select ItemID from M科目 where [Year] = {0}", current_year) +
-                        string.Format(" and 科目性質ID = {0})", 4));
+                        string.Format(" and 科目性質ID = {0})", (int)Common.KamokuSeisituType.SyoumiMeisai));
             return queries;
         }
 
@@ -961,7 +961,7 @@ namespace WELSAVO.KouekiZaimu6.NextYear
                 strSelect += string.Format(" WHERE m.[Year] = {0}", current_year);
                 // Only accounts with 資負正収支 1 or 2 carry an opening balance. Other accounts are not
                 // carried into the new year.
-                strSelect += string.Format(" AND m.資負正収支 in ({0}, {1})", 1, 2);
+                strSelect += string.Format(" AND m.資負正収支 in ({0}, {1})", (int)Common.KamokuType.Sisan, (int)Common.KamokuType.Fusai);
                 // Totals are read only from current-year periods with TermType 0, 2 or 5, and only
                 // for rows with Insider = 0.
                 strSelect += string.Format(" AND src.集計ID in (select ID from M集計期間 where TermType in ({0}, {1}, {2}) and [Year] = {3})", (int)Common.TermType.Month, (int)Common.TermType.Start, (int)Common.TermType.Kessan1, current_year);
@@ -1075,7 +1075,7 @@ namespace WELSAVO.KouekiZaimu6.NextYear
                 strSelect += " ) m2 on m.科目ID = m2.科目ID and m.HojyoCD = m2.HojyoCD";
                 // where部
                 strSelect += string.Format(" where src.集計ID in (select ID from M集計期間 where TermType in ({0}, {1}, {2}) and [Year] = {3})", (int)Common.TermType.Month, (int)Common.TermType.Start, (int)Common.TermType.Kessan1, current_year);
-                strSelect += string.Format(" and m2.資負正収支 in ({0}, {1})", 1, 2);
+                strSelect += string.Format(" and m2.資負正収支 in ({0}, {1})", (int)Common.KamokuType.Sisan, (int)Common.KamokuType.Fusai);
                 strSelect += " and Insider = 0";
                 strSelect += " AND src.事業区分ID IN (select ID from M事業区分)";
                 strSelect += " group by src.事業区分ID";
@@ -1110,7 +1110,7 @@ namespace WELSAVO.KouekiZaimu6.NextYear
                 strSelect += " ) m2 on m.科目ID = m2.科目ID and m.HojyoCD = m2.HojyoCD";
                 // where部
                 strSelect += string.Format(" where src.集計ID in (select ID from M集計期間 where TermType in ({0}, {1}, {2}) and [Year] = {3})", (int)Common.TermType.Month, (int)Common.TermType.Start, (int)Common.TermType.Kessan1, current_year);
-                strSelect += string.Format(" and m2.資負正収支 in ({0}, {1})", 1, 2);
+                strSelect += string.Format(" and m2.資負正収支 in ({0}, {1})", (int)Common.KamokuType.Sisan, (int)Common.KamokuType.Fusai);
                 strSelect += " and Insider = 0";
                 strSelect += " AND src.事業区分ID IN (select ID from M事業区分)";
                 strSelect += " group by m2.HojyoID";
@@ -1155,8 +1155,8 @@ namespace WELSAVO.KouekiZaimu6.NextYear
                         strSelect += " from M科目";
                         strSelect += string.Format(" inner join M事業区分別科目 ON M科目.ItemID = M事業区分別科目.ItemID and M事業区分別科目.事業区分ID = {0}", row.ID);
                         strSelect += string.Format(" left join S科目集計K AS 科目集計 ON M科目.ItemID = 科目集計.ItemID and 科目集計.事業区分ID = {0}", row.ID);
-                        strSelect += string.Format(" where M科目.科目性質ID = {0}", 2);
-                        strSelect += string.Format(" and 資負正収支 = {0}", 1);
+                        strSelect += string.Format(" where M科目.科目性質ID = {0}", (int)Common.KamokuSeisituType.Jituzai);
+                        strSelect += string.Format(" and 資負正収支 = {0}", (int)Common.KamokuType.Sisan);
                         strSelect += " and M科目.資金収支 = 1";
                         strSelect += string.Format(" and M科目.[Year] = {0}", Configuration.Year);
                         strSelect += string.Format(" and 科目集計.集計ID in (select ID from M集計期間 where TermType in ({0}, {1}, {2}) and [Year] = {3})", (int)Common.TermType.Month, (int)Common.TermType.Start, (int)Common.TermType.Kessan1, Configuration.Year);
@@ -1167,8 +1167,8 @@ namespace WELSAVO.KouekiZaimu6.NextYear
                         strSelect += " from M科目";
                         strSelect += string.Format(" inner join M事業区分別科目 ON M科目.ItemID = M事業区分別科目.ItemID and M事業区分別科目.事業区分ID = {0}", row.ID);
                         strSelect += string.Format(" left join S科目集計K AS 科目集計 on M科目.ItemID = 科目集計.ItemID and 科目集計.事業区分ID = {0}", row.ID);
-                        strSelect += string.Format(" where M科目.科目性質ID = {0}", 2);
-                        strSelect += string.Format(" and 資負正収支 = {0}", 2);
+                        strSelect += string.Format(" where M科目.科目性質ID = {0}", (int)Common.KamokuSeisituType.Jituzai);
+                        strSelect += string.Format(" and 資負正収支 = {0}", (int)Common.KamokuType.Fusai);
                         strSelect += " and M科目.資金収支 = 1";
                         strSelect += string.Format(" and M科目.[Year] = {0}", Configuration.Year);
                         strSelect += string.Format(" and 科目集計.集計ID in (select ID from M集計期間 where TermType in ({0}, {1}, {2}) and [Year] = {3})", (int)Common.TermType.Month, (int)Common.TermType.Start, (int)Common.TermType.Kessan1, Configuration.Year);

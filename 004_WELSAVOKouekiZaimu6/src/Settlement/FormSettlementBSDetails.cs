@@ -138,7 +138,7 @@ namespace WELSAVO.KouekiZaimu6.Settlement
                         // Only rows with 科目性質ID 4 get editable amount cells. Save uses each cell's
                         // ReadOnly flag to decide which rows to write, so this flag is what
                         // selects the rows that are persisted.
-                        if (!row.Is科目性質IDNull() && (row.科目性質ID == 4))
+                        if (!row.Is科目性質IDNull() && (row.科目性質ID == (int)KamokuSeisituType.SyoumiMeisai))
                         {
                             this.gcMultiRowFurikae[delta, "gcNumCellMoney1"].ReadOnly = false;
                             this.gcMultiRowFurikae[delta, "gcNumCellMoney1"].Selectable = true;

@@ -434,7 +434,7 @@ namespace WELSAVO.KouekiZaimu6.TaxDeclarationDoc
             {
                 case "btnCellItem":
                     // 科目検索
-                    using (var formSearchItem = new WELSAVO.KouekiZaimu6.Search.FormSearchKamoku("入力ID", FncZ.GetDataTable_KeuValueListFormat(_KamokuItem), Configuration.Year, 0, string.Format("科目性質ID = {0}", 2)))
+                    using (var formSearchItem = new WELSAVO.KouekiZaimu6.Search.FormSearchKamoku("入力ID", FncZ.GetDataTable_KeuValueListFormat(_KamokuItem), Configuration.Year, 0, string.Format("科目性質ID = {0}", (int)KamokuSeisituType.Jituzai)))
                     {
                         formSearchItem.kamokuIdSelected += this.formSearchItem_IDSelected;
                         formSearchItem.ShowDialog(this);
@@ -481,9 +481,9 @@ namespace WELSAVO.KouekiZaimu6.TaxDeclarationDoc
 
                 int inpId = mr.Rows[e.RowIndex].Cells[e.CellIndex].Value.Replace(0).ToInt32();
 
-                if (this.m科目DataTable.Where(x => !x.Is入力IDNull() && 0 < x.入力ID && x.入力ID == inpId && x.科目性質ID == 2).Any())
+                if (this.m科目DataTable.Where(x => !x.Is入力IDNull() && 0 < x.入力ID && x.入力ID == inpId && x.科目性質ID == (int)KamokuSeisituType.Jituzai).Any())
                 {
-                    var formData = this.m科目DataTable.Where(x => !x.Is入力IDNull() && x.入力ID == inpId && x.科目性質ID == 2).First();
+                    var formData = this.m科目DataTable.Where(x => !x.Is入力IDNull() && x.入力ID == inpId && x.科目性質ID == (int)KamokuSeisituType.Jituzai).First();
 
                     var dupulicate = false;
 

@@ -430,18 +430,18 @@ namespace WELSAVO.KouekiZaimu6.Budget
             DataView dataView = new DataView(dt);
 
             int cnt = 0;
-            KamokuType lower90, higher91;
+            KamokuType lowerType, higherType;
             if (gcMultiRow == gcMultiRowCF)
             {
-                lower90 = KamokuType.Syuunyuu;
-                higher91 = KamokuType.Sisyutu;
+                lowerType = KamokuType.Syuunyuu;
+                higherType = KamokuType.Sisyutu;
             }
             else
             {
-                lower90 = KamokuType.Syuueki;
-                higher91 = KamokuType.Hiyou;
+                lowerType = KamokuType.Syuueki;
+                higherType = KamokuType.Hiyou;
             }
-            dataView.RowFilter = string.Format("{0} <= 資負正収支 AND 資負正収支 <= {1}", (int)lower90, (int)higher91);
+            dataView.RowFilter = string.Format("{0} <= 資負正収支 AND 資負正収支 <= {1}", (int)lowerType, (int)higherType);
             dataView.Sort = "Seq, Sort1, Sort2, Sort3, Sort4, Sort5, Sort6";
             gcMultiRow.RowCount = dataView.Count;
             gcMultiRow.CellValueChanged -= new EventHandler<CellEventArgs>(gcMultiRow_CellValueChanged);

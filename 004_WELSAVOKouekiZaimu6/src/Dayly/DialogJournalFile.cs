@@ -460,25 +460,25 @@ namespace WELSAVO.KouekiZaimu6.Dayly
                 {
                     // Kubun 2 is treated as always passing, matching PicVisible, so resolution and
                     // bit depth are not consulted for it.
-                    if (_slipFilertn.Kubun == 2)
+                    if (_slipFilertn.Kubun == (short)FilekubunType.Type2_ElectronicTrading)
                     {
-                        _slipFilertn.SavecheckSW = 1;
+                        _slipFilertn.SavecheckSW = (short)SavecheckSWType.Type1_OK;
                     }
                     else
                     {
                         if (pictureBoxResolution.Visible == true && pictureBoxKaityo.Visible == true)
                         {
-                            _slipFilertn.SavecheckSW = 1;
+                            _slipFilertn.SavecheckSW = (short)SavecheckSWType.Type1_OK;
                         }
                         else
                         {
-                            _slipFilertn.SavecheckSW = 2;
+                            _slipFilertn.SavecheckSW = (short)SavecheckSWType.Type2_NG;
                         }
                     }
                 }
                 else
                 {
-                    _slipFilertn.SavecheckSW = 0;
+                    _slipFilertn.SavecheckSW = (short)SavecheckSWType.Type0_Non;
                 }
 
                 _slipFilertn.FileSize = _slipFile.FileSize;
@@ -526,7 +526,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
             short Kubun = Nz.Replace(comboKubun.SelectedValue, 0).ToInt16();
 
 
-            if (Kubun == 3)
+            if (Kubun == (short)FilekubunType.Type3_Other)
             {
                 pictureBoxResolution.Visible = false;
                 pictureBoxKaityo.Visible = false;
@@ -573,7 +573,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
                 pictureBoxKaityo.Visible = false;
             }
 
-            if (Kubun == 2)
+            if (Kubun == (short)FilekubunType.Type2_ElectronicTrading)
             {
                 pictureBoxSavecheckSW.Image = Properties.Resources.button_ok_22;
                 pictureBoxSavecheckSW.Visible = true;

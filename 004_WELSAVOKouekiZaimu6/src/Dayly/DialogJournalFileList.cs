@@ -156,13 +156,13 @@ namespace WELSAVO.KouekiZaimu6.Dayly
                     gcMultiRow.SetValue(rowIndex, MULTIROW_CELL_EDITSTATENAME, editStateName);
 
                     //セーブチェック
-                    if (value.SavecheckSW == 0)
+                    if (value.SavecheckSW == (short)SavecheckSWType.Type0_Non)
                     {
                         // SavecheckSW 0 shows no icon and 1 shows the OK icon. Any other value
                         // shows the delete icon.
                         gcMultiRow.SetValue(rowIndex, MULTIROW_CELL_SAVECHECKSW, null);
                     }
-                    else if (value.SavecheckSW == 1)
+                    else if (value.SavecheckSW == (short)SavecheckSWType.Type1_OK)
                     {
                         gcMultiRow.SetValue(rowIndex, MULTIROW_CELL_SAVECHECKSW, KouekiZaimu6.Properties.Resources.button_ok_16);
                     }

@@ -451,7 +451,7 @@ namespace WELSAVO.KouekiZaimu6.Budget
                 string kamokuName = string.Empty;
 
                 {
-                    kamokuName = ("".ToString()).PadLeft((Int32)r.大中小細, '　') + r.科目表示用;
+                    kamokuName = "".PadLeft(r.大中小細, '　') + r.科目表示用;
                 }
                 gcMultiRow.SetValue(cnt, CELL_ITEM_ID, r.ItemID);
                 gcMultiRow.SetValue(cnt, CELL_KAMOKU_TYPE, r.資負正収支);

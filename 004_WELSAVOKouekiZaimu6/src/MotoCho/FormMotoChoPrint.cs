@@ -302,10 +302,9 @@ namespace WELSAVO.KouekiZaimu6.MotoCho
                 useMonth.Add((int)lmsn);
             }
 
-            // AKaikei is compared through int casts while BKaikei uses the enum. Both are plain
-            // ledgers, with no sub-account filter (empty string) and the sub-account flag set to
-            // false.
-            if ((int)(PrintMotoChoReport)comboBoxReportType.SelectedValue == (int)PrintMotoChoReport.AKaikei || (PrintMotoChoReport)comboBoxReportType.SelectedValue == PrintMotoChoReport.BKaikei)
+            // AKaikei and BKaikei are plain ledgers, with no sub-account filter (empty string)
+            // and the sub-account flag set to false.
+            if ((PrintMotoChoReport)comboBoxReportType.SelectedValue == PrintMotoChoReport.AKaikei || (PrintMotoChoReport)comboBoxReportType.SelectedValue == PrintMotoChoReport.BKaikei)
             {
                 ret = new GenerateMotoCho(kaikei,
                                             ucSelectKbn.dtSubSegIds,
@@ -545,9 +544,9 @@ namespace WELSAVO.KouekiZaimu6.MotoCho
             }
 
             usp_KamokuInputSelectDataTable dt = new usp_KamokuInputSelectDataTable();
-            // Value 0 is compared as an int and takes the A-side fill. Its rows are filtered by
-            // the common condition at the end of the method.
-            if ((int)(PrintMotoChoReport)comboBoxReportType.SelectedValue == 0)
+            // AKaikei takes the A-side fill. Its rows are filtered by the common condition at
+            // the end of the method.
+            if ((PrintMotoChoReport)comboBoxReportType.SelectedValue == PrintMotoChoReport.AKaikei)
             {
                 using (usp_KamokuInputSelectTableAdapter allAdapter = new usp_KamokuInputSelectTableAdapter())
                 {

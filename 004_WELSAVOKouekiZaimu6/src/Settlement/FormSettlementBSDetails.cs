@@ -169,8 +169,8 @@ namespace WELSAVO.KouekiZaimu6.Settlement
             {
                 // An empty cell counts as 0. With setting 1, Money1 500 and Money2 300 give 200.
                 // Any other setting gives -200.
-                decimal num = Nz.Replace(this.gcMultiRowFurikae[e.RowIndex, "gcNumCellMoney1"].Value, (decimal) 0M).ToDecimal();
-                decimal num2 = Nz.Replace(this.gcMultiRowFurikae[e.RowIndex, "gcNumCellMoney2"].Value, (decimal) 0M).ToDecimal();
+                decimal num = Nz.Replace(this.gcMultiRowFurikae[e.RowIndex, "gcNumCellMoney1"].Value, 0M).ToDecimal();
+                decimal num2 = Nz.Replace(this.gcMultiRowFurikae[e.RowIndex, "gcNumCellMoney2"].Value, 0M).ToDecimal();
                 if (Settings.Default.SettlementBS_Diff == 1)
                 {
                     this.gcMultiRowFurikae[e.RowIndex, "gcNumCellMoney3"].Value = num - num2;
@@ -259,13 +259,13 @@ namespace WELSAVO.KouekiZaimu6.Settlement
             List<string> sqls = new List<string>();
             for (int i = 0; i < this.gcMultiRowFurikae.RowCount; i++)
             {
-                Nz.Replace(this.gcMultiRowFurikae[i, "txtKamokuID"].Value, (object) string.Empty).ToString();
-                int num2 = Nz.Replace(this.gcMultiRowFurikae[i, "txtItemID"].Value, (object) 0).ToInt32();
+                Nz.Replace(this.gcMultiRowFurikae[i, "txtKamokuID"].Value, string.Empty).ToString();
+                int num2 = Nz.Replace(this.gcMultiRowFurikae[i, "txtItemID"].Value, 0).ToInt32();
                 // Money1 is stored against the current period. A zero amount deletes the row
                 // instead of storing 0.
                 if (!this.gcMultiRowFurikae[i, "gcNumCellMoney1"].ReadOnly)
                 {
-                    decimal num3 = Nz.Replace(this.gcMultiRowFurikae[i, "gcNumCellMoney1"].Value, (decimal) 0M).ToDecimal();
+                    decimal num3 = Nz.Replace(this.gcMultiRowFurikae[i, "gcNumCellMoney1"].Value, 0M).ToDecimal();
                     string str = $"WHERE 集計ID = {this._calcId} AND 事業区分ID = {this._segId} AND ItemID = {num2}";
                     if (num3 == 0M)
                     {
@@ -281,7 +281,7 @@ namespace WELSAVO.KouekiZaimu6.Settlement
                 // Same handling as Money1, but against the prior period _prevId.
                 if (!this.gcMultiRowFurikae[i, "gcNumCellMoney2"].ReadOnly)
                 {
-                    decimal num4 = Nz.Replace(this.gcMultiRowFurikae[i, "gcNumCellMoney2"].Value, (decimal) 0M).ToDecimal();
+                    decimal num4 = Nz.Replace(this.gcMultiRowFurikae[i, "gcNumCellMoney2"].Value, 0M).ToDecimal();
                     string str2 = $"WHERE 集計ID = {this._prevId} AND 事業区分ID = {this._segId} AND ItemID = {num2}";
                     if (num4 == 0M)
                     {

@@ -459,8 +459,8 @@ namespace WELSAVO.KouekiZaimu6.Dayly
         }
 
         /// <summary>
-        /// The combo values 1 to 5 are matched by number in changeReportType and cast to
-        /// DaylyReportType in GetReport. Both rely on these IDs lining up with the enum values.
+        /// The combo IDs are the DaylyReportType values: changeReportType compares them with the
+        /// enum and GetReport casts them back to DaylyReportType.
         /// </summary>
         private void settingComboBox()
         {
@@ -472,11 +472,11 @@ namespace WELSAVO.KouekiZaimu6.Dayly
             dtRepos.Columns.Add("Name", typeof(string));
 
             var dic = new List<KeyValuePair<int, string>>();
-            dic.Add(new KeyValuePair<int, string>(1, LabeledEnumAttribute.GetLabel(DaylyReportType.type1)));
-            dic.Add(new KeyValuePair<int, string>(2, LabeledEnumAttribute.GetLabel(DaylyReportType.type2)));
-            dic.Add(new KeyValuePair<int, string>(3, LabeledEnumAttribute.GetLabel(DaylyReportType.type3)));
-            dic.Add(new KeyValuePair<int, string>(4, LabeledEnumAttribute.GetLabel(DaylyReportType.type4)));
-            dic.Add(new KeyValuePair<int, string>(5, LabeledEnumAttribute.GetLabel(DaylyReportType.type5)));
+            dic.Add(new KeyValuePair<int, string>((int)DaylyReportType.type1, LabeledEnumAttribute.GetLabel(DaylyReportType.type1)));
+            dic.Add(new KeyValuePair<int, string>((int)DaylyReportType.type2, LabeledEnumAttribute.GetLabel(DaylyReportType.type2)));
+            dic.Add(new KeyValuePair<int, string>((int)DaylyReportType.type3, LabeledEnumAttribute.GetLabel(DaylyReportType.type3)));
+            dic.Add(new KeyValuePair<int, string>((int)DaylyReportType.type4, LabeledEnumAttribute.GetLabel(DaylyReportType.type4)));
+            dic.Add(new KeyValuePair<int, string>((int)DaylyReportType.type5, LabeledEnumAttribute.GetLabel(DaylyReportType.type5)));
 
             foreach (var kvp in dic)
             {
@@ -506,25 +506,25 @@ namespace WELSAVO.KouekiZaimu6.Dayly
             // shown.
             var type = WELSAVO.DB.Nz.Replace(this.comboBoxReportType.SelectedValue, 1).ToInt32();
             this.checkBoxPrintHojyo.Visible = false;
-            if (type == 1)
+            if (type == (int)DaylyReportType.type1)
             {
                 this.textBoxTitleNormal.Visible = true;
                 this.checkBoxDspKamokuHierarcy.Visible = true;
                 this.checkBoxPrintHojyo.Visible = true;
             }
-            else if (type == 2)
+            else if (type == (int)DaylyReportType.type2)
             {
                 this.textBoxTitleCash.Visible = true;
                 this.checkBoxDspKamokuHierarcy.Visible = true;
                 this.checkBoxPrintHojyo.Visible = true;
             }
-            else if (type == 3)
+            else if (type == (int)DaylyReportType.type3)
             {
                 this.textBoxTitleCF.Visible = true;
                 this.checkBoxDspKamokuHierarcy.Visible = true;
                 this.checkBoxPrintHojyo.Visible = true;
             }
-            else if (type == 4)
+            else if (type == (int)DaylyReportType.type4)
             {
                 this.textBoxTitleHojyo.Visible = true;
                 this.groupBox2.Visible = true;
@@ -542,7 +542,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
                 this.ucKamokuTo.kamokuSeisituFilter = string.Format("科目性質ID = {0} AND 補助FLG = 1", System.Convert.ToInt32(KamokuSeisituType.Jituzai));
                 this.ucKamokuTo.fill();
             }
-            else if (type == 5)
+            else if (type == (int)DaylyReportType.type5)
             {
                 this.textBoxTitleHojyoCF.Visible = true;
                 this.groupBox2.Visible = true;

@@ -842,7 +842,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
                 return false;
             }
 
-            if (Nz.Replace(comboSize.SelectedValue, 0).ToInt16() == 1)
+            if (Nz.Replace(comboSize.SelectedValue, 0).ToInt16() == (short)FileSizeType.Type1_Input)
             {
                 if (gcNumberSizeWide.Value == null)
                 {
@@ -864,7 +864,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
             }
 
             // スキャナ保存の場合のチェック
-            if (Nz.Replace(comboKubun.SelectedValue, 0).ToInt16() == 1)
+            if (Nz.Replace(comboKubun.SelectedValue, 0).ToInt16() == (short)FilekubunType.Type1_Scanner)
             {
                 bool iCheckSW = false;
                 string fileName = gcTextBoxFileName.Text;
@@ -1100,7 +1100,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
 
             // Size 1 is the only choice that takes a width and height. Check also requires both
             // values for it, and any other choice clears them.
-            if ((int)comboSize.SelectedValue == 1)
+            if ((int)comboSize.SelectedValue == (int)FileSizeType.Type1_Input)
             {
                 gcNumberSizeWide.Enabled = true;
                 gcNumberSizeHeight.Enabled = true;

@@ -270,13 +270,13 @@ namespace WELSAVO.KouekiZaimu6.Dayly
                     {
                         switch (filerow.SavecheckSW)
                         {
-                            case 0:
+                            case (short)SavecheckSWType.Type0_Non:
                                 // A SavecheckSW of 0 shows no icon, 1 shows the OK icon, and any
                                 // other value shows the delete icon; a null value leaves the cell
                                 // as it is.
                                 this.gcMultiRow.SetValue(rowIndex, CELL_SAVECHECKSW, null);
                                 break;
-                            case 1:
+                            case (short)SavecheckSWType.Type1_OK:
                                 this.gcMultiRow.SetValue(rowIndex, CELL_SAVECHECKSW, WELSAVO.KouekiZaimu6.Properties.Resources.button_ok_16);
                                 break;
                             default:

@@ -726,11 +726,11 @@ namespace WELSAVO.KouekiZaimu6.Dayly
                     MessageDialog.ShowExclamation("ファイルオープンに失敗しました。");
                     return;
                 }
-                bool boolIntStatus1;
+                bool saved;
                 // The copy is written first, and the file is opened only when writing succeeded.
-                boolIntStatus1 = FileSave(value, strFileName);
+                saved = FileSave(value, strFileName);
 
-                if (boolIntStatus1 == true)
+                if (saved == true)
                 {
                     // Runs only after the copy was written, and opens it with the program
                     // associated with its extension.

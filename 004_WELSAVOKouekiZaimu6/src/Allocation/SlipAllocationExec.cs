@@ -168,12 +168,12 @@ namespace WELSAVO.KouekiZaimu6.Allocation
 
             try
             {
-                List<int> deb = lsIds.Select(x => x.Key).ToList();
+                List<int> calcIds = lsIds.Select(x => x.Key).ToList();
                 int count = 1;
-                foreach (int SlipHeadID in deb)
+                foreach (int calcId in calcIds)
                 {
                     //対象仕訳明細
-                    jSlipHeadBindingSource.Filter = "集計ID = " + SlipHeadID + " AND 事業区分ID = " + AllocationSegID.ToString() + " AND UsedSW = 1";
+                    jSlipHeadBindingSource.Filter = "集計ID = " + calcId + " AND 事業区分ID = " + AllocationSegID.ToString() + " AND UsedSW = 1";
                     foreach (object rowObj in jSlipHeadBindingSource)
                     {
                         // Each source slip gets its own working DataSet. AddData merges it into
@@ -340,7 +340,7 @@ namespace WELSAVO.KouekiZaimu6.Allocation
                     }
                     
                     //配分処理更新
-                    dsAllocation.JAllocationManage.AddJAllocationManageRow(SlipHeadID, AllocationSegID, DateTime.UtcNow);
+                    dsAllocation.JAllocationManage.AddJAllocationManageRow(calcId, AllocationSegID, DateTime.UtcNow);
                 }
 
                 //集計ID更新

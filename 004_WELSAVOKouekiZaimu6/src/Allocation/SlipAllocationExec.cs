@@ -193,19 +193,19 @@ namespace WELSAVO.KouekiZaimu6.Allocation
                         {
                             bool ISDrBasedSide = true;
                             Int32 SettingID = 0;
-                            bool HojyoFlg = false;
+                            bool SettingFound = false;
 
                             //配分条件判定(借方)
                             if (BaseBodyKRows[i].IsDrHojyoIDNull() || BaseBodyKRows[i].DrHojyoID == 0)
                             {
-                                HojyoFlg = dsAllocation.MAllocationHead.Where(x => x.SegID == AllocationSegID && x.ItemID == BaseBodyKRows[i].DrItemID).Any();
+                                SettingFound = dsAllocation.MAllocationHead.Where(x => x.SegID == AllocationSegID && x.ItemID == BaseBodyKRows[i].DrItemID).Any();
                             }
                             else
                             {
-                                HojyoFlg = dsAllocation.MAllocationHead.Where(x => x.SegID == AllocationSegID && x.ItemID == BaseBodyKRows[i].DrItemID && x.HojyoID == BaseBodyKRows[i].DrHojyoID).Any();
+                                SettingFound = dsAllocation.MAllocationHead.Where(x => x.SegID == AllocationSegID && x.ItemID == BaseBodyKRows[i].DrItemID && x.HojyoID == BaseBodyKRows[i].DrHojyoID).Any();
                             }
 
-                            if (HojyoFlg)
+                            if (SettingFound)
                             {
                                 if (BaseBodyKRows[i].IsDrHojyoIDNull() || BaseBodyKRows[i].DrHojyoID == 0)
                                 {
@@ -222,14 +222,14 @@ namespace WELSAVO.KouekiZaimu6.Allocation
                                 //配分条件判定(貸方)
                                 if (BaseBodyKRows[i].IsCrHojyoIDNull() || BaseBodyKRows[i].CrHojyoID == 0)
                                 {
-                                    HojyoFlg = dsAllocation.MAllocationHead.Where(x => x.SegID == AllocationSegID && x.ItemID == BaseBodyKRows[i].CrItemID).Any();
+                                    SettingFound = dsAllocation.MAllocationHead.Where(x => x.SegID == AllocationSegID && x.ItemID == BaseBodyKRows[i].CrItemID).Any();
                                 }
                                 else
                                 {
-                                    HojyoFlg = dsAllocation.MAllocationHead.Where(x => x.SegID == AllocationSegID && x.ItemID == BaseBodyKRows[i].CrItemID && x.HojyoID == BaseBodyKRows[i].CrHojyoID).Any();
+                                    SettingFound = dsAllocation.MAllocationHead.Where(x => x.SegID == AllocationSegID && x.ItemID == BaseBodyKRows[i].CrItemID && x.HojyoID == BaseBodyKRows[i].CrHojyoID).Any();
                                 }
 
-                                if (HojyoFlg)
+                                if (SettingFound)
                                 {
                                     if (BaseBodyKRows[i].IsCrHojyoIDNull() || BaseBodyKRows[i].CrHojyoID == 0)
                                     {
@@ -250,7 +250,7 @@ namespace WELSAVO.KouekiZaimu6.Allocation
 
 
                             //判定出来た場合は配分処理
-                            if (HojyoFlg)
+                            if (SettingFound)
                             {
                                 _mAllocationHeadBindingSource.Filter = "SettingID = " + SettingID;
                                 foreach (object rowObj2 in _mAllocationHeadBindingSource)

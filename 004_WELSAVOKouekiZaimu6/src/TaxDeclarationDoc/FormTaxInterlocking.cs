@@ -640,14 +640,14 @@ namespace WELSAVO.KouekiZaimu6.TaxDeclarationDoc {
                     item.Delete();
                 }
                 //家賃・不動産売上(マンション管理組合法人)（1種類）※999項目
-                if (dsTaxDeclarationDoc.T事業区分別売上高.Where(x => x.RowState != DataRowState.Deleted && x.事業区分 == 999).Any()) {
-                    var target2 = dsTaxDeclarationDoc.T事業区分別売上高.Where(x => x.RowState != DataRowState.Deleted && x.事業区分 == 999).First();
-                    target2.決算金額 = 1;
+                if (dsTaxDeclarationDoc.T事業区分別売上高.Where(x => x.RowState != DataRowState.Deleted && x.事業区分 == (int)KannidataJigyoKubun.TaxInpType).Any()) {
+                    var target2 = dsTaxDeclarationDoc.T事業区分別売上高.Where(x => x.RowState != DataRowState.Deleted && x.事業区分 == (int)KannidataJigyoKubun.TaxInpType).First();
+                    target2.決算金額 = (int)TaxInpKubun.Include;
                 } else {
                     var dr = dsTaxDeclarationDoc.T事業区分別売上高.NewT事業区分別売上高Row();
                     dr.Year = Configuration.Year;
-                    dr.事業区分 = 999;
-                    dr.決算金額 = 1;
+                    dr.事業区分 = (int)KannidataJigyoKubun.TaxInpType;
+                    dr.決算金額 = (int)TaxInpKubun.Include;
                     dsTaxDeclarationDoc.T事業区分別売上高.AddT事業区分別売上高Row(dr);
                 }
 
@@ -678,7 +678,7 @@ namespace WELSAVO.KouekiZaimu6.TaxDeclarationDoc {
                 decimal zeinuken = 0;
 
                 //事業区分の税抜金額と税込金額を合算させる
-                foreach (var dr in dsTaxDeclarationDoc.T事業区分別売上高.Where(x => x.RowState != DataRowState.Deleted && x.事業区分 <= 6)) {
+                foreach (var dr in dsTaxDeclarationDoc.T事業区分別売上高.Where(x => x.RowState != DataRowState.Deleted && x.事業区分 <= (int)KannidataJigyoKubun.Kubun6)) {
                     //税抜金額
                     zeinuken =
                          (dr.Is税抜金額8Null() ? 0 : dr.税抜金額8)

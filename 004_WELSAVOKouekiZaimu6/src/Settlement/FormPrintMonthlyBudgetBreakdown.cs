@@ -265,7 +265,7 @@ namespace WELSAVO.KouekiZaimu6.Settlement
                     //セグタイプ
                     SegType segType1 = SegType.JigyoGroup;
                     //決算科目印刷有無
-                    bool val1 = ucBudgetBreakdownPL.checkBoxPrintKessai.Checked;
+                    bool printKessai1 = ucBudgetBreakdownPL.checkBoxPrintKessai.Checked;
                     //予算科目印刷有無
                     int printBudget1 = (int)ucBudgetBreakdownPL.ucComboPrintKamoku.SelectedValue;
                     //印刷タイトル
@@ -277,7 +277,7 @@ namespace WELSAVO.KouekiZaimu6.Settlement
                     rpt = new GenerateMonthlyBudgetBreakdown(
                         reportType1,//借対or収支チェック
                         segType1,//セグタイプ     
-                        val1,//決算科目印刷有無  
+                        printKessai1,//決算科目印刷有無  
                         printBudget1,//予算科目印刷有無
                         title1,//印刷タイトル
                         FncZ.FormatJapaneseCalendar(ucComboMonth1.StartDate.Value) + "から" + FncZ.FormatJapaneseCalendar(ucComboMonth2.EndDate.Value) + "まで",
@@ -301,7 +301,7 @@ namespace WELSAVO.KouekiZaimu6.Settlement
                     //セグタイプ
                     SegType segType2 = SegType.JigyoGroup;
                     //決算科目印刷有無
-                    bool val2 = ucBudgetBreakdownCF.checkBoxPrintKessai.Checked;
+                    bool printKessai2 = ucBudgetBreakdownCF.checkBoxPrintKessai.Checked;
                     //予算科目印刷有無
                     int printBudget2 = (int)ucBudgetBreakdownCF.ucComboPrintKamoku.SelectedValue;
                     //印刷タイトル
@@ -310,7 +310,7 @@ namespace WELSAVO.KouekiZaimu6.Settlement
                     rpt = new GenerateMonthlyBudgetBreakdown(
                         reportType2,//借対or収支チェック
                         segType2,//セグタイプ     
-                        val2,//決算科目印刷有無  
+                        printKessai2,//決算科目印刷有無  
                         printBudget2,//予算科目印刷有無
                         title2,//印刷タイトル
                         FncZ.FormatJapaneseCalendar(ucComboMonth1.StartDate.Value) + "から" + FncZ.FormatJapaneseCalendar(ucComboMonth2.EndDate.Value) + "まで",

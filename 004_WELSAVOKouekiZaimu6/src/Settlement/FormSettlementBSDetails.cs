@@ -101,62 +101,62 @@ namespace WELSAVO.KouekiZaimu6.Settlement
                     DataView view = new DataView(table) {
                         Sort = "Sort, Sort1, Sort2, Sort3, Sort4, Sort5, Sort6"
                     };
-                    int delta = 0;
+                    int rowIndex = 0;
                     // Detached while loading, so the SetValue calls below do not recompute Money3
                     // and overwrite the Money3 value returned by the query. It is reattached after
                     // the loop.
                     this.gcMultiRowFurikae.CellValueChanged -= new EventHandler<CellEventArgs>(this.gcMultiRowFurikae_CellValueChanged);
                     // Grid row index follows the sorted view, not the table order. RowCount was
                     // sized to the table beforehand, so every index is valid.
-                    foreach (DataRowView local1 in view)
+                    foreach (DataRowView rowView in view)
                     {
-                        DsPrint.usp_SettlementBSRow row = (DsPrint.usp_SettlementBSRow) local1.Row;
+                        DsPrint.usp_SettlementBSRow row = (DsPrint.usp_SettlementBSRow) rowView.Row;
                         // Null name parts become empty, but all six full-width separators are
                         // always added, even when later parts are missing.
-                        string str = ((((((((((((row.Is科目名1Null() ? string.Empty : row.科目名1) + @"　") + (row.Is科目名2Null() ? string.Empty : row.科目名2)) + @"　") + (row.Is科目名3Null() ? string.Empty : row.科目名3)) + @"　") + (row.Is科目名4Null() ? string.Empty : row.科目名4)) + @"　") + (row.Is科目名5Null() ? string.Empty : row.科目名5)) + @"　") + (row.Is科目名6Null() ? string.Empty : row.科目名6)) + @"　") + (row.Is科目名7Null() ? string.Empty : row.科目名7);
+                        string kamokuName = ((((((((((((row.Is科目名1Null() ? string.Empty : row.科目名1) + @"　") + (row.Is科目名2Null() ? string.Empty : row.科目名2)) + @"　") + (row.Is科目名3Null() ? string.Empty : row.科目名3)) + @"　") + (row.Is科目名4Null() ? string.Empty : row.科目名4)) + @"　") + (row.Is科目名5Null() ? string.Empty : row.科目名5)) + @"　") + (row.Is科目名6Null() ? string.Empty : row.科目名6)) + @"　") + (row.Is科目名7Null() ? string.Empty : row.科目名7);
                         if (!row.IsItemIDNull())
                         {
-                            this.gcMultiRowFurikae.SetValue(delta, "txtItemID", row.ItemID);
+                            this.gcMultiRowFurikae.SetValue(rowIndex, "txtItemID", row.ItemID);
                         }
                         if (!row.Is科目IDNull())
                         {
-                            this.gcMultiRowFurikae.SetValue(delta, "txtKamokuID", row.科目ID);
+                            this.gcMultiRowFurikae.SetValue(rowIndex, "txtKamokuID", row.科目ID);
                         }
-                        this.gcMultiRowFurikae.SetValue(delta, "txtKamokuName", str);
+                        this.gcMultiRowFurikae.SetValue(rowIndex, "txtKamokuName", kamokuName);
                         if (!row.IsMoney1Null())
                         {
-                            this.gcMultiRowFurikae.SetValue(delta, "gcNumCellMoney1", row.Money1);
+                            this.gcMultiRowFurikae.SetValue(rowIndex, "gcNumCellMoney1", row.Money1);
                         }
                         if (!row.IsMoney2Null())
                         {
-                            this.gcMultiRowFurikae.SetValue(delta, "gcNumCellMoney2", row.Money2);
+                            this.gcMultiRowFurikae.SetValue(rowIndex, "gcNumCellMoney2", row.Money2);
                         }
                         if (!row.IsMoney3Null())
                         {
-                            this.gcMultiRowFurikae.SetValue(delta, "gcNumCellMoney3", row.Money3);
+                            this.gcMultiRowFurikae.SetValue(rowIndex, "gcNumCellMoney3", row.Money3);
                         }
                         // Only rows with 科目性質ID 4 get editable amount cells. Save uses each cell's
                         // ReadOnly flag to decide which rows to write, so this flag is what
                         // selects the rows that are persisted.
                         if (!row.Is科目性質IDNull() && (row.科目性質ID == (int)KamokuSeisituType.SyoumiMeisai))
                         {
-                            this.gcMultiRowFurikae[delta, "gcNumCellMoney1"].ReadOnly = false;
-                            this.gcMultiRowFurikae[delta, "gcNumCellMoney1"].Selectable = true;
-                            this.gcMultiRowFurikae[delta, "gcNumCellMoney2"].ReadOnly = false;
-                            this.gcMultiRowFurikae[delta, "gcNumCellMoney2"].Selectable = true;
-                            this.gcMultiRowFurikae[delta, "gcNumCellMoney3"].Style.BackColor = Color.LightGray;
+                            this.gcMultiRowFurikae[rowIndex, "gcNumCellMoney1"].ReadOnly = false;
+                            this.gcMultiRowFurikae[rowIndex, "gcNumCellMoney1"].Selectable = true;
+                            this.gcMultiRowFurikae[rowIndex, "gcNumCellMoney2"].ReadOnly = false;
+                            this.gcMultiRowFurikae[rowIndex, "gcNumCellMoney2"].Selectable = true;
+                            this.gcMultiRowFurikae[rowIndex, "gcNumCellMoney3"].Style.BackColor = Color.LightGray;
                             // Overwritten on every editable row, so the caret ends on Money2 of
                             // the last editable row in sort order.
-                            this.gcMultiRowFurikae.CurrentCellPosition = new CellPosition(delta, "gcNumCellMoney2");
+                            this.gcMultiRowFurikae.CurrentCellPosition = new CellPosition(rowIndex, "gcNumCellMoney2");
                         }
                         else
                         {
-                            this.gcMultiRowFurikae[delta, "txtKamokuName"].Style.BackColor = Color.LightGray;
-                            this.gcMultiRowFurikae[delta, "gcNumCellMoney1"].Style.BackColor = Color.LightGray;
-                            this.gcMultiRowFurikae[delta, "gcNumCellMoney2"].Style.BackColor = Color.LightGray;
-                            this.gcMultiRowFurikae[delta, "gcNumCellMoney3"].Style.BackColor = Color.LightGray;
+                            this.gcMultiRowFurikae[rowIndex, "txtKamokuName"].Style.BackColor = Color.LightGray;
+                            this.gcMultiRowFurikae[rowIndex, "gcNumCellMoney1"].Style.BackColor = Color.LightGray;
+                            this.gcMultiRowFurikae[rowIndex, "gcNumCellMoney2"].Style.BackColor = Color.LightGray;
+                            this.gcMultiRowFurikae[rowIndex, "gcNumCellMoney3"].Style.BackColor = Color.LightGray;
                         }
-                        delta++;
+                        rowIndex++;
                     }
                     this.gcMultiRowFurikae.CellValueChanged += new EventHandler<CellEventArgs>(this.gcMultiRowFurikae_CellValueChanged);
                 }
@@ -169,15 +169,15 @@ namespace WELSAVO.KouekiZaimu6.Settlement
             {
                 // An empty cell counts as 0. With setting 1, Money1 500 and Money2 300 give 200.
                 // Any other setting gives -200.
-                decimal num = Nz.Replace(this.gcMultiRowFurikae[e.RowIndex, "gcNumCellMoney1"].Value, 0M).ToDecimal();
-                decimal num2 = Nz.Replace(this.gcMultiRowFurikae[e.RowIndex, "gcNumCellMoney2"].Value, 0M).ToDecimal();
+                decimal money1 = Nz.Replace(this.gcMultiRowFurikae[e.RowIndex, "gcNumCellMoney1"].Value, 0M).ToDecimal();
+                decimal money2 = Nz.Replace(this.gcMultiRowFurikae[e.RowIndex, "gcNumCellMoney2"].Value, 0M).ToDecimal();
                 if (Settings.Default.SettlementBS_Diff == 1)
                 {
-                    this.gcMultiRowFurikae[e.RowIndex, "gcNumCellMoney3"].Value = num - num2;
+                    this.gcMultiRowFurikae[e.RowIndex, "gcNumCellMoney3"].Value = money1 - money2;
                 }
                 else
                 {
-                    this.gcMultiRowFurikae[e.RowIndex, "gcNumCellMoney3"].Value = num2 - num;
+                    this.gcMultiRowFurikae[e.RowIndex, "gcNumCellMoney3"].Value = money2 - money1;
                 }
             }
         }
@@ -260,36 +260,36 @@ namespace WELSAVO.KouekiZaimu6.Settlement
             for (int i = 0; i < this.gcMultiRowFurikae.RowCount; i++)
             {
                 Nz.Replace(this.gcMultiRowFurikae[i, "txtKamokuID"].Value, string.Empty).ToString();
-                int num2 = Nz.Replace(this.gcMultiRowFurikae[i, "txtItemID"].Value, 0).ToInt32();
+                int itemId = Nz.Replace(this.gcMultiRowFurikae[i, "txtItemID"].Value, 0).ToInt32();
                 // Money1 is stored against the current period. A zero amount deletes the row
                 // instead of storing 0.
                 if (!this.gcMultiRowFurikae[i, "gcNumCellMoney1"].ReadOnly)
                 {
-                    decimal num3 = Nz.Replace(this.gcMultiRowFurikae[i, "gcNumCellMoney1"].Value, 0M).ToDecimal();
-                    string str = $"WHERE 集計ID = {this._calcId} AND 事業区分ID = {this._segId} AND ItemID = {num2}";
-                    if (num3 == 0M)
+                    decimal money1 = Nz.Replace(this.gcMultiRowFurikae[i, "gcNumCellMoney1"].Value, 0M).ToDecimal();
+                    string where = $"WHERE 集計ID = {this._calcId} AND 事業区分ID = {this._segId} AND ItemID = {itemId}";
+                    if (money1 == 0M)
                     {
-                        sqls.Add("DELETE FROM S科目集計K " + str);
+                        sqls.Add("DELETE FROM S科目集計K " + where);
                     }
                     else
                     {
                         // The amount is written to 貸方計 and 借方計 is forced to 0. Upsert by 集計ID,
                         // segment and ItemID keeps one row per key.
-                        sqls.Add($"IF EXISTS (SELECT * FROM S科目集計K {str})" + $" UPDATE S科目集計K SET 借方計 = 0, 貸方計 = {num3} {str}" + " ELSE " + " INSERT INTO S科目集計K (事業区分ID, ItemID, 集計ID, 借方計, 貸方計)" + $" VALUES ({this._segId}, {num2}, {this._calcId}, 0, {num3})");
+                        sqls.Add($"IF EXISTS (SELECT * FROM S科目集計K {where})" + $" UPDATE S科目集計K SET 借方計 = 0, 貸方計 = {money1} {where}" + " ELSE " + " INSERT INTO S科目集計K (事業区分ID, ItemID, 集計ID, 借方計, 貸方計)" + $" VALUES ({this._segId}, {itemId}, {this._calcId}, 0, {money1})");
                     }
                 }
                 // Same handling as Money1, but against the prior period _prevId.
                 if (!this.gcMultiRowFurikae[i, "gcNumCellMoney2"].ReadOnly)
                 {
-                    decimal num4 = Nz.Replace(this.gcMultiRowFurikae[i, "gcNumCellMoney2"].Value, 0M).ToDecimal();
-                    string str2 = $"WHERE 集計ID = {this._prevId} AND 事業区分ID = {this._segId} AND ItemID = {num2}";
-                    if (num4 == 0M)
+                    decimal money2 = Nz.Replace(this.gcMultiRowFurikae[i, "gcNumCellMoney2"].Value, 0M).ToDecimal();
+                    string wherePrev = $"WHERE 集計ID = {this._prevId} AND 事業区分ID = {this._segId} AND ItemID = {itemId}";
+                    if (money2 == 0M)
                     {
-                        sqls.Add("DELETE FROM S科目集計K " + str2);
+                        sqls.Add("DELETE FROM S科目集計K " + wherePrev);
                     }
                     else
                     {
-                        sqls.Add($"IF EXISTS (SELECT * FROM S科目集計K {str2})" + $" UPDATE S科目集計K SET 借方計 = 0, 貸方計 = {num4} {str2}" + " ELSE " + " INSERT INTO S科目集計K (事業区分ID, ItemID, 集計ID, 借方計, 貸方計)" + $" VALUES ({this._segId}, {num2}, {this._prevId}, 0, {num4})");
+                        sqls.Add($"IF EXISTS (SELECT * FROM S科目集計K {wherePrev})" + $" UPDATE S科目集計K SET 借方計 = 0, 貸方計 = {money2} {wherePrev}" + " ELSE " + " INSERT INTO S科目集計K (事業区分ID, ItemID, 集計ID, 借方計, 貸方計)" + $" VALUES ({this._segId}, {itemId}, {this._prevId}, 0, {money2})");
                     }
                 }
             }

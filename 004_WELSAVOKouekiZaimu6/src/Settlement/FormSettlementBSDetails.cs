@@ -259,7 +259,6 @@ namespace WELSAVO.KouekiZaimu6.Settlement
             List<string> sqls = new List<string>();
             for (int i = 0; i < this.gcMultiRowFurikae.RowCount; i++)
             {
-                Nz.Replace(this.gcMultiRowFurikae[i, "txtKamokuID"].Value, string.Empty).ToString();
                 int itemId = Nz.Replace(this.gcMultiRowFurikae[i, "txtItemID"].Value, 0).ToInt32();
                 // Money1 is stored against the current period. A zero amount deletes the row
                 // instead of storing 0.

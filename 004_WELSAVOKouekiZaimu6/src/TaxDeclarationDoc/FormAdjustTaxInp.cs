@@ -26,11 +26,11 @@ namespace WELSAVO.KouekiZaimu6.TaxDeclarationDoc
         }
 
         /// <summary>
-        /// Both fields stay -1 when the year has no M消費税基礎 row or the column is null; only _kz == 0
+        /// Both fields stay -1 when the year has no M消費税基礎 row or the column is null; only _kazei == 0
         /// stops the screen.
         /// </summary>
         private int _koujyo = -1;
-        private int _kz = -1;
+        private int _kazei = -1;
 
         #region コンストラクタ
         /// <summary>
@@ -69,13 +69,13 @@ namespace WELSAVO.KouekiZaimu6.TaxDeclarationDoc
 
                     if (dt.Where(x => x.Year == Configuration.Year && !x.Is課税別Null()).Any())
                     {
-                        _kz = dt.Where(x => x.Year == Configuration.Year).First().課税別;
+                        _kazei = dt.Where(x => x.Year == Configuration.Year).First().課税別;
                     }
                 }
             }
 
             // A value of 0 is the simplified taxation case; -1 (no setting) lets the screen open.
-            if (_kz == 0)
+            if (_kazei == 0)
             {
                 MessageDialog.ShowInformation("簡易課税の場合は使用しない機能です。");
                 // The form is closed here (the caller disposes it) and the return skips the mode setup and function key

@@ -29,7 +29,7 @@ namespace WELSAVO.KouekiZaimu6.TaxDeclarationDoc
         }
 
         private int _koujyo = -1;
-        private int _kz = -1;
+        private int _kazei = -1;
 
         private T消費税決算数字TableAdapter t消費税決算数字TableAdapter = new T消費税決算数字TableAdapter();
 
@@ -42,7 +42,7 @@ namespace WELSAVO.KouekiZaimu6.TaxDeclarationDoc
 
         /// <summary>
         /// Reads this year's basic consumption tax settings before building the screen. When no row
-        /// exists, or the column is null, _koujyo and _kz keep -1. So -1 means the value is unset.
+        /// exists, or the column is null, _koujyo and _kazei keep -1. So -1 means the value is unset.
         /// </summary>
         protected override void InitializeForm()
         {
@@ -60,13 +60,13 @@ namespace WELSAVO.KouekiZaimu6.TaxDeclarationDoc
 
                 if (dt.Where(x => x.Year == Configuration.Year && !x.Is課税別Null()).Any())
                 {
-                    _kz = dt.Where(x => x.Year == Configuration.Year).First().課税別;
+                    _kazei = dt.Where(x => x.Year == Configuration.Year).First().課税別;
                 }
             }
 
-            // _kz of 0 closes the form right after the message. The rest of the setup, including
+            // _kazei of 0 closes the form right after the message. The rest of the setup, including
             // loading data, never runs.
-            if (_kz == 0)
+            if (_kazei == 0)
             {
                 MessageDialog.ShowInformation("簡易課税の場合は使用しない機能です。");
                 // Load 中に破棄すると Mono の ShowDialog が例外になるため、閉じる (呼び出し元の using が破棄する)

@@ -63,13 +63,13 @@ namespace WELSAVO.KouekiZaimu6.MentZandaka {
             ucComboSegItem1.FillComboData();
 
             // デフォルトのフォームクラス変数の色を変更
-            var cate = gcMultiRow1.Template;
+            var template = gcMultiRow1.Template;
             // The template is cast to a section to restyle the editable balance cell, then
             // assigned back so the grid picks up the change.
-            var sec = (Section)cate.Row;
+            var sec = (Section)template.Row;
             var cell = (GrapeCity.Win.MultiRow.InputMan.GcNumberCell)sec.Cells["gcNumCellHojyoBalance"];
             cell.Style.BackColor = Common.FncZ.ConvertColorFromVB6Color(Configuration.RowMHoujin.ColorEnter);
-            gcMultiRow1.Template = cate;
+            gcMultiRow1.Template = template;
 
             using (var tblAdp = new Data.DsKamokuTableAdapters.M科目TableAdapter()) {
                 tblAdp.FillByYear(this.m科目DataTable, Configuration.Year);

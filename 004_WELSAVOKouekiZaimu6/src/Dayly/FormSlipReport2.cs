@@ -365,14 +365,14 @@ namespace WELSAVO.KouekiZaimu6.Dayly {
 			var tbl = new System.Data.DataTable();
 			tbl.Columns.Add("ID", typeof(int));
 			tbl.Columns.Add("Name", typeof(string));
-			var kens = new List<KeyValuePair<int, string>>();
-			kens.Add(new KeyValuePair<int, string>((int)SlipReportType.type1, LabeledEnumAttribute.GetLabel(SlipReportType.type1)));
-			kens.Add(new KeyValuePair<int, string>((int)SlipReportType.type2, LabeledEnumAttribute.GetLabel(SlipReportType.type2)));
+			var list = new List<KeyValuePair<int, string>>();
+			list.Add(new KeyValuePair<int, string>((int)SlipReportType.type1, LabeledEnumAttribute.GetLabel(SlipReportType.type1)));
+			list.Add(new KeyValuePair<int, string>((int)SlipReportType.type2, LabeledEnumAttribute.GetLabel(SlipReportType.type2)));
 
-			foreach (var ken in kens) {
+			foreach (var pair in list) {
 				var row = tbl.NewRow();
-				row["ID"] = ken.Key;
-				row["Name"] = ken.Value;
+				row["ID"] = pair.Key;
+				row["Name"] = pair.Value;
 				tbl.Rows.Add(row);
 			}
 

@@ -387,10 +387,10 @@ namespace WELSAVO.KouekiZaimu6.Dayly {
 			this.textBoxTitleCF.Visible = false;
 			// An unset selection is treated as type 1.
 			switch (Nz.Replace(this.comboBoxReportType.SelectedValue, 1).ToInt32()) {
-				case 1:
+				case (int)SlipReportType.type1:
 					this.textBoxTitleNormal.Visible = true;
 					break;
-				case 2:
+				case (int)SlipReportType.type2:
 					this.textBoxTitleCF.Visible = true;
 					break;
 				default:

@@ -10,17 +10,17 @@ namespace WELSAVO.KouekiZaimu6.Budget
         /// <summary>
         /// 金額1を反映
         /// </summary>
-        public bool check1;
+        public bool budget1Check;
 
         /// <summary>
         /// 金額2を反映
         /// </summary>
-        public bool check2;
+        public bool budget2Check;
 
         /// <summary>
         /// 備考を反映
         /// </summary>
-        public bool check3;
+        public bool bikoCheck;
 
         /// <summary>
         /// 反映の向き

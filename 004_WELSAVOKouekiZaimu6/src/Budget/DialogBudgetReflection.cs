@@ -60,9 +60,9 @@ namespace WELSAVO.KouekiZaimu6.Budget
                     copyDirectionType direction = radioButtonPLtoCF.Checked ? copyDirectionType.PLtoCF : copyDirectionType.CFtoPL;
                     budgetReflectionResult?.Invoke(this, new BudgetReflectionResultEventArgs
                     {
-                        check1 = checkBoxMoney1.Checked,
-                        check2 = checkBoxMoney2.Checked,
-                        check3 = checkBoxRemark.Checked,
+                        budget1Check = checkBoxMoney1.Checked,
+                        budget2Check = checkBoxMoney2.Checked,
+                        bikoCheck = checkBoxRemark.Checked,
                         copyDirection = direction,
                     });
                     this.Close();

@@ -383,9 +383,9 @@ namespace WELSAVO.KouekiZaimu6.Budget
         /// <param name="e">反映処理の判定用情報</param>
         private void dlg_budgetReflectionResult(object sender, BudgetReflectionResultEventArgs e)
         {
-            if (e.check1 || e.check2 || e.check3)
+            if (e.budget1Check || e.budget2Check || e.bikoCheck)
             {
-                Reflection(e.copyDirection, e.check1, e.check2, e.check3);
+                Reflection(e.copyDirection, e.budget1Check, e.budget2Check, e.bikoCheck);
             }
         }
         #endregion

@@ -642,7 +642,7 @@ namespace WELSAVO.KouekiZaimu6.Monthly
             int cnt = m集計期間DataTable.Where(x => x.ID <= calc_month && (x.TermType == (int)TermType.Month || x.TermType == (int)TermType.Kessan1)).Count();
 
             //1000円単位設定
-            if (unit == 1)
+            if (unit == (int)MoneyDisplayUnitType.type1)
             {
                 foreach (DsPrint.usp_MonthlyCFRow row in this.dsPrint.usp_MonthlyCF)
                 {

@@ -562,7 +562,7 @@ namespace WELSAVO.KouekiZaimu6.Allocation
 
                 foreach (DataRowView drv in jSlipHeadBindingSource)
                 {
-                    var BaseHeadRow = (drv as DataRowView).Row as Data.DsSlip.J仕訳HeadRow;
+                    var BaseHeadRow = drv.Row as Data.DsSlip.J仕訳HeadRow;
                     BaseHeadRow.確定 = false;
                     BaseHeadRow.upd_date = DateTime.UtcNow;
                     if (Configuration.LoginUserID != null) BaseHeadRow.upd_UserID = (int)Configuration.LoginUserID;

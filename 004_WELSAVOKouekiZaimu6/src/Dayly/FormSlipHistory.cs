@@ -406,9 +406,9 @@ namespace WELSAVO.KouekiZaimu6.Dayly
                     gcMultiRowHead.SetValue(cnt, CELL_AFTER_FACILITIESCD, dr.After_事業区分CD);
                 }
 
-                // Highlighting applies only when the record's EditState equals
-                // EditBeforeAfter.Type2_After. For any other state both sides are shown without colour.
-                if (drJournalHistoryManager.EditState == (Int16)EditBeforeAfter.Type2_After)
+                // Highlighting applies only when the record's EditState is Type2_Edit. For any
+                // other state both sides are shown without colour.
+                if (drJournalHistoryManager.EditState == (Int16)EditState.Type2_Edit)
                 {
                     SetListColor(gcMultiRowHead, cnt, CELL_BEFORE_FACILITIESCD, CELL_AFTER_FACILITIESCD);
                 }
@@ -423,7 +423,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
                     gcMultiRowHead.SetValue(cnt, CELL_AFTER_FACILITIESNAME, dr.After_事業区分名);
                 }
 
-                if (drJournalHistoryManager.EditState == (Int16)EditBeforeAfter.Type2_After)
+                if (drJournalHistoryManager.EditState == (Int16)EditState.Type2_Edit)
                 {
                     SetListColor(gcMultiRowHead, cnt, CELL_BEFORE_FACILITIESNAME, CELL_AFTER_FACILITIESNAME);
                 }
@@ -438,7 +438,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
                     gcMultiRowHead.SetValue(cnt, CELL_AFTER_SEARCHNO, dr.After_検索番号);
                 }
 
-                if (drJournalHistoryManager.EditState == (Int16)EditBeforeAfter.Type2_After)
+                if (drJournalHistoryManager.EditState == (Int16)EditState.Type2_Edit)
                 {
                     SetListColor(gcMultiRowHead, cnt, CELL_BEFORE_SEARCHNO, CELL_AFTER_SEARCHNO);
                 }
@@ -453,7 +453,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
                     gcMultiRowHead.SetValue(cnt, CELL_AFTER_SLIPID, dr.After_伝票番号);
                 }
 
-                if (drJournalHistoryManager.EditState == (Int16)EditBeforeAfter.Type2_After)
+                if (drJournalHistoryManager.EditState == (Int16)EditState.Type2_Edit)
                 {
                     SetListColor(gcMultiRowHead, cnt, CELL_BEFORE_SLIPID, CELL_AFTER_SLIPID);
                 }
@@ -468,7 +468,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
                     gcMultiRowHead.SetValue(cnt, CELL_AFTER_TAG, dr.After_証憑番号);
                 }
 
-                if (drJournalHistoryManager.EditState == (Int16)EditBeforeAfter.Type2_After)
+                if (drJournalHistoryManager.EditState == (Int16)EditState.Type2_Edit)
                 {
                     SetListColor(gcMultiRowHead, cnt, CELL_BEFORE_TAG, CELL_AFTER_TAG);
                 }
@@ -485,7 +485,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
                     gcMultiRowHead.SetValue(cnt, CELL_AFTER_KARIREGNAME, dr.After_仮登録Name);
                 }
 
-                if (drJournalHistoryManager.EditState == (Int16)EditBeforeAfter.Type2_After)
+                if (drJournalHistoryManager.EditState == (Int16)EditState.Type2_Edit)
                 {
                     SetListColor(gcMultiRowHead, cnt, CELL_BEFORE_KARIREGNAME, CELL_AFTER_KARIREGNAME);
                 }

@@ -121,7 +121,7 @@ namespace WELSAVO.KouekiZaimu6.NextYear
             // 次年度に仕訳データを入力した場合、取消できないようにする
 
             // J 仕訳Headデータの件数をチェック
-            int BillingCount = 0;
+            int SlipCount = 0;
 
 
             try
@@ -134,7 +134,7 @@ namespace WELSAVO.KouekiZaimu6.NextYear
                         adapter.FillByYear(table, Configuration.Year);
                         // Only headers with UsedSW set count as entered journal entries; any such
                         // entry blocks the undo.
-                        BillingCount = table.Where(x => x.UsedSW).Count();
+                        SlipCount = table.Where(x => x.UsedSW).Count();
                     }
                 }
             }
@@ -144,7 +144,7 @@ namespace WELSAVO.KouekiZaimu6.NextYear
                 return false;
             }
 
-            if (0 < BillingCount)
+            if (0 < SlipCount)
             {
                 MessageDialog.ShowError("仕訳データが存在するため、取り消すことができません！");
                 return false;

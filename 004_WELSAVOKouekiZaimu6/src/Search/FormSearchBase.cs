@@ -323,7 +323,7 @@ namespace WELSAVO.KouekiZaimu6.Search {
         /// Load runs InitializeForm first so the grid template and the subclass BindingSource are
         /// ready before the multi-row helper binds to them.
         /// </summary>
-        private void FormSearchBank_Load(object sender, System.EventArgs e) {
+        private void FormSearchBase_Load(object sender, System.EventArgs e) {
             InitializeForm();
 
             multiRowMethod = AbstractMultiRowMethod.createMethodWithBindingSource(this.GcMultiRow, this.bindingSource);
@@ -629,7 +629,7 @@ namespace WELSAVO.KouekiZaimu6.Search {
             this.MinimizeBox = false;
             this.Name = "FormSearchBase";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-            this.Load += new System.EventHandler(this.FormSearchBank_Load);
+            this.Load += new System.EventHandler(this.FormSearchBase_Load);
             this.gcContainer.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.GcMultiRow)).EndInit();
             this.ResumeLayout(false);

@@ -46,7 +46,7 @@ namespace WELSAVO.KouekiZaimu6.Settlement
         /// </summary>
         /// <param name="sender">イベントの発生源</param>
         /// <param name="e">イベント発生時の引数データ</param>
-        private void FormDlgMentPubFolder_Load(object sender, EventArgs e)
+        private void FormCreateSettlementFile_Load(object sender, EventArgs e)
         {
             this.Icon = WELSAVO.KouekiZaimu6.Properties.Resources.ZAIMU;
             using (var ta = new Data.DsWELSAVO_SYS_CFGTableAdapters.DBInfoTableAdapter())
@@ -325,7 +325,7 @@ namespace WELSAVO.KouekiZaimu6.Settlement
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "財産目録";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormCreateSettlementFile_FormClosing);
-            this.Load += new System.EventHandler(this.FormDlgMentPubFolder_Load);
+            this.Load += new System.EventHandler(this.FormCreateSettlementFile_Load);
             ((System.ComponentModel.ISupportInitialize)(this.gcTextBoxPath)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();

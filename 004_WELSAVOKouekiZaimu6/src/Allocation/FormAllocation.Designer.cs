@@ -541,7 +541,7 @@ namespace WELSAVO.KouekiZaimu6.Allocation
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.ClientSize = new System.Drawing.Size(1187, 694);
             this.Name = "FormAllocation";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormSlipAllocation_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormAllocation_FormClosing);
             this.panelSelectMonth.ResumeLayout(false);
             this.panelSelectMonth.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.gcMultiRow)).EndInit();

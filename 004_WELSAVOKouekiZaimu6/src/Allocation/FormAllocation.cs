@@ -120,7 +120,7 @@ namespace WELSAVO.KouekiZaimu6.Allocation
         #endregion
 
         #region 抽象メソッド
-        private void FormSlipAllocation_FormClosing(object sender, FormClosingEventArgs e)
+        private void FormAllocation_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Null means the form closed before InitializeForm took the flags, so there is nothing
             // to release.

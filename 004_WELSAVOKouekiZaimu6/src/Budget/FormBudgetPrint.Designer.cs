@@ -336,7 +336,7 @@ namespace WELSAVO.KouekiZaimu6.Budget
 			this.Controls.Add(this.comboYear1);
 			this.Controls.Add(this.label6);
 			this.Name = "FormBudgetPrint";
-			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormPrintSettlement_FormClosing);
+			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormBudgetPrint_FormClosing);
 			this.Controls.SetChildIndex(this.lblSummury, 0);
 			this.Controls.SetChildIndex(this.groupBox1, 0);
 			this.Controls.SetChildIndex(this.gcFunctionKey, 0);

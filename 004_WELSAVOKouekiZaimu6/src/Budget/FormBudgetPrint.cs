@@ -326,7 +326,7 @@ namespace WELSAVO.KouekiZaimu6.Budget
         /// <summary>
         /// 印刷設定メモリに保存
         /// </summary>
-        private void FormPrintSettlement_FormClosing(object sender, FormClosingEventArgs e)
+        private void FormBudgetPrint_FormClosing(object sender, FormClosingEventArgs e)
         {
             ucBudgetPrintCF.settingWrite();
             ucBudgetPrintPL.settingWrite();

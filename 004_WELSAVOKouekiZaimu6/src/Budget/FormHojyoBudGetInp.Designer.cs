@@ -172,9 +172,9 @@ namespace WELSAVO.KouekiZaimu6.Budget
             this.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.Name = "FormHojyoBudGetInp";
             this.ShowInTaskbar = true;
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormMentZandakaBase_FormClosing);
-            this.Load += new System.EventHandler(this.FormHojyoStartBalance_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FormMentZandakaBase_KeyDown);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormHojyoBudGetInp_FormClosing);
+            this.Load += new System.EventHandler(this.FormHojyoBudGetInp_Load);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FormHojyoBudGetInp_KeyDown);
             this.Controls.SetChildIndex(this.groupBox1, 0);
             this.Controls.SetChildIndex(this.gcFunctionKey, 0);
             this.Controls.SetChildIndex(this.ucComboBudget1, 0);

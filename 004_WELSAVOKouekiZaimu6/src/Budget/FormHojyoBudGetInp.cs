@@ -534,12 +534,12 @@ namespace WELSAVO.KouekiZaimu6.Budget
 
         // マルチライン用にキーイベントにpublic登録が必要になったので、
         // オーバーライドするキーイベントが必要となりました。
-        private void FormMentZandakaBase_KeyDown(object sender, KeyEventArgs e)
+        private void FormHojyoBudGetInp_KeyDown(object sender, KeyEventArgs e)
         {
             FormKeyDown(sender, e);
         }
 
-        private void FormMentZandakaBase_FormClosing(object sender, FormClosingEventArgs e)
+        private void FormHojyoBudGetInp_FormClosing(object sender, FormClosingEventArgs e)
         {
             this.UseFlgOffZ();
         }
@@ -547,7 +547,7 @@ namespace WELSAVO.KouekiZaimu6.Budget
         #endregion
 
         #region フォームロード
-        private void FormHojyoStartBalance_Load(object sender, EventArgs e)
+        private void FormHojyoBudGetInp_Load(object sender, EventArgs e)
         {
 
             // コンポーネントの初期化

@@ -377,7 +377,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.ClientSize = new System.Drawing.Size(1004, 678);
             this.Name = "FormSlipPrint";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormDaylyReport_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormSlipPrint_FormClosing);
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.ucComboSlipOrder1)).EndInit();

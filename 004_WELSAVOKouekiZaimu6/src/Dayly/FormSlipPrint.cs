@@ -260,7 +260,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
 
         #endregion
 
-        private void FormDaylyReport_FormClosing(object sender, FormClosingEventArgs e)
+        private void FormSlipPrint_FormClosing(object sender, FormClosingEventArgs e)
         {
             // The chosen order and title are saved here and restored in InitializeForm on the next
             // opening.

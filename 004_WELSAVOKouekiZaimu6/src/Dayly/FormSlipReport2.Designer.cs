@@ -438,7 +438,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly
             this.Controls.Add(this.comboYear1);
             this.Controls.Add(this.label7);
             this.Name = "FormSlipReport2";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormDaylyReport_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormSlipReport2_FormClosing);
             this.Controls.SetChildIndex(this.lblSummury, 0);
             this.Controls.SetChildIndex(this.groupBox1, 0);
             this.Controls.SetChildIndex(this.gcFunctionKey, 0);

@@ -427,7 +427,7 @@ namespace WELSAVO.KouekiZaimu6.Dayly {
 			this.changeReportType();
 		}
 
-		private void FormDaylyReport_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e) {
+		private void FormSlipReport2_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e) {
 
 			// 設定を記録
 			WELSAVO.KouekiZaimu6.Properties.Settings.Default.SlipReport_PrintKessai = this.checkBoxPrintKessai.Checked;

@@ -90,9 +90,9 @@ namespace WELSAVO.KouekiZaimu6.MentZandaka
             this.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.Name = "FormHojyoStartBalance";
             this.ShowInTaskbar = true;
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormMentZandakaBase_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormHojyoStartBalance_FormClosing);
             this.Load += new System.EventHandler(this.FormHojyoStartBalance_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FormMentZandakaBase_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FormHojyoStartBalance_KeyDown);
             this.Controls.SetChildIndex(this.ucComboSegItem1, 0);
             this.Controls.SetChildIndex(this.groupBox1, 0);
             this.Controls.SetChildIndex(this.gcFunctionKey, 0);

@@ -429,11 +429,11 @@ namespace WELSAVO.KouekiZaimu6.MentZandaka {
         #region イベントプロシージャ
         protected virtual void FormKeyDown(Object sender, KeyEventArgs e) {
         }
-        private void FormMentZandakaBase_KeyDown(object sender, KeyEventArgs e) {
+        private void FormHojyoStartBalance_KeyDown(object sender, KeyEventArgs e) {
             FormKeyDown(sender, e);
         }
 
-        private void FormMentZandakaBase_FormClosing(object sender, FormClosingEventArgs e) {
+        private void FormHojyoStartBalance_FormClosing(object sender, FormClosingEventArgs e) {
             UseFlgOffZ();
         }
 

@@ -565,7 +565,7 @@ namespace WELSAVO.KouekiZaimu6.MotoCho
             this.Controls.Add(this.comboYear1);
             this.Controls.Add(this.label9);
             this.Name = "FormMotoChoPrint";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormDaylyReport_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormMotoChoPrint_FormClosing);
             this.Controls.SetChildIndex(this.lblSummury, 0);
             this.Controls.SetChildIndex(this.groupBox1, 0);
             this.Controls.SetChildIndex(this.gcFunctionKey, 0);

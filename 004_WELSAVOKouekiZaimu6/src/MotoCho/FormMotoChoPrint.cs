@@ -1363,7 +1363,7 @@ namespace WELSAVO.KouekiZaimu6.MotoCho
         /// <summary>
         /// 終了処理
         /// </summary>
-        private void FormDaylyReport_FormClosing(object sender, FormClosingEventArgs e)
+        private void FormMotoChoPrint_FormClosing(object sender, FormClosingEventArgs e)
         {
             Properties.Settings.Default.MotoCho_PrintKamoku = (int)ucComboPrintKamoku.SelectedValue;
             Properties.Settings.Default.MotoCho_PrintSeg = checkBoxPrintSeg.Checked;

@@ -232,7 +232,7 @@ namespace WELSAVO.KouekiZaimu6.Settlement
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.ClientSize = new System.Drawing.Size(1004, 678);
             this.Name = "FormPrintMonthlyBreakdown";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormPrintSettlement_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormPrintMonthlyBreakdown_FormClosing);
             this.groupBox1.ResumeLayout(false);
             this.splitContainer1.Panel1.ResumeLayout(false);
             this.splitContainer1.Panel1.PerformLayout();

@@ -340,7 +340,7 @@ namespace WELSAVO.KouekiZaimu6.Settlement
         /// Saving happens on every close, including closing without printing, so layout changes are
         /// kept either way.
         /// </summary>
-        private void FormPrintSettlement_FormClosing(object sender, FormClosingEventArgs e)
+        private void FormPrintMonthlyBreakdown_FormClosing(object sender, FormClosingEventArgs e)
         {
             settingSave();
         }

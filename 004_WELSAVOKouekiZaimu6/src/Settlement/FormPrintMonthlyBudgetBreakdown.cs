@@ -356,7 +356,7 @@ namespace WELSAVO.KouekiZaimu6.Settlement
         }
         #endregion
 
-        private void FormPrintSettlement_FormClosing(object sender, FormClosingEventArgs e)
+        private void FormPrintMonthlyBudgetBreakdown_FormClosing(object sender, FormClosingEventArgs e)
         {
             // The options are saved every time the form closes, whether the user used the close
             // key or any other route.

@@ -369,7 +369,7 @@ namespace WELSAVO.KouekiZaimu6.Settlement
         /// All three panels save their settings on close, not just the visible one, so each report
         /// keeps its own print settings.
         /// </summary>
-        private void FormPrintSettlement_FormClosing(object sender, FormClosingEventArgs e)
+        private void FormPrintSettlementBreakdown_FormClosing(object sender, FormClosingEventArgs e)
         {
             ucSettlementBreakdownBS1.settingWrite();
             ucSettlementBreakdownPL.settingWrite();

@@ -13,7 +13,7 @@ namespace WELSAVO.KouekiZaimu6.Ctl
     public partial class UcSlipDetailBase : System.Windows.Forms.UserControl, System.ComponentModel.ISupportInitialize
     {
         /// <summary>
-        /// No726 2015/04/17 標準税率対応まとめ 標準税率対応により請求書区分情報を表示できるようにする。
+        /// 2015/04/17 標準税率対応まとめ 標準税率対応により請求書区分情報を表示できるようにする。
         /// </summary>
         public void Fill(DsTeikeiSlipZ.Q定型BodyKRow[] row, string remarkReplaceStr, int startRow = 0)
         {

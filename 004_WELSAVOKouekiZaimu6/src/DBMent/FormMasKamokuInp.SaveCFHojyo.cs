@@ -3,6 +3,7 @@ using System.Data.SqlClient;
 using System.Diagnostics.CodeAnalysis;
 using System.Linq;
 using System.Text;
+using WELSAVO.KouekiZaimu6.Common;
 using WELSAVO.KouekiZaimu6.Ctl;
 using WELSAVO.KouekiZaimu6.Data;
 using WELSAVO.KouekiZaimu6.DB;
@@ -33,34 +34,34 @@ namespace WELSAVO.KouekiZaimu6.DBMent
             //　会計区分,CF資金収支集計科目
             string cfKamokuID = string.Empty;
             byte zC = 0;
-            if (Nz.Replace(this.ucComboAutoCreateCFKamoku1.SelectedValue, 0).ToInt32() == 1) {
-                if (Nz.Replace(this.ucComboKamokuType1.SelectedValue, 0).ToInt32() == 5) {
+            if (Nz.Replace(this.ucComboAutoCreateCFKamoku1.SelectedValue, 0).ToInt32() == (int)AutoCreateCFKamokuType.Jigyo) {
+                if (Nz.Replace(this.ucComboKamokuType1.SelectedValue, 0).ToInt32() == (int)KamokuType.Syuueki) {
                     cfKamokuID = "L";
-                    zC = 7;
+                    zC = (byte)KamokuType.Syuunyuu;
                 }
                 else {
                     cfKamokuID = "M";
-                    zC = 8;
+                    zC = (byte)KamokuType.Sisyutu;
                 }
             }
-            else if (Nz.Replace(this.ucComboAutoCreateCFKamoku1.SelectedValue, 0).ToInt32() == 2) {
-                if (Nz.Replace(this.ucComboKamokuType1.SelectedValue, 0).ToInt32() == 5) {
+            else if (Nz.Replace(this.ucComboAutoCreateCFKamoku1.SelectedValue, 0).ToInt32() == (int)AutoCreateCFKamokuType.Tousi) {
+                if (Nz.Replace(this.ucComboKamokuType1.SelectedValue, 0).ToInt32() == (int)KamokuType.Syuueki) {
                     cfKamokuID = "N";
-                    zC = 7;
+                    zC = (byte)KamokuType.Syuunyuu;
                 }
                 else {
                     cfKamokuID = "O";
-                    zC = 8;
+                    zC = (byte)KamokuType.Sisyutu;
                 }
             }
-            else if (Nz.Replace(this.ucComboAutoCreateCFKamoku1.SelectedValue, 0).ToInt32() == 3) {
-                if (Nz.Replace(this.ucComboKamokuType1.SelectedValue, 0).ToInt32() == 5) {
+            else if (Nz.Replace(this.ucComboAutoCreateCFKamoku1.SelectedValue, 0).ToInt32() == (int)AutoCreateCFKamokuType.Zaimu) {
+                if (Nz.Replace(this.ucComboKamokuType1.SelectedValue, 0).ToInt32() == (int)KamokuType.Syuueki) {
                     cfKamokuID = "P";
-                    zC = 7;
+                    zC = (byte)KamokuType.Syuunyuu;
                 }
                 else {
                     cfKamokuID = "Q";
-                    zC = 8;
+                    zC = (byte)KamokuType.Sisyutu;
                 }
             }
             // The new code swaps the first character of the current code for the prefix letter
@@ -111,7 +112,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
             bool isSum = false;
             int inpId = 0;
             //  登録済科目IDと同じ科目IDを登録か？
-            if (this.dsKamokuRef.M科目.Where(x => x.IsCalcUpItemIDNull() == false && x.ItemID == calcUpItemId && x.科目性質ID == 2).Any()) {
+            if (this.dsKamokuRef.M科目.Where(x => x.IsCalcUpItemIDNull() == false && x.ItemID == calcUpItemId && x.科目性質ID == (byte)KamokuSeisituType.Jituzai).Any()) {
                 inpId = this.dsKamokuRef.M科目.Where(x => x.IsCalcUpItemIDNull() == false && x.ItemID == calcUpItemId).First().入力ID;
                 isSum = true;    // 親科目ﾌﾗｸﾞ
             }
@@ -161,7 +162,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
                 // bare "益" is replaced only when the result fits, measured in Shift_JIS bytes.
                 // Otherwise "受取" is removed and "収入" is appended when the Shift_JIS byte count
                 // allows. For example, "受取利息" becomes "利息収入".
-                if (Nz.Replace(this.ucComboKamokuType1.SelectedValue, 0).ToInt32() == 5) {
+                if (Nz.Replace(this.ucComboKamokuType1.SelectedValue, 0).ToInt32() == (int)KamokuType.Syuueki) {
                     NRDisp[ix] = NRDisp[ix].Replace("繰入額", "繰入金");
                     if (NRDisp[ix].IndexOf("収益") > -1) {
                         NRDisp[ix] = NRDisp[ix].Replace("収益", "収入");
@@ -228,7 +229,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
                 , false
                 , false
                 , true
-                , 2
+                , (byte)KamokuSeisituType.Jituzai
                 , (short)this.ucComboZanKubun1.SelectedValue
                 , this.checkBoxHojyoFlg.Checked
                 , false

@@ -363,11 +363,11 @@ namespace WELSAVO.KouekiZaimu6.DBMent
                                                                 checkBoxCash.Checked,
 
                                                                 //集計用識別項目
-                                                                (byte)ucComboKamokuType1.SelectedValue < 7,
+                                                                (byte)ucComboKamokuType1.SelectedValue < (byte)KamokuType.Syuunyuu,
 
                                                                 //記金フラグ  科目分類不一致の場合、分類から自動セットして良い
-                                                                ((byte)ucComboKamokuType1.SelectedValue <= 2
-                                                                    && checkBoxSikin.Checked) || (byte)ucComboKamokuType1.SelectedValue >= 7,
+                                                                ((byte)ucComboKamokuType1.SelectedValue <= (byte)KamokuType.Fusai
+                                                                    && checkBoxSikin.Checked) || (byte)ucComboKamokuType1.SelectedValue >= (byte)KamokuType.Syuunyuu,
 
                                                                 kamokuSeisituType,
                                                                 (short)ucComboZanKubun1.SelectedValue,
@@ -512,8 +512,8 @@ namespace WELSAVO.KouekiZaimu6.DBMent
                                                                     this.checkBoxCash.Checked,
 
                                                                     //記金フラグ  科目分類不一致の場合、分類から自動セットして良い
-                                                                    ((byte)ucComboKamokuType1.SelectedValue <= 2
-                                                                        && checkBoxSikin.Checked) || (byte)ucComboKamokuType1.SelectedValue >= 7,
+                                                                    ((byte)ucComboKamokuType1.SelectedValue <= (byte)KamokuType.Fusai
+                                                                        && checkBoxSikin.Checked) || (byte)ucComboKamokuType1.SelectedValue >= (byte)KamokuType.Syuunyuu,
                                                                     kamokuSeisituType,
                                                                     (short)this.ucComboZanKubun1.SelectedValue,
                                                                     this.checkBoxHojyoFlg.Checked && 0 < gcMultiRowBranch.RowCount,

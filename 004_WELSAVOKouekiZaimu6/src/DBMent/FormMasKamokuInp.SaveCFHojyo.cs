@@ -33,35 +33,35 @@ namespace WELSAVO.KouekiZaimu6.DBMent
 
             //　会計区分,CF資金収支集計科目
             string cfKamokuID = string.Empty;
-            byte zC = 0;
+            byte cfKamokuType = 0;
             if (Nz.Replace(this.ucComboAutoCreateCFKamoku1.SelectedValue, 0).ToInt32() == (int)AutoCreateCFKamokuType.Jigyo) {
                 if (Nz.Replace(this.ucComboKamokuType1.SelectedValue, 0).ToInt32() == (int)KamokuType.Syuueki) {
                     cfKamokuID = "L";
-                    zC = (byte)KamokuType.Syuunyuu;
+                    cfKamokuType = (byte)KamokuType.Syuunyuu;
                 }
                 else {
                     cfKamokuID = "M";
-                    zC = (byte)KamokuType.Sisyutu;
+                    cfKamokuType = (byte)KamokuType.Sisyutu;
                 }
             }
             else if (Nz.Replace(this.ucComboAutoCreateCFKamoku1.SelectedValue, 0).ToInt32() == (int)AutoCreateCFKamokuType.Tousi) {
                 if (Nz.Replace(this.ucComboKamokuType1.SelectedValue, 0).ToInt32() == (int)KamokuType.Syuueki) {
                     cfKamokuID = "N";
-                    zC = (byte)KamokuType.Syuunyuu;
+                    cfKamokuType = (byte)KamokuType.Syuunyuu;
                 }
                 else {
                     cfKamokuID = "O";
-                    zC = (byte)KamokuType.Sisyutu;
+                    cfKamokuType = (byte)KamokuType.Sisyutu;
                 }
             }
             else if (Nz.Replace(this.ucComboAutoCreateCFKamoku1.SelectedValue, 0).ToInt32() == (int)AutoCreateCFKamokuType.Zaimu) {
                 if (Nz.Replace(this.ucComboKamokuType1.SelectedValue, 0).ToInt32() == (int)KamokuType.Syuueki) {
                     cfKamokuID = "P";
-                    zC = (byte)KamokuType.Syuunyuu;
+                    cfKamokuType = (byte)KamokuType.Syuunyuu;
                 }
                 else {
                     cfKamokuID = "Q";
-                    zC = (byte)KamokuType.Sisyutu;
+                    cfKamokuType = (byte)KamokuType.Sisyutu;
                 }
             }
             // The new code swaps the first character of the current code for the prefix letter
@@ -87,26 +87,26 @@ namespace WELSAVO.KouekiZaimu6.DBMent
             }
 
             //科目レベルの算出
-            int domain = 0;
+            int kamokuLevel = 0;
             // The level comes from the code length: 3 gives 1, 5 gives 2, up to 13 giving 6. Any
             // other length leaves the level at 0.
             if (addKamokuID.Length == 3) {
-                domain = 1;
+                kamokuLevel = 1;
             }
             else if (addKamokuID.Length == 5) {
-                domain = 2;
+                kamokuLevel = 2;
             }
             else if (addKamokuID.Length == 7) {
-                domain = 3;
+                kamokuLevel = 3;
             }
             else if (addKamokuID.Length == 9) {
-                domain = 4;
+                kamokuLevel = 4;
             }
             else if (addKamokuID.Length == 11) {
-                domain = 5;
+                kamokuLevel = 5;
             }
             else if (addKamokuID.Length == 13) {
-                domain = 6;
+                kamokuLevel = 6;
             }
 
             bool isSum = false;
@@ -201,12 +201,12 @@ namespace WELSAVO.KouekiZaimu6.DBMent
             }
 
             //ソート番号
-            int sOrt = this.dsKamokuRef.M科目.Where(x => x.IsCalcUpItemIDNull() == false && x.CalcUpItemID == calcUpItemId).Any()
+            int cfSort = this.dsKamokuRef.M科目.Where(x => x.IsCalcUpItemIDNull() == false && x.CalcUpItemID == calcUpItemId).Any()
                 ? this.dsKamokuRef.M科目.Where(x => x.IsCalcUpItemIDNull() == false && x.CalcUpItemID == calcUpItemId).OrderByDescending(x => x.Sort).First().Sort
                 : 0;
             // The new account sorts after its siblings: the highest sibling sort plus one, or 1
             // when there are none.
-            sOrt = sOrt + 1;
+            cfSort = cfSort + 1;
 
             //  行挿入
             int? newItemId = null;
@@ -217,9 +217,9 @@ namespace WELSAVO.KouekiZaimu6.DBMent
                 ref newItemId
                 , Configuration.Year
                 , addKamokuID
-                , zC
+                , cfKamokuType
                 , inpId
-                , (byte)(domain)
+                , (byte)(kamokuLevel)
                 , NRDisp[0]
                 , NRDisp[1]
                 , NRDisp[2]
@@ -237,7 +237,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
                 , false
                 , null
                 , false
-                , sOrt
+                , cfSort
                 , this.checkBoxDownKamokuNonPrn.Checked
                 , null
                 , null

@@ -142,7 +142,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
                         // Duplicate check covers only templates for Configuration.Year, so the
                         // same ID in another year is not treated as a clash. Declining the
                         // overwrite prompt keeps the dialog open with input intact.
-                        if (dtHead.Any(x => (decimal)x.FixCD == gcNumberID.Value.Value))
+                        if (dtHead.Any(x => x.FixCD == gcNumberID.Value.Value))
                         {
                             if (!MessageDialog.ShowQuestion("IDが重複しています。\r\n上書き登録してもよろしいですか？"))
                             {

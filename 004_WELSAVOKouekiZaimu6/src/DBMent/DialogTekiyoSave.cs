@@ -95,7 +95,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
                             e.subSegId = ucComboSegItem1.SelectedValue == null ? 0 : (int)ucComboSegItem1.SelectedValue;
                             // The handler runs before Close, so the caller gets the values while
                             // the dialog is still open.
-                            this.remarkAddResult((object)this, e);
+                            this.remarkAddResult(this, e);
                             this.Close();
                         }
                         else

@@ -93,7 +93,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
 			using (var tmpDsAllocation = new DsAllocation.MAllocationBodyDataTable())
 			using (var tmpAdapter2 = new WELSAVO.KouekiZaimu6.Data.DsAllocationTableAdapters.MAllocationBodyTableAdapter())
 			{
-				tmpAdapter2.Fill(tmpDsAllocation, (int)Configuration.Year);
+				tmpAdapter2.Fill(tmpDsAllocation, Configuration.Year);
 				if (tmpDsAllocation.Where(x => x.AllocationItemID == itemId).Any())
 				{
 					retTableNames += "配分明細（標準）\r\n";

@@ -326,7 +326,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent {
 					// 配分設定の存在チェック
 					using (var da = new Data.DsAllocationTableAdapters.MAllocationBodyTableAdapter())
 					using (var dt = new Data.DsAllocation.MAllocationBodyDataTable()) {
-						da.Fill(dt, (int)Configuration.Year);
+						da.Fill(dt, Configuration.Year);
 						// This is the last check, so it has no return after it. It blocks the
 						// change through any allocation body row that targets this segment.
 						if (0 < dt.Where(x => x.AllocationSegID == id).Count()) {

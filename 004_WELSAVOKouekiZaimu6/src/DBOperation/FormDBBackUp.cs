@@ -53,7 +53,7 @@ namespace WELSAVO.KouekiZaimu6.DBOperation
                 }
 
                 //パス表示
-                this.gcTextBoxPath.Text = f.SelectedPath.ToString();
+                this.gcTextBoxPath.Text = f.SelectedPath;
             }
         }
 

@@ -48,7 +48,7 @@ namespace WELSAVO.KouekiZaimu6.DBOperation
                 }
 
                 //パス表示
-                this.gcTextBoxPath.Text = f.SelectedPath.ToString();
+                this.gcTextBoxPath.Text = f.SelectedPath;
             }
         }
 

@@ -139,10 +139,10 @@ namespace WELSAVO.KouekiZaimu6.DBMent
 		/// <summary>
 		/// 科目変更時のSQL文の作成
 		/// </summary>
-		/// <param name="strBefItemId">古いメイン科目ID</param>
-		/// <param name="strAftItemId">新しいメイン科目ID</param>
+		/// <param name="befItemId">古いメイン科目ID</param>
+		/// <param name="aftItemId">新しいメイン科目ID</param>
 		/// <returns>SQL文のリスト</returns>
-		private List<string> KamokuChange(int strBefItemId, int strAftItemId)
+		private List<string> KamokuChange(int befItemId, int aftItemId)
 		{
 			List<string> listSql = new List<string>();
 
@@ -153,19 +153,19 @@ namespace WELSAVO.KouekiZaimu6.DBMent
 			//仕訳Head
 			listSqlTable.Add(
 				"UPDATE J仕訳Head SET " +
-				$"借方用相手科目 = {strAftItemId} WHERE 借方用相手科目 = {strBefItemId}");
+				$"借方用相手科目 = {aftItemId} WHERE 借方用相手科目 = {befItemId}");
 
 			listSqlTable.Add(
 				"UPDATE J仕訳Head SET " +
-				$"貸方用相手科目 = {strAftItemId} WHERE 貸方用相手科目 = {strBefItemId}");
+				$"貸方用相手科目 = {aftItemId} WHERE 貸方用相手科目 = {befItemId}");
 
 			listSqlTable.Add(
 				"UPDATE J仕訳Head SET " +
-				$"借方用相手科目S = {strAftItemId} WHERE 借方用相手科目S = {strBefItemId}");
+				$"借方用相手科目S = {aftItemId} WHERE 借方用相手科目S = {befItemId}");
 
 			listSqlTable.Add(
 				"UPDATE J仕訳Head SET " +
-				$"貸方用相手科目S = {strAftItemId} WHERE 貸方用相手科目S = {strBefItemId}");
+				$"貸方用相手科目S = {aftItemId} WHERE 貸方用相手科目S = {befItemId}");
 
 			//仕訳BodyK,仕訳BodyS,定型BodyK
 			tables.Clear();
@@ -176,10 +176,10 @@ namespace WELSAVO.KouekiZaimu6.DBMent
 			{
 				listSqlTable.Add(
 					$"UPDATE {table} SET " +
-					$"DrItemID = {strAftItemId} WHERE DrItemID = {strBefItemId}");
+					$"DrItemID = {aftItemId} WHERE DrItemID = {befItemId}");
 				listSqlTable.Add(
 					$"UPDATE {table} SET " +
-					$"CrItemID = {strAftItemId} WHERE CrItemID = {strBefItemId}");
+					$"CrItemID = {aftItemId} WHERE CrItemID = {befItemId}");
 			}
 
 			//財産目録,補助
@@ -190,7 +190,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
 			{
 				listSqlTable.Add(
 					$"UPDATE {table} SET " +
-					$"ItemID = {strAftItemId} WHERE ItemID = {strBefItemId}");
+					$"ItemID = {aftItemId} WHERE ItemID = {befItemId}");
 			}
 
 			//500番台テーブル
@@ -205,18 +205,18 @@ namespace WELSAVO.KouekiZaimu6.DBMent
 				// one balance row per item. If the new ID already has a row, the rows under the
 				// old ID are left unchanged.
 				listSqlTable.Add(
-					$"if (not exists (select * from {table} where ItemID = {strAftItemId})) " +
+					$"if (not exists (select * from {table} where ItemID = {aftItemId})) " +
 					$"UPDATE {table} SET " +
-					$"ItemID = {strAftItemId} WHERE ItemID = {strBefItemId}");
+					$"ItemID = {aftItemId} WHERE ItemID = {befItemId}");
 			}
 
 			//配分
 			listSqlTable.Add(
 				"UPDATE MAllocationHead SET " +
-				$"ItemID = {strAftItemId} WHERE ItemID = {strBefItemId}");
+				$"ItemID = {aftItemId} WHERE ItemID = {befItemId}");
 			listSqlTable.Add(
 				"UPDATE MAllocationBody SET " +
-				$"AllocationItemID = {strAftItemId} WHERE AllocationItemID = {strBefItemId}");
+				$"AllocationItemID = {aftItemId} WHERE AllocationItemID = {befItemId}");
 
 			listSql = listSqlTable;
 

@@ -144,8 +144,6 @@ namespace WELSAVO.KouekiZaimu6.DBMent
 		/// <returns>SQL文のリスト</returns>
 		private List<string> KamokuChange(int befItemId, int aftItemId)
 		{
-			List<string> listSql = new List<string>();
-
 			List<string> tables = new List<string>();
 
 			List<string> listSqlTable = new List<string>();
@@ -218,9 +216,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
 				"UPDATE MAllocationBody SET " +
 				$"AllocationItemID = {aftItemId} WHERE AllocationItemID = {befItemId}");
 
-			listSql = listSqlTable;
-
-			return listSql;
+			return listSqlTable;
 		}
 
 		/// <summary>

@@ -201,7 +201,6 @@ namespace WELSAVO.KouekiZaimu6.DB
                     try
                     {
                         ret = cmd.ExecuteNonQuery();
-                        string ss = string.Format("更新行数：{0}", ret);
                     }
                     catch (Exception ex)
                     {
@@ -228,8 +227,7 @@ namespace WELSAVO.KouekiZaimu6.DB
                 {
                     cmd.Transaction = txn;
                     // SQL実行
-                    int count = cmd.ExecuteNonQuery();
-                    string ss = string.Format("更新行数：{0}", count);
+                    cmd.ExecuteNonQuery();
                 }
                 catch (Exception ex)
                 {
@@ -364,8 +362,7 @@ namespace WELSAVO.KouekiZaimu6.DB
                 try
                 {                    
                     // SQL実行
-                    int count = cmd.ExecuteNonQuery();
-                    string ss = string.Format("更新行数：{0}", count);
+                    cmd.ExecuteNonQuery();
                 }
                 catch (Exception ex)
                 {
@@ -385,8 +382,7 @@ namespace WELSAVO.KouekiZaimu6.DB
                     cmd.CommandTimeout = commandTimeout;
                     cmd.Transaction = txn;
                     // SQL実行
-                    int count = cmd.ExecuteNonQuery();
-                    string ss = string.Format("更新行数：{0}", count);
+                    cmd.ExecuteNonQuery();
                 }
                 catch (Exception ex)
                 {

@@ -18,11 +18,11 @@ namespace WELSAVO.KouekiZaimu6.DB
             {
                 // sqlpackage runs with the application folder as its working directory.
                 string path = System.Windows.Forms.Application.StartupPath;
-                var builder = string.Empty;
+                var arguments = string.Empty;
 
                 // Each value is quoted so names or passwords with spaces or quotes stay one
                 // argument.
-                builder = string.Format("/a:Export" +
+                arguments = string.Format("/a:Export" +
                 " /ssn:{0}" +
                 " /sdn:{1}" +
                 " /su:{2}" +
@@ -39,7 +39,7 @@ namespace WELSAVO.KouekiZaimu6.DB
                 {
                     WorkingDirectory = path,
                     FileName = sqlpackagePath,
-                    Arguments = builder,
+                    Arguments = arguments,
                     CreateNoWindow = true,
                     UseShellExecute = false,
                     Verb = "RunAs"

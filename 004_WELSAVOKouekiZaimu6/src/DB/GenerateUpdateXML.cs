@@ -204,19 +204,19 @@ namespace WELSAVO.KouekiZaimu6.DB
             // Load throws if UpdateInfo.xml is absent or not well-formed XML.
             nDocument.Load(pathToFileName);
 
-            bool tt = false;
+            bool listed = false;
             // Only LocalFilePath text is compared, so the match is on the exact file name with no
             // folder.
             foreach (var nElement in nDocument.GetElementsByTagName("LocalFilePath"))
             {
                 if(((XmlElement)nElement).InnerText == "GrapeCity.CalcEngine.dll")
                 {
-                    tt = true;
+                    listed = true;
                     break;
                 }
             }
 
-            return tt;
+            return listed;
         }
     }
 

@@ -102,7 +102,7 @@ namespace WELSAVO.KouekiZaimu6.DBOperation
 
             //適用日、和暦表示
             //gcDateTimeCell（適用日：初日）データフィールド
-            var discovery = gcMultiRowFurikae.Template;
+            var template = gcMultiRowFurikae.Template;
 
             // A missing or differently typed cell fails inside FormatGcDateTimeCell and is shown
             // as an error. Form start then continues with the next cell.
@@ -110,7 +110,7 @@ namespace WELSAVO.KouekiZaimu6.DBOperation
             {
                 try
                 {
-                    GcDateTimeCell gDate = discovery.Row.Cells[strGcDateTimeCellName] as GcDateTimeCell;
+                    GcDateTimeCell gDate = template.Row.Cells[strGcDateTimeCellName] as GcDateTimeCell;
                     this.FormatGcDateTimeCell(gDate);
 
                 }
@@ -125,7 +125,7 @@ namespace WELSAVO.KouekiZaimu6.DBOperation
             WELSAVO.KouekiZaimu6.Data.DsWELSAVO_SYS_CFG.DBInfoDataTable tblCombo = new WELSAVO.KouekiZaimu6.Data.DsWELSAVO_SYS_CFG.DBInfoDataTable();
             using (var tblComboAdapter = new WELSAVO.KouekiZaimu6.Data.DsWELSAVO_SYS_CFGTableAdapters.DBInfoTableAdapter())
                 tblComboAdapter.Fill(tblCombo);
-            ComboBoxCell cmbPrevID = discovery.Row.Cells["comboBoxCellPrevID"] as ComboBoxCell;
+            ComboBoxCell cmbPrevID = template.Row.Cells["comboBoxCellPrevID"] as ComboBoxCell;
             cmbPrevID.DisplayMember = "ID";
             cmbPrevID.ValueMember = "ID";
             // Both the shown text and the stored value are the ID. The choice is written to the
@@ -135,7 +135,7 @@ namespace WELSAVO.KouekiZaimu6.DBOperation
             cmbPrevID.DataSource = tblCombo;
 
             // Reassigning the modified template applies the cell changes to the grid.
-            this.gcMultiRowFurikae.Template = discovery;
+            this.gcMultiRowFurikae.Template = template;
 
             this.gcMultiRowFurikae.EditMode = EditMode.EditOnKeystroke;
 

@@ -71,28 +71,28 @@ namespace WELSAVO.KouekiZaimu6.DBMent
             // settings.
             mKamokuCFSetteiTableAdapter.Fill(dsKamoku.MKamokuCFSettei, Configuration.Year);
 
-            using (var zKmk = new Common.Kamoku())
+            using (var kamoku = new Common.Kamoku())
             {
-                zKmk.Initialize(Configuration.Year);
-                _items.Add(new KeyValuePair<string, string>("L", zKmk.GetKamokuName("L")));
-                _items.Add(new KeyValuePair<string, string>("M", zKmk.GetKamokuName("M")));
-                _items.Add(new KeyValuePair<string, string>("N", zKmk.GetKamokuName("N")));
-                _items.Add(new KeyValuePair<string, string>("O", zKmk.GetKamokuName("O")));
-                _items.Add(new KeyValuePair<string, string>("P", zKmk.GetKamokuName("P")));
-                _items.Add(new KeyValuePair<string, string>("Q", zKmk.GetKamokuName("Q")));
+                kamoku.Initialize(Configuration.Year);
+                _items.Add(new KeyValuePair<string, string>("L", kamoku.GetKamokuName("L")));
+                _items.Add(new KeyValuePair<string, string>("M", kamoku.GetKamokuName("M")));
+                _items.Add(new KeyValuePair<string, string>("N", kamoku.GetKamokuName("N")));
+                _items.Add(new KeyValuePair<string, string>("O", kamoku.GetKamokuName("O")));
+                _items.Add(new KeyValuePair<string, string>("P", kamoku.GetKamokuName("P")));
+                _items.Add(new KeyValuePair<string, string>("Q", kamoku.GetKamokuName("Q")));
             }
             // The category keys L to Q limit _dtKamoku to accounts under those headings. Codes
             // from any other category are never found by the lookups below.
-            var zKamokuFirstChar = new List<String>();
-            foreach (var zItem in _items)
+            var kamokuFirstChar = new List<String>();
+            foreach (var item in _items)
             {
-                zKamokuFirstChar.Add(zItem.Key);
+                kamokuFirstChar.Add(item.Key);
             }
-            using (var zKamoku = new Data.DsKamokuTableAdapters.usp_KamokuInputSelectTableAdapter())
+            using (var kamokuAdapter = new Data.DsKamokuTableAdapters.usp_KamokuInputSelectTableAdapter())
             {
                 // This is loaded once per screen open for Configuration.Year. Account changes made
                 // elsewhere while the screen is open are not seen.
-                zKamoku.FillByKamokuFirstChar(_dtKamoku, Configuration.Year, FncZ.GetDataTable_strValueListFormat(zKamokuFirstChar));
+                kamokuAdapter.FillByKamokuFirstChar(_dtKamoku, Configuration.Year, FncZ.GetDataTable_strValueListFormat(kamokuFirstChar));
             }
             // For a locked year the first function key button is disabled. This is meant to block
             // saving, while closing the screen still works.
@@ -294,7 +294,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
         /// <param name="e">EventArgs</param>
         private void KamokuCellValueChanged(Object sender, CellEventArgs e)
         {
-            var zGcMultiRow = sender as GcMultiRow;
+            var multiRow = sender as GcMultiRow;
             string sKamokuCellName = string.Empty;
             string sKamokuName = string.Empty;
 
@@ -316,22 +316,22 @@ namespace WELSAVO.KouekiZaimu6.DBMent
 
             // An empty or null code cell is read as 0. Any code that matches no row clears the
             // cell, the ItemID cell and the name label.
-            int stInpID = Nz.Replace(zGcMultiRow.Rows[e.RowIndex].Cells[e.CellIndex].Value, 0).ToInt32();
+            int inpID = Nz.Replace(multiRow.Rows[e.RowIndex].Cells[e.CellIndex].Value, 0).ToInt32();
             // IDが入っている時、入力IDと科目IDを比較する
-            if (_dtKamoku.Where(x => !x.Is入力IDNull() && x.入力ID == stInpID && x.科目性質ID == 2).Any())
+            if (_dtKamoku.Where(x => !x.Is入力IDNull() && x.入力ID == inpID && x.科目性質ID == 2).Any())
             {
-                var zKamoku = _dtKamoku.Where(x => !x.Is入力IDNull() && x.入力ID == stInpID && x.科目性質ID == 2).First();
+                var kamokuRow = _dtKamoku.Where(x => !x.Is入力IDNull() && x.入力ID == inpID && x.科目性質ID == 2).First();
                 // The hidden ItemID cell is the value bound to the settings row. The typed code
                 // only serves as a lookup key.
-                zGcMultiRow.Rows[e.RowIndex].Cells[sKamokuCellName].Value = zKamoku.ItemID;
-                zGcMultiRow.Rows[e.RowIndex].Cells[sKamokuName].Value = zKamoku.科目表示用;
+                multiRow.Rows[e.RowIndex].Cells[sKamokuCellName].Value = kamokuRow.ItemID;
+                multiRow.Rows[e.RowIndex].Cells[sKamokuName].Value = kamokuRow.科目表示用;
             }
             else
             {
                 // 当てはまらなかったらクリア
-                zGcMultiRow.Rows[e.RowIndex].Cells[e.CellName].Value = DBNull.Value;
-                zGcMultiRow.Rows[e.RowIndex].Cells[sKamokuCellName].Value = DBNull.Value;
-                zGcMultiRow.Rows[e.RowIndex].Cells[sKamokuName].Value = string.Empty;
+                multiRow.Rows[e.RowIndex].Cells[e.CellName].Value = DBNull.Value;
+                multiRow.Rows[e.RowIndex].Cells[sKamokuCellName].Value = DBNull.Value;
+                multiRow.Rows[e.RowIndex].Cells[sKamokuName].Value = string.Empty;
             }
         }
 

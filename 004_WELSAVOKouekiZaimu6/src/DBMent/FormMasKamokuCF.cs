@@ -318,9 +318,9 @@ namespace WELSAVO.KouekiZaimu6.DBMent
             // cell, the ItemID cell and the name label.
             int inpID = Nz.Replace(multiRow.Rows[e.RowIndex].Cells[e.CellIndex].Value, 0).ToInt32();
             // IDが入っている時、入力IDと科目IDを比較する
-            if (_dtKamoku.Where(x => !x.Is入力IDNull() && x.入力ID == inpID && x.科目性質ID == 2).Any())
+            if (_dtKamoku.Where(x => !x.Is入力IDNull() && x.入力ID == inpID && x.科目性質ID == (byte)KamokuSeisituType.Jituzai).Any())
             {
-                var kamokuRow = _dtKamoku.Where(x => !x.Is入力IDNull() && x.入力ID == inpID && x.科目性質ID == 2).First();
+                var kamokuRow = _dtKamoku.Where(x => !x.Is入力IDNull() && x.入力ID == inpID && x.科目性質ID == (byte)KamokuSeisituType.Jituzai).First();
                 // The hidden ItemID cell is the value bound to the settings row. The typed code
                 // only serves as a lookup key.
                 multiRow.Rows[e.RowIndex].Cells[sKamokuCellName].Value = kamokuRow.ItemID;

@@ -358,14 +358,14 @@ namespace WELSAVO.KouekiZaimu6.DBMent
 					// In Tax mode, rows with 科目性質ID 1 or 資負正収支 7 and above are hidden. Rows hidden
 					// by earlier modes become visible again, because every height was reset to 20
 					// just before this loop.
-					if (科目性質ID == 1)
+					if (科目性質ID == (int)KamokuSeisituType.Syuukei)
 					{
 						this.fpSpread1_Sheet1.Rows[i].Height = 0;
 						continue;
 					}
 
 					int 資負正収支ID = Nz.Replace(this.fpSpread1.ActiveSheet.GetValue(i, (int)ColIndex.KamokuType), 0).ToInt32();
-					if (7 <= 資負正収支ID)
+					if ((int)KamokuType.Syuunyuu <= 資負正収支ID)
 					{
 						this.fpSpread1_Sheet1.Rows[i].Height = 0;
 						continue;
@@ -633,7 +633,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
 				var cashReport = Nz.Replace(this.fpSpread1.ActiveSheet.GetValue(rowIndex, (int)ColIndex.CashReport), false).ToBoolean();
 				// Only 資負正収支 1 or 2 may set 現預金 and 現金同等, and only 2 may set Expect. Other rows
 				// have the checkbox cleared, and the flag is left unchanged in the database.
-				if (kamokuType == 1 || kamokuType == 2) // 資産・負債なら
+				if (kamokuType == (int)KamokuType.Sisan || kamokuType == (int)KamokuType.Fusai) // 資産・負債なら
 				{
 					sqlBasic += string.Format(", 現預金 = {0}", cashReport ? 1 : 0); // 現預金
 				}
@@ -644,7 +644,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
 				}
 
 				var cashEquivalent = Nz.Replace(this.fpSpread1.ActiveSheet.GetValue(rowIndex, (int)ColIndex.CashEquivalent), false).ToBoolean();
-				if (kamokuType == 1 || kamokuType == 2) // 資産・負債なら
+				if (kamokuType == (int)KamokuType.Sisan || kamokuType == (int)KamokuType.Fusai) // 資産・負債なら
 				{
 					sqlBasic += string.Format(", 現金同等 = {0}", cashEquivalent ? 1 : 0); // 現金同等
 				}
@@ -655,7 +655,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
 				}
 
 				var expect = Nz.Replace(this.fpSpread1.ActiveSheet.GetValue(rowIndex, (int)ColIndex.Expect), false).ToBoolean();
-				if (kamokuType == 2) // 負債なら
+				if (kamokuType == (int)KamokuType.Fusai) // 負債なら
 				{
 					sqlBasic += string.Format(", Expect = {0}", expect ? 1 : 0); // Expect
 				}

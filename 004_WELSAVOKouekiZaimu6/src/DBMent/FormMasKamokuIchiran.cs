@@ -235,11 +235,11 @@ namespace WELSAVO.KouekiZaimu6.DBMent
 				{
 					this.fpSpread1_Sheet1.Rows[i].Height = 20;
 				}
-				for (int i = 0; i <= 3; i++)
+				for (int i = 0; i <= (int)ColIndex.ItemID; i++)
 				{
 					this.fpSpread1_Sheet1.Columns[i].Visible = false;
 				}
-				for (int i = 7; i <= this.fpSpread1_Sheet1.Columns.Count - 1; i++)
+				for (int i = (int)ColIndex.ShortName; i <= this.fpSpread1_Sheet1.Columns.Count - 1; i++)
 				{
 					this.fpSpread1_Sheet1.Columns[i].Visible = false;
 				}
@@ -256,7 +256,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
 					}
 				}
 
-				this.fpSpread1_Sheet1.ActiveColumnIndex = 5;
+				this.fpSpread1_Sheet1.ActiveColumnIndex = (int)ColIndex.InpID;
 				// The active row moves to the first visible row, so editing never starts on a
 				// hidden row.
 				for (int i = 0; i <= (this.fpSpread1_Sheet1.RowCount) - 1; i++)
@@ -282,20 +282,20 @@ namespace WELSAVO.KouekiZaimu6.DBMent
 				{
 					this.fpSpread1_Sheet1.Rows[i].Height = 40;
 				}
-				for (int i = 4; i <= 9; i++)
+				for (int i = (int)ColIndex.KamokuID; i <= (int)ColIndex.Memo; i++)
 				{
 					this.fpSpread1_Sheet1.Columns[i].Visible = true;
 				}
-				for (int i = 0; i <= 3; i++)
+				for (int i = 0; i <= (int)ColIndex.ItemID; i++)
 				{
 					this.fpSpread1_Sheet1.Columns[i].Visible = false;
 				}
-				for (int i = 10; i <= this.fpSpread1_Sheet1.Columns.Count - 1; i++)
+				for (int i = (int)ColIndex.DrTaxID; i <= this.fpSpread1_Sheet1.Columns.Count - 1; i++)
 				{
 					this.fpSpread1_Sheet1.Columns[i].Visible = false;
 				}
 
-				this.fpSpread1_Sheet1.ActiveColumnIndex = 6;
+				this.fpSpread1_Sheet1.ActiveColumnIndex = (int)ColIndex.FormalName;
 				this.fpSpread1_Sheet1.FrozenColumnCount = 0;
 				break;
 
@@ -311,16 +311,16 @@ namespace WELSAVO.KouekiZaimu6.DBMent
 				{
 					this.fpSpread1_Sheet1.Rows[i].Height = 20;
 				}
-				for (int i = 12; i <= this.fpSpread1_Sheet1.Columns.Count - 1; i++)
+				for (int i = (int)ColIndex.ZanType; i <= this.fpSpread1_Sheet1.Columns.Count - 1; i++)
 				{
 					this.fpSpread1_Sheet1.Columns[i].Visible = true;
 				}
-				for (int i = 7; i <= 11; i++)
+				for (int i = (int)ColIndex.ShortName; i <= (int)ColIndex.CrTaxID; i++)
 				{
 					this.fpSpread1_Sheet1.Columns[i].Visible = false;
 				}
 
-				this.fpSpread1_Sheet1.ActiveColumnIndex = 12;
+				this.fpSpread1_Sheet1.ActiveColumnIndex = (int)ColIndex.ZanType;
 				this.fpSpread1_Sheet1.FrozenColumnCount = 7;
 				break;
 
@@ -339,15 +339,15 @@ namespace WELSAVO.KouekiZaimu6.DBMent
 				{
 					this.fpSpread1_Sheet1.Rows[i].Height = 20;
 				}
-				for (int i = 10; i <= 11; i++)
+				for (int i = (int)ColIndex.DrTaxID; i <= (int)ColIndex.CrTaxID; i++)
 				{
 					this.fpSpread1_Sheet1.Columns[i].Visible = true;
 				}
-				for (int i = 7; i <= 9; i++)
+				for (int i = (int)ColIndex.ShortName; i <= (int)ColIndex.Memo; i++)
 				{
 					this.fpSpread1_Sheet1.Columns[i].Visible = false;
 				}
-				for (int i = 12; i <= this.fpSpread1_Sheet1.Columns.Count - 1; i++)
+				for (int i = (int)ColIndex.ZanType; i <= this.fpSpread1_Sheet1.Columns.Count - 1; i++)
 				{
 					this.fpSpread1_Sheet1.Columns[i].Visible = false;
 				}
@@ -372,7 +372,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
 					}
 				}
 
-				this.fpSpread1_Sheet1.ActiveColumnIndex = 10;
+				this.fpSpread1_Sheet1.ActiveColumnIndex = (int)ColIndex.DrTaxID;
 				this.fpSpread1_Sheet1.FrozenColumnCount = 0;
 				break;
 			}
@@ -500,11 +500,11 @@ namespace WELSAVO.KouekiZaimu6.DBMent
 							// unchecked.
 							if (dtSegKamoku.Where(x => x.ItemID == itemId && x.事業区分ID == qMasSubSegDspRow.ID && x.UsedSW).Any())
 							{
-								this.fpSpread1.ActiveSheet.SetValue(i, 17 + j, true);
+								this.fpSpread1.ActiveSheet.SetValue(i, (int)ColIndex.Expect + j, true);
 							}
 							else
 							{
-								this.fpSpread1.ActiveSheet.SetValue(i, 17 + j, false);
+								this.fpSpread1.ActiveSheet.SetValue(i, (int)ColIndex.Expect + j, false);
 							}
 							j++;
 						}

@@ -247,7 +247,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
 				// 科目性質ID＝２以外表示しない
 				for (int j = 0; j <= (this.fpSpread1_Sheet1.RowCount) - 1; j++)
 				{
-					if (Nz.Replace(this.fpSpread1.ActiveSheet.GetValue(j, (int)ColIndex.KamokuSeisituType), 0).ToInt32() != 2)
+					if (Nz.Replace(this.fpSpread1.ActiveSheet.GetValue(j, (int)ColIndex.KamokuSeisituType), 0).ToInt32() != (int)KamokuSeisituType.Jituzai)
 					{
 						// A height of 0 hides the row without removing it, so row indexes stay
 						// aligned with the query result. Only 科目性質ID 2 rows are editable in this

@@ -429,7 +429,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
 
 			// Runs inside FormWaiting. If any row throws, the error shows with the failing 科目ID,
 			// and the rows after it stay unfilled.
-			Func<int> mmm = delegate ()
+			Func<int> func = delegate ()
 			{
 				int deb = 0;
 				string kamokuId = string.Empty;
@@ -521,7 +521,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
 
 			using (var waitingForm = new FormWaiting()) //このクラスを使うことによりワーキングウィンドウが出ます
 			{
-				waitingForm.Func = mmm;
+				waitingForm.Func = func;
 				waitingForm.ShowDialog(this);
 			}
 		}

@@ -431,7 +431,6 @@ namespace WELSAVO.KouekiZaimu6.DBMent
 			// and the rows after it stay unfilled.
 			Func<int> func = delegate ()
 			{
-				int deb = 0;
 				string kamokuId = string.Empty;
 				try
 				{
@@ -508,8 +507,6 @@ namespace WELSAVO.KouekiZaimu6.DBMent
 							}
 							j++;
 						}
-
-						deb++;
 					}
 				}
 				catch (Exception ex)

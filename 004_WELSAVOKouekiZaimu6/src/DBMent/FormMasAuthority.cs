@@ -300,9 +300,9 @@ namespace WELSAVO.KouekiZaimu6.DBMent
             // 使われているかどうか確認
             using (var dtLoginUserInfo = new WELSAVO.KouekiZaimu6.Data.DsWELSAVO_SYS_CFG.LoginUserDataTable())
             {
-                using (var adapInspectEntry = new WELSAVO.KouekiZaimu6.Data.DsWELSAVO_SYS_CFGTableAdapters.LoginUserTableAdapter())
+                using (var loginUserAdapter = new WELSAVO.KouekiZaimu6.Data.DsWELSAVO_SYS_CFGTableAdapters.LoginUserTableAdapter())
                 {
-                    adapInspectEntry.Fill(dtLoginUserInfo);
+                    loginUserAdapter.Fill(dtLoginUserInfo);
 
 
                     // A level is refused for deletion while any login user still holds it; the
@@ -319,9 +319,9 @@ namespace WELSAVO.KouekiZaimu6.DBMent
             // 使われているかどうか確認
             using (var dtMenuInfo = new WELSAVO.KouekiZaimu6.Data.DsWELSAVO_SYS_CFG.MenuInfoDataTable())
             {
-                using (var adapInspectEntry = new WELSAVO.KouekiZaimu6.Data.DsWELSAVO_SYS_CFGTableAdapters.MenuInfoTableAdapter())
+                using (var menuInfoAdapter = new WELSAVO.KouekiZaimu6.Data.DsWELSAVO_SYS_CFGTableAdapters.MenuInfoTableAdapter())
                 {
-                    adapInspectEntry.Fill(dtMenuInfo);
+                    menuInfoAdapter.Fill(dtMenuInfo);
 
                     // Menus are checked after users, so the same refusal message covers either
                     // kind of reference.

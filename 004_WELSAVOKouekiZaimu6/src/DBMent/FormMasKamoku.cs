@@ -512,15 +512,15 @@ namespace WELSAVO.KouekiZaimu6.DBMent
             var key = this.gcMultiRowKamoku.CurrentCell.Name;
 
             //科目追加の事前チェック
-            string urSu = key.Substring(key.Length - 1, 1);
-            if (urSu == "R")
+            string kubunChar = key.Substring(key.Length - 1, 1);
+            if (kubunChar == "R")
             {
                 MessageDialog.ShowExclamation("予備費に科目を追加することはできません。");
                 return;
             }
 
             // For division C, accounts can be added only down to level 2.
-            if ((hierarchy == 3) && (urSu == "C"))
+            if ((hierarchy == 3) && (kubunChar == "C"))
             {
                 MessageDialog.ShowExclamation("正味財産の部は中科目までです。");
                 return;
@@ -529,11 +529,11 @@ namespace WELSAVO.KouekiZaimu6.DBMent
             // 大科目追加可能かチェック
             if (hierarchy == 1)
             {
-                if (urSu == "A"
-                    || urSu == "B"
-                    || urSu == "C"
-                    || urSu == "K"
-                    || urSu == "U")
+                if (kubunChar == "A"
+                    || kubunChar == "B"
+                    || kubunChar == "C"
+                    || kubunChar == "K"
+                    || kubunChar == "U")
                 {
                     MessageDialog.ShowExclamation("該当の区分に大科目を追加する事はできません。");
                     return;
@@ -541,7 +541,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
             }
 
             // 大科目が追加できないように設定する
-            if (urSu == "H")
+            if (kubunChar == "H")
             {
                 MessageDialog.ShowExclamation("該当の区分に科目を追加する事はできません。");
                 return;

@@ -249,13 +249,13 @@ namespace WELSAVO.KouekiZaimu6.DB
             // 環境設定XMLファイル生成
             GenerateUpdateXML.Generate();
             // FILEを空にする
-            DirectoryInfo();
+            EmptyFileFolder();
         }
 
         /// <summary>
         /// FILEを空にする
         /// </summary>
-        private static void DirectoryInfo()
+        private static void EmptyFileFolder()
         {
             // Any exception from the existence check, the enumeration or the folder creation is
             // shown to the user and not rethrown, so Update still returns normally.
@@ -303,7 +303,7 @@ namespace WELSAVO.KouekiZaimu6.DB
         private static void FileDelete(string Filepass)
         {
             // Each file is deleted in its own try, so a file that cannot be deleted (for example,
-            // one that is locked) is left in place silently and the loop in DirectoryInfo
+            // one that is locked) is left in place silently and the loop in EmptyFileFolder
             // continues with the next file.
             try
             {

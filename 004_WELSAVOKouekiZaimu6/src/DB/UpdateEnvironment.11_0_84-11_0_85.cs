@@ -87,10 +87,10 @@ namespace WELSAVO.KouekiZaimu6.DB
             // taken from the unrounded quotient, giving round(1000 × 80/100) = 800, and a credit
             // of the same size yields -1000 and -800. The statement begins with whatever
             // generateDDLPrefix returns for the view name.
-            string mothject = string.Empty;
+            string strSql = string.Empty;
 
             // ここから出力
-            mothject =
+            strSql =
                generateDDLPrefix("QTaxCalcBase") + " VIEW [dbo].[QTaxCalcBase]\r\n" +
                "AS\r\n" +
                "SELECT J仕訳Body.事業区分ID\r\n" +
@@ -139,7 +139,7 @@ namespace WELSAVO.KouekiZaimu6.DB
                "    , InvoiceSegType\r\n";
             // This view must exist before the QTaxCalcKL views are built, because all four select
             // from QTaxCalcBase and SQL Server will not create a view over a missing object.
-            ManipulationOfDB.executeUpdateQuery(mothject, con, txn);
+            ManipulationOfDB.executeUpdateQuery(strSql, con, txn);
         }
         /// <summary>
         /// Keeps only base rows whose account has 大中小細 = 4 and regroups them on the same keys, so
@@ -148,10 +148,10 @@ namespace WELSAVO.KouekiZaimu6.DB
         /// </summary>
         private static void create_11_0_85_QTaxCalcKL4(SqlConnection con, SqlTransaction txn)
         {
-            string mothject = string.Empty;
+            string strSql = string.Empty;
 
             // ここから出力
-            mothject =
+            strSql =
                generateDDLPrefix("QTaxCalcKL4") + " VIEW [dbo].[QTaxCalcKL4]\r\n" +
                "AS\r\n" +
                "SELECT q.事業区分ID\r\n" +
@@ -173,7 +173,7 @@ namespace WELSAVO.KouekiZaimu6.DB
                "    , q.InvoiceSegType\r\n";
             // QTaxCalcKL3 and QTaxIDSummary select from this view, so it has to exist before those
             // steps run.
-            ManipulationOfDB.executeUpdateQuery(mothject, con, txn);
+            ManipulationOfDB.executeUpdateQuery(strSql, con, txn);
         }
         /// <summary>
         /// Returns two kinds of rows: the own base totals of level-3 accounts, and QTaxCalcKL4
@@ -184,10 +184,10 @@ namespace WELSAVO.KouekiZaimu6.DB
         /// </summary>
         private static void create_11_0_85_QTaxCalcKL3(SqlConnection con, SqlTransaction txn)
         {
-            string mothject = string.Empty;
+            string strSql = string.Empty;
 
             // ここから出力
-            mothject =
+            strSql =
                generateDDLPrefix("QTaxCalcKL3") + " VIEW [dbo].[QTaxCalcKL3]\r\n" +
                "AS\r\n" +
                "SELECT q.事業区分ID\r\n" +
@@ -226,7 +226,7 @@ namespace WELSAVO.KouekiZaimu6.DB
                "    , q.消費税ID\r\n" +
                "    , q.InvoiceSegType\r\n";
             // Depends on QTaxCalcBase and QTaxCalcKL4, and is read by QTaxCalcKL2.
-            ManipulationOfDB.executeUpdateQuery(mothject, con, txn);
+            ManipulationOfDB.executeUpdateQuery(strSql, con, txn);
         }
         /// <summary>
         /// Uses the same pattern one level up: the own base totals of level-2 accounts plus
@@ -236,10 +236,10 @@ namespace WELSAVO.KouekiZaimu6.DB
         /// </summary>
         private static void create_11_0_85_QTaxCalcKL2(SqlConnection con, SqlTransaction txn)
         {
-            string mothject = string.Empty;
+            string strSql = string.Empty;
 
             // ここから出力
-            mothject =
+            strSql =
                generateDDLPrefix("QTaxCalcKL2") + " VIEW [dbo].[QTaxCalcKL2]\r\n" +
                "AS\r\n" +
                "SELECT q.事業区分ID\r\n" +
@@ -278,7 +278,7 @@ namespace WELSAVO.KouekiZaimu6.DB
                "    , q.消費税ID\r\n" +
                "    , q.InvoiceSegType\r\n";
             // Requires QTaxCalcKL3 to exist already, and must run before QTaxCalcKL1 is built.
-            ManipulationOfDB.executeUpdateQuery(mothject, con, txn);
+            ManipulationOfDB.executeUpdateQuery(strSql, con, txn);
         }
         /// <summary>
         /// Forms the top level: the own totals of level-1 accounts plus QTaxCalcKL2 rows rolled
@@ -290,10 +290,10 @@ namespace WELSAVO.KouekiZaimu6.DB
             // Lines starting with -- inside the string are SQL comments, and only the trailing
             // \r\n ends each one, so removing a line break would silently comment out the SQL that
             // follows.
-            string mothject = string.Empty;
+            string strSql = string.Empty;
 
             // ここから出力
-                       mothject =
+                       strSql =
                generateDDLPrefix("QTaxCalcKL1") + " VIEW [dbo].[QTaxCalcKL1]\r\n" +
                "AS\r\n" +
                "\r\n" +
@@ -340,7 +340,7 @@ namespace WELSAVO.KouekiZaimu6.DB
                "    , q.消費税ID\r\n" +
                "    , q.InvoiceSegType\r\n";
             // QTaxIDSummary reads this view together with the three lower levels.
-            ManipulationOfDB.executeUpdateQuery(mothject, con, txn);
+            ManipulationOfDB.executeUpdateQuery(strSql, con, txn);
         }
         /// <summary>
         /// Stacks the rows of all four level views and joins each to its account. 金額, 税抜金額 and
@@ -351,10 +351,10 @@ namespace WELSAVO.KouekiZaimu6.DB
         /// </summary>
         private static void create_11_0_85_QTaxIDSummary(SqlConnection con, SqlTransaction txn)
         {
-            string mothject = string.Empty;
+            string strSql = string.Empty;
 
             // ここから出力
-            mothject =
+            strSql =
                generateDDLPrefix("QTaxIDSummary") + " VIEW [dbo].[QTaxIDSummary]\r\n" +
                "AS\r\n" +
                "SELECT Q仕訳Body貸借集計大中小.事業区分ID\r\n" +
@@ -419,14 +419,14 @@ namespace WELSAVO.KouekiZaimu6.DB
                ") Q仕訳Body貸借集計大中小\r\n" +
                "INNER JOIN M科目 ON Q仕訳Body貸借集計大中小.ItemID = M科目.ItemID\r\n";
             // Must be created after all four QTaxCalcKL views, which it selects from.
-            ManipulationOfDB.executeUpdateQuery(mothject, con, txn);
+            ManipulationOfDB.executeUpdateQuery(strSql, con, txn);
         }
         private static void create_11_0_85_usp_TaxIDSummaryGroupByTaxIDInvoiceSegType(SqlConnection con, SqlTransaction txn)
         {
-            string mothject = string.Empty;
+            string strSql = string.Empty;
 
             // ここから出力
-                       mothject =
+                       strSql =
                generateDDLPrefix("usp_TaxIDSummaryGroupByTaxIDInvoiceSegType") + " Procedure [dbo].[usp_TaxIDSummaryGroupByTaxIDInvoiceSegType]\r\n" +
                "    @StartCalcID int\r\n" +
                "    , @EndCalcID int\r\n" +
@@ -446,14 +446,14 @@ namespace WELSAVO.KouekiZaimu6.DB
                "    ,[大中小細]\r\n" +
                "    ,[消費税ID]\r\n" +
                "    ,[InvoiceSegType]\r\n";
-            ManipulationOfDB.executeUpdateQuery(mothject, con, txn);
+            ManipulationOfDB.executeUpdateQuery(strSql, con, txn);
         }
         private static void create_11_0_85_TaxInpUPDATE(SqlConnection con, SqlTransaction txn)
         {
-            string mothject = string.Empty;
+            string strSql = string.Empty;
 
             // ここから出力
-            mothject =
+            strSql =
                generateDDLPrefix("TaxInpUPDATE") + " PROCEDURE [dbo].[TaxInpUPDATE]\r\n" +
                "(\r\n" +
                "    @Year smallint,\r\n" +
@@ -482,14 +482,14 @@ namespace WELSAVO.KouekiZaimu6.DB
                "SELECT Year, 消費税ID, InvoiceSegType, 決算金額, 訂正後金額, 税抜金額, 税込金額 FROM T消費税決算数字 WHERE (Year = @Year) AND (消費税ID = @消費税ID) AND (InvoiceSegType = @InvoiceSegType)\r\n";
             // The closing SELECT looks the row up by the new key values, so the same call also
             // returns the row as stored after the update.
-            ManipulationOfDB.executeUpdateQuery(mothject, con, txn);
+            ManipulationOfDB.executeUpdateQuery(strSql, con, txn);
         }
         private static void create_11_0_85_TaxInpSELECT(SqlConnection con, SqlTransaction txn)
         {
-            string mothject = string.Empty;
+            string strSql = string.Empty;
 
             // ここから出力
-            mothject =
+            strSql =
                generateDDLPrefix("TaxInpSELECT") + " PROCEDURE [dbo].[TaxInpSELECT]\r\n" +
                "    @Year smallint\r\n" +
                "AS\r\n" +
@@ -529,7 +529,7 @@ namespace WELSAVO.KouekiZaimu6.DB
                "ORDER BY [TaxInpSeq], ID\r\n";
                    // This procedure reads only the saved table and the two master tables, not the
                    // journal views built above.
-                   ManipulationOfDB.executeUpdateQuery(mothject, con, txn);
+                   ManipulationOfDB.executeUpdateQuery(strSql, con, txn);
         }
 
         /// <summary>
@@ -539,10 +539,10 @@ namespace WELSAVO.KouekiZaimu6.DB
         /// </summary>
         private static void create_11_0_85_TaxInpINSERT(SqlConnection con, SqlTransaction txn)
         {
-            string mothject = string.Empty;
+            string strSql = string.Empty;
 
             // ここから出力
-            mothject =
+            strSql =
                generateDDLPrefix("TaxInpINSERT") + " PROCEDURE [dbo].[TaxInpINSERT]\r\n" +
                "(\r\n" +
                "    @Year smallint,\r\n" +
@@ -558,15 +558,15 @@ namespace WELSAVO.KouekiZaimu6.DB
                "INSERT INTO [T消費税決算数字] ([Year], [消費税ID], [InvoiceSegType], [決算金額], [訂正後金額], [税抜金額], [税込金額]) VALUES (@Year, @消費税ID, @InvoiceSegType, @決算金額, @訂正後金額, @税抜金額, @税込金額);\r\n" +
                "\r\n" +
                "SELECT Year, 消費税ID, InvoiceSegType, 決算金額, 訂正後金額, 税抜金額, 税込金額 FROM T消費税決算数字 WHERE (Year = @Year) AND (消費税ID = @消費税ID) AND (InvoiceSegType = @InvoiceSegType)\r\n";
-                ManipulationOfDB.executeUpdateQuery(mothject, con, txn);
+                ManipulationOfDB.executeUpdateQuery(strSql, con, txn);
         }
 
         private static void create_11_0_85_TaxInpDELETE(SqlConnection con, SqlTransaction txn)
         {
-            string mothject = string.Empty;
+            string strSql = string.Empty;
 
             // ここから出力
-            mothject =
+            strSql =
                generateDDLPrefix("TaxInpDELETE") + " PROCEDURE [dbo].[TaxInpDELETE]\r\n" +
                "(\r\n" +
                "    @Original_Year smallint,\r\n" +
@@ -585,7 +585,7 @@ namespace WELSAVO.KouekiZaimu6.DB
                "    SET NOCOUNT ON \r\n" +
                "DELETE FROM [T消費税決算数字] WHERE (([Year] = @Original_Year) AND ([消費税ID] = @Original_消費税ID) AND ([InvoiceSegType] = @Original_InvoiceSegType) AND ((@IsNull_決算金額 = 1 AND [決算金額] IS NULL) OR ([決算金額] = @Original_決算金額)) AND ((@IsNull_訂正後金額 = 1 AND [訂正後金額] IS NULL) OR ([訂正後金額] = @Original_訂正後金額)) AND ((@IsNull_税抜金額 = 1 AND [税抜金額] IS NULL) OR ([税抜金額] = @Original_税抜金額)) AND ((@IsNull_税込金額 = 1 AND [税込金額] IS NULL) OR ([税込金額] = @Original_税込金額)))\r\n";
                 // Runs on the caller's connection and transaction, like every step above.
-                ManipulationOfDB.executeUpdateQuery(mothject, con, txn);
+                ManipulationOfDB.executeUpdateQuery(strSql, con, txn);
         }
         #endregion
     }

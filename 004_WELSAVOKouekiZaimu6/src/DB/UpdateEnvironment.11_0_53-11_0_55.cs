@@ -47,7 +47,7 @@ namespace WELSAVO.KouekiZaimu6.DB
         /// <param name="txn">トランザクション</param>
         private static void alter_11_0_54_LoginUser(SqlConnection con, SqlTransaction txn)
         {
-            List<string> alerts = new List<string>();
+            List<string> query = new List<string>();
             try
             {
                 // Only ins_date is checked, and both columns are added together. On a rerun the
@@ -56,13 +56,13 @@ namespace WELSAVO.KouekiZaimu6.DB
                 {
                     // Because the column is nullable, SQL Server leaves existing rows NULL. The
                     // default fills only rows inserted later without a value.
-                    alerts.Add("ALTER TABLE LoginUser ADD ins_date datetime NULL default sysutcdatetime()");
-                    alerts.Add("ALTER TABLE LoginUser ADD upd_date datetime NULL");
+                    query.Add("ALTER TABLE LoginUser ADD ins_date datetime NULL default sysutcdatetime()");
+                    query.Add("ALTER TABLE LoginUser ADD upd_date datetime NULL");
                 }
 
-                for (int i = 0; i < alerts.Count; i++)
+                for (int i = 0; i < query.Count; i++)
                 {
-                    ManipulationOfDB.executeUpdateQuery(alerts[i], con, txn);
+                    ManipulationOfDB.executeUpdateQuery(query[i], con, txn);
                 }
             }
             catch (Exception ex)

@@ -24,7 +24,7 @@ namespace WELSAVO.KouekiZaimu6.DB
         {
             // Collects the DDL statements to run; it stays empty when the table already exists, so
             // the loop below then runs zero times.
-            List<string> ss = new List<string>();
+            List<string> query = new List<string>();
 
             // The statements are added in dependency order: the table first, then its two
             // defaults, then the foreign key, then the CHECK CONSTRAINT that names that key.
@@ -34,7 +34,7 @@ namespace WELSAVO.KouekiZaimu6.DB
                 if (existsDataBaseObject("TemplateFiles") == false)
                 {
                     //テーブルが無いとき新規作成する
-                    ss.Add("CREATE TABLE [dbo].[TemplateFiles](" + Environment.NewLine +
+                    query.Add("CREATE TABLE [dbo].[TemplateFiles](" + Environment.NewLine +
                     "[id] [int] IDENTITY(1,1) NOT NULL," + Environment.NewLine +
                     "[UserID] [int] NULL," + Environment.NewLine +
                     "[client_name] [nvarchar](50) NULL," + Environment.NewLine +
@@ -49,29 +49,29 @@ namespace WELSAVO.KouekiZaimu6.DB
                      );
 
                     //”ins_date”DEFAULT (sysutcdatetime())
-                    ss.Add("ALTER TABLE [dbo].[TemplateFiles] ADD  CONSTRAINT [DF_TemplateFiles_ins_date]  DEFAULT (sysutcdatetime()) FOR [ins_date]");
+                    query.Add("ALTER TABLE [dbo].[TemplateFiles] ADD  CONSTRAINT [DF_TemplateFiles_ins_date]  DEFAULT (sysutcdatetime()) FOR [ins_date]");
 
                     //”upd_date”DEFAULT (sysutcdatetime())
-                    ss.Add("ALTER TABLE [dbo].[TemplateFiles] ADD  CONSTRAINT [DF_TemplateFiles_upd_date]  DEFAULT (sysutcdatetime()) FOR [upd_date]");
+                    query.Add("ALTER TABLE [dbo].[TemplateFiles] ADD  CONSTRAINT [DF_TemplateFiles_upd_date]  DEFAULT (sysutcdatetime()) FOR [upd_date]");
 
                     //”LoginUser”ON UPDATE CASCADE ON DELETE SET NULL
-                    ss.Add("ALTER TABLE [dbo].[TemplateFiles]  WITH CHECK ADD  CONSTRAINT [FK_TemplateFiles_LoginUser] FOREIGN KEY([UserID])" + Environment.NewLine +
+                    query.Add("ALTER TABLE [dbo].[TemplateFiles]  WITH CHECK ADD  CONSTRAINT [FK_TemplateFiles_LoginUser] FOREIGN KEY([UserID])" + Environment.NewLine +
                     "REFERENCES [dbo].[LoginUser] ([UserID])" + Environment.NewLine +
                     "ON UPDATE CASCADE" + Environment.NewLine +
                     "ON DELETE SET NULL"
                     );
 
                     //”LoginUser”CHECK CONSTRAINT
-                    ss.Add("ALTER TABLE [dbo].[TemplateFiles] CHECK CONSTRAINT [FK_TemplateFiles_LoginUser]");
+                    query.Add("ALTER TABLE [dbo].[TemplateFiles] CHECK CONSTRAINT [FK_TemplateFiles_LoginUser]");
 
                 }
 
                 //ss内容でクエリ実行
-                for (int i = 0; i < ss.Count; i++)
+                for (int i = 0; i < query.Count; i++)
                 {
                     // Runs the statements one by one in list order inside txn; if one throws, the
                     // ones after it are never run.
-                    ManipulationOfDB.executeUpdateQuery(ss[i], con, txn);
+                    ManipulationOfDB.executeUpdateQuery(query[i], con, txn);
                 }
             }
             catch (System.Exception ex)
@@ -87,7 +87,7 @@ namespace WELSAVO.KouekiZaimu6.DB
         {
             // The key is (id, file_name), so one TemplateFiles entry can own many files, each name
             // at most once; id is not an identity column because it holds the parent entry's id.
-            List<string> ss = new List<string>();
+            List<string> query = new List<string>();
 
             // The foreign key needs TemplateFiles to exist; if it does not, the ALTER throws, the
             // CHECK CONSTRAINT statement after it is skipped, and the error is reported below.
@@ -99,7 +99,7 @@ namespace WELSAVO.KouekiZaimu6.DB
                 if (existsDataBaseObject("TemplateFilesDetails") == false)
                 {
                     //テーブルが無いとき新規作成する
-                    ss.Add("CREATE TABLE [dbo].[TemplateFilesDetails](" + Environment.NewLine +
+                    query.Add("CREATE TABLE [dbo].[TemplateFilesDetails](" + Environment.NewLine +
                     "[id] [int] NOT NULL," + Environment.NewLine +
                     "[file_name] [nvarchar](100) NOT NULL," + Environment.NewLine +
                     "[image_data] [varbinary](max) NULL," + Environment.NewLine +
@@ -113,23 +113,23 @@ namespace WELSAVO.KouekiZaimu6.DB
 
 
                     //”TemplateFiles”ON UPDATE CASCADE ON DELETE CASCADE
-                    ss.Add("ALTER TABLE [dbo].[TemplateFilesDetails]  WITH CHECK ADD  CONSTRAINT [FK_TemplateFilesDetails_TemplateFiles] FOREIGN KEY([id])" + Environment.NewLine +
+                    query.Add("ALTER TABLE [dbo].[TemplateFilesDetails]  WITH CHECK ADD  CONSTRAINT [FK_TemplateFilesDetails_TemplateFiles] FOREIGN KEY([id])" + Environment.NewLine +
                     "REFERENCES [dbo].[TemplateFiles] ([id])" + Environment.NewLine +
                     "ON UPDATE CASCADE" + Environment.NewLine +
                     "ON DELETE CASCADE"
                     );
 
                     //”TemplateFiles”CHECK CONSTRAINT
-                    ss.Add("ALTER TABLE [dbo].[TemplateFilesDetails] CHECK CONSTRAINT [FK_TemplateFilesDetails_TemplateFiles]");
+                    query.Add("ALTER TABLE [dbo].[TemplateFilesDetails] CHECK CONSTRAINT [FK_TemplateFilesDetails_TemplateFiles]");
 
                 }
 
                 //ss内容でクエリ実行
-                for (int i = 0; i < ss.Count; i++)
+                for (int i = 0; i < query.Count; i++)
                 {
                     // The table, its foreign key and the CHECK CONSTRAINT run in this order,
                     // because each later statement names an object that an earlier one creates.
-                    ManipulationOfDB.executeUpdateQuery(ss[i], con, txn);
+                    ManipulationOfDB.executeUpdateQuery(query[i], con, txn);
                 }
             }
             catch (System.Exception ex)

@@ -73,7 +73,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
                 return;
             }
 
-            var foundUpdateSuccess = true;
+            var updateSucceeded = true;
             using (var ta = new Data.DsWELSAVO_SYS_CFGTableAdapters.LoginUserTableAdapter())
             using (var dt = new DsWELSAVO_SYS_CFG.LoginUserDataTable())
             {
@@ -87,12 +87,12 @@ namespace WELSAVO.KouekiZaimu6.DBMent
                 catch (Exception ex)
                 {
                     Common.MessageDialog.ShowError("更新に失敗しました。" + Environment.NewLine + ex.Message);
-                    foundUpdateSuccess = false;
+                    updateSucceeded = false;
                 }
             }
 
             //成功した場合は、パスワード更新を表示して閉じる
-            if (foundUpdateSuccess)
+            if (updateSucceeded)
             {
                 Common.MessageDialog.ShowInformation("パスワードを変更しました");
                 this.Dispose();

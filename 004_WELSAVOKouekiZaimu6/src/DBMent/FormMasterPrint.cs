@@ -582,7 +582,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
             var rpt = new ArptSyouhizeiList();
             // The branch is chosen from the corporation settings in a fixed order: 消費税 is tested
             // before 一括個別. When 消費税 is 2, the 一括個別 setting is not consulted.
-            if(Configuration.RowMHoujin.消費税 == 2)
+            if(Configuration.RowMHoujin.消費税 == (byte)Configuration.ConsumptionTaxTypeEnum.科目別)
             {
                 //簡易課税
                 var Data = new QSyouhizeiList_SimpleDataTable();
@@ -593,7 +593,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
                 rpt.HeaderTitle = "【  簡　易　課　税  】";
                 rpt.DataSource = Data;
             }
-            else if(Configuration.RowMHoujin.一括個別 == 1)
+            else if(Configuration.RowMHoujin.一括個別 == (byte)Configuration.TaxTypeEnum.一括)
             {
                 //一括
                 var Data = new QSyouhizeiList_SumUpDataTable();

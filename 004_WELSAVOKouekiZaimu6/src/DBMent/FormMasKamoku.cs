@@ -747,12 +747,12 @@ namespace WELSAVO.KouekiZaimu6.DBMent
                 byte kamokuType = 0;
                 // The nature defaults to 2, a level-1 account uses 1, and division C forces 4
                 // whatever the level.
-                byte kamokuSeisitsu = 2;
+                byte kamokuSeisitsu = (byte)KamokuSeisituType.Jituzai;
 
                 if (e.KamokuSize == 1)
                 {
                     //大科目追加なら収支正味
-                    kamokuSeisitsu = 1;
+                    kamokuSeisitsu = (byte)KamokuSeisituType.Syuukei;
                 }
 
                 // The type comes from the first letter of the new code. Letters not listed here
@@ -761,41 +761,41 @@ namespace WELSAVO.KouekiZaimu6.DBMent
                 {
                     //--１
                     case "A":
-                        kamokuType = 1;
+                        kamokuType = (byte)KamokuType.Sisan;
 
                         break;
                     case "B":
-                        kamokuType = 2;
+                        kamokuType = (byte)KamokuType.Fusai;
                         break;
                     case "C":
-                        kamokuType = 3;
-                        kamokuSeisitsu = 4;
+                        kamokuType = (byte)KamokuType.Syoumi;
+                        kamokuSeisitsu = (byte)KamokuSeisituType.SyoumiMeisai;
                         break;
                     case "D":
                     case "F":
-                        kamokuType = 5;
+                        kamokuType = (byte)KamokuType.Syuueki;
                         break;
                     //--２
                     case "E":
                     case "G":
                     case "H":
-                        kamokuType = 6;
+                        kamokuType = (byte)KamokuType.Hiyou;
                         break;
                     case "J":
                     case "U":
                     case "K":
-                        kamokuType = 5;
+                        kamokuType = (byte)KamokuType.Syuueki;
                         break;
                     //--３
                     case "L":
                     case "N":
                     case "P":
-                        kamokuType = 7;
+                        kamokuType = (byte)KamokuType.Syuunyuu;
                         break;
                     case "M":
                     case "O":
                     case "Q":
-                        kamokuType = 8;
+                        kamokuType = (byte)KamokuType.Sisyutu;
                         break;
                 }
 

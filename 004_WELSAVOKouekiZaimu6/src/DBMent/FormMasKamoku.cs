@@ -414,7 +414,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
 
             //大科目なら大中小細が1のものを科目IDから先頭１桁が表示キーワードと一致するもの
             //以下なら大中小科が、選択されている科目IDと親科目CalcUpItemIDが一致するもの
-            if (hierarchy == 1)
+            if (hierarchy == (byte)LMSN.Large)
             {
                 // Level 1 is chosen by the first character of 科目ID matching the division letter
                 // taken from the MultiRow cell name. Accounts with DspOff set are left out at
@@ -493,7 +493,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
 
                 // Recursion fills each deeper level from the first row of the level above, and it
                 // stops at level 6 or at the first empty level.
-                if (hierarchy <= 5) { fill(keyword, (byte)(hierarchy + 1), true); }
+                if (hierarchy <= (byte)LMSN.hierarchy5) { fill(keyword, (byte)(hierarchy + 1), true); }
             }
         }
 
@@ -520,14 +520,14 @@ namespace WELSAVO.KouekiZaimu6.DBMent
             }
 
             // For division C, accounts can be added only down to level 2.
-            if ((hierarchy == 3) && (kubunChar == "C"))
+            if ((hierarchy == (byte)LMSN.Small) && (kubunChar == "C"))
             {
                 MessageDialog.ShowExclamation("正味財産の部は中科目までです。");
                 return;
             }
 
             // 大科目追加可能かチェック
-            if (hierarchy == 1)
+            if (hierarchy == (byte)LMSN.Large)
             {
                 if (kubunChar == "A"
                     || kubunChar == "B"
@@ -548,7 +548,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
             }
 
             //親科目の補助FLGが立っていた場合、処理終了
-            if (2 < hierarchy)
+            if ((byte)LMSN.Middle < hierarchy)
             {
                 var parentHojyoFlgCell = this.fpSpread[hierarchy - 2].Sheets[0].GetValue(this.fpSpread[hierarchy - 2].Sheets[0].ActiveRowIndex, (int)ColIndex.HojyoFlg);
                 if (Nz.Replace(parentHojyoFlgCell, false).ToBoolean())
@@ -574,7 +574,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
                 // is the largest sibling Sort plus one, or 1 when there are no siblings.
                 int sort = 0;
 
-                if (hierarchy == 1)
+                if (hierarchy == (byte)LMSN.Large)
                 {
                     //大科目の追加なら親項目は固定
 
@@ -749,7 +749,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
                 // whatever the level.
                 byte kamokuSeisitsu = (byte)KamokuSeisituType.Jituzai;
 
-                if (e.KamokuSize == 1)
+                if (e.KamokuSize == (byte)LMSN.Large)
                 {
                     //大科目追加なら収支正味
                     kamokuSeisitsu = (byte)KamokuSeisituType.Syuukei;
@@ -851,7 +851,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
         {
             string defaultID = string.Empty;
 
-            if (3 <= hierarchy)
+            if ((byte)LMSN.Small <= hierarchy)
             {
                 //3階層目以降の科目ID生成
                 //親科目IDが「XX」を付ける
@@ -868,7 +868,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
                 }
             }
 
-            else if (hierarchy == 2)
+            else if (hierarchy == (byte)LMSN.Middle)
             {
                 //階層指定B~P選択時に大中科目(正味) CからXXなら何も処理しない
                 var parentSpread = this.fpSpread[hierarchy - 2];

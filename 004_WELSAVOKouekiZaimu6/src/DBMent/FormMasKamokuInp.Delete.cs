@@ -15,7 +15,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
             bool ret = false;
 
             //会計科目及び集計先で使われているかチェック。
-            if (kamokuSize <= 2 || dsKamokuRef.M科目
+            if (kamokuSize <= (byte)LMSN.Middle || dsKamokuRef.M科目
                 .Where(x => x.ItemID != itemId && !x.IsCalcUpItemIDNull() && x.CalcUpItemID == parentItemId)
                 .Any())
             {
@@ -101,7 +101,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
 
                                     //使っているのが
                                     //　②　科目ではなく補助科目の場合
-                                    if ((kamokuSize <= 2) || used)
+                                    if ((kamokuSize <= (byte)LMSN.Middle) || used)
                                     {
                                         if (checkUseTableName2(cfKamokuId.Value) == string.Empty)
                                         {
@@ -130,7 +130,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
                 {
                     // A parent is deleted along with the child only at kamokuSize 3 or more, and
                     // only when the cash-flow item is its last child.
-                    if (cfParentKamokuId.HasValue && kamokuSize >= 3)
+                    if (cfParentKamokuId.HasValue && kamokuSize >= (byte)LMSN.Small)
                     {
                         //資金収支科目の親を削除できるかチェック
                         deleteParent = !dsKamokuRef.M科目.Where(x =>
@@ -144,7 +144,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
                 //再チェック
                 deleteParent = false;
                 // A parentItemId of 0 or less means there is no parent to consider.
-                if (0 < parentItemId && kamokuSize >= 3)
+                if (0 < parentItemId && kamokuSize >= (byte)LMSN.Small)
                 {
                     deleteParent = !dsKamokuRef.M科目.Where(x =>
                         !x.IsCalcUpItemIDNull() && x.CalcUpItemID == parentItemId

@@ -65,13 +65,13 @@ load_if_missing() {
     $STANDIN --pg "$PG_CONN" --load "$db" "$@"
   fi
 }
-load_if_missing "$DB_NAME" 004_WELSAVOKouekiZaimu6/src/DB/Schema.sql 004_WELSAVOKouekiZaimu6/src/DB/Seed.sql
-load_if_missing WELSAVO_KOUEKI_COMMON 004_WELSAVOKouekiZaimu6/src/DB/Common.sql
+load_if_missing "$DB_NAME" WELSAVO.KouekiZaimu6/src/DB/Schema.sql WELSAVO.KouekiZaimu6/src/DB/Seed.sql
+load_if_missing WELSAVO_KOUEKI_COMMON WELSAVO.KouekiZaimu6/src/DB/Common.sql
 
 # The tests' own database, loaded fresh from the shipped scripts
 if [ -n "${FRESH_TEST_DB:-}" ]; then
   su postgres -c "psql -qc 'DROP DATABASE IF EXISTS $FRESH_TEST_DB WITH (FORCE)'" >/dev/null
-  $STANDIN --pg "$PG_CONN" --load "$FRESH_TEST_DB" 004_WELSAVOKouekiZaimu6/src/DB/Schema.sql 004_WELSAVOKouekiZaimu6/src/DB/Seed.sql
+  $STANDIN --pg "$PG_CONN" --load "$FRESH_TEST_DB" WELSAVO.KouekiZaimu6/src/DB/Schema.sql WELSAVO.KouekiZaimu6/src/DB/Seed.sql
 fi
 
 # The SQL Server stand-in on 127.0.0.1 (started anew, from this build)

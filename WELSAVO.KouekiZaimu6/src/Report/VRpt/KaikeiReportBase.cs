@@ -45,7 +45,7 @@ namespace WELSAVO.KouekiZaimu6.Report.VRpt
                         base.XlsReportCtrl.Cell("**Syounin" + j.ToString()).Value = stamp;
                         // Each stamp takes a 6-column by 4-row block from its cell, e.g. a cell at
                         // (2,10) boxes (2,10) to (7,13).
-                        base.XlsReportCtrl.Pos(pointArray[j - 1].X, pointArray[j - 1].Y, pointArray[j - 1].X + 5, pointArray[j - 1].Y + 3).Attr.Box(JalvoRia.VBReport.BoxType.Box, (JalvoRia.VBReport.BorderStyle) 0x1000000, (JalvoRia.VBReport.xlColor) 0x70000008);
+                        base.XlsReportCtrl.Pos(pointArray[j - 1].X, pointArray[j - 1].Y, pointArray[j - 1].X + 5, pointArray[j - 1].Y + 3).Attr.Box((JalvoRia.VBReport.BoxType) 0, (JalvoRia.VBReport.BorderStyle) 0x1000000, (JalvoRia.VBReport.xlColor) 0x70000008);
                         // The first column is split off by a right border and merged on its own,
                         // while columns 1 to 5 to the right merge into one area.
                         base.XlsReportCtrl.Pos(pointArray[j - 1].X, pointArray[j - 1].Y, pointArray[j - 1].X, pointArray[j - 1].Y + 3).Attr.LineRight((JalvoRia.VBReport.BorderStyle) 0x1000000, (JalvoRia.VBReport.xlColor) 0x70000008);

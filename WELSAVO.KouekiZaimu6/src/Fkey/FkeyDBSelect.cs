@@ -23,7 +23,7 @@ namespace WELSAVO.KouekiZaimu6.Fkey
 		/// <returns>設定後GcFunctionKey</returns>
 		public GcFunctionKey SetFkeyCollection(GcFunctionKey fk, MoveModeType mode)
 		{
-			// Modes other than INITIAL leave fk unchanged and return it as given.
+			// Modes other than Init leave fk unchanged and return it as given.
 			if (mode == MoveModeType.Init)
 			{
 

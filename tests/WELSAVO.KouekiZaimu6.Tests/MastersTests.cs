@@ -675,5 +675,13 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 Configuration.AuthorityLevel = 99;
             }
         }
+
+        [Fact]
+        public void 行のない一覧で列ヘッダを指しても例外にならない()
+        {
+            var grid = new GrapeCity.Win.MultiRow.GcMultiRow();
+            GcMultiRowMethods.SetCurrentCellPosition(grid, new GrapeCity.Win.MultiRow.CellPosition(0, 0), GrapeCity.Win.MultiRow.CellScope.ColumnHeader);
+            Assert.Equal(0, grid.RowCount);
+        }
     }
 }

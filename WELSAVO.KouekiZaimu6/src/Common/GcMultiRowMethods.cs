@@ -48,15 +48,15 @@ namespace WELSAVO.KouekiZaimu6.Common
                 return;
             }
 
-            // Selectability is read from row 0 only, so a grid with no rows throws here; every row
-            // is assumed to share row 0's cell layout.
-            if (!multiRow.Rows[0].Cells[pointedCellPosition.CellIndex].Selectable)
+            // Only row cells may become current; header and footer clicks are ignored.
+            if (pintedScope != CellScope.Row)
             {
                 return;
             }
 
-            // Only row cells may become current; header and footer clicks are ignored.
-            if (pintedScope != CellScope.Row)
+            // Selectability is read from row 0 only; every row is assumed to share row 0's cell
+            // layout.
+            if (!multiRow.Rows[0].Cells[pointedCellPosition.CellIndex].Selectable)
             {
                 return;
             }

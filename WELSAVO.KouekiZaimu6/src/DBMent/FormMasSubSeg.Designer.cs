@@ -290,7 +290,7 @@ namespace WELSAVO.KouekiZaimu6.DBMent
             this.gcContainer.SetCaptionFormat(this.gcTextBoxPrintDsp, new GrapeCity.Win.Containers.CaptionFormat(90, 0, System.Drawing.Color.Transparent, System.Drawing.SystemColors.ControlText, System.Drawing.Color.Empty, new System.Drawing.Font("メイリオ", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128))), GrapeCity.Win.Common.TextHAlign.Left, GrapeCity.Win.Common.TextVAlign.Top, GrapeCity.Win.Common.TextEffect.Flat, GrapeCity.Win.Containers.CaptionOrientation.Horizontal, GrapeCity.Win.Common.TextWrapMode.NoWrap));
             this.gcContainer.SetCaptionText(this.gcTextBoxPrintDsp, "帳票表示名");
             this.gcTextBoxPrintDsp.ContentAlignment = System.Drawing.ContentAlignment.MiddleLeft;
-            this.gcTextBoxPrintDsp.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource, "略称", true));
+            this.gcTextBoxPrintDsp.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource, "PrintDspName", true));
             this.gcTextBoxPrintDsp.DropDown.AllowDrop = false;
             this.gcTextBoxPrintDsp.HighlightText = true;
             this.gcTextBoxPrintDsp.ImeMode = System.Windows.Forms.ImeMode.On;

@@ -418,5 +418,14 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 集計の印(id, true);
             }
         }
+
+        [Fact]
+        public void 帳票印刷画面の機能キー_初期モードで印刷_プレビュー_終了が付く()
+        {
+            var fk = new GrapeCity.Win.Bars.GcFunctionKey();
+            fk.FunctionKeyButtons.AddRange(Enumerable.Range(0, 8).Select(i => new GrapeCity.Win.Bars.FunctionKeyButton()).ToArray());
+            var keys = new Fkey.FkeyReportPrint().SetFkeyCollection(fk, MoveModeType.Init).FunctionKeyButtons;
+            Assert.Equal(new[] { "印\u3000刷", "プレビュー", "終\u3000了" }, new[] { keys[4].Text, keys[5].Text, keys[7].Text });
+        }
     }
 }

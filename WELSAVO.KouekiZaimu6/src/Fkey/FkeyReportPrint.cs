@@ -17,7 +17,7 @@ namespace WELSAVO.KouekiZaimu6.Fkey
         public GcFunctionKey SetFkeyCollection(GcFunctionKey fk, Common.MoveModeType mode)
         {
             // 初期値モードであるかを判断し、モードに応じて機能キーの設定を変更する
-            if (mode == Common.MoveModeType.New)
+            if (mode == Common.MoveModeType.Init)
             {
                 // 初期値モードの場合
 

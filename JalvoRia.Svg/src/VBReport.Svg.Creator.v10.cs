@@ -33,7 +33,7 @@ namespace JalvoRia.Svg
             svgGraphics = new SvgGraphics(writer,defs);
             sheetName = "";
             // A size of 0 by 0 stays in effect until PaperSize is set. It feeds the page's
-            // viewbox.
+            // viewBox.
             paperSize = new SizeF(0, 0);
             svgDefs = defs;
         }
@@ -309,7 +309,7 @@ namespace JalvoRia.Svg
             }
 
             // The root element takes its width and height from the first page only. Each page's
-            // own size is kept in its symbol viewbox.
+            // own size is kept in its symbol viewBox.
             writer.WriteLine(String.Format(
                     "<svg width=\"{0}pt\" height=\"{1}pt\" version=\"{2}\" xmlns=\"http://www.w3.org/2000/svg\" xmlns:xlink=\"http://www.w3.org/1999/xlink\">",
                     pages[0].PaperSize.Width, pages[0].PaperSize.Height, document.Version));
@@ -326,7 +326,7 @@ namespace JalvoRia.Svg
             {
                 // Paper and sheet names are HTML-encoded because they go into attribute values.
                 // The Excel and PDF strings below are written as given.
-                writer.WriteLine(String.Format("<symbol viewbox=\"{0} {1} {2} {3}\" id=\"cellReportPage{4}\" papername=\"{5}\"  orientation=\"{6}\"  sheetname=\"{7}\">",
+                writer.WriteLine(String.Format("<symbol viewBox=\"{0} {1} {2} {3}\" id=\"cellReportPage{4}\" papername=\"{5}\"  orientation=\"{6}\"  sheetname=\"{7}\">",
                         0, 0,
                         p.PaperSize.Width, p.PaperSize.Height,
                         pageNumber++,

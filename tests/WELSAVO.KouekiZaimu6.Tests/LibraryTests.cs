@@ -39,6 +39,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
                 var doc = XDocument.Load(path);
                 Assert.Equal("貸借対照表 2025年度", doc.Descendants(svg + "text").Single().Value);
                 Assert.Single(doc.Descendants(svg + "line"));
+                Assert.Equal("0 0 595 842", (string)doc.Descendants(svg + "symbol").Single().Attribute("viewBox"));
             }
             finally { File.Delete(path); }
         }

@@ -363,6 +363,27 @@ namespace WELSAVO.KouekiZaimu6.Tests
             }
         }
 
+        [Fact]
+        public void 仕訳検索の手続きに開始日だけを渡すと_その日から後の仕訳だけが出る()
+        {
+            string tag = DateTime.Now.ToString("HHmmssfff");
+            using (var dialogs = new DialogWatcher())
+            {
+                Enter(dialogs, new DateTime(2025, 5, 22), tag);
+                long june = Enter(dialogs, new DateTime(2025, 6, 22), tag);
+                var ids = new System.Collections.Generic.List<long>();
+                using (var cn = new System.Data.SqlClient.SqlConnection(Configuration.GetConnectionString()))
+                using (var cmd = new System.Data.SqlClient.SqlCommand("EXEC usp_SlipSearch 2025, 'K', 1, 0, 0, 0, '2025-06-01', NULL, 0, 0, 0, 0, 0, @t, 0, 0, 0, 0, 0, '', -1", cn))
+                {
+                    cmd.Parameters.AddWithValue("@t", tag);
+                    cn.Open();
+                    using (var r = cmd.ExecuteReader())
+                        while (r.Read()) ids.Add(Convert.ToInt64(r["id"]));
+                }
+                Assert.Equal(new[] { june }, ids);
+            }
+        }
+
         /// <summary>The texts the VBReport preview's pages show (the filled sheets' cells).</summary>
         private static string[] SheetTexts(Report.VRpt.FormVBReportViewer viewer)
         {

@@ -97,9 +97,9 @@ namespace WELSAVO.KouekiZaimu6.DB
                     "    else\r\n" +
                     "        begin\r\n" +
                     "            SET @WhereSlipDate = ' ((J仕訳Head.伝票日付 Between '\r\n" +
-                    "            SET @WhereSlipDate = @WhereSlipDate + '''' + CAST(@SlipDateS as nvarchar) + ''''\r\n" +
+                    "            SET @WhereSlipDate = @WhereSlipDate + ISNULL('''' + CAST(@SlipDateS as nvarchar) + '''', 'J仕訳Head.伝票日付')\r\n" +
                     "            SET @WhereSlipDate = @WhereSlipDate + ' AND '\r\n" +
-                    "            SET @WhereSlipDate = @WhereSlipDate + '''' + CAST(@SlipDateE as nvarchar) + ''''\r\n" +
+                    "            SET @WhereSlipDate = @WhereSlipDate + ISNULL('''' + CAST(@SlipDateE as nvarchar) + '''', 'J仕訳Head.伝票日付')\r\n" +
                     "            SET @WhereSlipDate = @WhereSlipDate + ')'\r\n" +
                     "            SET @WhereSlipDate = @WhereSlipDate + ' AND J仕訳Head.集計ID IN (SELECT ID FROM M集計期間 WHERE TermType = 0 AND [Year] = ' + CAST(@Year as nvarchar) + '))'\r\n" +
                     "        end\r\n" +
@@ -115,11 +115,11 @@ namespace WELSAVO.KouekiZaimu6.DB
                     "            ' OR J仕訳Head.集計ID IN (SELECT ID FROM M集計期間 WHERE TermType = 5 AND [Year] = ' + CAST(@Year as nvarchar) +\r\n" +
                     "            ' AND ' +\r\n" +
                     "            '(' +\r\n" +
-                    "            '''' + CAST(@SlipDateS as nvarchar) + '''' +\r\n" +
+                    "            ISNULL('''' + CAST(@SlipDateS as nvarchar) + '''', 'StartDate') +\r\n" +
                     "            ' <= StartDate ' +\r\n" +
                     "            ' AND ' +\r\n" +
                     "            ' EndDate <= ' +\r\n" +
-                    "            '''' + CAST(@SlipDateE as nvarchar) + '''' +\r\n" +
+                    "            ISNULL('''' + CAST(@SlipDateE as nvarchar) + '''', 'EndDate') +\r\n" +
                     "            ')' +\r\n" +
                     "            ')'\r\n" +
                     "\r\n" +

@@ -156,6 +156,26 @@ namespace WELSAVO.KouekiZaimu6.Tests
             }
         }
 
+        [Fact]
+        public void 元帳印刷_補助予算差引簿を取引_残高のある科目のみで出すと取引も予算もない科目は載らない()
+        {
+            Assert.True(_db.Connected);
+            using (var dialogs = new DialogWatcher())
+            using (var form = Open(ConstSystem.c_MOTOCHO_RPT))
+            {
+                Field<ComboBox>(form, "comboBoxReportType").SelectedValue = (int)PrintMotoChoReport.BudgetH_PL;
+                Field<Ctl.UcSelectKbn2>(form, "ucSelectKbn").SelectedSegID = 1;
+                Field<Ctl.UcKamokuInput2>(form, "ucKamokuFrom").InputID = 703;
+                Field<Ctl.UcKamokuInput2>(form, "ucKamokuTo").InputID = 703;
+                Application.DoEvents();
+                Field<ComboBox>(form, "ucComboPrintKamoku").SelectedValue = 2;
+                // 通信運搬費の補助 (電話料・郵送料) は4月に取引も補助予算も補正予算もない
+                var generate = form.GetType().GetMethod("GetReport", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
+                Assert.Null(generate.GetType().GetMethod("GetReport").Invoke(generate, null));
+                Assert.Empty(dialogs.Messages);
+            }
+        }
+
         private static void DoubleClickRow(GrapeCity.Win.MultiRow.GcMultiRow grid, int row)
         {
             grid.FirstDisplayedCellPosition = new GrapeCity.Win.MultiRow.CellPosition(row, 0);

@@ -1288,7 +1288,7 @@ if @printKamoku = 2
         from #Work
         where ItemID not in (select ItemID from #Work where recordType = 2)
             and ItemID in (select ItemID from #Work where recordType = 0 and balance = 0)
-            and ItemID in (select ItemID from #Work where recordType = 1 and balance = 0)
+            and ItemID not in (select ItemID from #Work where recordType = 1 and balance <> 0)
         group by ItemID
     )
 

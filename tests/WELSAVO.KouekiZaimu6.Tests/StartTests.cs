@@ -31,6 +31,15 @@ namespace WELSAVO.KouekiZaimu6.Tests
         }
 
         [Fact]
+        public void 更新11_0_53は不課税の一括略称を直す()
+        {
+            ProgramDatabase.Scalar("UPDATE M消費税 SET 一括略称 = N'不課税' WHERE ID IN (21, 58); DELETE FROM update_log WHERE version = '11.0.53'");
+            DB.UpdateEnvironment.Update();
+            Assert.Equal("不課税収入", ProgramDatabase.Scalar("SELECT 一括略称 FROM M消費税 WHERE ID = 21"));
+            Assert.Equal("不課税支出", ProgramDatabase.Scalar("SELECT 一括略称 FROM M消費税 WHERE ID = 58"));
+        }
+
+        [Fact]
         public void Windows認証の設定で起動するとテーブルアダプターもWindows認証で接続する()
         {
             var s = Properties.Settings.Default;

@@ -19,8 +19,8 @@ namespace WELSAVO.KouekiZaimu6.DB
             var queryStrings = new List<string>();
             try
             {
-                queryStrings.Add("update M消費税 set [一括略称] = N'不課税収入' where [ID] = 21 and [一括略称] = N'不課税収入'");
-                queryStrings.Add("update M消費税 set [一括略称] = N'不課税支出' where [ID] = 58 and [一括略称] = N'不課税支出'");
+                queryStrings.Add("update M消費税 set [一括略称] = N'不課税収入' where [ID] = 21 and [一括略称] <> N'不課税収入'");
+                queryStrings.Add("update M消費税 set [一括略称] = N'不課税支出' where [ID] = 58 and [一括略称] <> N'不課税支出'");
 
                 // Statements run in list order, and the first one that throws skips the rest.
                 for (int i = 0; i < queryStrings.Count; i++)

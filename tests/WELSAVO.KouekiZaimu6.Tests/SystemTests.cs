@@ -362,6 +362,22 @@ namespace WELSAVO.KouekiZaimu6.Tests
         }
 
         [Fact]
+        public void データバックアップでシステムDBを選ぶとそのファイルもできる()
+        {
+            var dir = TempDir();
+            Properties.Settings.Default.BackupPath = Path.Combine(dir, "kz.bak");
+            Properties.Settings.Default.PublicFolder = TempDir() + "\\";
+            using (var dialogs = new DialogWatcher())
+            using (var form = new FormDBBackUp())
+            {
+                ((CheckBox)form.GetType().GetField("checkBoxAddOprion", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).Checked = true;
+                Press(form, "実 行");
+                Assert.Contains("バックアップが終了しました。", dialogs.Messages);
+            }
+            Assert.True(new FileInfo(Path.Combine(dir, "WELSAVO_KOUEKI_COMMON.bak")).Length > 0);
+        }
+
+        [Fact]
         public void 処理中FLG解除で残った修正中が外れる()
         {
             Exec("UPDATE M科目 SET 修正中 = 1 WHERE [Year] = 2025 AND 科目ID = N'A1020'");

@@ -212,6 +212,16 @@ namespace WELSAVO.KouekiZaimu6.DBOperation
                 prg.PerformStep();
                 prg.Refresh();
 
+                //システムDBのバックアップ処理
+                if (checkBoxAddOprion.Checked)
+                {
+                    if (!(BackUpDatabase.DbBackup(filePath + "\\WELSAVO_KOUEKI_COMMON.bak", "WELSAVO_KOUEKI_COMMON")))
+                        return;
+
+                    prg.PerformStep();
+                    prg.Refresh();
+                }
+
                 // The path is rebuilt so only one backslash joins folder and name, e.g.
                 // "D:\Backup\" or "D:\Backup" with "kz.bak" both give "D:\Backup\kz.bak".
                 string backupPath;

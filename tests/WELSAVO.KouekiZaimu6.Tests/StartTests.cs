@@ -1,4 +1,7 @@
+using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using Xunit;
 
 namespace WELSAVO.KouekiZaimu6.Tests
@@ -37,6 +40,23 @@ namespace WELSAVO.KouekiZaimu6.Tests
             DB.UpdateEnvironment.Update();
             Assert.Equal("不課税収入", ProgramDatabase.Scalar("SELECT 一括略称 FROM M消費税 WHERE ID = 21"));
             Assert.Equal("不課税支出", ProgramDatabase.Scalar("SELECT 一括略称 FROM M消費税 WHERE ID = 58"));
+        }
+
+        [Fact]
+        public void 更新ファイルのダウンロードが途中で切れるとfalseが返る()
+        {
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            var url = "http://127.0.0.1:" + ((IPEndPoint)probe.LocalEndpoint).Port + "/";
+            probe.Stop();
+            using (var server = new HttpListener())
+            {
+                server.Prefixes.Add(url);
+                server.Start();
+                // Answers the check for a newer file, then the server goes away before the download
+                server.BeginGetContext(r => { server.EndGetContext(r).Response.Close(); server.Stop(); }, null);
+                Assert.False(Download.HttpIO.DownloadFile(Path.Combine(Path.GetTempPath(), "kz_update.txt"), url + "kz_update.txt", true, null, null, false));
+            }
         }
 
         [Fact]

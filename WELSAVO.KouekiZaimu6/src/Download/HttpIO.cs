@@ -76,7 +76,8 @@ namespace WELSAVO.KouekiZaimu6.Download
                 using (var objDialog = new UpdateDialog())
                 {
                     // 非同期でダウンロードする
-                    Thread objThread = new Thread(new WebDownload(sUrl, sWorkFile).Run);
+                    var objDownload = new WebDownload(sUrl, sWorkFile);
+                    Thread objThread = new Thread(objDownload.Run);
 
                     string sWebFileName = Path.GetFileName(sFilePath);
 
@@ -96,6 +97,12 @@ namespace WELSAVO.KouekiZaimu6.Download
                     {
                         objDialog.Refresh();
                         objDialog.Activate();
+                    }
+
+                    // ダウンロードスレッドで発生した例外はここで投げ直す
+                    if (objDownload.Error != null)
+                    {
+                        throw objDownload.Error;
                     }
                 }
 

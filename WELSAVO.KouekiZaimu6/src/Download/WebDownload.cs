@@ -1,3 +1,4 @@
+using System;
 using System.Net;
 
 namespace WELSAVO.KouekiZaimu6.Download
@@ -10,6 +11,9 @@ namespace WELSAVO.KouekiZaimu6.Download
 
         /// <summary>保存先ファイル名</summary>
         private string strDestinationPath;
+
+        /// <summary>ダウンロード中に発生した例外（呼び出し元のスレッドで扱う）</summary>
+        public Exception Error { get; private set; }
 
         /// <summary>
         /// コンストラクタ
@@ -40,7 +44,14 @@ namespace WELSAVO.KouekiZaimu6.Download
 
             using (var webClient = new WebClient())
             {
-                webClient.DownloadFile(this.strSourceUrl, this.strDestinationPath);
+                try
+                {
+                    webClient.DownloadFile(this.strSourceUrl, this.strDestinationPath);
+                }
+                catch (Exception ex)
+                {
+                    this.Error = ex;
+                }
             }
         }
     }

@@ -167,6 +167,7 @@ namespace WELSAVO.DB
             catch (Exception ex)
             {
                 Debug.WriteLine(ex.Message);
+                throw;
             }
             finally
             {

@@ -43,6 +43,14 @@ namespace WELSAVO.KouekiZaimu6.Tests
         }
 
         [Fact]
+        public void 検索のSQLエラーは呼び出し元に届き該当なしはnullのまま()
+        {
+            var db = new WELSAVO.DB.Sql.SqlDataBase(new System.Data.SqlClient.SqlConnection(Configuration.GetConnectionString()));
+            Assert.ThrowsAny<System.Data.Common.DbException>(() => db.DLookup("存在しない列", "DBInfo", ""));
+            Assert.Equal(System.DBNull.Value, db.DLookup("[Year]", "DBInfo", "[Year] = 1900").Value);
+        }
+
+        [Fact]
         public void 更新ファイルのダウンロードが途中で切れるとfalseが返る()
         {
             var probe = new TcpListener(IPAddress.Loopback, 0);

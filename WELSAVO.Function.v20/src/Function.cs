@@ -442,10 +442,10 @@ namespace WELSAVO.Function.v20
             // フルパスではないときは、プログラムと同じフォルダであると考える
             if (!Path.IsPathRooted(sFilePath))  // ルート？
             {
-                // ファイル名をプログラム起動位置と繋げる
+                // 相対パス（サブフォルダを含む）をプログラム起動位置と繋げる
                 return Path.Combine(
                     Application.StartupPath,        // プログラムの開始地点
-                    Path.GetFileName(sFilePath)
+                    sFilePath
                     );
             }
             else if ((0 <= sFilePath.IndexOf(Path.VolumeSeparatorChar)))

@@ -29,6 +29,13 @@ namespace WELSAVO.KouekiZaimu6.Tests
         }
 
         [Fact]
+        public void 相対パスのサブフォルダがフルパスに残る()
+        {
+            var path = Path.Combine("Template", "Furikae.xlsx");
+            Assert.Equal(Path.Combine(System.Windows.Forms.Application.StartupPath, path), WELSAVO.Function.v20.Function.GetFullPath(path));
+        }
+
+        [Fact]
         public void SVGに描いた文字が書き出される()
         {
             var path = Path.Combine(Path.GetTempPath(), "kz_svg_" + Guid.NewGuid().ToString("N") + ".svg");

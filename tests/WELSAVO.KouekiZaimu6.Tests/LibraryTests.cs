@@ -33,6 +33,7 @@ namespace WELSAVO.KouekiZaimu6.Tests
         {
             var path = Path.Combine("Template", "Furikae.xlsx");
             Assert.Equal(Path.Combine(System.Windows.Forms.Application.StartupPath, path), WELSAVO.Function.v20.Function.GetFullPath(path));
+            Assert.Equal(Path.Combine(System.Windows.Forms.Application.StartupPath, path), Download.Function.GetFullPath(path));
         }
 
         [Fact]

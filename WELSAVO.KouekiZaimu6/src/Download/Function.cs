@@ -60,7 +60,7 @@ namespace WELSAVO.KouekiZaimu6.Download
                 }
                 return Path.Combine(System.Windows.Forms.Application.StartupPath, sFilePath);
             }
-            return Path.Combine(System.Windows.Forms.Application.StartupPath, Path.GetFileName(sFilePath));
+            return Path.Combine(System.Windows.Forms.Application.StartupPath, sFilePath);
         }
 
         /// <summary>

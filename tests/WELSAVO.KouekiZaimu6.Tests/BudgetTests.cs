@@ -575,6 +575,34 @@ FROM J仕訳Head h WHERE h.伝票番号 = 99901");
         }
 
         [Fact]
+        public void 予算入力で金額1と金額2が同じ予算区分なら_フッタの金額をもう一方の列へ写す()
+        {
+            using (var dialogs = new DialogWatcher())
+            {
+                var form = OpenFromMenu(ConstSystem.c_BUDGET_INP);
+                try
+                {
+                    Field<Ctl.UcSubSeg>(form, "ucSeg1").SegCD = 1;
+                    Field<Ctl.UcComboBudget>(form, "ucComboBudget1").SelectedValue = BudgetID(0);
+                    Field<Ctl.UcComboBudget>(form, "ucComboBudget2").SelectedValue = BudgetID(0);
+                    Field<Ctl.UcComboBudget>(form, "ucComboBudget3").SelectedValue = BudgetID(0);
+                    Press(form, "表 示");
+                    var pl = Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRowPL").ColumnFooters[0];
+                    var cf = Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRowCF").ColumnFooters[0];
+                    pl.Cells["gcNumCellGeneralProperty2"].Value = 1000m;
+                    cf.Cells["gcNumCellBalance1"].Value = 2000m;
+                    Assert.Equal(1000m, Convert.ToDecimal(pl.Cells["gcNumCellGeneralProperty1"].Value));
+                    Assert.Equal(2000m, Convert.ToDecimal(cf.Cells["gcNumCellBalance2"].Value));
+                }
+                finally
+                {
+                    form.Close();
+                    form.Dispose();
+                }
+            }
+        }
+
+        [Fact]
         public void 予算ロック中の事業区分は予算入力で登録できない()
         {
             ProgramDatabase.Scalar("INSERT INTO LockBudGet ([Year], 事業区分ID, IsLocked) VALUES (2025, 1, 1)");

@@ -1272,8 +1272,8 @@ namespace WELSAVO.KouekiZaimu6.Budget
                 if (Equals(ucComboBudget1.SelectedValue, ucComboBudget2.SelectedValue))
                 {
                     gcMultiRow.ColumnFooters[0].Cells[e.CellName.Substring(e.CellName.Length - 1, 1) == "1" 
-                        ? e.CellName.Substring(0, e.CellName.Length - 2) + "2" 
-                        : e.CellName.Substring(0, e.CellName.Length - 2) + "1"].Value = gcMultiRow.ColumnFooters[0].Cells[e.CellName].Value;
+                        ? e.CellName.Substring(0, e.CellName.Length - 1) + "2" 
+                        : e.CellName.Substring(0, e.CellName.Length - 1) + "1"].Value = gcMultiRow.ColumnFooters[0].Cells[e.CellName].Value;
                 }
 
                 //収支差額再集計
@@ -1297,8 +1297,8 @@ namespace WELSAVO.KouekiZaimu6.Budget
                 //選択した予算区分が同じ時
                 if (Equals(ucComboBudget1.SelectedValue, ucComboBudget2.SelectedValue))
                 {
-                    gcMultiRow.ColumnFooters[0].Cells[tantoNumber == 1 ? e.CellName.Substring(0, e.CellName.Length - 2) + "2" 
-                        : e.CellName.Substring(0, e.CellName.Length - 2) + "1"].Value = gcMultiRow.ColumnFooters[0].Cells[e.CellName].Value;
+                    gcMultiRow.ColumnFooters[0].Cells[tantoNumber == 1 ? e.CellName.Substring(0, e.CellName.Length - 1) + "2" 
+                        : e.CellName.Substring(0, e.CellName.Length - 1) + "1"].Value = gcMultiRow.ColumnFooters[0].Cells[e.CellName].Value;
                 }
                 //収支差額再集計
                 decimal cost;

@@ -603,6 +603,43 @@ FROM J仕訳Head h WHERE h.伝票番号 = 99901");
         }
 
         [Fact]
+        public void 予算反映は空にした金額と備考を0と空欄として写す()
+        {
+            using (var dialogs = new DialogWatcher())
+            {
+                var form = ShowBudgetInput(money1Input: true);
+                try
+                {
+                    // 会費収益の金額1と備考を消し、損益から収支へ反映する: 会費収入の 1,234 と備考は 0 と空欄になる
+                    var pl = Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRowPL");
+                    var cf = Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRowCF");
+                    int from = Enumerable.Range(0, pl.RowCount).Single(i => (pl[i, "labelCellKamokuID"].Value as string) == "D1010");
+                    int to = Enumerable.Range(0, cf.RowCount).Single(i => (cf[i, "labelCellKamokuID"].Value as string) == "L1010");
+                    cf[to, "gcNumCellMoney1"].Value = 1234m;
+                    cf[to, "gcTextCellBiko1"].Value = "収支の備考";
+                    pl[from, "gcNumCellMoney1"].Value = null;
+                    pl[from, "gcTextCellBiko1"].Value = null;
+                    var errors = WhenShown<Budget.DialogBudgetReflection>(dialog =>
+                    {
+                        Field<RadioButton>(dialog, "radioButtonPLtoCF").Checked = true;
+                        Field<CheckBox>(dialog, "checkBoxMoney1").Checked = true;
+                        Field<CheckBox>(dialog, "checkBoxRemark").Checked = true;
+                        Press(dialog, "実 行");
+                    });
+                    Press(form, "予算反映");
+                    Assert.Empty(errors);
+                    Assert.Equal(0m, Convert.ToDecimal(cf[to, "gcNumCellMoney1"].Value));
+                    Assert.Equal("", cf[to, "gcTextCellBiko1"].Value);
+                }
+                finally
+                {
+                    form.Close();
+                    form.Dispose();
+                }
+            }
+        }
+
+        [Fact]
         public void 予算ロック中の事業区分は予算入力で登録できない()
         {
             ProgramDatabase.Scalar("INSERT INTO LockBudGet ([Year], 事業区分ID, IsLocked) VALUES (2025, 1, 1)");

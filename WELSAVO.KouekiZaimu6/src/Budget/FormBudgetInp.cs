@@ -1535,10 +1535,10 @@ namespace WELSAVO.KouekiZaimu6.Budget
                 foreach (Row dataRow in gcMultiRow.Rows)
                 {
                     query = string.Format("UPDATE {0} SET", tableName);
-                    query += string.Format(" Mny1 = {0}", dataRow.Cells[CELL_MONEY1].Value);
-                    query += string.Format(",Mny2 = {0}", dataRow.Cells[CELL_MONEY2].Value);
-                    query += string.Format(",Biko1 = '{0}'", dataRow.Cells[CELL_REMARK1].Value.ToString().Replace("'", "''"));
-                    query += string.Format(",Biko2 = '{0}'", dataRow.Cells[CELL_REMARK2].Value.ToString().Replace("'", "''"));
+                    query += string.Format(" Mny1 = {0}", dataRow.Cells[CELL_MONEY1].Value.Replace(0).ToDecimal());
+                    query += string.Format(",Mny2 = {0}", dataRow.Cells[CELL_MONEY2].Value.Replace(0).ToDecimal());
+                    query += string.Format(",Biko1 = '{0}'", dataRow.Cells[CELL_REMARK1].Value.Replace(string.Empty).ToString().Replace("'", "''"));
+                    query += string.Format(",Biko2 = '{0}'", dataRow.Cells[CELL_REMARK2].Value.Replace(string.Empty).ToString().Replace("'", "''"));
                     query += string.Format(" WHERE ItemID = {0}", dataRow.Cells[CELL_ITEM_ID].Value);
                     queries.Add(query);
                 }

@@ -720,6 +720,30 @@ FROM J仕訳Head h WHERE h.伝票番号 = 99901");
         }
 
         [Fact]
+        public void 補助科目予算入力でプレビュー前の保存を断ると_中止で破棄を確かめる()
+        {
+            using (var dialogs = new DialogWatcher { Answer = text => DialogResult.Cancel }) // 「いいえ」(mono では Cancel のボタン)
+            {
+                var form = OpenFromMenu(ConstSystem.c_HOJYO_BUDGET_INP);
+                try
+                {
+                    Field<Ctl.UcSubSeg>(form, "ucSubSeg1").SegCD = 1;
+                    Field<Ctl.UcComboBudget>(form, "ucComboBudget1").SelectedValue = BudgetID(0);
+                    Key(form, "表　示");
+                    Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRowPL")[0, "gcNumCellHojyoBalance"].Value = 1000m;
+                    Key(form, "プレビュー");
+                    Key(form, "中　止");
+                    Assert.Equal(new[] { "印刷を行う前にデータを保存します。宜しいですか？", "入力中の内容は破棄されます。よろしいですか？" }, dialogs.Messages);
+                }
+                finally
+                {
+                    form.Close();
+                    form.Dispose();
+                }
+            }
+        }
+
+        [Fact]
         public void 配分処理で共通の給料を配分率で配分し_配分取消で消す()
         {
             string tag = DateTime.Now.ToString("HHmmssfff");

@@ -429,11 +429,8 @@ namespace WELSAVO.KouekiZaimu6.Budget
                     break;
 
                 case "プレビュー":
-                    // 印刷前に確認し、changeフラグを初期化する。
+                    // 印刷前に確認し、保存できたらchangeフラグを初期化する。
                     PrintReport(true);
-                    // The modified flag is cleared after preview even when the save inside
-                    // PrintReport was declined or failed.
-                    this.HasModified = false;
                     break;
             }
         }
@@ -498,6 +495,7 @@ namespace WELSAVO.KouekiZaimu6.Budget
                 {
                     return;
                 }
+                this.HasModified = false;
             }
             using (var FormARptViewer1 = new FormARptViewer())
             {

@@ -692,6 +692,25 @@ namespace WELSAVO.KouekiZaimu6.Tests
         }
 
         [Fact]
+        public void 補助科目開始残高_プレビュー前の保存を断ると中止で破棄を確かめる()
+        {
+            using (var dialogs = new DialogWatcher { Answer = text => DialogResult.Cancel }) // 「いいえ」(mono では Cancel のボタン)
+            using (var form = Open(ConstSystem.c_MENT_HOJYO_ZAN_START))
+            {
+                try
+                {
+                    Field<ComboBox>(form, "ucComboSegItem1").SelectedValue = 2;
+                    FKey(form, "表\u3000示");
+                    Field<GrapeCity.Win.MultiRow.GcMultiRow>(form, "gcMultiRow1")[0, "gcNumCellHojyoBalance"].Value = 1000m;
+                    FKey(form, "プレビュー");
+                    FKey(form, "中\u3000止");
+                    Assert.Equal(new[] { "印刷を行う前にデータを保存します。宜しいですか？", "入力中の内容は破棄されます。よろしいですか？" }, dialogs.Messages);
+                }
+                finally { form.Close(); }
+            }
+        }
+
+        [Fact]
         public void 前年度決算額設定_入れた金額が保存され印刷に出る()
         {
             List<string> texts;

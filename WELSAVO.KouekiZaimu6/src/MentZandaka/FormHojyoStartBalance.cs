@@ -367,10 +367,6 @@ namespace WELSAVO.KouekiZaimu6.MentZandaka {
                     break;
                 case "プレビュー":
                     PrintReport(true);
-
-                    // After preview the modified flag is cleared even when the save prompt was
-                    // declined, so later exits do not ask again.
-                    HasModified = false;
                     break;
             }
         }
@@ -411,6 +407,9 @@ namespace WELSAVO.KouekiZaimu6.MentZandaka {
 
                 if (!Save())
                     return;
+
+                // Saved, so later exits do not ask again.
+                HasModified = false;
             }
 
             using (var frmView = new Report.ARpt.FormARptViewer()) {

@@ -23,7 +23,7 @@ namespace WELSAVO.KouekiZaimu6.Fkey
 		/// <returns>設定後GcFunctionKey</returns>
 		public GcFunctionKey SetFkeyCollection(GcFunctionKey fk, MoveModeType mode)
 		{
-			// Only INITIAL mode sets the bar; any other mode returns fk exactly as passed in, so
+			// Only Init mode sets the bar; any other mode returns fk exactly as passed in, so
 			// earlier key settings stay on screen.
 			if (mode == MoveModeType.Init)
 			{
